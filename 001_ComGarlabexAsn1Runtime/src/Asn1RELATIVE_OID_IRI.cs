@@ -1,0 +1,50 @@
+namespace Com.Garlabex.Asn1.Runtime
+{
+	using System;
+
+	/// <summary>
+	/// This extends Asn1OID_IRI to represent an ASN.1 RELATIVE-OID-IRI, a
+	/// restricted character string type.  It is the same as the 
+	/// Asn1OID_IRI class in every way except the tag value. 
+	/// </summary>
+	[Serializable]
+	public class Asn1RELATIVE_OID_IRI : Asn1OID_IRI
+	{
+		/// <summary>
+		/// Default constructor.
+		/// </summary>
+		public Asn1RELATIVE_OID_IRI() : base((short) 36)
+		{
+		}
+				
+		/// <summary>
+		/// Creates a wrapper for a string.
+		/// </summary>
+		public Asn1RELATIVE_OID_IRI(System.String data):base(data, (short) 36)
+		{
+		}
+		
+		/// <summary>
+		/// Universal class, primitive form, tag number 36; it has to stay equal to GetTagNumber and
+		/// to the constructor arguments.
+		/// </summary>
+		public static readonly Asn1Tag _TAG = new Asn1Tag((short) 0, (short) 0, 36);
+
+		/// <summary>
+		/// Returns the tag number for this class.
+		/// </summary>
+		protected override short GetTagNumber()
+		{
+			// This override is the only thing that sets this type apart from Asn1OID_IRI.
+			return 36;
+		}
+
+		/// <summary>
+		/// Returns the tag for this class.
+		/// </summary>
+		protected override Asn1Tag GetTag()
+		{
+			return _TAG;
+		}
+	}
+}

@@ -1,0 +1,24 @@
+using System;
+using Com.Garlabex.Asn1.Runtime;
+
+namespace Com.Garlabex.Csta.Phase2 {
+
+/*
+ * Class: AP_title_form1
+ */
+public class AP_title_form1: Name  {
+	/// <summary>
+	/// Same one-time session and licence setup as the other ACSE types.
+	/// </summary>
+	static AP_title_form1 () {
+		PBXSession.Initialize();
+		Asn1Type._SetLicLocation(_ACSE_1Values._licLocation);
+	}
+	public AP_title_form1 () {}
+	public AP_title_form1 (byte choiceId_,Asn1Type element_): base (choiceId_, element_) {}
+  /// <summary>
+  /// Hides the base name so printing and diagnostics report this type rather than Name.
+  /// </summary>
+  public new String AsnTypeName { get {return "Com.Garlabex.Csta.Phase2.AP_title_form1";} }
+}
+}

@@ -1,0 +1,358 @@
+using CyteNia;
+using com.garlabex.xbinder.runtime;
+using System;
+using System.IO;
+using System.Xml;
+namespace CyteNia
+{
+	using CyteNia;
+	/// <summary>
+	/// Cancel request type with the same layout as the abort one: a required request id, then
+	/// optional extensions, in that order.
+	/// </summary>
+	public class IORegisterCancel_ELEM : XBComplexType, XBPrintable
+	{
+		/// <summary>The XML Schema type code for this data type.</summary>
+		/// <remarks>The XML Schema type code for this data type.</remarks>
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(Strings.NamespaceStrings
+			[1], Strings.parserStrings[46]);
+
+		/// <summary>The QName's for each particle in this class.</summary>
+		/// <remarks>The QName's for each particle in this class.</remarks>
+		protected static object[] particleInfo = new object[] { new XBQualifiedName(Strings
+			.NamespaceStrings[1], Strings.parserStrings[35]), new XBQualifiedName(Strings.NamespaceStrings
+			[1], Strings.parserStrings[20]) };
+
+		/// <summary>Indicates if start tag has no content or not.</summary>
+		/// <remarks>Indicates if start tag has no content or not.</remarks>
+		protected bool elementEmpty;
+
+		/// <summary>Data model field.</summary>
+		/// <remarks>Data model field.</remarks>
+		protected string ioRegisterRequestID;
+
+		/// <summary>Data model field.</summary>
+		/// <remarks>Data model field.</remarks>
+		protected CSTACommonArguments extensions;
+
+		/// <summary>Class constructor.</summary>
+		/// <remarks>Class constructor.</remarks>
+		public IORegisterCancel_ELEM()
+		{
+		}
+
+		/// <summary>Gets the value of the ioRegisterRequestID element.</summary>
+		/// <remarks>Gets the value of the ioRegisterRequestID element.</remarks>
+		public string getIoRegisterRequestID()
+		{
+			// This returns null when unset, with no exception, unlike getExtensions.
+			return this.ioRegisterRequestID;
+		}
+
+		/// <summary>Sets value of the ioRegisterRequestID element.</summary>
+		/// <remarks>Sets value of the ioRegisterRequestID element.</remarks>
+		public void setIoRegisterRequestID(string value)
+		{
+			this.ioRegisterRequestID = value;
+		}
+
+		/// <summary>Gets or sets the value of the ioRegisterRequestID property.</summary>
+		/// <remarks>Gets or sets the value of the ioRegisterRequestID property.</remarks>
+		public string IoRegisterRequestID
+		{
+			get
+			{
+				return ioRegisterRequestID;
+			}
+			set
+			{
+				this.ioRegisterRequestID = value;
+			}
+		}
+
+		/// <summary>Gets the value of the extensions element.</summary>
+		/// <remarks>Gets the value of the extensions element.</remarks>
+		/// <exception cref="com.garlabex.xbinder.runtime.XBException">if field has not been
+		/// set</exception>
+		public CSTACommonArguments getExtensions()
+		{
+			// The optional child throws when read unset; check isSetExtensions first.
+			if (extensions == null)
+			{
+				throw new XBException(Strings.parserStrings[31]);
+			}
+			return extensions;
+		}
+
+		/// <summary>Returns whether extensions has been set or not.</summary>
+		/// <remarks>Returns whether extensions has been set or not.</remarks>
+		public bool isSetExtensions()
+		{
+			return (!(extensions == null));
+		}
+
+		/// <summary>Sets value of the extensions element.</summary>
+		/// <remarks>Sets value of the extensions element.</remarks>
+		public void setExtensions(CSTACommonArguments value)
+		{
+			extensions = value;
+		}
+
+		/// <summary>Gets or sets the value of the extensions property.</summary>
+		/// <remarks>Gets or sets the value of the extensions property.</remarks>
+		/// <exception cref="com.garlabex.xbinder.runtime.XBException">if the getter is called
+		/// when field has not been set.</exception>
+		public CSTACommonArguments Extensions
+		{
+			get
+			{
+				if (extensions == null)
+				{
+					throw new XBException(Strings.parserStrings[31]);
+				}
+				return extensions;
+			}
+			set
+			{
+				this.extensions = value;
+			}
+		}
+
+		/// <summary>Validate attributes.</summary>
+		/// <remarks>Validate attributes.</remarks>
+		protected virtual void validateAttrs(bool[] _attrPresenceFlags)
+		{
+		}
+
+		/// <summary>Decode a single attribute.</summary>
+		/// <remarks>Decode a single attribute.</remarks>
+		/// <returns>false if the attribute-value pair was ignored</returns>
+		protected virtual bool decodeAttr(string name, string ns, string prefix, 
+			string text, bool[] _attrPresenceFlags, XBContext xbContext)
+		{
+			return false;
+		}
+
+		/// <summary>Encode attributes.</summary>
+		/// <remarks>Encode attributes.</remarks>
+		protected virtual void encodeAttrs(XBXmlEncoder encoder, XBContext xbContext
+			)
+		{
+		}
+
+		/// <summary>Decode element content.</summary>
+		/// <remarks>Decode element content.</remarks>
+		protected virtual bool decodeContent(XmlTextReader reader, XBContext xbContext
+			, bool decodeAllContent)
+		{
+			try
+			{
+				bool xbMatched;
+				// A self-closing element has no children and is rejected below, because the id is
+				// required.
+				if (elementEmpty)
+				{
+					xbMatched = false;
+				}
+				else
+				{
+					xbMatched = XMLStreamHelper.moveToContentElement(reader);
+				}
+				if (xbMatched)
+				{
+					string localName = null;
+					string namespaceURI = null;
+					localName = reader.LocalName;
+					namespaceURI = reader.NamespaceURI;
+					// The id must come first; any other leading element, extensions included, is
+					// an error.
+					if (xbMatched && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[0], namespaceURI
+						, localName))
+					{
+						xbContext.decodeSchemaLocationAttrs(reader);
+						string STR0;
+						STR0 = reader.ReadString();
+						// Parsing of the raw text is left to IORegisterReqID.
+						ioRegisterRequestID = IORegisterReqID.decode(STR0, xbContext);
+						xbMatched = XMLStreamHelper.moveToContentElement(reader);
+						// Names are re-read only if another element exists, so the next match
+						// tests the current node.
+						if (xbMatched)
+						{
+							localName = reader.LocalName;
+							namespaceURI = reader.NamespaceURI;
+						}
+					}
+					else
+					{
+						if (xbMatched)
+						{
+							throw new XBUnexpectedElementException(namespaceURI, localName);
+						}
+						else
+						{
+							throw new XBOccurrencesException(0, Strings.parserStrings[35]);
+						}
+					}
+					// Optional extensions: a non-matching element falls through to the leftover
+					// check.
+					if (xbMatched && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[1], namespaceURI
+						, localName))
+					{
+						extensions = new CSTACommonArguments();
+						xbContext.decodeSchemaLocationAttrs(reader);
+						extensions.decode(reader, xbContext, false, false);
+						xbMatched = XMLStreamHelper.moveToContentElement(reader);
+					}
+					// In full-content mode, any unconsumed trailing element is invalid.
+					if (decodeAllContent)
+					{
+						if (xbMatched)
+						{
+							throw new XBUnexpectedElementException(reader.NamespaceURI, reader.LocalName);
+						}
+					}
+				}
+				else
+				{
+					// A missing first child is a required-occurrence failure.
+					throw new XBOccurrencesException(0);
+				}
+				return xbMatched;
+			}
+			catch (XmlException ex)
+			{
+				throw new XBException(ex.ToString(), ex);
+			}
+		}
+
+		/// <summary>Encode element content.</summary>
+		/// <remarks>Encode element content.</remarks>
+		protected virtual void encodeContent(XBXmlEncoder encoder, XBContext xbContext
+			)
+		{
+			encoder.encodeStartElement(Strings.parserStrings[35], _csta.NS_URI, _csta.NS_PREFIX
+				);
+			// The id element is written unconditionally, and null handling is left to the encoder
+			// of that type.
+			String strVal = IORegisterReqID.encode(ioRegisterRequestID, xbContext);
+			encoder.encodeChars(strVal);
+			encoder.encodeEndElement();
+			if (extensions != null)
+			{
+				// Note that extensions uses the _accept_call namespace and prefix.
+				encoder.encodeStartElement(Strings.parserStrings[20], _accept_call.NS_URI, _accept_call
+					.NS_PREFIX);
+				extensions.encode(encoder, xbContext, null, false);
+				encoder.encodeEndElement();
+			}
+		}
+
+		/// <summary>Decodes IORegisterCancel_ELEM member elements.</summary>
+		/// <remarks>Decodes IORegisterCancel_ELEM member elements.</remarks>
+		public virtual void decode(XmlTextReader reader, XBContext xbContext, bool isNilled
+			, bool hasDefault)
+		{
+			base.decodeNamespaces(reader);
+			// Emptiness must be captured before the attribute loop repositions the reader.
+			elementEmpty = XMLStreamHelper.checkEmptyElement(reader);
+			for (bool attrMatched = reader.MoveToFirstAttribute(); attrMatched; attrMatched =
+				 reader.MoveToNextAttribute())
+			{
+				string text = reader.Value;
+				string ns = reader.NamespaceURI;
+				string name = reader.LocalName;
+				string prefix = reader.Prefix;
+				// Reserved-namespace attributes are skipped. Others go to decodeAttr, which
+				// ignores them for this type.
+				if (ns.CompareTo(Strings.NamespaceStrings[2]) != 0 && ns.CompareTo(Strings.NamespaceStrings
+					[4]) != 0)
+				{
+					decodeAttr(name, ns, prefix, text, null, xbContext);
+				}
+			}
+			validateAttrs(null);
+			if (isNilled)
+			{
+				// Nilled content must be empty and is not decoded.
+				XMLStreamHelper.assertEmptyElement(reader);
+			}
+			else
+			{
+				decodeContent(reader, xbContext, true);
+			}
+		}
+
+		/// <summary>Encodes IORegisterCancel_ELEM member elements.</summary>
+		/// <remarks>Encodes IORegisterCancel_ELEM member elements.</remarks>
+		public virtual void encode(XBXmlEncoder encoder, XBContext xbContext, XBQualifiedName
+			 elemDeclType, bool ignoreContent)
+		{
+			base.encodeNamespaces(encoder);
+			// xsi:type appears only when the declared type differs from this one.
+			if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType))
+			{
+				encoder.encodeXsiType(XSD_TYPE);
+			}
+			encodeAttrs(encoder, xbContext);
+			if (ignoreContent)
+			{
+				// A nil marker replaces content when ignoreContent is true.
+				encoder.encodeAttr(Strings.XSINamespaceStrings[2], Strings.NamespaceStrings[2], Strings
+					.XSINamespaceStrings[0], Strings.XSINamespaceStrings[5]);
+			}
+			else
+			{
+				encodeContent(encoder, xbContext);
+			}
+		}
+
+		/// <summary>Write attributes: CyteNia.IORegisterCancel_ELEM to given Writer.
+		/// 	</summary>
+		/// <remarks>Write attributes: CyteNia.IORegisterCancel_ELEM to given Writer.
+		/// 	</remarks>
+		public virtual void printAttrs(TextWriter _out, int _level)
+		{
+		}
+
+		/// <summary>Write child elements: CyteNia.IORegisterCancel_ELEM to given
+		/// 	Writer.</summary>
+		/// <remarks>Write child elements: CyteNia.IORegisterCancel_ELEM to given
+		/// 	Writer.</remarks>
+		public virtual void printContent(TextWriter _out, int _level)
+		{
+			XBUtil.indent(_out, _level);
+			_out.Write(Strings.parserStrings[35]);
+			_out.Write(" = ");
+			// A null id prints as an empty value.
+			_out.WriteLine(ioRegisterRequestID);
+			if (extensions != null)
+			{
+				extensions.print(_out, Strings.parserStrings[20], _level);
+			}
+		}
+
+		/// <summary>Write variable: CyteNia.IORegisterCancel_ELEM to given Writer.
+		/// 	</summary>
+		/// <remarks>Write variable: CyteNia.IORegisterCancel_ELEM to given Writer.
+		/// 	</remarks>
+		public virtual void print(TextWriter _out, string _varName, int _level)
+		{
+			XBUtil.indent(_out, _level);
+			if (_varName.Length != 0)
+			{
+				_out.Write(_varName);
+				_out.WriteLine(":CyteNia.IORegisterCancel_ELEM {");
+			}
+			else
+			{
+				_out.WriteLine("CyteNia.IORegisterCancel_ELEM {");
+			}
+			printNamespaces(_out, _level + 1);
+			printAttrs(_out, _level + 1);
+			printContent(_out, _level + 1);
+			XBUtil.indent(_out, _level);
+			_out.WriteLine("}");
+		}
+	}
+}

@@ -1,0 +1,23 @@
+using Com.Garlabex.Csta.Devices;
+using System;
+using com.garlabex.xbinder.runtime;
+namespace CyteNia
+{
+    /// <summary>
+    /// Holds the namespace settings for the attach media service messages; the default namespace is
+    /// ECMA-323 edition 3.
+    /// </summary>
+    public class _attach_media_service
+    {
+        public _attach_media_service() {
+        }
+        /// <summary>
+        /// The empty prefix makes ECMA-323 the default namespace, so elements are written without a
+        /// prefix.
+        /// </summary>
+        public static XBXmlNamespace[] namespaceContext = new XBXmlNamespace[] {new XBXmlNamespace("xsd", "http://www.w3.org/2001/XMLSchema"), new XBXmlNamespace("", "http://www.ecma-international.org/standards/ecma-323/csta/ed3"), new XBXmlNamespace("xsi", "http://www.w3.org/2001/XMLSchema-instance")};
+        public static readonly String NS_URI = "http://www.ecma-international.org/standards/ecma-323/csta/ed3";
+        public static readonly String NS_PREFIX = "";
+        public static XBDoubleFormat defaultDoubleFmt = new XBDoubleFormat();
+    } // class _attach_media_service
+} // namespace CyteNia

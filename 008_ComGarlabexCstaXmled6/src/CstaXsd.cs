@@ -1,0 +1,2 @@
+namespace Com.Garlabex.Csta.Xmled6 {
+}

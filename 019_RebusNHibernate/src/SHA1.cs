@@ -1,0 +1,46 @@
+using System;
+using System.Security.Cryptography;
+
+namespace Rebus.NHibernate
+{
+    /// <summary>
+    /// Static class named SHA1 shadows System.Security.Cryptography.SHA1, so the framework type
+    /// must be fully qualified inside.
+    /// </summary>
+    static class SHA1
+    {
+        ///<summary>
+        /// 获取字符串的 SHA1 值
+        ///</summary>
+        ///<param name="str">输入参数 string：需求的字符串</param>
+        ///<returns>返回类型 string</returns>
+        public static string HashCode(string str)
+        {
+            string cl = "";
+            try
+            {
+                using (System.Security.Cryptography.SHA1 SHA1 = System.Security.Cryptography.SHA1.Create())
+                {
+                    // ASCII encoding turns non-ASCII characters into '?', so different inputs can
+                    // share a hash.
+                    System.Text.ASCIIEncoding asciiEncoding = new System.Text.ASCIIEncoding();
+                    byte[] byteArray = asciiEncoding.GetBytes(str);
+                    byte[] bytes = SHA1.ComputeHash(byteArray);
+                    string temp = BitConverter.ToString(bytes).ToLowerInvariant();
+                    // BitConverter gives "aa-bb-..."; stripping dashes leaves 40 lowercase hex
+                    // characters for 20 bytes.
+                    cl = temp.Replace("-", "");
+                }
+            }
+            catch (Exception exp)
+            {
+                // Failures, including null input, are logged and the empty string is returned.
+                logger.Error(exp);
+            }
+
+            return cl;
+        }
+
+        private static log4net.ILog logger = log4net.LogManager.GetLogger(typeof(SHA1));
+    }
+}
