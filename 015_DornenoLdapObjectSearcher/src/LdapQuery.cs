@@ -520,9 +520,9 @@ namespace Dorneno.Ldap.ObjectSearcher
                 DirectoryEntry dirEntry = LdapDirectoryEntry;
                 if (dirEntry != null)
                 {
-                    // Changing Path rebinds the entry that LdapDirectoryEntry shares, so later
-                    // calls see the last path set here.
-                    dirEntry.Path = obj.LdapPath;
+                    // A fresh entry per path, with the shared entry's credentials: changing Path
+                    // on the shared entry does not rebind it on every runtime.
+                    dirEntry = new DirectoryEntry(obj.LdapPath, dirEntry.Username, dirEntry.Username == null ? null : EncryptedPassword, dirEntry.AuthenticationType);
                     if (obj.ObjectType == "User")
                     {
                         obj = AddUsers(dirEntry, groupName);

@@ -47,7 +47,7 @@ namespace Dorneno.Ldap.ObjectSearcher
                 // The serializer is built from the runtime list type, so the root element is the
                 // list wrapper and each found object becomes one child node.
                 XmlSerializer s = new XmlSerializer(objects.GetType());
-                XmlTextWriter textWriter = new XmlTextWriter(ms, Encoding.UTF8);
+                XmlTextWriter textWriter = new XmlTextWriter(ms, new UTF8Encoding(false));
                 s.Serialize(textWriter, objects);
 
                 Trace.WriteLine("LdapObject Serialized", "Critical");
