@@ -52,7 +52,7 @@ public class BasicAuthenticationModule
 
         if (credentials.Length != 2 ||
             string.IsNullOrEmpty(credentials[0]) ||
-            string.IsNullOrEmpty(credentials[0]))
+            string.IsNullOrEmpty(credentials[1]))
         {
             return null;
         }
