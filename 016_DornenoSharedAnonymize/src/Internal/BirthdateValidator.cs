@@ -1,6 +1,7 @@
 namespace Dorneno.Shared.Anonymize.Internal
 {
     using System;
+    using System.Globalization;
     using System.Text.RegularExpressions;
 
     internal class BirthdateValidator
@@ -19,10 +20,10 @@ namespace Dorneno.Shared.Anonymize.Internal
             {
                 string inputStr = input.ToString();
                 // First replace all the punctuations which are seen to be possibly partitioning the date parts
-                RegexNotADigit.Replace(inputStr, "-");
+                inputStr = RegexNotADigit.Replace(inputStr, "-");
 
                 // Try parsing the possibly correct date
-                if (DateTime.TryParse(input.ToString(), out _))
+                if (DateTime.TryParse(inputStr, CultureInfo.GetCultureInfo("nl-NL"), DateTimeStyles.None, out _))
                 {
                     return true;
                 }

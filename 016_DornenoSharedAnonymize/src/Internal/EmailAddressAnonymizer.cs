@@ -180,11 +180,11 @@ namespace Dorneno.Shared.Anonymize.Internal
             {
                 var index = input.IndexOf(".");
                 var newName = input.Substring(0, index);
-                if (DataContainer.PossibleNames.ContainsKey(newName))
+                if (newName.Length > 0 && !DataContainer.PossibleNames.ContainsKey(newName.ToLower()))
                 {
                     var firstLetter = newName.Substring(0, 1);
                     newName = $"{firstLetter.ToUpper()}{newName.Substring(1)}";
-                    DataContainer.PossibleNames.Add(newName, "");
+                    DataContainer.PossibleNames.Add(newName.ToLower(), newName);
                 }
 
                 input = input.Substring(index + 1);

@@ -8,7 +8,7 @@ namespace Dorneno.Shared.Anonymize.Internal
 
     internal class FreeTextAnonymizer
     {
-        private static Regex RegexIsPossiblyAnEmail = new Regex("([,.]|/s)?(.{1,64})@(.{1,255})([,.]|/s)?");
+        private static Regex RegexIsPossiblyAnEmail = new Regex(@"(?<=\A|\s)([^\s@]{1,64})@([^\s@]{1,255}?)(?=[,.]?(\s|\Z))");
         private static Regex RegexIsPossiblyFollowedByASurName = new Regex(@"([dD]hr\.?|[mM]evr\.?|[mM]eneer\.?|[mM]evrouw\.?|[mM]w\.?) (\w+)");
         private static Regex RegexIsPossiblyAName = new Regex(@"([^a-z0-9\s]\w+)");
         private static Regex RegexIsPossiblyACitizensServiceNumber = new Regex(@"[^0-9]?(\d{8,9})[^0-9]?");
@@ -27,8 +27,8 @@ namespace Dorneno.Shared.Anonymize.Internal
 
         private static string Anonymize(string input)
         {
-            // Order matters. E-mail runs first, and it lowercases the whole text, so later name
-            // lookups only ever see lowercase words. Citizen service numbers are replaced before
+            // Order matters. E-mail runs first, so the parts of an address are known as possible
+            // names before the name lookups. Citizen service numbers are replaced before
             // phone numbers so a nine-digit number is not handled as a phone number.
             input = AnonymizeEmail(input);
             input = AnonymizeName(input);
@@ -44,12 +44,12 @@ namespace Dorneno.Shared.Anonymize.Internal
             foreach (Match occurenceMatches in RegexIsPossiblyAPhoneNumber.Matches(input))
             {
                 // Group 2 excludes the surrounding whitespace or text boundary captured by groups
-                // 1 and last.
-                string matchValue = occurenceMatches.Groups[2].Value;
+                // 1 and last; trailing separators such as a sentence's ", " or "." stay in the text.
+                string matchValue = occurenceMatches.Groups[2].Value.TrimEnd(' ', '*', '.', ',', '/', '\\', '-');
 
                 // The phone pattern also matches plain digit runs, so anything that validates as a
-                // citizen service number is skipped here.
-                bool isBurgerservicenumber = CitizenServiceNumberValidator.Validate(matchValue);
+                // citizen service number or a date (replaced by the passes before) is skipped here.
+                bool isBurgerservicenumber = CitizenServiceNumberValidator.Validate(matchValue) || BirthdateValidator.Validate(matchValue);
                 bool isProbablyPhoneNumber = PhoneNumberValidator.Validate(matchValue);
 
                 if (!isBurgerservicenumber && isProbablyPhoneNumber)
@@ -113,7 +113,7 @@ namespace Dorneno.Shared.Anonymize.Internal
             foreach (var searchForSurNameMatch in searchForSurNameMatches)
             {
                 string matchValue = ((Match)searchForSurNameMatch).Groups[2].Value;
-                input = input.Replace(matchValue, AnonymizePossibleName(matchValue, true));
+                input = ReplaceWord(input, matchValue, AnonymizePossibleName(matchValue, true));
             }
 
             // The branches are checked in order. Only the first one that applies decides how the
@@ -124,23 +124,23 @@ namespace Dorneno.Shared.Anonymize.Internal
                 // as a name.
                 if (DataContainer.FreeTextPossibleNames.ContainsKey(name) && DataContainer.FreeTextPossibleNames[name] >= 5)
                 {
-                    input = input.Replace(name, AnonymizePossibleName(name));
+                    input = ReplaceWord(input, name, AnonymizePossibleName(name));
                 }
                 else if (DataContainer.ReplacedOccurences.ContainsKey(name))
                 {
-                    input = input.Replace(name, DataContainer.ReplacedOccurences[name]);
+                    input = ReplaceWord(input, name, DataContainer.ReplacedOccurences[name]);
                 }
                 else if (DataContainer.PossibleNames.ContainsKey(name.ToLower()))
                 {
-                    input = input.Replace(name, AnonymizePossibleName(name));
+                    input = ReplaceWord(input, name, AnonymizePossibleName(name));
                 }
                 else if (DataContainer.FirstNames.ContainsValue(name))
                 {
-                    input = input.Replace(name, AnonymizePossibleName(name));
+                    input = ReplaceWord(input, name, AnonymizePossibleName(name));
                 }
                 else if (DataContainer.SurNames.ContainsValue(name))
                 {
-                    input = input.Replace(name, AnonymizePossibleName(name, true));
+                    input = ReplaceWord(input, name, AnonymizePossibleName(name, true));
 
                 }
                 else
@@ -159,12 +159,21 @@ namespace Dorneno.Shared.Anonymize.Internal
 
                     if (DataContainer.FreeTextPossibleNames[name] >= 5)
                     {
-                        input = input.Replace(name, AnonymizePossibleName(name));
+                        input = ReplaceWord(input, name, AnonymizePossibleName(name));
                     }
                 }
             }
 
             return input;
+        }
+
+        /// <summary>
+        /// Replaces <paramref name="word"/> only where it stands as a whole word, so "Jan" is not
+        /// replaced inside "Jansen".
+        /// </summary>
+        private static string ReplaceWord(string input, string word, string replacement)
+        {
+            return Regex.Replace(input, $@"(?<!\w){Regex.Escape(word)}(?!\w)", replacement);
         }
 
         /// <summary>
@@ -203,9 +212,7 @@ namespace Dorneno.Shared.Anonymize.Internal
 
                 string anon = Anonymizer.AnonymiseInputData($"{nameSpace}@{domain}".ToLower(), ExpectedNamedEntityType.EmailAddress, AnonymizationOptions.SkipValidation);
 
-                // The whole text is lowercased so the lowercased match can be found. This loses
-                // the case of all other text too.
-                input = input.ToLower().Replace(possibleEmail.ToLower(), anon);
+                input = input.Replace(possibleEmail, anon);
             }
 
             return input;

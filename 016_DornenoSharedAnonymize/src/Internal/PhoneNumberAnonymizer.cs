@@ -52,9 +52,6 @@ namespace Dorneno.Shared.Anonymize.Internal
                 // never maps to itself.
                 if (newPhoneNumber.Equals(phoneNumber))
                     newPhoneNumber = ChangeLastDigit(newPhoneNumber);
-                // Trims from the front so the result is never longer than the normalised input.
-                if (newPhoneNumber.Length > phoneNumber.Length)
-                    newPhoneNumber = newPhoneNumber.Substring(newPhoneNumber.Length - phoneNumber.Length);
                 DataContainer.ReplacedOccurences.Add(phoneNumber, newPhoneNumber);
             }
 
@@ -81,7 +78,8 @@ namespace Dorneno.Shared.Anonymize.Internal
             if (phoneNumber.Contains("-"))
             {
                 var codeAmount = DataContainer.AreaCodes.Count;
-                var randomCode = random.Next(0, codeAmount);
+                // Key 0 holds the "00" access prefix, not an area code.
+                var randomCode = random.Next(1, codeAmount);
                 areaCode = DataContainer.AreaCodes[randomCode];
             }
             return areaCode;
@@ -176,9 +174,9 @@ namespace Dorneno.Shared.Anonymize.Internal
                 countryCode = RetrieveCountryCode(countryAndZoneNoSpaces);
                 zoneSupercharge = countryAndZoneNoSpaces.Substring(countryCode.Length);
 
-                // A country code needs both a match and remaining area digits; otherwise the
-                // prefix is treated as a local area code.
-                if (zoneSupercharge.Length == 0 || countryCode.Length == 0)//means it is not a correct missplacement, default to local number
+                // A country code needs both a match and remaining area digits, and a known Dutch
+                // area code such as "010" is no prefix; otherwise the prefix is treated as a local area code.
+                if (zoneSupercharge.Length == 0 || countryCode.Length == 0 || DataContainer.AreaCodes.ContainsValue(countryAndZoneCode.Replace(" ", "")))//means it is not a correct missplacement, default to local number
                 {
                     internationNumber = "";
                     countryCode = "";
