@@ -157,6 +157,8 @@ namespace Dorneno.Kcs.Dtos.SearchDtos
             _tmp.ToolTip = ToolTip;
             _tmp.Value = Value;
             _tmp.ToValue = ToValue;
+            _tmp.ValueText = ValueText;
+            _tmp.ToValueText = ToValueText;
             return _tmp;
         }
     }
@@ -185,6 +187,8 @@ namespace Dorneno.Kcs.Dtos.SearchDtos
         public object Clone()
         {
             SearchDto _tmp = new SearchDto();
+            _tmp.EntityFullQualifiedName = EntityFullQualifiedName;
+            _tmp.ObjectSource = ObjectSource;
             foreach (BoolCriteriaDto boolCriteria in BoolCriteriaList)
                 _tmp.BoolCriteriaList.Add((BoolCriteriaDto) boolCriteria.Clone());
             foreach (DateCriteriaDto dateCriteria in DateCriteriaList)

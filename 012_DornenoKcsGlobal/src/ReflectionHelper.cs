@@ -14,10 +14,8 @@ namespace Dorneno.Kcs.Global
     public static class ReflectionHelper
     {
          /// <summary>
-         /// Holds the last leaf value found by GetObjectFieldValueWithList. The list branch there
-         /// returns this field instead of its recursive call's result. Being static, it is shared
-         /// by every caller and thread and keeps its value between calls, so a list lookup that
-         /// reaches no leaf returns whatever an earlier call stored.
+         /// Holds the last leaf value found by GetObjectFieldValueWithList. It is only written; the
+         /// lookups return their own results.
          /// </summary>
          private static object _global;
         /// <summary>
@@ -237,22 +235,17 @@ namespace Dorneno.Kcs.Global
                             }
                             else
                             {
-                                return _global;
+                                return null;
                             }
                         }
 
-                        // The recursive result is discarded, and the answer comes back through
-                        // _global, which the leaf branch below sets.
-                        GetObjectFieldValueWithList(internalObject, fieldName, targetField);
-
-                        return _global;
+                        return GetObjectFieldValueWithList(internalObject, fieldName, targetField);
                     }
                     else 
                     {
                        if (string.Compare(fieldName.Trim(), targetField.Trim(), true, System.Globalization.CultureInfo.InvariantCulture) == 0)
                         {
-                            // The leaf is stored in _global as well as returned, so the list
-                            // branch above can pick it up.
+                            // The leaf is stored in _global as well as returned.
                             _global =  type.GetField(sourceFieldInfo.Name).GetValue(source);
                             return type.GetField(sourceFieldInfo.Name).GetValue(source);
                         }
