@@ -1,7 +1,6 @@
 namespace Dorneno.Integrations.StUFZKN.Client
 {
 	using Dorneno.Integrations.Common.Web;
-	using Dorneno.Integrations.StUF.ZBC.v1_0;
 	using Dorneno.Integrations.StUF.ZDS.v0120;
 	using Dorneno.Integrations.StUF.ZKN.v0310;
 	using log4net;

@@ -104,7 +104,7 @@ namespace Dorneno.Integrations.StUFZKN.Client
 			vrijeBerichten0120Client = WebUtil.GetServiceClient<VrijeBerichten0120Client, IVrijeBerichten_0120>(prms);
 		}
 
-		public StUF.ZDS.v0120.Bv02Response cancelCheckout_Di02(cancelCheckout_Di02Request request)
+		public Bv02Response cancelCheckout_Di02(cancelCheckout_Di02Request request)
 		{
 			return vrijeBerichten0120Client.cancelCheckout_Di02(request);
 		}
@@ -129,12 +129,12 @@ namespace Dorneno.Integrations.StUFZKN.Client
 			return vrijeBerichten0120Client.genereerZaakIdentificatie_Di02(request);
 		}
 
-		public StUF.ZDS.v0120.Bv02Response ontkoppelZaakdocument_Di02(ontkoppelZaakdocument_Di02Request request)
+		public Bv02Response ontkoppelZaakdocument_Di02(ontkoppelZaakdocument_Di02Request request)
 		{
 			return vrijeBerichten0120Client.ontkoppelZaakdocument_Di02(request);
 		}
 
-		public StUF.ZDS.v0120.Bv02Response updateZaakdocument_Di02(updateZaakdocument_Di02Request request)
+		public Bv02Response updateZaakdocument_Di02(updateZaakdocument_Di02Request request)
 		{
 			return vrijeBerichten0120Client.updateZaakdocument_Di02(request);
 		}

@@ -139,7 +139,7 @@ namespace Dorneno.Integrations.StUFZKN.Client.Handlers
         /// <summary>
         /// Action defaults to New, which MapParameters turns into mutatiesoort Toevoeging.
         /// </summary>
-        private EDCLk01RequestWrapper CreateEDCLk01Request(Document document, Action action = Action.New)
+        protected EDCLk01RequestWrapper CreateEDCLk01Request(Document document, Action action = Action.New)
         {
             Logger.Debug("Generating EDCLk01 request...");
 
@@ -161,7 +161,7 @@ namespace Dorneno.Integrations.StUFZKN.Client.Handlers
             return new EDCLk01RequestWrapper(edcLk01);
         }
 
-        private updateZaakdocument_Di02 UpdateEDCLk01Request(Document oldDocument, Document newDocument)
+        protected updateZaakdocument_Di02 UpdateEDCLk01Request(Document oldDocument, Document newDocument)
         {
             Logger.Debug("Generating updateZaakdocument_Di02 request...");
 

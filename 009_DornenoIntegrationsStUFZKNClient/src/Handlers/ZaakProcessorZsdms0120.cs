@@ -1,4 +1,3 @@
-using Dorneno.Integrations.Common.Type;
 using Dorneno.Integrations.StUF;
 using Dorneno.Integrations.StUF.ZDS.v0120;
 using Dorneno.Integrations.StUF.ZKN.v0310;
@@ -6,7 +5,7 @@ using Dorneno.Integrations.StUFZKN.Client.Dtos;
 using Dorneno.Integrations.StUFZKN.Client.Handlers.Interfaces;
 using Dorneno.Integrations.StUFZKN.Client.Mappers;
 using Dorneno.Integrations.StUFZKN.Client.Services;
-using Dorneno.Integrations.StUFZKN.Client.Services.SoapClient;
+using static Dorneno.Integrations.StUFZKN.Client.Services.SoapClient;
 using log4net;
 using System;
 using System.Linq;
@@ -130,7 +129,7 @@ namespace Dorneno.Integrations.StUFZKN.Client.Handlers
         }
 
         /// <summary>
-        /// Sends actualiseerZaakstatus with one case object built by ZaakMapper.MapZaakStatus.
+        /// Sends actualiseerZaakstatus with one case object built by ZaakMapper.MapZaakStatus, carrying the new status.
         /// </summary>
         public ZaakAntwoord ProcessUpdateZaakStatus(Zaak zaak)
         {
@@ -238,6 +237,8 @@ namespace Dorneno.Integrations.StUFZKN.Client.Handlers
             request.actualiseerZaakstatus_ZakLk01.parameters = MapParameters<ParametersLk01>(Action.Update);
             request.actualiseerZaakstatus_ZakLk01.@object = new ActualiseerZaakstatusZAKkennisgeving[1];
             request.actualiseerZaakstatus_ZakLk01.@object[0] = ZaakMapper.MapZaakStatus<ActualiseerZaakstatusZAKkennisgeving>(oldZaak, RequestAction.Update);
+            // MapZaakStatus leaves the status out; it is the relation the 0110 status message sends as its new state.
+            request.actualiseerZaakstatus_ZakLk01.@object[0].heeft = ZaakMapper.MapZAKkennisgevingStatus(oldZaak, RequestAction.Update)[1].heeft;
             Logger.Debug("Generated request successfully.");
             return request;
         }

@@ -4,7 +4,6 @@ namespace Dorneno.Integrations.StUFZKN.Client.Log
     using log4net.Config;
     using log4net.Repository.Hierarchy;
     
-    public delegate void ApplicationLogHandler(ApplicationLoggingEvent logEvent);
 
     /// <summary>
     /// Process-wide singleton that is both the log4net sink and the event source the calling

@@ -3,7 +3,6 @@ using Dorneno.Integrations.Log;
 
 namespace Dorneno.Integrations.StUFZKN.Client.Log;
 
-public delegate void MessageLogHandler(Message message);
 /// <summary>
 /// Singleton that receives messages through the forwarder and raises them to subscribers of Log.
 /// </summary>

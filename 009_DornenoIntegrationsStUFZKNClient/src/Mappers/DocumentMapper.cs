@@ -155,7 +155,7 @@ namespace Dorneno.Integrations.StUFZKN.Client.Mappers
 
                 if (document.Vertrouwelijkheid.HasValue)
                 {
-                    item.vertrouwelijkAanduiding = new VertrouwelijkAanduidinge { Value = document.Vertrouwelijkheid.Value };
+                    item.vertrouwelijkAanduiding = new VertrouwelijkAanduidinge { Value = (VertrouwelijkAanduiding)document.Vertrouwelijkheid.Value };
                 }
 
                 Logger.DebugFormat("vertrouwelijkAanduiding:{0}", item.vertrouwelijkAanduiding?.Value);
@@ -306,7 +306,7 @@ namespace Dorneno.Integrations.StUFZKN.Client.Mappers
             Logger.DebugFormat("document.Versie : {0}", document.Versie);
 
             if (edc.vertrouwelijkAanduiding != null)
-                document.Vertrouwelijkheid = edc.vertrouwelijkAanduiding.Value;
+                document.Vertrouwelijkheid = (Vertrouwelijkheid)edc.vertrouwelijkAanduiding.Value;
 
 
             // The content bytes and the file name are checked separately, so either one can be set

@@ -581,7 +581,7 @@ namespace Dorneno.Integrations.StUFZKN.Client.Mappers
 
                 if (reply.resultaat != null)
                 {
-                    zaak.Resultaat = new ResultaatGrp
+                    zaak.Resultaat = new Dtos.ResultaatGrp
                     {
                         Omschrijving = reply.resultaat.omschrijving?.Value,
                         Toelichting = reply.resultaat.toelichting?.Value
@@ -687,13 +687,13 @@ namespace Dorneno.Integrations.StUFZKN.Client.Mappers
             return status;
         }
 
-        private static ResultaatGrp MapResult(Zaak zaak)
+        private static StUF.ZKN.v0310.ResultaatGrp MapResult(Zaak zaak)
         {
             if (String.IsNullOrEmpty(zaak.Resultaat?.Omschrijving))
             {
                 return null;
             }
-            ResultaatGrp resultaat = new ResultaatGrp()
+            var resultaat = new StUF.ZKN.v0310.ResultaatGrp()
             {
                 omschrijving = new Omschrijvinge() { Value = zaak.Resultaat.Omschrijving }
             };

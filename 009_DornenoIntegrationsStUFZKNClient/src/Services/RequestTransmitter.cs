@@ -261,6 +261,14 @@ namespace Dorneno.Integrations.StUFZKN.Client.Services
             return response;
         }
 
+        public StUF.ZKN.v0310.Bv03Response SendMaakZaakdocumentLk01(StUF.ZKN.v0310.EDCLk01RequestWrapper edcLk01)
+        {
+            Logger.Debug("Processing maakZaakdocument_Lk01 request...");
+            var response = OntvangAsynchroonZsdmsClient.maakZaakdocument_Lk01(edcLk01);
+            Logger.Debug("Request Sent successfully.");
+            return response;
+        }
+
         public StUF.ZKN.v0310.Bv03Response SendVoegZaakdocumentToeLk01(voegZaakdocumentToe_Lk01Request edcLk01)
         {
             Logger.Debug("Processing voegZaakdocumentToe_Lk01 request...");

@@ -188,7 +188,7 @@ namespace Dorneno.Integrations.StUFZKN.Client.Services
 
                 // The 5-to-40 length limit applies only to case filters. For example, "Z-2024" has
                 // 6 characters and passes, while "Z-1" has 3 and throws.
-                if (filter.RelEntityType == RelEntityType.Zaak)
+                if (filter.RelEntityType == RelEntityType.CaseNumber)
                 {
                     if (filter.Value.Length > 40 || filter.Value.Length < 5)
                     {
