@@ -5,7 +5,7 @@ namespace Com.Garlabex.Asn1.Runtime
 	#if !WindowsCE
 	[Serializable]
 	#endif
-	public abstract class Asn1Choice : Asn1Type
+	public abstract partial class Asn1Choice : Asn1Type
 	{
 		#if !WindowsCE
 		[NonSerialized]

@@ -24,7 +24,7 @@ namespace Com.Garlabex.Asn1.Runtime
 	/// constructor), the data is written to the underlying output stream, and
 	/// the message buffer is reset before writing more data.
 	/// </summary>
-	public class Asn1PerOutputStream : Asn1OutputStream
+	public partial class Asn1PerOutputStream : Asn1OutputStream
 	{
 		/// <summary>
 		/// Holds encoded bits not yet written to the underlying stream; CheckBuffer drains it in

@@ -5,7 +5,7 @@ using System.Globalization;
 namespace Com.Garlabex.Asn1.Runtime
 {
 	[Serializable]
-	public class Asn1Real : Asn1Type
+	public partial class Asn1Real : Asn1Type
 	{
 		// Syntax type tag -- this is the tag that appears in encodings
 		// for types derived from this built-in. This may be different

@@ -8,7 +8,7 @@ namespace Com.Garlabex.Asn1.Runtime
 	/// interest. This is an abstract class and cannot be instantiated as such.
 	/// </summary>
 	[Serializable]
-	public abstract class Asn1Type:Asn1TypeIF
+	public abstract partial class Asn1Type:Asn1TypeIF
 	{
 		
 		/// <summary>Equals method
@@ -515,7 +515,7 @@ namespace Com.Garlabex.Asn1.Runtime
 		/// </param>
 		/// <exception cref=""> Asn1Exception
 		/// </exception>
-		protected internal static int MatchTag(Asn1BerDecodeBuffer buffer, short tagClass, short tagForm, int tagIDCode)
+		public static int MatchTag(Asn1BerDecodeBuffer buffer, short tagClass, short tagForm, int tagIDCode)
 		{
 			IntHolder length = new IntHolder();
 			Asn1Tag decodedTag = new Asn1Tag();
@@ -545,7 +545,7 @@ namespace Com.Garlabex.Asn1.Runtime
 		/// </param>
 		/// <exception cref=""> Asn1Exception
 		/// </exception>
-		protected internal static int MatchTag(Asn1BerDecodeBuffer buffer, Asn1Tag tag)
+		public static int MatchTag(Asn1BerDecodeBuffer buffer, Asn1Tag tag)
 		{
 			// Unpacks the tag and delegates, so both overloads behave the same way.
 			return MatchTag(buffer, tag.mClass, tag.mForm, tag.mIDCode);

@@ -4,7 +4,7 @@ namespace Com.Garlabex.Asn1.Runtime
     /// Mutable int box used as an out-parameter, such as the element length filled in by
     /// MatchElemTag.
     /// </summary>
-    public sealed class IntHolder
+    public sealed partial class IntHolder
     {
         public int mValue;
 

@@ -1,6 +1,4 @@
 using System;
-using Reprise;
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled4

@@ -8,7 +8,7 @@ namespace Com.Garlabex.Csta.Xmled4 {
         /// its _set_ flag is true. With no flag set, nothing is written, and the caller's enclosing
         /// element stays empty. The start and end tags of the record itself are not written here.
         /// </summary>
-        protected virtual void encodeContent(com.garlabex.xbinder.runtime.XBXmlEncoder encoder, com.garlabex.xbinder.runtime.XBContext xbContext) {
+        protected override void encodeContent(com.garlabex.xbinder.runtime.XBXmlEncoder encoder, com.garlabex.xbinder.runtime.XBContext xbContext) {
             // Each block is guarded by its _set_ flag, not by the field's value. A field left at
             // its default is still written when its flag is set, and a field holding a value is
             // skipped when its flag is clear.

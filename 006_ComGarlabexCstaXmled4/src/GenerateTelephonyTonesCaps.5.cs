@@ -15,7 +15,7 @@ namespace Com.Garlabex.Csta.Xmled4
 		/// written in place. The method is virtual, so a subclass that overrides it takes over this
 		/// order and filtering.
 		/// </summary>
-		public virtual void printContent(TextWriter _out, int _level)
+		public override void printContent(TextWriter _out, int _level)
 		{
 			// Every block follows the same pattern: check the flag, indent, write the element
 			// name, then write the value and end the line. To add a capability, add a block in the

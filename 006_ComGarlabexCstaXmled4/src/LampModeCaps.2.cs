@@ -2,7 +2,6 @@ namespace Com.Garlabex.Csta.Xmled4
 {
 	using System;
 	
-	using com.garlabex.asn1j.runtime;
 	using com.garlabex.xbinder.runtime;
 
 

@@ -1,5 +1,4 @@
 using System.IO;
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled4
@@ -19,7 +18,7 @@ namespace Com.Garlabex.Csta.Xmled4
 		/// lampColorRed set, it writes exactly two lines, each begun by XBUtil.indent(_out, 2). The
 		/// lampModeOff line always comes before the lampColorRed line.
 		/// </summary>
-		public virtual void  printContent(System.IO.TextWriter _out, int _level)
+		public override void  printContent(System.IO.TextWriter _out, int _level)
 		{
 			// Each block follows the same three-step pattern: indent, then the per-field key, then
 			// the shared key, then the value with a line end. The first key differs for every

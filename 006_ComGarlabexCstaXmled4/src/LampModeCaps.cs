@@ -1,4 +1,3 @@
-using ASN1;
 using com.garlabex.xbinder.runtime;
 using Com.Garlabex.Csta.Xmled4;
 

@@ -1,6 +1,5 @@
 #region Usings
 using Com.Garlabex.Csta.Xmled4;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
 
 #endregion

@@ -12,7 +12,7 @@ namespace Com.Garlabex.Csta.Xmled4
         /// and then the private-data and acknowledgement flags. The method is virtual, so an
         /// override that does not call this version writes none of these elements.
         /// </summary>
-        protected virtual void encodeContent(com.garlabex.xbinder.runtime.XBXmlEncoder encoder, com.garlabex.xbinder.runtime.XBContext xbContext)
+        protected override void encodeContent(com.garlabex.xbinder.runtime.XBXmlEncoder encoder, com.garlabex.xbinder.runtime.XBContext xbContext)
         {
             // The _set_ marker decides whether the element appears, not the flag's value. An unset
             // flag is left out, while a flag set to false still yields an element holding "false".

@@ -1,5 +1,5 @@
 using System.IO;
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled4
 {
@@ -17,7 +17,7 @@ public partial class SetLampModeCaps : XBComplexType, XBPrintable
 	/// looking for a "false" line. The method only appends to _out; it never flushes or closes it,
 	/// so the caller keeps ownership of the writer and decides when output is committed.
 	/// </summary>
-	public virtual void  printContent(System.IO.TextWriter _out, int _level)
+	public override void  printContent(System.IO.TextWriter _out, int _level)
 	{
 		// The _set_ flag, not the value, decides whether a line appears. An option that was set to
 		// its default value still prints, and one whose value was assigned without its flag being

@@ -1,8 +1,4 @@
-using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Xml.Util;
-using Com.Garlabex.Util;
-using Com.Garlabex.Asn1.Xer;
-using Com.Garlabex.XBinder.Runtime;
+using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled4
 {

@@ -9,7 +9,7 @@ public partial class TelephonyTonesGeneratedCaps : XBComplexType, XBPrintable {
   /// unset field writes nothing at all, not a default value, so with no flags set the writer gets
   /// no output. _level sets the indent depth of every line this method writes.
   /// </summary>
-  public virtual void printContent(TextWriter _out, int _level) {
+  public override void printContent(TextWriter _out, int _level) {
     // The pattern below repeats for each field: indent, the field's name key, the shared separator
     // key, then the value and a newline. Only the _set_ flag is tested, so a field that is set but
     // holds its type's default value is still printed.

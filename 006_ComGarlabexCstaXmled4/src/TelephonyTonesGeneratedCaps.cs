@@ -1,9 +1,5 @@
 namespace Com.Garlabex.Csta.Xmled4 {
 using com.garlabex.xbinder.runtime;
-using com.garlabex.xbinder.runtime.reader;
-using com.garlabex.xbinder.runtime.writer;
-using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Asn1.Rtxml;
 
 public partial class TelephonyTonesGeneratedCaps : XBComplexType, 
     XBPrintable {

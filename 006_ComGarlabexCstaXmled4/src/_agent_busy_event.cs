@@ -1,6 +1,5 @@
 using System;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.xbinder.schema.xsd.util;
 
 
 namespace Com.Garlabex.Csta.Xmled4

@@ -5,7 +5,7 @@ using System.Text;
 using System.Threading;
 using System.Net;
 using Com.Garlabex.Csta.Xmled4;
-using Com.Garlabex.Csta.Xmled4.Constants;
+using static Com.Garlabex.Csta.Xmled4.Constants;
 
 namespace Com.Garlabex.Csta.Devices
 {

@@ -1,0 +1,34 @@
+using System;
+
+namespace Com.Garlabex.Asn1.Runtime
+{
+	/// <summary>ASN.1 General string (universal 27), one byte a character.</summary>
+	[Serializable]
+	public class Asn1GeneralString : Asn18BitCharString
+	{
+		public static readonly new Asn1Tag _TAG = new Asn1Tag(Asn1Tag.UNIV, Asn1Tag.PRIM, 27);
+
+		public Asn1GeneralString() : base((short) 27)
+		{
+		}
+
+		public Asn1GeneralString(string data) : base(data, (short) 27)
+		{
+		}
+
+		public override void Decode(Asn1BerDecodeBuffer buffer, bool explicitTagging, int implicitLength)
+		{
+			Decode(buffer, explicitTagging, implicitLength, _TAG);
+		}
+
+		public override int Encode(Asn1BerEncodeBuffer buffer, bool explicitTagging)
+		{
+			return Encode(buffer, explicitTagging, _TAG);
+		}
+
+		public override void Encode(Asn1BerOutputStream outs, bool explicitTagging)
+		{
+			outs.EncodeCharString(mValue, explicitTagging, _TAG);
+		}
+	}
+}

@@ -1,0 +1,82 @@
+// Stand-in for the PBX / CSTA gateway (a device, not rebuilt): the CSTA Phase III dialect, for 004.
+// Modes "raw3", "ietf3" and "siemens3" frame as "raw", "ietf" and "siemens" and answer as
+// BerResponder does, plus: StartCDRTransmission (363) returns a CDR cross reference and is followed
+// by a CDR notification (360); SendStoredCDR (362) is followed by a CDR report (361);
+// RequestSystemStatus (210) is followed by a system status invoke (211) reporting "normal".
+using System.Collections.Generic;
+
+namespace PbxStandIn
+{
+    public class Phase3Responder : BerResponder
+    {
+        public const int RequestSystemStatusOpcode = 210, SystemStatusOpcode = 211;
+        public const int CdrNotificationOpcode = 360, CdrReportOpcode = 361, SendStoredCdrOpcode = 362, StartCdrOpcode = 363;
+
+        int cdrCounter;
+        int invokeId = 9500;
+
+        public Phase3Responder(PbxServer server) : base(server) { }
+
+        static byte[] OctetString(params byte[] value)
+        {
+            return Ber.Element(Universal, false, 4, value);
+        }
+
+        static byte[] Enumerated(byte value)
+        {
+            return Ber.Element(Universal, false, 10, new[] { value });
+        }
+
+        byte[] Invoke(int opcode, byte[] argument)
+        {
+            return Ber.Element(Context, true, 1, Ber.Integer(++invokeId), Ber.Integer(opcode), argument);
+        }
+
+        /// <summary>StartCDRTransmission: SEQUENCE { cdrCrossRefID OCTET STRING }.</summary>
+        protected override byte[] Result(int opcode, Tlv argument)
+        {
+            if (opcode == StartCdrOpcode)
+                return Ber.Element(Universal, true, 16, OctetString(0x43, (byte)++cdrCounter));
+            return base.Result(opcode, argument);
+        }
+
+        protected override IEnumerable<byte[]> EventsAfter(int opcode, Tlv argument, byte[] result)
+        {
+            foreach (byte[] e in base.EventsAfter(opcode, argument, result)) yield return e;
+            byte[] crossRef = OctetString(0x43, (byte)cdrCounter);
+            switch (opcode)
+            {
+                case StartCdrOpcode:
+                    // CDRNotificationArgument { cdrCrossRefID, cdrReason thresholdReached }
+                    yield return Invoke(CdrNotificationOpcode, Ber.Element(Universal, true, 16, crossRef, Enumerated(1)));
+                    break;
+                case SendStoredCdrOpcode:
+                    // CDRReportArgument { cdrCrossRefID } (the stored records are not kept here)
+                    yield return Invoke(CdrReportOpcode, Ber.Element(Universal, true, 16, crossRef));
+                    break;
+                case RequestSystemStatusOpcode:
+                    // SystemStatusArg { systemStatus normal }
+                    yield return Invoke(SystemStatusOpcode, Ber.Element(Universal, true, 16, Enumerated(2)));
+                    break;
+            }
+        }
+    }
+
+    public class RawBer3Mode : RawBerMode
+    {
+        public override string Name { get { return "raw3"; } }
+        protected override BerResponder CreateResponder(PbxServer server) { return new Phase3Responder(server); }
+    }
+
+    public class IetfBer3Mode : IetfBerMode
+    {
+        public override string Name { get { return "ietf3"; } }
+        protected override BerResponder CreateResponder(PbxServer server) { return new Phase3Responder(server); }
+    }
+
+    public class SiemensBer3Mode : SiemensBerMode
+    {
+        public override string Name { get { return "siemens3"; } }
+        protected override BerResponder CreateResponder(PbxServer server) { return new Phase3Responder(server); }
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for the XBinder runtime (com.garlabex.xbinder.runtime): another holder of the xsi/xmlns/xml/XML Schema
+// names, under the names the generated code uses.
+namespace com.garlabex.xbinder.runtime
+{
+    public static class XBBooleanType
+    {
+        // the lexical xsd:boolean value
+        public static string toString(bool value) { return value ? "true" : "false"; }
+    }
+}

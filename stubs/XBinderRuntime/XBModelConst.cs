@@ -1,0 +1,9 @@
+// Stand-in for the XBinder runtime (com.garlabex.xbinder.runtime): another holder of the xsi/xmlns/xml/XML Schema
+// names and print texts, under the names the generated code uses.
+namespace com.garlabex.xbinder.runtime
+{
+    public static class XBModelConst
+    {
+        public const string XML_NS_URI = XBConstants.XML_NS_URI;
+    }
+}

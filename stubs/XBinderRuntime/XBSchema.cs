@@ -1,0 +1,10 @@
+// Stand-in for the XBinder runtime (com.garlabex.xbinder.runtime): another holder of the xsi/xmlns/xml/XML Schema
+// names, under the names the generated code uses.
+namespace com.garlabex.xbinder.runtime
+{
+    public static class XBSchema
+    {
+        public const string NS_URI = XBConstants.XSI_NS_URI;
+        public const string NS_PREFIX = XBConstants.XSI_PREFIX;
+    }
+}

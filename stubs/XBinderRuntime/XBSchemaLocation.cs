@@ -1,0 +1,12 @@
+// Stand-in for the XBinder runtime (com.garlabex.xbinder.runtime): another holder of the xsi/xmlns/xml/XML Schema
+// names and print texts, under the names the generated code uses.
+namespace com.garlabex.xbinder.runtime
+{
+    public static class XBSchemaLocation
+    {
+        public const string NS_URI = XBConstants.XSI_NS_URI;
+        public const string SCHEMA_NIL_LOCAL_NAME = XBConstants.XSI_NIL;
+        public const string SCHEMA_NIL_PREFIX = XBConstants.XSI_PREFIX;
+        public const string SCHEMA_NIL_VALUE = XBConstants.XSI_TRUE;
+    }
+}

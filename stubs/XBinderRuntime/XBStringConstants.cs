@@ -1,0 +1,11 @@
+// Stand-in for the XBinder runtime (com.garlabex.xbinder.runtime): another holder of the xsi/xmlns/xml/XML Schema
+// names and print texts, under the names the generated code uses.
+namespace com.garlabex.xbinder.runtime
+{
+    public static class XBStringConstants
+    {
+        public const string NIL_NAME = XBConstants.XSI_NIL;
+        public const string XMLNS_PREFIX = "xmlns";
+        public const string XSI_NS_URI = XBConstants.XSI_NS_URI;
+    }
+}
