@@ -1,6 +1,5 @@
 using System;
 using Com.Garlabex.Asn1.Runtime;
-using Reprise;
 using System.IO;
 namespace Com.Garlabex.Csta.Phase2
 {

@@ -18,6 +18,7 @@ namespace Com.Garlabex.Csta.Phase2
 /// Field constant for type identifier for alternative 'aare'.
 /// </summary>
 		public const byte _AARE = 2;
+		public static class Choices { public const int AARE = _AARE; }
 /// <summary>
 /// Field constant for type identifier for alternative 'rlrq'.
 /// </summary>

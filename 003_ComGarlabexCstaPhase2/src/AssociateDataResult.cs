@@ -1,5 +1,4 @@
 using System;
-using Reprise;
 using System.Security.Cryptography;
 using System.IO;
 //PacketIgnoreBegin
@@ -19,7 +18,7 @@ namespace Com.Garlabex.Csta.Phase2
         /// </summary>
         static AssociateDataResult() 
         {
-            Com.Galdevia.Jtapi.Tsapi.PBXSession.ahd();
+            PBXSession.ahd();
             _SetLicLocation(_CSTA_associate_dataValues._licLocation);
         }
 

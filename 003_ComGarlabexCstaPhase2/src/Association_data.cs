@@ -1,5 +1,4 @@
 using System.Collections;
-using Reprise;
 using System.Security.Cryptography;
 using System.IO;
 //PacketIgnoreBegin
@@ -19,7 +18,7 @@ namespace Com.Garlabex.Csta.Phase2
         /// </summary>
         static Association_data() 
         {
-            Com.Galdevia.Jtapi.Tsapi.PBXSession.ahd();
+            PBXSession.ahd();
             _SetLicLocation(_ACSE_1Values._licLocation);
         }
 

@@ -2,7 +2,6 @@ namespace Com.Garlabex.Csta.Phase2 {
 using System;
 using System.IO;
 using Com.Garlabex.Asn1.Runtime;
-using Reprise;
 
 /// <summary>
 /// Holds one of nine media attributes at a time; choiceID picks the option, and Encode and Decode

@@ -1,7 +1,6 @@
 namespace Com.Garlabex.Csta.Phase2 {
 using System.IO;
 using Com.Garlabex.Asn1.Runtime;
-using Reprise;
 
 /// <summary>
 /// Enumerated with four values, each backed by a single shared instance.

@@ -1,7 +1,6 @@
 namespace Com.Garlabex.Csta.Phase2 {
 using System.IO;
 using Com.Garlabex.Asn1.Runtime;
-using Reprise;
 
 /// <summary>
 /// Enumerated with six playback and recording states, each backed by a single shared instance.

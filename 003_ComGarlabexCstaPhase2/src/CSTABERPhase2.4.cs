@@ -5,7 +5,6 @@ using System;
 using System.IO;
 
 using Com.Garlabex.Asn1.Runtime;
-using Reprise;
 
 namespace Com.Garlabex.Csta.Phase2
 {

@@ -2,11 +2,10 @@ using System;
 using Com.Garlabex.Asn1.Runtime;
 using System.Threading;
 using System.Collections.Generic;
-using Com.Garlabex.Reprise;
 
 namespace Com.Garlabex.Csta.Phase2
 {
-	public class CSTAContext
+	public partial class CSTAContext
 	{
 		private static object ctxLock = new Object();
 		private static object ctxThreadLock = new Object();

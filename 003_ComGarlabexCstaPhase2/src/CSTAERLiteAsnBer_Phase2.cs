@@ -1,6 +1,5 @@
 namespace Com.Garlabex.Csta.Phase2 {
 using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Asn1.Runtime.Impl;
 using Com.Garlabex.Csta.Phase2;
 
 /// <summary>

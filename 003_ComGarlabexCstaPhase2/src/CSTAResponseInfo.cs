@@ -75,6 +75,7 @@ namespace Com.Garlabex.Csta.Phase2
         {
             responsesFromPBX = value;
         }
+        internal void SetResponsesFromPBX(List<byte[]> value) { SetresponsesFromPBX(value); }
 
         /// <summary>
         /// Returns a collection of responses from CSTA service, in the form of binary

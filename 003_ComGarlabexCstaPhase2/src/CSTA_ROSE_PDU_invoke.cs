@@ -12,7 +12,7 @@ public class CSTA_ROSE_PDU_invoke : Asn1Seq {
     public Code                                 opcode;
     public Asn1OpenType                             argument;
     
-    public static readonly Asn1Tag _TAG = new Asn1Tag(Asn1.CONTEXT_SPECIFIC, Asn1.CONSTRUCTED, 1);
+    public static readonly Asn1Tag _TAG = new Asn1Tag(Asn1Tag.CTXT, Asn1Tag.CONS, 1);
 
     /// <summary>
     /// Runs once before first use of the type and sets the license location the runtime needs
@@ -134,7 +134,7 @@ public class CSTA_ROSE_PDU_invoke : Asn1Seq {
             Asn1Tag tag = buffer.PeekTag();
             // The invoke identifier is accepted as either an INTEGER or a NULL (universal tag 5);
             // any other tag, or an empty body, fails because the member is required.
-            if (tag.Equals (Asn1.UNIVERSAL, Asn1.PRIMITIVE, Asn1.INTEGER_TAG_CODE) || tag.Equals (Asn1.UNIVERSAL, Asn1.PRIMITIVE, 5)) {
+            if (tag.Equals (Asn1Tag.UNIV, Asn1Tag.PRIM, Asn1Type.INTEGER) || tag.Equals (Asn1Tag.UNIV, Asn1Tag.PRIM, 5)) {
                 buffer.Context.EventDispatcher.StartElement (i.og(-296159586), -1);
                 invokeId = new InvokeId ();
                 invokeId.Decode (buffer, true, totalLength.mValue);
@@ -153,8 +153,8 @@ public class CSTA_ROSE_PDU_invoke : Asn1Seq {
             Asn1Tag tag = buffer.PeekTag();
             // The linked identifier is optional: if neither context tag 0 nor 1 is next, it stays
             // null and decoding moves on to the opcode.
-            if (tag.Equals (Asn1.CONTEXT_SPECIFIC, Asn1.PRIMITIVE, 0) ||
-                        tag.Equals (Asn1.CONTEXT_SPECIFIC, Asn1.PRIMITIVE, 1))
+            if (tag.Equals (Asn1Tag.CTXT, Asn1Tag.PRIM, 0) ||
+                        tag.Equals (Asn1Tag.CTXT, Asn1Tag.PRIM, 1))
             {
                 buffer.Context.EventDispatcher.StartElement (i.og(-296159599), -1);
                 linkedId = new CSTA_ROSE_PDU_invoke_linkedId ();
@@ -168,7 +168,7 @@ public class CSTA_ROSE_PDU_invoke : Asn1Seq {
             Asn1Tag tag = buffer.PeekTag();
             // The opcode is accepted as an INTEGER or an OBJECT IDENTIFIER (universal tag 6) and
             // is required.
-            if (tag.Equals (Asn1.UNIVERSAL, Asn1.PRIMITIVE, Asn1.INTEGER_TAG_CODE) || tag.Equals (Asn1.UNIVERSAL, Asn1.PRIMITIVE, 6))
+            if (tag.Equals (Asn1Tag.UNIV, Asn1Tag.PRIM, Asn1Type.INTEGER) || tag.Equals (Asn1Tag.UNIV, Asn1Tag.PRIM, 6))
             {
                 buffer.Context.EventDispatcher.StartElement (i.og(-296159648), -1);
                 opcode = new Code ();

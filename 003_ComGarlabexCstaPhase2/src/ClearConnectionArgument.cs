@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using Com.Garlabex.Asn1.Runtime;
-using Csta.Phase2;
 
 namespace Com.Garlabex.Csta.Phase2
 {

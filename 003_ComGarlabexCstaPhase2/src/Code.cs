@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using Com.Garlabex.Asn1.Runtime;
-using Csta.Phase2;
 
 namespace Com.Garlabex.Csta.Phase2
 {
@@ -16,6 +15,7 @@ namespace Com.Garlabex.Csta.Phase2
         /// </summary>
         public const byte _LOCAL = 1;
         public const byte _GLOBAL = 2;
+        public enum Types { LocalCID = _LOCAL, GlobalCID = _GLOBAL };
 
         /// <summary>
         /// Runs once so licence setup happens before the first encode or decode.

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.IO;
 using Com.Garlabex.Asn1.Runtime;
-using Csta.Phase2;
 
 namespace Com.Garlabex.Csta.Phase2
 {

@@ -2,7 +2,6 @@ namespace Com.Garlabex.Csta.Phase2 {
 	using System;
 	using System.IO;
 	using Com.Garlabex.Asn1.Runtime;
-	using Com.Garlabex.Asn1.Runtime.Xml;
 
 	/// <summary>
 	/// BER choice between a fixed device identifier and a dynamic octet-string identifier; choiceID

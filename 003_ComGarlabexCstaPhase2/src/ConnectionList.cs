@@ -2,7 +2,6 @@ namespace Com.Garlabex.Csta.Phase2 {
 	using System.IO;
 	using System.Collections;
 	using Com.Garlabex.Asn1.Runtime;
-	using Com.Garlabex.Asn1.Runtime.Xml;
 
 	/**
 	 * This template is defined to support the identification of all connections currently

@@ -2,7 +2,7 @@ using System.Text;
 
 namespace Com.Garlabex.Csta.Phase2
 {
-    public class Constants
+    public partial class Constants
     {
         /// <summary>
         /// 5242880 bytes is 5 * 1024 * 1024, so five MiB.
@@ -17,7 +17,7 @@ namespace Com.Garlabex.Csta.Phase2
 
         public enum ACSEMessageTypes
         {
-            MakeAssociation, ReleaseAssociation
+            MakeAssociation, ReleaseAssociation, AssociationRequest = MakeAssociation
         };
 
         public enum Encoding

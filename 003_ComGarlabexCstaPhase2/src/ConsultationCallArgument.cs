@@ -1,5 +1,4 @@
 using System;
-using PBX.Sim;
 using System.IO;
 using Com.Garlabex.Asn1.Runtime;
 

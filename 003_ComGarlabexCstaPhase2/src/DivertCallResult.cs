@@ -7,6 +7,7 @@ namespace Com.Garlabex.Csta.Phase2 {
   /// ASN.1 CHOICE type DivertCallResult
   /// </summary>
   public class DivertCallResult : Asn1Choice {
+    private static string _bd9(string encoded) { return DecodeUtils.b64_d(encoded); }
     /// <summary>
     ///  Index for noData element
     /// </summary>

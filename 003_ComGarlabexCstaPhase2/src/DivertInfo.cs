@@ -1,9 +1,7 @@
 using System;
 using System.IO;
 using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Asn1.Runtime.Util;
 using Tag=Com.Garlabex.Asn1.Runtime.Asn1Tag;
-using Com.Garlabex.Asn1.Runtime.StringResources;
 /* DivertInfo.cs - C# source for the ASN.1 type DivertInfo */
 
 namespace Com.Garlabex.Csta.Phase2 {

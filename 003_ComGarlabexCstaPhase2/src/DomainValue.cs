@@ -1,7 +1,5 @@
 using System;
 using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Asn1.Runtime.Util;
-using Com.Garlabex.Asn1.Runtime.StringResources;
 /* DomainValue.cs - C# source for the ASN.1 type DomainValue */
 
 namespace Com.Garlabex.Csta.Phase2 {

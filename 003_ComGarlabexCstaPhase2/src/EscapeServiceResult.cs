@@ -4,7 +4,6 @@ using Com.Garlabex.Asn1.Runtime;
 
 namespace Com.Garlabex.Csta.Phase2
 {
-	using i = Reprise.i;
 	/**
 	 * <summary>The class <code>EscapeServiceResult</code> is derived from the
 	 * ASN.1 CHOICE type <b>EscapeServiceResult</b>

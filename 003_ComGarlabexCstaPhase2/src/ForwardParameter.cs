@@ -3,7 +3,6 @@ using System;
 using System.IO;
 namespace Com.Garlabex.Csta.Phase2
 {
-	using i = Reprise.AROBJ;
 
 	using Com.Garlabex.Asn1.Runtime;
 	

@@ -1,3 +1,4 @@
+using System.Collections;
 using Com.Garlabex.Asn1.Runtime;
 
 namespace Com.Garlabex.Csta.Phase2

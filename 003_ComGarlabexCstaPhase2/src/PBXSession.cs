@@ -6,7 +6,7 @@ namespace Com.Garlabex.Csta.Phase2 {
     using System.Collections.Generic;
     using System.Threading;
     using Com.Garlabex.Asn1.Runtime;
-    public class PBXSession {
+    public partial class PBXSession {
         private bool sessionOpen = false;
         private Socket sessionSocket;
         private bool sessionConnected = false;
@@ -732,6 +732,7 @@ namespace Com.Garlabex.Csta.Phase2 {
                                 throw new PBXSessionException (e.Message);
                             }
                             socketState.TotalLength = socketState.TotalLength + 1;
+                            iuchrTag = socketState.ReadBuffer [socketState.TotalLength - 1];
                             // Each tag byte adds 7 bits, e.g. bytes 0x81 0x05 give 1*128+5 = 133.
                             // The value is checked against 0x1FFFFFFF and a count of about nine
                             // bytes, so it cannot overflow.
@@ -760,9 +761,9 @@ namespace Com.Garlabex.Csta.Phase2 {
                         throw new PBXSessionException (e.Message);
                     }
                     iuchrTag = socketState.ReadBuffer [socketState.TotalLength];
-                    // A length byte of 0 is treated as indefinite length and rejected. 128 is
-                    // rejected the same way below.
-                    if (iuchrTag == 0)
+                    // A length byte of 128 is indefinite length and rejected; 0 is a valid zero
+                    // length.
+                    if (iuchrTag == 128)
                     {
                         throw new PBXSessionException (Constants.INDEFINITELENSTR);
                     }
@@ -816,6 +817,7 @@ namespace Com.Garlabex.Csta.Phase2 {
                         catch (SocketException e) {
                             throw new PBXSessionException (e.Message);
                         }
+                        socketState.TotalLength = socketState.TotalLength + socketState.ResponseByteCountTotal;
                     }
                     break;
 

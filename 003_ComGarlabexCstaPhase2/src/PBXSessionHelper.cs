@@ -4,7 +4,7 @@ namespace Com.Garlabex.Csta.Phase2
 	using System.Collections.Generic;
 	using System.Net.Sockets;
 
-	public static class PBXSessionHelper
+	public static partial class PBXSessionHelper
 	{
 		public static bool LoggingEnabled
 		{

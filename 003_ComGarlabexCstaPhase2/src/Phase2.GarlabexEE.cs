@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Collections;
 using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Asn1.Buffers;
 namespace Com.Garlabex.Csta.Phase2 {
 
 /// <summary>

@@ -19,15 +19,6 @@ namespace Com.Garlabex.Csta.Phase2
     using Asn1Tag                = Com.Garlabex.Asn1.Runtime.Asn1Tag;
     using Asn1BerDecodeBuffer    = Com.Garlabex.Asn1.Runtime.Asn1BerDecodeBuffer;
     using Asn1BerEncodeBuffer    = Com.Garlabex.Asn1.Runtime.Asn1BerEncodeBuffer;
-    using Asn1DerEncodeBuffer    = Com.Garlabex.Asn1.Runtime.Asn1DerEncodeBuffer;
-    using Asn1PerEncoderBase     = Com.Garlabex.Asn1.Runtime.Asn1PerEncoderBase;
-    using Asn1PerDecoderBase     = Com.Garlabex.Asn1.Runtime.Asn1PerDecoderBase;
-    using Asn1ValueParser        = Com.Garlabex.Asn1.Runtime.Asn1ValueParser;
-    using Asn1SizeCategory       = Com.Garlabex.Asn1.Runtime.Asn1SizeCategory;
-    using Asn1Plugin             = Com.Garlabex.Asn1.Runtime.Asn1Plugin;
-    using Asn1XerEncodeBuffer    = Com.Garlabex.Asn1.Runtime.Asn1XerEncodeBuffer;
-    using Asn1XerDecodeBuffer    = Com.Garlabex.Asn1.Runtime.Asn1XerDecodeBuffer;
-    using Asn1RuntimeException   = Com.Garlabex.Asn1.Runtime.Asn1RuntimeException;
 
     public class QueryVoiceAttributeArgument_attributeToQuery : Asn1Enumerated
     {

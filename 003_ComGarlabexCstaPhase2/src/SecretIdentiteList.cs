@@ -3,7 +3,6 @@ using System.IO;
 
 using Com.Garlabex.Asn1.Runtime;
 
-using Reprise;
 
 namespace Com.Garlabex.Csta.Phase2
 {

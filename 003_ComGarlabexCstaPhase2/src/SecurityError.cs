@@ -4,7 +4,6 @@ using System.Text;
 
 using Com.Garlabex.Asn1.Runtime;
 
-using Reprise;
 
 namespace Com.Garlabex.Csta.Phase2
 {

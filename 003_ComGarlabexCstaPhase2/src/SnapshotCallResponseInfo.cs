@@ -1,9 +1,5 @@
 using System;
 using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Asn1.Runtime.Xml;
-using Com.Garlabex.Asn1.Runtime.Xer;
-using Com.Garlabex.Asn1.Runtime.Xsd;
-using Com.Garlabex.Asn1.Runtime.Coders;
 using System.Xml.Serialization;
 
 namespace Com.Garlabex.Csta.Phase2 {

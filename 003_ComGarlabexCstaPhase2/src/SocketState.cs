@@ -8,7 +8,7 @@ namespace Com.Garlabex.Csta.Phase2
 	/*
 	 * Per-socket state
 	 */
-	public class SocketState
+	public partial class SocketState
 	{
 		bool _secure;
 
@@ -367,6 +367,7 @@ namespace Com.Garlabex.Csta.Phase2
 			{
 				return _totalLength;
 			}
+			set { _totalLength = value; }
 		}
 
 		internal void setTotalLength(int value)

@@ -3,7 +3,6 @@ namespace Com.Garlabex.Csta.Phase2
 	using System;
 	using System.IO;
 	using Com.Garlabex.Asn1.Runtime;
-	using Com.Garlabex.Asn1.Runtime.Errors;
 	
 	#region Class SupervisorAssistRequestEvent
 	

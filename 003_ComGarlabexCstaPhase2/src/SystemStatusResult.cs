@@ -1,8 +1,6 @@
 using System;
 using System.IO;
-using Com.Garlabex.Csta.Transport;
 using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Csta.BER;
 using Com.Garlabex.Csta.Phase2;
 namespace Com.Garlabex.Csta.Phase2
 {

@@ -1,9 +1,7 @@
 using System;
 using System.Text;
 using System.IO;
-using Com.Garlabex.Csta.Transport;
 using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Csta.BER;
 using Com.Garlabex.Csta.Phase2;
 namespace Com.Garlabex.Csta.Phase2
 {

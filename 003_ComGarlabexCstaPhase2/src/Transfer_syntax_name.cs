@@ -1,7 +1,5 @@
 using System;
-using Com.Garlabex.Csta.Transport;
 using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Csta.BER;
 using Com.Garlabex.Csta.Phase2;
 namespace Com.Garlabex.Csta.Phase2
 {

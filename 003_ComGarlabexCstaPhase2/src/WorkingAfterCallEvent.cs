@@ -1,7 +1,5 @@
 using System;
 using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Asn1.Util;
-using Reprise;
 
 namespace Com.Garlabex.Csta.Phase2 {
 

@@ -35,7 +35,7 @@ namespace PbxStandIn
         Ed3Documents(Assembly cytenia)
         {
             this.cytenia = cytenia;
-            encoderType = cytenia.GetReferencedAssemblies().Select(Assembly.Load)
+            encoderType = new[] { cytenia }.Concat(cytenia.GetReferencedAssemblies().Select(Assembly.Load))
                 .Select(a => a.GetType("com.garlabex.xbinder.runtime.XBXmlEncoder")).First(t => t != null);
             foreach (Type t in cytenia.GetTypes().Where(t => t.Name.EndsWith("_CC") && !t.IsAbstract))
             {
@@ -102,9 +102,11 @@ namespace PbxStandIn
                 Fill(body, crossRef, 0, true);
                 xml = TryEncode(doc);
             }
-            if (xml == null) throw new InvalidOperationException("cannot encode a " + documentType.Name);
+            if (xml == null) throw new InvalidOperationException("cannot encode a " + documentType.Name, lastError);
             return xml;
         }
+
+        Exception lastError;
 
         string TryEncode(object doc)
         {
@@ -115,8 +117,9 @@ namespace PbxStandIn
                 doc.GetType().GetMethod("encodeDocument").Invoke(doc, new[] { encoder });
                 encoderType.GetMethod("Flush").Invoke(encoder, null);
             }
-            catch (TargetInvocationException)
+            catch (TargetInvocationException e)
             {
+                lastError = e.InnerException;
                 return null;
             }
             return Encoding.UTF8.GetString(ms.ToArray());
@@ -136,6 +139,7 @@ namespace PbxStandIn
                 Type p = m.GetParameters()[0].ParameterType;
                 MethodInfo isSet = t.GetMethod("isSet" + member, Type.EmptyTypes);
                 if (isSet != null && isSet.ReturnType == typeof(bool) && (bool)isSet.Invoke(o, null)) continue;
+                if (p.IsPrimitive && p != typeof(bool) && t.GetMethods().Count(x => x.Name == m.Name) > 1) continue;  // sizes a list
                 object value = null;
                 if (member.EndsWith("CrossRefID") && p == typeof(string))
                     value = crossRef ?? (lastCrossRef = Interlocked.Increment(ref counter).ToString("00"));

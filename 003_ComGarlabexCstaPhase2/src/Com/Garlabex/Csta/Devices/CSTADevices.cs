@@ -5,7 +5,7 @@ namespace Com.Garlabex.Csta.Devices
 	using System.Threading;
 	using System.Net.Sockets;
 	using Com.Garlabex.Csta.Phase2;
-	using Com.Garlabex.Csta.Phase2.Constants;
+	using static Com.Garlabex.Csta.Phase2.Constants;
 	using Com.Garlabex.Asn1.Runtime;
 	public class SamsungSCM : IETF_CSTAp2
 	{
@@ -80,7 +80,7 @@ namespace Com.Garlabex.Csta.Devices
                 }
                 threadContext.Log(state.ReadBuffer, sessionObject);
                 int dataLen = state.ReadBuffer[0] * 256 + state.ReadBuffer[1];
-                state.SetSocket(dataLen);
+                state.SetPduLength(dataLen);
                 state.SetReadOffset(0);
                 state.ClearReadBuffer();
                 try
@@ -376,7 +376,7 @@ namespace Com.Garlabex.Csta.Phase2
 {
 	using System;
 	using Com.Garlabex.Asn1.Runtime;
-	public class _ACSE_1Values
+	public partial class _ACSE_1Values
 	{
 		public static readonly int[] acse_as_id;
 		public static readonly int[] aCSE_id;
@@ -416,7 +416,7 @@ namespace Com.Garlabex.Csta.Phase2
 			_rtkey = new byte[64];
 		}
 	}
-	public class _CSTA_answer_callValues
+	public partial class _CSTA_answer_callValues
 	{
 		public static readonly byte[] _rtkey;
 		public static System.String _licLocation = "";

@@ -1,0 +1,162 @@
+using System;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Runtime.Serialization;
+using System.Threading;
+using Com.Garlabex.Csta.Devices;
+using Com.Garlabex.Csta.Phase2;
+using PbxStandIn;
+using Xunit;
+
+public class SessionTests
+{
+    /// <summary>The object as its constructor leaves it after the licence check.</summary>
+    internal static T BehindCheck<T>(int port, Constants.CommunicationTypes type, Constants.PBXModels model) where T : GenericCSTAp2
+    {
+        var api = (T)FormatterServices.GetUninitializedObject(typeof(T));
+        var session = new PBXSession("127.0.0.1", port);
+        session.SetASNVersion(Fixture.AS_ASN_VERSION.as_asn_2);
+        session.SetCommunicationsType(type);
+        session.SetPBXModel(model);
+        session.ExceptionCallback = (s, e) => { };
+        Set(api, typeof(GenericCSTAp2), "sessionObject", session);
+        Set(api, typeof(GenericCSTAp2), "threadContext", CSTAContext.CreateInstance());
+        if (api is SamsungSCM)
+            Set(api, typeof(SamsungSCM), "stopEvent", new EventWaitHandle(false, EventResetMode.ManualReset));
+        return api;
+    }
+
+    static void Set(object o, Type t, string field, object value)
+    {
+        t.GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(o, value);
+    }
+
+    [Fact]
+    public void Licence_check_refuses()
+    {
+        Assert.Throws<LicenseException>(() => new GenericCSTAp2("127.0.0.1", 1));
+        Assert.Throws<LicenseException>(() => new IETF_CSTAp2("127.0.0.1", 1));
+    }
+
+    [Fact]
+    public void Association_calls_monitor_events_and_release()
+    {
+        using (var server = PbxServer.Start("raw"))
+        {
+            var api = BehindCheck<GenericCSTAp2>(server.Port, Constants.CommunicationTypes.RawBER, Constants.PBXModels.GenericBER);
+            var events = new BlockingQueue();
+            api.SessionObject.ClientCallback = (s, data) => events.Add(data);
+
+            Assert.Equal(0, api.MakeACSEAssociation().StatusCode);
+            Assert.True(api.SessionObject.IsAssociationEstablished);
+            // the AARQ carries the Phase II application context 1.3.12.0.218
+            Assert.Contains("06 05 2B 0C 00 81 5A", Ber.Hex(server.Received[0]));
+
+            CSTAResponseInfo call = api.MakeCall("100", "200");
+            Assert.Equal(0, call.StatusCode);
+            Assert.Equal(0xA2, call.ResponseFromPBX[0]);
+            Assert.Equal(0, api.AnswerCall(new ConnectionID(new byte[] { 0, 1 }, null)).StatusCode);
+
+            Assert.Equal(0, api.MonitorStart("100").StatusCode);
+            byte[] evt = events.Take();
+            var invoke = Ber.Parse(evt).Children();
+            Assert.Equal(0xA1, evt[0]);
+            Assert.Equal(21, invoke[1].IntValue());
+            Assert.Equal(0, api.MonitorStop("100").StatusCode);
+
+            Assert.Null(api.ReleaseACSEAssociation());
+            Thread.Sleep(200);
+            Assert.Equal(0x62, server.Received.Last()[0]);
+        }
+    }
+
+    [Fact]
+    public void Ietf_and_siemens_framing()
+    {
+        using (var server = PbxServer.Start("ietf"))
+        {
+            var api = BehindCheck<IETF_CSTAp2>(server.Port, Constants.CommunicationTypes.IETFBER, Constants.PBXModels.GenericIETF);
+            Assert.Equal(0, api.MakeACSEAssociation().StatusCode);
+            Assert.Equal(0, api.MakeCall("100", "200").StatusCode);
+        }
+        using (var server = PbxServer.Start("siemens"))
+        {
+            var api = BehindCheck<SiemensHipath3000p2>(server.Port, Constants.CommunicationTypes.SiemensBER, Constants.PBXModels.SiemensHipath3000);
+            Assert.Equal(0, api.MakeACSEAssociation().StatusCode);
+            Assert.Equal(0, api.MakeCall("100", "200").StatusCode);
+        }
+    }
+
+    [Theory]
+    [InlineData(ErrorReply.Error, "DEVICE ERROR HAS BEEN RETURNED FROM SWITCH")]
+    [InlineData(ErrorReply.Reject, "REJECT APDU HAS BEEN RETURNED FROM SWITCH")]
+    public void Error_replies_give_processing_error(ErrorReply reply, string message)
+    {
+        using (var server = PbxServer.Start("raw", reply))
+        {
+            var api = BehindCheck<GenericCSTAp2>(server.Port, Constants.CommunicationTypes.RawBER, Constants.PBXModels.GenericBER);
+            Assert.Equal(0, api.MakeACSEAssociation().StatusCode);
+            CSTAResponseInfo call = api.MakeCall("100", "200");
+            Assert.Equal((int)Constants.ResponseCodes.PROCESSING_ERROR, call.StatusCode);
+            Assert.Equal(message, call.StatusMessage);
+        }
+    }
+
+    [Fact]
+    public void Samsung_link_setup_collects_the_pieces()
+    {
+        using (var server = PbxServer.Start("samsung"))
+        {
+            var api = BehindCheck<SamsungSCM>(server.Port, Constants.CommunicationTypes.IETFBER, Constants.PBXModels.SamsungSCM);
+            CSTAResponseInfo link = api.LinkSetup(true);
+            Assert.Equal(0, link.StatusCode);
+            Assert.Equal(2, link.ResponsesFromPBX.Count);
+            Assert.True(api.SessionObject.IsAssociationEstablished);
+            Assert.Equal(0, api.MakeCall("100", "200").StatusCode);
+        }
+    }
+
+    [Fact]
+    public void Raw_reader_takes_multi_byte_tags_and_zero_lengths()
+    {
+        var listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        var peer = new Thread(() =>
+        {
+            using (var client = listener.AcceptTcpClient())
+            {
+                client.GetStream().Read(new byte[64], 0, 64);
+                client.GetStream().Write(new byte[] { 0x7F, 0x81, 0x05, 0x00 }, 0, 4);   // [APPLICATION 133], length 0
+                Thread.Sleep(500);
+            }
+        });
+        peer.Start();
+        var session = new PBXSession("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port);
+        SocketState state = session.SendACSEMessage(new byte[] { 0x60, 0x00 }, 2, Constants.ACSEMessageTypes.MakeAssociation, CSTAContext.CreateInstance());
+        Assert.Equal(4, state.TotalLength);
+        Assert.Equal((0x60u << 24) | 133, state.ResponseTag);
+        peer.Join();
+        listener.Stop();
+    }
+
+    [Fact]
+    public void Transport_start_byte_is_answered()
+    {
+        using (var server = PbxServer.Start("raw"))
+            new PBXSession("127.0.0.1", server.Port).ReceiveTransportStartMessage(CSTAContext.CreateInstance());
+    }
+
+    class BlockingQueue
+    {
+        readonly System.Collections.Concurrent.BlockingCollection<byte[]> items = new System.Collections.Concurrent.BlockingCollection<byte[]>();
+        public void Add(byte[] b) { items.Add(b); }
+        public byte[] Take()
+        {
+            byte[] b;
+            Assert.True(items.TryTake(out b, 5000), "no event reached ClientCallback");
+            return b;
+        }
+    }
+}
