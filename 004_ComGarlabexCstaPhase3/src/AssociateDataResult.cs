@@ -5,7 +5,7 @@ using Com.Garlabex.Asn1.Runtime;
 namespace Com.Garlabex.Csta.Phase3
 {
 	/// <preliminary/>
-	public class AssociateDataResult : Asn1Choice
+	public partial class AssociateDataResult : Asn1Choice
 	{
 		/// <summary>
 		/// Choice IDs start at 1. Any other value makes ElemName report "&lt;invalid&gt;" and makes

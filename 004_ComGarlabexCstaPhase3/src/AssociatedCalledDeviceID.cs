@@ -5,7 +5,7 @@ using Com.Garlabex.Asn1.Runtime;
 namespace Com.Garlabex.Csta.Phase3
 {
 	/// <summary>User defined choice type: AssociatedCalledDeviceID</summary>
-	public class AssociatedCalledDeviceID : Asn1Choice
+	public partial class AssociatedCalledDeviceID : Asn1Choice
 	{
 		/// <summary>
 		/// Choice IDs 1 to 3 match the three alternatives. Any other value makes Encode throw.

@@ -3,7 +3,6 @@ using System.IO;
 using System.Xml.Serialization;
 
 using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Asn1.Runtime.Utils;
 
 namespace Com.Garlabex.Csta.Phase3
 {

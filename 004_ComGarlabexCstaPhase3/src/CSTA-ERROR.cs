@@ -171,7 +171,7 @@ namespace Com.Garlabex.Csta.Phase3 {
   // End user-defined class CSTA_get_location_tracking_sessionsValues
 
   // Begin user-defined class CSTA_get_logical_device_informationValues
-  public class _CSTA_get_logical_device_informationValues {
+  public partial class _CSTA_get_logical_device_informationValues {
     public _CSTA_get_logical_device_informationValues () {}
     public static readonly byte[] _rtkey = new byte [64];
     public static string _licLocation = "BV82522.54.2";

@@ -6,7 +6,7 @@ namespace Com.Garlabex.Csta.Phase3
     using System.Collections.Generic;
 	using Com.Garlabex.Asn1.Runtime;
 
-	public static class PBXSessionHelper
+	public static partial class PBXSessionHelper
 	{
         static List<string> _CertificateChainStringContents = null;
         static object _SyncRootCertificate = new object();
@@ -524,14 +524,18 @@ namespace Com.Garlabex.Csta.Phase3
                     return;
             }
 
-            // A complete message is passed on only while the session is recovering; in other
-            // states nothing here consumes it.
+            // A complete message goes to the recovery handler while the session is recovering, and
+            // to the dispatcher otherwise.
             if (state.IsReceiveReady)
             {
                 var tempState = session.State;
                 if (tempState == SessionState.RECOVERING)
                 {
                     Recovery.ProcessRecoveryHandler(session, state, clientSocket, result);
+                }
+                else
+                {
+                    Dispatch(session, state);
                 }
             }
         }

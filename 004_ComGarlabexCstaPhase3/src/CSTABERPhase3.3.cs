@@ -1,6 +1,5 @@
 using System.Collections;
 
-using Reprise;
 
 using Com.Garlabex.Asn1.Runtime;
 

@@ -4,7 +4,6 @@ using System;
 using System.IO;
 using System.Text;
 using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Utils;
 
 /// <summary>
 /// One conference group as a BER SEQUENCE of confGroupNo, confGroupName, status and an optional

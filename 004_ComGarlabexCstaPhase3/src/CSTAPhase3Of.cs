@@ -6,7 +6,7 @@ using Com.Garlabex.Asn1.Runtime;
 namespace Com.Garlabex.Csta.Phase3
 {
 
-    public class LocationInformationReportArgument : Asn1Seq {
+    public partial class LocationInformationReportArgument : Asn1Seq {
         /// <summary>
         /// Runs once per type, before first use, so every instance is created after the runtime's
         /// licence location has been set.
@@ -293,7 +293,7 @@ namespace Com.Garlabex.Csta.Phase3
     /// <summary>
     /// The answer carries only optional extensions. An empty sequence is a valid, complete result.
     /// </summary>
-    public class LocationInformationReportResult : Asn1Seq {
+    public partial class LocationInformationReportResult : Asn1Seq {
         static LocationInformationReportResult ()
         {
             PBXSession.brv();

@@ -7,7 +7,7 @@ namespace Com.Garlabex.Csta.Phase3
 	/// Holds what one switch request returned: a status plus either a single response or a list of
 	/// responses.
 	/// </summary>
-	public class CSTAResponseInfo
+	public partial class CSTAResponseInfo
 	{
 
         #region Private vars

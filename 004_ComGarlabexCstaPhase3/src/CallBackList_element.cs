@@ -1,6 +1,4 @@
 using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Asn1.Runtime.Xer;
-using Com.Garlabex.Asn1.Runtime.Per;
 using System.IO;
 using System.Xml.Serialization;
 

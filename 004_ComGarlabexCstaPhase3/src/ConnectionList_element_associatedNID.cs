@@ -6,7 +6,7 @@ using Com.Garlabex.Asn1.Runtime;
 
  	/// <seealso cref="ConnectionList_element_associatedNID.Set_notKnown"/>
  	/// <seealso cref="ConnectionList_element_associatedNID.Set_deviceID"/>
- 	public class ConnectionList_element_associatedNID : Asn1Choice
+ 	public partial class ConnectionList_element_associatedNID : Asn1Choice
  	{
 	    /// <summary>
 	    /// Choice ids are matched in ElemName, Decode and Encode. Changing a value means changing
@@ -107,7 +107,7 @@ using Com.Garlabex.Asn1.Runtime;
 	            buffer.Context.EventDispatcher.EndElement("notKnown", -1);
 	            SetElement(_NOTKNOWN, element);
 	        }
-	        else if (selectTag.Equals(UNIVERSAL, CONSTRUCTED, Asn1Tag.SEQUENCE))
+	        else if (selectTag.Equals(UNIVERSAL, CONSTRUCTED, Asn1Type.SEQUENCE))
 	        {
 	            buffer.Reset();
 	            buffer.Context.EventDispatcher.StartElement("deviceID", -1);

@@ -7,7 +7,7 @@ using Com.Garlabex.Asn1.Runtime;
  	/// <seealso cref="ConnectionList_element_endpoint.Set_notKnown"/>
  	/// <seealso cref="ConnectionList_element_endpoint.Set_deviceID"/>
  	/// <seealso cref="ConnectionList_element_endpoint.Set_restricted"/>
- 	public class ConnectionList_element_endpoint : Asn1Choice
+ 	public partial class ConnectionList_element_endpoint : Asn1Choice
  	{
 	    public const byte _NOTKNOWN = 1;
 	    public const byte _DEVICEID = 2;
@@ -111,7 +111,7 @@ using Com.Garlabex.Asn1.Runtime;
 	            buffer.Context.EventDispatcher.EndElement("notKnown", -1);
 	            SetElement(_NOTKNOWN, element);
 	        }
-	        else if (selectTag.Equals(UNIVERSAL, CONSTRUCTED, Asn1Tag.SEQUENCE))
+	        else if (selectTag.Equals(UNIVERSAL, CONSTRUCTED, Asn1Type.SEQUENCE))
 	        {
 	            buffer.Reset();
 	            buffer.Context.EventDispatcher.StartElement("deviceID", -1);

@@ -1,6 +1,5 @@
 using System;
 using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Csta.Base;
 
 
 namespace Com.Garlabex.Csta.Phase3

@@ -3,20 +3,11 @@ using Com.Garlabex.Asn1.Runtime;
 namespace Com.Garlabex.Csta.Phase3
 {
 	using Asn1Exception = Com.Garlabex.Asn1.Runtime.Asn1Exception;
-	using Asn1RuntimeException = Com.Garlabex.Asn1.Runtime.Asn1RuntimeException;
-	using Asn1PERDecBuffer = Com.Garlabex.Asn1.Runtime.Asn1PERDecBuffer;
-	using Asn1PERDecContext = Com.Garlabex.Asn1.Runtime.Asn1PERDecContext;
-	using Asn1PEREncBuffer = Com.Garlabex.Asn1.Runtime.Asn1PEREncBuffer;
-	using Asn1PEREncContext = Com.Garlabex.Asn1.Runtime.Asn1PEREncContext;
-	using Asn1BER = Com.Garlabex.Asn1.Runtime.Asn1BER;
 	using Asn1BerDecodeBuffer = Com.Garlabex.Asn1.Runtime.Asn1BerDecodeBuffer;
 	using Asn1BerDecodeContext = Com.Garlabex.Asn1.Runtime.Asn1BerDecodeContext;
 	using Asn1BerEncodeBuffer = Com.Garlabex.Asn1.Runtime.Asn1BerEncodeBuffer;
-	using Asn1BerEncodeContext = Com.Garlabex.Asn1.Runtime.Asn1BerEncodeContext;
 	using Asn1Tag = Com.Garlabex.Asn1.Runtime.Asn1Tag;
 	using Asn1Context = Com.Garlabex.Asn1.Runtime.Asn1Context;
-	using Asn1EventDispatcher = Com.Garlabex.Asn1.Runtime.Asn1EventDispatcher;
-	using Asn1ValueParser = Com.Garlabex.Asn1.Runtime.Asn1ValueParser;
 	using Asn1Type = Com.Garlabex.Asn1.Runtime.Asn1Type;
 	using Asn1SeqOf = Com.Garlabex.Asn1.Runtime.Asn1SeqOf;
 	using Asn1Util = Com.Garlabex.Asn1.Runtime.Asn1Util;

@@ -4,7 +4,7 @@ using System;
 using System.IO;
 using Com.Garlabex.Asn1.Runtime;
 
-public class DialDigitsResult : Asn1Choice
+public partial class DialDigitsResult : Asn1Choice
 {
 	static DialDigitsResult() {
 		PBXSession.EXTERNAL();

@@ -4,7 +4,7 @@ using System;
 using System.IO;
 using Com.Garlabex.Asn1.Runtime;
 
-public class DigitMode : Asn1Enumerated 
+public partial class DigitMode : Asn1Enumerated 
 {
 	static DigitMode() {
 		PBXSession.EXTERNAL();

@@ -9,7 +9,7 @@ using Com.Garlabex.Asn1.Runtime;
 /// A SEQUENCE of six elements. Only connection and digitGeneratedList are required: Decode throws
 /// when either is absent, and Encode dereferences both without a null check.
 /// </summary>
-public class DigitsGeneratedEvent:Asn1Seq{
+public partial class DigitsGeneratedEvent:Asn1Seq{
 
     /// <summary>
     /// Runs once before first use of the type. The call order is kept as shown; PBXSession.brv is

@@ -9,7 +9,7 @@ using Com.Garlabex.Asn1.Runtime;
 /// All three elements are optional on both decode and encode. flushChar, when present, must be
 /// exactly one character.
 /// </summary>
-public class DigitsReportingCriteria:Asn1Seq{
+public partial class DigitsReportingCriteria:Asn1Seq{
 
     /// <summary>
     /// Uses the license location of the start-data-collection values, not a class of its own name.

@@ -1,6 +1,5 @@
 namespace Com.Garlabex.Csta.Phase3
 {
-    using Reprise;
     using Com.Garlabex.Asn1.Runtime;
     using System.IO;
 

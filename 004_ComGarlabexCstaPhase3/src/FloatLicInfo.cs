@@ -1,6 +1,5 @@
 using System;
 using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Asn1.Runtime.Xml;
 
 namespace Com.Garlabex.Csta.Phase3
 {

@@ -3,14 +3,13 @@ namespace Com.Garlabex.Csta.Phase3  {
 	using System.Collections.Generic;
 	using Com.Garlabex.Asn1.Runtime;
 
-	using Constants = Com.Garlabex.Asn1Tk.CSTATk.Constants;
 
 	/// <summary>
 	/// Client for phase three call control over raw BER. Each public request encodes its argument,
 	/// then the ROSE header, sends them and blocks until a reply arrives. The outcome is reported
 	/// in CSTAResponseInfo: StatusCode is -1 or a negative encoder result on failure.
 	/// </summary>
-	public class GenericCSTAp3 {
+	public partial class GenericCSTAp3 {
 		protected CSTAContext threadContext = null;
 		protected PBXSession sessionObject;
 

@@ -1,4 +1,5 @@
 namespace Com.Garlabex.Csta.Phase3 {
+using Asn1 = Com.Garlabex.Csta.Phase3.Asn1Aliases;
 	using System;
 	using System.IO;
 	using Com.Garlabex.Asn1.Runtime;

@@ -1,8 +1,4 @@
 using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Csta.Message;
-using Com.Garlabex.Csta.Security;
-using Com.Garlabex.Csta.Session;
-using Com.Garlabex.Csta.Util;
 
 namespace Com.Garlabex.Csta.Phase3
 {

@@ -1,9 +1,5 @@
 using System;
 using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Csta.Message;
-using Com.Garlabex.Csta.Security;
-using Com.Garlabex.Csta.Session;
-using Com.Garlabex.Csta.Util;
 using System.IO;
 
 namespace Com.Garlabex.Csta.Phase3

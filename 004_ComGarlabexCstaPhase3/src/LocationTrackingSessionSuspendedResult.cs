@@ -4,7 +4,6 @@ namespace Com.Garlabex.Csta.Phase3
 {
 
 using Asn1Exception = Com.Garlabex.Asn1.Runtime.Asn1Exception;
-using Asn1LengthException = Com.Garlabex.Asn1.Runtime.Asn1LengthException;
 using Asn1Seq = Com.Garlabex.Asn1.Runtime.Asn1Seq;
 using Asn1Tag = Com.Garlabex.Asn1.Runtime.Asn1Tag;
 using Asn1BerDecodeBuffer = Com.Garlabex.Asn1.Runtime.Asn1BerDecodeBuffer;

@@ -3,7 +3,6 @@ namespace Com.Garlabex.Csta.Phase3
   using System;
   using System.IO;
 
-  using NumberedBitSet = Com.Garlabex.Asn1.Runtime.NumberedBitSet;
   using Asn1Type = Com.Garlabex.Asn1.Runtime.Asn1Type;
   using Asn1Seq = Com.Garlabex.Asn1.Runtime.Asn1Seq;
   using Asn1Tag = Com.Garlabex.Asn1.Runtime.Asn1Tag;
@@ -12,9 +11,6 @@ namespace Com.Garlabex.Csta.Phase3
   using Asn1BerDecodeContext = Com.Garlabex.Asn1.Runtime.Asn1BerDecodeContext;
   using Asn1BerEncodeBuffer = Com.Garlabex.Asn1.Runtime.Asn1BerEncodeBuffer;
   using Asn1MessageBufferBase = Com.Garlabex.Asn1.Runtime.Asn1MessageBufferBase;
-  using Asn1Collection = Com.Garlabex.Asn1.Runtime.Asn1Collection;
-  using NoSuchMethodException = Com.Garlabex.Asn1.Runtime.NoSuchMethodException;
-  using Asn1Utility = Com.Garlabex.Asn1.Runtime.Asn1Utility;
   using Asn1DecodeBuffer = Com.Garlabex.Asn1.Runtime.Asn1DecodeBuffer;
   using Asn1MissingRequiredException = Com.Garlabex.Asn1.Runtime.Asn1MissingRequiredException;
   using Asn1InvalidLengthException = Com.Garlabex.Asn1.Runtime.Asn1InvalidLengthException;

@@ -14,7 +14,7 @@ namespace Com.Garlabex.Csta.Phase3 {
      *
      * @implements Asn1Choice
      */
-    public class Unbind : Asn1Choice {
+    public partial class Unbind : Asn1Choice {
         /// <summary>
         /// The static constructor runs once, before the first Unbind is created or a static member
         /// is used, so these two calls always come before any encode or decode on this type.
@@ -220,7 +220,7 @@ namespace Com.Garlabex.Csta.Phase3 {
      *
      * @implements Asn1Choice
      */
-    public class UniversalFailure : Asn1Choice {
+    public partial class UniversalFailure : Asn1Choice {
         /// <summary>
         /// This runs once, before the first use of the type, just as for Unbind, but it points at
         /// the error-definition module's license location.

@@ -13,7 +13,7 @@ namespace Com.Garlabex.Csta.Phase3{
 	/// This class encapsulates a PBXSession. It provides methods to connect and
 	/// communicate with a CSTA server.
 	/// </summary>
-	public class PBXSession
+	public partial class PBXSession
 	{
 		private bool _isSocketOpen = false;
 		private Socket _socket;
@@ -1045,6 +1045,7 @@ namespace Com.Garlabex.Csta.Phase3{
                                 throw new PBXSessionException(e.Message);
                             }
                             receivedState.SetReceivedLength(receivedState.TotalLength + 1);
+                            ttlLenOctet = receivedState.ReadBuffer[receivedState.TotalLength - 1];
                             receivedState.SetTmpTag(
                                 (receivedState.GetTempTag() * 128) + (uint)(ttlLenOctet & 0x7F));
                             // Tags above 0x1FFFFFFF would collide with the class bits placed in
@@ -1142,6 +1143,7 @@ namespace Com.Garlabex.Csta.Phase3{
                     {
                         throw new PBXSessionException(e.Message);
                     }
+                    receivedState.SetReceivedLength(receivedState.TotalLength + receivedState.GetTmpLength());
                     break;
                 case Constants.CommunicationTypes.SiemensBER:
                     try

@@ -1,8 +1,6 @@
 using System;
 using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Asn1.Runtime.Util;
 using Com.Garlabex.Csta;
-using Com.Garlabex.Csta.Phase2;
 using Com.Garlabex.Csta.Phase3;
 namespace Com.Garlabex.Csta.Phase3 {
 /// <summary>

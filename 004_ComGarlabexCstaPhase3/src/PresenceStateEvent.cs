@@ -6,7 +6,7 @@ namespace Com.Garlabex.Csta.Phase3 {
     /// <summary>
     /// ASN.1 SEQUENCE type PresenceStateEvent 
     /// </summary>
-    public class PresenceStateEvent : Asn1Seq {
+    public partial class PresenceStateEvent : Asn1Seq {
         public SubjectDeviceID device;
         public PresenceState presenceState;
         public TimeInfo fromTime;

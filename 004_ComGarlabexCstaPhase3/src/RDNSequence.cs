@@ -18,7 +18,7 @@ public class RDNSequence : Asn1SeqOf
 
 	static RDNSequence()
 	{
-		Com.Garlabex.Reprise.PBXSession.brv();
+		PBXSession.brv();
 		Com.Garlabex.Asn1.Runtime.Asn1Type._SetLicLocation(Com.Garlabex.Csta.Phase3._InformationFrameworkValues._licLocation);
 	}
 

@@ -37,7 +37,7 @@ public class ReasonForTerm : Asn1Enumerated
 
 	static ReasonForTerm()
 	{
-		Com.Garlabex.Reprise.PBXSession.brv();
+		PBXSession.brv();
 		Com.Garlabex.Asn1.Runtime.Asn1Type._SetLicLocation(Com.Garlabex.Csta.Phase3._CSTA_call_detail_recordValues._licLocation);
 	}
 

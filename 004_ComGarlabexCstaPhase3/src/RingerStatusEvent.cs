@@ -4,7 +4,6 @@ using System.IO;
 using Com.Garlabex.Asn1.Runtime;
 using Com.Garlabex.Csta.Phase3;
 
-using i = Com.Garlabex.Asn1.Runtime.EmbeddedStrings;
 
 namespace Com.Garlabex.Csta.Phase3 
 {

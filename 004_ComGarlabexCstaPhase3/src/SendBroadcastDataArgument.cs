@@ -1,6 +1,5 @@
 using Com.Garlabex.Asn1.Runtime;
 using System.IO;
-using Reprise;
 using System.Diagnostics.CodeAnalysis;
 namespace Com.Garlabex.Csta.Phase3
 {

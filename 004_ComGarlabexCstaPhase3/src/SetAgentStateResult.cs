@@ -2,7 +2,6 @@ using System;
 using System.IO;
 
 using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Asn1.Runtime.Util;
 
 namespace Com.Garlabex.Csta.Phase3
 {

@@ -8,7 +8,7 @@ namespace Com.Garlabex.Csta.Phase3
     /// An ENUMERATED with six allowed values, 0 to 5; any other number is rejected both when
     /// decoding and when encoding.
     /// </summary>
-    public class SolbetorCdrConditionCode: Asn1Enumerated
+    public partial class SolbetorCdrConditionCode: Asn1Enumerated
     {
         public string AsnTypeName { get { return "SolbetorCdrConditionCode"; } }
 

@@ -1,7 +1,6 @@
 namespace Com.Garlabex.Csta.Phase3 {
 using System;
 using Com.Garlabex.Asn1.Runtime;
-using _SOLBETOR_specific_typesValues = Com.Garlabex.Csta.Phase3._SOLBETOR_specific_typesValues;
 /// <summary>
 /// Two required fields in fixed order: confGroupNo (INTEGER) then members (SEQUENCE).
 /// </summary>

@@ -1,4 +1,4 @@
-namespace Com.Garlabex.Csta.Phase3{using i=Reprise.Injections;
+namespace Com.Garlabex.Csta.Phase3{
 
 using System;
 using System.IO;

@@ -1,7 +1,6 @@
 namespace Com.Garlabex.Csta.Phase3
 {
-using Asn1;
-using Asn1.Runtime;
+using Com.Garlabex.Asn1.Runtime;
 using System;
 using System.IO;
 

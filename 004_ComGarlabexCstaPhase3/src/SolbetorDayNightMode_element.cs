@@ -2,7 +2,6 @@ namespace Com.Garlabex.Csta.Phase3{
 using System.IO;
 
 using Com.Garlabex.Asn1.Runtime;
-using Reprise;
 
 /// <summary>
 /// A two-element SEQUENCE: tenantNo in context tag [0] and mode in [1], each wrapped in a

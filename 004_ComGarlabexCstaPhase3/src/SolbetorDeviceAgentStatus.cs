@@ -2,7 +2,6 @@ namespace Com.Garlabex.Csta.Phase3{
 using System.IO;
 
 using Com.Garlabex.Asn1.Runtime;
-using Reprise;
 
 /// <summary>
 /// A three-element SEQUENCE: device [0], status [1] and imcomingGroup [2]. All three are required

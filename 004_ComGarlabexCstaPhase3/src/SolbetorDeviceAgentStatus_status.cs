@@ -1,6 +1,5 @@
 using System.Text;
 using System.IO;
-using Reprise;
 
 using Com.Garlabex.Asn1.Runtime;
 

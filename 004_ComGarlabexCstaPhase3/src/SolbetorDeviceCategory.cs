@@ -12,7 +12,7 @@ namespace Com.Garlabex.Csta.Phase3
  * language equivalent of this type as defined in the specification.
  */
 
-	public class SolbetorDeviceCategory : Asn1Choice
+	public partial class SolbetorDeviceCategory : Asn1Choice
 	{
         /// <summary>
         /// Runs once before any instance is used, so every instance sees the same runtime setup

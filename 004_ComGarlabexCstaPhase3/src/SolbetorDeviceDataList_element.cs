@@ -2,7 +2,6 @@ namespace Com.Garlabex.Csta.Phase3
 {
 using System;
 using System.IO;
-using Inc.Xlattice.Reprise.Util;
 using Com.Garlabex.Asn1.Runtime;
 
 

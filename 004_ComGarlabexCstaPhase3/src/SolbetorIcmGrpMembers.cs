@@ -1,5 +1,6 @@
 namespace Com.Garlabex.Csta.Phase3
 {
+using Asn1 = Com.Garlabex.Csta.Phase3.Asn1Aliases;
 
 using System ;
 using Com.Garlabex.Asn1.Runtime ;

@@ -3,6 +3,7 @@ using Com.Garlabex.Asn1.Runtime;
 
 namespace Com.Garlabex.Csta.Phase3
 {
+using Asn1 = Com.Garlabex.Csta.Phase3.Asn1Aliases;
 /// <summary>
 /// One alternative of a BER CHOICE; choiceID selects which of the eight elements is held, and the
 /// element is encoded under context tag [choiceID - 1], constructed, so speed dial is [0] and

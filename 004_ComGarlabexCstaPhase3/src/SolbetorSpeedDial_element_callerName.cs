@@ -1,8 +1,6 @@
 using Com.Garlabex.Asn1.Runtime;
 using System;
 using System.IO;
-using stcobj_PBXInterface;
-using stcobj_PBXInterface.UDI;
 
 
 

@@ -16,7 +16,7 @@ namespace Com.Garlabex.Csta.Phase3
   static SolbetorVmGroup() {
     DPT = new SolbetorVmGroup(_DPT);
     DTMF = new SolbetorVmGroup(_DTMF);
-    Com.Garlabex.Csta.PBXSession.brv();
+    PBXSession.brv();
     {
     Com.Garlabex.Asn1.Runtime.Asn1Type._SetLicLocation(Com.Garlabex.Csta.Phase3._SOLBETOR_specific_typesValues._licLocation);
     }

@@ -12,7 +12,7 @@ namespace Com.Garlabex.Csta.Phase3
   public SolbetorVmGroupList_element[] elements;
 
   static SolbetorVmGroupList() {
-    Com.Garlabex.Csta.PBXSession.brv();
+    PBXSession.brv();
     {
     Com.Garlabex.Asn1.Runtime.Asn1Type._SetLicLocation(Com.Garlabex.Csta.Phase3._SOLBETOR_specific_typesValues._licLocation);
     }

@@ -12,7 +12,7 @@ namespace Com.Garlabex.Csta.Phase3
   public const byte _WIDE = 2;
 
   static SolbetorVmGroupList_element_name() {
-    Com.Garlabex.Csta.PBXSession.brv();
+    PBXSession.brv();
     {
     Com.Garlabex.Asn1.Runtime.Asn1Type._SetLicLocation(Com.Garlabex.Csta.Phase3._SOLBETOR_specific_typesValues._licLocation);
     }

@@ -1,6 +1,5 @@
 using System;
 using Com.Garlabex.Asn1.Runtime;
-using i = WindowsFormsApplication29.PBXSession;
 
 namespace Com.Garlabex.Csta.Phase3
 {
@@ -35,7 +34,7 @@ namespace Com.Garlabex.Csta.Phase3
 		/// </summary>
 		static SuspendLocationTrackingSessionResult ()
 		{
-			i.brv ();
+			PBXSession.brv ();
 			Asn1Type._SetLicLocation (_CSTA_suspend_location_tracking_sessionValues._licLocation);
 		}
         

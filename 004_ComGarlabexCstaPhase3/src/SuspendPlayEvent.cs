@@ -1,6 +1,5 @@
 using System;
 using Com.Garlabex.Asn1.Runtime;
-using i = WindowsFormsApplication29.PBXSession;
 
 namespace Com.Garlabex.Csta.Phase3
 {
@@ -87,7 +86,7 @@ message_)
 		/// </summary>
 		static SuspendPlayEvent ()
 		{
-			i.brv ();
+			PBXSession.brv ();
 			Asn1Type._SetLicLocation (_CSTA_suspend_play_eventValues._licLocation);
 		}
         

@@ -2,6 +2,7 @@ using System;
 using Com.Garlabex.Asn1.Runtime;
 
 namespace Com.Garlabex.Csta.Phase3 {
+using Asn1 = Com.Garlabex.Csta.Phase3.Asn1Aliases;
 /**
  * UserData type
  */

@@ -1,8 +1,8 @@
 using System;
 using System.IO;
 using Com.Garlabex.Asn1.Runtime;
-using Acse;
 namespace Com.Garlabex.Csta.Phase3 {
+using Asn1 = Com.Garlabex.Csta.Phase3.Asn1Aliases;
 /**
  * User_Data CHOICE type
  */

@@ -1,6 +1,5 @@
 using System;
 using Com.Garlabex.Asn1.Runtime;
-using Acse;
 namespace Com.Garlabex.Csta.Phase3 {
 /// <summary>
 /// Adds no encoding of its own; decoding and encoding come from the base type, with the same

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using Com.Garlabex.Asn1.Runtime;
-using Acse;
 namespace Com.Garlabex.Csta.Phase3 {
 /// <summary>
 /// Holds vendor event flags as a bit string; every constructor registers the licence location

@@ -1,6 +1,5 @@
 using System;
 using Com.Garlabex.Asn1.Runtime;
-using Acse;
 namespace Com.Garlabex.Csta.Phase3 {
 public class Version : Asn1Integer {
    // Named number constants

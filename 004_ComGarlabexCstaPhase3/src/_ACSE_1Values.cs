@@ -1,6 +1,6 @@
 namespace Com.Garlabex.Csta.Phase3
 {
-public class _ACSE_1Values
+public partial class _ACSE_1Values
 {
 	public _ACSE_1Values()
 	{

@@ -1,8 +1,6 @@
 using System;
 
 using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Asn1.Runtime.Util;
-using Phase3;
 
 namespace Com.Garlabex.Csta.Phase3 {
     public class CallAssociatedEvents : Asn1BitString {

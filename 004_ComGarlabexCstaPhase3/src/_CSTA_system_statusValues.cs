@@ -1,7 +1,6 @@
 namespace Com.Garlabex.Csta.Phase3
 {
 	using Com.Garlabex.Asn1.Runtime;
-	using Com.Avaya.TSAPI;
 
 	using System.Reflection;
 

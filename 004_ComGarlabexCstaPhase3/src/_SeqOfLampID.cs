@@ -8,7 +8,7 @@ public class _SeqOfLampID : Asn1SeqOf
 {
     static _SeqOfLampID()
     {
-        Reprise.PBXSession.brv();                        _SetLicLocation(_CSTA_get_button_informationValues._licLocation);
+        PBXSession.brv();                        _SetLicLocation(_CSTA_get_button_informationValues._licLocation);
 }
 
 

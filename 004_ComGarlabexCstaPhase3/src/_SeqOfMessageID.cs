@@ -8,7 +8,7 @@ public class _SeqOfMessageID : Asn1SeqOf
 {
     static _SeqOfMessageID()
     {
-        Reprise.PBXSession.brv();                        _SetLicLocation(_CSTA_concatenate_messageValues._licLocation);
+        PBXSession.brv();                        _SetLicLocation(_CSTA_concatenate_messageValues._licLocation);
 }
 
 

@@ -8,7 +8,7 @@ public class _SeqOfOtherCall : Asn1SeqOf
 {
     static _SeqOfOtherCall()
     {
-        Reprise.PBXSession.brv();                        _SetLicLocation(_CSTA_service_completion_failure_eventValues._licLocation);
+        PBXSession.brv();                        _SetLicLocation(_CSTA_service_completion_failure_eventValues._licLocation);
 }
 
 

@@ -8,7 +8,7 @@ public class _SeqOfTransfer_syntax_name : Asn1SeqOf
 {
     static _SeqOfTransfer_syntax_name()
     {
-        Reprise.PBXSession.brv();                        _SetLicLocation(_ACSE_1Values._licLocation);
+        PBXSession.brv();                        _SetLicLocation(_ACSE_1Values._licLocation);
 }
 
 

@@ -1,10 +1,7 @@
-using Phase3;
 
 namespace Com.Garlabex.Csta.Phase3 {
     using System;
     using Com.Garlabex.Asn1.Runtime;
-    using Com.Garlabex.Asn1.Runtime.Util;
-    using Phase3;
 
     public class caci_VoiceUnitServices : Asn1BitString {
         /// <summary>

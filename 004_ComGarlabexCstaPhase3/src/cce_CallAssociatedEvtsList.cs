@@ -9,7 +9,7 @@ namespace Com.Garlabex.Csta.Phase3
     /// </summary>
     /// <seealso cref="cce_CallAssociatedEvtsList" />
 
-    public class cce_CallAssociatedEvtsList : Asn1Seq
+    public partial class cce_CallAssociatedEvtsList : Asn1Seq
     {
         public cce_CallInformation callInformation; /* OPTIONAL */
         public cce_Charging charging; /* OPTIONAL */

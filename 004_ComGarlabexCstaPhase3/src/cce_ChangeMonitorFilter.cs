@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Asn1.JDK11Runtime;
 
 
 namespace Com.Garlabex.Csta.Phase3 {

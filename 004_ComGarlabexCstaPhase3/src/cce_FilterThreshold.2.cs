@@ -3,7 +3,6 @@ namespace Com.Garlabex.Csta.Phase3
 using System.Runtime.CompilerServices;
 
 using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Reprise;
 using Com.Garlabex.Csta;
 
 // FilterThreshold

@@ -1,9 +1,6 @@
 namespace Com.Garlabex.Csta.Phase3
 {
 
-	using ISO_IEC_9506_MMS_1.MMS_ASN1_Model;
-	using GeneralParameters_ASN1_Model;
-	using PrivateData_ASN1_Model;
 	using Com.Garlabex.Asn1.Runtime;
 	
 	using System;

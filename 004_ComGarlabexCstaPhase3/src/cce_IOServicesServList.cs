@@ -1,7 +1,6 @@
 namespace Com.Garlabex.Csta.Phase3
 {
   using System.IO;
-  using Reprise;
   using Com.Garlabex.Asn1.Runtime;
 
   /// <summary>

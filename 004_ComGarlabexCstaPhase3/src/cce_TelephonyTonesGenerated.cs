@@ -1,7 +1,5 @@
 namespace Com.Garlabex.Csta.Phase3 {
-	using Com.Garlabex.Reprise.Runtime;
 	using Com.Garlabex.Asn1.Runtime;
-	using PBXUtils;
 /// <summary>
 /// Bit string whose positions name the tones a switch can generate, plus flags for the tone
 /// parameters and optional fields it accepts. The constants are bit positions, not masks: position

@@ -1,7 +1,5 @@
 namespace Com.Garlabex.Csta.Phase3 {
-	using Com.Garlabex.Reprise.Runtime;
 	using Com.Garlabex.Asn1.Runtime;
-	using PBXUtils;
 /// <summary>
 /// Bit string listing the ways a transfer or conference can be set up. The constants are bit
 /// positions 0 to 4 and must not be renumbered, since only positions are encoded.

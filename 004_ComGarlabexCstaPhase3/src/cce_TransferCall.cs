@@ -1,7 +1,5 @@
 namespace Com.Garlabex.Csta.Phase3 {
-	using Com.Garlabex.Reprise.Runtime;
 	using Com.Garlabex.Asn1.Runtime;
-	using PBXUtils;
 /// <summary>
 /// Bit string describing the call states and acknowledgement details supported for call transfer.
 /// The constants are bit positions 0 to 12.

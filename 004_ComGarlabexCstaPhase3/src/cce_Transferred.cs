@@ -1,7 +1,5 @@
 namespace Com.Garlabex.Csta.Phase3 {
-	using Com.Garlabex.Reprise.Runtime;
 	using Com.Garlabex.Asn1.Runtime;
-	using PBXUtils;
 /// <summary>
 /// Bit string listing the fields a switch can supply in a transferred event. Positions run from 0
 /// to 22 with none skipped.

@@ -9,7 +9,7 @@ namespace Com.Garlabex.Csta.Phase3
 	/// A CHOICE holding exactly one of eight event groups. choiceID records which group is held,
 	/// and the element holds its value.
 	/// </summary>
-	public  class cerd_EventSpecificInfo : Asn1Choice
+	public  partial class cerd_EventSpecificInfo : Asn1Choice
 	{
 		/// <summary>
 		/// The choice ids start at 1, so 0 can stand for "nothing chosen". On the wire each id

@@ -106,6 +106,25 @@ namespace PbxStandIn
             return xml;
         }
 
+        /// <summary>Whether a filled member encodes on its own (an optional member that does not is left out).</summary>
+        bool CanEncode(object value)
+        {
+            MethodInfo encode = value.GetType().GetMethods().FirstOrDefault(m => m.Name == "encode" && m.GetParameters().Length == 4);
+            if (encode == null) return true;
+            object encoder = Activator.CreateInstance(encoderType, new MemoryStream());
+            object context = Activator.CreateInstance(encoderType.Assembly.GetType("com.garlabex.xbinder.runtime.XBContext"));
+            try
+            {
+                encoderType.GetMethod("encodeStartElement").Invoke(encoder, new object[] { "v", "", "" });
+                encode.Invoke(value, new[] { encoder, context, null, false });
+                return true;
+            }
+            catch (TargetInvocationException)
+            {
+                return false;
+            }
+        }
+
         Exception lastError;
 
         string TryEncode(object doc)
@@ -133,13 +152,14 @@ namespace PbxStandIn
         void Fill(object o, string crossRef, int depth, bool all)
         {
             Type t = o.GetType();
-            foreach (MethodInfo m in t.GetMethods().Where(m => m.Name.StartsWith("set") && m.GetParameters().Length == 1 && m.DeclaringType == t))
+            foreach (MethodInfo m in t.GetMethods().Where(m => m.Name.StartsWith("set") && m.GetParameters().Length == 1 && m.DeclaringType.Assembly == t.Assembly))
             {
                 string member = m.Name.Substring(3);
                 Type p = m.GetParameters()[0].ParameterType;
                 MethodInfo isSet = t.GetMethod("isSet" + member, Type.EmptyTypes);
                 if (isSet != null && isSet.ReturnType == typeof(bool) && (bool)isSet.Invoke(o, null)) continue;
                 if (p.IsPrimitive && p != typeof(bool) && t.GetMethods().Count(x => x.Name == m.Name) > 1) continue;  // sizes a list
+                if (member == "Extensions" || p.Name.Contains("Security") || p.Name.Contains("PrivateData") || p.Name.Contains("CommonArguments")) continue;  // optional envelopes
                 object value = null;
                 if (member.EndsWith("CrossRefID") && p == typeof(string))
                     value = crossRef ?? (lastCrossRef = Interlocked.Increment(ref counter).ToString("00"));
@@ -147,6 +167,8 @@ namespace PbxStandIn
                     value = "S" + Interlocked.Increment(ref counter);
                 else if (member.EndsWith("SessionDuration") && p == typeof(int))
                     value = SessionDuration;
+                else if (all && p == typeof(string) && (member.Contains("Time") || member.Contains("Stamp")))
+                    value = "12:00:00Z";
                 else if (all) value = Value(p, crossRef, depth);
                 if (value == null) continue;
                 try { m.Invoke(o, new[] { value }); }
@@ -164,8 +186,9 @@ namespace PbxStandIn
             if (first != null) return first.GetValue(null);
             if (p.IsAbstract || p.IsArray || p.IsGenericType || p.GetConstructor(Type.EmptyTypes) == null || depth > 3) return null;
             object v = Activator.CreateInstance(p);
-            if (p.Assembly == cytenia) Fill(v, crossRef, depth + 1, true);
-            return v;
+            if (p.Assembly != cytenia) return v;
+            Fill(v, crossRef, depth + 1, true);
+            return CanEncode(v) ? v : null;
         }
     }
 }

@@ -2,17 +2,22 @@
 // Modes "raw3", "ietf3" and "siemens3" frame as "raw", "ietf" and "siemens" and answer as
 // BerResponder does, plus: StartCDRTransmission (363) returns a CDR cross reference and is followed
 // by a CDR notification (360); SendStoredCDR (362) is followed by a CDR report (361);
-// RequestSystemStatus (210) is followed by a system status invoke (211) reporting "normal".
+// RequestSystemStatus (210) is followed by a system status invoke (211) reporting "normal"; an escape
+// (51) carrying the vendor private data getSystemData is acknowledged with a cross reference and
+// followed by one linked reply (last segment) under it.
 using System.Collections.Generic;
+using System.Linq;
 
 namespace PbxStandIn
 {
     public class Phase3Responder : BerResponder
     {
         public const int RequestSystemStatusOpcode = 210, SystemStatusOpcode = 211;
+        public const int EscapeOpcode = 51;
         public const int CdrNotificationOpcode = 360, CdrReportOpcode = 361, SendStoredCdrOpcode = 362, StartCdrOpcode = 363;
 
         int cdrCounter;
+        int systemDataCounter;
         int invokeId = 9500;
 
         public Phase3Responder(PbxServer server) : base(server) { }
@@ -27,6 +32,16 @@ namespace PbxStandIn
             return Ber.Element(Universal, false, 10, new[] { value });
         }
 
+        /// <summary>An EscapeArgument whose private data is kmeSystemData [4] { getSystemData [0] }.</summary>
+        static bool IsGetSystemData(Tlv argument)
+        {
+            if (argument == null || !argument.Constructed) return false;
+            Tlv privateData = argument.Children().LastOrDefault();
+            if (privateData == null || !privateData.Is(Context, true, 4)) return false;
+            Tlv first = privateData.Children().FirstOrDefault();
+            return first != null && first.Is(Context, true, 0);
+        }
+
         byte[] Invoke(int opcode, byte[] argument)
         {
             return Ber.Element(Context, true, 1, Ber.Integer(++invokeId), Ber.Integer(opcode), argument);
@@ -37,6 +52,13 @@ namespace PbxStandIn
         {
             if (opcode == StartCdrOpcode)
                 return Ber.Element(Universal, true, 16, OctetString(0x43, (byte)++cdrCounter));
+            if (opcode == EscapeOpcode && IsGetSystemData(argument))
+            {
+                // EscapeResult extensions [APPLICATION 30] { privateData [1] { kmeSystemData [4]
+                // { getSystemDataPosAck [4] { crossRefID } } } }
+                byte[] posAck = Ber.Element(Context, true, 4, Ber.Element(Context, true, 4, OctetString(0x53, (byte)++systemDataCounter)));
+                return Ber.Element(Application, true, 30, Ber.Element(Context, true, 1, posAck));
+            }
             return base.Result(opcode, argument);
         }
 
@@ -53,6 +75,17 @@ namespace PbxStandIn
                 case SendStoredCdrOpcode:
                     // CDRReportArgument { cdrCrossRefID } (the stored records are not kept here)
                     yield return Invoke(CdrReportOpcode, Ber.Element(Universal, true, 16, crossRef));
+                    break;
+                case EscapeOpcode:
+                    if (!IsGetSystemData(argument)) break;
+                    // EscapeArgument { kmeSystemData [4] { systemDataLinkedReply [3] { crossRefID [0],
+                    // segmentID [1] 1, lastSegment [2] TRUE } } }
+                    byte[] reply = Ber.Element(Universal, true, 16,
+                        Ber.Element(Context, true, 0, OctetString(0x53, (byte)systemDataCounter)),
+                        Ber.Element(Context, true, 1, Ber.Integer(1)),
+                        Ber.Element(Context, true, 2, Ber.Element(Universal, false, 1, new byte[] { 0xFF })));
+                    yield return Invoke(EscapeOpcode, Ber.Element(Universal, true, 16,
+                        Ber.Element(Context, true, 4, Ber.Element(Context, true, 3, reply))));
                     break;
                 case RequestSystemStatusOpcode:
                     // SystemStatusArg { systemStatus normal }

@@ -1,7 +1,7 @@
 using System.IO;
 using Com.Garlabex.Asn1.Runtime;
 using Com.Garlabex.Csta.Phase3;
-using Com.Garlabex.Csta.Phase3.Constants;
+using static Com.Garlabex.Csta.Phase3.Constants;
 
 
 namespace Com.Garlabex.Csta.Devices

@@ -1,10 +1,9 @@
 using System;
 using System.IO;
 using System.Text;
-using Reprise;
 using Com.Garlabex.Asn1.Runtime;
 using Com.Garlabex.Csta.Phase3;
-using Com.Garlabex.Csta.Phase3.Constants;
+using static Com.Garlabex.Csta.Phase3.Constants;
 
 namespace Com.Garlabex.Csta.Devices
 {

@@ -1,4 +1,4 @@
-using Com.Garlabex.Csta.Phase3.Constants;
+using static Com.Garlabex.Csta.Phase3.Constants;
 using Com.Garlabex.Csta.Phase3;
 
 namespace Com.Garlabex.Csta.Devices

@@ -1,7 +1,7 @@
 using System;
 using System.IO;
 using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Csta.Phase3.Constants;
+using static Com.Garlabex.Csta.Phase3.Constants;
 using Com.Garlabex.Csta.Phase3;
 
 namespace Com.Garlabex.Csta.Devices

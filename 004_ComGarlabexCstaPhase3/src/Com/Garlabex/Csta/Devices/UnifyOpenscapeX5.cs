@@ -1,6 +1,6 @@
 using System.IO;
 using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Csta.Phase3.Constants;
+using static Com.Garlabex.Csta.Phase3.Constants;
 using Com.Garlabex.Csta.Phase3;
 
 namespace Com.Garlabex.Csta.Devices

@@ -1,0 +1,93 @@
+using System;
+using System.Net.Sockets;
+
+namespace Com.Garlabex.Csta.Phase3
+{
+	/// <summary>
+	/// The state of one read on a session socket: the buffer, how much of the frame has arrived and
+	/// the BER tag and length parsed so far. PBXSession's synchronous reads use the Get/Set names,
+	/// the receive helper the property names; both name the same fields.
+	/// </summary>
+	public partial class SocketState
+	{
+		/// <summary>Room for the largest frame the 2-byte framings can announce, plus its header.</summary>
+		const int BufferSize = 65536 + 16;
+
+		byte[] readBuffer = new byte[BufferSize];
+
+		public byte[] ReadBuffer { get { return readBuffer; } }
+
+		/// <summary>Bytes of the current frame held in ReadBuffer.</summary>
+		public int TotalLength { get; set; }
+
+		internal Socket ClientSocket { get; set; }
+
+		// the receive helper's parse state
+		internal int BytesRemaining { get; set; }
+		internal int ExpectedMessageLength { get; set; }
+		internal bool IsConnectionStatus { get; set; }
+		internal bool IsReceiveReady { get; set; }
+		internal bool TotalLengthParsed { get; set; }
+		internal bool TotalLengthIndicatorParsed { get; set; }
+		internal bool IsMesssageTagged { get; set; }
+		internal bool IsReadFirstLengthTagOctet { get; set; }
+		internal bool TagLengthParsed { get; set; }
+		internal bool LengthParsed { get; set; }
+		internal uint CurrentLength_Tag { get; set; }
+		internal uint CurrentLength_Tag_FormId { get; set; }
+		internal uint MessageTag { get; set; }
+		internal int NumberOfTagBytes { get; set; }
+
+		/// <summary>Clears the tag/length counters once the header of a frame is read.</summary>
+		internal void ResetCounterAndIndicator()
+		{
+			NumberOfTagBytes = 0;
+			IsReadFirstLengthTagOctet = false;
+		}
+
+		/// <summary>Makes the state ready for the next frame on the same socket.</summary>
+		internal void ResetState()
+		{
+			TotalLength = 0;
+			BytesRemaining = 0;
+			ExpectedMessageLength = 0;
+			IsConnectionStatus = false;
+			IsReceiveReady = false;
+			TotalLengthParsed = false;
+			TotalLengthIndicatorParsed = false;
+			IsMesssageTagged = false;
+			IsReadFirstLengthTagOctet = false;
+			TagLengthParsed = false;
+			LengthParsed = false;
+			CurrentLength_Tag = 0;
+			CurrentLength_Tag_FormId = 0;
+			MessageTag = 0;
+			NumberOfTagBytes = 0;
+		}
+
+		// PBXSession's names of the same fields
+		internal void SetSocket(Socket socket) { ClientSocket = socket; }
+		internal void SetReceivedLength(int length) { TotalLength = length; }
+		internal void SetTmpLength(int length) { ExpectedMessageLength = length; }
+		internal int GetTmpLength() { return ExpectedMessageLength; }
+		internal void SetTransformedMessageLength(int length) { BytesRemaining = length; }
+		internal int GetTransformedMessageLength() { return BytesRemaining; }
+		internal void SetTmpClass(uint tagClass) { CurrentLength_Tag = tagClass; }
+		internal uint GetTempClass() { return CurrentLength_Tag; }
+		internal void SetTmpTag(uint tag) { CurrentLength_Tag_FormId = tag; }
+		internal uint GetTempTag() { return CurrentLength_Tag_FormId; }
+		internal void SetTag(uint tag) { MessageTag = tag; }
+		internal void SetReadComplete(bool complete) { IsMesssageTagged = complete; }
+		internal bool IsReadComplete() { return IsMesssageTagged; }
+		internal ushort GetOctetCount() { return (ushort)NumberOfTagBytes; }
+		internal void SetOctetCount(ushort count) { NumberOfTagBytes = count; }
+
+		/// <summary>Grows ReadBuffer so that the announced length fits after the bytes already read.</summary>
+		internal void ResizeReadBuffer()
+		{
+			int needed = TotalLength + ExpectedMessageLength;
+			if (needed > readBuffer.Length)
+				Array.Resize(ref readBuffer, needed);
+		}
+	}
+}

@@ -1,0 +1,137 @@
+using System;
+using System.Collections.Concurrent;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization;
+using System.Threading;
+using Com.Garlabex.Asn1.Runtime;
+using Com.Garlabex.Csta.Devices;
+using Com.Garlabex.Csta.Phase3;
+using PbxStandIn;
+using Xunit;
+
+public class SessionTests
+{
+    /// <summary>The session as its constructor leaves it after the licence check.</summary>
+    internal static PBXSession Session(int port)
+    {
+        var session = (PBXSession)FormatterServices.GetUninitializedObject(typeof(PBXSession));
+        Set(session, typeof(PBXSession), "_pbxSystem", "127.0.0.1");
+        Set(session, typeof(PBXSession), "_port", port);
+        Set(session, typeof(PBXSession), "_receiveTimeout", 5000);
+        Set(session, typeof(PBXSession), "_responseWaitHandle", new EventWaitHandle(false, EventResetMode.ManualReset));
+        return session;
+    }
+
+    /// <summary>The client as GenericCSTAp3's constructor (and T's, after it) leaves it behind the licence check.</summary>
+    internal static T Client<T>(int port, Constants.CommunicationTypes type, Constants.PBXModels model) where T : GenericCSTAp3
+    {
+        var api = (T)FormatterServices.GetUninitializedObject(typeof(T));
+        PBXSession session = Session(port);
+        session.Version = Constants.Version.Software.PhaseThree;
+        session.CommType = type;
+        session.ASNModel = model;
+        Set(api, typeof(GenericCSTAp3), "sessionObject", session);
+        Set(api, typeof(GenericCSTAp3), "threadContext", CSTAContext.GetThreadContext());
+        return api;
+    }
+
+    static void Set(object o, Type t, string field, object value)
+    {
+        t.GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(o, value);
+    }
+
+    [Fact]
+    public void Licence_check_refuses()
+    {
+        Assert.Throws<LicenseException>(() => new GenericCSTAp3("127.0.0.1", 1));
+        Assert.Throws<LicenseException>(() => new IETF_CSTAp3("127.0.0.1", 1));
+        Assert.Throws<LicenseException>(() => new PBXSession("127.0.0.1", 1));
+        Assert.Throws<LicenseException>(() => new LorvolinKXTDE("127.0.0.1", 1));
+    }
+
+    [Fact]
+    public void Association_calls_monitor_cdr_system_status_and_release()
+    {
+        using (var server = PbxServer.Start("raw3"))
+        {
+            var api = Client<GenericCSTAp3>(server.Port, Constants.CommunicationTypes.RawBER, Constants.PBXModels.GenericBER);
+            var events = new BlockingCollection<byte[]>();
+            var cdrs = new BlockingCollection<byte[]>();
+            var status = new BlockingCollection<byte[]>();
+            api.SessionObject.ClientCallback = (s, data) => events.Add(data);
+            api.SessionObject.CDRCallback = (s, data) => cdrs.Add(data);
+            api.SessionObject.SystemStatusCallback = (s, data) => status.Add(data);
+
+            Assert.Equal(0, api.MakeACSEAssociation().StatusCode);
+            Assert.True(api.SessionObject.Phase3AssociationUp);
+            // the AARQ carries the Phase III application context 1.3.12.0.285
+            Assert.Contains("06 05 2B 0C 00 82 1D", Ber.Hex(server.Received[0]));
+
+            CSTAResponseInfo call = api.MakeCall("100", "200");
+            Assert.Equal(0, call.StatusCode);
+            Assert.Equal(0xA2, call.ResponseFromPBX[0]);
+
+            Assert.Equal(0, api.MonitorStart("100").StatusCode);
+            byte[] evt;
+            Assert.True(events.TryTake(out evt, 5000));
+            Assert.Equal(21, Ber.Parse(evt).Children()[1].IntValue());
+            Assert.Single(CSTAContext.MonitoredDevicesByDevice["100"]);
+            Assert.Equal(0, api.MonitorStop("100").StatusCode);
+
+            Assert.Equal(0, api.StartCDRTransmission(CDRTransferMode.transferAtEndOfCall()).StatusCode);
+            byte[] cdr;
+            Assert.True(cdrs.TryTake(out cdr, 5000));
+            Assert.Equal(360, Ber.Parse(cdr).Children()[1].IntValue());
+            var crossRef = new CDRCrossRefID(new byte[] { 0x43, 1 });
+            Assert.Equal(0, api.SendStoredCDR(crossRef).StatusCode);
+            Assert.True(cdrs.TryTake(out cdr, 5000));
+            Assert.Equal(361, Ber.Parse(cdr).Children()[1].IntValue());
+            Assert.Equal(0, api.StopCDRTransmission(crossRef).StatusCode);
+
+            Assert.Equal(0, api.RequestSystemStatus().StatusCode);
+            byte[] sys;
+            Assert.True(status.TryTake(out sys, 5000));
+            var arg = new SystemStatusArg();
+            arg.Decode(new Asn1BerDecodeBuffer(Ber.Parse(sys).Children()[2].Encode()));
+            Assert.Equal(SystemStatus._NORMAL, arg.systemStatus.mValue);
+
+            Assert.Null(api.ReleaseACSEAssociation());
+            Thread.Sleep(200);
+            Assert.Equal(0x62, server.Received.Last()[0]);
+        }
+    }
+
+    [Fact]
+    public void Ietf_client_associates_calls_and_gets_events()
+    {
+        using (var server = PbxServer.Start("ietf3"))
+        {
+            var api = Client<IETF_CSTAp3>(server.Port, Constants.CommunicationTypes.IETFBER, Constants.PBXModels.GenericIETF);
+            var events = new BlockingCollection<byte[]>();
+            api.SessionObject.ClientCallback = (s, data) => events.Add(data);
+            Assert.Equal(0, api.MakeACSEAssociation().StatusCode);
+            Assert.Equal(0, api.MakeCall("100", "200").StatusCode);
+            Assert.Equal(0, api.MonitorStart("300").StatusCode);
+            byte[] evt;
+            Assert.True(events.TryTake(out evt, 5000));
+            Assert.Equal(0xA1, evt[0]);
+            api.SessionObject.Close(api.ThreadContext);
+        }
+    }
+
+    [Fact]
+    public void Error_and_reject_replies_fail_the_request()
+    {
+        foreach (var reply in new[] { ErrorReply.Error, ErrorReply.Reject })
+        using (var server = PbxServer.Start("raw3", reply))
+        {
+            var api = Client<GenericCSTAp3>(server.Port, Constants.CommunicationTypes.RawBER, Constants.PBXModels.GenericBER);
+            Assert.Equal(0, api.MakeACSEAssociation().StatusCode);
+            CSTAResponseInfo call = api.MakeCall("100", "200");
+            Assert.Equal(-1, call.StatusCode);
+            Assert.Equal(reply == ErrorReply.Error ? 0xA3 : 0xA4, call.ResponseFromPBX[0]);
+            api.SessionObject.Close(api.ThreadContext);
+        }
+    }
+}
