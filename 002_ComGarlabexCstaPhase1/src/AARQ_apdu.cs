@@ -139,7 +139,7 @@ namespace Com.Garlabex.Csta.Phase1
             // protocol_version defaults to 1, which matches Init. All other optional fields are
             // left at null.
             protocol_version = new AARQ_apdu_protocol_version(
-                1);
+                _ACSE_1Constants.version_1);
             aSO_context_name = aSO_context_name_;
         }
 
@@ -193,7 +193,7 @@ namespace Com.Garlabex.Csta.Phase1
             int[] aSO_context_name_)
         {
             protocol_version = new AARQ_apdu_protocol_version(
-                1);
+                _ACSE_1Constants.version_1);
             aSO_context_name = new ASO_context_name(aSO_context_name_);
         }
 
@@ -212,7 +212,7 @@ namespace Com.Garlabex.Csta.Phase1
             // protocol_version is set rather than cleared, because both it and the required
             // context name must be present for Encode to succeed.
             protocol_version = new AARQ_apdu_protocol_version(
-                1);
+                _ACSE_1Constants.version_1);
             aSO_context_name = null;
             called_AP_title = null;
             called_AE_qualifier = null;

@@ -1,7 +1,6 @@
 namespace Com.Garlabex.Csta.Phase1
 {
 using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Reprise;
 
 /// <summary>
 /// Integer identifier of an association; encoding, decoding and printing come unchanged from the

@@ -4,7 +4,6 @@ using System;
 using System.IO;
 using System.Collections;
 using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Reprise;
 
 /// <summary>
 /// SEQUENCE OF association tag elements; the order of the elements array is the order on the wire.

@@ -1,7 +1,6 @@
 namespace Com.Garlabex.Csta.Phase1
 {
 using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Reprise;
 
 /// <summary>
 /// Association outcome. The constants below name the allowed integer values, but nothing here

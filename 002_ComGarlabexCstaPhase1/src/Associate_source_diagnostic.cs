@@ -3,7 +3,6 @@ namespace Com.Garlabex.Csta.Phase1
 using System;
 using System.IO;
 using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Reprise;
 
 /// <summary>
 /// CHOICE between a user diagnostic (context tag [1]) and a provider diagnostic (context tag [2]).

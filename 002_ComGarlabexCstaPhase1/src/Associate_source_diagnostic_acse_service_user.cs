@@ -1,7 +1,6 @@
 namespace Com.Garlabex.Csta.Phase1
 {
 using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Reprise;
 
 /// <summary>
 /// User-side diagnostic, carried as an INTEGER wrapped in constructed context tag [1]. The

@@ -4,7 +4,6 @@ using System;
 using System.IO;
 using System.Collections;
 using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Reprise;
 
 /// <summary>
 /// SEQUENCE OF EXTERNAL values attached to an association, kept in wire order.

@@ -4,7 +4,7 @@ using System.IO;
 using System.Net.Sockets;
 using Com.Garlabex.Asn1.Runtime;
 namespace Com.Garlabex.Csta.Phase1;
-public static class PBXSessionHelper
+public static partial class PBXSessionHelper
 {
     private static List<string> ApplicationLogFiles = null;
 

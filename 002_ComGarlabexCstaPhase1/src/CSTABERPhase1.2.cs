@@ -3,6 +3,7 @@ namespace Com.Garlabex.Csta.Phase1
 	using System;
 	using System.IO;
 	using Com.Garlabex.Asn1.Runtime;
+	using DecoderEventHandler = Com.Garlabex.Asn1.Runtime.Asn1NamedEventDispatcher;
 
 	public class Authentication_value : Asn1Choice
 	{

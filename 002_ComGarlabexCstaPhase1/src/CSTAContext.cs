@@ -9,7 +9,7 @@ namespace Com.Garlabex.Csta.Phase1
     /// Per-thread state for one caller, plus process-wide lookup tables. Each table has its own
     /// lock, and callers must take the matching lock before reading or changing that table.
     /// </summary>
-    public class CSTAContext
+    public partial class CSTAContext
     {
         private EventWaitHandle listenToConnectionEvent;
         private EventWaitHandle listenToResponseEvent;

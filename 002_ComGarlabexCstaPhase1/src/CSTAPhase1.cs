@@ -239,7 +239,7 @@ namespace Com.Garlabex.Csta.Phase1 {
     public static readonly byte[] _rtkey = new byte[64];
     public static String _licLocation = "2246700"+"3186169";
   }
-  public class _CSTA_switching_function_objectsValues {
+  public partial class _CSTA_switching_function_objectsValues {
     public _CSTA_switching_function_objectsValues() {}
     public static readonly byte[] _rtkey = new byte[64];
     public static String _licLocation = "2246700"+"3186169";

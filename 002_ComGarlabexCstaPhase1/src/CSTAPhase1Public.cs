@@ -4,7 +4,7 @@ using Com.Garlabex.Asn1.Runtime;
 
    // ASN.1 SEQUENCE type RLRE_apdu
    public class RLRE_apdu : Asn1Seq {
-      new public static readonly Asn1Tag _TAG = new Asn1Tag(Asn1Tag.CONT, Asn1Tag.CONSTRUCTED, 3);
+      new public static readonly Asn1Tag _TAG = new Asn1Tag(Asn1Tag.APPL, Asn1Tag.CONSTRUCTED, 3);
 
       static RLRE_apdu() {
          PBXSession.zk();
@@ -289,7 +289,7 @@ public Association_data user_information;
 
    // ASN.1 SEQUENCE type RLRQ_apdu
    public class RLRQ_apdu : Asn1Seq {
-      new public static readonly Asn1Tag _TAG = new Asn1Tag(Asn1Tag.CONT, Asn1Tag.CONSTRUCTED, 2);
+      new public static readonly Asn1Tag _TAG = new Asn1Tag(Asn1Tag.APPL, Asn1Tag.CONSTRUCTED, 2);
 
       static RLRQ_apdu() {
          PBXSession.zk();

@@ -128,7 +128,7 @@ namespace Com.Garlabex.Csta.Phase1
 		public override void Decode(Asn1BerDecodeBuffer buffer, bool explicitTagging, int implicitLength)
 		{
 			/* --- Declarations and setup. */
-			int totalLength = explicitTagging ? base.MatchTag(buffer, Asn1Tag.SEQUENCE) : implicitLength;
+			int totalLength = explicitTagging ? Asn1Type.MatchTag(buffer, Asn1Tag.SEQUENCE) : implicitLength;
 			
 			// Clearing first means optional elements left over from an earlier decode into the
 			// same object never survive.
@@ -177,7 +177,7 @@ namespace Com.Garlabex.Csta.Phase1
 			/* --- Decode end-of-content octets if length is indefinite. */
 			if (explicitTagging && totalLength == -9999)
 			{
-				base.MatchTag(buffer, Asn1Tag.EOC);
+				Asn1Type.MatchTag(buffer, Asn1Tag.EOC);
 			}
 			
 			return ;

@@ -112,7 +112,7 @@ namespace Com.Garlabex.Csta.Phase1
 		public override void Decode(Asn1BerDecodeBuffer buffer, bool explicitTagging, int implicitLength)
 		{
 			/* --- Declarations and setup. */
-			int totalLength = explicitTagging ? base.MatchTag(buffer, Asn1Tag.SEQUENCE) : implicitLength;
+			int totalLength = explicitTagging ? Asn1Type.MatchTag(buffer, Asn1Tag.SEQUENCE) : implicitLength;
 			
 			Init();
 			Asn1BerDecodeContext context = new Asn1BerDecodeContext(buffer, totalLength);
@@ -162,7 +162,7 @@ namespace Com.Garlabex.Csta.Phase1
 			/* --- Decode end-of-content octets if length is indefinite. */
 			if (explicitTagging && totalLength == -9999)
 			{
-				base.MatchTag(buffer, Asn1Tag.EOC);
+				Asn1Type.MatchTag(buffer, Asn1Tag.EOC);
 			}
 			
 			return ;

@@ -4,7 +4,7 @@ using Com.Garlabex.Asn1.Runtime;
 namespace Com.Garlabex.Csta.Phase1 {
 
 /// <summary>
-/// CHOICE of device identifier, notKnown or notRequired, itself wrapped in context tag [2] when
+/// CHOICE of device identifier, notKnown or notRequired, itself wrapped in [APPLICATION 2] when
 /// explicitly tagged.
 /// </summary>
 public class CalledDeviceID : Asn1Choice {
@@ -12,7 +12,7 @@ public class CalledDeviceID : Asn1Choice {
   public const byte _NOTKNOWN = 2;
   public const byte _NOTREQUIRED = 3;
 
-  public static readonly Asn1Tag _TAG = new Asn1Tag ((short)(2 << 6), (short)(1 << 5), 2);
+  public static readonly Asn1Tag _TAG = new Asn1Tag ((short)(1 << 6), (short)(1 << 5), 2);
   static CalledDeviceID () {
     PBXSession.zk();
 

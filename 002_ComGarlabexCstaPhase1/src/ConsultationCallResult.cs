@@ -1,4 +1,3 @@
-using i=DalteVik.Controls.Controller;//放于顶部
 
 #region Using directives
 

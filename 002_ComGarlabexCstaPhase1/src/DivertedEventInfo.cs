@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Asn1.Runtime.Util;
 namespace Com.Garlabex.Csta.Phase1 {
 /*
  *  This class provides a container for holding and

@@ -149,7 +149,7 @@ namespace Com.Garlabex.Csta.Phase1
 					// With an indefinite-length wrapper, the end-of-contents octets that close it
 					// still follow the inner value. They must be consumed here, or the next field
 					// would start on them.
-					if (tmpLength == Asn1Length.INDEFINITE_LENGTH ) 
+					if (tmpLength == Asn1Type.INDEFINITE_LENGTH ) 
 						Asn1Type.MatchTag (buffer, Asn1Tag.EOC); 
 				}
 				buffer.Context.EventDispatcher.EndElement ("explicitPublic", -1);
@@ -172,7 +172,7 @@ namespace Com.Garlabex.Csta.Phase1
 					my_.Decode (buffer, true, tmpLength);
 					SetElement (_EXPLICITPRIVATE, my_);
 					// Same closing end-of-contents check as for explicitPublic.
-					if (tmpLength == Asn1Length.INDEFINITE_LENGTH ) 
+					if (tmpLength == Asn1Type.INDEFINITE_LENGTH ) 
 						Asn1Type.MatchTag (buffer, Asn1Tag.EOC); 
 				}
 				buffer.Context.EventDispatcher.EndElement ("explicitPrivate", -1);

@@ -2744,8 +2744,8 @@ namespace Com.Garlabex.Csta.Phase1
                 DebugLog.PrintReceived(sw.ToString(), this.ThreadContext, this.sessionObject);
             }
 
-            // Only the AARE choice carries a result. For any other choice aareMessage stays null
-            // and StatusCode is left untouched.
+            // Only the AARE choice carries a result. Any other choice (an abort, a release) is no
+            // acceptance and gives the error status below.
             if (respAssociationMsg.ChoiceID == 2)
             {
                 aareMessage = (AARE_apdu) respAssociationMsg.GetElement();
@@ -2782,6 +2782,11 @@ namespace Com.Garlabex.Csta.Phase1
                     response.StatusCode = -1;
                     response.StatusMessage = "Unsupported or unknown ACSE Response message from the PBX.";
                 }
+            }
+            else
+            {
+                response.StatusCode = -1;
+                response.StatusMessage = "Unsupported or unknown ACSE Response message from the PBX.";
             }
         }
 

@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using Reprise;
 using Com.Garlabex.Asn1.Runtime;
 namespace Com.Garlabex.Csta.Phase1
 {

@@ -9,6 +9,7 @@ namespace Com.Garlabex.Csta.Phase1
 	public const  byte _ASEQ = 1;
 
 	public const  byte _INITIATEDCALL = 2;
+	private const short _UniversalClassTag = Asn1Tag.UNIV, _CONSTRUCTED = Asn1Tag.CONS, _SEQ = Asn1Type.SEQUENCE;
 
 
      // Default constructor for MakeCallResult
@@ -75,7 +76,7 @@ namespace Com.Garlabex.Csta.Phase1
           	SetElement (MakeCallResult._ASEQ, temp);
 		}
 
-		else if (tag.Equals (_ContextClassTag, _CONSTRUCTED, 11)) {
+		else if (tag.Equals (Asn1Tag.APPL, _CONSTRUCTED, 11)) {
      		buffer.Reset ();
      		buffer.Context.EventDispatcher.StartElement("initiatedCall", -1);
      		ConnectionID temp = new ConnectionID ();

@@ -163,7 +163,7 @@ else {
 		
 		// match the end-of-contents octets if indefinite length encoding
 
-		if (explicitTagging && len == Asn1.INDEFINITE_LENGTH)
+		if (explicitTagging && len == Asn1Type.INDEFINITE_LENGTH)
 			MatchTag( buffer, Asn1Tag.EOC );
 	}
 

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using Com.Garlabex.Asn1.Runtime;
-using Reprise;
 
 namespace Com.Garlabex.Csta.Phase1
 {

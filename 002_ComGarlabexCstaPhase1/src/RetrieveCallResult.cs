@@ -14,6 +14,7 @@ public class RetrieveCallResult : Asn1Choice
 
    public const byte _NODATA = 1;
    public const byte _EXTENSIONS = 2;
+   private const string _sUnknown = "Unknown Alternative";
 
    /// <summary>
    /// Session initialisation and the licence location must be in place before any instance encodes

@@ -15,6 +15,7 @@ public class RetryValue : Asn1Choice
    public const byte _NOLISTAVAILABLE = 1;
    public const byte _NOCOUNTAVAILABLE = 2;
    public const byte _RETRYCOUNT = 3;
+   private const string _sUnknown = "Unknown Alternative";
 
    static RetryValue()
    {

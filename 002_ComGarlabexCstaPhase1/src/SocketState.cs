@@ -4,7 +4,7 @@ namespace Com.Garlabex.Csta.Phase1 {
     using System.Collections.Generic;
     using Com.Garlabex.Asn1.Runtime;
 
-    public class SocketState {
+    public partial class SocketState {
         private bool connectionBroken;
         private uint rejectReason;
         private uint rejectProblem;

@@ -1,0 +1,70 @@
+using System.Net.Sockets;
+
+namespace Com.Garlabex.Csta.Phase1
+{
+	/*
+	 * The receive-side members PBXSessionHelper's receive loop and PBXSession call while a PDU
+	 * comes in: the socket, the read progress of the framing (tag, length, header bytes) and the
+	 * buffer size, over the fields SocketState.cs holds.
+	 */
+	public partial class SocketState
+	{
+		private bool t03Flag, totalReadBytesIsSet, receiveCompleted, idNumberIsStarted, idNumberIsCompleted;
+		private bool lengthOnGoing, lengthIsCompleted, okFrameSizeIsRead;
+		private int totalReadBytes;
+		private uint idNumberExceptFirstByte, encodingType, identifier;
+		private ushort idByteCount;
+
+		internal Socket GetClient() { return getSocket(); }
+		internal void SetClient(Socket client) { setSocket(client); }
+		internal void SetTotalLength(int length) { setTotalLength(length); }
+
+		/// <summary>Length of the content still to read (the PDU or the BER element's contents).</summary>
+		internal void SetReadLength(int length) { setCurrentReadLength(length); }
+		internal int GetDataLengthToRead() { return getCurrentReadLength(); }
+		/// <summary>Grows ReadBuffer so that the read length fits after the bytes already held.</summary>
+		internal void SetEncodeBufferSize() { expandReadBuffer(); }
+
+		/// <summary>Set after the first of two header bytes came alone.</summary>
+		internal bool T03Flag() { return t03Flag; }
+		internal void T03Flag(bool value) { t03Flag = value; }
+		internal bool TotalReadBytesIsSet() { return totalReadBytesIsSet; }
+		internal void TotalReadBytesIsSet(bool value) { totalReadBytesIsSet = value; }
+		internal int GetTotalReadBytes() { return totalReadBytes; }
+		internal void SetTotalReadBytes(int value) { totalReadBytes = value; }
+		internal bool ReceiveCompleted() { return receiveCompleted; }
+		internal void ReceiveCompleted(bool value) { receiveCompleted = value; }
+
+		internal bool BEREncodedIdNumberIsStarted() { return idNumberIsStarted; }
+		internal void BEREncodedIdNumberIsStarted(bool value) { idNumberIsStarted = value; }
+		internal bool BEREncodedIdNumberIsCompleted() { return idNumberIsCompleted; }
+		internal void BEREncodedIdNumberIsCompleted(bool value) { idNumberIsCompleted = value; }
+		internal uint BEREncodedIdNumberExceptFirstByte() { return idNumberExceptFirstByte; }
+		internal void BEREncodedIdNumberExceptFirstByte(uint value) { idNumberExceptFirstByte = value; }
+		internal uint EncodingType() { return encodingType; }
+		internal void EncodingType(uint value) { encodingType = value; }
+		/// <summary>The PDU's tag: class and form bits in the top byte, the tag number below.</summary>
+		internal void SetIdentifier(uint value) { identifier = value; }
+		internal uint GetIdentifier() { return identifier; }
+		internal ushort IdByteCount() { return idByteCount; }
+		internal void IdByteCount(ushort value) { idByteCount = value; }
+
+		internal bool ReceiveDataLengthOnGoing() { return lengthOnGoing; }
+		internal void ReceiveDataLengthOnGoing(bool value) { lengthOnGoing = value; }
+		internal bool ReceiveDataLengthIsCompleted() { return lengthIsCompleted; }
+		internal void ReceiveDataLengthIsCompleted(bool value) { lengthIsCompleted = value; }
+		internal bool OKFrameSizeIsRead() { return okFrameSizeIsRead; }
+		internal void OKFrameSizeIsRead(bool value) { okFrameSizeIsRead = value; }
+
+		/// <summary>Makes the state ready for the next PDU on the same socket.</summary>
+		internal void ReSetSocketState()
+		{
+			init();
+			t03Flag = totalReadBytesIsSet = receiveCompleted = idNumberIsStarted = idNumberIsCompleted = false;
+			lengthOnGoing = lengthIsCompleted = okFrameSizeIsRead = false;
+			totalReadBytes = 0;
+			idNumberExceptFirstByte = encodingType = identifier = 0;
+			idByteCount = 0;
+		}
+	}
+}
