@@ -2,10 +2,9 @@ using CyteNia;
 using System;
 using System.IO;
 using System.Xml;
-using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
 
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
 namespace CyteNia
 {
 	/// <summary>
@@ -18,11 +17,11 @@ namespace CyteNia
 	{
 		public ACDModels(){
 		}
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.csta.org/version2_0","acdModels");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI,"acdModels");
 		protected bool elementEmpty;
 		protected static Object[] particleInfo = new Object[]{
-			new XBQualifiedName("http://www.csta.org/version2_0","visibleACDRelatedDevices"),
-			new XBQualifiedName("http://www.csta.org/version2_0","nonVisibleACDRelatedDevices"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"visibleACDRelatedDevices"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"nonVisibleACDRelatedDevices"),
 		};
 	public bool getVisibleACDRelatedDevices() {
 		if (!_set_visibleACDRelatedDevices) {
@@ -191,7 +190,7 @@ namespace CyteNia
             }
 	    }
 	
-	protected virtual void encodeContent(XBXmlEncoder encoder, Com.Garlabex.Xbinder.Runtime.XBContext xbContext)
+	protected virtual void encodeContent(XBXmlEncoder encoder, com.garlabex.xbinder.runtime.XBContext xbContext)
 	{
 		// Encode VisibleACDRelatedDevices
 	            if (_set_visibleACDRelatedDevices) { /* Simple type */ 
@@ -217,7 +216,7 @@ namespace CyteNia
 	/// decodeAttr, which here accepts none, and its result is ignored. A nilled element must be
 	/// empty and no content is decoded.
 	/// </summary>
-	public virtual void decode(XmlTextReader reader, Com.Garlabex.Xbinder.Runtime.XBContext xbContext, bool isNilled, bool hasDefault) {
+	public virtual void decode(XmlTextReader reader, com.garlabex.xbinder.runtime.XBContext xbContext, bool isNilled, bool hasDefault) {
 	    decodeNamespaces(reader);
 	    
 	    elementEmpty = XMLStreamHelper.checkEmptyElement(reader);
@@ -245,7 +244,7 @@ namespace CyteNia
 	    
 	}
 	
-	public virtual void encode(XBXmlEncoder encoder, Com.Garlabex.Xbinder.Runtime.XBContext xbContext,
+	public virtual void encode(XBXmlEncoder encoder, com.garlabex.xbinder.runtime.XBContext xbContext,
 	XBQualifiedName elemDeclType, bool ignoreContent)
 	{
 	    // Output needed namespace declarations also taking into consideration

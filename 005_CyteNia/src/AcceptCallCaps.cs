@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace CyteNia{
@@ -16,7 +15,7 @@ public class AcceptCallCaps : XBComplexType, XBPrintable
     	This class contains the following members
     	**********************************************************/
     	public AcceptCallCaps() { }
-    	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "AcceptCallCaps");
+    	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI, "AcceptCallCaps");
     	protected bool elementEmpty;
     	
     	
@@ -25,12 +24,12 @@ public class AcceptCallCaps : XBComplexType, XBPrintable
     	/// this sequence, so reordering entries breaks decoding.
     	/// </summary>
     	protected static object[] particleInfo = {
-    	    	new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "correlatorData"),
-    		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "userData"),
-    		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateData"),
-    		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateDataInAck"),
-    		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "deviceIDOnly"),
-    		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ackModelMultiStep")};
+    	    	new XBQualifiedName(_call_detail_record.NS_URI, "correlatorData"),
+    		new XBQualifiedName(_call_detail_record.NS_URI, "userData"),
+    		new XBQualifiedName(_call_detail_record.NS_URI, "privateData"),
+    		new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck"),
+    		new XBQualifiedName(_call_detail_record.NS_URI, "deviceIDOnly"),
+    		new XBQualifiedName(_call_detail_record.NS_URI, "ackModelMultiStep")};
     	
     	
     		protected bool correlatorData; 

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace CyteNia{
@@ -18,7 +17,7 @@ public class AcceptCallResponse_CC : XBDocumentCodec, XBPrintable
     	protected bool elementEmpty;
     	
     		
-    	protected static object[] particleInfo = { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "acceptCallResponse") };
+    	protected static object[] particleInfo = { new XBQualifiedName(_accept_call.NS_URI, "acceptCallResponse") };
     	public XBContext _xbContext = new XBContext();
     	
     	

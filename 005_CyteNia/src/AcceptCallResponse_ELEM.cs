@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace CyteNia{
@@ -14,7 +13,7 @@ public class AcceptCallResponse_ELEM : XBComplexType, XBPrintable
     	/*********************************************************
     	This class contains the following members
     	**********************************************************/
-    	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "AcceptCallResponse");
+    	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "AcceptCallResponse");
     	protected bool elementEmpty;
     	
     	
@@ -22,7 +21,7 @@ public class AcceptCallResponse_ELEM : XBComplexType, XBPrintable
     	/// Index 0 is used by decodeContent to match the extensions element.
     	/// </summary>
     	protected static object[] particleInfo = {
-    	    	new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")};
+    	    	new XBQualifiedName(_accept_call.NS_URI, "extensions")};
     	
     	
     		protected CSTACommonArguments extensions; 

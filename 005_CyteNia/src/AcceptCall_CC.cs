@@ -1,6 +1,5 @@
 namespace CyteNia{
 using System;
-using Com.Garlabex.Asn1.Runtime;
 
 // Imports needed for XBinder
 using System.Xml;

@@ -2,8 +2,7 @@ using CyteNia;
 using System;
 using System.IO;
 using System.Xml;
-using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
 
 namespace CyteNia
 {
@@ -11,19 +10,19 @@ namespace CyteNia
   ///The encode and decode method of this class operates on a root element named accountCode of type AccountInfo that this class represents.
   /// </summary>
   
-    public class AccountCode_CC : Com.Garlabex.Xbinder.Runtime.XBDocumentCodec, XBPrintable
+    public class AccountCode_CC : com.garlabex.xbinder.runtime.XBDocumentCodec, XBPrintable
     {
 		public AccountCode_CC() {
 		}
 		
 	    protected bool elementEmpty;
 	    protected static Object[] particleInfo = new Object[]{
-	    new XBQualifiedName("http://www.csta.org/version2_0","accountCode"),};
+	    new XBQualifiedName(_accept_call.NS_URI,"accountCode"),};
 		/// <summary>
 		/// The getter throws instead of returning null, so callers should test isSetAccountCode
 		/// first when the value may be absent.
 		/// </summary>
-		public Com.Garlabex.Xbinder.Runtime.XBByteArray getAccountCode() {
+		public com.garlabex.xbinder.runtime.XBByteArray getAccountCode() {
 		    if (accountCode == null) {
 				throw new XBException("Required element 'getAccountCode' is null.");
 		    }
@@ -34,12 +33,12 @@ namespace CyteNia
 			return (accountCode != null);
 		}
 		
-		public void setAccountCode(Com.Garlabex.Xbinder.Runtime.XBByteArray value) {
+		public void setAccountCode(com.garlabex.xbinder.runtime.XBByteArray value) {
 			accountCode = value;
 		}
-	protected Com.Garlabex.Xbinder.Runtime.XBByteArray accountCode;
+	protected com.garlabex.xbinder.runtime.XBByteArray accountCode;
 
-		public Com.Garlabex.Xbinder.Runtime.XBByteArray AccountCode{
+		public com.garlabex.xbinder.runtime.XBByteArray AccountCode{
 			get {
 		    if (accountCode == null) {
 				throw new XBException("Required element 'getAccountCode' is null.");
@@ -67,13 +66,13 @@ namespace CyteNia
 	    encode(encoder, _xbContext);
 	  }
 	  
-	public Com.Garlabex.Xbinder.Runtime.XBContext _xbContext = new Com.Garlabex.Xbinder.Runtime.XBContext();
+	public com.garlabex.xbinder.runtime.XBContext _xbContext = new com.garlabex.xbinder.runtime.XBContext();
 	/// <summary>
 	/// The root element must be accountCode in the CSTA namespace. A different element raises an
 	/// unexpected-element error. The text is read as hexBinary, so "0A1F" becomes the two bytes
 	/// 0x0A and 0x1F.
 	/// </summary>
-	public virtual void decode(XmlTextReader reader, Com.Garlabex.Xbinder.Runtime.XBContext xbContext)
+	public virtual void decode(XmlTextReader reader, com.garlabex.xbinder.runtime.XBContext xbContext)
 	{
 		xbContext.clearSchemaLocationAttrs();
 		
@@ -115,7 +114,7 @@ namespace CyteNia
 		}
 	} 
 
-	public virtual void encode(XBXmlEncoder encoder, Com.Garlabex.Xbinder.Runtime.XBContext xbContext)
+	public virtual void encode(XBXmlEncoder encoder, com.garlabex.xbinder.runtime.XBContext xbContext)
 	{
 		// Encode accountCode
 		if (accountCode == null) {

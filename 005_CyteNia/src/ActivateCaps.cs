@@ -19,7 +19,7 @@ namespace CyteNia
 		}
 
 
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_schema_csta.NS_URI, "activateCaps");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI, "activateCaps");
 
 		protected bool elementEmpty;
 
@@ -27,7 +27,7 @@ namespace CyteNia
 		/// Decode checks candidates in this order, so child elements must arrive in this sequence.
 		/// Any element out of order is left unmatched and rejected as unexpected.
 		/// </summary>
-		protected static object[] particleInfo = {new XBQualifiedName(_schema_csta.NS_URI, "resource"), new XBQualifiedName(_schema_csta.NS_URI, "grammarName"), new XBQualifiedName(_schema_csta.NS_URI, "privateData"), new XBQualifiedName(_schema_csta.NS_URI, "privateDataInAck")};
+		protected static object[] particleInfo = {new XBQualifiedName(_call_detail_record.NS_URI, "resource"), new XBQualifiedName(_call_detail_record.NS_URI, "grammarName"), new XBQualifiedName(_call_detail_record.NS_URI, "privateData"), new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck")};
 
 		protected bool resource;
 		protected bool  _set_resource;

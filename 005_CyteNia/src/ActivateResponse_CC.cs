@@ -21,7 +21,7 @@ namespace CyteNia
 
 		protected bool elementEmpty;
 
-		protected static object[] particleInfo = {new XBQualifiedName(_schema_csta.NS_URI, "activateResponse")};
+		protected static object[] particleInfo = {new XBQualifiedName(_activate.NS_URI, "activateResponse")};
 
 		protected ActivateResponse_ELEM activateResponse;
 		public ActivateResponse_ELEM getActivateResponse()

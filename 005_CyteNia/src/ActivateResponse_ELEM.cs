@@ -18,7 +18,7 @@ namespace CyteNia
 		}
 
 
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_schema_csta.NS_URI, "ActivateResponse.ELEM");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "ActivateResponse.ELEM");
 
 		protected bool elementEmpty;
 
@@ -26,7 +26,7 @@ namespace CyteNia
 		/// There is one candidate child. Anything other than extensions in the content makes decode
 		/// throw.
 		/// </summary>
-		protected static object[] particleInfo = {new XBQualifiedName(_schema_csta.NS_URI, "extensions")};
+		protected static object[] particleInfo = {new XBQualifiedName(_accept_call.NS_URI, "extensions")};
 
 		protected CSTACommonArguments extensions;
 		public CSTACommonArguments getExtensions()

@@ -2,8 +2,7 @@ using CyteNia;
 using System;
 using System.IO;
 using System.Xml;
-using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
 
 namespace CyteNia
 {
@@ -11,14 +10,14 @@ namespace CyteNia
   ///The encode and decode method of this class operates on a root element named activate of type Activate_ELEM that this class represents.
   /// </summary>
   
-    public class Activate_CC : Com.Garlabex.Xbinder.Runtime.XBDocumentCodec, XBPrintable
+    public class Activate_CC : com.garlabex.xbinder.runtime.XBDocumentCodec, XBPrintable
     {
 		public Activate_CC() {
 		}
 		
 	    protected bool elementEmpty;
 	    protected static Object[] particleInfo = new Object[]{
-	    new XBQualifiedName("http://www.csta.org/version2_0","activate"),};
+	    new XBQualifiedName(_activate.NS_URI,"activate"),};
 		public CyteNia.Activate_ELEM getActivate() {
 		    if (activate == null) {
 				throw new XBException("Required element 'getActivate' is null.");
@@ -59,8 +58,8 @@ namespace CyteNia
 	    encode(encoder, _xbContext);
 	  }
 	  
-	public Com.Garlabex.Xbinder.Runtime.XBContext _xbContext = new Com.Garlabex.Xbinder.Runtime.XBContext();
-	public virtual void decode(XmlTextReader reader, Com.Garlabex.Xbinder.Runtime.XBContext xbContext)
+	public com.garlabex.xbinder.runtime.XBContext _xbContext = new com.garlabex.xbinder.runtime.XBContext();
+	public virtual void decode(XmlTextReader reader, com.garlabex.xbinder.runtime.XBContext xbContext)
 	{
 		xbContext.clearSchemaLocationAttrs();
 		
@@ -111,7 +110,7 @@ namespace CyteNia
 	/// The check runs before anything is written. A null declared type means the child never writes
 	/// xsi:type.
 	/// </summary>
-	public virtual void encode(XBXmlEncoder encoder, Com.Garlabex.Xbinder.Runtime.XBContext xbContext)
+	public virtual void encode(XBXmlEncoder encoder, com.garlabex.xbinder.runtime.XBContext xbContext)
 	{
 		// Encode activate
 		if (activate == null) {

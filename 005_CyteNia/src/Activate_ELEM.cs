@@ -2,10 +2,9 @@ using CyteNia;
 using System;
 using System.IO;
 using System.Xml;
-using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
 
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
 namespace CyteNia
 {
 	/// <summary>
@@ -18,14 +17,14 @@ namespace CyteNia
 	{
 		public Activate_ELEM(){
 		}
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.csta.org/version2_0","Activate_ELEM");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI,"Activate_ELEM");
 		protected bool elementEmpty;
 		protected static Object[] particleInfo = new Object[]{
-			new XBQualifiedName("http://www.csta.org/version2_0","overConnection"),
-			new XBQualifiedName("http://www.csta.org/version2_0","resource"),
-			new XBQualifiedName("http://www.csta.org/version2_0","ruleName"),
-			new XBQualifiedName("http://www.csta.org/version2_0","grammarName"),
-			new XBQualifiedName("http://www.csta.org/version2_0","extensions"),
+			new XBQualifiedName(_accept_call.NS_URI,"overConnection"),
+			new XBQualifiedName(_accept_call.NS_URI,"resource"),
+			new XBQualifiedName(_accept_call.NS_URI,"ruleName"),
+			new XBQualifiedName(_accept_call.NS_URI,"grammarName"),
+			new XBQualifiedName(_accept_call.NS_URI,"extensions"),
 		};
 		public CyteNia.ConnectionID getOverConnection() {
 		    if (overConnection == null) {
@@ -337,7 +336,7 @@ namespace CyteNia
                 }
 	    }
 	
-	protected virtual void encodeContent(XBXmlEncoder encoder, Com.Garlabex.Xbinder.Runtime.XBContext xbContext)
+	protected virtual void encodeContent(XBXmlEncoder encoder, com.garlabex.xbinder.runtime.XBContext xbContext)
 	{
 		// Encode OverConnection
 			if (overConnection == null) {
@@ -376,7 +375,7 @@ namespace CyteNia
 		
 	}
 		
-	public virtual void decode(XmlTextReader reader, Com.Garlabex.Xbinder.Runtime.XBContext xbContext, bool isNilled, bool hasDefault) {
+	public virtual void decode(XmlTextReader reader, com.garlabex.xbinder.runtime.XBContext xbContext, bool isNilled, bool hasDefault) {
 	    decodeNamespaces(reader);
 	    
 	    elementEmpty = XMLStreamHelper.checkEmptyElement(reader);
@@ -404,7 +403,7 @@ namespace CyteNia
 	    
 	}
 	
-	public virtual void encode(XBXmlEncoder encoder, Com.Garlabex.Xbinder.Runtime.XBContext xbContext,
+	public virtual void encode(XBXmlEncoder encoder, com.garlabex.xbinder.runtime.XBContext xbContext,
 	XBQualifiedName elemDeclType, bool ignoreContent)
 	{
 	    // Output needed namespace declarations also taking into consideration

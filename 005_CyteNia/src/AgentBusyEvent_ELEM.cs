@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace CyteNia {
@@ -36,7 +35,7 @@ public class AgentBusyEvent_ELEM : XBComplexType, XBPrintable {
 	/// Unqualified name of the element as it appears
 	/// in the XML schema: "csta.AgentBusyEvent->Csta.AgentBusyEvent-ELEM";
 	/// </summary>
-	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "AgentBusyEvent-ELEM");
+	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(j.fl(279008748), "AgentBusyEvent-ELEM");
 	/// <summary>
 	/// Set by decode when the start tag is self-closing, so decodeContent does not move the reader
 	/// into the content of a following element. An empty element then fails as missing required

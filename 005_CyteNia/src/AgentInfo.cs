@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace CyteNia {
@@ -31,7 +30,7 @@ public class AgentInfo : XBComplexType, XBPrintable {
 	/// Unqualified name of the element as it appears
 	/// in the XML schema: "csta.AgentInfo->Csta.AgentInfo";
 	/// </summary>
-	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "AgentInfo");
+	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_csta.NS_URI, "AgentInfo");
 	/// <summary>
 	/// Set by decode from a self-closing start tag. decodeContent then reads no children, and the
 	/// missing required agentState makes it throw.

@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using System.Xml.Schema;
 using System.IO;
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace CyteNia
@@ -31,20 +30,20 @@ namespace CyteNia
 
 		public AgentLogOnModels () {}
 		public static readonly XBQualifiedName XSD_TYPE = 
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3/telcsta", "AgentLogOnModels");
+			new XBQualifiedName (_call_detail_record.NS_URI, "AgentLogOnModels");
 
 		/// <summary>
 		/// Element names in schema order; decodeContent matches index 0 to 3 against the reader in
 		/// this order, so reordering the array changes which child binds to which field.
 		/// </summary>
 		protected static object[] particleInfo = { 
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3/telcsta", 
+			new XBQualifiedName (_call_detail_record.NS_URI, 
 				"logOnToACDDevice"), 
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3/telcsta", 
+			new XBQualifiedName (_call_detail_record.NS_URI, 
 				"logOnToACDGroupExplOneStep"), 
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3/telcsta", 
+			new XBQualifiedName (_call_detail_record.NS_URI, 
 				"logOnToACDGroupExplTwoSteps"), 
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3/telcsta", 
+			new XBQualifiedName (_call_detail_record.NS_URI, 
 				"logOnToACDImplOneStep"), 
 			};
 

@@ -21,25 +21,25 @@ public class AgentLoggedOffEvent_ELEM : XBComplexType, XBPrintable
 
     //declare the XSD_TYPE as a static XBQualifiedName and initialize it
     public static readonly XBQualifiedName XSD_TYPE = 
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+        new XBQualifiedName(_accept_call.NS_URI,
             				"AgentLoggedOffEventType");
 
     //declare the schema particle information
     protected static object[] particleInfo = {
         new XBQualifiedName(
-            "http://www.ecma-international.org/standards/ecma-323/csta/ed3","monitorCrossRefID"),
+            j.fl(279008748),"monitorCrossRefID"),
         new XBQualifiedName(
-            "http://www.ecma-international.org/standards/ecma-323/csta/ed3","agentDevice"),
+            j.fl(279008748),"agentDevice"),
         new XBQualifiedName(
-            "http://www.ecma-international.org/standards/ecma-323/csta/ed3","agentID"),
+            j.fl(279008748),"agentID"),
         new XBQualifiedName(
-            "http://www.ecma-international.org/standards/ecma-323/csta/ed3","acdGroup"),
+            j.fl(279008748),"acdGroup"),
         new XBQualifiedName(
-            "http://www.ecma-international.org/standards/ecma-323/csta/ed3","agentPassword"),
+            j.fl(279008748),"agentPassword"),
         new XBQualifiedName(
-            "http://www.ecma-international.org/standards/ecma-323/csta/ed3","cause"),
+            j.fl(279008748),"cause"),
         new XBQualifiedName(
-            "http://www.ecma-international.org/standards/ecma-323/csta/ed3","extensions"),
+            j.fl(279008748),"extensions"),
         
         };
 

@@ -48,7 +48,7 @@ public class AgentLoggedOnCaps : XBComplexType, XBPrintable {
     /// </summary>
     new public static readonly XBQualifiedName
         XSD_TYPE = new XBQualifiedName (
-            "http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+            j.fl(279008748),
             "CSTAXMLEd3");
 
     /// <summary>
@@ -56,11 +56,11 @@ public class AgentLoggedOnCaps : XBComplexType, XBPrintable {
     /// structures whose particles are in arbitrary order.
     /// </summary>
     protected static Object[] particleInfo = {
-        new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3","agentID"),
-        new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3","acdGroup"),
-        new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3","agentPassword"),
-        new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3","cause"),
-        new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3","privateData"),
+        new XBQualifiedName (_call_detail_record.NS_URI,"agentID"),
+        new XBQualifiedName (_call_detail_record.NS_URI,"acdGroup"),
+        new XBQualifiedName (_call_detail_record.NS_URI,"agentPassword"),
+        new XBQualifiedName (_call_detail_record.NS_URI,"cause"),
+        new XBQualifiedName (_call_detail_record.NS_URI,"privateData"),
     };
     /// <summary>
     /// Throws XBException when the element was never set or has been cleared; check isSetAgentID

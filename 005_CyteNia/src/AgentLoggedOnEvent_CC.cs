@@ -36,7 +36,7 @@ public class AgentLoggedOnEvent_CC : XBDocumentCodec, XBPrintable {
     /// structures whose particles are in arbitrary order.
     /// </summary>
     protected static Object[] particleInfo = {
-        new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3","agentLoggedOnEvent")
+        new XBQualifiedName (_agent_logged_on_event.NS_URI,"agentLoggedOnEvent")
     };
     public AgentLoggedOnEvent_ELEM getAgentLoggedOnEvent () {
         if (this.agentLoggedOnEvent == null) {

@@ -486,20 +486,20 @@ namespace CyteNia {
 	    }
 	
 	
-	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.garlabex.com/csta/xml/ed3", "AgentLoggedOnEvent_ELEM");
+	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "AgentLoggedOnEvent_ELEM");
 	
 	/// <summary>
 	/// The indexes 0 to 6 used in decodeContent point into this array. Its order must match the
 	/// order in which children are decoded and encoded.
 	/// </summary>
 	protected static System.Object[] particleInfo = {
-		new XBQualifiedName("http://www.garlabex.com/csta/xml/ed3", "monitorCrossRefID"),
-		new XBQualifiedName("http://www.garlabex.com/csta/xml/ed3", "agentDevice"),
-		new XBQualifiedName("http://www.garlabex.com/csta/xml/ed3", "agentID"),
-		new XBQualifiedName("http://www.garlabex.com/csta/xml/ed3", "acdGroup"),
-		new XBQualifiedName("http://www.garlabex.com/csta/xml/ed3", "agentPassword"),
-		new XBQualifiedName("http://www.garlabex.com/csta/xml/ed3", "cause"),
-		new XBQualifiedName("http://www.garlabex.com/csta/xml/ed3", "extensions"),
+		new XBQualifiedName(_accept_call.NS_URI, "monitorCrossRefID"),
+		new XBQualifiedName(_accept_call.NS_URI, "agentDevice"),
+		new XBQualifiedName(_accept_call.NS_URI, "agentID"),
+		new XBQualifiedName(_accept_call.NS_URI, "acdGroup"),
+		new XBQualifiedName(_accept_call.NS_URI, "agentPassword"),
+		new XBQualifiedName(_accept_call.NS_URI, "cause"),
+		new XBQualifiedName(_accept_call.NS_URI, "extensions"),
 	};
 	
 	protected virtual bool decodeContent (XmlTextReader reader, XBContext xbContext, bool decodeAllContent)

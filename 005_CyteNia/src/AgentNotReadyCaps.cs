@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using System.Xml.Schema;
 using System.IO;
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace CyteNia
@@ -27,20 +26,20 @@ namespace CyteNia
 
 		public AgentNotReadyCaps () {}
 		public static readonly XBQualifiedName XSD_TYPE = 
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3/telcsta", "AgentNotReadyCaps");
+			new XBQualifiedName (_call_detail_record.NS_URI, "AgentNotReadyCaps");
 
 		/// <summary>
 		/// Schema order of the optional children agentID, acdGroup, cause and privateData;
 		/// decodeContent relies on this order.
 		/// </summary>
 		protected static object[] particleInfo = { 
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3/telcsta", 
+			new XBQualifiedName (_call_detail_record.NS_URI, 
 				"agentID"), 
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3/telcsta", 
+			new XBQualifiedName (_call_detail_record.NS_URI, 
 				"acdGroup"), 
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3/telcsta", 
+			new XBQualifiedName (_call_detail_record.NS_URI, 
 				"cause"), 
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3/telcsta", 
+			new XBQualifiedName (_call_detail_record.NS_URI, 
 				"privateData"), 
 			};
 

@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using System.Xml.Schema;
 using System.IO;
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace CyteNia
@@ -24,7 +23,7 @@ namespace CyteNia
 
 		protected static object[] particleInfo = { 
 			new XBQualifiedName 
-				("http://www.ecma-international.org/standards/ecma-323/csta/ed3/telcsta", 
+				(_agent_not_ready_event.NS_URI, 
 				"agentNotReadyEvent") };
 
 		protected bool elementEmpty;

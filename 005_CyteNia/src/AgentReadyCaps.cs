@@ -30,9 +30,9 @@ protected bool _set_privateData;
 public AgentReadyCaps () {
 }
 /** XML Schema Type */
-public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (CyteNia.Constants.TARGET_NAMESPACE, "AgentReadyCaps");
+public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (_call_detail_record.NS_URI, "AgentReadyCaps");
 /** XBinder Particle Info */
-protected static Object[] particleInfo={new XBQualifiedName(CyteNia.Constants.TARGET_NAMESPACE, "agentID"), new XBQualifiedName(CyteNia.Constants.TARGET_NAMESPACE, "acdGroup"), new XBQualifiedName(CyteNia.Constants.TARGET_NAMESPACE, "cause"), new XBQualifiedName(CyteNia.Constants.TARGET_NAMESPACE, "privateData")};/** Accessors and Modifiers */
+protected static Object[] particleInfo={new XBQualifiedName(_call_detail_record.NS_URI, "agentID"), new XBQualifiedName(_call_detail_record.NS_URI, "acdGroup"), new XBQualifiedName(_call_detail_record.NS_URI, "cause"), new XBQualifiedName(_call_detail_record.NS_URI, "privateData")};/** Accessors and Modifiers */
 	public bool getAgentID () {
 	if (!_set_agentID) throw new XBException ("Value not set");
 	return (agentID);

@@ -5,7 +5,6 @@ namespace CyteNia
 	using System.Xml;
 	using CyteNia;
 	using com.garlabex.xbinder.runtime;
-	using Reprise;
 
 	
 	/// <summary>

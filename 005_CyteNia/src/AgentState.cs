@@ -1,9 +1,9 @@
+using _agent_state = CyteNia.j;
 namespace CyteNia
 {
 	using System;
 	using CyteNia;
 	using com.garlabex.xbinder.runtime;
-	using Reprise;
 
 	 
 	/// <summary>

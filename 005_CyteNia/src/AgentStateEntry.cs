@@ -1,6 +1,6 @@
+using csta = CyteNia.j;
 using System;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
 using System.Xml;
 using System.IO;
 
@@ -17,7 +17,7 @@ public class AgentStateEntry : XBComplexType, XBPrintable {
 
     public static readonly XBQualifiedName XSD_TYPE 
         = new XBQualifiedName(
-            csta.Q.M001,
+            _csta.NS_URI,
             csta.Q.M002
         );
     
@@ -26,9 +26,9 @@ public class AgentStateEntry : XBComplexType, XBPrintable {
     /// agent info. The indexes used in decodeContent depend on this order.
     /// </summary>
     protected static Object[] particleInfo = { 
-        new XBQualifiedName(csta.Q.M001, csta.Q.M003),
-        new XBQualifiedName(csta.Q.M001, csta.Q.M004),
-        new XBQualifiedName(csta.Q.M001, csta.Q.M005)
+        new XBQualifiedName(_csta.NS_URI, csta.Q.M003),
+        new XBQualifiedName(_csta.NS_URI, csta.Q.M004),
+        new XBQualifiedName(_csta.NS_URI, csta.Q.M005)
     };
     /// <summary>
     /// Set by decode when the element has no children, so decodeContent skips looking for content

@@ -1,6 +1,6 @@
+using csta = CyteNia.j;
 using System;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
 using System.Xml;
 using System.Collections.Generic;
 using System.IO;
@@ -18,12 +18,12 @@ public class AgentStateList : XBComplexType, XBPrintable {
 
     public static readonly XBQualifiedName XSD_TYPE 
         = new XBQualifiedName(
-            csta.Q.M001,
+            _csta.NS_URI,
             csta.Q.M021
         );
     
     protected static Object[] particleInfo = { 
-        new XBQualifiedName(csta.Q.M001, csta.Q.M024)
+        new XBQualifiedName(_csta.NS_URI, csta.Q.M024)
     };
     protected bool elementEmpty;
     protected CyteNia.AgentStateEntry[] agentStateEntry;

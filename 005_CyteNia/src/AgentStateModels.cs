@@ -15,13 +15,13 @@ namespace CyteNia {
         public AgentStateModels() {
         }
         
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma.ch/standards/Ecma-269", "AgentStateModels");
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_csta.NS_URI, "AgentStateModels");
         
         /// <summary>
         /// Entry i is the qualified name that decodeContent expects at position i. The order must
         /// match the decode sequence.
         /// </summary>
-        protected static System.Object[] particleInfo = new System.Object[] {new XBQualifiedName("http://www.ecma.ch/standards/Ecma-269", "multiState"), new XBQualifiedName("http://www.ecma.ch/standards/Ecma-269", "multiStateSemiIndependentLinked"), new XBQualifiedName("http://www.ecma.ch/standards/Ecma-269", "agentOriented")};
+        protected static System.Object[] particleInfo = new System.Object[] {new XBQualifiedName(_csta.NS_URI, "multiState"), new XBQualifiedName(_csta.NS_URI, "multiStateSemiIndependentLinked"), new XBQualifiedName(_csta.NS_URI, "agentOriented")};
         
         //Attribute methods for attribute 'multiState'
         protected bool multiState;

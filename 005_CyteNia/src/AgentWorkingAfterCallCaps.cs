@@ -15,14 +15,14 @@ namespace CyteNia {
         public AgentWorkingAfterCallCaps() {
         }
         
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma.ch/standards/Ecma-269", "AgentWorkingAfterCallCaps");
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI, "AgentWorkingAfterCallCaps");
         
         /// <summary>
         /// The seven names give the only order in which decodeContent accepts children: agentID,
         /// acdGroup, the three pending states, cause, then privateData. Reordering this array
         /// changes which child each step reads.
         /// </summary>
-        protected static System.Object[] particleInfo = new System.Object[] {new XBQualifiedName("http://www.ecma.ch/standards/Ecma-269", "agentID"), new XBQualifiedName("http://www.ecma.ch/standards/Ecma-269", "acdGroup"), new XBQualifiedName("http://www.ecma.ch/standards/Ecma-269", "pendingAgentStateNotReady"), new XBQualifiedName("http://www.ecma.ch/standards/Ecma-269", "pendingAgentStateReady"), new XBQualifiedName("http://www.ecma.ch/standards/Ecma-269", "pendingAgentStateNull"), new XBQualifiedName("http://www.ecma.ch/standards/Ecma-269", "cause"), new XBQualifiedName("http://www.ecma.ch/standards/Ecma-269", "privateData")};
+        protected static System.Object[] particleInfo = new System.Object[] {new XBQualifiedName(_call_detail_record.NS_URI, "agentID"), new XBQualifiedName(_call_detail_record.NS_URI, "acdGroup"), new XBQualifiedName(_call_detail_record.NS_URI, "pendingAgentStateNotReady"), new XBQualifiedName(_call_detail_record.NS_URI, "pendingAgentStateReady"), new XBQualifiedName(_call_detail_record.NS_URI, "pendingAgentStateNull"), new XBQualifiedName(_call_detail_record.NS_URI, "cause"), new XBQualifiedName(_call_detail_record.NS_URI, "privateData")};
         
         //Attribute methods for attribute 'agentID'
         protected bool agentID;

@@ -1,3 +1,4 @@
+using AsnxConstants = CyteNia.j;
 using System.IO;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
@@ -13,7 +14,7 @@ namespace CyteNia {
 		public XBContext _xbContext = new XBContext ();
 		public AgentWorkingAfterCallEvent_CC () : base () {
 		} // constructor for AgentWorkingAfterCallEvent_CC
-		protected static object [] particleInfo = { new XBQualifiedName("xmled3", "AgentWorkingAfterCallEvent")
+		protected static object [] particleInfo = { new XBQualifiedName(_agent_working_after_call_event.NS_URI, "AgentWorkingAfterCallEvent")
 		}; // particleInfo in AgentWorkingAfterCallEvent_CC
 		/// <summary>
 		/// Throws rather than returning null, so callers should test

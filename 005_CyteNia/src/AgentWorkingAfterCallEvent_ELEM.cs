@@ -1,3 +1,4 @@
+using AsnxConstants = CyteNia.j;
 using System;
 using System.IO;
 using System.Xml;
@@ -25,16 +26,16 @@ namespace CyteNia {
 		protected CSTACommonArguments extensions;
 		public AgentWorkingAfterCallEvent_ELEM () : base () {
 		} // constructor for AgentWorkingAfterCallEvent_ELEM
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("xmled3", "AgentWorkingAfterCallEvent");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (_accept_call.NS_URI, "AgentWorkingAfterCallEvent");
 
 		/// <summary>
 		/// The index into this array is the element's position in the sequence; decodeContent reads
 		/// entries 0 to 6 in order, so reordering entries changes what is accepted.
 		/// </summary>
-		protected static object [] particleInfo = { new XBQualifiedName("xmled3", "monitorCrossRefID"), 
-			new XBQualifiedName("xmled3", "agentDevice"), new XBQualifiedName("xmled3", "agentID"), 
-			new XBQualifiedName("xmled3", "acdGroup"), new XBQualifiedName("xmled3", "pendingAgentState"), 
-			new XBQualifiedName("xmled3", "cause"), new XBQualifiedName("xmled3", "extensions")
+		protected static object [] particleInfo = { new XBQualifiedName(_accept_call.NS_URI, "monitorCrossRefID"), 
+			new XBQualifiedName(_accept_call.NS_URI, "agentDevice"), new XBQualifiedName(_accept_call.NS_URI, "agentID"), 
+			new XBQualifiedName(_accept_call.NS_URI, "acdGroup"), new XBQualifiedName(_accept_call.NS_URI, "pendingAgentState"), 
+			new XBQualifiedName(_accept_call.NS_URI, "cause"), new XBQualifiedName(_accept_call.NS_URI, "extensions")
 		}; // particleInfo in AgentWorkingAfterCallEvent_ELEM
 		/// <summary>
 		/// Unlike the other getters this one never throws; it returns null when nothing was set.

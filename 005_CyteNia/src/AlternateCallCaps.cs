@@ -48,23 +48,23 @@ public class AlternateCallCaps : XBComplexType, XBPrintable {
 }
 
 /// <summary>XML schema type name of this class</summary>
-public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "AlternateCallCaps");
+public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI, "AlternateCallCaps");
 /** @hide */
 protected static object[] particleInfo =
 {
-   new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "alerting"),
-   new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "hold"),
-   new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "queued"),
-   new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "connectionReservation"),
-   new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "consultOptionConsultOnly"),
-   new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "consultOptionTransferOnly"),
-   new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "consultOptionConferenceOnly"),
-   new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "consultOptionUnrestricted"),
-   new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateData"),
-   new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateDataInAck"),
-   new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "deviceIDOnly"),
-   new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ackModelMultiStep"),
-   new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "supportsOfferedModeOfAlerting"),
+   new XBQualifiedName(_call_detail_record.NS_URI, "alerting"),
+   new XBQualifiedName(_call_detail_record.NS_URI, "hold"),
+   new XBQualifiedName(_call_detail_record.NS_URI, "queued"),
+   new XBQualifiedName(_call_detail_record.NS_URI, "connectionReservation"),
+   new XBQualifiedName(_call_detail_record.NS_URI, "consultOptionConsultOnly"),
+   new XBQualifiedName(_call_detail_record.NS_URI, "consultOptionTransferOnly"),
+   new XBQualifiedName(_call_detail_record.NS_URI, "consultOptionConferenceOnly"),
+   new XBQualifiedName(_call_detail_record.NS_URI, "consultOptionUnrestricted"),
+   new XBQualifiedName(_call_detail_record.NS_URI, "privateData"),
+   new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck"),
+   new XBQualifiedName(_call_detail_record.NS_URI, "deviceIDOnly"),
+   new XBQualifiedName(_call_detail_record.NS_URI, "ackModelMultiStep"),
+   new XBQualifiedName(_call_detail_record.NS_URI, "supportsOfferedModeOfAlerting"),
 };
 
 /**

@@ -1,9 +1,7 @@
 using System;
 using System.IO;
 using System.Xml;
-using com.garlabex.sim;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
 namespace CyteNia {
 /// <summary>
 /// Document codec whose root is one AlternateCallResponse element, decoded into or encoded from an

@@ -1,3 +1,4 @@
+using AsnxConstants = CyteNia.j;
 using System.IO;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
@@ -13,7 +14,7 @@ namespace CyteNia {
 		public XBContext _xbContext = new XBContext ();
 		public AlternateCall_CC () : base () {
 		} // constructor for AlternateCall_CC
-		protected static object [] particleInfo = { new XBQualifiedName("xmled3", "AlternateCall")
+		protected static object [] particleInfo = { new XBQualifiedName(_alternate_call.NS_URI, "AlternateCall")
 		}; // particleInfo in AlternateCall_CC
 		/// <summary>
 		/// Throws when unset, so check isSetAlternateCall before reading.

@@ -1,3 +1,4 @@
+using Resource = CyteNia.j;
 using System;
 using System.IO;
 using System.Xml;

@@ -3,9 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Xml;
-using com.garlabex.sim;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
 namespace CyteNia {
 /// <summary>
 /// Complex type holding a repeated, possibly empty sequence of deviceID elements.

@@ -20,23 +20,23 @@ namespace CyteNia
 	public  AnswerCallCaps() { 
 			  }
 
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","answerCallCapsType");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI,"answerCallCapsType");
 	/// <summary>
 	/// These are the child element names in the order they are expected. The decoder tries each
 	/// index once and never goes back, so they must stay in this order. The encoder writes the same
 	/// order by hand.
 	/// </summary>
 	protected static Object[] particleInfo = {
-			  new XBQualifiedName ( "http://www.ecma-international.org/standards/ecma-323/csta/ed3" , "alerting"), 
-			  new XBQualifiedName ( "http://www.ecma-international.org/standards/ecma-323/csta/ed3" , "initiated"), 
-			  new XBQualifiedName ( "http://www.ecma-international.org/standards/ecma-323/csta/ed3" , "queued"), 
-			  new XBQualifiedName ( "http://www.ecma-international.org/standards/ecma-323/csta/ed3" , "correlatorData"), 
-			  new XBQualifiedName ( "http://www.ecma-international.org/standards/ecma-323/csta/ed3" , "userData"), 
-			  new XBQualifiedName ( "http://www.ecma-international.org/standards/ecma-323/csta/ed3" , "privateData"), 
-			  new XBQualifiedName ( "http://www.ecma-international.org/standards/ecma-323/csta/ed3" , "privateDataInAck"), 
-			  new XBQualifiedName ( "http://www.ecma-international.org/standards/ecma-323/csta/ed3" , "deviceIDOnly"), 
-			  new XBQualifiedName ( "http://www.ecma-international.org/standards/ecma-323/csta/ed3" , "supportsOfferedModeOfAlerting"), 
-			  new XBQualifiedName ( "http://www.ecma-international.org/standards/ecma-323/csta/ed3" , "ackModelMultiStep"), 
+			  new XBQualifiedName ( _call_detail_record.NS_URI , "alerting"), 
+			  new XBQualifiedName ( _call_detail_record.NS_URI , "initiated"), 
+			  new XBQualifiedName ( _call_detail_record.NS_URI , "queued"), 
+			  new XBQualifiedName ( _call_detail_record.NS_URI , "correlatorData"), 
+			  new XBQualifiedName ( _call_detail_record.NS_URI , "userData"), 
+			  new XBQualifiedName ( _call_detail_record.NS_URI , "privateData"), 
+			  new XBQualifiedName ( _call_detail_record.NS_URI , "privateDataInAck"), 
+			  new XBQualifiedName ( _call_detail_record.NS_URI , "deviceIDOnly"), 
+			  new XBQualifiedName ( _call_detail_record.NS_URI , "supportsOfferedModeOfAlerting"), 
+			  new XBQualifiedName ( _call_detail_record.NS_URI , "ackModelMultiStep"), 
 	  };
 
 	

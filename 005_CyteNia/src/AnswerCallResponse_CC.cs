@@ -21,7 +21,7 @@ namespace CyteNia
 	/// </summary>
 	public XBContext _xbContext = new XBContext();
 	protected static Object[] particleInfo = {
-			  new XBQualifiedName ( "http://www.ecma-international.org/standards/ecma-323/csta/ed3" , "answerCallResponse"), 
+			  new XBQualifiedName ( _answer_call.NS_URI , "answerCallResponse"), 
 	  };
 
 	protected AnswerCallResponse_ELEM answerCallResponse;

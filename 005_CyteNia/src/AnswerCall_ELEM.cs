@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using Com.Garlabex.Asn1.Runtime;
 using com.garlabex.xbinder.runtime;
 
 
@@ -16,7 +15,7 @@ namespace CyteNia {
         * XML Schema type information
         */
     
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "AnswerCall_ELEM");
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "AnswerCall_ELEM");
     
         /// <summary>
         /// Entries are indexed by position in the sequence (0 to 3), and decodeContent relies on
@@ -24,10 +23,10 @@ namespace CyteNia {
         /// </summary>
         protected static Object[] particleInfo =
         {
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "call_to_be_answered"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "correlator_data"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "user_data"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")
+        new XBQualifiedName(_accept_call.NS_URI, "call_to_be_answered"),
+        new XBQualifiedName(_accept_call.NS_URI, "correlator_data"),
+        new XBQualifiedName(_accept_call.NS_URI, "user_data"),
+        new XBQualifiedName(_accept_call.NS_URI, "extensions")
         };
 
         /// <summary>

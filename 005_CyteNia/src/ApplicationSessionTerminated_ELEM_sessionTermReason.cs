@@ -26,7 +26,7 @@ namespace CyteNia
         /// <summary>
         /// The xsi:type for the class.
         /// </summary>
-        public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "sessionTermReasonType");
+        public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName(_application_session_terminated.NS_URI, "sessionTermReasonType");
     /// <summary>
     /// The single discriminator for the union; each setter changes only it and its own field, so
     /// the other member's old value is kept but not reachable.
@@ -36,8 +36,8 @@ namespace CyteNia
         // Field information array for eventSchemaMap
 	    protected static object[] particleInfo = new Object[]
         {
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "definedTermReason"), 
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "serverTermReason")
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_application_session_terminated.NS_URI, "definedTermReason"), 
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_application_session_terminated.NS_URI, "serverTermReason")
 		};
     
         protected bool elementEmpty;

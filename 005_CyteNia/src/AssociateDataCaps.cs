@@ -56,7 +56,7 @@ namespace CyteNia
         /// Schema type name that encode compares with the declared element type to decide whether
         /// an xsi:type attribute must be written.
         /// </summary>
-        public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.csta.org/2003/commonarguments", "associateDataCaps");
+        public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "associateDataCaps");
 
         /// <summary>
         /// Expected child element names in schema sequence order. decodeContent indexes this array
@@ -64,18 +64,18 @@ namespace CyteNia
         /// inserting or removing an entry would make a field read a different element's value.
         /// </summary>
         protected static object[] particleInfo = {
-        new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.csta.org/2003/commonarguments", "accountCode"),
-        new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.csta.org/2003/commonarguments", "authCode"),
-        new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.csta.org/2003/commonarguments", "correlatorData"),
-        new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.csta.org/2003/commonarguments", "callQualifyingData"),
-        new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.csta.org/2003/commonarguments", "callCharacteristics"),
-        new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.csta.org/2003/commonarguments", "subjectOfCall"),
-        new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.csta.org/2003/commonarguments", "languagePreferences"),
-        new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.csta.org/2003/commonarguments", "privateData"),
-        new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.csta.org/2003/commonarguments", "privateDataInAck"),
-        new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.csta.org/2003/commonarguments", "deviceIDOnly"),
-        new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.csta.org/2003/commonarguments", "rejectsRequestsWithOldConnectionID"),
-        new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.csta.org/2003/commonarguments", "ackModelMultiStep")
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "accountCode"),
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "authCode"),
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "correlatorData"),
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "callQualifyingData"),
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "callCharacteristics"),
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "subjectOfCall"),
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "languagePreferences"),
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "privateData"),
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck"),
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "deviceIDOnly"),
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "rejectsRequestsWithOldConnectionID"),
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "ackModelMultiStep")
         };
 
         /// <summary>

@@ -18,7 +18,7 @@ namespace CyteNia
 			public XBContext _xbContext = new XBContext();
 		
 			protected static Object[] particleInfo= {
-				new XBQualifiedName("","AssociateDataResponse")};
+				new XBQualifiedName(_associate_data.NS_URI,"AssociateDataResponse")};
 			/// <summary>
 			/// Throws instead of returning null, so check isSetAssociateDataResponse first when the
 			/// element may be absent.

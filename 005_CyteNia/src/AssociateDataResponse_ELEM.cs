@@ -10,13 +10,13 @@ namespace CyteNia
         /// Content model holding one optional extensions child; it has no attributes of its own.
         /// </summary>
         public class AssociateDataResponse_ELEM : XBComplexType,XBPrintable {
-static public readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("","AssociateDataResponse_Type");
+static public readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI,"AssociateDataResponse_Type");
 			protected bool elementEmpty = false;
 			protected CSTACommonArguments extensions = null;
 			public AssociateDataResponse_ELEM ()
 {}
 			protected static Object[] particleInfo= {
-				new XBQualifiedName("","extensions")};
+				new XBQualifiedName(_accept_call.NS_URI,"extensions")};
 			public CSTACommonArguments getExtensions()
 			{
 				if (extensions == null) {

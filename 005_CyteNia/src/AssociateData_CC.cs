@@ -26,7 +26,7 @@ namespace CyteNia
         // Field information array for eventSchemaMap
         protected static object[] particleInfo = new Object[]
         {
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "AssociateData")
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_associate_data.NS_URI, "AssociateData")
 		};
 
         /// <summary>

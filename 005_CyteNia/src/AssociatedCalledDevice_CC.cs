@@ -18,7 +18,7 @@ namespace CyteNia
 			public XBContext _xbContext = new XBContext();
 		
 			protected static Object[] particleInfo= {
-				new XBQualifiedName("","AssociatedCalledDevice")};
+				new XBQualifiedName(_accept_call.NS_URI,"AssociatedCalledDevice")};
 			/// <summary>
 			/// Throws when unset; use isSetAssociatedCalledDevice to test for presence first.
 			/// </summary>

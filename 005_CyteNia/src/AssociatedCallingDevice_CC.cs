@@ -18,7 +18,7 @@ namespace CyteNia
 			public XBContext _xbContext = new XBContext();
 		
 			protected static Object[] particleInfo= {
-				new XBQualifiedName("","AssociatedCallingDevice")};
+				new XBQualifiedName(_accept_call.NS_URI,"AssociatedCallingDevice")};
 			/// <summary>
 			/// Throws when unset instead of returning null; isSetAssociatedCallingDevice reports
 			/// presence.

@@ -3,9 +3,7 @@ namespace CyteNia
 using System;
 using System.IO;
 using System.Xml;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.xbinder.xbuf;
 
 /// <summary>
 /// Document wrapper whose only content is the attachMediaServiceResponse root element;
@@ -13,7 +11,7 @@ using com.garlabex.xbinder.xbuf;
 /// </summary>
 public class AttachMediaServiceResponse_CC : XBDocumentCodec, XBPrintable
 {
-    protected static Object[] particleInfo = new Object[] { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "attachMediaServiceResponse") };
+    protected static Object[] particleInfo = new Object[] { new XBQualifiedName(_attach_media_service.NS_URI, "attachMediaServiceResponse") };
     protected bool elementEmpty;
     protected AttachMediaServiceResponse_ELEM attachMediaServiceResponse;
     public XBContext       _xbContext   = new XBContext();

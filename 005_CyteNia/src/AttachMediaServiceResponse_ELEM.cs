@@ -3,9 +3,7 @@ namespace CyteNia
 using System;
 using System.IO;
 using System.Xml;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.xbinder.xbuf;
 
 /// <summary>
 /// Sequence of five optional children in the fixed order mediaConnection, mediaDevice,
@@ -14,13 +12,13 @@ using com.garlabex.xbinder.xbuf;
 public class AttachMediaServiceResponse_ELEM : XBComplexType, XBPrintable
 {
     public static readonly XBQualifiedName XSD_TYPE
-        = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "attachMediaServiceResponse");
+        = new XBQualifiedName(_accept_call.NS_URI, "attachMediaServiceResponse");
 
     /// <summary>
     /// The index of each name is the position its child is checked in decodeContent, so this order
     /// must match the schema sequence.
     /// </summary>
-    protected static Object[] particleInfo = new Object[] { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "mediaConnection"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "mediaDevice"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "mediaServiceInstanceID"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "mediaConnectionInfo"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions") };
+    protected static Object[] particleInfo = new Object[] { new XBQualifiedName(_accept_call.NS_URI, "mediaConnection"), new XBQualifiedName(_accept_call.NS_URI, "mediaDevice"), new XBQualifiedName(_accept_call.NS_URI, "mediaServiceInstanceID"), new XBQualifiedName(_accept_call.NS_URI, "mediaConnectionInfo"), new XBQualifiedName(_accept_call.NS_URI, "extensions") };
     protected bool elementEmpty;
     protected ConnectionID  mediaConnection;
     protected DeviceID  mediaDevice;

@@ -17,7 +17,7 @@ namespace CyteNia
 			public XBContext _xbContext = new XBContext();
 		
 			protected static Object[] particleInfo= {
-				new XBQualifiedName("","AttachMediaService")};
+				new XBQualifiedName(_attach_media_service.NS_URI,"AttachMediaService")};
 			/// <summary>
 			/// Throws if unset; test isSetAttachMediaService first when the element may be missing.
 			/// </summary>

@@ -17,7 +17,7 @@ namespace CyteNia
 		/// <summary>
 		/// The XSI type (type of schema defined externally in XML schema document)
 		/// </summary>
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("urn:ecma-org:CSTAXMLEd:3", "AttachMediaService_ELEM");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "AttachMediaService_ELEM");
 
 		//---------------------------------------------------------------------
 		// Local data members
@@ -75,13 +75,13 @@ namespace CyteNia
 		// Contains particle info for all local and inherited elements and attributes
 		protected static System.Object[] particleInfo = 
 		{
-			new XBQualifiedName("urn:ecma-org:CSTAXMLEd:3", "connection"),         // [0]
-			new XBQualifiedName("urn:ecma-org:CSTAXMLEd:3", "mediaServiceType"),         // [1]
-			new XBQualifiedName("urn:ecma-org:CSTAXMLEd:3", "mediaServiceVersion"),         // [2]
-			new XBQualifiedName("urn:ecma-org:CSTAXMLEd:3", "mediaServiceInstanceID"),         // [3]
-			new XBQualifiedName("urn:ecma-org:CSTAXMLEd:3", "connectionMode"),         // [4]
-			new XBQualifiedName("urn:ecma-org:CSTAXMLEd:3", "requestedConnectionState"),         // [5]
-			new XBQualifiedName("urn:ecma-org:CSTAXMLEd:3", "extensions")         // [6]
+			new XBQualifiedName(_accept_call.NS_URI, "connection"),         // [0]
+			new XBQualifiedName(_accept_call.NS_URI, "mediaServiceType"),         // [1]
+			new XBQualifiedName(_accept_call.NS_URI, "mediaServiceVersion"),         // [2]
+			new XBQualifiedName(_accept_call.NS_URI, "mediaServiceInstanceID"),         // [3]
+			new XBQualifiedName(_accept_call.NS_URI, "connectionMode"),         // [4]
+			new XBQualifiedName(_accept_call.NS_URI, "requestedConnectionState"),         // [5]
+			new XBQualifiedName(_accept_call.NS_URI, "extensions")         // [6]
 		};
 
 		// -------------------------------------------------

@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using System.IO;
-using Com.Garlabex.Asn1.Runtime;
 
 namespace CyteNia
 {

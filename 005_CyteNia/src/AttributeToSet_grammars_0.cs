@@ -4,7 +4,6 @@ namespace CyteNia
    using System.Xml;
    using System.IO;
 
-   using Com.Garlabex.Asn1.Runtime;
    using System.Collections;
    using System.Collections.Generic;
 

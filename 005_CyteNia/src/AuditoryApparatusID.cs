@@ -2,7 +2,6 @@ namespace CyteNia
 {
   using System;
 
-  using Com.Garlabex.Asn1.Runtime;
 
   using com.garlabex.xbinder.runtime;
 

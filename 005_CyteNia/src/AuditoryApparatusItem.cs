@@ -4,7 +4,6 @@ namespace CyteNia
   using System.Xml;
   using System.IO;
 
-  using Com.Garlabex.Asn1.Runtime;
 
   /// <summary>
   /// Binds AuditoryApparatusItem, a fixed sequence of six elements in this order:
@@ -15,7 +14,7 @@ namespace CyteNia
     : com.garlabex.xbinder.runtime.XBComplexType, com.garlabex.xbinder.runtime.XBPrintable
   {
     public
-static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "AuditoryApparatusItem");
+static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName(_button_information_event.NS_URI, "AuditoryApparatusItem");
 
     protected bool elementEmpty = false;
     protected string auditoryApparatus;
@@ -36,12 +35,12 @@ static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.
     /// </summary>
     protected static Object[] particleInfo =
      {
-        new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "AuditoryApparatus"),
-        new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "AuditoryApparatusType"),
-        new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "speaker"),
-        new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "microphone"),
-        new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "hookswitch"),
-        new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "HookswitchID")
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_button_information_event.NS_URI, "AuditoryApparatus"),
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_button_information_event.NS_URI, "AuditoryApparatusType"),
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_button_information_event.NS_URI, "speaker"),
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_button_information_event.NS_URI, "microphone"),
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_button_information_event.NS_URI, "hookswitch"),
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_button_information_event.NS_URI, "HookswitchID")
      };
 
     /** Forwards to the getAuditoryApparatus */

@@ -33,7 +33,7 @@ public class AuditoryApparatusItem_hookswitch : XBComplexType, XBPrintable
    //---------------
    public static readonly XBQualifiedName XSD_TYPE = 
                               new XBQualifiedName (
-      "http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+      j.fl(279008748),
       "hookswitch");
 
 
@@ -59,11 +59,11 @@ public class AuditoryApparatusItem_hookswitch : XBComplexType, XBPrintable
    protected static Object[] particleInfo = {
    
       new XBQualifiedName(
-      "http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+      j.fl(279008748),
       "hookswitchSettable"),
    
       new XBQualifiedName(
-      "http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+      j.fl(279008748),
       "hookswitchOnHook")
    };
 

@@ -33,7 +33,7 @@ public class AuditoryApparatusItem_microphone : XBComplexType, XBPrintable
    //---------------
    public static readonly XBQualifiedName XSD_TYPE = 
                               new XBQualifiedName (
-      "http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+      j.fl(279008748),
       "microphone");
 
 
@@ -74,23 +74,23 @@ public class AuditoryApparatusItem_microphone : XBComplexType, XBPrintable
    protected static Object[] particleInfo = {
    
       new XBQualifiedName(
-      "http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+      j.fl(279008748),
       "present"),
    
       new XBQualifiedName(
-      "http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+      j.fl(279008748),
       "gainSettable"),
    
       new XBQualifiedName(
-      "http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+      j.fl(279008748),
       "gainReadable"),
    
       new XBQualifiedName(
-      "http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+      j.fl(279008748),
       "muteSettable"),
    
       new XBQualifiedName(
-      "http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+      j.fl(279008748),
       "muteReadable")
    };
 

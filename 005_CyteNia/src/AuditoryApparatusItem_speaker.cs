@@ -1,3 +1,4 @@
+using Csta_Common = CyteNia.j;
 using System;
 using System.IO;
 using System.Xml;
@@ -31,18 +32,18 @@ namespace CyteNia
         public AuditoryApparatusItem_speaker()
         {}
 
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(Csta_Common.XSD_NAMESPACE_URI, "anonymous");
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_button_information_event.NS_URI, "anonymous");
 
         /// <summary>
         /// Order matters: decodeContent checks these names by index 0 to 4, so children are
         /// accepted only in this sequence.
         /// </summary>
         protected static  object []particleInfo = new object[] {
-          new XBQualifiedName(Csta_Common.XSD_NAMESPACE_URI, "present"), 
-          new XBQualifiedName(Csta_Common.XSD_NAMESPACE_URI, "volumeSettable"), 
-          new XBQualifiedName(Csta_Common.XSD_NAMESPACE_URI, "volumeReadable"), 
-          new XBQualifiedName(Csta_Common.XSD_NAMESPACE_URI, "muteSettable"), 
-          new XBQualifiedName(Csta_Common.XSD_NAMESPACE_URI, "muteReadable"), 
+          new XBQualifiedName(_button_information_event.NS_URI, "present"), 
+          new XBQualifiedName(_button_information_event.NS_URI, "volumeSettable"), 
+          new XBQualifiedName(_button_information_event.NS_URI, "volumeReadable"), 
+          new XBQualifiedName(_button_information_event.NS_URI, "muteSettable"), 
+          new XBQualifiedName(_button_information_event.NS_URI, "muteReadable"), 
         };
 
         /// <summary>

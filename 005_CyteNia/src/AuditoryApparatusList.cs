@@ -1,3 +1,4 @@
+using Csta_Common = CyteNia.j;
 using System;
 using System.IO;
 using System.Xml;
@@ -22,10 +23,10 @@ namespace CyteNia
         public AuditoryApparatusList()
         {}
 
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(Csta_Common.XSD_NAMESPACE_URI, "AuditoryApparatusList");
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_button_information_event.NS_URI, "AuditoryApparatusList");
 
         protected static  object []particleInfo = new object[] {
-          new XBQualifiedName(Csta_Common.XSD_NAMESPACE_URI, "auditoryApparatusItem"), 
+          new XBQualifiedName(_button_information_event.NS_URI, "auditoryApparatusItem"), 
         };
 
         /// <summary>

@@ -1,3 +1,4 @@
+using Csta_Common = CyteNia.j;
 using System;
 using System.IO;
 using System.Xml;
@@ -23,7 +24,7 @@ namespace CyteNia
         {}
 
         protected static  object []particleInfo = new object[] {
-          new XBQualifiedName(Csta_Common.XSD_NAMESPACE_URI, "authCode")
+          new XBQualifiedName(_accept_call.NS_URI, "authCode")
         };
 
         /// <summary>

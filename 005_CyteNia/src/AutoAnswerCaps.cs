@@ -40,13 +40,13 @@ public class AutoAnswerCaps : XBComplexType, XBPrintable
     
 
     public static readonly XBQualifiedName XSD_TYPE =
-	new XBQualifiedName("urn:csta-wsdl", "AutoAnswerCaps");
+	new XBQualifiedName(_call_detail_record.NS_URI, "AutoAnswerCaps");
 
     // Particle metadata information
 	
     protected static Object[] particleInfo = new Object[] {
-        /* [0] */ new XBQualifiedName("urn:csta-wsdl", "numberOfRings"),
-        /* [1] */ new XBQualifiedName("urn:csta-wsdl", "privateData")
+        /* [0] */ new XBQualifiedName(_call_detail_record.NS_URI, "numberOfRings"),
+        /* [1] */ new XBQualifiedName(_call_detail_record.NS_URI, "privateData")
     };
     
 

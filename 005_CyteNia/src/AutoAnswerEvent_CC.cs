@@ -32,7 +32,7 @@ public class AutoAnswerEvent_CC : XBDocumentCodec, XBPrintable
 
 
     protected static Object[] particleInfo = new Object[] {
-        /* [0] */ new XBQualifiedName("urn:csta-wsdl", "autoAnswerEvent")
+        /* [0] */ new XBQualifiedName(_auto_answer_event.NS_URI, "autoAnswerEvent")
     };
     
 

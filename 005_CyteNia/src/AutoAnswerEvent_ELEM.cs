@@ -38,16 +38,16 @@ public class AutoAnswerEvent_ELEM : XBComplexType, XBPrintable
     
 
     public static readonly XBQualifiedName XSD_TYPE =
-	new XBQualifiedName("urn:csta-wsdl", "AutoAnswerEvent");
+	new XBQualifiedName(_accept_call.NS_URI, "AutoAnswerEvent");
 
     // Particle metadata information
 	
     protected static Object[] particleInfo = new Object[] {
-        /* [0] */ new XBQualifiedName("urn:csta-wsdl", "monitorCrossRefID"),
-        /* [1] */ new XBQualifiedName("urn:csta-wsdl", "invokingDevice"),
-        /* [2] */ new XBQualifiedName("urn:csta-wsdl", "autoAnswerOn"),
-        /* [3] */ new XBQualifiedName("urn:csta-wsdl", "numberOfRings"),
-        /* [4] */ new XBQualifiedName("urn:csta-wsdl", "extensions")
+        /* [0] */ new XBQualifiedName(_accept_call.NS_URI, "monitorCrossRefID"),
+        /* [1] */ new XBQualifiedName(_accept_call.NS_URI, "invokingDevice"),
+        /* [2] */ new XBQualifiedName(_accept_call.NS_URI, "autoAnswerOn"),
+        /* [3] */ new XBQualifiedName(_accept_call.NS_URI, "numberOfRings"),
+        /* [4] */ new XBQualifiedName(_accept_call.NS_URI, "extensions")
     };
     
 

@@ -18,7 +18,7 @@ public class  BackInServiceCaps : XBComplexType, XBPrintable {
 
   public static readonly XBQualifiedName XSD_TYPE     =
     new XBQualifiedName (
-    "http://www.ecma-international.org/standards/ecma-323/csta/ed3" ,
+    j.fl(279008748) ,
     "BackInServiceCaps"
   );
   /// <summary>
@@ -26,8 +26,8 @@ public class  BackInServiceCaps : XBComplexType, XBPrintable {
   /// must match the order of the checks there.
   /// </summary>
   protected static object[]      particleInfo   = {
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "cause" ),
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateData" )
+    new XBQualifiedName (_call_detail_record.NS_URI, "cause" ),
+    new XBQualifiedName (_call_detail_record.NS_URI, "privateData" )
   };
 
   protected bool    cause;

@@ -17,7 +17,7 @@ public class  BackInServiceEvent_CC : XBDocumentCodec, XBPrintable {
   }
 
   protected static object[] particleInfo = {
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "backInServiceEvent" )
+    new XBQualifiedName (_back_in_service_event.NS_URI, "backInServiceEvent" )
   };
 
   protected BackInServiceEvent_ELEM    backInServiceEvent;

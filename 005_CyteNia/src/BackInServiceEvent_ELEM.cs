@@ -18,17 +18,17 @@ public class  BackInServiceEvent_ELEM : XBComplexType, XBPrintable {
 
   public static readonly XBQualifiedName XSD_TYPE     =
     new XBQualifiedName (
-    "http://www.ecma-international.org/standards/ecma-323/csta/ed3" ,
+    j.fl(279008748) ,
     "BackInServiceEvent_ELEM"
   );
   /// <summary>
   /// Schema order; decodeContent indexes this array 0 to 3 in sequence.
   /// </summary>
   protected static object[]      particleInfo   = {
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "monitorCrossRefID" ),
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "device" ),
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "cause" ),
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions" )
+    new XBQualifiedName (_accept_call.NS_URI, "monitorCrossRefID" ),
+    new XBQualifiedName (_accept_call.NS_URI, "device" ),
+    new XBQualifiedName (_accept_call.NS_URI, "cause" ),
+    new XBQualifiedName (_accept_call.NS_URI, "extensions" )
   };
 
   protected String     monitorCrossRefID;

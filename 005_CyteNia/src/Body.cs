@@ -28,7 +28,7 @@ public class Body : XBComplexType, XBPrintable {
 
 
     /// <summary>XML Schema qualified name for the type Body.</summary>
-    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(Csta.Xmled3.Constants.NS_URI, "body");
+    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_csta.NS_URI, "body");
  
     // Stores particle information that is needed to construct the
     // sequence above by the xml decode method.

@@ -30,7 +30,7 @@ public class Body_CC : XBDocumentCodec, XBPrintable {
     protected Body body;
 
 
-    protected static Object[] particleInfo = new Object[] { new XBQualifiedName(Csta.Xmled3.Constants.NS_URI, "body") };
+    protected static Object[] particleInfo = new Object[] { new XBQualifiedName(_my_envelope.NS_URI, "body") };
     /// <summary>XML schema qualified name of the class Body 
     /// object.</summary>
     public const string GLOBAL_ELEM_NAME = "body";

@@ -36,14 +36,14 @@ public class BookmarkReachedCaps : XBComplexType, XBPrintable {
 
     /// <summary>XML Schema qualified name for the type 
     /// BookmarkReachedCaps.</summary>
-    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(Csta.Xmled3.Constants.NS_URI, "BookmarkReachedCaps");
+    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI, "BookmarkReachedCaps");
  
     // Stores particle information that is needed to construct the
     // sequence above by the xml decode method.
 
 
 
-    protected static Object[] particleInfo = new Object[] { new XBQualifiedName(Csta.Xmled3.Constants.NS_URI, "resource"), new XBQualifiedName(Csta.Xmled3.Constants.NS_URI, "cause"), new XBQualifiedName(Csta.Xmled3.Constants.NS_URI, "servicesPermitted"), new XBQualifiedName(Csta.Xmled3.Constants.NS_URI, "privateData") };
+    protected static Object[] particleInfo = new Object[] { new XBQualifiedName(_call_detail_record.NS_URI, "resource"), new XBQualifiedName(_call_detail_record.NS_URI, "cause"), new XBQualifiedName(_call_detail_record.NS_URI, "servicesPermitted"), new XBQualifiedName(_call_detail_record.NS_URI, "privateData") };
 
     public bool getResource () {
 		if (!_set_resource) {

@@ -29,7 +29,7 @@ public class BookmarkReachedEvent_CC : XBDocumentCodec, XBPrintable {
     protected BookmarkReachedEvent_ELEM bookmarkReachedEvent;
 
 
-    protected static Object[] particleInfo = new Object[] { new XBQualifiedName(Csta.Xmled3.Constants.NS_URI, "bookmarkReachedEvent") };
+    protected static Object[] particleInfo = new Object[] { new XBQualifiedName(_bookmark_reached_event.NS_URI, "bookmarkReachedEvent") };
     /// <summary>XML schema qualified name of the class BookmarkReachedEvent 
     /// object.</summary>
     public const string GLOBAL_ELEM_NAME = "bookmarkReachedEvent";

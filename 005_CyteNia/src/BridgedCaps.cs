@@ -1,3 +1,4 @@
+using Res = CyteNia.j;
 namespace CyteNia 
 {
 	using System;

@@ -39,7 +39,7 @@ namespace CyteNia
         }
 
         public static readonly XBQualifiedName XSD_TYPE = 
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+            new XBQualifiedName(_call_detail_record.NS_URI, 
                 "ButtonInformationCaps");
 
         /// <summary>
@@ -48,16 +48,16 @@ namespace CyteNia
         /// </summary>
         protected static Object[] particleInfo = new Object [] {
             new XBQualifiedName(
-                "http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+                j.fl(279008748), 
                 "buttonLabel"), 
                 new XBQualifiedName(
-                    "http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+                    j.fl(279008748), 
                     "buttonAssociatedNumber"), 
                     new XBQualifiedName(
-                        "http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+                        j.fl(279008748), 
                         "buttonPressIndicator"), 
                         new XBQualifiedName(
-                            "http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+                            j.fl(279008748), 
                             "privateData")};
 
         //Accessor Methods

@@ -26,7 +26,7 @@ namespace CyteNia
 
         protected static Object[] particleInfo = new Object [] {
             new XBQualifiedName(
-                "http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+                j.fl(279008748), 
                 "buttonInformationEvent")};
 
         //Accessor Methods

@@ -21,15 +21,15 @@ public class ButtonInformationEvent_ELEM : XBComplexType, XBPrintable
   public ButtonInformationEvent_ELEM () {}
 
   
-  public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "MonitorCrossRefID");
+  public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (_accept_call.NS_URI, "MonitorCrossRefID");
   
-  protected static object[] particleInfo = { new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "monitorCrossRefID"),
-                                             new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "device"),
-                                             new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "button"),
-                                             new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "buttonLabel"),
-                                             new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "buttonAssociatedNumber"),
-                                             new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "buttonPressIndicator"),
-                                             new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions") };
+  protected static object[] particleInfo = { new XBQualifiedName (_accept_call.NS_URI, "monitorCrossRefID"),
+                                             new XBQualifiedName (_accept_call.NS_URI, "device"),
+                                             new XBQualifiedName (_accept_call.NS_URI, "button"),
+                                             new XBQualifiedName (_accept_call.NS_URI, "buttonLabel"),
+                                             new XBQualifiedName (_accept_call.NS_URI, "buttonAssociatedNumber"),
+                                             new XBQualifiedName (_accept_call.NS_URI, "buttonPressIndicator"),
+                                             new XBQualifiedName (_accept_call.NS_URI, "extensions") };
   
   /// <summary>
   /// Required, yet there is no presence check: encodeContent writes it even when null.

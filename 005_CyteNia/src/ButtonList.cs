@@ -1,11 +1,9 @@
-using j = global::C;
 
 using System;
 using System.Xml;
 using System.Collections;
 using System.IO;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
 
 namespace CyteNia {
 /// <summary>

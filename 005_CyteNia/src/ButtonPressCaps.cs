@@ -29,14 +29,14 @@ namespace CyteNia
 		protected bool _set_ackModelMultiStep;
 
 		public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE 
-			 = new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ButtonPressCaps");
+			 = new com.garlabex.xbinder.runtime.XBQualifiedName(CyteNia._call_detail_record.NS_URI, "ButtonPressCaps");
 		/// <summary>
 		/// Candidate child names in sequence order; decodeContent uses indexes 0, 1 and 2 for the
 		/// three flags.
 		/// </summary>
-		protected static object[] particleInfo  = {new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateData"),
-									 new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateDataInAck"),
-									 new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ackModelMultiStep")
+		protected static object[] particleInfo  = {new com.garlabex.xbinder.runtime.XBQualifiedName(CyteNia._call_detail_record.NS_URI, "privateData"),
+									 new com.garlabex.xbinder.runtime.XBQualifiedName(CyteNia._call_detail_record.NS_URI, "privateDataInAck"),
+									 new com.garlabex.xbinder.runtime.XBQualifiedName(CyteNia._call_detail_record.NS_URI, "ackModelMultiStep")
 								 };
 		/// <summary>** Gets the field "PrivateData".
 		/// </summary>

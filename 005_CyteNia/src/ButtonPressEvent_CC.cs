@@ -21,7 +21,7 @@ namespace CyteNia
 		/// <summary>
 		/// The single root element this document accepts.
 		/// </summary>
-		protected static object[] particleInfo  = {new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ButtonPressEvent")
+		protected static object[] particleInfo  = {new com.garlabex.xbinder.runtime.XBQualifiedName(CyteNia._button_press_event.NS_URI, "ButtonPressEvent")
 								 };
 		/// <summary>
 		/// Shared context used by decodeDocument and encodeDocument, so schema location attributes

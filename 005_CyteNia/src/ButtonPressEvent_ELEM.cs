@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using CyteNia.Util;
 using com.garlabex.xbinder.runtime;
 
 namespace  CyteNia

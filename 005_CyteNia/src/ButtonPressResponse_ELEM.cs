@@ -15,14 +15,14 @@ namespace CyteNia {
 
 	public ButtonPressResponse_ELEM() {}
 
-	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ButtonPressResponse_ELEM");
+	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "ButtonPressResponse_ELEM");
 
 	/// <summary>
 	/// Expected child names, indexed in schema order; decodeContent matches particleInfo[0] against
 	/// the reader's namespace and local name.
 	/// </summary>
 	protected static object[] particleInfo = new object[] {
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions"), // 0
+		new XBQualifiedName(_accept_call.NS_URI, "extensions"), // 0
 		};
 
 	// Simple Sequence Accessor Methods

@@ -1,10 +1,8 @@
-using j = global::C;
 
 using System;
 using System.Xml;
 using System.IO;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
 
 namespace CyteNia {
 /// <summary>

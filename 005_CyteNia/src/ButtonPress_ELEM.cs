@@ -30,15 +30,15 @@ namespace CyteNia
 		/// </summary>
 		protected CyteNia.CSTACommonArguments extensions;
 		public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE 
-			 = new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ButtonPress_ELEM");
+			 = new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "ButtonPress_ELEM");
 		/// <summary>
 		/// Expected child names in sequence order; decodeContent matches entries 0, 1 and 2 against
 		/// device, button and extensions, so reordering this array changes which element each step
 		/// accepts.
 		/// </summary>
-		protected static object[] particleInfo  = {new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "device"),
-									 new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "button"),
-									 new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")
+		protected static object[] particleInfo  = {new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "device"),
+									 new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "button"),
+									 new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "extensions")
 								 };
 		/// <summary>** Gets the field "Device".
 		/// </summary>

@@ -16,10 +16,10 @@ using System.Collections.Generic;
 		public CDRInfo () {
 		}
 
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ( "#csta" , "CDRInfo" );
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ( _call_detail_record.NS_URI , "CDRInfo" );
 
 		protected static object [] particleInfo = new object [] {
-			new XBQualifiedName ( "#csta" , "cdrInformationItem" ) , 
+			new XBQualifiedName ( _call_detail_record.NS_URI , "cdrInformationItem" ) , 
 		};
 
 		/// <summary>

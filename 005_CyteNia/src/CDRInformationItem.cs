@@ -113,7 +113,7 @@ protected bool _set_selectedRoute = false;
 
 
 
-    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "CDRInformationItem");
+    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "CDRInformationItem");
 
 	     /// <summary>
 	     /// The position of each name in this array is the index the decoder uses for that
@@ -122,63 +122,63 @@ protected bool _set_selectedRoute = false;
 	     /// </summary>
 	     protected static Object[] particleInfo = 
          {
-		    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "recordNumber"),
+		    new XBQualifiedName(_accept_call.NS_URI, "recordNumber"),
 
-		    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "recordCreationTime"),
+		    new XBQualifiedName(_accept_call.NS_URI, "recordCreationTime"),
 
-		    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "callingDevice"),
+		    new XBQualifiedName(_accept_call.NS_URI, "callingDevice"),
 
-		    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "calledDevice"),
+		    new XBQualifiedName(_accept_call.NS_URI, "calledDevice"),
 
-		    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "associatedCallingDevice"),
+		    new XBQualifiedName(_accept_call.NS_URI, "associatedCallingDevice"),
 
-		    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "associatedCalledDevice"),
+		    new XBQualifiedName(_accept_call.NS_URI, "associatedCalledDevice"),
 
-		    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "networkCallingDevice"),
+		    new XBQualifiedName(_accept_call.NS_URI, "networkCallingDevice"),
 
-		    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "networkCalledDevice"),
+		    new XBQualifiedName(_accept_call.NS_URI, "networkCalledDevice"),
 
-		    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "callCharacteristics"),
+		    new XBQualifiedName(_accept_call.NS_URI, "callCharacteristics"),
 
-		    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "mediaCallCharacteristics"),
+		    new XBQualifiedName(_accept_call.NS_URI, "mediaCallCharacteristics"),
 
-		    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "chargedDevice"),
+		    new XBQualifiedName(_accept_call.NS_URI, "chargedDevice"),
 
-		    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "recordedCall"),
+		    new XBQualifiedName(_accept_call.NS_URI, "recordedCall"),
 
-		    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "nodeNumber"),
+		    new XBQualifiedName(_accept_call.NS_URI, "nodeNumber"),
 
-		    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "tariffTable"),
+		    new XBQualifiedName(_accept_call.NS_URI, "tariffTable"),
 
-		    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "connectionStart"),
+		    new XBQualifiedName(_accept_call.NS_URI, "connectionStart"),
 
-		    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "connectionEnd"),
+		    new XBQualifiedName(_accept_call.NS_URI, "connectionEnd"),
 
-		    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "connectionDuration"),
+		    new XBQualifiedName(_accept_call.NS_URI, "connectionDuration"),
 
-		    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "accessCode"),
+		    new XBQualifiedName(_accept_call.NS_URI, "accessCode"),
 
-		    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "carrier"),
+		    new XBQualifiedName(_accept_call.NS_URI, "carrier"),
 
-		    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "selectedRoute"),
+		    new XBQualifiedName(_accept_call.NS_URI, "selectedRoute"),
 
-		    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "billingID"),
+		    new XBQualifiedName(_accept_call.NS_URI, "billingID"),
 
-		    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "chargingInfo"),
+		    new XBQualifiedName(_accept_call.NS_URI, "chargingInfo"),
 
-		    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "supplServiceInfo"),
+		    new XBQualifiedName(_accept_call.NS_URI, "supplServiceInfo"),
 
-		    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "reasonForTerm"),
+		    new XBQualifiedName(_accept_call.NS_URI, "reasonForTerm"),
 
-		    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "authCode"),
+		    new XBQualifiedName(_accept_call.NS_URI, "authCode"),
 
-		    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "accountInfo"),
+		    new XBQualifiedName(_accept_call.NS_URI, "accountInfo"),
 
-		    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "deviceCategory"),
+		    new XBQualifiedName(_accept_call.NS_URI, "deviceCategory"),
 
-		    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "namedDeviceTypes"),
+		    new XBQualifiedName(_accept_call.NS_URI, "namedDeviceTypes"),
 
-		    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "operatorDevice")
+		    new XBQualifiedName(_accept_call.NS_URI, "operatorDevice")
          };
 
 
@@ -1910,7 +1910,7 @@ protected bool _set_selectedRoute = false;
 		    if (_set_connectionStart) 
             {
 			  encoder.encodeStartElement("connectionStart", _call_detail_record.NS_URI, _call_detail_record.NS_PREFIX);
-		      String strdateTimeBase = TimeInfo.encode(connectionStart, 
+		      strdateTimeBase = TimeInfo.encode(connectionStart, 
                 xbContext);
 		      encoder.encodeChars(strdateTimeBase);
 		      encoder.encodeEndElement();
@@ -1920,7 +1920,7 @@ protected bool _set_selectedRoute = false;
 		    if (_set_connectionEnd) 
             {
 			  encoder.encodeStartElement("connectionEnd", _call_detail_record.NS_URI, _call_detail_record.NS_PREFIX);
-		      String strdateTimeBase = TimeInfo.encode(connectionEnd, 
+		      strdateTimeBase = TimeInfo.encode(connectionEnd, 
                 xbContext);
 		      encoder.encodeChars(strdateTimeBase);
 		      encoder.encodeEndElement();

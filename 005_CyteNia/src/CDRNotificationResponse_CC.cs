@@ -1,6 +1,5 @@
 using System;
 using System.Xml;
-using com.garlabex.util;
 using com.garlabex.xbinder.runtime;
 
 namespace CyteNia
@@ -24,7 +23,7 @@ namespace CyteNia
     }
     // Default Constructor
 
-    protected static Object [] particleInfo = new Object [] { new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "cDRNotificationResponse") };
+    protected static Object [] particleInfo = new Object [] { new XBQualifiedName (_call_detail_records_notification.NS_URI, "cDRNotificationResponse") };
 
     /// <summary>
     /// Expects the reader already on the root element; it must be cDRNotificationResponse in the

@@ -1,6 +1,5 @@
 using System;
 using System.Xml;
-using com.garlabex.util;
 using com.garlabex.xbinder.runtime;
 
 namespace CyteNia
@@ -13,7 +12,7 @@ namespace CyteNia
   /// </summary>
   public class CDRNotificationResponse_ELEM : XBComplexType, XBPrintable
   {
-    public readonly static XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "CDRNotificationResponse");
+    public readonly static XBQualifiedName XSD_TYPE = new XBQualifiedName (_accept_call.NS_URI, "CDRNotificationResponse");
 
 
     protected bool elementEmpty;
@@ -27,7 +26,7 @@ namespace CyteNia
     }
     // Default Constructor
 
-    protected static Object [] particleInfo = new Object [] { new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions") };
+    protected static Object [] particleInfo = new Object [] { new XBQualifiedName (_accept_call.NS_URI, "extensions") };
 
     /// <summary>
     /// Overriden method to make any needed validations on the decoded element/type

@@ -1,5 +1,4 @@
 using System;
-using com.garlabex.util;
 using com.garlabex.xbinder.runtime;
 
 namespace CyteNia

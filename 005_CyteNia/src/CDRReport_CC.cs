@@ -1,6 +1,5 @@
 using System;
 using System.Xml;
-using com.garlabex.util;
 using com.garlabex.xbinder.runtime;
 
 namespace CyteNia
@@ -33,7 +32,7 @@ namespace CyteNia
     }
     // Default Constructor
 
-    protected static Object [] particleInfo = new Object [] { new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "cDRReport") };
+    protected static Object [] particleInfo = new Object [] { new XBQualifiedName (_call_detail_records_report.NS_URI, "cDRReport") };
 
     /// <summary>
     /// Expects the reader already on cDRReport in the ed3 namespace, with nothing following it.

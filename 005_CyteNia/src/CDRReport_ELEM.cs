@@ -1,6 +1,5 @@
 using System;
 using System.Xml;
-using com.garlabex.util;
 using com.garlabex.xbinder.runtime;
 
 namespace CyteNia
@@ -17,7 +16,7 @@ namespace CyteNia
   /// </summary>
   public class CDRReport_ELEM : XBComplexType, XBPrintable
   {
-    public readonly static XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "CDRReport");
+    public readonly static XBQualifiedName XSD_TYPE = new XBQualifiedName (_accept_call.NS_URI, "CDRReport");
 
 
     /// <summary>
@@ -47,7 +46,7 @@ namespace CyteNia
     }
     // Default Constructor
 
-    protected static Object [] particleInfo = new Object [] { new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "cdrCrossRefID"), new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "numberOfRecordsSent"), new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "cdrInfo"), new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "lastStoredCDRReportSent"), new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions") };
+    protected static Object [] particleInfo = new Object [] { new XBQualifiedName (_accept_call.NS_URI, "cdrCrossRefID"), new XBQualifiedName (_accept_call.NS_URI, "numberOfRecordsSent"), new XBQualifiedName (_accept_call.NS_URI, "cdrInfo"), new XBQualifiedName (_accept_call.NS_URI, "lastStoredCDRReportSent"), new XBQualifiedName (_accept_call.NS_URI, "extensions") };
 
     /// <summary>
     /// Overriden method to make any needed validations on the decoded element/type

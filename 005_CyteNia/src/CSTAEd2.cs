@@ -2,11 +2,6 @@ namespace CyteNia {
 	using System;	// can be removed if not used
 	using System.IO;	// can be removed if not used
 	using System.Collections;	// can be removed if not used
-	using com.garlabex.asn1.runtime;	// can be removed if not used
-	using com.garlabex.asn1.j2me.types.primitive;	// can be removed if not used
-	using com.garlabex.asn1.j2me.types.restricted;	// can be removed if not used
-	using com.garlabex.asn1.j2me.types;	// can be removed if not used
-	using com.garlabex.asn1.j2me.types.constrained;	// can be removed if not used
 	using com.garlabex.xbinder.runtime;
 	using System.Xml;
 

@@ -288,7 +288,7 @@ namespace CyteNia {
       }
     }
 
-    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("_string_8d996e9f", "_string_7c286b18");
+    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI, "_string_7c286b18");
 
     protected virtual void validateAttrs(bool[] _attrPresenceFlags)
     {
@@ -305,10 +305,10 @@ namespace CyteNia {
 
     protected static System.Object[] particleInfo = new System.Object[]
     {
-      new XBQualifiedName("_string_8d996e9f", "_string_8cf8cb53"),
-      new XBQualifiedName("_string_8d996e9f", "_string_8cc7f940"),
-      new XBQualifiedName("_string_8d996e9f", "_string_8cc17267"),
-      new XBQualifiedName("_string_8d996e9f", "_string_8cc0e4da"),
+      new XBQualifiedName(_call_detail_record.NS_URI, "_string_8cf8cb53"),
+      new XBQualifiedName(_call_detail_record.NS_URI, "_string_8cc7f940"),
+      new XBQualifiedName(_call_detail_record.NS_URI, "_string_8cc17267"),
+      new XBQualifiedName(_call_detail_record.NS_URI, "_string_8cc0e4da"),
     };
 
     protected virtual bool decodeContent(System.Xml.XmlTextReader reader, XBContext xbContext, bool decodeAllContent)
@@ -560,7 +560,7 @@ namespace CyteNia {
 
     protected static System.Object[] particleInfo = new System.Object[]
     {
-      new XBQualifiedName("_string_8d996e9f", "_string_8ce984d3"),
+      new XBQualifiedName(_call_detail_record.NS_URI, "_string_8ce984d3"),
     };
 
     public RecognizedEvent_ELEM getRecognizedEvent()

@@ -41,12 +41,12 @@ namespace CyteNia
 		{
 		}
 
-		static public readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "UserData");
+		static public readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "UserData");
 		/// <summary>
 		/// Index 0 is the "string" element and index 1 is "private". decodeContent depends on this
 		/// order when it matches child names.
 		/// </summary>
-		static protected object[] particleInfo = new object[] { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "string"),new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "private"),};
+		static protected object[] particleInfo = new object[] { new XBQualifiedName(_accept_call.NS_URI, "string"),new XBQualifiedName(_accept_call.NS_URI, "private"),};
 
 		public XBByteArray getString_()
 		{
@@ -435,7 +435,7 @@ namespace CyteNia
 			encode(encoder, _xbContext);
 		}
 
-		static protected object[] particleInfo = new object[] { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "UserData"),};
+		static protected object[] particleInfo = new object[] { new XBQualifiedName(_accept_call.NS_URI, "UserData"),};
 
 		public UserData getUserData()
 		{
@@ -569,7 +569,7 @@ namespace CyteNia
 		{
 		}
 
-		static public readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "UserData_private");
+		static public readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "UserData_private");
 
 		static protected object[] particleInfo = new object[0];
 
@@ -822,8 +822,8 @@ namespace CyteNia
 		{
 		}
 
-		static public readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "VendorSpecEvents");
-		static protected object[] particleInfo = new object[] { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "private"),};
+		static public readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "VendorSpecEvents");
+		static protected object[] particleInfo = new object[] { new XBQualifiedName(_accept_call.NS_URI, "private"),};
 
 		public bool getPrivate_()
 		{

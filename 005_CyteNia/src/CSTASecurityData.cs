@@ -1,3 +1,4 @@
+using static com.garlabex.xbinder.runtime.XBConstants;
 using CyteNia;
 using com.garlabex.xbinder.runtime;
 using System;
@@ -20,16 +21,16 @@ namespace CyteNia {
 		/// The local name is empty, so this name describes no named schema type; encode writes it
 		/// as xsi:type whenever a different declared type is passed in.
 		/// </summary>
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (_accept_call.NS_URI, "");
 
 		/// <summary>
 		/// Order matters: decodeContent matches children strictly in this sequence, so a child that
 		/// appears out of order is left unread and triggers an unexpected-element error.
 		/// </summary>
 		protected static System.Object[] particleInfo = new System.Object[] {
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "MessageSequenceNumber"), 
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "TimeStamp"), 
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "SecurityInfo")
+			new XBQualifiedName(_accept_call.NS_URI, "MessageSequenceNumber"), 
+			new XBQualifiedName(_accept_call.NS_URI, "TimeStamp"), 
+			new XBQualifiedName(_accept_call.NS_URI, "SecurityInfo")
 		};
 		/// <summary>
 		/// Set by decode from the reader before content is read, so a self-closing element yields

@@ -1,7 +1,7 @@
+using com.garlabex.xbinder.runtime;
 using System;
 using System.IO;
 using System.Xml;
-using com.garlabex.asn1j.runtime;
 
 namespace CyteNia {
 /// <summary>
@@ -14,7 +14,7 @@ public class SetAutoWorkModeResponse_CC: com.garlabex.xbinder.runtime.XBDocument
     /// Holds the single expected root name; decode compares the reader's current element against
     /// entry 0 by namespace and local name.
     /// </summary>
-    protected static Object[] particleInfo = new Object[] {new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+    protected static Object[] particleInfo = new Object[] {new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI,
                 "setAutoWorkModeResponse")};
     protected SetAutoWorkModeResponse_ELEM _setAutoWorkModeResponse;
     public com.garlabex.xbinder.runtime.XBContext _xbContext = new com.garlabex.xbinder.runtime.XBContext();
@@ -160,7 +160,7 @@ public class SetAutoWorkModeResponse_CC: com.garlabex.xbinder.runtime.XBDocument
 public class SetAutoWorkModeResponse_ELEM : com.garlabex.xbinder.runtime.XBComplexType, com.garlabex.xbinder.runtime.XBPrintable {
     protected bool elementEmpty;
     public static readonly com.garlabex.xbinder.runtime.XBQualifiedName  XSD_TYPE =
-	new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3"
+	new com.garlabex.xbinder.runtime.XBQualifiedName(j.fl(279008748)
     , "SetAutoWorkModeResponse_TYPE");
 
 
@@ -172,7 +172,7 @@ public class SetAutoWorkModeResponse_ELEM : com.garlabex.xbinder.runtime.XBCompl
     public SetAutoWorkModeResponse_ELEM() {
     }
 
-    protected static Object[] particleInfo = new Object[] {new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3"
+    protected static Object[] particleInfo = new Object[] {new com.garlabex.xbinder.runtime.XBQualifiedName(j.fl(279008748)
                 , "extensions")};
 
     

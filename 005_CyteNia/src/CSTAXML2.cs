@@ -1,7 +1,7 @@
+using com.garlabex.xbinder.runtime;
 using System;
 using System.IO;
 using System.Xml;
-using com.garlabex.asn1j.runtime;
 
 namespace CyteNia {
 /// <summary>
@@ -10,7 +10,7 @@ namespace CyteNia {
 /// </summary>
 public class SetButtonInformation_CC: com.garlabex.xbinder.runtime.XBDocumentCodec, com.garlabex.xbinder.runtime.XBPrintable {
     protected bool elementEmpty;
-    protected static Object[] particleInfo = new Object[] {new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+    protected static Object[] particleInfo = new Object[] {new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI,
                 "setButtonInformation")};
     protected SetButtonInformation_ELEM _setButtonInformation;
     public com.garlabex.xbinder.runtime.XBContext _xbContext = new com.garlabex.xbinder.runtime.XBContext();
@@ -139,7 +139,7 @@ public class SetButtonInformation_CC: com.garlabex.xbinder.runtime.XBDocumentCod
 public class SetButtonInformation_ELEM : com.garlabex.xbinder.runtime.XBComplexType, com.garlabex.xbinder.runtime.XBPrintable {
     protected bool elementEmpty;
     public static readonly com.garlabex.xbinder.runtime.XBQualifiedName  XSD_TYPE =
-	new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3"
+	new com.garlabex.xbinder.runtime.XBQualifiedName(j.fl(279008748)
     , "SetButtonInformation_TYPE");
 
 
@@ -161,11 +161,11 @@ public class SetButtonInformation_ELEM : com.garlabex.xbinder.runtime.XBComplexT
     /// Entry order matches the schema sequence, and decodeContent reads indexes 0 to 4 in this
     /// order.
     /// </summary>
-    protected static Object[] particleInfo = new Object[] {new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3"
-                , "device"),new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3"
-                , "button"),new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3"
-                , "buttonLabel"),new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3"
-                , "buttonAssociatedNumber"),new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3"
+    protected static Object[] particleInfo = new Object[] {new com.garlabex.xbinder.runtime.XBQualifiedName(j.fl(279008748)
+                , "device"),new com.garlabex.xbinder.runtime.XBQualifiedName(j.fl(279008748)
+                , "button"),new com.garlabex.xbinder.runtime.XBQualifiedName(j.fl(279008748)
+                , "buttonLabel"),new com.garlabex.xbinder.runtime.XBQualifiedName(j.fl(279008748)
+                , "buttonAssociatedNumber"),new com.garlabex.xbinder.runtime.XBQualifiedName(j.fl(279008748)
                 , "extensions")};
 
     

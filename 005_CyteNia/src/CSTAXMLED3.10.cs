@@ -1,10 +1,7 @@
 using System;
 using System.Text;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.smi;
-using Com.Garlabex.Csta.Decoder;
 using CyteNia;
-using Com.Garlabex.Reprise.Asn1.Csta;
 namespace CyteNia {
     /// <summary>
     /// Test codec for CSTA messages. It encodes a CSTAPDU to XML, decodes that XML again and

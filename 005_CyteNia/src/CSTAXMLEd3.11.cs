@@ -35,20 +35,20 @@ namespace CyteNia
 		}
 
 		public static readonly XBQualifiedName XSD_TYPE =
-			new XBQualifiedName( "http://www.ecma-international.org/standards/ecma-323/csta/ed3","ReviewEventCaps_CHC" );
+			new XBQualifiedName( _accept_call.NS_URI,"ReviewEventCaps_CHC" );
 
 		/// <summary>
 		/// Decoding matches these names by index and in this order (message first, privateData
 		/// last), so the order here must stay the same as the decode blocks.
 		/// </summary>
 		protected static Object[] particleInfo = {
-				new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3","message")
-				,new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3","resource")
-				,new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3","length")
-				,new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3","currentPosition")
-				,new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3","cause")
-				,new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3","servicesPermitted")
-				,new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3","privateData") };
+				new XBQualifiedName (_accept_call.NS_URI,"message")
+				,new XBQualifiedName (_accept_call.NS_URI,"resource")
+				,new XBQualifiedName (_accept_call.NS_URI,"length")
+				,new XBQualifiedName (_accept_call.NS_URI,"currentPosition")
+				,new XBQualifiedName (_accept_call.NS_URI,"cause")
+				,new XBQualifiedName (_accept_call.NS_URI,"servicesPermitted")
+				,new XBQualifiedName (_accept_call.NS_URI,"privateData") };
 
 		/// <summary>
 		/// Throws instead of returning false when the flag was never set, because an unset flag and
@@ -768,7 +768,7 @@ namespace CyteNia
 		{
 		}
 		protected static Object[] particleInfo = {
-				new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3","reviewResponse") };
+				new XBQualifiedName (_accept_call.NS_URI,"reviewResponse") };
 
 		public  ReviewResponse_ELEM getReviewResponse() // throws XBException
 		{
@@ -919,10 +919,10 @@ namespace CyteNia
 		}
 
 		public static readonly XBQualifiedName XSD_TYPE =
-			new XBQualifiedName( "http://www.ecma-international.org/standards/ecma-323/csta/ed3","ReviewResponse_CHE" );
+			new XBQualifiedName( _accept_call.NS_URI,"ReviewResponse_CHE" );
 
 		protected static Object[] particleInfo = {
-				new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3","extensions") };
+				new XBQualifiedName (_accept_call.NS_URI,"extensions") };
 
 		/// <summary>
 		/// Throws when extensions is absent. Check isSetExtensions first.

@@ -1,8 +1,6 @@
 using System;
 using System.Xml;
 using System.IO;
-using Reprise;
-using Com.Garlabex.Asn1.Runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace CyteNia {

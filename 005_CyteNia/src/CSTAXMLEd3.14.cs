@@ -3,7 +3,6 @@ using System.Xml;
 using System.IO;
 
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
 
 #region Source Comments
 /*
@@ -54,7 +53,7 @@ namespace CyteNia {
 		/// Qualified name for the associated XML schema type definition.
 		/// </summary>
 		public static readonly XBQualifiedName
-			XSD_TYPE = new XBQualifiedName(_csta.NS_URI, "SetAutoWorkMode");
+			XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "SetAutoWorkMode");
 
 		#region Methods to access member variables
 
@@ -241,10 +240,10 @@ namespace CyteNia {
 		/// must appear on the wire. Reordering them changes what is accepted.
 		/// </summary>
 		protected static Object[] particleInfo = {
-			new XBQualifiedName(_csta.NS_URI, "device"), 
-			new XBQualifiedName(_csta.NS_URI, "autoWorkOn"), 
-			new XBQualifiedName(_csta.NS_URI, "autoWorkInterval"), 
-			new XBQualifiedName(_csta.NS_URI, "extensions"), };
+			new XBQualifiedName(_accept_call.NS_URI, "device"), 
+			new XBQualifiedName(_accept_call.NS_URI, "autoWorkOn"), 
+			new XBQualifiedName(_accept_call.NS_URI, "autoWorkInterval"), 
+			new XBQualifiedName(_accept_call.NS_URI, "extensions"), };
 		#endregion
 
 		#region Methods to process attributes 
@@ -620,7 +619,7 @@ namespace CyteNia {
 		/// Qualified name for the associated XML schema type definition.
 		/// </summary>
 		public static readonly XBQualifiedName
-			XSD_TYPE = new XBQualifiedName(_csta.NS_URI, "SetAutoWorkModeCaps");
+			XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "SetAutoWorkModeCaps");
 		#region Methods to access member variables
 
 		/// <summary>
@@ -941,12 +940,12 @@ namespace CyteNia {
 		/// followed by an earlier one.
 		/// </summary>
 		protected static Object[] particleInfo = {
-			new XBQualifiedName(_csta.NS_URI, "autoWorkInterval"), 
-			new XBQualifiedName(_csta.NS_URI, "privateData"), 
-			new XBQualifiedName(_csta.NS_URI, "privateDataInAck"), 
-			new XBQualifiedName(_csta.NS_URI, "ackModelMultiStep"), 
-			new XBQualifiedName(_csta.NS_URI, "groupDeviceAllowedInReq"), 
-			new XBQualifiedName(_csta.NS_URI, "aCDDeviceAllowedInReq"), };
+			new XBQualifiedName(_accept_call.NS_URI, "autoWorkInterval"), 
+			new XBQualifiedName(_accept_call.NS_URI, "privateData"), 
+			new XBQualifiedName(_accept_call.NS_URI, "privateDataInAck"), 
+			new XBQualifiedName(_accept_call.NS_URI, "ackModelMultiStep"), 
+			new XBQualifiedName(_accept_call.NS_URI, "groupDeviceAllowedInReq"), 
+			new XBQualifiedName(_accept_call.NS_URI, "aCDDeviceAllowedInReq"), };
 		#endregion
 		#region Methods to process attributes 
 

@@ -22,7 +22,7 @@ namespace CyteNia
         /// <summary>
         /// XSD_TYPE is compared in encode() to decide whether an xsi:type override must be written.
         /// </summary>
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_csta.NS_URI, "anyType");
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI, "anyType");
 
         /// <summary>
         /// particleInfo lists the expected child names in schema order. decodeContent indexes it by
@@ -30,8 +30,8 @@ namespace CyteNia
         /// </summary>
         protected static System.Object[] particleInfo =
                 {
-                    new XBQualifiedName(_csta.NS_URI, "signallingCondition"),
-                    new XBQualifiedName(_csta.NS_URI, "signallingConditionsAction")
+                    new XBQualifiedName(_call_detail_record.NS_URI, "signallingCondition"),
+                    new XBQualifiedName(_call_detail_record.NS_URI, "signallingConditionsAction")
                 };
 
         /// <summary>
@@ -469,14 +469,14 @@ namespace CyteNia
         /// </summary>
         protected bool elementEmpty = false;
 
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_csta.NS_URI, "anyType");
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI, "anyType");
 
         protected static System.Object[] particleInfo =
                 {
-                    new XBQualifiedName(_csta.NS_URI, "resource"),
-                    new XBQualifiedName(_csta.NS_URI, "cause"),
-                    new XBQualifiedName(_csta.NS_URI, "servicesPermitted"),
-                    new XBQualifiedName(_csta.NS_URI, "privateData")
+                    new XBQualifiedName(_call_detail_record.NS_URI, "resource"),
+                    new XBQualifiedName(_call_detail_record.NS_URI, "cause"),
+                    new XBQualifiedName(_call_detail_record.NS_URI, "servicesPermitted"),
+                    new XBQualifiedName(_call_detail_record.NS_URI, "privateData")
                 };
 
         /// <summary>
@@ -1081,7 +1081,7 @@ namespace CyteNia
         /// </summary>
         protected static System.Object[] particleInfo =
                 {
-                    new XBQualifiedName(_csta.NS_URI, "silenceTimeoutExpiredEvent")
+                    new XBQualifiedName(_call_detail_record.NS_URI, "silenceTimeoutExpiredEvent")
                 };
 
         /// <summary>

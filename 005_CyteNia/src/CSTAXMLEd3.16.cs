@@ -55,19 +55,19 @@ namespace CyteNia {
 		/// an xsi:type naming this type.
 		/// </summary>
 		public static readonly XBQualifiedName XSD_TYPE =
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "SpeechDetectedEvent_ELEM");
+			new XBQualifiedName (_accept_call.NS_URI, "SpeechDetectedEvent_ELEM");
 
 		/// <summary>
 		/// Order matches the schema sequence; decodeContent indexes this array by position, so
 		/// entries must not be reordered or removed.
 		/// </summary>
 		protected static object[] particleInfo = {
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "monitorCrossRefID"),
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "overConnection"),
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "resource"),
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "cause"),
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "servicesPermitted"),
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")
+			new XBQualifiedName (_accept_call.NS_URI, "monitorCrossRefID"),
+			new XBQualifiedName (_accept_call.NS_URI, "overConnection"),
+			new XBQualifiedName (_accept_call.NS_URI, "resource"),
+			new XBQualifiedName (_accept_call.NS_URI, "cause"),
+			new XBQualifiedName (_accept_call.NS_URI, "servicesPermitted"),
+			new XBQualifiedName (_accept_call.NS_URI, "extensions")
 		};
 
 		public SpeechDetectedEvent_ELEM () : base () {}
@@ -622,7 +622,7 @@ namespace CyteNia {
 		protected Start_ELEM start;
 
 		protected static object[] particleInfo = {
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "start")
+			new XBQualifiedName (_accept_call.NS_URI, "start")
 		};
 
 		/// <summary>
@@ -812,17 +812,17 @@ namespace CyteNia {
 		protected CSTACommonArguments extensions;
 
 		public static readonly XBQualifiedName XSD_TYPE =
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "Start_ELEM");
+			new XBQualifiedName (_accept_call.NS_URI, "Start_ELEM");
 
 		/// <summary>
 		/// Positional: decodeContent reads index 0 as overConnection through 3 as extensions,
 		/// following the schema sequence.
 		/// </summary>
 		protected static object[] particleInfo = {
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "overConnection"),
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "resource"),
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "text"),
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")
+			new XBQualifiedName (_accept_call.NS_URI, "overConnection"),
+			new XBQualifiedName (_accept_call.NS_URI, "resource"),
+			new XBQualifiedName (_accept_call.NS_URI, "text"),
+			new XBQualifiedName (_accept_call.NS_URI, "extensions")
 		};
 
 		public Start_ELEM () : base () {}

@@ -39,20 +39,20 @@ public class BridgedEvent_ELEM : XBComplexType, XBPrintable {
 	public BridgedEvent_ELEM() {
 	}
 
-	public readonly static XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "BridgedEvent");
+	public readonly static XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "BridgedEvent");
 
 	/// <summary>
 	/// Indexes 0 to 13 must follow schema order, because decodeContent() looks up each child by its
 	/// position here. Inserting or reordering an entry shifts every later match.
 	/// </summary>
 	protected new static Object[] particleInfo = new Object[] {
-	new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "monitorCrossRefID"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "bridgedConnection"), 
-	new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "bridgedAppearance"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "localConnectionInfo"), 
-	new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "correlatorData"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "userData"), 
-	new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "cause"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "servicesPermitted"), 
-	new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "mediaCallCharacteristics"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "callCharacteristics"), 
-	new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "bridgedConnectionInfo"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "callLinkageData"), 
-	new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "languagePreferences"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "extensions")};
+	new XBQualifiedName(_accept_call.NS_URI, "monitorCrossRefID"), new XBQualifiedName(_accept_call.NS_URI, "bridgedConnection"), 
+	new XBQualifiedName(_accept_call.NS_URI, "bridgedAppearance"), new XBQualifiedName(_accept_call.NS_URI, "localConnectionInfo"), 
+	new XBQualifiedName(_accept_call.NS_URI, "correlatorData"), new XBQualifiedName(_accept_call.NS_URI, "userData"), 
+	new XBQualifiedName(_accept_call.NS_URI, "cause"), new XBQualifiedName(_accept_call.NS_URI, "servicesPermitted"), 
+	new XBQualifiedName(_accept_call.NS_URI, "mediaCallCharacteristics"), new XBQualifiedName(_accept_call.NS_URI, "callCharacteristics"), 
+	new XBQualifiedName(_accept_call.NS_URI, "bridgedConnectionInfo"), new XBQualifiedName(_accept_call.NS_URI, "callLinkageData"), 
+	new XBQualifiedName(_accept_call.NS_URI, "languagePreferences"), new XBQualifiedName(_accept_call.NS_URI, "extensions")};
 
 	public string getMonitorCrossRefID() {
 		return this.monitorCrossRefID;

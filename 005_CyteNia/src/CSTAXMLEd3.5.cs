@@ -10,7 +10,7 @@ namespace CyteNia {
       /// the reader's current name and namespace against them.
       /// </summary>
       protected static Object[] particleInfo = {
-         new XBQualifiedName("",
+         new XBQualifiedName(_accept_call.NS_URI,
                              "DeleteMessageResponse")
       };
 
@@ -208,11 +208,11 @@ namespace CyteNia {
    public class DeleteMessageResponse_ELEM : XBComplexType, XBPrintable {
       public static readonly XBQualifiedName XSD_TYPE =
                                                 new XBQualifiedName(
-      "", "DeleteMessageResponse_ELEM");
+      _accept_call.NS_URI, "DeleteMessageResponse_ELEM");
 
 
       protected static Object[] particleInfo = {
-         new XBQualifiedName("",
+         new XBQualifiedName(_accept_call.NS_URI,
                              "extensions")
       };
 
@@ -494,13 +494,13 @@ namespace CyteNia {
    public class DeleteMsgCaps : XBComplexType, XBPrintable {
       public static readonly XBQualifiedName XSD_TYPE =
                                                 new XBQualifiedName(
-      "", "DeleteMsgCaps");
+      _accept_call.NS_URI, "DeleteMsgCaps");
 
 
       protected static Object[] particleInfo = {
-         new XBQualifiedName("",
+         new XBQualifiedName(_accept_call.NS_URI,
                              "privateData"),
-         new XBQualifiedName("",
+         new XBQualifiedName(_accept_call.NS_URI,
                              "privateDataInAck")
       };
 

@@ -1,3 +1,4 @@
+using static CyteNia.j;
 namespace CyteNia 
 {
 	public partial class MediaServiceType 
@@ -211,12 +212,12 @@ namespace CyteNia
     		{
 			}  // end of constructor for MediaServList
 
-    		public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "MediaServiceListType");
+    		public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "MediaServiceListType");
 
     		protected static object[] particleInfo = new object[] 
     		{
-        			new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "attachMediaService"), 
-        			new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "detachMediaService")
+        			new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "attachMediaService"), 
+        			new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "detachMediaService")
     		};
 
     		/// <summary>
@@ -535,11 +536,11 @@ namespace CyteNia
     		{
 			}  // end of constructor for MessageIDList
 
-    		public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "MessageIDListType");
+    		public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "MessageIDListType");
 
     		protected static object[] particleInfo = new object[] 
     		{
-        			new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "messageIDItem")
+        			new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "messageIDItem")
     		};
 
     		/// <summary>

@@ -42,19 +42,19 @@ public class PlayEvent_ELEM : XBComplexType , XBPrintable
     //
     // static fields
     //
-    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_csta.NS_URI_uint, "PlayEvent_ELEM");
+    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "PlayEvent_ELEM");
     protected static Object[] particleInfo = new Object[]
     {
-        new XBQualifiedName(_csta.NS_URI_uint, "monitorCrossRefID"), 
-        new XBQualifiedName(_csta.NS_URI_uint, "connection"), 
-        new XBQualifiedName(_csta.NS_URI_uint, "message"), 
-        new XBQualifiedName(_csta.NS_URI_uint, "resource"), 
-        new XBQualifiedName(_csta.NS_URI_uint, "length"), 
-        new XBQualifiedName(_csta.NS_URI_uint, "currentPosition"), 
-        new XBQualifiedName(_csta.NS_URI_uint, "speed"), 
-        new XBQualifiedName(_csta.NS_URI_uint, "cause"), 
-        new XBQualifiedName(_csta.NS_URI_uint, "servicesPermitted"), 
-        new XBQualifiedName(_csta.NS_URI_uint, "extensions")
+        new XBQualifiedName(_accept_call.NS_URI, "monitorCrossRefID"), 
+        new XBQualifiedName(_accept_call.NS_URI, "connection"), 
+        new XBQualifiedName(_accept_call.NS_URI, "message"), 
+        new XBQualifiedName(_accept_call.NS_URI, "resource"), 
+        new XBQualifiedName(_accept_call.NS_URI, "length"), 
+        new XBQualifiedName(_accept_call.NS_URI, "currentPosition"), 
+        new XBQualifiedName(_accept_call.NS_URI, "speed"), 
+        new XBQualifiedName(_accept_call.NS_URI, "cause"), 
+        new XBQualifiedName(_accept_call.NS_URI, "servicesPermitted"), 
+        new XBQualifiedName(_accept_call.NS_URI, "extensions")
     };
 
     //
@@ -938,7 +938,7 @@ public class PlayMessage_CC : XBDocumentCodec , XBPrintable
     }
     protected static Object[] particleInfo = new Object[]
     {
-        new XBQualifiedName(_csta.NS_URI_uint, "PlayMessage")
+        new XBQualifiedName(_accept_call.NS_URI, "PlayMessage")
     };
 
     //

@@ -22,19 +22,19 @@ namespace CyteNia {
 
         public RecordEvent_ELEM () {
         }
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_csta_phase_ii_xsd","RecordEventType"
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI,"RecordEventType"
 );
 
         protected static Object[] particleInfo = new Object[] {
-              new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_csta_phase_ii_xsd","monitorCrossRefID")
-              , new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_csta_phase_ii_xsd","connection")
-              , new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_csta_phase_ii_xsd","message")
-              , new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_csta_phase_ii_xsd","resource")
-              , new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_csta_phase_ii_xsd","length")
-              , new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_csta_phase_ii_xsd","currentPosition")
-              , new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_csta_phase_ii_xsd","cause")
-              , new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_csta_phase_ii_xsd","servicesPermitted")
-              , new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_csta_phase_ii_xsd","extensions")
+              new XBQualifiedName(_accept_call.NS_URI,"monitorCrossRefID")
+              , new XBQualifiedName(_accept_call.NS_URI,"connection")
+              , new XBQualifiedName(_accept_call.NS_URI,"message")
+              , new XBQualifiedName(_accept_call.NS_URI,"resource")
+              , new XBQualifiedName(_accept_call.NS_URI,"length")
+              , new XBQualifiedName(_accept_call.NS_URI,"currentPosition")
+              , new XBQualifiedName(_accept_call.NS_URI,"cause")
+              , new XBQualifiedName(_accept_call.NS_URI,"servicesPermitted")
+              , new XBQualifiedName(_accept_call.NS_URI,"extensions")
         };
 
         public String getMonitorCrossRefID () {
@@ -734,7 +734,7 @@ namespace CyteNia {
         public RecordMessage_CC () {
         }
         protected static Object[] particleInfo = new Object[] {
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_csta_phase_ii_xsd","RecordMessage")
+            new XBQualifiedName(_accept_call.NS_URI,"RecordMessage")
         };
 
         public RecordMessage_ELEM getRecordMessage () {

@@ -1,3 +1,4 @@
+using static com.garlabex.xbinder.runtime.XBConstants;
 using System;
 using System.IO;
 using System.Xml;
@@ -27,7 +28,7 @@ namespace CyteNia
 
 		protected static object[] particleInfo = new object [] 
 			{
-				new XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed3", "getRouteingModeResponse")
+				new XBQualifiedName(@j.fl(279008748), "getRouteingModeResponse")
 			};
 
 		// Get method for element "getRouteingModeResponse"
@@ -189,12 +190,12 @@ namespace CyteNia
 		protected bool elementEmpty;
 
 		protected bool  routeingMode;
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed3", "GetRouteingModeResponse");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(@j.fl(279008748), "GetRouteingModeResponse");
 		protected CSTACommonArguments extensions;
 		protected static object[] particleInfo = new object [] 
 			{
-				new XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed3", "routeingMode"), 
-				new XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")
+				new XBQualifiedName(@j.fl(279008748), "routeingMode"), 
+				new XBQualifiedName(@j.fl(279008748), "extensions")
 			};
 
 		// Get method for element "routeingMode"
@@ -531,7 +532,7 @@ namespace CyteNia
 
 		protected static object[] particleInfo = new object [] 
 			{
-				new XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed3", "getSpeakerMute")
+				new XBQualifiedName(@j.fl(279008748), "getSpeakerMute")
 			};
 
 		// Get method for element "getSpeakerMute"
@@ -688,13 +689,13 @@ namespace CyteNia
 		protected DeviceID device;
 		protected string auditoryApparatus;
 		protected bool _set_auditoryApparatus;
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed3", "GetSpeakerMute");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(@j.fl(279008748), "GetSpeakerMute");
 		protected CSTACommonArguments extensions;
 		protected static object[] particleInfo = new object [] 
 			{
-				new XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed3", "device"), 
-				new XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed3", "auditoryApparatus"), 
-				new XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")
+				new XBQualifiedName(@j.fl(279008748), "device"), 
+				new XBQualifiedName(@j.fl(279008748), "auditoryApparatus"), 
+				new XBQualifiedName(@j.fl(279008748), "extensions")
 			};
 
 		// Get method for element "device"

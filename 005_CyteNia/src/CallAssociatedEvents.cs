@@ -14,18 +14,18 @@ namespace CyteNia {
 
 	public CallAssociatedEvents() {}
 
-	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "CallAssociatedEvents");
+	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_agent_busy_event.NS_URI, "CallAssociatedEvents");
 
 	/// <summary>
 	/// Order matters: decodeContent tries these names in this sequence. An element that appears out
 	/// of order is not matched and ends up rejected as unexpected.
 	/// </summary>
 	protected static object[] particleInfo = new object[] {
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "callInformation"), // 0
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "charging"), // 1
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "digitsGenerated"), // 2
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "telephonyTonesGenerated"), // 3
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "serviceCompletionFailure"), // 4
+		new XBQualifiedName(_agent_busy_event.NS_URI, "callInformation"), // 0
+		new XBQualifiedName(_agent_busy_event.NS_URI, "charging"), // 1
+		new XBQualifiedName(_agent_busy_event.NS_URI, "digitsGenerated"), // 2
+		new XBQualifiedName(_agent_busy_event.NS_URI, "telephonyTonesGenerated"), // 3
+		new XBQualifiedName(_agent_busy_event.NS_URI, "serviceCompletionFailure"), // 4
 		};
 
 	// Simple Accessor Methods

@@ -24,13 +24,13 @@ namespace CyteNia {
 
     public CallAssociatedEvtsList () {
     }
-    public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName ("http://telelogic.com/CSTA/2003/09/XMLSchema", "CallAssociatedEvtsList-type");
+    public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName (CyteNia._call_detail_record.NS_URI, "CallAssociatedEvtsList-type");
     /// <summary>
     /// Child names in the exact order decodeContent expects them. Index 0 is callInformation and
     /// index 4 is serviceCompletionFailure; reordering this array changes which field each child
     /// lands in.
     /// </summary>
-    protected static object[] particleInfo = new object[] {new com.garlabex.xbinder.runtime.XBQualifiedName ("http://telelogic.com/CSTA/2003/09/XMLSchema", "callInformation"), new com.garlabex.xbinder.runtime.XBQualifiedName ("http://telelogic.com/CSTA/2003/09/XMLSchema", "charging"), new com.garlabex.xbinder.runtime.XBQualifiedName ("http://telelogic.com/CSTA/2003/09/XMLSchema", "digitsGenerated"), new com.garlabex.xbinder.runtime.XBQualifiedName ("http://telelogic.com/CSTA/2003/09/XMLSchema", "telephonyTonesGenerated"), new com.garlabex.xbinder.runtime.XBQualifiedName ("http://telelogic.com/CSTA/2003/09/XMLSchema", "serviceCompletionFailure")};
+    protected static object[] particleInfo = new object[] {new com.garlabex.xbinder.runtime.XBQualifiedName (CyteNia._call_detail_record.NS_URI, "callInformation"), new com.garlabex.xbinder.runtime.XBQualifiedName (CyteNia._call_detail_record.NS_URI, "charging"), new com.garlabex.xbinder.runtime.XBQualifiedName (CyteNia._call_detail_record.NS_URI, "digitsGenerated"), new com.garlabex.xbinder.runtime.XBQualifiedName (CyteNia._call_detail_record.NS_URI, "telephonyTonesGenerated"), new com.garlabex.xbinder.runtime.XBQualifiedName (CyteNia._call_detail_record.NS_URI, "serviceCompletionFailure")};
 
     /// <summary>
     /// Throws rather than return null, so callers should test isSetCallInformation first when the

@@ -9,12 +9,12 @@ namespace CyteNia {
 		/// Schema fragment(s) for this class:
 		/// <xs:complexType xmlns:xs="http://www.w3.org/2001/XMLSchema" name="CallAssociatedServList">
 		///  <xs:sequence>
-		///   <xs:element xmlns:cstaXml="http://www.ecma-international.org/standards/ecma-323/csta/ed3" name="associateData" type="cstaXml:AssociateData_caps" minOccurs="0"/>
-		///   <xs:element xmlns:cstaXml="http://www.ecma-international.org/standards/ecma-323/csta/ed3" name="cancelTelephonyTones" type="cstaXml:CancelTelephonyTones_caps" minOccurs="0"/>
-		///   <xs:element xmlns:cstaXml="http://www.ecma-international.org/standards/ecma-323/csta/ed3" name="changeConnectionInformation" type="cstaXml:ChangeConnectionInformation_caps" minOccurs="0"/>
-		///   <xs:element xmlns:cstaXml="http://www.ecma-international.org/standards/ecma-323/csta/ed3" name="generateDigits" type="cstaXml:GenerateDigits_caps" minOccurs="0"/>
-		///   <xs:element xmlns:cstaXml="http://www.ecma-international.org/standards/ecma-323/csta/ed3" name="generateTelephonyTones" type="cstaXml:GenerateTelephonyTones_caps" minOccurs="0"/>
-		///   <xs:element xmlns:cstaXml="http://www.ecma-international.org/standards/ecma-323/csta/ed3" name="sendUserInformation" type="cstaXml:SendUserInformation_caps" minOccurs="0"/>
+		///   <xs:element xmlns:cstaXml=j.fl(279008748) name="associateData" type="cstaXml:AssociateData_caps" minOccurs="0"/>
+		///   <xs:element xmlns:cstaXml=j.fl(279008748) name="cancelTelephonyTones" type="cstaXml:CancelTelephonyTones_caps" minOccurs="0"/>
+		///   <xs:element xmlns:cstaXml=j.fl(279008748) name="changeConnectionInformation" type="cstaXml:ChangeConnectionInformation_caps" minOccurs="0"/>
+		///   <xs:element xmlns:cstaXml=j.fl(279008748) name="generateDigits" type="cstaXml:GenerateDigits_caps" minOccurs="0"/>
+		///   <xs:element xmlns:cstaXml=j.fl(279008748) name="generateTelephonyTones" type="cstaXml:GenerateTelephonyTones_caps" minOccurs="0"/>
+		///   <xs:element xmlns:cstaXml=j.fl(279008748) name="sendUserInformation" type="cstaXml:SendUserInformation_caps" minOccurs="0"/>
 		///  </xs:sequence>
 		/// </xs:complexType>
 		/// </summary>

@@ -31,12 +31,12 @@ namespace CyteNia {
 
     public CallAssociatedServices () {
     }
-    public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName ("http://telelogic.com/CSTA/2003/09/XMLSchema", "CallAssociatedServices-type");
+    public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName (CyteNia._agent_busy_event.NS_URI, "CallAssociatedServices-type");
     /// <summary>
     /// Element names in the order decodeContent expects them. Index 0 is associateData and index 5
     /// is changeConnectionInformation.
     /// </summary>
-    protected static object[] particleInfo = new object[] {new com.garlabex.xbinder.runtime.XBQualifiedName ("http://telelogic.com/CSTA/2003/09/XMLSchema", "associateData"), new com.garlabex.xbinder.runtime.XBQualifiedName ("http://telelogic.com/CSTA/2003/09/XMLSchema", "cancelTelephonyTones"), new com.garlabex.xbinder.runtime.XBQualifiedName ("http://telelogic.com/CSTA/2003/09/XMLSchema", "generateDigits"), new com.garlabex.xbinder.runtime.XBQualifiedName ("http://telelogic.com/CSTA/2003/09/XMLSchema", "generateTelephonyTones"), new com.garlabex.xbinder.runtime.XBQualifiedName ("http://telelogic.com/CSTA/2003/09/XMLSchema", "sendUserInformation"), new com.garlabex.xbinder.runtime.XBQualifiedName ("http://telelogic.com/CSTA/2003/09/XMLSchema", "changeConnectionInformation")};
+    protected static object[] particleInfo = new object[] {new com.garlabex.xbinder.runtime.XBQualifiedName (CyteNia._agent_busy_event.NS_URI, "associateData"), new com.garlabex.xbinder.runtime.XBQualifiedName (CyteNia._agent_busy_event.NS_URI, "cancelTelephonyTones"), new com.garlabex.xbinder.runtime.XBQualifiedName (CyteNia._agent_busy_event.NS_URI, "generateDigits"), new com.garlabex.xbinder.runtime.XBQualifiedName (CyteNia._agent_busy_event.NS_URI, "generateTelephonyTones"), new com.garlabex.xbinder.runtime.XBQualifiedName (CyteNia._agent_busy_event.NS_URI, "sendUserInformation"), new com.garlabex.xbinder.runtime.XBQualifiedName (CyteNia._agent_busy_event.NS_URI, "changeConnectionInformation")};
 
     /// <summary>
     /// Throws when the flag was never set or was cleared, even though the field holds false by

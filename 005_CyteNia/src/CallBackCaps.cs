@@ -44,7 +44,7 @@ namespace  CyteNia {
   public CallBackCaps () {}
 	
   public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE 
-    = new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/schema/2005-07", "callBackCaps");
+    = new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "callBackCaps");
 
   /// <summary>
   /// Element names in schema sequence order. decodeContent matches them by index 0 to 12, and
@@ -52,19 +52,19 @@ namespace  CyteNia {
   /// the indices in decodeContent must be updated to match.
   /// </summary>
   protected static object []particleInfo = {
-    new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/schema/2005-07", "alerting"),
-    new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/schema/2005-07", "null"),
-    new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/schema/2005-07", "Failed"),
-    new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/schema/2005-07", "queued"),
-    new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/schema/2005-07", "callCharacteristics"),
-    new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/schema/2005-07", "subjectOfCall"),
-    new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/schema/2005-07", "languagePreferences"),
-    new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/schema/2005-07", "privateData"),
-    new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/schema/2005-07", "targetDeviceInAck"),
-    new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/schema/2005-07", "privateDataInAck"),
-    new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/schema/2005-07", "deviceIDOnly"),
-    new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/schema/2005-07", "moreCallBacksNegAck"),
-    new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/schema/2005-07", "ackModelMultiStep")
+    new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "alerting"),
+    new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "null"),
+    new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "Failed"),
+    new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "queued"),
+    new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "callCharacteristics"),
+    new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "subjectOfCall"),
+    new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "languagePreferences"),
+    new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "privateData"),
+    new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "targetDeviceInAck"),
+    new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "privateDataInAck"),
+    new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "deviceIDOnly"),
+    new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "moreCallBacksNegAck"),
+    new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "ackModelMultiStep")
   };
 	
   /// <summary>

@@ -42,8 +42,8 @@ public class CallBackMessageCaps : XBComplexType, XBPrintable {
 	}
 
 	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (
-		/* "http://www.ecma-international.org/standards/ecma-323/csta/ed3" */
-		"http://www.ecma-international.org/standards/ecma-323/csta/ed3"
+		/* j.fl(279008748) */
+		j.fl(279008748)
 		,
 		/* "CallBackMessageCaps" */
 		"\x06\x16\x2A\x34\x2E\x22\x12\x22\x2E\x2F\x2A\x12\x22\x2E\x2F\x2A\x1F\x22\x2F\x27\x38\x34\x1F"
@@ -54,16 +54,16 @@ public class CallBackMessageCaps : XBComplexType, XBPrintable {
 	/// stay the element for the Nth flag and the list must match the schema's sequence.
 	/// </summary>
 	protected static object[] particleInfo = {
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "alerting"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "null"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "failed"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "queued"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateData"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "targetDeviceInAck"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateDataInAck"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "deviceIDOnly"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "moreCallBacksNegAck"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ackModelMultiStep")
+		new XBQualifiedName (j.fl(279008748), "alerting"),
+		new XBQualifiedName (j.fl(279008748), "null"),
+		new XBQualifiedName (j.fl(279008748), "failed"),
+		new XBQualifiedName (j.fl(279008748), "queued"),
+		new XBQualifiedName (j.fl(279008748), "privateData"),
+		new XBQualifiedName (j.fl(279008748), "targetDeviceInAck"),
+		new XBQualifiedName (j.fl(279008748), "privateDataInAck"),
+		new XBQualifiedName (j.fl(279008748), "deviceIDOnly"),
+		new XBQualifiedName (j.fl(279008748), "moreCallBacksNegAck"),
+		new XBQualifiedName (j.fl(279008748), "ackModelMultiStep")
 	};
 
 

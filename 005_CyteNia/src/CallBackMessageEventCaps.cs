@@ -21,9 +21,9 @@ namespace CyteNia
 		{
 		}
 		
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_xsd", "CallBackMessageEventCaps_Type");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI, "CallBackMessageEventCaps_Type");
 		
-		protected static object[] particleInfo = new object[]{new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_xsd", "privateData")};
+		protected static object[] particleInfo = new object[]{new XBQualifiedName(_call_detail_record.NS_URI, "privateData")};
 		
 		/// <summary> Gets 'PrivateData' element value.</summary>
 		public virtual bool getPrivateData()

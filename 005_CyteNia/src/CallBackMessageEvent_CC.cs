@@ -19,7 +19,7 @@ public class CallBackMessageEvent_CC : XBDocumentCodec, XBPrintable {
 	}
 
 	protected static object[] particleInfo = {
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "callBackMessageEvent")
+		new XBQualifiedName (j.fl(279008748), "callBackMessageEvent")
 	};
 
 

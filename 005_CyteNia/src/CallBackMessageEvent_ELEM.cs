@@ -32,13 +32,13 @@ namespace CyteNia
 		protected bool callBackMsgSetCanceled;
 		protected CSTACommonArguments extensions;
 		
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_xsd", "CallBackMessageEvent_ELEM_Type");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "CallBackMessageEvent_ELEM_Type");
 		
 		/// <summary>
 		/// Child names in schema order; decodeContent indexes this array by position, so the order
 		/// must match the order the children are read and written.
 		/// </summary>
-		protected static object[] particleInfo = new object[]{new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_xsd", "monitorCrossRefID"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_xsd", "originatingDevice"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_xsd", "targetDevice"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_xsd", "callBackMsgSetCanceled"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_xsd", "extensions")};
+		protected static object[] particleInfo = new object[]{new XBQualifiedName(_accept_call.NS_URI, "monitorCrossRefID"), new XBQualifiedName(_accept_call.NS_URI, "originatingDevice"), new XBQualifiedName(_accept_call.NS_URI, "targetDevice"), new XBQualifiedName(_accept_call.NS_URI, "callBackMsgSetCanceled"), new XBQualifiedName(_accept_call.NS_URI, "extensions")};
 		
 		/// <summary> Gets 'MonitorCrossRefID' element value.</summary>
 		public virtual string getMonitorCrossRefID()

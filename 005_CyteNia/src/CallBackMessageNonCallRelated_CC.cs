@@ -20,7 +20,7 @@ namespace CyteNia
 		{
 		}
 		
-		protected static object[] particleInfo = new object[]{new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_xsd", "CallBackMessageNonCallRelated")};
+		protected static object[] particleInfo = new object[]{new XBQualifiedName(_call_back_message_non_call_related.NS_URI, "CallBackMessageNonCallRelated")};
 		
 		/// <summary> Gets 'CallBackMessageNonCallRelated' 
 		/// element value. 

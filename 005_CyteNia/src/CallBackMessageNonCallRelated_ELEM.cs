@@ -6,7 +6,7 @@ namespace CyteNia {
     /// </summary>
     public class CallBackMessageNonCallRelated_ELEM : com.garlabex.xbinder.runtime.XBComplexType, com.garlabex.xbinder.runtime.XBPrintable {
         public static readonly new com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = 
-          new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+          new com.garlabex.xbinder.runtime.XBQualifiedName (_accept_call.NS_URI, 
                                                           "CallBackMessageNonCallRelated");
 
         /// <summary>
@@ -15,11 +15,11 @@ namespace CyteNia {
         /// decodes.
         /// </summary>
         protected static object [] particleInfo = {
-            new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+            new com.garlabex.xbinder.runtime.XBQualifiedName (_accept_call.NS_URI, 
                                                             "originatingDevice"),
-            new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+            new com.garlabex.xbinder.runtime.XBQualifiedName (_accept_call.NS_URI, 
                                                             "targetDevice"),
-            new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+            new com.garlabex.xbinder.runtime.XBQualifiedName (_accept_call.NS_URI, 
                                                             "extensions")
         };
 

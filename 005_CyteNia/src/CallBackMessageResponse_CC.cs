@@ -9,7 +9,7 @@ namespace CyteNia
     public class CallBackMessageResponse_CC : com.garlabex.xbinder.runtime.XBDocumentCodec, com.garlabex.xbinder.runtime.XBPrintable
     {
         protected static object [] particleInfo = {
-            new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+            new com.garlabex.xbinder.runtime.XBQualifiedName (_call_back_message_call_related.NS_URI, 
                                                             "callBackMessageResponse")
         };
 

@@ -19,15 +19,15 @@ public class CallBackMessageResponse_ELEM : XBComplexType, XBPrintable {
     }
     
     public static readonly XBQualifiedName XSD_TYPE =
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "CallBackMessageResponse");
+        new XBQualifiedName(_accept_call.NS_URI, "CallBackMessageResponse");
     
     /// <summary>
     /// Expected child names in schema order; decodeContent matches them by index, so the order here
     /// must follow the element sequence.
     /// </summary>
     protected static object[] particleInfo = {
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "targetDevice"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")
+        new XBQualifiedName(_accept_call.NS_URI, "targetDevice"),
+        new XBQualifiedName(_accept_call.NS_URI, "extensions")
     };
     /// <summary>
     /// Throws rather than returning null when the child was never set or decoded; use

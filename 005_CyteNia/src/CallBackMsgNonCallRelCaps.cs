@@ -25,17 +25,17 @@ public class CallBackMsgNonCallRelCaps : XBComplexType, XBPrintable {
     }
     
     public static readonly XBQualifiedName XSD_TYPE =
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "CallBackMsgNonCallRelCaps");
+        new XBQualifiedName(_call_detail_record.NS_URI, "CallBackMsgNonCallRelCaps");
     
     /// <summary>
     /// Schema order of the flag elements; decodeContent tests them by these indexes in sequence, so
     /// an out-of-order element ends matching.
     /// </summary>
     protected static object[] particleInfo = {
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateData"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateDataInAck"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "additionalReqForbidden"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ackModelMultiStep")
+        new XBQualifiedName(_call_detail_record.NS_URI, "privateData"),
+        new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck"),
+        new XBQualifiedName(_call_detail_record.NS_URI, "additionalReqForbidden"),
+        new XBQualifiedName(_call_detail_record.NS_URI, "ackModelMultiStep")
     };
     /// <summary>
     /// Throws when the flag was never set, even though the field holds false; false and absent are

@@ -19,7 +19,7 @@ namespace CyteNia
   	// Methods
 
     protected static Object[] particleInfo = {
-      new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "callBackNonCallRelatedResponse")
+      new com.garlabex.xbinder.runtime.XBQualifiedName(CyteNia._call_back_non_call_related.NS_URI, "callBackNonCallRelatedResponse")
     };
 
     /**

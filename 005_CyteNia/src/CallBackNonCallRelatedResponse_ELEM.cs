@@ -11,10 +11,10 @@ namespace CyteNia
 
   	// Methods
 
-    public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "anyType");
+    public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName(CyteNia._accept_call.NS_URI, "anyType");
 
     protected static Object[] particleInfo = {
-      new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")
+      new com.garlabex.xbinder.runtime.XBQualifiedName(CyteNia._accept_call.NS_URI, "extensions")
     };
 
     /**

@@ -23,7 +23,7 @@ public class CallBackNonCallRelated_CC : XBDocumentCodec, XBPrintable {
     }
 
     protected static object[] particleInfo = {
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "callBackNonCallRelated")
+        new XBQualifiedName(_call_back_non_call_related.NS_URI, "callBackNonCallRelated")
     };
     public CallBackNonCallRelated_ELEM getCallBackNonCallRelated() {
         if (callBackNonCallRelated == null)

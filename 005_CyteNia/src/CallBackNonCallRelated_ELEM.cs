@@ -12,7 +12,7 @@ namespace CyteNia
 
   	// Methods
 
-    public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "anyType");
+    public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "anyType");
 
     /// <summary>
     /// Order matters: decodeContent indexes this array as 0 = originatingDevice, 1 = targetDevice,
@@ -20,9 +20,9 @@ namespace CyteNia
     /// decode step accepts.
     /// </summary>
     protected static Object[] particleInfo = {
-      new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "originatingDevice"),
-      new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "targetDevice"),
-      new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")
+      new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "originatingDevice"),
+      new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "targetDevice"),
+      new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "extensions")
     };
 
     /**

@@ -9,7 +9,7 @@ namespace CyteNia {
 		/// Schema fragment(s) for this class:
 		/// <xs:complexType xmlns:xs="http://www.w3.org/2001/XMLSchema" name="CallBack-CC">
 		///  <xs:sequence>
-		///   <xs:element xmlns:cstaXml="http://www.ecma-international.org/standards/ecma-323/csta/ed3" name="CallBack" type="cstaXml:CallBack-ELEM"/>
+		///   <xs:element xmlns:cstaXml=j.fl(279008748) name="CallBack" type="cstaXml:CallBack-ELEM"/>
 		///  </xs:sequence>
 		/// </xs:complexType>
 		/// </summary>

@@ -302,11 +302,11 @@ namespace CyteNia
 				/// by position. Reordering them changes which element each step matches.
 				/// </summary>
 				protected static object[] particleInfo = new object[] {
-					new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "callback"),
-					new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "cscall"),
-					new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "subject"),
-					new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "pref_lang"),
-					new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")
+					new XBQualifiedName(_accept_call.NS_URI, "callback"),
+					new XBQualifiedName(_accept_call.NS_URI, "cscall"),
+					new XBQualifiedName(_accept_call.NS_URI, "subject"),
+					new XBQualifiedName(_accept_call.NS_URI, "pref_lang"),
+					new XBQualifiedName(_accept_call.NS_URI, "extensions")
 				};
 
 
@@ -316,7 +316,7 @@ namespace CyteNia
     /// Written as xsi:type by encode() when the declared element type differs from this type.
     /// </summary>
     public static readonly XBQualifiedName XSD_TYPE =
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "CallBack-ELEM");
+      new XBQualifiedName(_accept_call.NS_URI, "CallBack-ELEM");
 
 				//-- overriding methods
 

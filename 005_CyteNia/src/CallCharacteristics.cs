@@ -1,3 +1,4 @@
+using Csta17ED3Namespaces = CyteNia.j;
 namespace CyteNia {
 
     using System;
@@ -20,7 +21,7 @@ namespace CyteNia {
         }
 
         public static readonly XBQualifiedName XSD_TYPE =
-            new XBQualifiedName("urn:csta:messages:ecma-csta:xml-schema:commondata", "CallCharacteristics");
+            new XBQualifiedName(Csta17ED3Namespaces.NS_URI, "CallCharacteristics");
 
         /// <summary>
         /// Set by decode from the start tag and read by decodeContent. Only a decode run keeps it
@@ -61,18 +62,18 @@ namespace CyteNia {
         /// </summary>
         protected static Object[] particleInfo =
         new Object [] {
-            new XBQualifiedName("urn:csta:messages:ecma-csta:xml-schema:commondata", "acdCall"),
-            new XBQualifiedName("urn:csta:messages:ecma-csta:xml-schema:commondata", "lowPriorityCall"),
-            new XBQualifiedName("urn:csta:messages:ecma-csta:xml-schema:commondata", "priorityCall"),
-            new XBQualifiedName("urn:csta:messages:ecma-csta:xml-schema:commondata", "highPriorityCall"),
-            new XBQualifiedName("urn:csta:messages:ecma-csta:xml-schema:commondata", "maintainanceCall"),
-            new XBQualifiedName("urn:csta:messages:ecma-csta:xml-schema:commondata", "directAgent"),
-            new XBQualifiedName("urn:csta:messages:ecma-csta:xml-schema:commondata", "assistCall"),
-            new XBQualifiedName("urn:csta:messages:ecma-csta:xml-schema:commondata", "voiceUnitCall"),
-            new XBQualifiedName("urn:csta:messages:ecma-csta:xml-schema:commondata", "privateCall"),
-            new XBQualifiedName("urn:csta:messages:ecma-csta:xml-schema:commondata", "personalCall"),
-            new XBQualifiedName("urn:csta:messages:ecma-csta:xml-schema:commondata", "sensitiveCall"),
-            new XBQualifiedName("urn:csta:messages:ecma-csta:xml-schema:commondata", "confidentialCall")
+            new XBQualifiedName(Csta17ED3Namespaces.NS_URI, "acdCall"),
+            new XBQualifiedName(Csta17ED3Namespaces.NS_URI, "lowPriorityCall"),
+            new XBQualifiedName(Csta17ED3Namespaces.NS_URI, "priorityCall"),
+            new XBQualifiedName(Csta17ED3Namespaces.NS_URI, "highPriorityCall"),
+            new XBQualifiedName(Csta17ED3Namespaces.NS_URI, "maintainanceCall"),
+            new XBQualifiedName(Csta17ED3Namespaces.NS_URI, "directAgent"),
+            new XBQualifiedName(Csta17ED3Namespaces.NS_URI, "assistCall"),
+            new XBQualifiedName(Csta17ED3Namespaces.NS_URI, "voiceUnitCall"),
+            new XBQualifiedName(Csta17ED3Namespaces.NS_URI, "privateCall"),
+            new XBQualifiedName(Csta17ED3Namespaces.NS_URI, "personalCall"),
+            new XBQualifiedName(Csta17ED3Namespaces.NS_URI, "sensitiveCall"),
+            new XBQualifiedName(Csta17ED3Namespaces.NS_URI, "confidentialCall")
         };
 
 

@@ -32,7 +32,7 @@ namespace CyteNia
 		/// Qualified name the root element must match. Only its namespace and local name are
 		/// compared, never its prefix.
 		/// </summary>
-		protected static System.Object[] particleInfo = new System.Object[]{new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "CallCharacteristics")};
+		protected static System.Object[] particleInfo = new System.Object[]{new com.garlabex.xbinder.runtime.XBQualifiedName(_agent_busy_event.NS_URI, "CallCharacteristics")};
 		/// <summary>
 		/// Null means the required element is absent. The getter, the property and encode all throw
 		/// in that state.

@@ -13,7 +13,7 @@ namespace CyteNia
     public class CallClearedCaps : XBComplexType, XBPrintable
     {
 
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "CallClearedCaps");
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI, "CallClearedCaps");
 
         public CallClearedCaps()
         {
@@ -24,7 +24,7 @@ namespace CyteNia
         /// The order of these names is the schema sequence order. decodeContent tests the names in
         /// this order, so reordering the array changes which elements are accepted.
         /// </summary>
-        protected static Object[] particleInfo = new Object[] { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "CorrelatorData"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "UserData"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "MediaCallCharacteristics"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "CallCharacteristics"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "CallLinkageData"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "LanguagePreferences"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "PrivateData"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "CallIDOnly") };
+        protected static Object[] particleInfo = new Object[] { new XBQualifiedName(_call_detail_record.NS_URI, "CorrelatorData"), new XBQualifiedName(_call_detail_record.NS_URI, "UserData"), new XBQualifiedName(_call_detail_record.NS_URI, "MediaCallCharacteristics"), new XBQualifiedName(_call_detail_record.NS_URI, "CallCharacteristics"), new XBQualifiedName(_call_detail_record.NS_URI, "CallLinkageData"), new XBQualifiedName(_call_detail_record.NS_URI, "LanguagePreferences"), new XBQualifiedName(_call_detail_record.NS_URI, "PrivateData"), new XBQualifiedName(_call_detail_record.NS_URI, "CallIDOnly") };
         protected bool correlatorData;
         /// <summary>
         /// Presence flag for correlatorData. It is cleared by the parameterless setCorrelatorData,

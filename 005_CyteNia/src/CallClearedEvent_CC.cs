@@ -28,7 +28,7 @@ namespace CyteNia
 		/// <summary>
 		/// Root element name checked during decode. The prefix is ignored.
 		/// </summary>
-		protected static System.Object[] particleInfo = new System.Object[]{new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "CallClearedEvent")};
+		protected static System.Object[] particleInfo = new System.Object[]{new com.garlabex.xbinder.runtime.XBQualifiedName(_call_cleared_event.NS_URI, "CallClearedEvent")};
 		/// <summary>
 		/// Null means the required CallClearedEvent is absent. The getter, the property and encode
 		/// throw in that case.

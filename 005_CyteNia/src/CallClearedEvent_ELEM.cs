@@ -26,7 +26,7 @@ namespace CyteNia
 		/// This qualified name is compared in encode to decide whether an xsi:type attribute is
 		/// needed.
 		/// </summary>
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "CallCleared_ELEM");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "CallCleared_ELEM");
 
 		/// <summary>
 		/// True if element type is empty
@@ -68,7 +68,7 @@ namespace CyteNia
 		/// index (0 is monitorCrossRefID, 4 is cause, 9 is extensions). Reordering or inserting
 		/// entries shifts every index used there.
 		/// </summary>
-		protected  static Object[] particleInfo = new Object[] {new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "monitorCrossRefID"),new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "clearedCall"),new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "correlatorData"),new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "userData"),new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "cause"),new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "mediaCallCharacteristics"),new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "callCharacteristics"),new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "callLinkageData"),new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "languagePreferences"),new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")};
+		protected  static Object[] particleInfo = new Object[] {new XBQualifiedName(_accept_call.NS_URI, "monitorCrossRefID"),new XBQualifiedName(_accept_call.NS_URI, "clearedCall"),new XBQualifiedName(_accept_call.NS_URI, "correlatorData"),new XBQualifiedName(_accept_call.NS_URI, "userData"),new XBQualifiedName(_accept_call.NS_URI, "cause"),new XBQualifiedName(_accept_call.NS_URI, "mediaCallCharacteristics"),new XBQualifiedName(_accept_call.NS_URI, "callCharacteristics"),new XBQualifiedName(_accept_call.NS_URI, "callLinkageData"),new XBQualifiedName(_accept_call.NS_URI, "languagePreferences"),new XBQualifiedName(_accept_call.NS_URI, "extensions")};
 
 		/// <summary>
 		/// Gets the value of the monitorCrossRefID property.

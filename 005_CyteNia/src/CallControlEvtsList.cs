@@ -43,31 +43,31 @@ namespace CyteNia
         /// reordering an entry shifts every particleInfo[n] lookup.
         /// </summary>
         protected static System.Object[] particleInfo = {
-            new XBQualifiedName("http://www.csta.org/schema/ecmaCSTA.xsd", "bridged"),
-            new XBQualifiedName("http://www.csta.org/schema/ecmaCSTA.xsd", "callCleared"),
-            new XBQualifiedName("http://www.csta.org/schema/ecmaCSTA.xsd", "conferenced"),
-            new XBQualifiedName("http://www.csta.org/schema/ecmaCSTA.xsd", "connectionCleared"),
-            new XBQualifiedName("http://www.csta.org/schema/ecmaCSTA.xsd", "delivered"),
-            new XBQualifiedName("http://www.csta.org/schema/ecmaCSTA.xsd", "digitsDialed"),
-            new XBQualifiedName("http://www.csta.org/schema/ecmaCSTA.xsd", "diverted"),
-            new XBQualifiedName("http://www.csta.org/schema/ecmaCSTA.xsd", "established"),
-            new XBQualifiedName("http://www.csta.org/schema/ecmaCSTA.xsd", "failed"),
-            new XBQualifiedName("http://www.csta.org/schema/ecmaCSTA.xsd", "held"),
-            new XBQualifiedName("http://www.csta.org/schema/ecmaCSTA.xsd", "netwCapsChanged"),
-            new XBQualifiedName("http://www.csta.org/schema/ecmaCSTA.xsd", "netwReached"),
-            new XBQualifiedName("http://www.csta.org/schema/ecmaCSTA.xsd", "offered"),
-            new XBQualifiedName("http://www.csta.org/schema/ecmaCSTA.xsd", "originated"),
-            new XBQualifiedName("http://www.csta.org/schema/ecmaCSTA.xsd", "queued"),
-            new XBQualifiedName("http://www.csta.org/schema/ecmaCSTA.xsd", "retrieved"),
-            new XBQualifiedName("http://www.csta.org/schema/ecmaCSTA.xsd", "serviceInitiated"),
-            new XBQualifiedName("http://www.csta.org/schema/ecmaCSTA.xsd", "transferred"),
+            new XBQualifiedName(_call_detail_record.NS_URI, "bridged"),
+            new XBQualifiedName(_call_detail_record.NS_URI, "callCleared"),
+            new XBQualifiedName(_call_detail_record.NS_URI, "conferenced"),
+            new XBQualifiedName(_call_detail_record.NS_URI, "connectionCleared"),
+            new XBQualifiedName(_call_detail_record.NS_URI, "delivered"),
+            new XBQualifiedName(_call_detail_record.NS_URI, "digitsDialed"),
+            new XBQualifiedName(_call_detail_record.NS_URI, "diverted"),
+            new XBQualifiedName(_call_detail_record.NS_URI, "established"),
+            new XBQualifiedName(_call_detail_record.NS_URI, "failed"),
+            new XBQualifiedName(_call_detail_record.NS_URI, "held"),
+            new XBQualifiedName(_call_detail_record.NS_URI, "netwCapsChanged"),
+            new XBQualifiedName(_call_detail_record.NS_URI, "netwReached"),
+            new XBQualifiedName(_call_detail_record.NS_URI, "offered"),
+            new XBQualifiedName(_call_detail_record.NS_URI, "originated"),
+            new XBQualifiedName(_call_detail_record.NS_URI, "queued"),
+            new XBQualifiedName(_call_detail_record.NS_URI, "retrieved"),
+            new XBQualifiedName(_call_detail_record.NS_URI, "serviceInitiated"),
+            new XBQualifiedName(_call_detail_record.NS_URI, "transferred"),
         };
 
         /// <summary>
         /// Compared against the declared type in encode to decide whether an xsi:type attribute is
         /// needed.
         /// </summary>
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.csta.org/schema/ecmaCSTA.xsd", "callControlEvtsList");   
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI, "callControlEvtsList");   
         /// <summary>
         /// The getters throw XBException when the field is null rather than returning null. Check
         /// with isSetBridged first. Setting null clears the field, and encode then omits the

@@ -1,4 +1,3 @@
-using com.garlabex.asn1.runtime;
 using s = com.garlabex.xbinder.runtime.XBSimpleType;
 using System;
 using System.Xml;
@@ -80,38 +79,38 @@ public CallControlServices() {}
 /// Qualified schema type name. encode compares it with the declared element type to decide whether
 /// xsi:type is needed.
 /// </summary>
-public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://csta.ecma-international.org/xsd/csta/ecmaprivate/3/CSTAPrivate3.xsd", "CallControlServices");
+public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_agent_busy_event.NS_URI, "CallControlServices");
 /// <summary>
 /// The index order here must match the sequence of tests in decodeContent and of blocks in
 /// encodeContent. Reordering one without the others breaks round-tripping.
 /// </summary>
 protected static object[] particleInfo = new object[]{
-new XBQualifiedName("http://csta.ecma-international.org/xsd/csta/ecmaprivate/3/CSTAPrivate3.xsd", "acceptCall"), 
-new XBQualifiedName("http://csta.ecma-international.org/xsd/csta/ecmaprivate/3/CSTAPrivate3.xsd", "alternateCall"), 
-new XBQualifiedName("http://csta.ecma-international.org/xsd/csta/ecmaprivate/3/CSTAPrivate3.xsd", "answerCall"), 
-new XBQualifiedName("http://csta.ecma-international.org/xsd/csta/ecmaprivate/3/CSTAPrivate3.xsd", "callBack"), 
-new XBQualifiedName("http://csta.ecma-international.org/xsd/csta/ecmaprivate/3/CSTAPrivate3.xsd", "callBackMessage"), 
-new XBQualifiedName("http://csta.ecma-international.org/xsd/csta/ecmaprivate/3/CSTAPrivate3.xsd", "campOnCall"), 
-new XBQualifiedName("http://csta.ecma-international.org/xsd/csta/ecmaprivate/3/CSTAPrivate3.xsd", "clearCall"), 
-new XBQualifiedName("http://csta.ecma-international.org/xsd/csta/ecmaprivate/3/CSTAPrivate3.xsd", "clearConnection"), 
-new XBQualifiedName("http://csta.ecma-international.org/xsd/csta/ecmaprivate/3/CSTAPrivate3.xsd", "conferenceCall"), 
-new XBQualifiedName("http://csta.ecma-international.org/xsd/csta/ecmaprivate/3/CSTAPrivate3.xsd", "consultationCall"), 
-new XBQualifiedName("http://csta.ecma-international.org/xsd/csta/ecmaprivate/3/CSTAPrivate3.xsd", "deflectCall"), 
-new XBQualifiedName("http://csta.ecma-international.org/xsd/csta/ecmaprivate/3/CSTAPrivate3.xsd", "dialDigits"), 
-new XBQualifiedName("http://csta.ecma-international.org/xsd/csta/ecmaprivate/3/CSTAPrivate3.xsd", "directedPickupCall"), 
-new XBQualifiedName("http://csta.ecma-international.org/xsd/csta/ecmaprivate/3/CSTAPrivate3.xsd", "groupPickupCall"), 
-new XBQualifiedName("http://csta.ecma-international.org/xsd/csta/ecmaprivate/3/CSTAPrivate3.xsd", "holdCall"), 
-new XBQualifiedName("http://csta.ecma-international.org/xsd/csta/ecmaprivate/3/CSTAPrivate3.xsd", "intrudeCall"), 
-new XBQualifiedName("http://csta.ecma-international.org/xsd/csta/ecmaprivate/3/CSTAPrivate3.xsd", "joinCall"), 
-new XBQualifiedName("http://csta.ecma-international.org/xsd/csta/ecmaprivate/3/CSTAPrivate3.xsd", "makeCall"), 
-new XBQualifiedName("http://csta.ecma-international.org/xsd/csta/ecmaprivate/3/CSTAPrivate3.xsd", "makePredictiveCall"), 
-new XBQualifiedName("http://csta.ecma-international.org/xsd/csta/ecmaprivate/3/CSTAPrivate3.xsd", "parkCall"), 
-new XBQualifiedName("http://csta.ecma-international.org/xsd/csta/ecmaprivate/3/CSTAPrivate3.xsd", "reconnectCall"), 
-new XBQualifiedName("http://csta.ecma-international.org/xsd/csta/ecmaprivate/3/CSTAPrivate3.xsd", "retrieveCall"), 
-new XBQualifiedName("http://csta.ecma-international.org/xsd/csta/ecmaprivate/3/CSTAPrivate3.xsd", "sendMessage"), 
-new XBQualifiedName("http://csta.ecma-international.org/xsd/csta/ecmaprivate/3/CSTAPrivate3.xsd", "singleStepConference"), 
-new XBQualifiedName("http://csta.ecma-international.org/xsd/csta/ecmaprivate/3/CSTAPrivate3.xsd", "singleStepTransfer"), 
-new XBQualifiedName("http://csta.ecma-international.org/xsd/csta/ecmaprivate/3/CSTAPrivate3.xsd", "transferCall")
+new XBQualifiedName(_agent_busy_event.NS_URI, "acceptCall"), 
+new XBQualifiedName(_agent_busy_event.NS_URI, "alternateCall"), 
+new XBQualifiedName(_agent_busy_event.NS_URI, "answerCall"), 
+new XBQualifiedName(_agent_busy_event.NS_URI, "callBack"), 
+new XBQualifiedName(_agent_busy_event.NS_URI, "callBackMessage"), 
+new XBQualifiedName(_agent_busy_event.NS_URI, "campOnCall"), 
+new XBQualifiedName(_agent_busy_event.NS_URI, "clearCall"), 
+new XBQualifiedName(_agent_busy_event.NS_URI, "clearConnection"), 
+new XBQualifiedName(_agent_busy_event.NS_URI, "conferenceCall"), 
+new XBQualifiedName(_agent_busy_event.NS_URI, "consultationCall"), 
+new XBQualifiedName(_agent_busy_event.NS_URI, "deflectCall"), 
+new XBQualifiedName(_agent_busy_event.NS_URI, "dialDigits"), 
+new XBQualifiedName(_agent_busy_event.NS_URI, "directedPickupCall"), 
+new XBQualifiedName(_agent_busy_event.NS_URI, "groupPickupCall"), 
+new XBQualifiedName(_agent_busy_event.NS_URI, "holdCall"), 
+new XBQualifiedName(_agent_busy_event.NS_URI, "intrudeCall"), 
+new XBQualifiedName(_agent_busy_event.NS_URI, "joinCall"), 
+new XBQualifiedName(_agent_busy_event.NS_URI, "makeCall"), 
+new XBQualifiedName(_agent_busy_event.NS_URI, "makePredictiveCall"), 
+new XBQualifiedName(_agent_busy_event.NS_URI, "parkCall"), 
+new XBQualifiedName(_agent_busy_event.NS_URI, "reconnectCall"), 
+new XBQualifiedName(_agent_busy_event.NS_URI, "retrieveCall"), 
+new XBQualifiedName(_agent_busy_event.NS_URI, "sendMessage"), 
+new XBQualifiedName(_agent_busy_event.NS_URI, "singleStepConference"), 
+new XBQualifiedName(_agent_busy_event.NS_URI, "singleStepTransfer"), 
+new XBQualifiedName(_agent_busy_event.NS_URI, "transferCall")
 };
 /// <seealso cref="getAcceptCall">
 /// </seealso>

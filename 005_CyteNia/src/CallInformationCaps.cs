@@ -1,6 +1,5 @@
 using System;
 
-using com.garlabex.asn1.runtime;
 using System.IO;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
@@ -23,7 +22,7 @@ namespace CyteNia
 
 		public static readonly XBQualifiedName XSD_TYPE =
 			new XBQualifiedName(
-				"http://www.csta.org/schema/2003/CSTAXMLED3Schema",
+				_call_detail_record.NS_URI,
 				"CallInformationCaps");
 		/// <summary>
 		/// The index of each name here is fixed by decodeContent, which reads particleInfo[0]
@@ -32,33 +31,33 @@ namespace CyteNia
 		/// element name on the wire exactly, both here and in encodeContent.
 		/// </summary>
 		protected static System.Object[] particleInfo ={new XBQualifiedName(
-	 "http://www.csta.org/schema/2003/CSTAXMLED3Schema", "callingDevice"),
+	 _call_detail_record.NS_URI, "callingDevice"),
 	 new XBQualifiedName(
-	 "http://www.csta.org/schema/2003/CSTAXMLED3Schema", "accountInfo"),
+	 _call_detail_record.NS_URI, "accountInfo"),
 	 new XBQualifiedName(
-	 "http://www.csta.org/schema/2003/CSTAXMLED3Schema", "authorisatinonCode"),
+	 _call_detail_record.NS_URI, "authorisatinonCode"),
 	 new XBQualifiedName(
-	 "http://www.csta.org/schema/2003/CSTAXMLED3Schema", "correlatorData"),
+	 _call_detail_record.NS_URI, "correlatorData"),
 	 new XBQualifiedName(
-	 "http://www.csta.org/schema/2003/CSTAXMLED3Schema", "servicesPermitted"),
+	 _call_detail_record.NS_URI, "servicesPermitted"),
 	 new XBQualifiedName(
-	 "http://www.csta.org/schema/2003/CSTAXMLED3Schema", "userData"),
+	 _call_detail_record.NS_URI, "userData"),
 	 new XBQualifiedName(
-	 "http://www.csta.org/schema/2003/CSTAXMLED3Schema", "callQualifyingData"),
+	 _call_detail_record.NS_URI, "callQualifyingData"),
 	 new XBQualifiedName(
-	 "http://www.csta.org/schema/2003/CSTAXMLED3Schema", "connectionInfo"),
+	 _call_detail_record.NS_URI, "connectionInfo"),
 	 new XBQualifiedName(
-	 "http://www.csta.org/schema/2003/CSTAXMLED3Schema", "callLinkageData"),
+	 _call_detail_record.NS_URI, "callLinkageData"),
 	 new XBQualifiedName(
-	 "http://www.csta.org/schema/2003/CSTAXMLED3Schema", "callCharacteristics"),
+	 _call_detail_record.NS_URI, "callCharacteristics"),
 	 new XBQualifiedName(
-	 "http://www.csta.org/schema/2003/CSTAXMLED3Schema", "subjectOfCall"),
+	 _call_detail_record.NS_URI, "subjectOfCall"),
 	 new XBQualifiedName(
-	 "http://www.csta.org/schema/2003/CSTAXMLED3Schema", "languagePreferences"),
+	 _call_detail_record.NS_URI, "languagePreferences"),
 	 new XBQualifiedName(
-	 "http://www.csta.org/schema/2003/CSTAXMLED3Schema", "privateData"),
+	 _call_detail_record.NS_URI, "privateData"),
 	 new XBQualifiedName(
-	 "http://www.csta.org/schema/2003/CSTAXMLED3Schema", "genCallInfoForOutdatedConnID")};
+	 _call_detail_record.NS_URI, "genCallInfoForOutdatedConnID")};
 		protected bool callingDevice;
 		/// <summary>
 		/// Each item keeps a value field and a presence flag side by side. A bool cannot tell

@@ -1,3 +1,4 @@
+using Csta = CyteNia.j;
 using System;
 using System.IO;
 using System.Xml;
@@ -17,7 +18,7 @@ public class CallInformationEvent_CC : XBDocumentCodec , XBPrintable
 	public XBContext _xbContext = new XBContext();
 
 	protected static Object[] particleInfo = {
-		new XBQualifiedName(Csta.NS_URI, "callInformationEvent")
+		new XBQualifiedName(_call_information_event.NS_URI, "callInformationEvent")
 	};
 
 

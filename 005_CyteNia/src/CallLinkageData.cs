@@ -1,3 +1,4 @@
+using Javastring = CyteNia.j;
 using System;
 using System.IO;
 using System.Xml;

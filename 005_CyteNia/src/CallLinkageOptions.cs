@@ -1,6 +1,5 @@
 using System;
 using System.Xml;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
 using CyteNia;
 namespace CyteNia
@@ -16,7 +15,7 @@ namespace CyteNia
 		protected bool _set_callLinkageFeatureSupported;
 		protected bool threadLinkageFeatureSupported;
 		protected bool _set_threadLinkageFeatureSupported;
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("urn:ecma-org:XSD-CSTAXMLStandard", "CallLinkageOptions");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_csta.NS_URI, "CallLinkageOptions");
 
 		public CallLinkageOptions()
 		{
@@ -116,7 +115,7 @@ namespace CyteNia
 			}
 		}
 
-		protected static object[] particleInfo = new object[]{new XBQualifiedName("urn:ecma-org:XSD-CSTAXMLStandard", "callLinkageFeatureSupported"), new XBQualifiedName("urn:ecma-org:XSD-CSTAXMLStandard", "threadLinkageFeatureSupported")};
+		protected static object[] particleInfo = new object[]{new XBQualifiedName(_csta.NS_URI, "callLinkageFeatureSupported"), new XBQualifiedName(_csta.NS_URI, "threadLinkageFeatureSupported")};
 
 		protected virtual void validateAttrs(bool[] _attrPresenceFlags)
 		{

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Xml;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
 using CyteNia;
 namespace CyteNia
@@ -14,7 +13,7 @@ namespace CyteNia
 	{
 		protected bool elementEmpty;
 		protected IList<CallMediaInfoList_callMediaInfo> callMediaInfo;
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("urn:ecma-org:XSD-CSTAXMLStandard", "CallMediaInfoList");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_agent_busy_event.NS_URI, "CallMediaInfoList");
 
 		public CallMediaInfoList()
 		{
@@ -59,7 +58,7 @@ namespace CyteNia
 			}
 		}
 
-		protected static object[] particleInfo = new object[]{new XBQualifiedName("urn:ecma-org:XSD-CSTAXMLStandard", "callMediaInfo")};
+		protected static object[] particleInfo = new object[]{new XBQualifiedName(_agent_busy_event.NS_URI, "callMediaInfo")};
 
 		protected virtual void validateAttrs(bool[] _attrPresenceFlags)
 		{

@@ -1,6 +1,5 @@
 using System;
 using System.Xml;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
 using CyteNia;
 namespace CyteNia
@@ -20,7 +19,7 @@ namespace CyteNia
 		protected string mediaStreamID;
 		protected bool _set_mediaStreamID;
 		protected ConnectionInformation connectionInformation;
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("urn:ecma-org:XSD-CSTAXMLStandard", "callMediaInfo");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_agent_busy_event.NS_URI, "callMediaInfo");
 
 		public CallMediaInfoList_callMediaInfo()
 		{
@@ -238,7 +237,7 @@ namespace CyteNia
 			}
 		}
 
-		protected static object[] particleInfo = new object[]{new XBQualifiedName("urn:ecma-org:XSD-CSTAXMLStandard", "mediaServiceType"), new XBQualifiedName("urn:ecma-org:XSD-CSTAXMLStandard", "mediaServiceVersion"), new XBQualifiedName("urn:ecma-org:XSD-CSTAXMLStandard", "mediaServiceInstance"), new XBQualifiedName("urn:ecma-org:XSD-CSTAXMLStandard", "mediaStreamID"), new XBQualifiedName("urn:ecma-org:XSD-CSTAXMLStandard", "connectionInformation")};
+		protected static object[] particleInfo = new object[]{new XBQualifiedName(_agent_busy_event.NS_URI, "mediaServiceType"), new XBQualifiedName(_agent_busy_event.NS_URI, "mediaServiceVersion"), new XBQualifiedName(_agent_busy_event.NS_URI, "mediaServiceInstance"), new XBQualifiedName(_agent_busy_event.NS_URI, "mediaStreamID"), new XBQualifiedName(_agent_busy_event.NS_URI, "connectionInformation")};
 
 		protected virtual void validateAttrs(bool[] _attrPresenceFlags)
 		{

@@ -13,7 +13,7 @@ namespace CyteNia
 	/// </summary>
 	public class CallObject : XBComplexType, XBPrintable
 	{
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "CallObject");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_csta.NS_URI, "CallObject");
 
 		public enum Choice
 		{
@@ -34,7 +34,7 @@ namespace CyteNia
 		/// The order matters: decodeContent compares index 0 against device and index 1 against
 		/// call.
 		/// </summary>
-		protected static Object[] particleInfo = { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "device"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "call") };
+		protected static Object[] particleInfo = { new XBQualifiedName(_csta.NS_URI, "device"), new XBQualifiedName(_csta.NS_URI, "call") };
 
 		protected DeviceID device;
 

@@ -12,7 +12,7 @@ namespace CyteNia
 	/// </summary>
 	public class CallOrigination : XBComplexType, XBPrintable
 	{
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "CallOrigination");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "CallOrigination");
 
 		protected bool elementEmpty = false;
 
@@ -20,7 +20,7 @@ namespace CyteNia
 		/// The order matters: decodeContent looks for internal first and then external, following
 		/// the schema sequence.
 		/// </summary>
-		protected static Object[] particleInfo = { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "internal"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "external") };
+		protected static Object[] particleInfo = { new XBQualifiedName(_accept_call.NS_URI, "internal"), new XBQualifiedName(_accept_call.NS_URI, "external") };
 
 		protected bool internal_;
 		/// <summary>

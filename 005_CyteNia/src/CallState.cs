@@ -12,7 +12,7 @@ namespace CyteNia
 	/// </summary>
 	public class CallState : XBComplexType, XBPrintable
 	{
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "CallState");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_agent_busy_event.NS_URI, "CallState");
 
 		public enum Choice
 		{
@@ -26,7 +26,7 @@ namespace CyteNia
 		/// The order matters: the indexes 0, 1 and 2 used in decodeContent refer to
 		/// compoundCallState, simpleCallState and unknown.
 		/// </summary>
-		protected static Object[] particleInfo = { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "compoundCallState"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "simpleCallState"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "unknown") };
+		protected static Object[] particleInfo = { new XBQualifiedName(_agent_busy_event.NS_URI, "compoundCallState"), new XBQualifiedName(_agent_busy_event.NS_URI, "simpleCallState"), new XBQualifiedName(_agent_busy_event.NS_URI, "unknown") };
 
 		protected CompoundCallState compoundCallState;
 

@@ -20,7 +20,7 @@ namespace CyteNia
 		protected bool elementEmpty;
 		protected CalledDeviceID calledDevice;
 		/// <summary>&lt;element></summary>
-		protected static object[] particleInfo = new object[] {new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","CalledDevice")};
+		protected static object[] particleInfo = new object[] {new XBQualifiedName(_accept_call.NS_URI,"CalledDevice")};
 		/// <summary>
 		/// get method for property <b>CalledDevice</b><p>
 		/// Property definition in XML Schema:

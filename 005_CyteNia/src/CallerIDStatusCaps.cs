@@ -31,10 +31,10 @@ namespace CyteNia
 		/// </summary>
 		protected bool _set_privateData;
 
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "CallerIDStatusCaps");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI, "CallerIDStatusCaps");
 
 		///<summary><element name="PrivateData" type="boolean" minOccurs="0"/></summary>
-		protected static object[] particleInfo = new object[] {new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","PrivateData")};
+		protected static object[] particleInfo = new object[] {new XBQualifiedName(_call_detail_record.NS_URI,"PrivateData")};
 	
 		/// <summary>
 		/// get method for property <b>PrivateData</b><p>

@@ -20,7 +20,7 @@ namespace CyteNia
 		protected bool elementEmpty;
 		protected CallerIDStatusEvent_ELEM callerIDStatusEvent;
 		/// <summary>&lt;element></summary>
-		protected static object[] particleInfo = new object[] {new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","CallerIDStatusEvent")};
+		protected static object[] particleInfo = new object[] {new XBQualifiedName(_caller_id_status_event.NS_URI,"CallerIDStatusEvent")};
 		/// <summary>
 		/// get method for property <b>CallerIDStatusEvent</b><p>
 		/// Property definition in XML Schema:

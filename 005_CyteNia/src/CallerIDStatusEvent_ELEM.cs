@@ -35,10 +35,10 @@ namespace CyteNia
 		protected bool callerIDProvided;
 		protected CSTACommonArguments extensions;
 
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "CallerIDStatusEvent_ELEM");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "CallerIDStatusEvent_ELEM");
 
 		///<summary><element name="monitorCrossRefID" type="t:MonitorCrossRefID"/> <element name="device" type="t:DeviceID"/> <element name="callerIDProvided" type="Boolean"/> <element name="extensions" type="t:CSTACommonArguments" minOccurs="0"/></summary>
-		protected static object[] particleInfo = new object[] {new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","monitorCrossRefID"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","device"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","callerIDProvided"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","extensions")};
+		protected static object[] particleInfo = new object[] {new XBQualifiedName(_accept_call.NS_URI,"monitorCrossRefID"), new XBQualifiedName(_accept_call.NS_URI,"device"), new XBQualifiedName(_accept_call.NS_URI,"callerIDProvided"), new XBQualifiedName(_accept_call.NS_URI,"extensions")};
 	
 		/// <summary>
 		/// get method for property <b>MonitorCrossRefID</b><p>

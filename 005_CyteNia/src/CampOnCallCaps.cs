@@ -22,7 +22,7 @@ namespace CyteNia {
 		/////////////////////////////////////////////////////////////
 
 		public static readonly XBQualifiedName XSD_TYPE
-				= new XBQualifiedName ("urn:csta",
+				= new XBQualifiedName (_call_detail_record.NS_URI,
 				"campOnCallCaps"
 						 );
 
@@ -32,10 +32,10 @@ namespace CyteNia {
 		/// </summary>
 		protected static Object[] particleInfo = 
 			    {	
-				    new XBQualifiedName ("urn:csta", "privateData"),
-				    new XBQualifiedName ("urn:csta", "privateDataInAck"),
-				    new XBQualifiedName ("urn:csta", "deviceIDOnly"),
-				    new XBQualifiedName ("urn:csta", "ackModelMultiStep")
+				    new XBQualifiedName (_call_detail_record.NS_URI, "privateData"),
+				    new XBQualifiedName (_call_detail_record.NS_URI, "privateDataInAck"),
+				    new XBQualifiedName (_call_detail_record.NS_URI, "deviceIDOnly"),
+				    new XBQualifiedName (_call_detail_record.NS_URI, "ackModelMultiStep")
 				   };
 
 		protected bool		elementEmpty;

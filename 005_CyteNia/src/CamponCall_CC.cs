@@ -18,7 +18,7 @@ namespace CyteNia {
 
 		protected static Object[] particleInfo = 
 			    {	
-				    new XBQualifiedName ("urn:csta", "campOnCall")
+				    new XBQualifiedName (_camp_on_call.NS_URI, "campOnCall")
 				   };
 
 		protected bool		elementEmpty;

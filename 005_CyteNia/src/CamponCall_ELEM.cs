@@ -22,7 +22,7 @@ namespace CyteNia {
 		/////////////////////////////////////////////////////////////
 
 		public static readonly XBQualifiedName XSD_TYPE
-				= new XBQualifiedName ("urn:csta",
+				= new XBQualifiedName (_accept_call.NS_URI,
 				"CampOnCall_ELEM"
 						 );
 
@@ -32,8 +32,8 @@ namespace CyteNia {
 		/// </summary>
 		protected static Object[] particleInfo = 
 			    {	
-				    new XBQualifiedName ("urn:csta", "campOnConnection"),
-				    new XBQualifiedName ("urn:csta", "extensions")
+				    new XBQualifiedName (_accept_call.NS_URI, "campOnConnection"),
+				    new XBQualifiedName (_accept_call.NS_URI, "extensions")
 				   };
 
 		/// <summary>

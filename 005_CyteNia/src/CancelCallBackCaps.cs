@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace  CyteNia {
@@ -38,7 +37,7 @@ public class CancelCallBackCaps
   /// Type name written as xsi:type when the declared element type differs from this one.
   /// </summary>
   public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = 
-    new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-354/appl_prot", "CancelCallBackCapsType");
+    new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "CancelCallBackCapsType");
     
   /// <summary>
   /// Child element names in schema order; decodeContent checks them in this order only, so a known
@@ -46,13 +45,13 @@ public class CancelCallBackCaps
   /// </summary>
   protected static Object[] particleInfo = {
     new com.garlabex.xbinder.runtime.XBQualifiedName (
-      "http://www.ecma-international.org/standards/ecma-354/appl_prot", "privateData"),
+      _call_detail_record.NS_URI, "privateData"),
       new com.garlabex.xbinder.runtime.XBQualifiedName (
-      "http://www.ecma-international.org/standards/ecma-354/appl_prot", "privateDataInAck"),
+      _call_detail_record.NS_URI, "privateDataInAck"),
       new com.garlabex.xbinder.runtime.XBQualifiedName (
-      "http://www.ecma-international.org/standards/ecma-354/appl_prot", "ackModelMultiStep"),
+      _call_detail_record.NS_URI, "ackModelMultiStep"),
       new com.garlabex.xbinder.runtime.XBQualifiedName (
-      "http://www.ecma-international.org/standards/ecma-354/appl_prot", "supportsClearing")};
+      _call_detail_record.NS_URI, "supportsClearing")};
   
   /* Methods to access and modify the value of field privateData */
   

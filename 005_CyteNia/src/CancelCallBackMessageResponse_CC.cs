@@ -20,7 +20,7 @@ public class CancelCallBackMessageResponse_CC : XBDocumentCodec, XBPrintable {
   public CancelCallBackMessageResponse_CC(){}
 
   protected static System.Object [] particleInfo = {
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "CancelCallBackMessageResponse")
+      new XBQualifiedName(_cancel_call_back_message.NS_URI, "CancelCallBackMessageResponse")
     };
 
   

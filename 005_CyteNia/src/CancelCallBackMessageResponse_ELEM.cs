@@ -15,12 +15,12 @@ public class CancelCallBackMessageResponse_ELEM : XBComplexType,
   public CancelCallBackMessageResponse_ELEM(){}
 
   public static readonly XBQualifiedName XSD_TYPE =
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "anyType");
+      new XBQualifiedName(_accept_call.NS_URI, "anyType");
   protected System.Boolean elementEmpty;
 
 
   protected static System.Object [] particleInfo = {
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "Extensions")
+      new XBQualifiedName(_accept_call.NS_URI, "Extensions")
     };
 
   protected CSTACommonArguments extensions;

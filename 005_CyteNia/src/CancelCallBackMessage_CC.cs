@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
 
 namespace  CyteNia {
 /// <summary>
@@ -27,7 +26,7 @@ public class CancelCallBackMessage_CC
   
   protected static Object[] particleInfo = {
     new com.garlabex.xbinder.runtime.XBQualifiedName (
-      "http://www.ecma-international.org/standards/ecma-354/appl_prot", "CancelCallBackMessage")};
+      _cancel_call_back_message.NS_URI, "CancelCallBackMessage")};
   
   /* Methods to access and modify the value of field cancelCallBackMessage */
   

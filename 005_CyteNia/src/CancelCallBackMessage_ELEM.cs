@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace  CyteNia {
@@ -27,15 +26,15 @@ public class CancelCallBackMessage_ELEM
   }
   
   public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = 
-    new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-354/appl_prot", "CancelCallBackMessageType");
+    new com.garlabex.xbinder.runtime.XBQualifiedName (_accept_call.NS_URI, "CancelCallBackMessageType");
     
   protected static Object[] particleInfo = {
     new com.garlabex.xbinder.runtime.XBQualifiedName (
-      "http://www.ecma-international.org/standards/ecma-354/appl_prot", "originatingDevice"),
+      _accept_call.NS_URI, "originatingDevice"),
     new com.garlabex.xbinder.runtime.XBQualifiedName (
-      "http://www.ecma-international.org/standards/ecma-354/appl_prot", "targetDevice"),
+      _accept_call.NS_URI, "targetDevice"),
     new com.garlabex.xbinder.runtime.XBQualifiedName (
-      "http://www.ecma-international.org/standards/ecma-354/appl_prot", "extensions")};
+      _accept_call.NS_URI, "extensions")};
   
   /* Methods to access and modify the value of field originatingDevice */
   

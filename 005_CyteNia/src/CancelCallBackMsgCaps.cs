@@ -15,15 +15,15 @@ public class CancelCallBackMsgCaps : XBComplexType,
   public CancelCallBackMsgCaps(){}
 
   public static readonly XBQualifiedName XSD_TYPE =
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "CancelCallBackMsgCaps");
+      new XBQualifiedName(_call_detail_record.NS_URI, "CancelCallBackMsgCaps");
   protected System.Boolean elementEmpty;
 
 
   protected static System.Object [] particleInfo = {
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "PrivateData"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "PrivateDataInAck"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "AckModelMultiStep"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "SupportsClearing")
+      new XBQualifiedName(_call_detail_record.NS_URI, "PrivateData"),
+      new XBQualifiedName(_call_detail_record.NS_URI, "PrivateDataInAck"),
+      new XBQualifiedName(_call_detail_record.NS_URI, "AckModelMultiStep"),
+      new XBQualifiedName(_call_detail_record.NS_URI, "SupportsClearing")
     };
 
   /// <summary>

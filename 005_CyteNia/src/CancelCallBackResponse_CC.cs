@@ -20,7 +20,7 @@ public class CancelCallBackResponse_CC : XBDocumentCodec, XBPrintable {
   public CancelCallBackResponse_CC(){}
 
   protected static System.Object [] particleInfo = {
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "CancelCallBackResponse")
+      new XBQualifiedName(_cancel_call_back.NS_URI, "CancelCallBackResponse")
     };
 
   

@@ -1,3 +1,4 @@
+using NamespaceURIs = CyteNia.j;
 namespace CyteNia {
 	using com.garlabex.xbinder.runtime;
 	using System.Text;
@@ -17,13 +18,13 @@ namespace CyteNia {
 		protected bool elementEmpty;
 		protected CSTACommonArguments extensions = null;
 
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (	_cancel_telephony_tones.NS_URI, "CancelTelephonyTonesResponse");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (	_accept_call.NS_URI, "CancelTelephonyTonesResponse");
 
 		/// <summary>
 		/// The single child particle; decodeContent matches only the first child element against
 		/// it.
 		/// </summary>
-		protected static object [] particleInfo = new object [] {new XBQualifiedName(_cancel_telephony_tones.NS_URI, "extensions")};
+		protected static object [] particleInfo = new object [] {new XBQualifiedName(_accept_call.NS_URI, "extensions")};
 
 		/// <summary>
 		/// Get optional 'extensions' particle

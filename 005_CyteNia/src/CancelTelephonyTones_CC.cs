@@ -4,10 +4,6 @@ namespace CyteNia
   using System.Xml;
   using System.Xml.Serialization;
   using System.IO;
-  using Com.Garlabex.Csta.Corba;
-  using Com.Garlabex.Csta.Event;
-  using Com.Garlabex.Csta.Registration;
-  using Com.Garlabex.Csta.Value;
   using com.garlabex.xbinder.runtime;
 
 
@@ -31,7 +27,7 @@ public class CancelTelephonyTones_CC:XBDocumentCodec,XBPrintable
 	// Declare the child element accessor methods.
 	//
 	
-	protected static System.Object[] particleInfo = new System.Object[]{ new XBQualifiedName("", "CancelTelephonyTones")};
+	protected static System.Object[] particleInfo = new System.Object[]{ new XBQualifiedName(_cancel_telephony_tones.NS_URI, "CancelTelephonyTones")};
 	/// Getter method which returns the value for CancelTelephonyTones.
 	public CancelTelephonyTones_ELEM getCancelTelephonyTones()
 	{

@@ -1,3 +1,4 @@
+using NamespaceURIs = CyteNia.j;
 namespace CyteNia {
 	using com.garlabex.xbinder.runtime;
 	using System.Text;
@@ -22,13 +23,13 @@ namespace CyteNia {
 		protected GetSwitchingFunctionDevicesCaps _getSwitchingFunctionDevices = null;
 		protected SwitchingFunctionDevicesCaps switchingFunctionDevices = null;
 
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (	_cancel_telephony_tones.NS_URI, "CapExchangeServList");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (	_call_detail_record.NS_URI, "CapExchangeServList");
 
 		/// <summary>
 		/// Indices 0 to 5 follow the sequence order, and decodeContent tests them in that order, so
 		/// an element appearing earlier than its place is not matched.
 		/// </summary>
-		protected static object [] particleInfo = new object [] {new XBQualifiedName(_cancel_telephony_tones.NS_URI, "getCSTAFeatures"), new XBQualifiedName(_cancel_telephony_tones.NS_URI, "getLogicalDeviceInformation"), new XBQualifiedName(_cancel_telephony_tones.NS_URI, "getPhysicalDeviceInformation"), new XBQualifiedName(_cancel_telephony_tones.NS_URI, "getSwitchingFunctionCaps"), new XBQualifiedName(_cancel_telephony_tones.NS_URI, "getSwitchingFunctionDevices"), new XBQualifiedName(_cancel_telephony_tones.NS_URI, "switchingFunctionDevices")};
+		protected static object [] particleInfo = new object [] {new XBQualifiedName(_call_detail_record.NS_URI, "getCSTAFeatures"), new XBQualifiedName(_call_detail_record.NS_URI, "getLogicalDeviceInformation"), new XBQualifiedName(_call_detail_record.NS_URI, "getPhysicalDeviceInformation"), new XBQualifiedName(_call_detail_record.NS_URI, "getSwitchingFunctionCaps"), new XBQualifiedName(_call_detail_record.NS_URI, "getSwitchingFunctionDevices"), new XBQualifiedName(_call_detail_record.NS_URI, "switchingFunctionDevices")};
 
 		/// <summary>
 		/// Get optional 'getCSTAFeatures' particle

@@ -16,7 +16,7 @@ namespace CyteNia {
 		}
 
 		protected static object [] particleInfo = new object [] {
-			new XBQualifiedName ( "#csta" , "cdrCrossRefID" ) , 
+			new XBQualifiedName ( _call_detail_record.NS_URI , "cdrCrossRefID" ) , 
 		};
 
 		public string getCdrCrossRefID () {

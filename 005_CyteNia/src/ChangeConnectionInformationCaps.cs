@@ -33,12 +33,12 @@ namespace CyteNia
 
     /** Name of type in XML schema document for this class. */
     public static readonly XBQualifiedName XSD_TYPE = 
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ChangeConnectionInformationCaps");
+        new XBQualifiedName(_call_detail_record.NS_URI, "ChangeConnectionInformationCaps");
 
     /** Particle names for child elements. */
     protected static Object[] particleInfo = { 
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "PrivateData") ,
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "PrivateDataInAck") 
+      new XBQualifiedName(_call_detail_record.NS_URI, "PrivateData") ,
+      new XBQualifiedName(_call_detail_record.NS_URI, "PrivateDataInAck") 
     };
 
     /* Get, set and test "set" methods for elements. */

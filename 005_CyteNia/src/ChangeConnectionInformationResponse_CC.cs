@@ -31,7 +31,7 @@ namespace CyteNia {
 
   /** Particle names for child elements. */
   protected static Object[] particleInfo = { 
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ChangeConnectionInformationResponse") 
+    new XBQualifiedName(_change_connection_information.NS_URI, "ChangeConnectionInformationResponse") 
   };
 
 

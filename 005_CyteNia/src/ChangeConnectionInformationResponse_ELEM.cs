@@ -31,12 +31,12 @@ namespace CyteNia
 
     /** Name of type in XML schema document for this class. */
     public static readonly XBQualifiedName XSD_TYPE = 
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ChangeConnectionInformationResponsePDU");
+        new XBQualifiedName(_accept_call.NS_URI, "ChangeConnectionInformationResponsePDU");
 
     /** Particle names for child elements. */
     protected static Object[] particleInfo = { 
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ActualConnectionInfo") ,
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "Extensions") 
+      new XBQualifiedName(_accept_call.NS_URI, "ActualConnectionInfo") ,
+      new XBQualifiedName(_accept_call.NS_URI, "Extensions") 
     };
 
     /* Get, set and test "set" methods for elements. */

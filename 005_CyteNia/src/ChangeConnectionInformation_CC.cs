@@ -1,3 +1,4 @@
+using StringTable = CyteNia.j;
 using System.IO;
 using System.Xml;
 

@@ -19,10 +19,10 @@ public class ChangeMonitorFilterCaps : XBComplexType, XBPrintable
   public ChangeMonitorFilterCaps () : base ()
   {
   }
-  public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.csta.org/csta/ecma-323/xml/1","changeMonitorFilterCaps-type");
+  public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI,"changeMonitorFilterCaps-type");
   protected static Object[] particleInfo = {
-                                             new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.csta.org/csta/ecma-323/xml/1","privateData"),
-                                             new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.csta.org/csta/ecma-323/xml/1","privateDataInAck")
+                                             new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI,"privateData"),
+                                             new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI,"privateDataInAck")
                                            };
 
   /// <summary>

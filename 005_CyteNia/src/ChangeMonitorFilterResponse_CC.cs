@@ -17,7 +17,7 @@ public class ChangeMonitorFilterResponse_CC : XBDocumentCodec, XBPrintable
   public XBContext _xbContext = new XBContext ();
   protected ChangeMonitorFilterResponse_ELEM changeMonitorFilterResponse;
   protected static Object[] particleInfo = {
-                                             new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.csta.org/csta/ecma-323/xml/1","changeMonitorFilterResponse")
+                                             new com.garlabex.xbinder.runtime.XBQualifiedName(_change_monitor_filter.NS_URI,"changeMonitorFilterResponse")
                                            };
 
   public ChangeMonitorFilterResponse_ELEM getChangeMonitorFilterResponse () {

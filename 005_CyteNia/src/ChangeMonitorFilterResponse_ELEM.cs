@@ -17,10 +17,10 @@ public class ChangeMonitorFilterResponse_ELEM : XBComplexType, XBPrintable
   public ChangeMonitorFilterResponse_ELEM () : base ()
   {
   }
-  public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.csta.org/csta/ecma-323/xml/1","changeMonitorFilterResponse-type");
+  public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI,"changeMonitorFilterResponse-type");
   protected static Object[] particleInfo = {
-                                             new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.csta.org/csta/ecma-323/xml/1","actualFilterList"),
-                                             new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.csta.org/csta/ecma-323/xml/1","extensions")
+                                             new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI,"actualFilterList"),
+                                             new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI,"extensions")
                                            };
 
   /// <summary>

@@ -32,7 +32,7 @@ namespace CyteNia
 
   /** Particle names for child elements. */
   protected static Object[] particleInfo = { 
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ChangeMonitorFilter") 
+    new XBQualifiedName(_change_monitor_filter.NS_URI, "ChangeMonitorFilter") 
   };
 
 

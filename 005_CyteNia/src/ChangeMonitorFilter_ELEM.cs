@@ -18,15 +18,15 @@ public class ChangeMonitorFilter_ELEM : XBComplexType, XBPrintable
   public ChangeMonitorFilter_ELEM () : base ()
   {
   }
-  public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.csta.org/csta/ecma-323/xml/1","changeMonitorFilter-type");
+  public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI,"changeMonitorFilter-type");
   /// <summary>
   /// Element names in schema order. decodeContent indexes this array by position, so reordering it
   /// changes which element each step accepts.
   /// </summary>
   protected static Object[] particleInfo = {
-                                             new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.csta.org/csta/ecma-323/xml/1","monitorCrossRefID"),
-                                             new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.csta.org/csta/ecma-323/xml/1","requestedFilterList"),
-                                             new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.csta.org/csta/ecma-323/xml/1","extensions")
+                                             new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI,"monitorCrossRefID"),
+                                             new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI,"requestedFilterList"),
+                                             new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI,"extensions")
                                            };
 
   public String getMonitorCrossRefID () {

@@ -28,7 +28,7 @@ public class ChangeSysStatFilterResponse_CC : XBDocumentCodec
 
   /* XBinder Particle Info.  */
       protected static Object[] particleInfo = new Object [] {
-      new XBQualifiedName ( "http://xmlns.ecma-international.org/standards/ecma-323/csta/ed3", "ChangeSysStatFilterResponse" ) };
+      new XBQualifiedName ( _change_system_status_filter.NS_URI, "ChangeSysStatFilterResponse" ) };
 
     /*
    * Public accessor methods for XML element ChangeSysStatFilterResponse

@@ -24,12 +24,12 @@ public class ChangeSysStatFilterResponse_ELEM : XBComplexType
    /*
     * XSD Type information.
     */
-   public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ( "http://xmlns.ecma-international.org/standards/ecma-323/csta/ed3", "ChangeSysStatFilterResponse_ELEM");
+   public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ( _accept_call.NS_URI, "ChangeSysStatFilterResponse_ELEM");
 
   /* XBinder Particle Info.  */
   protected static Object[] particleInfo = new Object [] {
-    new XBQualifiedName ( "http://xmlns.ecma-international.org/standards/ecma-323/csta/ed3", "ActualStatusFilter" ), 
-    new XBQualifiedName ( "http://xmlns.ecma-international.org/standards/ecma-323/csta/ed3", "Extensions" ) };
+    new XBQualifiedName ( _accept_call.NS_URI, "ActualStatusFilter" ), 
+    new XBQualifiedName ( _accept_call.NS_URI, "Extensions" ) };
 
     /*
     * Public accessor methods for XML element ActualStatusFilter

@@ -26,13 +26,13 @@ public class ChangeSysStatFilter_ELEM : XBComplexType
    /*
     * XSD Type information.
     */
-   public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ( "http://xmlns.ecma-international.org/standards/ecma-323/csta/ed3", "ChangeSysStatFilter_ELEM");
+   public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ( _accept_call.NS_URI, "ChangeSysStatFilter_ELEM");
 
   /* XBinder Particle Info.  */
   protected static Object[] particleInfo = new Object [] {
-    new XBQualifiedName ( "http://xmlns.ecma-international.org/standards/ecma-323/csta/ed3", "SysStatRegisterID" ), 
-    new XBQualifiedName ( "http://xmlns.ecma-international.org/standards/ecma-323/csta/ed3", "RequestedStatusFilter" ), 
-    new XBQualifiedName ( "http://xmlns.ecma-international.org/standards/ecma-323/csta/ed3", "Extensions" ) };
+    new XBQualifiedName ( _accept_call.NS_URI, "SysStatRegisterID" ), 
+    new XBQualifiedName ( _accept_call.NS_URI, "RequestedStatusFilter" ), 
+    new XBQualifiedName ( _accept_call.NS_URI, "Extensions" ) };
 
       /*
     * Public accessor methods for XML element SysStatRegisterID

@@ -66,24 +66,24 @@ namespace CyteNia
 		/// written.
 		/// </summary>
 		public static readonly XBQualifiedName XSD_TYPE =
-                new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+                new XBQualifiedName(_call_detail_record.NS_URI,
                                     "ChangeSystemStatusFilterCaps");
         
         /// <summary>
         /// Indices 0 to 10 follow the schema sequence and the order of the blocks in decodeContent.
         /// Reordering this array without reordering those blocks breaks matching.
         /// </summary>
-        protected static object[] particleInfo = new object[] {new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "requestedStatusFilterInitializing"),
-new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "requestedStatusFilterEnabled"),
-new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "requestedStatusFilterNormal"),
-new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "requestedStatusFilterMessageLost"),
-new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "requestedStatusFilterDisabled"),
-new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "requestedStatusFilterPartiallyDisabled"),
-new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "requestedStatusFilterOverloadImminent"),
-new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "requestedStatusFilterOverloadReached"),
-new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "requestedStatusFilterOverloadRelieved"),
-new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateData"),
-new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateDataInAck")};
+        protected static object[] particleInfo = new object[] {new XBQualifiedName(_call_detail_record.NS_URI, "requestedStatusFilterInitializing"),
+new XBQualifiedName(_call_detail_record.NS_URI, "requestedStatusFilterEnabled"),
+new XBQualifiedName(_call_detail_record.NS_URI, "requestedStatusFilterNormal"),
+new XBQualifiedName(_call_detail_record.NS_URI, "requestedStatusFilterMessageLost"),
+new XBQualifiedName(_call_detail_record.NS_URI, "requestedStatusFilterDisabled"),
+new XBQualifiedName(_call_detail_record.NS_URI, "requestedStatusFilterPartiallyDisabled"),
+new XBQualifiedName(_call_detail_record.NS_URI, "requestedStatusFilterOverloadImminent"),
+new XBQualifiedName(_call_detail_record.NS_URI, "requestedStatusFilterOverloadReached"),
+new XBQualifiedName(_call_detail_record.NS_URI, "requestedStatusFilterOverloadRelieved"),
+new XBQualifiedName(_call_detail_record.NS_URI, "privateData"),
+new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck")};
 		
 		/// <summary>
 		/// Throws XBException when no value was assigned or decoded, rather than returning a

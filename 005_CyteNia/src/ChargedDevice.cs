@@ -80,10 +80,10 @@ public class ChargedDevice :  XBComplexType, XBPrintable {
 	}
 
 	public static readonly XBQualifiedName XSD_TYPE =
-		new XBQualifiedName ("http://www.csta.org/datatypelibrary/v3", "ChargedDevice");
+		new XBQualifiedName (_call_detail_record.NS_URI, "ChargedDevice");
 	protected static object[] particleInfo = {
-		new XBQualifiedName ("http://www.csta.org/datatypelibrary/v3", "operator"),
-		new XBQualifiedName ("http://www.csta.org/datatypelibrary/v3", "nonOperator")
+		new XBQualifiedName (_call_detail_record.NS_URI, "operator"),
+		new XBQualifiedName (_call_detail_record.NS_URI, "nonOperator")
 	};
 
 	protected Choice _whichField;

@@ -4,7 +4,6 @@ namespace CyteNia {
   using System.IO;
   using System.Xml;
   using com.garlabex.xbinder.runtime;
-  using com.garlabex.asn1j.runtime;
 
 /// <summary>
 /// Holds thirteen optional true/false charging capability flags. Each flag is paired with a
@@ -18,7 +17,7 @@ public class ChargingCaps : com.garlabex.xbinder.runtime.XBComplexType
   //-------------------------------------
   // Local type information 
   //-------------------------------------
-  public static new readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-354/appl_aspects", "ChargingCaps");
+  public static new readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "ChargingCaps");
 
   // Element declaration information
   protected bool elementEmpty;
@@ -28,19 +27,19 @@ public class ChargingCaps : com.garlabex.xbinder.runtime.XBComplexType
   /// lookups. Decoding only accepts elements in this order.
   /// </summary>
   protected static object[] particleInfo = new object[] {
-    new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-354/appl_aspects", "numberUnitsNumberOfChargingUnits"),
-    new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-354/appl_aspects", "numberUnitsTypeOfUnits"),
-    new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-354/appl_aspects", "numberUnitsNumberOfCurrencyUnits"),
-    new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-354/appl_aspects", "typeOfChargingInfoSubTotal"),
-    new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-354/appl_aspects", "typeOfChargingInfoTotal"),
-    new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-354/appl_aspects", "chargingMultiplierAThousandth"),
-    new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-354/appl_aspects", "chargingMultiplierAHundredth"),
-    new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-354/appl_aspects", "chargingMultiplierATenth"),
-    new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-354/appl_aspects", "chargingMultiplierOne"),
-    new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-354/appl_aspects", "chargingMultiplierTen"),
-    new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-354/appl_aspects", "chargingMultiplierHundred"),
-    new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-354/appl_aspects", "chargingMultiplierThousand"),
-    new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-354/appl_aspects", "privateData")
+    new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "numberUnitsNumberOfChargingUnits"),
+    new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "numberUnitsTypeOfUnits"),
+    new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "numberUnitsNumberOfCurrencyUnits"),
+    new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "typeOfChargingInfoSubTotal"),
+    new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "typeOfChargingInfoTotal"),
+    new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "chargingMultiplierAThousandth"),
+    new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "chargingMultiplierAHundredth"),
+    new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "chargingMultiplierATenth"),
+    new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "chargingMultiplierOne"),
+    new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "chargingMultiplierTen"),
+    new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "chargingMultiplierHundred"),
+    new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "chargingMultiplierThousand"),
+    new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "privateData")
   };
 
   //-------------------------------------

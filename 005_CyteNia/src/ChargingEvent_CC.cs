@@ -17,7 +17,7 @@ namespace CyteNia {
 		public ChargingEvent_CC() {}
 		
 		/** Object model for document root element. */
-		protected static Object[] particleInfo = new Object[] {new XBQualifiedName ("http://www.garlabex.com/csta/xmled3", "chargingEvent")};
+		protected static Object[] particleInfo = new Object[] {new XBQualifiedName (_accept_call.NS_URI, "chargingEvent")};
 		
 		/** @see #ChargingEvent */
 		public ChargingEvent_ELEM getChargingEvent () {
@@ -193,16 +193,16 @@ namespace CyteNia {
 		
 		/** XML schema type for this element */
 		public static readonly XBQualifiedName XSD_TYPE =
-			new XBQualifiedName ("http://www.garlabex.com/csta/xmled3", "chargingEventType");
+			new XBQualifiedName (_accept_call.NS_URI, "chargingEventType");
 		
 		/** Object model for elements, attributes, wildcards, named groups. */
 		protected static Object[] particleInfo = new Object[] {
-			new XBQualifiedName ("http://www.garlabex.com/csta/xmled3", "monitorCrossRefID"),
-			new XBQualifiedName ("http://www.garlabex.com/csta/xmled3", "connection"),
-			new XBQualifiedName ("http://www.garlabex.com/csta/xmled3", "chargedDevice"),
-			new XBQualifiedName ("http://www.garlabex.com/csta/xmled3", "chargingInfo"),
-			new XBQualifiedName ("http://www.garlabex.com/csta/xmled3", "cause"),
-			new XBQualifiedName ("http://www.garlabex.com/csta/xmled3", "extensions")
+			new XBQualifiedName (_accept_call.NS_URI, "monitorCrossRefID"),
+			new XBQualifiedName (_accept_call.NS_URI, "connection"),
+			new XBQualifiedName (_accept_call.NS_URI, "chargedDevice"),
+			new XBQualifiedName (_accept_call.NS_URI, "chargingInfo"),
+			new XBQualifiedName (_accept_call.NS_URI, "cause"),
+			new XBQualifiedName (_accept_call.NS_URI, "extensions")
 		};
 
 		/** Accessor method for element. */

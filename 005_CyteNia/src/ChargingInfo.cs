@@ -19,12 +19,12 @@ namespace CyteNia {
 		
 		/** XML schema type for this element */
 		public static readonly XBQualifiedName XSD_TYPE =
-			new XBQualifiedName ("http://www.garlabex.com/csta/xmled3", "chargingInfo");
+			new XBQualifiedName (_call_detail_record.NS_URI, "chargingInfo");
 		
 		/** Object model for elements, attributes, wildcards, named groups. */
 		protected static Object[] particleInfo = new Object[] {
-			new XBQualifiedName ("http://www.garlabex.com/csta/xmled3", "numberUnits"),
-			new XBQualifiedName ("http://www.garlabex.com/csta/xmled3", "typeOfChargingInfo")
+			new XBQualifiedName (_call_detail_record.NS_URI, "numberUnits"),
+			new XBQualifiedName (_call_detail_record.NS_URI, "typeOfChargingInfo")
 		};
 
 		/** @see #NumberUnits */

@@ -23,8 +23,8 @@ namespace CyteNia {
 
 		public ChargingUnitsRecord() {
 		}
-	  public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "ChargingUnitsRecord");
-		protected static System.Object[] particleInfo = new System.Object[] {new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "ChargingUnits"), new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "TypeOfUnits")};
+	  public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName(CyteNia._call_detail_record.NS_URI, "ChargingUnitsRecord");
+		protected static System.Object[] particleInfo = new System.Object[] {new com.garlabex.xbinder.runtime.XBQualifiedName(CyteNia._call_detail_record.NS_URI, "ChargingUnits"), new com.garlabex.xbinder.runtime.XBQualifiedName(CyteNia._call_detail_record.NS_URI, "TypeOfUnits")};
 
 		public long getChargingUnits() {
 			return chargingUnits;

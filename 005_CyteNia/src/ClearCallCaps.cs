@@ -22,7 +22,7 @@ public class ClearCallCaps : XBComplexType, XBPrintable
    /// write xsi:type.
    /// </summary>
    public static readonly XBQualifiedName XSD_TYPE =
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/", "char_caps");
+      new XBQualifiedName(_call_detail_record.NS_URI, "char_caps");
 
    /// <summary>
    /// True when the element being decoded is self-closing. It is overwritten on each call to
@@ -1402,18 +1402,18 @@ public class ClearCallCaps : XBComplexType, XBPrintable
    /// given XML element fills, and it must stay in step with the order used by encodeContent.
    /// </summary>
    protected static object[] particleInfo = new Object[] {
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/", "alerting"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/", "connected"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/", "failed"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/", "queued"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/", "initiated"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/", "hold"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/", "userData"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/", "privateData"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/", "privateDataInAck"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/", "deviceIDOnly"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/", "callIDOnly"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/", "ackModelMultiStep")
+      new XBQualifiedName(_call_detail_record.NS_URI, "alerting"),
+      new XBQualifiedName(_call_detail_record.NS_URI, "connected"),
+      new XBQualifiedName(_call_detail_record.NS_URI, "failed"),
+      new XBQualifiedName(_call_detail_record.NS_URI, "queued"),
+      new XBQualifiedName(_call_detail_record.NS_URI, "initiated"),
+      new XBQualifiedName(_call_detail_record.NS_URI, "hold"),
+      new XBQualifiedName(_call_detail_record.NS_URI, "userData"),
+      new XBQualifiedName(_call_detail_record.NS_URI, "privateData"),
+      new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck"),
+      new XBQualifiedName(_call_detail_record.NS_URI, "deviceIDOnly"),
+      new XBQualifiedName(_call_detail_record.NS_URI, "callIDOnly"),
+      new XBQualifiedName(_call_detail_record.NS_URI, "ackModelMultiStep")
    };
 
 }

@@ -69,7 +69,7 @@ public void encodeDocument (XBXmlEncoder encoder) {
 /// namespace against it.
 /// </summary>
 protected static object [] particleInfo = new object [1] { 
-new XBQualifiedName ("http://www.ecma-international.org/standards/Ecma-323/csta/ed3",
+new XBQualifiedName (_clear_call.NS_URI,
 "ClearCallResponse")
 }
 ;

@@ -45,11 +45,11 @@ public CSTACommonArguments Extensions {
 }
 
 public static readonly XBQualifiedName XSD_TYPE
- = new XBQualifiedName ("http://www.ecma-international.org/standards/Ecma-323/csta/ed3",
+ = new XBQualifiedName (_accept_call.NS_URI,
 "ClearCallResponseType");
 
 protected static object [] particleInfo = new object [1] { 
-new XBQualifiedName ("http://www.ecma-international.org/standards/Ecma-323/csta/ed3",
+new XBQualifiedName (_accept_call.NS_URI,
 "extensions")
 }
 ;

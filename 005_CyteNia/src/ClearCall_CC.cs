@@ -22,7 +22,7 @@ namespace CyteNia {
 
 		public ClearCall_CC() {
 		}
-		protected static System.Object[] particleInfo = new System.Object[] {new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "ClearCall")};
+		protected static System.Object[] particleInfo = new System.Object[] {new com.garlabex.xbinder.runtime.XBQualifiedName(CyteNia._clear_call.NS_URI, "ClearCall")};
 
 		public ClearCall_ELEM getClearCall() {
 			if (clearCall == null) {

@@ -2,14 +2,13 @@ using System;
 using System.IO;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1j.runtime;
 
 namespace CyteNia {
   public class ClearCall_ELEM : XBComplexType, XBPrintable{
       public ClearCall_ELEM () {}
 
     public static readonly XBQualifiedName XSD_TYPE =
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_aspects", "ClearCall_ELEM");
+        new XBQualifiedName(_accept_call.NS_URI, "ClearCall_ELEM");
 
     protected bool elementEmpty;
 
@@ -19,13 +18,13 @@ namespace CyteNia {
     /// </summary>
     protected static Object[] particleInfo = {
         new XBQualifiedName(
-          "http://www.ecma-international.org/standards/ecma-354/appl_aspects"
+          _accept_call.NS_URI
           , "callToBeCleared" ),
         new XBQualifiedName(
-          "http://www.ecma-international.org/standards/ecma-354/appl_aspects"
+          _accept_call.NS_URI
           , "userData" ),
         new XBQualifiedName(
-          "http://www.ecma-international.org/standards/ecma-354/appl_aspects"
+          _accept_call.NS_URI
           , "extensions" ),
     };
 

@@ -133,7 +133,7 @@ public bool PrivateDataInAck {
 }
 
 public static readonly XBQualifiedName XSD_TYPE
- = new XBQualifiedName ("http://www.ecma-international.org/standards/Ecma-323/csta/ed3",
+ = new XBQualifiedName (_call_detail_record.NS_URI,
 "ClearCapsType");
 
 /// <summary>
@@ -141,11 +141,11 @@ public static readonly XBQualifiedName XSD_TYPE
 /// sequence.
 /// </summary>
 protected static object [] particleInfo = new object [3] { 
-new XBQualifiedName ("http://www.ecma-international.org/standards/Ecma-323/csta/ed3",
+new XBQualifiedName (_call_detail_record.NS_URI,
 "resource"),
-new XBQualifiedName ("http://www.ecma-international.org/standards/Ecma-323/csta/ed3",
+new XBQualifiedName (_call_detail_record.NS_URI,
 "privateData"),
-new XBQualifiedName ("http://www.ecma-international.org/standards/Ecma-323/csta/ed3",
+new XBQualifiedName (_call_detail_record.NS_URI,
 "privateDataInAck")
 }
 ;

@@ -5,7 +5,6 @@ using System;
 using System.IO;
 using System.Xml;
 using CyteNia;
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 
 /**
@@ -58,13 +57,13 @@ public class ClearConnectionCaps : com.garlabex.xbinder.runtime.XBComplexType, c
     {
 
     }
-    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3","ClearConnection___ClearConnectionCaps" );
+    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (_call_detail_record.NS_URI,"ClearConnection___ClearConnectionCaps" );
     /// <summary>
     /// The order of this array is the required element order when decoding. Each index is tied to
     /// one field in decodeContent, so reordering or inserting entries changes which field an
     /// element sets.
     /// </summary>
-    protected static Object[] particleInfo = new Object[] {new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3","alerting" ),new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3","connected" ),new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3","fail" ),new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3","queued" ),new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3","initiated" ),new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3","hold" ),new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3","correlatorData" ),new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3","userData" ),new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3","reason" ),new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3","privateData" ),new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3","privateDataInAck" ),new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3","deviceIDOnly" ),new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3","ackModelMultiStep" )};
+    protected static Object[] particleInfo = new Object[] {new XBQualifiedName (_call_detail_record.NS_URI,"alerting" ),new XBQualifiedName (_call_detail_record.NS_URI,"connected" ),new XBQualifiedName (_call_detail_record.NS_URI,"fail" ),new XBQualifiedName (_call_detail_record.NS_URI,"queued" ),new XBQualifiedName (_call_detail_record.NS_URI,"initiated" ),new XBQualifiedName (_call_detail_record.NS_URI,"hold" ),new XBQualifiedName (_call_detail_record.NS_URI,"correlatorData" ),new XBQualifiedName (_call_detail_record.NS_URI,"userData" ),new XBQualifiedName (_call_detail_record.NS_URI,"reason" ),new XBQualifiedName (_call_detail_record.NS_URI,"privateData" ),new XBQualifiedName (_call_detail_record.NS_URI,"privateDataInAck" ),new XBQualifiedName (_call_detail_record.NS_URI,"deviceIDOnly" ),new XBQualifiedName (_call_detail_record.NS_URI,"ackModelMultiStep" )};
 
     /// <summary>
     /// This throws instead of returning false when the flag is unset, so "unset" and "false" remain

@@ -61,7 +61,7 @@ public void encodeDocument (XBXmlEncoder encoder) {
 }
 
 protected static object [] particleInfo = new object [1] { 
-new XBQualifiedName ("http://www.ecma-international.org/standards/Ecma-323/csta/ed3",
+new XBQualifiedName (_clear_connection.NS_URI,
 "ClearConnection")
 }
 ;

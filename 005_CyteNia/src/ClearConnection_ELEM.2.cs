@@ -2,7 +2,6 @@ namespace CyteNia {
 	using System;
 	using System.Xml;
 	using com.garlabex.xbinder.runtime;
-	using com.garlabex.asn1.runtime;
 	/// <summary>
 	/// Request to clear one connection: one required connection plus optional correlator data, user
 	/// data, reason and extensions.
@@ -327,12 +326,12 @@ namespace CyteNia {
 			}
 		}
 		
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/standards/ecma-323/CSTAMessages", "clear_connection");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "clear_connection");
 		/// <summary>
 		/// The index of each name is the particle position used by decodeContent, so reordering or
 		/// inserting entries shifts which element each test matches.
 		/// </summary>
-		protected static System.Object[] particleInfo = new System.Object[] {new XBQualifiedName("http://www.ecma-international.org/standards/standards/ecma-323/CSTAMessages", "connectionToBeCleared"), new XBQualifiedName("http://www.ecma-international.org/standards/standards/ecma-323/CSTAMessages", "correlatorData"), new XBQualifiedName("http://www.ecma-international.org/standards/standards/ecma-323/CSTAMessages", "userData"), new XBQualifiedName("http://www.ecma-international.org/standards/standards/ecma-323/CSTAMessages", "reason"), new XBQualifiedName("http://www.ecma-international.org/standards/standards/ecma-323/CSTAMessages", "extensions")};
+		protected static System.Object[] particleInfo = new System.Object[] {new XBQualifiedName(_accept_call.NS_URI, "connectionToBeCleared"), new XBQualifiedName(_accept_call.NS_URI, "correlatorData"), new XBQualifiedName(_accept_call.NS_URI, "userData"), new XBQualifiedName(_accept_call.NS_URI, "reason"), new XBQualifiedName(_accept_call.NS_URI, "extensions")};
 		
 		public virtual void  decode(XmlTextReader reader, XBContext xbContext, bool isNilled, bool hasDefault) {
 			decodeNamespaces(reader);

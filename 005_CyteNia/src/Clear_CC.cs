@@ -22,7 +22,7 @@ namespace CyteNia {
 
 		public Clear_CC() {
 		}
-		protected static System.Object[] particleInfo = new System.Object[] {new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "Clear")};
+		protected static System.Object[] particleInfo = new System.Object[] {new com.garlabex.xbinder.runtime.XBQualifiedName(CyteNia._clear.NS_URI, "Clear")};
 
 		public Clear_ELEM getClear() {
 			if (clear == null) {

@@ -23,8 +23,8 @@ namespace CyteNia {
 
 		public Clear_ELEM() {
 		}
-	  public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "ClearType1");
-		protected static System.Object[] particleInfo = new System.Object[] {new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "OverConnection"), new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "Resource"), new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "extensions")};
+	  public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "ClearType1");
+		protected static System.Object[] particleInfo = new System.Object[] {new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "OverConnection"), new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "Resource"), new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "extensions")};
 
 		public ConnectionID getOverConnection() {
 			if (overConnection == null) {

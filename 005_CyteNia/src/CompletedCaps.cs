@@ -1,3 +1,4 @@
+using static com.garlabex.xbinder.runtime.XBConstants;
 using System;
 using System.Xml;
 using System.IO;

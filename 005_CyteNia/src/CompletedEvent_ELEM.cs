@@ -1,3 +1,4 @@
+using static com.garlabex.xbinder.runtime.XBConstants;
 using System;
 using System.Xml;
 using System.IO;
@@ -11,18 +12,18 @@ namespace CyteNia {
     /// </summary>
     public class CompletedEvent_ELEM : XBComplexType, XBPrintable {
         
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_completed_event.NS_URI, "CompletedEvent");
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "CompletedEvent");
         
         /// <summary>
         /// Expected child elements in schema order, indexed by position in decodeContent.
         /// </summary>
         protected static object[] particleInfo = new object[] {
-            new XBQualifiedName(_completed_event.NS_URI, "SENDING_DEVICE"),
-            new XBQualifiedName(_completed_event.NS_URI, "COMPLETEE"),
-            new XBQualifiedName(_completed_event.NS_URI, "RESOURCE"),
-            new XBQualifiedName(_completed_event.NS_URI, "CAUSE"),
-            new XBQualifiedName(_completed_event.NS_URI, "SERVICES_PERMITTED"),
-            new XBQualifiedName(_completed_event.NS_URI, "EXTENSIONS")
+            new XBQualifiedName(_accept_call.NS_URI, "SENDING_DEVICE"),
+            new XBQualifiedName(_accept_call.NS_URI, "COMPLETEE"),
+            new XBQualifiedName(_accept_call.NS_URI, "RESOURCE"),
+            new XBQualifiedName(_accept_call.NS_URI, "CAUSE"),
+            new XBQualifiedName(_accept_call.NS_URI, "SERVICES_PERMITTED"),
+            new XBQualifiedName(_accept_call.NS_URI, "EXTENSIONS")
         };
         
         protected bool elementEmpty;

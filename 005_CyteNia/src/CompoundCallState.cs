@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Xml;
 
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace CyteNia
@@ -23,8 +22,8 @@ public class CompoundCallState : XBComplexType, XBPrintable
     {
     }
 
-    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.csta.org/csta/ver/3","CompoundCallState");
-    protected static Object[] particleInfo = {new XBQualifiedName("http://www.csta.org/csta/ver/3","LocalConnectionState")};
+    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_agent_busy_event.NS_URI,"CompoundCallState");
+    protected static Object[] particleInfo = {new XBQualifiedName(_agent_busy_event.NS_URI,"LocalConnectionState")};
 
     /// <summary>
     /// Creates an empty list on first call, so after this call isSetLocalConnectionState always

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Xml;
 
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace CyteNia
@@ -18,7 +17,7 @@ public class ConcatenateMessageResponse_CC : XBDocumentCodec, XBPrintable
     }
 
     public XBContext _xbContext = new XBContext();
-    protected static Object[] particleInfo = {new XBQualifiedName("http://www.csta.org/csta/ver/3","ConcatenateMessageResponse")};
+    protected static Object[] particleInfo = {new XBQualifiedName(_concatenate_message.NS_URI,"ConcatenateMessageResponse")};
 
     public ConcatenateMessageResponse_ELEM getConcatenateMessageResponse()
     {

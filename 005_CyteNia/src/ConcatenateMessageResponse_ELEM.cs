@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Xml;
 
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace CyteNia
@@ -22,8 +21,8 @@ public class ConcatenateMessageResponse_ELEM : XBComplexType, XBPrintable
     {
     }
 
-    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.csta.org/csta/ver/3","ConcatenateMessageResponse_ELEM");
-    protected static Object[] particleInfo = {new XBQualifiedName("http://www.csta.org/csta/ver/3","concatenatedMessage"), new XBQualifiedName("http://www.csta.org/csta/ver/3","extensions")};
+    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI,"ConcatenateMessageResponse_ELEM");
+    protected static Object[] particleInfo = {new XBQualifiedName(_accept_call.NS_URI,"concatenatedMessage"), new XBQualifiedName(_accept_call.NS_URI,"extensions")};
 
     /// <summary>
     /// Unlike the other accessors this returns null when unset rather than throwing.

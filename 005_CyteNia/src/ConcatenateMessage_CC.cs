@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Xml;
 
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace CyteNia
@@ -21,7 +20,7 @@ public class ConcatenateMessage_CC : XBDocumentCodec, XBPrintable
     }
 
     public XBContext _xbContext = new XBContext();
-    protected static Object[] particleInfo = {new XBQualifiedName("http://www.csta.org/csta/ver/3","ConcatenateMessage")};
+    protected static Object[] particleInfo = {new XBQualifiedName(_concatenate_message.NS_URI,"ConcatenateMessage")};
 
     /// <summary>
     /// Throws rather than returning null because the root element is mandatory.

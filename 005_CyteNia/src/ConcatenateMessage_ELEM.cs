@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Xml;
 
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace CyteNia
@@ -23,8 +22,8 @@ public class ConcatenateMessage_ELEM : XBComplexType, XBPrintable
     {
     }
 
-    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.csta.org/csta/ver/3","ConcatenateMessage_ELEM");
-    protected static Object[] particleInfo = {new XBQualifiedName("http://www.csta.org/csta/ver/3","messagesToConcatenate"), new XBQualifiedName("http://www.csta.org/csta/ver/3","extensions")};
+    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI,"ConcatenateMessage_ELEM");
+    protected static Object[] particleInfo = {new XBQualifiedName(_accept_call.NS_URI,"messagesToConcatenate"), new XBQualifiedName(_accept_call.NS_URI,"extensions")};
 
     /// <summary>
     /// Throws instead of returning null because the element is mandatory; use

@@ -12,12 +12,12 @@ namespace CyteNia
 	public class ConcatenateMsgCaps : XBComplexType, XBPrintable
 	{
 		protected bool elementEmpty;
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ConcatenateMsgCaps_TYPE");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (_call_detail_record.NS_URI, "ConcatenateMsgCaps_TYPE");
 		/// <summary>
 		/// Element names in schema order. decodeContent reads index 0 before index 1, so the flags
 		/// must appear in this order.
 		/// </summary>
-		protected static object[] particleInfo = new object[]{new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "private-data"), new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateDataInAck")};
+		protected static object[] particleInfo = new object[]{new XBQualifiedName (_call_detail_record.NS_URI, "private-data"), new XBQualifiedName (_call_detail_record.NS_URI, "privateDataInAck")};
 		protected bool privateData;
 		/// <summary>
 		/// Stays false until a value is assigned or decoded; the getter throws while it is false,

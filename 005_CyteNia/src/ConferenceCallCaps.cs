@@ -1,9 +1,7 @@
 using System;
 using System.IO;
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 using System.Xml;
-using Reprise;
 namespace CyteNia {
 /** Complex type conferenceCallCaps. Derived from com.garlabex.xbinder.runtime.XBComplexType. */
 public  class ConferenceCallCaps  :  XBComplexType, XBPrintable  {
@@ -66,7 +64,7 @@ public  class ConferenceCallCaps  :  XBComplexType, XBPrintable  {
 	/// Compared with the declared element type in encode to decide whether xsi:type must be
 	/// written.
 	/// </summary>
-	public readonly static XBQualifiedName XSD_TYPE = new XBQualifiedName("urn:www-garlabex-com:CSTA:R5v2:Schema", "conferenceCallCaps");
+	public readonly static XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI, "conferenceCallCaps");
 
 
 
@@ -75,19 +73,19 @@ public  class ConferenceCallCaps  :  XBComplexType, XBPrintable  {
 	/// directly, so reordering this array changes which element fills which field.
 	/// </summary>
 	protected  static object[] particleInfo = {
-					new XBQualifiedName("urn:www-garlabex-com:CSTA:R5v2:Schema", "activeCallConnected"), 
-					new XBQualifiedName("urn:www-garlabex-com:CSTA:R5v2:Schema", "activeCallHold"), 
-					new XBQualifiedName("urn:www-garlabex-com:CSTA:R5v2:Schema", "heldCallConnected"), 
-					new XBQualifiedName("urn:www-garlabex-com:CSTA:R5v2:Schema", "heldCallHold"), 
-					new XBQualifiedName("urn:www-garlabex-com:CSTA:R5v2:Schema", "privateData"), 
-					new XBQualifiedName("urn:www-garlabex-com:CSTA:R5v2:Schema", "connectionParameterInAck"), 
-					new XBQualifiedName("urn:www-garlabex-com:CSTA:R5v2:Schema", "endpointDeviceID"), 
-					new XBQualifiedName("urn:www-garlabex-com:CSTA:R5v2:Schema", "resultingConnectionInfo"), 
-					new XBQualifiedName("urn:www-garlabex-com:CSTA:R5v2:Schema", "conferenceCallOnfoInAck"), 
-					new XBQualifiedName("urn:www-garlabex-com:CSTA:R5v2:Schema", "privateDataInAck"), 
-					new XBQualifiedName("urn:www-garlabex-com:CSTA:R5v2:Schema", "protectedAgainstClearing"), 
-					new XBQualifiedName("urn:www-garlabex-com:CSTA:R5v2:Schema", "deviceIDOnly"), 
-					new XBQualifiedName("urn:www-garlabex-com:CSTA:R5v2:Schema", "ackModelMultiStep"), };
+					new XBQualifiedName(_call_detail_record.NS_URI, "activeCallConnected"), 
+					new XBQualifiedName(_call_detail_record.NS_URI, "activeCallHold"), 
+					new XBQualifiedName(_call_detail_record.NS_URI, "heldCallConnected"), 
+					new XBQualifiedName(_call_detail_record.NS_URI, "heldCallHold"), 
+					new XBQualifiedName(_call_detail_record.NS_URI, "privateData"), 
+					new XBQualifiedName(_call_detail_record.NS_URI, "connectionParameterInAck"), 
+					new XBQualifiedName(_call_detail_record.NS_URI, "endpointDeviceID"), 
+					new XBQualifiedName(_call_detail_record.NS_URI, "resultingConnectionInfo"), 
+					new XBQualifiedName(_call_detail_record.NS_URI, "conferenceCallOnfoInAck"), 
+					new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck"), 
+					new XBQualifiedName(_call_detail_record.NS_URI, "protectedAgainstClearing"), 
+					new XBQualifiedName(_call_detail_record.NS_URI, "deviceIDOnly"), 
+					new XBQualifiedName(_call_detail_record.NS_URI, "ackModelMultiStep"), };
 
 
 

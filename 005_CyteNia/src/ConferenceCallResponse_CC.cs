@@ -16,14 +16,14 @@ namespace CyteNia
 		public ConferenceCallResponse_CC()
 		{
 		}
-		protected static System.Object[] particleInfo = new System.Object[]{new com.garlabex.xbinder.runtime.XBQualifiedName(com.garlabex.xbinder.runtime.j.fl(279008748), com.garlabex.xbinder.runtime.j.fl(279043837))};
+		protected static System.Object[] particleInfo = new System.Object[]{new com.garlabex.xbinder.runtime.XBQualifiedName(CyteNia._conference_call.NS_URI, j.fl(279043837))};
 		public ConferenceCallResponse_ELEM getConferenceCallResponse()
 		{
 			// Throws instead of returning null when the root is unset, so test with
 			// isSetConferenceCallResponse first.
 			if (conferenceCallResponse == null)
 			{
-				throw new com.garlabex.xbinder.runtime.XBException(com.garlabex.xbinder.runtime.j.fl(279043728));
+				throw new com.garlabex.xbinder.runtime.XBException(j.fl(279043728));
 			}
 			return conferenceCallResponse;
 		}
@@ -41,7 +41,7 @@ namespace CyteNia
 			{
 				if (conferenceCallResponse == null)
 				{
-					throw new com.garlabex.xbinder.runtime.XBException(com.garlabex.xbinder.runtime.j.fl(279043728));
+					throw new com.garlabex.xbinder.runtime.XBException(j.fl(279043728));
 				}
 				return conferenceCallResponse;
 			}
@@ -92,7 +92,7 @@ namespace CyteNia
 				}
 				else
 				{
-					throw new XBOccurrencesException(0, com.garlabex.xbinder.runtime.j.fl(279043909));
+					throw new XBOccurrencesException(0, j.fl(279043909));
 				}
 				// Once the root is decoded, moveToContentElement returning true means another
 				// element follows it, and any such sibling is an error.
@@ -114,9 +114,9 @@ namespace CyteNia
 			// element in the encoder output.
 			if (conferenceCallResponse == null)
 			{
-				throw new com.garlabex.xbinder.runtime.XBException(com.garlabex.xbinder.runtime.j.fl(279043728));
+				throw new com.garlabex.xbinder.runtime.XBException(j.fl(279043728));
 			}
-			encoder.encodeStartElement(com.garlabex.xbinder.runtime.j.fl(279043837), CyteNia._conference_call.NS_URI, CyteNia._conference_call.NS_PREFIX);
+			encoder.encodeStartElement(j.fl(279043837), CyteNia._conference_call.NS_URI, CyteNia._conference_call.NS_PREFIX);
 			// Schema-location attributes are written after the start tag so that they land on the
 			// root element.
 			xbContext.encodeSchemaLocationAttrs(encoder);
@@ -130,22 +130,22 @@ namespace CyteNia
 			if (_varName.Length != 0)
 			{
 				_out.Write(_varName);
-				_out.WriteLine(com.garlabex.xbinder.runtime.j.fl(279009094));
+				_out.WriteLine(j.fl(279009094));
 			}
 			else
 			{
-				_out.WriteLine(com.garlabex.xbinder.runtime.j.fl(279009097));
+				_out.WriteLine(j.fl(279009097));
 			}
 			// Nested content prints one indent level deeper, and the closing line returns to the
 			// caller's level.
 			_level++;
 			if (conferenceCallResponse != null)
 			{
-				conferenceCallResponse.print(_out, com.garlabex.xbinder.runtime.j.fl(279043909), _level);
+				conferenceCallResponse.print(_out, j.fl(279043909), _level);
 			}
 			_level--;
 			com.garlabex.xbinder.runtime.XBUtil.indent(_out, _level);
-			_out.WriteLine(com.garlabex.xbinder.runtime.j.fl(279009105));
+			_out.WriteLine(j.fl(279009105));
 		}
 	}
 }

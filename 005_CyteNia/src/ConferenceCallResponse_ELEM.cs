@@ -19,8 +19,8 @@ namespace CyteNia
 		{
 			return ;
 		}
-		public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName(com.garlabex.xbinder.runtime.j.fl(279008748), com.garlabex.xbinder.runtime.j.fl(279043928));
-		protected static System.Object[] particleInfo = new System.Object[]{new com.garlabex.xbinder.runtime.XBQualifiedName(com.garlabex.xbinder.runtime.j.fl(279008748), com.garlabex.xbinder.runtime.j.fl(278993143)), new com.garlabex.xbinder.runtime.XBQualifiedName(com.garlabex.xbinder.runtime.j.fl(279008748), com.garlabex.xbinder.runtime.j.fl(279043962)), new com.garlabex.xbinder.runtime.XBQualifiedName(com.garlabex.xbinder.runtime.j.fl(279008748), com.garlabex.xbinder.runtime.j.fl(279043860)), new com.garlabex.xbinder.runtime.XBQualifiedName(com.garlabex.xbinder.runtime.j.fl(279008748), com.garlabex.xbinder.runtime.j.fl(279009064))};
+		public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName(j.fl(279008748), j.fl(279043928));
+		protected static System.Object[] particleInfo = new System.Object[]{new com.garlabex.xbinder.runtime.XBQualifiedName(j.fl(279008748), j.fl(278993143)), new com.garlabex.xbinder.runtime.XBQualifiedName(j.fl(279008748), j.fl(279043962)), new com.garlabex.xbinder.runtime.XBQualifiedName(j.fl(279008748), j.fl(279043860)), new com.garlabex.xbinder.runtime.XBQualifiedName(j.fl(279008748), j.fl(279009064))};
 		/// <summary>
 		/// Each getter throws when its field is unset, so optional parts must be tested with the
 		/// matching isSet method.
@@ -29,7 +29,7 @@ namespace CyteNia
 		{
 			if (conferenceCall == null)
 			{
-				throw new com.garlabex.xbinder.runtime.XBException(com.garlabex.xbinder.runtime.j.fl(278993469));
+				throw new com.garlabex.xbinder.runtime.XBException(j.fl(278993469));
 			}
 			return conferenceCall;
 		}
@@ -47,7 +47,7 @@ namespace CyteNia
 			{
 				if (conferenceCall == null)
 				{
-					throw new com.garlabex.xbinder.runtime.XBException(com.garlabex.xbinder.runtime.j.fl(278993469));
+					throw new com.garlabex.xbinder.runtime.XBException(j.fl(278993469));
 				}
 				return conferenceCall;
 			}
@@ -62,7 +62,7 @@ namespace CyteNia
 		{
 			if (connections == null)
 			{
-				throw new com.garlabex.xbinder.runtime.XBException(com.garlabex.xbinder.runtime.j.fl(279043887));
+				throw new com.garlabex.xbinder.runtime.XBException(j.fl(279043887));
 			}
 			return connections;
 		}
@@ -80,7 +80,7 @@ namespace CyteNia
 			{
 				if (connections == null)
 				{
-					throw new com.garlabex.xbinder.runtime.XBException(com.garlabex.xbinder.runtime.j.fl(279043887));
+					throw new com.garlabex.xbinder.runtime.XBException(j.fl(279043887));
 				}
 				return connections;
 			}
@@ -95,7 +95,7 @@ namespace CyteNia
 		{
 			if (conferenceCallInfo == null)
 			{
-				throw new com.garlabex.xbinder.runtime.XBException(com.garlabex.xbinder.runtime.j.fl(279044047));
+				throw new com.garlabex.xbinder.runtime.XBException(j.fl(279044047));
 			}
 			return conferenceCallInfo;
 		}
@@ -113,7 +113,7 @@ namespace CyteNia
 			{
 				if (conferenceCallInfo == null)
 				{
-					throw new com.garlabex.xbinder.runtime.XBException(com.garlabex.xbinder.runtime.j.fl(279044047));
+					throw new com.garlabex.xbinder.runtime.XBException(j.fl(279044047));
 				}
 				return conferenceCallInfo;
 			}
@@ -128,7 +128,7 @@ namespace CyteNia
 		{
 			if (extensions == null)
 			{
-				throw new com.garlabex.xbinder.runtime.XBException(com.garlabex.xbinder.runtime.j.fl(279009190));
+				throw new com.garlabex.xbinder.runtime.XBException(j.fl(279009190));
 			}
 			return extensions;
 		}
@@ -146,7 +146,7 @@ namespace CyteNia
 			{
 				if (extensions == null)
 				{
-					throw new com.garlabex.xbinder.runtime.XBException(com.garlabex.xbinder.runtime.j.fl(279009190));
+					throw new com.garlabex.xbinder.runtime.XBException(j.fl(279009190));
 				}
 				return extensions;
 			}
@@ -216,7 +216,7 @@ namespace CyteNia
 					}
 					else
 					{
-						throw new XBOccurrencesException(0, com.garlabex.xbinder.runtime.j.fl(278993143));
+						throw new XBOccurrencesException(0, j.fl(278993143));
 					}
 					// Both connections and conferenceCallInfo are optional. When either is absent,
 					// the same element is tested against the next particle.
@@ -285,26 +285,26 @@ namespace CyteNia
 			// leaves no partial element.
 			if (conferenceCall == null)
 			{
-				throw new com.garlabex.xbinder.runtime.XBException(com.garlabex.xbinder.runtime.j.fl(278993469));
+				throw new com.garlabex.xbinder.runtime.XBException(j.fl(278993469));
 			}
-			encoder.encodeStartElement(com.garlabex.xbinder.runtime.j.fl(278993143), CyteNia._conference_call.NS_URI, CyteNia._conference_call.NS_PREFIX);
+			encoder.encodeStartElement(j.fl(278993143), CyteNia._conference_call.NS_URI, CyteNia._conference_call.NS_PREFIX);
 			conferenceCall.encode(encoder, xbContext, null, false);
 			encoder.encodeEndElement();
 			if (connections != null)
 			{
-				encoder.encodeStartElement(com.garlabex.xbinder.runtime.j.fl(279043962), CyteNia._conference_call.NS_URI, CyteNia._conference_call.NS_PREFIX);
+				encoder.encodeStartElement(j.fl(279043962), CyteNia._conference_call.NS_URI, CyteNia._conference_call.NS_PREFIX);
 				connections.encode(encoder, xbContext, null, false);
 				encoder.encodeEndElement();
 			}
 			if (conferenceCallInfo != null)
 			{
-				encoder.encodeStartElement(com.garlabex.xbinder.runtime.j.fl(279043860), CyteNia._conference_call.NS_URI, CyteNia._conference_call.NS_PREFIX);
+				encoder.encodeStartElement(j.fl(279043860), CyteNia._conference_call.NS_URI, CyteNia._conference_call.NS_PREFIX);
 				conferenceCallInfo.encode(encoder, xbContext, null, false);
 				encoder.encodeEndElement();
 			}
 			if (extensions != null)
 			{
-				encoder.encodeStartElement(com.garlabex.xbinder.runtime.j.fl(279009064), CyteNia._accept_call.NS_URI, CyteNia._accept_call.NS_PREFIX);
+				encoder.encodeStartElement(j.fl(279009064), CyteNia._accept_call.NS_URI, CyteNia._accept_call.NS_PREFIX);
 				extensions.encode(encoder, xbContext, null, false);
 				encoder.encodeEndElement();
 			}
@@ -329,7 +329,7 @@ namespace CyteNia
 				System.String prefix = reader.Prefix;
 				// Attributes in either of the two compared namespaces are skipped. All others go
 				// to decodeAttr, which accepts none for this type.
-				if (nms.CompareTo(com.garlabex.xbinder.runtime.j.fl(279007303)) != 0 && nms.CompareTo(com.garlabex.xbinder.runtime.j.fl(279007351)) != 0)
+				if (nms.CompareTo(j.fl(279007303)) != 0 && nms.CompareTo(j.fl(279007351)) != 0)
 				{
 					decodeAttr(local, nms, prefix, value_Renamed, null, xbContext);
 				}
@@ -363,7 +363,7 @@ namespace CyteNia
 			// even the required conferenceCall is not checked.
 			if (ignoreContent)
 			{
-				encoder.encodeAttr(com.garlabex.xbinder.runtime.j.fl(279007251), com.garlabex.xbinder.runtime.j.fl(279007303), com.garlabex.xbinder.runtime.j.fl(279007269), com.garlabex.xbinder.runtime.j.fl(279007279));
+				encoder.encodeAttr(j.fl(279007251), j.fl(279007303), j.fl(279007269), j.fl(279007279));
 				return ;
 			}
 			
@@ -377,19 +377,19 @@ namespace CyteNia
 		{
 			if (conferenceCall != null)
 			{
-				conferenceCall.print(_out, com.garlabex.xbinder.runtime.j.fl(278993143), _level);
+				conferenceCall.print(_out, j.fl(278993143), _level);
 			}
 			if (connections != null)
 			{
-				connections.print(_out, com.garlabex.xbinder.runtime.j.fl(279043962), _level);
+				connections.print(_out, j.fl(279043962), _level);
 			}
 			if (conferenceCallInfo != null)
 			{
-				conferenceCallInfo.print(_out, com.garlabex.xbinder.runtime.j.fl(279043860), _level);
+				conferenceCallInfo.print(_out, j.fl(279043860), _level);
 			}
 			if (extensions != null)
 			{
-				extensions.print(_out, com.garlabex.xbinder.runtime.j.fl(279009064), _level);
+				extensions.print(_out, j.fl(279009064), _level);
 			}
 		}
 		public virtual void print(System.IO.TextWriter _out, System.String _varName, System.Int32 _level)
@@ -398,11 +398,11 @@ namespace CyteNia
 			if (_varName.Length != 0)
 			{
 				_out.Write(_varName);
-				_out.WriteLine(com.garlabex.xbinder.runtime.j.fl(279009094));
+				_out.WriteLine(j.fl(279009094));
 			}
 			else
 			{
-				_out.WriteLine(com.garlabex.xbinder.runtime.j.fl(279009097));
+				_out.WriteLine(j.fl(279009097));
 			}
 			// Namespaces, attributes and children print one level deeper than the opening line,
 			// and the closing line uses the caller's level.
@@ -410,7 +410,7 @@ namespace CyteNia
 			printAttrs(_out, _level + 1);
 			printContent(_out, _level + 1);
 			com.garlabex.xbinder.runtime.XBUtil.indent(_out, _level);
-			_out.WriteLine(com.garlabex.xbinder.runtime.j.fl(279009105));
+			_out.WriteLine(j.fl(279009105));
 		}
 	}
 }

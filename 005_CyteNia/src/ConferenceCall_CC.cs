@@ -11,7 +11,7 @@ namespace CyteNia
 	public class ConferenceCall_CC : XBDocumentCodec, XBPrintable
 	{
 		protected bool elementEmpty;
-		protected static new System.Object[] particleInfo = new System.Object[]{new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ConferenceCall")};
+		protected static new System.Object[] particleInfo = new System.Object[]{new XBQualifiedName (_conference_call.NS_URI, "ConferenceCall")};
 		protected ConferenceCall_ELEM conferenceCall;
 		
 		public ConferenceCall_ELEM getConferenceCall()

@@ -11,12 +11,12 @@ namespace CyteNia
 	public class ConferenceCall_ELEM : XBComplexType, XBPrintable
 	{
 		protected bool elementEmpty;
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ConferenceCall_ELEM_TYPE");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (_accept_call.NS_URI, "ConferenceCall_ELEM_TYPE");
 		/// <summary>
 		/// Schema order: heldCall, activeCall, extensions. The decoder accepts the elements only in
 		/// this sequence.
 		/// </summary>
-		protected static object[] particleInfo = new object[]{new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "heldCall"), new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "activeCall"), new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")};
+		protected static object[] particleInfo = new object[]{new XBQualifiedName (_accept_call.NS_URI, "heldCall"), new XBQualifiedName (_accept_call.NS_URI, "activeCall"), new XBQualifiedName (_accept_call.NS_URI, "extensions")};
 		protected ConnectionID heldCall;
 		
 		public ConnectionID getHeldCall()

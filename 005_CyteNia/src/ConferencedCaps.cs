@@ -11,7 +11,7 @@ namespace CyteNia
 		public ConferencedCaps() {}
 
 		public static readonly XBQualifiedName XSD_TYPE =
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/privatedata","ConferencedCaps");
+			new XBQualifiedName(_call_detail_record.NS_URI,"ConferencedCaps");
 
 		/// <summary>
 		/// The order of these names is the schema sequence order. decodeContent checks them by
@@ -19,16 +19,16 @@ namespace CyteNia
 		/// changes which elements are accepted and in what order.
 		/// </summary>
 		protected static Object[] particleInfo = new Object[] {
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/privatedata","conferenceConnectionsEndpointDeviceID"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/privatedata","conferenceConnectionsresultingConnectionInfo"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/privatedata","userData"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/privatedata","servicesPermitted"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/privatedata","mediaCallCharacteristics"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/privatedata","callCharacteristics"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/privatedata","bridgedConnectionInfo"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/privatedata","languagePreferences"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/privatedata","deviceHistory"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/privatedata","privateData")
+			new XBQualifiedName(_call_detail_record.NS_URI,"conferenceConnectionsEndpointDeviceID"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"conferenceConnectionsresultingConnectionInfo"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"userData"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"servicesPermitted"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"mediaCallCharacteristics"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"callCharacteristics"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"bridgedConnectionInfo"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"languagePreferences"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"deviceHistory"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"privateData")
 			};
 
 		/// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
 
 namespace CyteNia {
     public class ConferencedEvent_CC : XBDocumentCodec,XBPrintable

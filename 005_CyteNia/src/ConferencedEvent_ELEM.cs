@@ -4,7 +4,6 @@ namespace CyteNia
    using System.IO;
    using com.garlabex.xbinder.runtime;
    using System.Xml;
-   using Reprise;
    /// <summary>
    /// Holds one conferenced event. Presence is tracked by null for object fields and by a flag for
    /// the language string. The get methods and properties throw XBException when their field is

@@ -1,13 +1,7 @@
 using System;
 using System.IO;
 using System.Xml;
-using com.garlabex.asn1j.runtime;
-using com.garlabex.asn1j.xml;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.csta.engine;
-using com.garlabex.csta.schemasupport;
-using com.garlabex.csta;
-using Com.Garlabex.Csta;
 
 
 namespace CyteNia {
@@ -16,7 +10,7 @@ public class ConnectionClearedEvent_CC : XBDocumentCodec, XBPrintable {
   public ConnectionClearedEvent_CC() {}
 
   protected static Object[] particleInfo = {
-    new XBQualifiedName ("", "ConnectionClearedEvent")
+    new XBQualifiedName (_connection_cleared_event.NS_URI, "ConnectionClearedEvent")
   };
 
   protected bool                elementEmpty;

@@ -3,7 +3,6 @@ using com.garlabex.xbinder.runtime;
 using System;
 using System.IO;
 using System.Xml;
-using Com.Garlabex.Asn1.Runtime;
 namespace CyteNia {
 /// <summary>
 /// A choice type that holds exactly one of two alternatives: a bare deviceID element, or a callID
@@ -18,7 +17,7 @@ public class ConnectionID : XBComplexType, XBPrintable {
     connectionID_2 = 2
   }
 
-  public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+  public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI,
     "ConnectionID");
 
   /// <summary>
@@ -26,7 +25,7 @@ public class ConnectionID : XBComplexType, XBPrintable {
   /// through ConnectionID_2.acceptsElem instead.
   /// </summary>
   protected static Object[] particleInfo = new Object[1] {
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+    new XBQualifiedName(_accept_call.NS_URI,
     "deviceID")
   };
   // Field choice

@@ -2,7 +2,6 @@ using com.garlabex.xbinder.runtime;
 using System;
 using System.IO;
 using System.Xml;
-using Com.Garlabex.Asn1.Runtime;
 namespace CyteNia {
 /// <summary>
 /// This is the second alternative of ConnectionID. It holds a required callID followed by an
@@ -10,13 +9,13 @@ namespace CyteNia {
 /// </summary>
 public class ConnectionID_2 : XBPrintable {
 
-  public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+  public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI,
     "ConnectionID.2");
 
   protected static Object[] particleInfo = new Object[2] {
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+    new XBQualifiedName(_accept_call.NS_URI,
     "callID"),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+    new XBQualifiedName(_accept_call.NS_URI,
     "deviceID")
   };
   protected bool elementEmpty;

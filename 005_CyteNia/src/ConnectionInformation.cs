@@ -4,7 +4,6 @@ using com.garlabex.xbinder.runtime;
 using System;
 using System.IO;
 using System.Xml;
-using Com.Garlabex.Asn1.Runtime;
 namespace CyteNia {
 /// <summary>
 /// A sequence of three optional elements, which must appear in the order flowDirection,
@@ -13,15 +12,15 @@ namespace CyteNia {
 /// </summary>
 public class ConnectionInformation : XBComplexType, XBPrintable {
 
-  public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+  public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI,
     "ConnectionInformation");
 
   protected static Object[] particleInfo = new Object[3] {
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+    new XBQualifiedName(_accept_call.NS_URI,
     "flowDirection"),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+    new XBQualifiedName(_accept_call.NS_URI,
     "numberOfChannels"),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+    new XBQualifiedName(_accept_call.NS_URI,
     "mediaSessionInfo")
   };
   // Field option 

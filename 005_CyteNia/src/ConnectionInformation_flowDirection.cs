@@ -1,6 +1,5 @@
 using com.garlabex.xbinder.runtime;
 using System;
-using Com.Garlabex.Asn1.Runtime;
 namespace CyteNia {
 /// <summary>
 /// A closed set of four shared instances, so two values can be compared by reference. The private

@@ -4,9 +4,6 @@ using System.IO;
 using System.Collections;
 using System.Collections.Generic;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1j.runtime;
-using com.garlabex.raw.runtime;
-using com.garlabex.ip.iptk;
 
 namespace CyteNia {
 	/// <summary>
@@ -22,9 +19,9 @@ namespace CyteNia {
 		protected IList<ConnectionListItem> connectionListItem;
 
 
-			public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","ConnectionList");
+			public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_connection_states_revised090402.NS_URI,"ConnectionList");
 
-		protected static Object[] particleInfo = {new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "connectionListItem")};
+		protected static Object[] particleInfo = {new XBQualifiedName(_connection_states_revised090402.NS_URI, "connectionListItem")};
 
 	
 		/// <summary>

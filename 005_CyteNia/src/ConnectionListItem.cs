@@ -2,9 +2,6 @@ using System;
 using System.Xml;
 using System.IO;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1j.runtime;
-using com.garlabex.raw.runtime;
-using com.garlabex.ip.iptk;
 
 namespace CyteNia {
 	/// <summary>
@@ -32,9 +29,9 @@ namespace CyteNia {
 		protected ConnectionInformation resultingConnectionInfo;
 
 
-			public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","ConnectionListItem");
+			public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_connection_states_revised090402.NS_URI,"ConnectionListItem");
 
-		protected static Object[] particleInfo = {new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "newConnection"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "oldConnection"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "endpoint"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "associatedNID"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "resultingConnectionInfo")};
+		protected static Object[] particleInfo = {new XBQualifiedName(_connection_states_revised090402.NS_URI, "newConnection"), new XBQualifiedName(_connection_states_revised090402.NS_URI, "oldConnection"), new XBQualifiedName(_connection_states_revised090402.NS_URI, "endpoint"), new XBQualifiedName(_connection_states_revised090402.NS_URI, "associatedNID"), new XBQualifiedName(_connection_states_revised090402.NS_URI, "resultingConnectionInfo")};
 
 	
 		/// <summary>

@@ -2,9 +2,6 @@ using System;
 using System.Xml;
 using System.IO;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1j.runtime;
-using com.garlabex.raw.runtime;
-using com.garlabex.ip.iptk;
 
 namespace CyteNia {
 	/// <summary>
@@ -29,9 +26,9 @@ namespace CyteNia {
 		protected Empty notKnown;
 
 
-			public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","ConnectionListItem_associatedNID");
+			public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_connection_states_revised090402.NS_URI,"ConnectionListItem_associatedNID");
 
-		protected static Object[] particleInfo = {new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "deviceID"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "notKnown")};
+		protected static Object[] particleInfo = {new XBQualifiedName(_connection_states_revised090402.NS_URI, "deviceID"), new XBQualifiedName(_connection_states_revised090402.NS_URI, "notKnown")};
 
 	
 		public DeviceID getDeviceID ()

@@ -49,19 +49,19 @@ namespace CyteNia
 
 	/// XSDL element tag associated with this class
 	public static readonly XBQualifiedName XSD_TYPE = 
-	new XBQualifiedName("http://www.csta.org/csta/ed/3.1","ConnectionModeBMap");
+	new XBQualifiedName(_accept_call.NS_URI,"ConnectionModeBMap");
 
 	/// Array of element information used to decode optional and repeating child elements
 	protected static Object [] particleInfo = {
-    new XBQualifiedName("http://www.csta.org/csta/ed/3.1","consultationConference"),
-    new XBQualifiedName("http://www.csta.org/csta/ed/3.1","consultationConferenceHold"),
-    new XBQualifiedName("http://www.csta.org/csta/ed/3.1","directedPickup"),
-    new XBQualifiedName("http://www.csta.org/csta/ed/3.1","join"),
-    new XBQualifiedName("http://www.csta.org/csta/ed/3.1","singleStepConference"),
-    new XBQualifiedName("http://www.csta.org/csta/ed/3.1","singleStepConferenceHold"),
-    new XBQualifiedName("http://www.csta.org/csta/ed/3.1","singleStepTransfer"),
-    new XBQualifiedName("http://www.csta.org/csta/ed/3.1","transfer"),
-    new XBQualifiedName("http://www.csta.org/csta/ed/3.1","direct"),
+    new XBQualifiedName(_accept_call.NS_URI,"consultationConference"),
+    new XBQualifiedName(_accept_call.NS_URI,"consultationConferenceHold"),
+    new XBQualifiedName(_accept_call.NS_URI,"directedPickup"),
+    new XBQualifiedName(_accept_call.NS_URI,"join"),
+    new XBQualifiedName(_accept_call.NS_URI,"singleStepConference"),
+    new XBQualifiedName(_accept_call.NS_URI,"singleStepConferenceHold"),
+    new XBQualifiedName(_accept_call.NS_URI,"singleStepTransfer"),
+    new XBQualifiedName(_accept_call.NS_URI,"transfer"),
+    new XBQualifiedName(_accept_call.NS_URI,"direct"),
 	};
 
         /// Gets the value of the consultationConference property.

@@ -28,11 +28,11 @@ namespace CyteNia
 
 	/// XSDL element tag associated with this class
 	public static readonly XBQualifiedName XSD_TYPE = 
-	new XBQualifiedName("http://www.csta.org/csta/ed/3.1","ConnectionRateList");
+	new XBQualifiedName(_csta.NS_URI,"ConnectionRateList");
 
 	/// Array of element information used to decode optional and repeating child elements
 	protected static Object [] particleInfo = {
-    new XBQualifiedName("http://www.csta.org/csta/ed/3.1","connectionRate"),
+    new XBQualifiedName(_csta.NS_URI,"connectionRate"),
 	};
 
         /// Gets property value.

@@ -1,5 +1,4 @@
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1j.runtime;
 
 namespace CyteNia
 {
@@ -63,6 +62,7 @@ namespace CyteNia
     public enum ACSEMessageTypes
     {
       MakeAssociation    =  0,
+      RequestAssociation =  MakeAssociation,
       ReleaseAssociation =  1
     };
 
@@ -81,5 +81,57 @@ namespace CyteNia
       StopSession = 1,
       ResetSession = 2
     };
+
+    // Names the session layer, the SIP agent and the generated files read here.
+    public const string PrefaceXML = "<?xml version=\"1.0\" encoding=\"UTF-8\"?>";
+
+    public static class CSTADefault
+    {
+      public const string ApplicationID = "CyteNia XML App";
+    }
+
+    // SIP agent: the reply's status line and its body are separated by the empty line; the
+    // status line reads "SIP/2.0 <code> <reason>".
+    public const string PBXContentSeparator = "\r\n\r\n";
+    public const string PBXContentV1 = "SIP";
+    public const string PBXSuccessCode = "200";
+    public const string PBXWarningCode = "1";
+    public const string PBXFailureCode = "400";
+    public const string RequestFailureErrorMessage = "The PBX refused the request";
+    public const string UnknownPBXResponseCode = "Unknown PBX response code";
+    public const string NoContentErrorMessage = "The PBX reply has no content";
+    public const string ContentParseErrorMsg = "The PBX reply could not be parsed";
+    public const string IllegalAccessException = "Element is not set";
+    public const string EXC_MSG_NOT_SET = "Element is not set";
+
+    // XML names of the generated files
+    public const string TARGET_NAMESPACE = "http://www.ecma-international.org/standards/ecma-323/csta/ed3";
+    public const string CSTA_MODEL_NS = TARGET_NAMESPACE;
+    public const string XMLSchemaInstanceNS = "http://www.w3.org/2001/XMLSchema-instance";
+    public const string XMLSchemaNS = "http://www.w3.org/2001/XMLSchema";
+    public const string XsiNSPrefix = "xsi";
+    public const string XSI_PREFIX = "xsi";
+    public const string XSI_NS = XMLSchemaInstanceNS;
+    public const string XSI_NIL = "nil";
+    public const string XSI_TRUE_VALUE = "true";
+    public const string XML_SCHEMA_NS = XMLSchemaNS;
+    public const string XMLNS_URI = "http://www.w3.org/2000/xmlns/";
+    public const string XMLNS_NS = XMLNS_URI;
+    public const string XMLNS_NAMESPACE = XMLNS_URI;
+    public const string NS_URI_XML = "http://www.w3.org/XML/1998/namespace";
+    public const string PREFIX_XML = "xml";
+    public const string ATTR_SPACE = "space";
+    public const string PRESERVE = "preserve";
+    public const string TrueValue = "true";
+    public const string BoolTrue = "true";
+    public const string NilElement = "nil";
+    // print layout
+    public const string Eq = " = ";
+    public const string ElementEq = " = {";
+    public const string ElementNoEq = "{";
+    public const string CloseParen = "}";
+    public const string ANY_ATTR = "anyAttr";
+    public const string GROUP_BODY_CC = "Body";
+    public const string GROUP_BOOKMARK_REACHED_EVENT = "BookmarkReachedEvent";
   };
 }

@@ -23,7 +23,7 @@ public class ConsultationCallCaps : XBComplexType, XBPrintable
     /// The schema type name. encode compares it with the declared element type to decide whether an
     /// xsi:type attribute is needed.
     /// </summary>
-    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.csta.ecma.org/csta/ed3/xml", "Consultation_call_caps");
+    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (_call_detail_record.NS_URI, "Consultation_call_caps");
 
     /// <summary>
     /// Set on each call to decode and read by decodeContent. It only has meaning for the element
@@ -394,45 +394,45 @@ public class ConsultationCallCaps : XBComplexType, XBPrintable
     /// will fail.
     /// </summary>
     protected static Object[] particleInfo = {
-		  new XBQualifiedName ("http://www.csta.ecma.org/csta/ed3/xml", "connectionReservation"), 
-		  new XBQualifiedName ("http://www.csta.ecma.org/csta/ed3/xml", "accountCode"), 
-		  new XBQualifiedName ("http://www.csta.ecma.org/csta/ed3/xml", "authCode"), 
-		  new XBQualifiedName ("http://www.csta.ecma.org/csta/ed3/xml", "correlatorData"), 
-		  new XBQualifiedName ("http://www.csta.ecma.org/csta/ed3/xml", "userData"), 
-		  new XBQualifiedName ("http://www.csta.ecma.org/csta/ed3/xml", "callCharacteristics"), 
-		  new XBQualifiedName ("http://www.csta.ecma.org/csta/ed3/xml", "callCharacteristics_ACDCall"), 
-		  new XBQualifiedName ("http://www.csta.ecma.org/csta/ed3/xml", "callCharacteristics_LowPriorityCall"), 
-		  new XBQualifiedName ("http://www.csta.ecma.org/csta/ed3/xml", "callCharacteristics_PriorityCall"), 
-		  new XBQualifiedName ("http://www.csta.ecma.org/csta/ed3/xml", "callCharacteristics_HighPriorityCall"), 
-		  new XBQualifiedName ("http://www.csta.ecma.org/csta/ed3/xml", "callCharacteristics_MaintenanceCall"), 
-		  new XBQualifiedName ("http://www.csta.ecma.org/csta/ed3/xml", "callCharacteristics_DirectAgent"), 
-		  new XBQualifiedName ("http://www.csta.ecma.org/csta/ed3/xml", "callCharacteristics_AssistCall"), 
-		  new XBQualifiedName ("http://www.csta.ecma.org/csta/ed3/xml", "callCharacteristics_VoiceUnitCall"), 
-		  new XBQualifiedName ("http://www.csta.ecma.org/csta/ed3/xml", "callCharacteristics_PrivateCall"), 
-		  new XBQualifiedName ("http://www.csta.ecma.org/csta/ed3/xml", "callCharacteristics_PersonalCall"), 
-		  new XBQualifiedName ("http://www.csta.ecma.org/csta/ed3/xml", "callCharacteristics_SensitiveCall"), 
-		  new XBQualifiedName ("http://www.csta.ecma.org/csta/ed3/xml", "callCharacteristics_ConfidentialCall"), 
-		  new XBQualifiedName ("http://www.csta.ecma.org/csta/ed3/xml", "mediaCallCharacteristics"), 
-		  new XBQualifiedName ("http://www.csta.ecma.org/csta/ed3/xml", "callingConnectionInfo"), 
-		  new XBQualifiedName ("http://www.csta.ecma.org/csta/ed3/xml", "flowDirection_Transmit"), 
-		  new XBQualifiedName ("http://www.csta.ecma.org/csta/ed3/xml", "flowDirection_Receive"), 
-		  new XBQualifiedName ("http://www.csta.ecma.org/csta/ed3/xml", "flowDirection_TransmitAndReceive"), 
-		  new XBQualifiedName ("http://www.csta.ecma.org/csta/ed3/xml", "flowDirection_None"), 
-		  new XBQualifiedName ("http://www.csta.ecma.org/csta/ed3/xml", "numberOfChannels"), 
-		  new XBQualifiedName ("http://www.csta.ecma.org/csta/ed3/xml", "mediaSessionInfo"), 
-		  new XBQualifiedName ("http://www.csta.ecma.org/csta/ed3/xml", "consultOption_ConsultOnly"), 
-		  new XBQualifiedName ("http://www.csta.ecma.org/csta/ed3/xml", "consultOption_TransferOnly"), 
-		  new XBQualifiedName ("http://www.csta.ecma.org/csta/ed3/xml", "consultOption_ConferenceOnly"), 
-		  new XBQualifiedName ("http://www.csta.ecma.org/csta/ed3/xml", "consultOption_Unrestricted"), 
-		  new XBQualifiedName ("http://www.csta.ecma.org/csta/ed3/xml", "subjectOfCall"), 
-		  new XBQualifiedName ("http://www.csta.ecma.org/csta/ed3/xml", "languagePreferences"), 
-		  new XBQualifiedName ("http://www.csta.ecma.org/csta/ed3/xml", "privateData"), 
-		  new XBQualifiedName ("http://www.csta.ecma.org/csta/ed3/xml", "initiatedCallInfoInAck"), 
-		  new XBQualifiedName ("http://www.csta.ecma.org/csta/ed3/xml", "privateDataInAck"), 
-		  new XBQualifiedName ("http://www.csta.ecma.org/csta/ed3/xml", "deviceIDOnly"), 
-		  new XBQualifiedName ("http://www.csta.ecma.org/csta/ed3/xml", "multiStage"), 
-		  new XBQualifiedName ("http://www.csta.ecma.org/csta/ed3/xml", "supportsAdjustmentOfMediaCharacteristics"), 
-		  new XBQualifiedName ("http://www.csta.ecma.org/csta/ed3/xml", "ackModelMultiStep")
+		  new XBQualifiedName (_call_detail_record.NS_URI, "connectionReservation"), 
+		  new XBQualifiedName (_call_detail_record.NS_URI, "accountCode"), 
+		  new XBQualifiedName (_call_detail_record.NS_URI, "authCode"), 
+		  new XBQualifiedName (_call_detail_record.NS_URI, "correlatorData"), 
+		  new XBQualifiedName (_call_detail_record.NS_URI, "userData"), 
+		  new XBQualifiedName (_call_detail_record.NS_URI, "callCharacteristics"), 
+		  new XBQualifiedName (_call_detail_record.NS_URI, "callCharacteristics_ACDCall"), 
+		  new XBQualifiedName (_call_detail_record.NS_URI, "callCharacteristics_LowPriorityCall"), 
+		  new XBQualifiedName (_call_detail_record.NS_URI, "callCharacteristics_PriorityCall"), 
+		  new XBQualifiedName (_call_detail_record.NS_URI, "callCharacteristics_HighPriorityCall"), 
+		  new XBQualifiedName (_call_detail_record.NS_URI, "callCharacteristics_MaintenanceCall"), 
+		  new XBQualifiedName (_call_detail_record.NS_URI, "callCharacteristics_DirectAgent"), 
+		  new XBQualifiedName (_call_detail_record.NS_URI, "callCharacteristics_AssistCall"), 
+		  new XBQualifiedName (_call_detail_record.NS_URI, "callCharacteristics_VoiceUnitCall"), 
+		  new XBQualifiedName (_call_detail_record.NS_URI, "callCharacteristics_PrivateCall"), 
+		  new XBQualifiedName (_call_detail_record.NS_URI, "callCharacteristics_PersonalCall"), 
+		  new XBQualifiedName (_call_detail_record.NS_URI, "callCharacteristics_SensitiveCall"), 
+		  new XBQualifiedName (_call_detail_record.NS_URI, "callCharacteristics_ConfidentialCall"), 
+		  new XBQualifiedName (_call_detail_record.NS_URI, "mediaCallCharacteristics"), 
+		  new XBQualifiedName (_call_detail_record.NS_URI, "callingConnectionInfo"), 
+		  new XBQualifiedName (_call_detail_record.NS_URI, "flowDirection_Transmit"), 
+		  new XBQualifiedName (_call_detail_record.NS_URI, "flowDirection_Receive"), 
+		  new XBQualifiedName (_call_detail_record.NS_URI, "flowDirection_TransmitAndReceive"), 
+		  new XBQualifiedName (_call_detail_record.NS_URI, "flowDirection_None"), 
+		  new XBQualifiedName (_call_detail_record.NS_URI, "numberOfChannels"), 
+		  new XBQualifiedName (_call_detail_record.NS_URI, "mediaSessionInfo"), 
+		  new XBQualifiedName (_call_detail_record.NS_URI, "consultOption_ConsultOnly"), 
+		  new XBQualifiedName (_call_detail_record.NS_URI, "consultOption_TransferOnly"), 
+		  new XBQualifiedName (_call_detail_record.NS_URI, "consultOption_ConferenceOnly"), 
+		  new XBQualifiedName (_call_detail_record.NS_URI, "consultOption_Unrestricted"), 
+		  new XBQualifiedName (_call_detail_record.NS_URI, "subjectOfCall"), 
+		  new XBQualifiedName (_call_detail_record.NS_URI, "languagePreferences"), 
+		  new XBQualifiedName (_call_detail_record.NS_URI, "privateData"), 
+		  new XBQualifiedName (_call_detail_record.NS_URI, "initiatedCallInfoInAck"), 
+		  new XBQualifiedName (_call_detail_record.NS_URI, "privateDataInAck"), 
+		  new XBQualifiedName (_call_detail_record.NS_URI, "deviceIDOnly"), 
+		  new XBQualifiedName (_call_detail_record.NS_URI, "multiStage"), 
+		  new XBQualifiedName (_call_detail_record.NS_URI, "supportsAdjustmentOfMediaCharacteristics"), 
+		  new XBQualifiedName (_call_detail_record.NS_URI, "ackModelMultiStep")
     };
 
 // Properties and methods for element: 'connectionReservation'

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1j.runtime;
 
 namespace CyteNia
 {
@@ -20,7 +19,7 @@ namespace CyteNia
     /// Holds the single element name this document can contain. decode matches the reader's current
     /// element against it.
     /// </summary>
-    protected static Object[] particleInfo = {                                                                    new XBQualifiedName("","ConsultationCall")
+    protected static Object[] particleInfo = {                                                                    new XBQualifiedName(CyteNia._consultation_call.NS_URI,"ConsultationCall")
     };
     /// <summary>
     /// Throws instead of returning null when no ConsultationCall has been decoded or set.

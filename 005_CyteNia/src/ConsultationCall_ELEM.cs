@@ -1,3 +1,4 @@
+using Lx = CyteNia.j;
 namespace CyteNia
 {
 	using System;

@@ -2,8 +2,7 @@ namespace CyteNia
 {
 	using System;
 	using System.Xml;
-	using Com.Garlabex.Asn1.Runtime;
-	using Com.Garlabex.Xbinder.Runtime;
+	using com.garlabex.xbinder.runtime;
 
 
 
@@ -21,7 +20,7 @@ public class CorrelatorData : XBComplexType, XBPrintable
 		}
 	
         public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(
-           	"http://www.csta.com/2006/XMLSchemaForCSTA3",
+           	_accept_call.NS_URI,
            	"CorrelatorData");
 		
 		/// <summary>
@@ -29,8 +28,8 @@ public class CorrelatorData : XBComplexType, XBPrintable
 		/// Private.
 		/// </summary>
 		protected static System.Object [] particleInfo = {
-			new XBQualifiedName("http://www.csta.com/2006/XMLSchemaForCSTA3","String"),
-			new XBQualifiedName("http://www.csta.com/2006/XMLSchemaForCSTA3","Private")
+			new XBQualifiedName(_accept_call.NS_URI,"String"),
+			new XBQualifiedName(_accept_call.NS_URI,"Private")
 		};
         public XBByteArray getString_()
         {
@@ -143,7 +142,7 @@ public class CorrelatorData : XBComplexType, XBPrintable
 				}
 				else
 				{
-                    moreElement = Com.Garlabex.Xbinder.Runtime.XMLStreamHelper.moveToContentElement(reader);
+                    moreElement = com.garlabex.xbinder.runtime.XMLStreamHelper.moveToContentElement(reader);
 				}
 				if (moreElement)
 				{
@@ -163,7 +162,7 @@ public class CorrelatorData : XBComplexType, XBPrintable
 							_whichField = Choice.string_;
 							// Advances past the chosen child so the caller can see whether
 							// anything follows it.
-							moreElement = Com.Garlabex.Xbinder.Runtime.XMLStreamHelper.moveToContentElement(reader);
+							moreElement = com.garlabex.xbinder.runtime.XMLStreamHelper.moveToContentElement(reader);
 						}
                             else if (XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[1], elemNamespaceURI, elemLocalName))
 						{
@@ -173,7 +172,7 @@ public class CorrelatorData : XBComplexType, XBPrintable
 							xbContext.decodeSchemaLocationAttrs(reader);
 						    private_.decode(reader, xbContext, false /* not nilled */, false /* not using default */);
 							_whichField = Choice.private_;
-							moreElement = Com.Garlabex.Xbinder.Runtime.XMLStreamHelper.moveToContentElement(reader);
+							moreElement = com.garlabex.xbinder.runtime.XMLStreamHelper.moveToContentElement(reader);
 						}
 						else
 						{
@@ -250,7 +249,7 @@ public class CorrelatorData : XBComplexType, XBPrintable
 		    decodeNamespaces(reader);
 			// The empty-element check is made while the reader is still on the start tag, before
 			// attribute navigation moves it.
-			elementEmpty = Com.Garlabex.Xbinder.Runtime.XMLStreamHelper.checkEmptyElement(reader);
+			elementEmpty = com.garlabex.xbinder.runtime.XMLStreamHelper.checkEmptyElement(reader);
 			System.String attrValue;
 			System.String attrNSUri;
             System.String attrLocalName, attrPrefix;
@@ -271,7 +270,7 @@ public class CorrelatorData : XBComplexType, XBPrintable
 			// without reading content.
 			if (isNilled)
 			{
-				Com.Garlabex.Xbinder.Runtime.XMLStreamHelper.assertEmptyElement(reader);
+				com.garlabex.xbinder.runtime.XMLStreamHelper.assertEmptyElement(reader);
 				return;
 			}
 			decodeContent(reader, xbContext, true);

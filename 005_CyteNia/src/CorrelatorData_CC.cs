@@ -2,8 +2,7 @@ namespace CyteNia
 {
 	using System;
 	using System.Xml;
-	using Com.Garlabex.Asn1.Runtime;
-	using Com.Garlabex.Xbinder.Runtime;
+	using com.garlabex.xbinder.runtime;
 
 
 
@@ -22,7 +21,7 @@ public class CorrelatorData_CC : XBDocumentCodec,XBPrintable
 		}
 
             protected static System.Object[] particleInfo = {
-			new XBQualifiedName("http://www.csta.com/2006/XMLSchemaForCSTA3","CorrelatorData")
+			new XBQualifiedName(_accept_call.NS_URI,"CorrelatorData")
         };
         public CorrelatorData getCorrelatorData()
         {
@@ -61,7 +60,7 @@ public class CorrelatorData_CC : XBDocumentCodec,XBPrintable
      public void decodeDocument(System.Xml.XmlTextReader reader) 
             {
 		      // The reader is positioned on the root element before decode reads its name.
-		      Com.Garlabex.Xbinder.Runtime.XMLStreamHelper.beginDocumentDecode(reader);
+		      com.garlabex.xbinder.runtime.XMLStreamHelper.beginDocumentDecode(reader);
               decode(reader, _xbContext);
             }
             
@@ -91,7 +90,7 @@ public class CorrelatorData_CC : XBDocumentCodec,XBPrintable
                             this.correlatorData = new CorrelatorData();
                             xbContext.decodeSchemaLocationAttrs(reader);
                             this.correlatorData.decode(reader, xbContext, false /* not nilled */, false /* not using default */);
-                            replaceME = Com.Garlabex.Xbinder.Runtime.XMLStreamHelper.moveToContentElement(reader);
+                            replaceME = com.garlabex.xbinder.runtime.XMLStreamHelper.moveToContentElement(reader);
                         }
                         else
                         {

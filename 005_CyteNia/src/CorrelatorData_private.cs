@@ -3,8 +3,7 @@ namespace CyteNia
 	using System;
 	using System.Collections.Generic;
 	using System.Xml;
-	using Com.Garlabex.Asn1.Runtime;
-	using Com.Garlabex.Xbinder.Runtime;
+	using com.garlabex.xbinder.runtime;
 
 
 
@@ -91,7 +90,7 @@ public class CorrelatorData_private : XBComplexType, XBPrintable
 				}
 				else
 				{
-                    moreElement = Com.Garlabex.Xbinder.Runtime.XMLStreamHelper.moveToContentElement(reader);
+                    moreElement = com.garlabex.xbinder.runtime.XMLStreamHelper.moveToContentElement(reader);
 				}
 				if (moreElement)
 				{
@@ -107,9 +106,9 @@ public class CorrelatorData_private : XBComplexType, XBPrintable
 						{
                             // Each string holds the full markup of one element, including its tags
                             // and children.
-                            System.String anyStr = Com.Garlabex.Xbinder.Runtime.XMLStreamHelper.readElementAndContent(reader);
+                            System.String anyStr = com.garlabex.xbinder.runtime.XMLStreamHelper.readElementAndContent(reader);
 							any.Add(anyStr);
-							moreElement = Com.Garlabex.Xbinder.Runtime.XMLStreamHelper.moveToContentElement(reader);
+							moreElement = com.garlabex.xbinder.runtime.XMLStreamHelper.moveToContentElement(reader);
 							elemLocalName = reader.LocalName;
 							elemNamespaceURI = reader.NamespaceURI;
 						} while (moreElement);
@@ -167,7 +166,7 @@ public class CorrelatorData_private : XBComplexType, XBPrintable
             bool hasDefault)
         {
 		    decodeNamespaces(reader);
-			elementEmpty = Com.Garlabex.Xbinder.Runtime.XMLStreamHelper.checkEmptyElement(reader);
+			elementEmpty = com.garlabex.xbinder.runtime.XMLStreamHelper.checkEmptyElement(reader);
 			System.String attrValue;
 			System.String attrNSUri;
             System.String attrLocalName, attrPrefix;
@@ -186,7 +185,7 @@ public class CorrelatorData_private : XBComplexType, XBPrintable
 			validateAttrs(null);
 			if (isNilled)
 			{
-				Com.Garlabex.Xbinder.Runtime.XMLStreamHelper.assertEmptyElement(reader);
+				com.garlabex.xbinder.runtime.XMLStreamHelper.assertEmptyElement(reader);
 				return;
 			}
 			decodeContent(reader, xbContext, true);

@@ -18,7 +18,7 @@ public class AgentBusyCaps
 	/// XSD type of this complex type 
 	/// 
 	public static readonly XBQualifiedName XSD_TYPE =
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "AgentBusyCaps");
+		new XBQualifiedName(_call_detail_record.NS_URI, "AgentBusyCaps");
 
 	/// <summary>
 	/// Set by decode from the start tag. decodeContent uses it to avoid reading child elements when
@@ -31,14 +31,14 @@ public class AgentBusyCaps
 	/// position, so entries must stay in the same order as the decode blocks.
 	/// </summary>
 	protected static Object[] particleInfo = new Object[] {
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "agentID"), 
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "acdGroup"), 
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "pendingAgentStateWorkingAfterCall"), 
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "pendingAgentStateNotReady"), 
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "pendingAgentStateReady"), 
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "pendingAgentStateNull"), 
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "cause"), 
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "private"), 
+		new XBQualifiedName(_call_detail_record.NS_URI, "agentID"), 
+		new XBQualifiedName(_call_detail_record.NS_URI, "acdGroup"), 
+		new XBQualifiedName(_call_detail_record.NS_URI, "pendingAgentStateWorkingAfterCall"), 
+		new XBQualifiedName(_call_detail_record.NS_URI, "pendingAgentStateNotReady"), 
+		new XBQualifiedName(_call_detail_record.NS_URI, "pendingAgentStateReady"), 
+		new XBQualifiedName(_call_detail_record.NS_URI, "pendingAgentStateNull"), 
+		new XBQualifiedName(_call_detail_record.NS_URI, "cause"), 
+		new XBQualifiedName(_call_detail_record.NS_URI, "private"), 
 	};
 
 	protected bool agentID;
@@ -964,7 +964,7 @@ public class AgentBusyEvent_CC
 	protected bool elementEmpty = false;
 
 	protected static Object[] particleInfo = new Object[] {
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "AgentBusyEvent"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "AgentBusyEvent"),
 		};
 
 	protected AgentBusyEvent_ELEM agentBusyEvent;

@@ -83,11 +83,11 @@ public class Volume : com.garlabex.xbinder.runtime.XBComplexType, com.garlabex.x
 
 	public Volume() { }
 
-	public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/1", "Volume");
+	public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName(_button_information_event.NS_URI, "Volume");
 
 	protected static object[] particleInfo = {
-		new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/1", "volAbs"),
-		new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/1", "volInc"),
+		new com.garlabex.xbinder.runtime.XBQualifiedName(_button_information_event.NS_URI, "volAbs"),
+		new com.garlabex.xbinder.runtime.XBQualifiedName(_button_information_event.NS_URI, "volInc"),
 	};
 
 	public short getVolAbs() {

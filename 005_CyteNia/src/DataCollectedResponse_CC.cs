@@ -16,7 +16,7 @@ public class DataCollectedResponse_CC : XBDocumentCodec, XBPrintable {
     public DataCollectedResponse_CC() {
     }
     protected static object[] particleInfo = new object[] {
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "DataCollectedResponse")
+      new XBQualifiedName(_csta.NS_URI, "DataCollectedResponse")
     };
 
 // Member generateParticleName(dataCollectedResponse)

@@ -20,14 +20,14 @@ public class DataCollectedResponse_ELEM : XBComplexType, XBPrintable {
     public static readonly XBQualifiedName XSD_TYPE =
       new XBQualifiedName
       (
-      "http://www.ecma-international.org/standards/ecma-323/csta/ed3", "DataCollectedResponse-type"
+      j.fl(279008748), "DataCollectedResponse-type"
       );
     /// <summary>
     /// Expected child element names in schema order; the index used in decodeContent must match
     /// this order.
     /// </summary>
     protected static object[] particleInfo = new object[] {
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")
+      new XBQualifiedName(_accept_call.NS_URI, "extensions")
     };
 
     public DataCollectedResponse_ELEM() {

@@ -22,7 +22,7 @@ namespace CyteNia {
 		/// </summary>
 		public XBContext _xbContext = new XBContext ();
 		protected static System.Object[] particleInfo = new System.Object[] {
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "DataCollected")
+			new XBQualifiedName(_csta.NS_URI, "DataCollected")
 		};
 		protected bool elementEmpty = false;
 		protected DataCollected_ELEM dataCollected;

@@ -2,8 +2,6 @@ using System;
 using System.Xml;
 using System.IO;
 using com.garlabex.xbinder.runtime;
-using SetDefaultXmlns = com.garlabex.xbinder.runtime.XBSetDefaultXmlns;
-using com.garlabex.asn1.runtime;
 namespace CyteNia {
 /// <summary>
 /// Generated binding for one XML element: a required reference ID followed by five optional

@@ -12,15 +12,15 @@ public class DataCollectionResumedCaps : XBComplexType, XBPrintable {
     public static readonly XBQualifiedName XSD_TYPE =
       new XBQualifiedName
       (
-      "http://www.ecma-international.org/standards/ecma-323/csta/ed3", "DataCollectionResumedCaps-type"
+      j.fl(279008748), "DataCollectionResumedCaps-type"
       );
     /// <summary>
     /// Both children are optional booleans, tested in this order; if they appear in reverse, the
     /// second one is rejected as unexpected.
     /// </summary>
     protected static object[] particleInfo = new object[] {
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateData"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateDataInAck")
+      new XBQualifiedName(_call_detail_record.NS_URI, "privateData"),
+      new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck")
     };
 
     public DataCollectionResumedCaps() {

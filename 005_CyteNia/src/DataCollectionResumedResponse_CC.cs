@@ -13,7 +13,7 @@ namespace CyteNia
   {
     protected static object[] particleInfo = 
     { 
-      new XBQualifiedName( "http://www.ecma-international.org/standards/ecma-323/csta/ed3", "dataCollectionResumedResponse"), 
+      new XBQualifiedName( _csta.NS_URI, "dataCollectionResumedResponse"), 
     };
 
     public XBContext _xbContext = new XBContext();

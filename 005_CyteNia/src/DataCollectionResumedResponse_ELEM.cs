@@ -11,10 +11,10 @@ namespace CyteNia
   /// </summary>
   public class DataCollectionResumedResponse_ELEM : XBComplexType, XBPrintable
   {
-    public static readonly XBQualifiedName XSD_TYPE =  new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "DataCollectionResumedResponse");
+    public static readonly XBQualifiedName XSD_TYPE =  new XBQualifiedName(_accept_call.NS_URI, "DataCollectionResumedResponse");
     protected static object[] particleInfo = 
     { 
-      new XBQualifiedName( "http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions"), 
+      new XBQualifiedName( _accept_call.NS_URI, "extensions"), 
     };
 
     protected bool elementEmpty;

@@ -16,7 +16,7 @@ public class DataCollectionResumed_CC : XBDocumentCodec, XBPrintable {
     public DataCollectionResumed_CC() {
     }
     protected static object[] particleInfo = new object[] {
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "DataCollectionResumed")
+      new XBQualifiedName(_csta.NS_URI, "DataCollectionResumed")
     };
 
 // Member generateParticleName(dataCollectionResumed)

@@ -12,15 +12,15 @@ public class DataCollectionResumed_ELEM : XBComplexType, XBPrintable {
     public static readonly XBQualifiedName XSD_TYPE =
       new XBQualifiedName
       (
-      "http://www.ecma-international.org/standards/ecma-323/csta/ed3", "DataCollectionResumed-type"
+      j.fl(279008748), "DataCollectionResumed-type"
       );
     /// <summary>
     /// Index 0 is the required dcollCrossRefID and index 1 the optional extensions; decodeContent
     /// relies on this order.
     /// </summary>
     protected static object[] particleInfo = new object[] {
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "dcollCrossRefID"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")
+      new XBQualifiedName(_accept_call.NS_URI, "dcollCrossRefID"),
+      new XBQualifiedName(_accept_call.NS_URI, "extensions")
     };
 
     public DataCollectionResumed_ELEM() {

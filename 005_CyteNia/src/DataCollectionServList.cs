@@ -12,16 +12,16 @@ namespace CyteNia
   /// </summary>
   public class DataCollectionServList : XBComplexType, XBPrintable
   {
-    public static readonly XBQualifiedName XSD_TYPE =  new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "DataCollectionServList");
+    public static readonly XBQualifiedName XSD_TYPE =  new XBQualifiedName(_call_detail_record.NS_URI, "DataCollectionServList");
     protected static object[] particleInfo = 
     { 
-      new XBQualifiedName( "http://www.ecma-international.org/standards/ecma-323/csta/ed3", "dataCollected"), 
-      new XBQualifiedName( "http://www.ecma-international.org/standards/ecma-323/csta/ed3", "dataCollectionResumed"), 
-      new XBQualifiedName( "http://www.ecma-international.org/standards/ecma-323/csta/ed3", "dataCollectionSuspended"), 
-      new XBQualifiedName( "http://www.ecma-international.org/standards/ecma-323/csta/ed3", "resumeDataCollection"), 
-      new XBQualifiedName( "http://www.ecma-international.org/standards/ecma-323/csta/ed3", "startDataCollection"), 
-      new XBQualifiedName( "http://www.ecma-international.org/standards/ecma-323/csta/ed3", "stopDataCollection"), 
-      new XBQualifiedName( "http://www.ecma-international.org/standards/ecma-323/csta/ed3", "suspendDataCollection"), 
+      new XBQualifiedName( _call_detail_record.NS_URI, "dataCollected"), 
+      new XBQualifiedName( _call_detail_record.NS_URI, "dataCollectionResumed"), 
+      new XBQualifiedName( _call_detail_record.NS_URI, "dataCollectionSuspended"), 
+      new XBQualifiedName( _call_detail_record.NS_URI, "resumeDataCollection"), 
+      new XBQualifiedName( _call_detail_record.NS_URI, "startDataCollection"), 
+      new XBQualifiedName( _call_detail_record.NS_URI, "stopDataCollection"), 
+      new XBQualifiedName( _call_detail_record.NS_URI, "suspendDataCollection"), 
     };
 
     protected bool elementEmpty;

@@ -2,9 +2,6 @@ using System;
 using System.Xml;
 using System.IO;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.xbinder.ext;
-using com.garlabex.xbinder.bind;
-using com.garlabex.xbinder.csdk;
 namespace CyteNia {
 
 //----------------------------------------------------------------------
@@ -23,7 +20,7 @@ DataCollectionSuspendedCaps : XBComplexType, XBPrintable
     }
 
   public static readonly XBQualifiedName XSD_TYPE =
-    new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "DataCollectionSuspendedCaps");
+    new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "DataCollectionSuspendedCaps");
   /// <summary>
   /// Each boolean has a paired _set_ flag, because false is a real value and cannot mark absence.
   /// </summary>
@@ -33,8 +30,8 @@ DataCollectionSuspendedCaps : XBComplexType, XBPrintable
   protected bool _set_privateDataInAck;
   protected static object[] particleInfo = 
   {
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateData"), 
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateDataInAck")
+      new XBQualifiedName(_call_detail_record.NS_URI, "privateData"), 
+      new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck")
   };
   protected bool elementEmpty;
  

@@ -2,9 +2,6 @@ using System;
 using System.Xml;
 using System.IO;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.xbinder.ext;
-using com.garlabex.xbinder.bind;
-using com.garlabex.xbinder.csdk;
 namespace CyteNia {
 
 //----------------------------------------------------------------------
@@ -33,7 +30,7 @@ DataCollectionSuspendedResponse_CC : XBDocumentCodec, XBPrintable
     /// </summary>
     protected static object[] particleInfo = 
     {
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+        new XBQualifiedName(_accept_call.NS_URI,
                             "DataCollectionSuspendedResponse")
     };
     protected bool elementEmpty;
@@ -221,7 +218,7 @@ DataCollectionSuspendedResponse_ELEM : XBComplexType, XBPrintable
     }
 
   public static readonly XBQualifiedName XSD_TYPE =
-    new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "DataCollectionSuspendedResponse_");
+    new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "DataCollectionSuspendedResponse_");
   /// <summary>
   /// The response's only content; optional, and when null the response encodes as an element with
   /// no children.
@@ -229,7 +226,7 @@ DataCollectionSuspendedResponse_ELEM : XBComplexType, XBPrintable
   protected CSTACommonArguments extensions;
   protected static object[] particleInfo = 
   {
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+      new XBQualifiedName(_accept_call.NS_URI, 
                           "extensions")
   };
   protected bool elementEmpty;

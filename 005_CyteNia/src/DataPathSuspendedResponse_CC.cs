@@ -2,7 +2,7 @@ namespace CyteNia {
   using System;
   using System.Xml;
   using System.Runtime.CompilerServices;
-  using Com.Garlabex.Xbinder.Runtime;
+  using com.garlabex.xbinder.runtime;
   
     /// <summary>
     /// Document-level codec for a DataPathSuspendedResponse message: it owns exactly one root

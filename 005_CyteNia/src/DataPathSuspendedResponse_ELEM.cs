@@ -1,8 +1,9 @@
+using static com.garlabex.xbinder.runtime.XBConstants;
 namespace CyteNia {
   using System;
   using System.Xml;
   using System.Runtime.CompilerServices;
-  using Com.Garlabex.Xbinder.Runtime;
+  using com.garlabex.xbinder.runtime;
   
     /// <summary>
     /// Complex type for the DataPathSuspendedResponse content: no attributes and one optional
@@ -20,7 +21,7 @@ namespace CyteNia {
         /// Compared with the declared type in encode to decide whether an xsi:type attribute is
         /// needed.
         /// </summary>
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_csta.NS_URI, "DataPathSuspendedResponse_ELEM");
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "DataPathSuspendedResponse_ELEM");
 
         /// <summary>
         /// Set by decode from the start tag; when true, decodeContent reads no children because a
@@ -31,7 +32,7 @@ namespace CyteNia {
         protected CSTACommonArguments extensions;
         
         protected static Object[] particleInfo = {
-            new XBQualifiedName(_csta.NS_URI, "extensions")
+            new XBQualifiedName(_accept_call.NS_URI, "extensions")
         };
 
         ///<summary>

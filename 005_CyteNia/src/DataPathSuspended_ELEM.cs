@@ -2,13 +2,7 @@ using System;
 using CyteNia;
 using System.Xml;
 using System.IO;
-using com.garlabex.asn1rt;
-using com.garlabex.asn1rt.xer;
-using com.garlabex.asn1rt.xml;
 using com.garlabex.xbinder.runtime;
-using Com.Garlabex.Cfe_abs_type.Xmled3;
-using Com.Garlabex.Csta_event_detail.Xmled3;
-using Com.Garlabex.Cti_event_detail.Xmled3;
 
 namespace CyteNia
 {

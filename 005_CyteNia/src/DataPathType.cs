@@ -1,7 +1,7 @@
 namespace CyteNia {
   using System;
   using System.Runtime.CompilerServices;
-  using Com.Garlabex.Xbinder.Runtime;
+  using com.garlabex.xbinder.runtime;
   
     /// <summary>
     /// Closed set of data path kinds; only the two static instances exist because the constructor

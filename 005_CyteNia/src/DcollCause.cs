@@ -1,7 +1,7 @@
 namespace CyteNia {
   using System;
   using System.Runtime.CompilerServices;
-  using Com.Garlabex.Xbinder.Runtime;
+  using com.garlabex.xbinder.runtime;
   
     /// <summary>
     /// Closed set of reasons digit collection ended; the four static instances are the only values

@@ -1,7 +1,7 @@
 namespace CyteNia {
   using System;
   using System.Runtime.CompilerServices;
-  using Com.Garlabex.Xbinder.Runtime;
+  using com.garlabex.xbinder.runtime;
   
     /// <summary>
     /// Holds only static conversions; the private constructor blocks instances.

@@ -2,7 +2,7 @@ namespace CyteNia {
   using System;
   using System.Xml;
   using System.Runtime.CompilerServices;
-  using Com.Garlabex.Xbinder.Runtime;
+  using com.garlabex.xbinder.runtime;
   
     /// <summary>
     /// Document-level codec whose root element carries the cross-reference as plain text.

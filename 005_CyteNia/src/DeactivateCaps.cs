@@ -2,8 +2,7 @@ using System;
 using System.IO;
 using System.Xml;
 using CyteNia;
-using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
 
 namespace CyteNia
 {
@@ -11,16 +10,16 @@ namespace CyteNia
 /// Capability flags for deactivate. All four booleans are optional, so each has its own presence
 /// flag; the value alone cannot tell false from absent.
 /// </summary>
-public class DeactivateCaps : Com.Garlabex.Xbinder.Runtime.XBComplexType, XBPrintable {
+public class DeactivateCaps : com.garlabex.xbinder.runtime.XBComplexType, XBPrintable {
 
   public DeactivateCaps () {}
 
-  public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "DeactivateCaps-Type");
+  public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (_call_detail_record.NS_URI, "DeactivateCaps-Type");
 
   /// <summary>
   /// The index order matches the read order in decodeContent.
   /// </summary>
-  protected static Object[] particleInfo = new Object[] { new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "resource"), new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "grammarName"), new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateData"), new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateDataInAck")};
+  protected static Object[] particleInfo = new Object[] { new XBQualifiedName (_call_detail_record.NS_URI, "resource"), new XBQualifiedName (_call_detail_record.NS_URI, "grammarName"), new XBQualifiedName (_call_detail_record.NS_URI, "privateData"), new XBQualifiedName (_call_detail_record.NS_URI, "privateDataInAck")};
 
             protected bool elementEmpty;
 

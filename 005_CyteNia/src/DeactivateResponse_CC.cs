@@ -2,8 +2,7 @@ using System;
 using System.IO;
 using System.Xml;
 using CyteNia;
-using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
 
 namespace CyteNia
 {
@@ -11,7 +10,7 @@ namespace CyteNia
 public class DeactivateResponse_CC : XBDocumentCodec, XBPrintable {
 
   /// <summary>Document encoding or decoding context object.</summary>
-  public XBContext _xbContext = new Com.Garlabex.Xbinder.Runtime.XBContext ();
+  public XBContext _xbContext = new com.garlabex.xbinder.runtime.XBContext ();
 
   /// <summary>
   /// The document holds exactly one DeactivateResponse root element, and decoding and encoding use
@@ -20,7 +19,7 @@ public class DeactivateResponse_CC : XBDocumentCodec, XBPrintable {
   public DeactivateResponse_CC () {}
 
   // http://www.ecma-international.org/standards/ecma-323/csta/ed3:DeactivateResponse
-  protected static Object[] particleInfo = new Object[] { new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "DeactivateResponse") }; 
+  protected static Object[] particleInfo = new Object[] { new XBQualifiedName (_csta.NS_URI, "DeactivateResponse") }; 
 
 
             protected bool elementEmpty;

@@ -1,4 +1,4 @@
-using com.garlabex.asn1.j.runtime;
+using AcceptCall = CyteNia.j;
 using com.garlabex.xbinder.runtime;
 
 using System;
@@ -35,7 +35,7 @@ namespace CyteNia
 
 
 
-        public static new readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://ecma-international.org/standards/ecma-323/csta/ed3", "DeactivateResponse");
+        public static new readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(AcceptCall.NS_URI, "DeactivateResponse");
 
 
 
@@ -44,7 +44,7 @@ namespace CyteNia
         /// by position, so entries must not be reordered.
         /// </summary>
         protected static Object[] particleInfo = new Object[] {
-            new XBQualifiedName("http://ecma-international.org/standards/ecma-323/csta/ed3", "extensions")
+            new XBQualifiedName(AcceptCall.NS_URI, "extensions")
         };
 
 

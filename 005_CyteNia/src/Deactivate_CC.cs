@@ -2,7 +2,7 @@ namespace CyteNia {
   using System;
   using System.Xml;
   using System.Runtime.CompilerServices;
-  using Com.Garlabex.Xbinder.Runtime;
+  using com.garlabex.xbinder.runtime;
   
     /// <summary>
     /// Document-level codec for a Deactivate request: exactly one Deactivate root, rejecting any

@@ -2,8 +2,7 @@ using System;
 using System.IO;
 using System.Xml;
 using CyteNia;
-using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
 
 namespace CyteNia
 {
@@ -11,17 +10,17 @@ namespace CyteNia
 /// Holds one deactivate request: a required connection, an optional resource, a required rule name,
 /// an optional grammar name and optional extensions, always read and written in that order.
 /// </summary>
-public class Deactivate_ELEM : Com.Garlabex.Xbinder.Runtime.XBComplexType, XBPrintable {
+public class Deactivate_ELEM : com.garlabex.xbinder.runtime.XBComplexType, XBPrintable {
 
   public Deactivate_ELEM () {}
 
-  public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "Deactivate-Type");
+  public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (_accept_call.NS_URI, "Deactivate-Type");
 
   /// <summary>
   /// The index of each name is its place in the content order, and decodeContent looks names up by
   /// these indexes, so reordering this array changes which element each step expects.
   /// </summary>
-  protected static Object[] particleInfo = new Object[] { new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "overConnection"), new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "resource"), new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ruleName"), new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "grammarName"), new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")};
+  protected static Object[] particleInfo = new Object[] { new XBQualifiedName (_accept_call.NS_URI, "overConnection"), new XBQualifiedName (_accept_call.NS_URI, "resource"), new XBQualifiedName (_accept_call.NS_URI, "ruleName"), new XBQualifiedName (_accept_call.NS_URI, "grammarName"), new XBQualifiedName (_accept_call.NS_URI, "extensions")};
 
             /// <summary>
             /// Set by decode when the start tag is self-closing, so decodeContent reads no child

@@ -1,4 +1,4 @@
-using com.garlabex.asn1.j.runtime;
+using Csta = CyteNia.j;
 using com.garlabex.xbinder.runtime;
 
 using System;
@@ -33,7 +33,7 @@ namespace CyteNia
 
 
         protected static Object[] particleInfo = new Object[] {
-            new XBQualifiedName("http://ecma-international.org/standards/ecma-323/csta/ed3", "DeflectCall")
+            new XBQualifiedName(Csta.NS_URI, "DeflectCall")
         };
 
 

@@ -1,4 +1,5 @@
-using com.garlabex.asn1.j.runtime;
+using AcceptCall = CyteNia.j;
+using Csta = CyteNia.j;
 using com.garlabex.xbinder.runtime;
 
 using System;

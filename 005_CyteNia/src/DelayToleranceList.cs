@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace CyteNia {

@@ -76,48 +76,48 @@ public class DeliveredCaps : XBComplexType, XBPrintable
 	{
 		XSD_TYPE =
 			new XBQualifiedName(
-				"http://www.csta.org/schema",                      // DeliveredCaps.XSD_TYPE.getNamespace()
+				_call_detail_record.NS_URI,                      // DeliveredCaps.XSD_TYPE.getNamespace()
 				"DeliveredCaps");              // DeliveredCaps.XSD_TYPE.getName()
 		particleInfo =
 		new Object[] {
 			new XBQualifiedName(
-				"http://www.csta.org/schema",                      // DeliveredCaps.particleInfo[0].getNamespace()
+				_call_detail_record.NS_URI,                      // DeliveredCaps.particleInfo[0].getNamespace()
 				"originatingNIDConnection"),   // DeliveredCaps.particleInfo[0].getName()
 			new XBQualifiedName(
-				"http://www.csta.org/schema",                      // DeliveredCaps.particleInfo[1].getNamespace()
+				_call_detail_record.NS_URI,                      // DeliveredCaps.particleInfo[1].getNamespace()
 				"userData"),                   // DeliveredCaps.particleInfo[1].getName()
 			new XBQualifiedName(
-				"http://www.csta.org/schema",                      // DeliveredCaps.particleInfo[2].getNamespace()
+				_call_detail_record.NS_URI,                      // DeliveredCaps.particleInfo[2].getNamespace()
 				"servicesPermitted"),          // DeliveredCaps.particleInfo[2].getName()
 			new XBQualifiedName(
-				"http://www.csta.org/schema",                      // DeliveredCaps.particleInfo[3].getNamespace()
+				_call_detail_record.NS_URI,                      // DeliveredCaps.particleInfo[3].getNamespace()
 				"netwCallingDevice"),          // DeliveredCaps.particleInfo[3].getName()
 			new XBQualifiedName(
-				"http://www.csta.org/schema",                      // DeliveredCaps.particleInfo[4].getNamespace()
+				_call_detail_record.NS_URI,                      // DeliveredCaps.particleInfo[4].getNamespace()
 				"netwCalledDevice"),           // DeliveredCaps.particleInfo[4].getName()
 			new XBQualifiedName(
-				"http://www.csta.org/schema",                      // DeliveredCaps.particleInfo[5].getNamespace()
+				_call_detail_record.NS_URI,                      // DeliveredCaps.particleInfo[5].getNamespace()
 				"mediaCallCharacteristics"),   // DeliveredCaps.particleInfo[5].getName()
 			new XBQualifiedName(
-				"http://www.csta.org/schema",                      // DeliveredCaps.particleInfo[6].getNamespace()
+				_call_detail_record.NS_URI,                      // DeliveredCaps.particleInfo[6].getNamespace()
 				"callCharacteristics"),        // DeliveredCaps.particleInfo[6].getName()
 			new XBQualifiedName(
-				"http://www.csta.org/schema",                      // DeliveredCaps.particleInfo[7].getNamespace()
+				_call_detail_record.NS_URI,                      // DeliveredCaps.particleInfo[7].getNamespace()
 				"connectionInfo"),             // DeliveredCaps.particleInfo[7].getName()
 			new XBQualifiedName(
-				"http://www.csta.org/schema",                      // DeliveredCaps.particleInfo[8].getNamespace()
+				_call_detail_record.NS_URI,                      // DeliveredCaps.particleInfo[8].getNamespace()
 				"subjectOfCall"),              // DeliveredCaps.particleInfo[8].getName()
 			new XBQualifiedName(
-				"http://www.csta.org/schema",                      // DeliveredCaps.particleInfo[9].getNamespace()
+				_call_detail_record.NS_URI,                      // DeliveredCaps.particleInfo[9].getNamespace()
 				"messageInfo"),                // DeliveredCaps.particleInfo[9].getName()
 			new XBQualifiedName(
-				"http://www.csta.org/schema",                      // DeliveredCaps.particleInfo[10].getNamespace()
+				_call_detail_record.NS_URI,                      // DeliveredCaps.particleInfo[10].getNamespace()
 				"languagePreferences"),        // DeliveredCaps.particleInfo[10].getName()
 			new XBQualifiedName(
-				"http://www.csta.org/schema",                      // DeliveredCaps.particleInfo[11].getNamespace()
+				_call_detail_record.NS_URI,                      // DeliveredCaps.particleInfo[11].getNamespace()
 				"deviceHistory"),              // DeliveredCaps.particleInfo[11].getName()
 			new XBQualifiedName(
-				"http://www.csta.org/schema",                      // DeliveredCaps.particleInfo[12].getNamespace()
+				_call_detail_record.NS_URI,                      // DeliveredCaps.particleInfo[12].getNamespace()
 				"privateData"),                // DeliveredCaps.particleInfo[12].getName()
 		};
 	}

@@ -1,7 +1,7 @@
 using System;
 using System.IO;
 using System.Xml;
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
 
 namespace CyteNia
 {
@@ -9,7 +9,7 @@ namespace CyteNia
 	public class DeliveredEvent_CC : XBDocumentCodec, XBPrintable
 	{
 		protected bool elementEmpty = false;
-		protected NS.DeliveredEvent_CS.DeliveredEvent_ELEM deliveredEvent;
+		protected DeliveredEvent_ELEM deliveredEvent;
 
 		/// <summary>Constructor. </summary>
 		public DeliveredEvent_CC ()
@@ -19,7 +19,7 @@ namespace CyteNia
 
 		
 		/// <summary>Getter method for DeliveredEvent </summary>
-		public NS.DeliveredEvent_CS.DeliveredEvent_ELEM getDeliveredEvent ()
+		public DeliveredEvent_ELEM getDeliveredEvent ()
 		{
 			// Throws rather than returning null; call isSetDeliveredEvent first to test without an
 			// exception.
@@ -41,7 +41,7 @@ namespace CyteNia
 		
 		
 		/// <summary>Setter method for DeliveredEvent </summary>
-		public void setDeliveredEvent (NS.DeliveredEvent_CS.DeliveredEvent_ELEM value)
+		public void setDeliveredEvent (DeliveredEvent_ELEM value)
 		{
 			this.deliveredEvent = value;
 		}
@@ -49,7 +49,7 @@ namespace CyteNia
 		
 		
 		/// <summary>Namespaces of child elements must be added explicitly when using this property </summary>
-		public NS.DeliveredEvent_CS.DeliveredEvent_ELEM DeliveredEvent {
+		public DeliveredEvent_ELEM DeliveredEvent {
 			set {
 				this.deliveredEvent = value;
 			}
@@ -65,7 +65,7 @@ namespace CyteNia
 		/// <summary>
 		/// Qualified name of the only allowed root element, in the ECMA-323 edition 3 namespace.
 		/// </summary>
-		protected static object [] particleInfo = new object [] {new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "DeliveredEvent"), };
+		protected static object [] particleInfo = new object [] {new XBQualifiedName(_csta.NS_URI, "DeliveredEvent"), };
 		
 		/// <summary>XML parsing entry point </summary>
 		/// <param name="reader">XmlReader to read input from. </param>///  <exception cref="Exception">A .NET exception or an <c>XBException</c> containing an error message is thrown when an error occurs.</exception>
@@ -111,7 +111,7 @@ namespace CyteNia
 				// The root element must match the DeliveredEvent name and namespace in
 				// particleInfo, or decoding fails as an unexpected element.
 				if (_first && XBQualifiedName.namesMatch ((XBQualifiedName) particleInfo [0], _namespaceUri, _elementName)) {
-					deliveredEvent = new NS.DeliveredEvent_CS.DeliveredEvent_ELEM ();
+					deliveredEvent = new DeliveredEvent_ELEM ();
 					xbContext.decodeSchemaLocationAttrs (reader);
 					deliveredEvent.decode (reader, xbContext, false, false);
 					_first = XMLStreamHelper.moveToContentElement (reader);

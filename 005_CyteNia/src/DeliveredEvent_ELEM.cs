@@ -2,9 +2,7 @@ using System;
 using System.IO;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
-using Com.Garlabex.Asn1.Runtime;
 using _Asn1Exception = Com.Garlabex.Asn1.Runtime.Asn1Exception;
-using _Asn1LengthException = Com.Garlabex.Asn1.Runtime.Asn1LengthException;
 using _Asn1OpenType = Com.Garlabex.Asn1.Runtime.Asn1OpenType;
 
 namespace CyteNia
@@ -23,7 +21,7 @@ namespace CyteNia
         /// from it.
         /// </summary>
         public static readonly XBQualifiedName XSD_TYPE =
-         new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "DeliveredEvent-Type");
+         new XBQualifiedName (_accept_call.NS_URI, "DeliveredEvent-Type");
 
 		/// <summary>
 		/// Set by decode() before decodeContent runs, so a self-closing element is never searched
@@ -36,31 +34,31 @@ namespace CyteNia
         /// </summary>
         protected static System.Object[] particleInfo =
             {
-                new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "monitorCrossRefID"),
-                new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "connection"),
-                new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "alertingDevice"),
-                new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "callingDevice"),
-                new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "calledDevice"),
-                new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "lastRedirectionDevice"),
-                new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "originatingNIDConnection"),
-                new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "localConnectionInfo"),
-                new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "correlatorData"),
-                new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "userData"),
-                new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "cause"),
-                new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "servicesPermitted"),
-                new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "networkCallingDevice"),
-                new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "networkCalledDevice"),
-                new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "associatedCallingDevice"),
-                new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "associatedCalledDevice"),
-                new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "mediaCallCharacteristics"),
-                new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "callCharacteristics"),
-                new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "connectionInfo"),
-                new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "callLinkageData"),
-                new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "subjectOfCall"),
-                new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "messageInfo"),
-                new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "languagePreferences"),
-                new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "deviceHistory"),
-                new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions"),
+                new XBQualifiedName (_accept_call.NS_URI, "monitorCrossRefID"),
+                new XBQualifiedName (_accept_call.NS_URI, "connection"),
+                new XBQualifiedName (_accept_call.NS_URI, "alertingDevice"),
+                new XBQualifiedName (_accept_call.NS_URI, "callingDevice"),
+                new XBQualifiedName (_accept_call.NS_URI, "calledDevice"),
+                new XBQualifiedName (_accept_call.NS_URI, "lastRedirectionDevice"),
+                new XBQualifiedName (_accept_call.NS_URI, "originatingNIDConnection"),
+                new XBQualifiedName (_accept_call.NS_URI, "localConnectionInfo"),
+                new XBQualifiedName (_accept_call.NS_URI, "correlatorData"),
+                new XBQualifiedName (_accept_call.NS_URI, "userData"),
+                new XBQualifiedName (_accept_call.NS_URI, "cause"),
+                new XBQualifiedName (_accept_call.NS_URI, "servicesPermitted"),
+                new XBQualifiedName (_accept_call.NS_URI, "networkCallingDevice"),
+                new XBQualifiedName (_accept_call.NS_URI, "networkCalledDevice"),
+                new XBQualifiedName (_accept_call.NS_URI, "associatedCallingDevice"),
+                new XBQualifiedName (_accept_call.NS_URI, "associatedCalledDevice"),
+                new XBQualifiedName (_accept_call.NS_URI, "mediaCallCharacteristics"),
+                new XBQualifiedName (_accept_call.NS_URI, "callCharacteristics"),
+                new XBQualifiedName (_accept_call.NS_URI, "connectionInfo"),
+                new XBQualifiedName (_accept_call.NS_URI, "callLinkageData"),
+                new XBQualifiedName (_accept_call.NS_URI, "subjectOfCall"),
+                new XBQualifiedName (_accept_call.NS_URI, "messageInfo"),
+                new XBQualifiedName (_accept_call.NS_URI, "languagePreferences"),
+                new XBQualifiedName (_accept_call.NS_URI, "deviceHistory"),
+                new XBQualifiedName (_accept_call.NS_URI, "extensions"),
             };
 	
 		

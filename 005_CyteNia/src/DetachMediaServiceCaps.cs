@@ -1,3 +1,4 @@
+using CSTAXmled3Codec = CyteNia.j;
 namespace CyteNia {
 using System;
 using System.Xml;
@@ -46,22 +47,22 @@ public class DetachMediaServiceCaps : XBComplexType, XBPrintable
 	/// differs from this one.
 	/// </summary>
 	public static readonly XBQualifiedName XSD_TYPE =
-		new XBQualifiedName (CSTAXmled3Codec.STR_CSTAXMLEd3, CSTAXmled3Codec.STR_DETACHMEDIASERVICECAPS);
+		new XBQualifiedName (_call_detail_record.NS_URI, CSTAXmled3Codec.STR_DETACHMEDIASERVICECAPS);
 	/// <summary>
 	/// Expected child element names in schema order. decodeContent indexes this array by position,
 	/// so entries must stay in the same order as its checks and as encodeContent.
 	/// </summary>
 	protected static object[] particleInfo=
 		{
-			new XBQualifiedName(CSTAXmled3Codec.STR_CSTAXMLEd3, CSTAXmled3Codec.STR_ALERTING),
-			new XBQualifiedName(CSTAXmled3Codec.STR_CSTAXMLEd3, CSTAXmled3Codec.STR_CONNECTED),
-			new XBQualifiedName(CSTAXmled3Codec.STR_CSTAXMLEd3, CSTAXmled3Codec.STR_FAIL),
-			new XBQualifiedName(CSTAXmled3Codec.STR_CSTAXMLEd3, CSTAXmled3Codec.STR_HOLD),
-			new XBQualifiedName(CSTAXmled3Codec.STR_CSTAXMLEd3, CSTAXmled3Codec.STR_QUEUED),
-			new XBQualifiedName(CSTAXmled3Codec.STR_CSTAXMLEd3, CSTAXmled3Codec.STR_PRIVATEDATA),
-			new XBQualifiedName(CSTAXmled3Codec.STR_CSTAXMLEd3, CSTAXmled3Codec.STR_PRIVATEDATAINACK),
-			new XBQualifiedName(CSTAXmled3Codec.STR_CSTAXMLEd3, CSTAXmled3Codec.STR_DEVICEIDONLY),
-			new XBQualifiedName(CSTAXmled3Codec.STR_CSTAXMLEd3, CSTAXmled3Codec.STR_ACKMODELMULTISTEP)
+			new XBQualifiedName(_call_detail_record.NS_URI, CSTAXmled3Codec.STR_ALERTING),
+			new XBQualifiedName(_call_detail_record.NS_URI, CSTAXmled3Codec.STR_CONNECTED),
+			new XBQualifiedName(_call_detail_record.NS_URI, CSTAXmled3Codec.STR_FAIL),
+			new XBQualifiedName(_call_detail_record.NS_URI, CSTAXmled3Codec.STR_HOLD),
+			new XBQualifiedName(_call_detail_record.NS_URI, CSTAXmled3Codec.STR_QUEUED),
+			new XBQualifiedName(_call_detail_record.NS_URI, CSTAXmled3Codec.STR_PRIVATEDATA),
+			new XBQualifiedName(_call_detail_record.NS_URI, CSTAXmled3Codec.STR_PRIVATEDATAINACK),
+			new XBQualifiedName(_call_detail_record.NS_URI, CSTAXmled3Codec.STR_DEVICEIDONLY),
+			new XBQualifiedName(_call_detail_record.NS_URI, CSTAXmled3Codec.STR_ACKMODELMULTISTEP)
 		};
 
 	/**

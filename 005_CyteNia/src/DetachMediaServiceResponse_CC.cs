@@ -1,3 +1,4 @@
+using CSTAXmled3Codec = CyteNia.j;
 namespace CyteNia {
 using System.Xml;
 using System.IO;
@@ -21,7 +22,7 @@ public class DetachMediaServiceResponse_CC : XBDocumentCodec, XBPrintable
 
 	protected static object[] particleInfo=
 		{
-			new XBQualifiedName(CSTAXmled3Codec.STR_CSTAXMLEd3, CSTAXmled3Codec.STR_DETACHMEDIASERVICERESPONSE)
+			new XBQualifiedName(_csta.NS_URI, CSTAXmled3Codec.STR_DETACHMEDIASERVICERESPONSE)
 		};
 
 	/**

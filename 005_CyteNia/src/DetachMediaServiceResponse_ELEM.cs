@@ -1,13 +1,9 @@
 namespace CyteNia {
-	using Com.Garlabex.Csta;
 	using CyteNia;
 	using System;
 	using System.Xml;
 	using System.IO;
-	using com.garlabex.xbinder.typeinfo;
 	using com.garlabex.xbinder.runtime;
-	using com.garlabex.util;
-	using com.garlabex.asn1j.runtime;
 
 	/// <summary>
 	/// Holds the reply to detaching a media service; its only content is the optional 'extensions'
@@ -18,8 +14,8 @@ namespace CyteNia {
 		protected CSTACommonArguments extensions;
 		public DetachMediaServiceResponse_ELEM() : base() {
 		}
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "DetachMediaServiceResponse");
-		protected static Object[] particleInfo = {new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")};
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (_accept_call.NS_URI, "DetachMediaServiceResponse");
+		protected static Object[] particleInfo = {new XBQualifiedName(_accept_call.NS_URI, "extensions")};
 		public CSTACommonArguments getExtensions() {
 			// Unset is signalled by null, so callers should test isSetExtensions first rather than
 			// catch this exception.

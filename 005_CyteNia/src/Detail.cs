@@ -1,14 +1,10 @@
 namespace CyteNia {
-	using Com.Garlabex.Csta;
 	using CyteNia;
 	using System;
 	using System.Xml;
 	using System.IO;
 	using System.Collections.Generic;
-	using com.garlabex.xbinder.typeinfo;
 	using com.garlabex.xbinder.runtime;
-	using com.garlabex.util;
-	using com.garlabex.asn1j.runtime;
 
 	/// <summary>
 	/// Free-form fault detail: it keeps every foreign attribute and accepts no child elements, so

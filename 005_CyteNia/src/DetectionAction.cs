@@ -1,11 +1,7 @@
 namespace CyteNia {
-	using Com.Garlabex.Csta;
 	using CyteNia;
 	using System;
-	using com.garlabex.xbinder.typeinfo;
 	using com.garlabex.xbinder.runtime;
-	using com.garlabex.util;
-	using com.garlabex.asn1j.runtime;
 
 	/// <summary>
 	/// Closed set of two values; instances are the shared static fields, so reference comparison

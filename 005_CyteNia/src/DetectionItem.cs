@@ -1,13 +1,9 @@
 namespace CyteNia {
-	using Com.Garlabex.Csta;
 	using CyteNia;
 	using System;
 	using System.Xml;
 	using System.IO;
-	using com.garlabex.xbinder.typeinfo;
 	using com.garlabex.xbinder.runtime;
-	using com.garlabex.util;
-	using com.garlabex.asn1j.runtime;
 
 	/// <summary>
 	/// Pairs a destination condition with the action to take; both child elements are required and
@@ -19,8 +15,8 @@ namespace CyteNia {
 		protected DetectionAction detectionAction;
 		public DetectionItem() : base() {
 		}
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "DetectionItem");
-		protected static Object[] particleInfo = {new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "destinationCondition"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "detectionAction")};
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (_csta.NS_URI, "DetectionItem");
+		protected static Object[] particleInfo = {new XBQualifiedName(_csta.NS_URI, "destinationCondition"), new XBQualifiedName(_csta.NS_URI, "detectionAction")};
 		public DestinationCondition getDestinationCondition() {
 			if (destinationCondition == null) throw new XBException ("Optional element 'destinationCondition' not set");
 			return this.destinationCondition;

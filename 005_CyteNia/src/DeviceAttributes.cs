@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Xml;
 using System.Runtime;
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 
 
@@ -74,7 +73,7 @@ public class DeviceAttributes : XBComplexType, XBPrintable
      * is represented by this class.
      */
     public static readonly XBQualifiedName XSD_TYPE =
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "DeviceAttributes");
+        new XBQualifiedName(_csta.NS_URI, "DeviceAttributes");
 
 
     /// <summary>
@@ -82,12 +81,12 @@ public class DeviceAttributes : XBComplexType, XBPrintable
     /// order, one match per element, so an element that arrives out of order is not matched.
     /// </summary>
     protected static object [] particleInfo = new object [] {
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "mediaAccessDevice"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "routeingDevice"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "groupACD"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "groupHunt"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "groupPick"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "groupUser")
+        new XBQualifiedName(_csta.NS_URI, "mediaAccessDevice"),
+        new XBQualifiedName(_csta.NS_URI, "routeingDevice"),
+        new XBQualifiedName(_csta.NS_URI, "groupACD"),
+        new XBQualifiedName(_csta.NS_URI, "groupHunt"),
+        new XBQualifiedName(_csta.NS_URI, "groupPick"),
+        new XBQualifiedName(_csta.NS_URI, "groupUser")
     };
 
     /**

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Xml;
 using System.Runtime;
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 
 
@@ -31,7 +30,7 @@ public class DeviceCapsChangedCaps : XBComplexType, XBPrintable
      * is represented by this class.
      */
     public static readonly XBQualifiedName XSD_TYPE =
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "DeviceCapsChangedCaps");
+        new XBQualifiedName(_call_detail_record.NS_URI, "DeviceCapsChangedCaps");
 
 
     /// <summary>
@@ -39,8 +38,8 @@ public class DeviceCapsChangedCaps : XBComplexType, XBPrintable
     /// input.
     /// </summary>
     protected static object [] particleInfo = new object [] {
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "cause"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateData")
+        new XBQualifiedName(_call_detail_record.NS_URI, "cause"),
+        new XBQualifiedName(_call_detail_record.NS_URI, "privateData")
     };
 
 

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Xml;
 using System.Runtime;
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 
 
@@ -21,7 +20,7 @@ public class DeviceCapsChangedEvent_CC : XBDocumentCodec, XBPrintable
 
 
     protected static object [] particleInfo = new object [] {
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "DeviceCapsChangedEvent")
+        new XBQualifiedName(_csta.NS_URI, "DeviceCapsChangedEvent")
     };
 
 

@@ -1,3 +1,4 @@
+using static com.garlabex.xbinder.runtime.XBConstants;
 using System;
 using com.garlabex.xbinder.runtime;
 using System.Xml;
@@ -18,7 +19,7 @@ namespace CyteNia {
         protected bool elementEmpty;
 
         public static readonly XBQualifiedName XSD_TYPE =
-          new XBQualifiedName("http://www.csta.CyteNia.org/2005/DeviceCapsChangedEvent",
+          new XBQualifiedName(_accept_call.NS_URI,
                               "DeviceCapsChangedEvent");
         protected string monitorCrossRefID;
         protected SubjectDeviceID device;
@@ -29,10 +30,10 @@ namespace CyteNia {
         /// The indexes 0 to 3 follow the schema order of the children, and decodeContent matches
         /// them in that order. Reordering this array changes which element each step accepts.
         /// </summary>
-        protected static object[] particleInfo = { new XBQualifiedName("http://www.csta.CyteNia.org/2005/DeviceCapsChangedEvent","monitorCrossRefID"),
-                                                 new XBQualifiedName("http://www.csta.CyteNia.org/2005/DeviceCapsChangedEvent","device"),
-                                                 new XBQualifiedName("http://www.csta.CyteNia.org/2005/DeviceCapsChangedEvent","cause"),
-                                                 new XBQualifiedName("http://www.csta.CyteNia.org/2005/DeviceCapsChangedEvent","extensions") };
+        protected static object[] particleInfo = { new XBQualifiedName(_accept_call.NS_URI,"monitorCrossRefID"),
+                                                 new XBQualifiedName(_accept_call.NS_URI,"device"),
+                                                 new XBQualifiedName(_accept_call.NS_URI,"cause"),
+                                                 new XBQualifiedName(_accept_call.NS_URI,"extensions") };
 
         /**
          * Gets the value of the monitorCrossRefID property.

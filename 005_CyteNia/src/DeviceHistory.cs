@@ -1,3 +1,4 @@
+using static com.garlabex.xbinder.runtime.XBConstants;
 using System;
 using System.Collections.Generic;
 using com.garlabex.xbinder.runtime;
@@ -15,7 +16,7 @@ namespace CyteNia {
         protected bool elementEmpty;
 
         public static readonly XBQualifiedName XSD_TYPE =
-          new XBQualifiedName("http://www.csta.CyteNia.org/2005/DeviceCapsChangedEvent",
+          new XBQualifiedName(_accept_call.NS_URI,
                               "DeviceHistory");
         /// <summary>
         /// A null value means the list was never set. Either accessor creates an empty list on
@@ -23,7 +24,7 @@ namespace CyteNia {
         /// </summary>
         protected IList<DeviceHistoryListItem> deviceHistoryListItem;
 
-        protected static object[] particleInfo = { new XBQualifiedName("http://www.csta.CyteNia.org/2005/DeviceCapsChangedEvent","deviceHistoryListItem")                                                 };
+        protected static object[] particleInfo = { new XBQualifiedName(_accept_call.NS_URI,"deviceHistoryListItem")                                                 };
 
         /**
          * Gets value that will contain the value associated with this field. Since

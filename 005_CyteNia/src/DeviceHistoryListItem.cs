@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
-using Com.Garlabex.Asn1.Runtime;
 
 namespace CyteNia
 {
@@ -20,7 +19,7 @@ namespace CyteNia
 		/// </summary>
 		public static readonly XBQualifiedName XSD_TYPE =
 			new XBQualifiedName (
-				"http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+				j.fl(279008748),
 				"xmled:DeviceHistoryListItem");
 
 		/// <summary>
@@ -29,11 +28,11 @@ namespace CyteNia
 		/// changes which element each branch accepts.
 		/// </summary>
 		protected static Object[] particleInfo = {
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+			new XBQualifiedName(_accept_call.NS_URI,
 								"oldDeviceID"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+			new XBQualifiedName(_accept_call.NS_URI,
 								"eventCause"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+			new XBQualifiedName(_accept_call.NS_URI,
 								"oldConnectionID")};
 
 		/// <summary>

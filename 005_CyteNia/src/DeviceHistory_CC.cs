@@ -18,7 +18,7 @@ namespace CyteNia {
         /// </summary>
         public XBContext _xbContext = new XBContext();
 
-        protected static object[] particleInfo = { new XBQualifiedName("http://www.csta.CyteNia.org/2005/DeviceCapsChangedEvent","deviceHistory") };
+        protected static object[] particleInfo = { new XBQualifiedName(_accept_call.NS_URI,"deviceHistory") };
 
         /**
          * Gets the value of the deviceHistory property.

@@ -21,7 +21,7 @@ public class DeviceIDFormat : XBComplexType, XBPrintable
     /// xsi:type attribute is needed.
     /// </summary>
     public static readonly XBQualifiedName XSD_TYPE =
-        new XBQualifiedName ("http://www.garlabex.com/csta/xmled3.2.2", "DeviceIDFormat");
+        new XBQualifiedName (_call_detail_record.NS_URI, "DeviceIDFormat");
 
 
 
@@ -821,37 +821,37 @@ public class DeviceIDFormat : XBComplexType, XBPrintable
     /// inserting an entry means changing every index in decodeContent to match.
     /// </summary>
     protected static object[] particleInfo = {
-      new XBQualifiedName ("http://www.garlabex.com/csta/xmled3.2.2", "dialableDigitsAsterix"),
-      new XBQualifiedName ("http://www.garlabex.com/csta/xmled3.2.2", "dialableDigitsHash"),
-      new XBQualifiedName ("http://www.garlabex.com/csta/xmled3.2.2", "dialableDigitsABCD"),
-      new XBQualifiedName ("http://www.garlabex.com/csta/xmled3.2.2", "dialableDigitsExclamation"),
-      new XBQualifiedName ("http://www.garlabex.com/csta/xmled3.2.2", "dialableDigitsP"),
-      new XBQualifiedName ("http://www.garlabex.com/csta/xmled3.2.2", "dialableDigitsT"),
-      new XBQualifiedName ("http://www.garlabex.com/csta/xmled3.2.2", "dialableDigitsComma"),
-      new XBQualifiedName ("http://www.garlabex.com/csta/xmled3.2.2", "dialableDigitsW"),
-      new XBQualifiedName ("http://www.garlabex.com/csta/xmled3.2.2", "dialableDigitsAt"),
-      new XBQualifiedName ("http://www.garlabex.com/csta/xmled3.2.2", "dialableDigitsDollar"),
-      new XBQualifiedName ("http://www.garlabex.com/csta/xmled3.2.2", "dialableDigitsSemicolon"),
-      new XBQualifiedName ("http://www.garlabex.com/csta/xmled3.2.2", "sFReprExclamation"),
-      new XBQualifiedName ("http://www.garlabex.com/csta/xmled3.2.2", "sFReprEt"),
-      new XBQualifiedName ("http://www.garlabex.com/csta/xmled3.2.2", "sFReprSlash"),
-      new XBQualifiedName ("http://www.garlabex.com/csta/xmled3.2.2", "sFReprPercent"),
-      new XBQualifiedName ("http://www.garlabex.com/csta/xmled3.2.2", "sFReprNM"),
-      new XBQualifiedName ("http://www.garlabex.com/csta/xmled3.2.2", "sFReprGeneric"),
-      new XBQualifiedName ("http://www.garlabex.com/csta/xmled3.2.2", "sFReprImplicitTON"),
-      new XBQualifiedName ("http://www.garlabex.com/csta/xmled3.2.2", "sFReprPubTONUnkown"),
-      new XBQualifiedName ("http://www.garlabex.com/csta/xmled3.2.2", "sFReprPubTONInternal"),
-      new XBQualifiedName ("http://www.garlabex.com/csta/xmled3.2.2", "sFReprPubTONNational"),
-      new XBQualifiedName ("http://www.garlabex.com/csta/xmled3.2.2", "sFReprPubTONSubscriber"),
-      new XBQualifiedName ("http://www.garlabex.com/csta/xmled3.2.2", "sFReprPubTONAbbreviated"),
-      new XBQualifiedName ("http://www.garlabex.com/csta/xmled3.2.2", "sFReprPriTONUnknown"),
-      new XBQualifiedName ("http://www.garlabex.com/csta/xmled3.2.2", "sFReprPriTONLevel3"),
-      new XBQualifiedName ("http://www.garlabex.com/csta/xmled3.2.2", "sFReprPriTONLevel2"),
-      new XBQualifiedName ("http://www.garlabex.com/csta/xmled3.2.2", "sFReprPriTONLevel1"),
-      new XBQualifiedName ("http://www.garlabex.com/csta/xmled3.2.2", "sFReprPriTONLocal"),
-      new XBQualifiedName ("http://www.garlabex.com/csta/xmled3.2.2", "sFReprPriTONAbbreviated"),
-      new XBQualifiedName ("http://www.garlabex.com/csta/xmled3.2.2", "sFReprOther"),
-      new XBQualifiedName ("http://www.garlabex.com/csta/xmled3.2.2", "deviceNumber")
+      new XBQualifiedName (_call_detail_record.NS_URI, "dialableDigitsAsterix"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "dialableDigitsHash"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "dialableDigitsABCD"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "dialableDigitsExclamation"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "dialableDigitsP"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "dialableDigitsT"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "dialableDigitsComma"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "dialableDigitsW"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "dialableDigitsAt"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "dialableDigitsDollar"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "dialableDigitsSemicolon"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "sFReprExclamation"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "sFReprEt"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "sFReprSlash"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "sFReprPercent"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "sFReprNM"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "sFReprGeneric"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "sFReprImplicitTON"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "sFReprPubTONUnkown"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "sFReprPubTONInternal"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "sFReprPubTONNational"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "sFReprPubTONSubscriber"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "sFReprPubTONAbbreviated"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "sFReprPriTONUnknown"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "sFReprPriTONLevel3"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "sFReprPriTONLevel2"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "sFReprPriTONLevel1"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "sFReprPriTONLocal"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "sFReprPriTONAbbreviated"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "sFReprOther"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "deviceNumber")
     };
 
     /// <summary>

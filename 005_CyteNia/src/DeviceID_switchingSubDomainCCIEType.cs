@@ -1,6 +1,5 @@
 using System;
 using com.garlabex.xbinder.runtime;
-using Com.Garlabex.Asn1.Runtime;
 
 
 namespace CyteNia

@@ -18,12 +18,12 @@ namespace CyteNia {
         // Data Members
         protected IList<DeviceList_device> device;
         // Type information
-        public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "DeviceList");
+        public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "DeviceList");
         /// <summary>
         /// Index 0 is the qualified name of the repeated device element matched in decodeContent.
         /// </summary>
         protected static object[] particleInfo = {
-            new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "device")
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "device")
         };
 		
         /// <summary>

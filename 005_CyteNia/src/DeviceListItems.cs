@@ -17,12 +17,12 @@ namespace CyteNia {
         // Data Members
         protected IList<DeviceID> device;
         // Type information
-        public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "DeviceListItems");
+        public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "DeviceListItems");
         /// <summary>
         /// Index 0 is the qualified name of the repeated device element.
         /// </summary>
         protected static object[] particleInfo = {
-            new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "device")
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "device")
         };
 		
         /// <summary>

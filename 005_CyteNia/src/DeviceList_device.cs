@@ -32,18 +32,18 @@ namespace CyteNia {
         protected bool _set_deviceModelName;
         protected DeviceID nidGroup;
         // Type information
-        public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "DeviceList.device");
+        public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "DeviceList.device");
         /// <summary>
         /// Indexes 0 to 5 follow the schema sequence order that decodeContent requires: deviceID,
         /// deviceCategory, namedDeviceTypes, deviceAttributes, deviceModelName, nidGroup.
         /// </summary>
         protected static object[] particleInfo = {
-            new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "deviceID"),
-            new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "deviceCategory"),
-            new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "namedDeviceTypes"),
-            new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "deviceAttributes"),
-            new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "deviceModelName"),
-            new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "nidGroup")
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "deviceID"),
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "deviceCategory"),
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "namedDeviceTypes"),
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "deviceAttributes"),
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "deviceModelName"),
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "nidGroup")
         };
 		
         /// <summary>

@@ -65,14 +65,14 @@ public class DeviceMaintEvtsList : XBComplexType, XBPrintable
 
 
 
-	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "deviceMaintEvtsList");
+	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI, "deviceMaintEvtsList");
 
 
 	/// <summary>
 	/// Index order is the order decodeContent matches children; the second child is named
 	/// deviceCapsChanged, unlike the boolean type.
 	/// </summary>
-	protected static Object[] particleInfo = { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "backInService"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "deviceCapsChanged"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "outOfService"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "partiallyInService")
+	protected static Object[] particleInfo = { new XBQualifiedName(_call_detail_record.NS_URI, "backInService"), new XBQualifiedName(_call_detail_record.NS_URI, "deviceCapsChanged"), new XBQualifiedName(_call_detail_record.NS_URI, "outOfService"), new XBQualifiedName(_call_detail_record.NS_URI, "partiallyInService")
 	}
 	;
 

@@ -44,14 +44,14 @@ public class DeviceMaintenanceEvents : XBComplexType, XBPrintable
 
 
 
-	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "deviceMaintenanceEvents");
+	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_agent_busy_event.NS_URI, "deviceMaintenanceEvents");
 
 
 	/// <summary>
 	/// Entry order must match the order decodeContent checks the children, since each is looked up
 	/// by index.
 	/// </summary>
-	protected static Object[] particleInfo = { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "backInService"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "deviceCapabilityChanged"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "outOfService"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "partiallyInService")
+	protected static Object[] particleInfo = { new XBQualifiedName(_agent_busy_event.NS_URI, "backInService"), new XBQualifiedName(_agent_busy_event.NS_URI, "deviceCapabilityChanged"), new XBQualifiedName(_agent_busy_event.NS_URI, "outOfService"), new XBQualifiedName(_agent_busy_event.NS_URI, "partiallyInService")
 	}
 	;
 

@@ -36,10 +36,10 @@ public class DeviceMediaInfoList : XBComplexType, XBPrintable
 
 
 
-	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "deviceMediaInfoList");
+	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_agent_busy_event.NS_URI, "deviceMediaInfoList");
 
 
-	protected static Object[] particleInfo = { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "deviceMediaInfo")
+	protected static Object[] particleInfo = { new XBQualifiedName(_agent_busy_event.NS_URI, "deviceMediaInfo")
 	}
 	;
 

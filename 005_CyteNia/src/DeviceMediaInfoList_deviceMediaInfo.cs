@@ -24,11 +24,11 @@ namespace CyteNia {
 
 
         public static readonly XBQualifiedName XSD_TYPE =
-          new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "DeviceMediaInfoList_deviceMediaInfoType");
+          new XBQualifiedName(_agent_busy_event.NS_URI, "DeviceMediaInfoList_deviceMediaInfoType");
 
         protected static Object[] particleInfo = new Object[] {
-          new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "mediaStreamID"),
-          new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "connectionInformation")
+          new XBQualifiedName(_agent_busy_event.NS_URI, "mediaStreamID"),
+          new XBQualifiedName(_agent_busy_event.NS_URI, "connectionInformation")
         };
 
 

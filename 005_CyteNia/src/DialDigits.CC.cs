@@ -27,7 +27,7 @@ namespace CyteNia {
 
 
         protected static Object[] particleInfo = new Object[] {
-          new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "dialDigits")
+          new XBQualifiedName(_csta.NS_URI, "dialDigits")
         };
 
 

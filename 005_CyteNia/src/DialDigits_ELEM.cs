@@ -27,13 +27,13 @@ namespace CyteNia {
 
 
         public static readonly XBQualifiedName XSD_TYPE =
-          new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "DialDigitsType");
+          new XBQualifiedName(_accept_call.NS_URI, "DialDigitsType");
 
         protected static Object[] particleInfo = new Object[] {
-          new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "diallingConnection"),
-          new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "diallingSequence"),
-          new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "correlatorData"),
-          new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")
+          new XBQualifiedName(_accept_call.NS_URI, "diallingConnection"),
+          new XBQualifiedName(_accept_call.NS_URI, "diallingSequence"),
+          new XBQualifiedName(_accept_call.NS_URI, "correlatorData"),
+          new XBQualifiedName(_accept_call.NS_URI, "extensions")
         };
 
 

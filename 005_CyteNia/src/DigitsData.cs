@@ -2,7 +2,7 @@ namespace CyteNia {
 
 using System;
 
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
 
 /// <summary>
 /// Holds one DigitsData element: a required DigitsDetected string of at most 64 characters, then
@@ -25,7 +25,7 @@ public class DigitsData: XBComplexType, XBPrintable {
     }
 
     public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(
-        "http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+        j.fl(279008748),
         "DigitsData"
     );
 
@@ -34,9 +34,9 @@ public class DigitsData: XBComplexType, XBPrintable {
     /// 2 are optional.
     /// </summary>
     protected static System.Object[] particleInfo = new System.Object[] {
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "DigitsDetected"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "DigitsDuration"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "DigitsPauseDuration"),
+        new XBQualifiedName(_csta.NS_URI, "DigitsDetected"),
+        new XBQualifiedName(_csta.NS_URI, "DigitsDuration"),
+        new XBQualifiedName(_csta.NS_URI, "DigitsPauseDuration"),
     };
 
     /**

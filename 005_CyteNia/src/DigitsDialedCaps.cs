@@ -2,7 +2,7 @@ namespace CyteNia {
 
 using System;
 
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
 
 /// <summary>
 /// Holds seven optional boolean capability flags for a dialed-digits report. Each flag has a
@@ -45,7 +45,7 @@ public class DigitsDialedCaps: XBComplexType, XBPrintable {
     }
 
     public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(
-        "http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+        j.fl(279008748),
         "DigitsDialedCaps"
     );
 
@@ -54,13 +54,13 @@ public class DigitsDialedCaps: XBComplexType, XBPrintable {
     /// any subset may appear, as long as it keeps this order.
     /// </summary>
     protected static System.Object[] particleInfo = new System.Object[] {
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ServicesPermitted"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "NetwCallingDevice"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "NetwCalledDevice"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "DiallingConnectionInfo"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "CallCharacteristics"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "LanguagePreferences"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "PrivateData"),
+        new XBQualifiedName(_call_detail_record.NS_URI, "ServicesPermitted"),
+        new XBQualifiedName(_call_detail_record.NS_URI, "NetwCallingDevice"),
+        new XBQualifiedName(_call_detail_record.NS_URI, "NetwCalledDevice"),
+        new XBQualifiedName(_call_detail_record.NS_URI, "DiallingConnectionInfo"),
+        new XBQualifiedName(_call_detail_record.NS_URI, "CallCharacteristics"),
+        new XBQualifiedName(_call_detail_record.NS_URI, "LanguagePreferences"),
+        new XBQualifiedName(_call_detail_record.NS_URI, "PrivateData"),
     };
 
     /**

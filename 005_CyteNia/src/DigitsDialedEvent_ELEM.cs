@@ -1,7 +1,6 @@
 namespace CyteNia {
     using System;
     using System.Xml;
-    using com.garlabex.asn1j.runtime;
     using com.garlabex.xbinder.runtime;
 
     // === DigitsDialedEvent_ELEM ==========================
@@ -16,7 +15,7 @@ namespace CyteNia {
 
         // XSD type info - derived types will need to modify this value
         public readonly static XBQualifiedName XSD_TYPE =
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "DigitsDialedEvent");
+            new XBQualifiedName(_accept_call.NS_URI, "DigitsDialedEvent");
 
         protected string monitorCrossRefID;
         protected ConnectionID dialingConnection;
@@ -40,39 +39,39 @@ namespace CyteNia {
         // Information about each element's particle
         protected static Object[] particleInfo = {
             // 0
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "MonitorCrossRefID"),
+            new XBQualifiedName(_accept_call.NS_URI, "MonitorCrossRefID"),
             // 1
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "dialingConnection"),
+            new XBQualifiedName(_accept_call.NS_URI, "dialingConnection"),
             // 2
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "dialingDevice"),
+            new XBQualifiedName(_accept_call.NS_URI, "dialingDevice"),
             // 3
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "dialingSequence"),
+            new XBQualifiedName(_accept_call.NS_URI, "dialingSequence"),
             // 4
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "localConnectionInfo"),
+            new XBQualifiedName(_accept_call.NS_URI, "localConnectionInfo"),
             // 5
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "correlatorData"),
+            new XBQualifiedName(_accept_call.NS_URI, "correlatorData"),
             // 6
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "cause"),
+            new XBQualifiedName(_accept_call.NS_URI, "cause"),
             // 7
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "servicesPermitted"),
+            new XBQualifiedName(_accept_call.NS_URI, "servicesPermitted"),
             // 8
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "networkCallingDevice"),
+            new XBQualifiedName(_accept_call.NS_URI, "networkCallingDevice"),
             // 9
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "networkCalledDevice"),
+            new XBQualifiedName(_accept_call.NS_URI, "networkCalledDevice"),
             // 10
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "associatedCallingDevice"),
+            new XBQualifiedName(_accept_call.NS_URI, "associatedCallingDevice"),
             // 11
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "associatedCalledDevice"),
+            new XBQualifiedName(_accept_call.NS_URI, "associatedCalledDevice"),
             // 12
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "dialingConnectionInfo"),
+            new XBQualifiedName(_accept_call.NS_URI, "dialingConnectionInfo"),
             // 13
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "callCharacteristics"),
+            new XBQualifiedName(_accept_call.NS_URI, "callCharacteristics"),
             // 14
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "callLinkageData"),
+            new XBQualifiedName(_accept_call.NS_URI, "callLinkageData"),
             // 15
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "languagePreferences"),
+            new XBQualifiedName(_accept_call.NS_URI, "languagePreferences"),
             // 16
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")
+            new XBQualifiedName(_accept_call.NS_URI, "extensions")
         };
 
         

@@ -4,7 +4,6 @@ using System.IO;
 using System.Collections.Generic;
 using System.Collections;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
 
 namespace CyteNia
 {
@@ -18,10 +17,10 @@ namespace CyteNia
 
 		public DigitsDurationList(){}
 
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("com.garlabex.csta.xmled3","DigitsDurationList");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_csta.NS_URI,"DigitsDurationList");
 
 		protected static System.Object[] particleInfo = {
-			new XBQualifiedName("com.garlabex.csta.xmled3", "digitsDurationItem")
+			new XBQualifiedName(_csta.NS_URI, "digitsDurationItem")
 		};
 
 		protected System.Collections.Generic.IList<long> digitsDurationItem;

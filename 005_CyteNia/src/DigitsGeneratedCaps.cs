@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using System.IO;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
 
 namespace CyteNia
 {
@@ -16,14 +15,14 @@ namespace CyteNia
 
 		public DigitsGeneratedCaps(){}
 
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("com.garlabex.csta.xmled3","DigitsGeneratedCaps");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI,"DigitsGeneratedCaps");
 
 		// defines elements
 		protected static System.Object[] particleInfo = {
-			new XBQualifiedName("com.garlabex.csta.xmled3", "digitsDurationList"),
-			new XBQualifiedName("com.garlabex.csta.xmled3", "pauseDurationList"),
-			new XBQualifiedName("com.garlabex.csta.xmled3", "connectionInfo"),
-			new XBQualifiedName("com.garlabex.csta.xmled3", "privateData")
+			new XBQualifiedName(_call_detail_record.NS_URI, "digitsDurationList"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "pauseDurationList"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "connectionInfo"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "privateData")
 		};
 
 		protected bool digitsDurationList;

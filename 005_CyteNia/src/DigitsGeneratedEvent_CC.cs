@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using System.IO;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
 
 namespace CyteNia
 {
@@ -21,7 +20,7 @@ namespace CyteNia
 
 		public DigitsGeneratedEvent_CC(){}
 		protected static System.Object[] particleInfo = {
-				new XBQualifiedName("com.garlabex.csta.xmled3", "digitsGeneratedEvent")
+				new XBQualifiedName(_csta.NS_URI, "digitsGeneratedEvent")
 			};
 
 		//accessor methods

@@ -56,14 +56,14 @@ protected bool 		ackModelMultiStep;
 protected bool 		_set_ackModelMultiStep;
 
 
-public readonly static XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "DirectedPickupCallCaps");
+public readonly static XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI, "DirectedPickupCallCaps");
 
 /// <summary>
 /// The element names in the order the schema requires. The index of each entry is the index used by
 /// the matching block in decodeContent.
 /// </summary>
 protected static Object[] particleInfo = {
-  new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "alerting"),new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "hold"),new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "queued"),new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "connected"),new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "correlatorData"),new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "userData"),new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateData"),new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "pickedCallInAck"),new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "pickedCallInfoInAck"),new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateDataInAck"),new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "deviceIDOnly"),new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "supportsOfferedModeOfAlerting"),new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "supportsPrompting"),new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "promptingMode"),new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ackModelMultiStep"),
+  new XBQualifiedName(_call_detail_record.NS_URI, "alerting"),new XBQualifiedName(_call_detail_record.NS_URI, "hold"),new XBQualifiedName(_call_detail_record.NS_URI, "queued"),new XBQualifiedName(_call_detail_record.NS_URI, "connected"),new XBQualifiedName(_call_detail_record.NS_URI, "correlatorData"),new XBQualifiedName(_call_detail_record.NS_URI, "userData"),new XBQualifiedName(_call_detail_record.NS_URI, "privateData"),new XBQualifiedName(_call_detail_record.NS_URI, "pickedCallInAck"),new XBQualifiedName(_call_detail_record.NS_URI, "pickedCallInfoInAck"),new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck"),new XBQualifiedName(_call_detail_record.NS_URI, "deviceIDOnly"),new XBQualifiedName(_call_detail_record.NS_URI, "supportsOfferedModeOfAlerting"),new XBQualifiedName(_call_detail_record.NS_URI, "supportsPrompting"),new XBQualifiedName(_call_detail_record.NS_URI, "promptingMode"),new XBQualifiedName(_call_detail_record.NS_URI, "ackModelMultiStep"),
 }
 
 ;

@@ -28,7 +28,7 @@ namespace CyteNia {
 	
 	  /** Particles for this element's content model. */
 	  protected static Object[] particleInfo = {
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "DirectedPickupCallResponse")
+		new XBQualifiedName (_csta.NS_URI, "DirectedPickupCallResponse")
 	  };
 	
 	  /**

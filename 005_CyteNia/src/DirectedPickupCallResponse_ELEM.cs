@@ -22,7 +22,7 @@ namespace CyteNia {
 	  protected CSTACommonArguments extensions;
 	
 	  /** Namespace-qualified name for this type */
-	  public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3","DirectedPickupCallResponse");
+	  public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (_accept_call.NS_URI,"DirectedPickupCallResponse");
 
 	
 	  /** default constructor. */
@@ -31,9 +31,9 @@ namespace CyteNia {
 	
 	  /** Particles for this classes content model. */
 	  protected static Object[] particleInfo = {
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "pickedCall"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "pickedCallInfo"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")
+		new XBQualifiedName (_accept_call.NS_URI, "pickedCall"),
+		new XBQualifiedName (_accept_call.NS_URI, "pickedCallInfo"),
+		new XBQualifiedName (_accept_call.NS_URI, "extensions")
 	  };
 	
 	  /**

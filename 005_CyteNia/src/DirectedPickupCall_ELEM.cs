@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 namespace CyteNia {
     public class DirectedPickupCall_ELEM : com.garlabex.xbinder.runtime.XBComplexType, com.garlabex.xbinder.runtime.XBPrintable {

@@ -27,7 +27,7 @@ namespace CyteNia {
 	  protected bool _set_offset;
 	
 	  /** Namespace-qualified name for this type */
-	  public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3","DisplayAttribute");
+	  public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (_csta.NS_URI,"DisplayAttribute");
 
 	
 	  /** default constructor. */
@@ -36,10 +36,10 @@ namespace CyteNia {
 	
 	  /** Particles for this classes content model. */
 	  protected static Object[] particleInfo = {
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "displayID"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "physicalBaseRowNumber"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "physicalBaseColumnNumber"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "offset")
+		new XBQualifiedName (_csta.NS_URI, "displayID"),
+		new XBQualifiedName (_csta.NS_URI, "physicalBaseRowNumber"),
+		new XBQualifiedName (_csta.NS_URI, "physicalBaseColumnNumber"),
+		new XBQualifiedName (_csta.NS_URI, "offset")
 	  };
 	
 	  /**

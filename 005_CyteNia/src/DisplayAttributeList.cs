@@ -1,3 +1,5 @@
+using XML = CyteNia.j;
+using XSI = CyteNia.j;
 using System;
 using System.Xml;
 using System.IO;
@@ -34,15 +36,15 @@ public class DisplayAttributeList : XBComplexType, XBPrintable
 
   // Type fields
 
-   public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("urn:ecma:schema:csta-xml-schema-2006", "DisplayAttributeList");
+   public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "DisplayAttributeList");
 
   /** Array containing the XML names of all particles
     * in this type.
     */
   protected static object[] particleInfo = {
-   new XBQualifiedName("urn:ecma:schema:csta-xml-schema-2006", "physicalBaseRowNumber"),
-   new XBQualifiedName("urn:ecma:schema:csta-xml-schema-2006", "physicalBaseColumnNumber"),
-   new XBQualifiedName("urn:ecma:schema:csta-xml-schema-2006", "offset")
+   new XBQualifiedName(_accept_call.NS_URI, "physicalBaseRowNumber"),
+   new XBQualifiedName(_accept_call.NS_URI, "physicalBaseColumnNumber"),
+   new XBQualifiedName(_accept_call.NS_URI, "offset")
   };
 
 

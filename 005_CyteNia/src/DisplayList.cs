@@ -1,3 +1,5 @@
+using XML = CyteNia.j;
+using XSI = CyteNia.j;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -25,13 +27,13 @@ public class DisplayList : XBComplexType, XBPrintable
 
   // Type fields
 
-   public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("urn:ecma:schema:csta-xml-schema-2006", "DisplayList");
+   public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_csta.NS_URI, "DisplayList");
 
   /** Array containing the XML names of all particles
     * in this type.
     */
   protected static object[] particleInfo = {
-   new XBQualifiedName("urn:ecma:schema:csta-xml-schema-2006", "displayListItem")
+   new XBQualifiedName(_csta.NS_URI, "displayListItem")
   };
 
 

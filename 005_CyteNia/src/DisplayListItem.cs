@@ -17,22 +17,22 @@ namespace CyteNia {
 
         public DisplayListItem() {}
 
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2001", "DisplayListItem");
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_csta.NS_URI, "DisplayListItem");
 
         /// <summary>
         /// Expected child element names, in the order the schema sequence requires; decodeContent
         /// indexes them from 0 to 8 and that order must match the order of the decode blocks.
         /// </summary>
         protected static Object[] particleInfo = new Object[]{
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2001", "DisplayID"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2001", "LogicalRows"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2001", "LogicalColumns"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2001", "PhysicalRows"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2001", "PhysicalColumns"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2001", "PhysicalBaseRowNumber"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2001", "PhysicalBaseColumnNumber"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2001", "CharacterSet"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2001", "ContentsOfDisplay")};
+        new XBQualifiedName(_csta.NS_URI, "DisplayID"),
+        new XBQualifiedName(_csta.NS_URI, "LogicalRows"),
+        new XBQualifiedName(_csta.NS_URI, "LogicalColumns"),
+        new XBQualifiedName(_csta.NS_URI, "PhysicalRows"),
+        new XBQualifiedName(_csta.NS_URI, "PhysicalColumns"),
+        new XBQualifiedName(_csta.NS_URI, "PhysicalBaseRowNumber"),
+        new XBQualifiedName(_csta.NS_URI, "PhysicalBaseColumnNumber"),
+        new XBQualifiedName(_csta.NS_URI, "CharacterSet"),
+        new XBQualifiedName(_csta.NS_URI, "ContentsOfDisplay")};
 
         protected String displayID;
         public String getDisplayID() { return displayID; }

@@ -3,11 +3,7 @@ namespace CyteNia {
 	using System.IO;
 	using System.Xml;
 	using com.garlabex.xbinder.runtime;
-	using com.garlabex.util;
-	using com.garlabex.asn1.runtime;
-	using com.garlabex.xmlref.runtime;
 	using System.Xml.Serialization;
-	using Reprise;
 
 	/// <summary> Wrapper class for the DisplayUpdatedCaps schema type.</summary>
 	public class DisplayUpdatedCaps : com.garlabex.xbinder.runtime.XBComplexType, XBPrintable {

@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 using System.Xml;
 
@@ -21,7 +20,7 @@ using System.Xml;
         }
 
         public static readonly XBQualifiedName XSD_TYPE =
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "DisplayUpdatedEvent");
+            new XBQualifiedName(_accept_call.NS_URI, "DisplayUpdatedEvent");
 
 
 
@@ -495,18 +494,18 @@ using System.Xml;
         /// </summary>
         protected static Object[] particleInfo =
 {
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "monitorCrossRefID"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "device"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "displayID"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "logicalRows"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "logicalColumns"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "physicalRows"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "physicalColumns"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "physicalBaseRowNumber"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "physicalBaseColumnNumber"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "characterSet"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "contentsOfDisplay"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")
+        new XBQualifiedName(_accept_call.NS_URI, "monitorCrossRefID"),
+        new XBQualifiedName(_accept_call.NS_URI, "device"),
+        new XBQualifiedName(_accept_call.NS_URI, "displayID"),
+        new XBQualifiedName(_accept_call.NS_URI, "logicalRows"),
+        new XBQualifiedName(_accept_call.NS_URI, "logicalColumns"),
+        new XBQualifiedName(_accept_call.NS_URI, "physicalRows"),
+        new XBQualifiedName(_accept_call.NS_URI, "physicalColumns"),
+        new XBQualifiedName(_accept_call.NS_URI, "physicalBaseRowNumber"),
+        new XBQualifiedName(_accept_call.NS_URI, "physicalBaseColumnNumber"),
+        new XBQualifiedName(_accept_call.NS_URI, "characterSet"),
+        new XBQualifiedName(_accept_call.NS_URI, "contentsOfDisplay"),
+        new XBQualifiedName(_accept_call.NS_URI, "extensions")
 };
 
         protected virtual void validateAttrs(bool[] _attrPresenceFlags)

@@ -1,8 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using Reprise;
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 namespace CyteNia
 {
@@ -18,7 +16,7 @@ public class DivertedEvent_CC : XBDocumentCodec, XBPrintable {
   
   public XBContext _xbContext = new XBContext();
   protected static object[] particleInfo = new object [] {
-    new XBQualifiedName("divertedEvent", "http://www.ecma-international.org/standards/ecma-323/csta/ed3"),
+    new XBQualifiedName(_csta.NS_URI, j.fl(279008748)),
   };
 
 

@@ -4,7 +4,6 @@ namespace CyteNia
    using System.Xml;
    using System.IO;
    using com.garlabex.xbinder.runtime;
-   using CyteNia.Constants;
    
    /// <summary>
    /// Data-binding class for one diverted-call event element. Fields are read and written in the
@@ -73,7 +72,7 @@ namespace CyteNia
       
       protected CSTACommonArguments extensions;
 
-      public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "DivertedEvent_ELEM");
+      public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (_accept_call.NS_URI, "DivertedEvent_ELEM");
    
       /// <summary>
       /// Indexed by position in decodeContent. The order here is the only order of child elements
@@ -81,31 +80,31 @@ namespace CyteNia
       /// decodeContent to match.
       /// </summary>
       protected static object[] particleInfo = new object[] {
-         new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "monitorCrossRefID"),
-         new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "connection"),
-         new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "divertingDevice"),
-         new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "newDestination"),
-         new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "callingDevice"),
-         new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "calledDevice"),
-         new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "lastRedirectionDevice"),
-         new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "localConnectionInfo"),
-         new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "correlatorData"),
-         new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "userData"),
-         new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "cause"),
-         new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "servicesPermitted"),
-         new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "mediaCallCharacteristics"),
-         new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "callCharacteristics"),
-         new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "connectionInfo"),
-         new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "networkCallingDevice"),
-         new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "networkCalledDevice"),
-         new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "associatedCallingDevice"),
-         new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "associatedCalledDevice"),
-         new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "callLinkageData"),
-         new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "subjectOfCall"),
-         new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "messageInfo"),
-         new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "languagePreferences"),
-         new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "deviceHistory"),
-         new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions") };
+         new XBQualifiedName (_accept_call.NS_URI, "monitorCrossRefID"),
+         new XBQualifiedName (_accept_call.NS_URI, "connection"),
+         new XBQualifiedName (_accept_call.NS_URI, "divertingDevice"),
+         new XBQualifiedName (_accept_call.NS_URI, "newDestination"),
+         new XBQualifiedName (_accept_call.NS_URI, "callingDevice"),
+         new XBQualifiedName (_accept_call.NS_URI, "calledDevice"),
+         new XBQualifiedName (_accept_call.NS_URI, "lastRedirectionDevice"),
+         new XBQualifiedName (_accept_call.NS_URI, "localConnectionInfo"),
+         new XBQualifiedName (_accept_call.NS_URI, "correlatorData"),
+         new XBQualifiedName (_accept_call.NS_URI, "userData"),
+         new XBQualifiedName (_accept_call.NS_URI, "cause"),
+         new XBQualifiedName (_accept_call.NS_URI, "servicesPermitted"),
+         new XBQualifiedName (_accept_call.NS_URI, "mediaCallCharacteristics"),
+         new XBQualifiedName (_accept_call.NS_URI, "callCharacteristics"),
+         new XBQualifiedName (_accept_call.NS_URI, "connectionInfo"),
+         new XBQualifiedName (_accept_call.NS_URI, "networkCallingDevice"),
+         new XBQualifiedName (_accept_call.NS_URI, "networkCalledDevice"),
+         new XBQualifiedName (_accept_call.NS_URI, "associatedCallingDevice"),
+         new XBQualifiedName (_accept_call.NS_URI, "associatedCalledDevice"),
+         new XBQualifiedName (_accept_call.NS_URI, "callLinkageData"),
+         new XBQualifiedName (_accept_call.NS_URI, "subjectOfCall"),
+         new XBQualifiedName (_accept_call.NS_URI, "messageInfo"),
+         new XBQualifiedName (_accept_call.NS_URI, "languagePreferences"),
+         new XBQualifiedName (_accept_call.NS_URI, "deviceHistory"),
+         new XBQualifiedName (_accept_call.NS_URI, "extensions") };
    
    public DivertedEvent_ELEM ()
    {
@@ -139,7 +138,7 @@ namespace CyteNia
       public ConnectionID getConnection ()
       {
          if (this.connection == null)
-            throw new XBException (Constants.Constants.IllegalAccessException);
+            throw new XBException (Constants.IllegalAccessException);
          return this.connection;
       }
 
@@ -158,7 +157,7 @@ namespace CyteNia
          get
          {
             if (this.connection == null)
-               throw new XBException (Constants.Constants.IllegalAccessException);
+               throw new XBException (Constants.IllegalAccessException);
             return this.connection;
          }
          set
@@ -170,7 +169,7 @@ namespace CyteNia
       public SubjectDeviceID getDivertingDevice ()
       {
          if (this.divertingDevice == null)
-            throw new XBException (Constants.Constants.IllegalAccessException);
+            throw new XBException (Constants.IllegalAccessException);
          return this.divertingDevice;
       }
 
@@ -189,7 +188,7 @@ namespace CyteNia
          get
          {
             if (this.divertingDevice == null)
-               throw new XBException (Constants.Constants.IllegalAccessException);
+               throw new XBException (Constants.IllegalAccessException);
             return this.divertingDevice;
          }
          set
@@ -201,7 +200,7 @@ namespace CyteNia
       public SubjectDeviceID getNewDestination ()
       {
          if (this.newDestination == null)
-            throw new XBException (Constants.Constants.IllegalAccessException);
+            throw new XBException (Constants.IllegalAccessException);
          return this.newDestination;
       }
 
@@ -220,7 +219,7 @@ namespace CyteNia
          get
          {
             if (this.newDestination == null)
-               throw new XBException (Constants.Constants.IllegalAccessException);
+               throw new XBException (Constants.IllegalAccessException);
             return this.newDestination;
          }
          set
@@ -232,7 +231,7 @@ namespace CyteNia
       public CallingDeviceID getCallingDevice ()
       {
          if (this.callingDevice == null)
-            throw new XBException (Constants.Constants.IllegalAccessException);
+            throw new XBException (Constants.IllegalAccessException);
          return this.callingDevice;
       }
 
@@ -251,7 +250,7 @@ namespace CyteNia
          get
          {
             if (this.callingDevice == null)
-               throw new XBException (Constants.Constants.IllegalAccessException);
+               throw new XBException (Constants.IllegalAccessException);
             return this.callingDevice;
          }
          set
@@ -263,7 +262,7 @@ namespace CyteNia
       public CalledDeviceID getCalledDevice ()
       {
          if (this.calledDevice == null)
-            throw new XBException (Constants.Constants.IllegalAccessException);
+            throw new XBException (Constants.IllegalAccessException);
          return this.calledDevice;
       }
 
@@ -282,7 +281,7 @@ namespace CyteNia
          get
          {
             if (this.calledDevice == null)
-               throw new XBException (Constants.Constants.IllegalAccessException);
+               throw new XBException (Constants.IllegalAccessException);
             return this.calledDevice;
          }
          set
@@ -294,7 +293,7 @@ namespace CyteNia
       public RedirectionDeviceID getLastRedirectionDevice ()
       {
          if (this.lastRedirectionDevice == null)
-            throw new XBException (Constants.Constants.IllegalAccessException);
+            throw new XBException (Constants.IllegalAccessException);
          return this.lastRedirectionDevice;
       }
 
@@ -313,7 +312,7 @@ namespace CyteNia
          get
          {
             if (this.lastRedirectionDevice == null)
-               throw new XBException (Constants.Constants.IllegalAccessException);
+               throw new XBException (Constants.IllegalAccessException);
             return this.lastRedirectionDevice;
          }
          set
@@ -325,7 +324,7 @@ namespace CyteNia
       public LocalConnectionState getLocalConnectionInfo ()
       {
          if (this.localConnectionInfo == null)
-            throw new XBException (Constants.Constants.IllegalAccessException);
+            throw new XBException (Constants.IllegalAccessException);
          return this.localConnectionInfo;
       }
 
@@ -344,7 +343,7 @@ namespace CyteNia
          get
          {
             if (this.localConnectionInfo == null)
-               throw new XBException (Constants.Constants.IllegalAccessException);
+               throw new XBException (Constants.IllegalAccessException);
             return this.localConnectionInfo;
          }
          set
@@ -356,7 +355,7 @@ namespace CyteNia
       public CorrelatorData getCorrelatorData ()
       {
          if (this.correlatorData == null)
-            throw new XBException (Constants.Constants.IllegalAccessException);
+            throw new XBException (Constants.IllegalAccessException);
          return this.correlatorData;
       }
 
@@ -375,7 +374,7 @@ namespace CyteNia
          get
          {
             if (this.correlatorData == null)
-               throw new XBException (Constants.Constants.IllegalAccessException);
+               throw new XBException (Constants.IllegalAccessException);
             return this.correlatorData;
          }
          set
@@ -387,7 +386,7 @@ namespace CyteNia
       public UserData getUserData ()
       {
          if (this.userData == null)
-            throw new XBException (Constants.Constants.IllegalAccessException);
+            throw new XBException (Constants.IllegalAccessException);
          return this.userData;
       }
 
@@ -406,7 +405,7 @@ namespace CyteNia
          get
          {
             if (this.userData == null)
-               throw new XBException (Constants.Constants.IllegalAccessException);
+               throw new XBException (Constants.IllegalAccessException);
             return this.userData;
          }
          set
@@ -418,7 +417,7 @@ namespace CyteNia
       public EventCause getCause ()
       {
          if (this.cause == null)
-            throw new XBException (Constants.Constants.IllegalAccessException);
+            throw new XBException (Constants.IllegalAccessException);
          return this.cause;
       }
 
@@ -437,7 +436,7 @@ namespace CyteNia
          get
          {
             if (this.cause == null)
-               throw new XBException (Constants.Constants.IllegalAccessException);
+               throw new XBException (Constants.IllegalAccessException);
             return this.cause;
          }
          set
@@ -449,7 +448,7 @@ namespace CyteNia
       public ServicesPermitted getServicesPermitted ()
       {
          if (this.servicesPermitted == null)
-            throw new XBException (Constants.Constants.IllegalAccessException);
+            throw new XBException (Constants.IllegalAccessException);
          return this.servicesPermitted;
       }
 
@@ -468,7 +467,7 @@ namespace CyteNia
          get
          {
             if (this.servicesPermitted == null)
-               throw new XBException (Constants.Constants.IllegalAccessException);
+               throw new XBException (Constants.IllegalAccessException);
             return this.servicesPermitted;
          }
          set
@@ -480,7 +479,7 @@ namespace CyteNia
       public MediaCallCharacteristics getMediaCallCharacteristics ()
       {
          if (this.mediaCallCharacteristics == null)
-            throw new XBException (Constants.Constants.IllegalAccessException);
+            throw new XBException (Constants.IllegalAccessException);
          return this.mediaCallCharacteristics;
       }
 
@@ -499,7 +498,7 @@ namespace CyteNia
          get
          {
             if (this.mediaCallCharacteristics == null)
-               throw new XBException (Constants.Constants.IllegalAccessException);
+               throw new XBException (Constants.IllegalAccessException);
             return this.mediaCallCharacteristics;
          }
          set
@@ -511,7 +510,7 @@ namespace CyteNia
       public CallCharacteristics getCallCharacteristics ()
       {
          if (this.callCharacteristics == null)
-            throw new XBException (Constants.Constants.IllegalAccessException);
+            throw new XBException (Constants.IllegalAccessException);
          return this.callCharacteristics;
       }
 
@@ -530,7 +529,7 @@ namespace CyteNia
          get
          {
             if (this.callCharacteristics == null)
-               throw new XBException (Constants.Constants.IllegalAccessException);
+               throw new XBException (Constants.IllegalAccessException);
             return this.callCharacteristics;
          }
          set
@@ -542,7 +541,7 @@ namespace CyteNia
       public ConnectionInformation getConnectionInfo ()
       {
          if (this.connectionInfo == null)
-            throw new XBException (Constants.Constants.IllegalAccessException);
+            throw new XBException (Constants.IllegalAccessException);
          return this.connectionInfo;
       }
 
@@ -561,7 +560,7 @@ namespace CyteNia
          get
          {
             if (this.connectionInfo == null)
-               throw new XBException (Constants.Constants.IllegalAccessException);
+               throw new XBException (Constants.IllegalAccessException);
             return this.connectionInfo;
          }
          set
@@ -573,7 +572,7 @@ namespace CyteNia
       public NetworkCallingDeviceID getNetworkCallingDevice ()
       {
          if (this.networkCallingDevice == null)
-            throw new XBException (Constants.Constants.IllegalAccessException);
+            throw new XBException (Constants.IllegalAccessException);
          return this.networkCallingDevice;
       }
 
@@ -592,7 +591,7 @@ namespace CyteNia
          get
          {
             if (this.networkCallingDevice == null)
-               throw new XBException (Constants.Constants.IllegalAccessException);
+               throw new XBException (Constants.IllegalAccessException);
             return this.networkCallingDevice;
          }
          set
@@ -604,7 +603,7 @@ namespace CyteNia
       public NetworkCalledDeviceID getNetworkCalledDevice ()
       {
          if (this.networkCalledDevice == null)
-            throw new XBException (Constants.Constants.IllegalAccessException);
+            throw new XBException (Constants.IllegalAccessException);
          return this.networkCalledDevice;
       }
 
@@ -623,7 +622,7 @@ namespace CyteNia
          get
          {
             if (this.networkCalledDevice == null)
-               throw new XBException (Constants.Constants.IllegalAccessException);
+               throw new XBException (Constants.IllegalAccessException);
             return this.networkCalledDevice;
          }
          set
@@ -635,7 +634,7 @@ namespace CyteNia
       public AssociatedCallingDeviceID getAssociatedCallingDevice ()
       {
          if (this.associatedCallingDevice == null)
-            throw new XBException (Constants.Constants.IllegalAccessException);
+            throw new XBException (Constants.IllegalAccessException);
          return this.associatedCallingDevice;
       }
 
@@ -654,7 +653,7 @@ namespace CyteNia
          get
          {
             if (this.associatedCallingDevice == null)
-               throw new XBException (Constants.Constants.IllegalAccessException);
+               throw new XBException (Constants.IllegalAccessException);
             return this.associatedCallingDevice;
          }
          set
@@ -666,7 +665,7 @@ namespace CyteNia
       public AssociatedCalledDeviceID getAssociatedCalledDevice ()
       {
          if (this.associatedCalledDevice == null)
-            throw new XBException (Constants.Constants.IllegalAccessException);
+            throw new XBException (Constants.IllegalAccessException);
          return this.associatedCalledDevice;
       }
 
@@ -685,7 +684,7 @@ namespace CyteNia
          get
          {
             if (this.associatedCalledDevice == null)
-               throw new XBException (Constants.Constants.IllegalAccessException);
+               throw new XBException (Constants.IllegalAccessException);
             return this.associatedCalledDevice;
          }
          set
@@ -697,7 +696,7 @@ namespace CyteNia
       public CallLinkageData getCallLinkageData ()
       {
          if (this.callLinkageData == null)
-            throw new XBException (Constants.Constants.IllegalAccessException);
+            throw new XBException (Constants.IllegalAccessException);
          return this.callLinkageData;
       }
 
@@ -716,7 +715,7 @@ namespace CyteNia
          get
          {
             if (this.callLinkageData == null)
-               throw new XBException (Constants.Constants.IllegalAccessException);
+               throw new XBException (Constants.IllegalAccessException);
             return this.callLinkageData;
          }
          set
@@ -732,7 +731,7 @@ namespace CyteNia
       public String getSubjectOfCall ()
       {
          if (!this._set_subjectOfCall)
-            throw new XBException (Constants.Constants.IllegalAccessException);
+            throw new XBException (Constants.IllegalAccessException);
          return this.subjectOfCall;
       }
    
@@ -762,7 +761,7 @@ namespace CyteNia
          get
          {
             if (!this._set_subjectOfCall)
-               throw new XBException (Constants.Constants.IllegalAccessException);
+               throw new XBException (Constants.IllegalAccessException);
             return this.subjectOfCall;
          }
          set
@@ -775,7 +774,7 @@ namespace CyteNia
       public MessageInfo getMessageInfo ()
       {
          if (this.messageInfo == null)
-            throw new XBException (Constants.Constants.IllegalAccessException);
+            throw new XBException (Constants.IllegalAccessException);
          return this.messageInfo;
       }
 
@@ -794,7 +793,7 @@ namespace CyteNia
          get
          {
             if (this.messageInfo == null)
-               throw new XBException (Constants.Constants.IllegalAccessException);
+               throw new XBException (Constants.IllegalAccessException);
             return this.messageInfo;
          }
          set
@@ -806,7 +805,7 @@ namespace CyteNia
       public String getLanguagePreferences ()
       {
          if (!this._set_languagePreferences)
-            throw new XBException (Constants.Constants.IllegalAccessException);
+            throw new XBException (Constants.IllegalAccessException);
          return this.languagePreferences;
       }
    
@@ -835,7 +834,7 @@ namespace CyteNia
          get
          {
             if (!this._set_languagePreferences)
-               throw new XBException (Constants.Constants.IllegalAccessException);
+               throw new XBException (Constants.IllegalAccessException);
             return this.languagePreferences;
          }
          set
@@ -848,7 +847,7 @@ namespace CyteNia
       public DeviceHistory getDeviceHistory ()
       {
          if (this.deviceHistory == null)
-            throw new XBException (Constants.Constants.IllegalAccessException);
+            throw new XBException (Constants.IllegalAccessException);
          return this.deviceHistory;
       }
 
@@ -867,7 +866,7 @@ namespace CyteNia
          get
          {
             if (this.deviceHistory == null)
-               throw new XBException (Constants.Constants.IllegalAccessException);
+               throw new XBException (Constants.IllegalAccessException);
             return this.deviceHistory;
          }
          set
@@ -878,7 +877,7 @@ namespace CyteNia
       public CSTACommonArguments getExtensions ()
       {
          if (this.extensions == null)
-            throw new XBException (Constants.Constants.IllegalAccessException);
+            throw new XBException (Constants.IllegalAccessException);
          return this.extensions;
       }
 
@@ -897,7 +896,7 @@ namespace CyteNia
          get
          {
             if (this.extensions == null)
-               throw new XBException (Constants.Constants.IllegalAccessException);
+               throw new XBException (Constants.IllegalAccessException);
             return this.extensions;
          }
          set
@@ -1407,17 +1406,17 @@ namespace CyteNia
          // connection, divertingDevice, newDestination, lastRedirectionDevice and cause are
          // required. A null one stops encoding with the same exception the getters throw.
          if (connection == null)
-            throw new XBException (Constants.Constants.IllegalAccessException);
+            throw new XBException (Constants.IllegalAccessException);
          encoder.encodeStartElement ("connection", _csta.NS_URI, _csta.NS_PREFIX);
          this.connection.encode (encoder, xbContext, null, false);
          encoder.encodeEndElement ();
          if (divertingDevice == null)
-            throw new XBException (Constants.Constants.IllegalAccessException);
+            throw new XBException (Constants.IllegalAccessException);
          encoder.encodeStartElement ("divertingDevice", _csta.NS_URI, _csta.NS_PREFIX);
          this.divertingDevice.encode (encoder, xbContext, null, false);
          encoder.encodeEndElement ();
          if (newDestination == null)
-            throw new XBException (Constants.Constants.IllegalAccessException);
+            throw new XBException (Constants.IllegalAccessException);
          encoder.encodeStartElement ("newDestination", _csta.NS_URI, _csta.NS_PREFIX);
          this.newDestination.encode (encoder, xbContext, null, false);
          encoder.encodeEndElement ();
@@ -1434,7 +1433,7 @@ namespace CyteNia
             encoder.encodeEndElement ();
          }
          if (lastRedirectionDevice == null)
-            throw new XBException (Constants.Constants.IllegalAccessException);
+            throw new XBException (Constants.IllegalAccessException);
          encoder.encodeStartElement ("lastRedirectionDevice", _accept_call.NS_URI, _accept_call.NS_PREFIX);
          this.lastRedirectionDevice.encode (encoder, xbContext, null, false);
          encoder.encodeEndElement ();
@@ -1461,7 +1460,7 @@ namespace CyteNia
             encoder.encodeEndElement ();
          }
          if (cause == null)
-            throw new XBException (Constants.Constants.IllegalAccessException);
+            throw new XBException (Constants.IllegalAccessException);
          encoder.encodeStartElement ("cause", _accept_call.NS_URI, _accept_call.NS_PREFIX);
          tmpDoc = EventCause.encode( this.cause, xbContext);
          encoder.encodeChars (tmpDoc);
@@ -1579,7 +1578,7 @@ namespace CyteNia
             String prefix = reader.Prefix;
             
             /* check for attributes, ignore XML Schema namespace attributes */
-            if (attrNs.CompareTo (Constants.Constants.XMLSchemaInstanceNS) != 0 && attrNs.CompareTo (Constants.Constants.XMLSchemaNS) != 0)
+            if (attrNs.CompareTo (Constants.XMLSchemaInstanceNS) != 0 && attrNs.CompareTo (Constants.XMLSchemaNS) != 0)
                decodeAttr (attrName, attrNs, prefix, attrValue, null, xbContext);
             
             hasMoreAttr = reader.MoveToNextAttribute ();
@@ -1619,9 +1618,9 @@ namespace CyteNia
          // ignoreContent writes xsi:nil set to true and no children, and no required-field checks
          // are made in that case. decode with isNilled then expects the element to be empty.
          if (ignoreContent)
-            encoder.encodeAttr (Constants.Constants.NilElement,
-               Constants.Constants.XMLSchemaInstanceNS, 
-               Constants.Constants.XsiNSPrefix, Constants.Constants.TrueValue);
+            encoder.encodeAttr (Constants.NilElement,
+               Constants.XMLSchemaInstanceNS, 
+               Constants.XsiNSPrefix, Constants.TrueValue);
          else
             encodeContent (encoder, xbContext);
       }
@@ -1640,7 +1639,7 @@ namespace CyteNia
          // monitorCrossRefID is printed with no presence check. A null value writes just the name
          // and the separator.
          _out.Write ("monitorCrossRefID");
-         _out.Write (Constants.Constants.Eq);
+         _out.Write (Constants.Eq);
          _out.WriteLine (this.monitorCrossRefID);
    
          if (connection != null)
@@ -1665,7 +1664,7 @@ namespace CyteNia
          {
             XBUtil.indent (_out, _level);
             _out.Write ("localConnectionInfo");
-            _out.Write (Constants.Constants.Eq);
+            _out.Write (Constants.Eq);
             _out.WriteLine (this.localConnectionInfo);
          }
    
@@ -1681,7 +1680,7 @@ namespace CyteNia
          {
             XBUtil.indent (_out, _level);
             _out.Write ("cause");
-            _out.Write (Constants.Constants.Eq);
+            _out.Write (Constants.Eq);
             _out.WriteLine (this.cause);
          }
    
@@ -1719,7 +1718,7 @@ namespace CyteNia
          {
             XBUtil.indent (_out, _level);
             _out.Write ("subjectOfCall");
-            _out.Write (Constants.Constants.Eq);
+            _out.Write (Constants.Eq);
             _out.WriteLine (this.subjectOfCall);
          }
    
@@ -1730,7 +1729,7 @@ namespace CyteNia
          {
             XBUtil.indent (_out, _level);
             _out.Write ("languagePreferences");
-            _out.Write (Constants.Constants.Eq);
+            _out.Write (Constants.Eq);
             _out.WriteLine (this.languagePreferences);
          }
    
@@ -1752,17 +1751,17 @@ namespace CyteNia
          // _varName must not be null, because its Length is read directly.
          if (_varName.Length != 0) {
             _out.Write (_varName);
-            _out.WriteLine (Constants.Constants.ElementEq);
+            _out.WriteLine (Constants.ElementEq);
          }
          else
-            _out.WriteLine (Constants.Constants.ElementNoEq);
+            _out.WriteLine (Constants.ElementNoEq);
             
          printNamespaces (_out, _level + 1);
          printAttrs (_out, _level + 1);
          printContent (_out, _level + 1);
 
          XBUtil.indent (_out, _level);
-         _out.WriteLine (Constants.Constants.CloseParen);
+         _out.WriteLine (Constants.CloseParen);
       }
    }
 }

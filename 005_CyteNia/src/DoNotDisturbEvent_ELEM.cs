@@ -8,17 +8,17 @@ namespace CyteNia
     public class DoNotDisturbEvent_ELEM : XBComplexType, XBPrintable
     {
         /// <summary>Schema definition type name = {http://www.ecma-international.org/standards/ecma-354/appl_session_esi}DoNotDisturbEvent</summary>
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session_esi", "DoNotDisturbEvent");
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "DoNotDisturbEvent");
 
         /// <summary>Qualified names of the content particles, in schema order</summary>
         protected static object[] particleInfo = new object[]
         {
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session_esi", "monitorCrossRefID"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session_esi", "device"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session_esi", "doNotDisturbOn"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session_esi", "callOrigination"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session_esi", "callingDeviceList"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session_esi", "extensions")
+            new XBQualifiedName(_accept_call.NS_URI, "monitorCrossRefID"),
+            new XBQualifiedName(_accept_call.NS_URI, "device"),
+            new XBQualifiedName(_accept_call.NS_URI, "doNotDisturbOn"),
+            new XBQualifiedName(_accept_call.NS_URI, "callOrigination"),
+            new XBQualifiedName(_accept_call.NS_URI, "callingDeviceList"),
+            new XBQualifiedName(_accept_call.NS_URI, "extensions")
         };
 
         /// <summary>true if this element is empty</summary>

@@ -9,12 +9,12 @@ namespace CyteNia
     public class DoNotDisturbEvent_ELEM_callingDeviceList : XBComplexType, XBPrintable
     {
         /// <summary>Schema definition type name = {http://www.ecma-international.org/standards/ecma-354/appl_session_esi}&lt;anonymous&gt;</summary>
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session_esi", "<anonymous>");
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_csta.NS_URI, "<anonymous>");
 
         /// <summary>Qualified names of the content particles, in schema order</summary>
         protected static object[] particleInfo = new object[]
         {
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session_esi", "callingDevice")
+            new XBQualifiedName(_csta.NS_URI, "callingDevice")
         };
 
         /// <summary>true if this element is empty</summary>

@@ -1,5 +1,3 @@
-using j = com.garlabex.util.UtilStringLiterals;
-using Com.Garlabex.Asn1.Runtime;
 
 using com.garlabex.xbinder.runtime;
 using System;

@@ -2,7 +2,7 @@ namespace CyteNia
 {
 	using System;
 	using System.Xml;
-	using Com.Garlabex.Xbinder.Runtime;
+	using com.garlabex.xbinder.runtime;
 
 
 	// Class containing state for top level DTMFDetectedEvent element
@@ -39,7 +39,7 @@ namespace CyteNia
 
 		// The XML Schema type represented by this class
 		public static readonly XBQualifiedName XSD_TYPE = 
-				new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+				new XBQualifiedName (_accept_call.NS_URI, 
 									"DtmfDetectedEvent");
 
 
@@ -54,19 +54,19 @@ namespace CyteNia
 		protected static Object[] particleInfo = 
 		{
 			// MonitorCrossRefID monitorCrossRefID
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "monitorCrossRefID"),
+			new XBQualifiedName (_accept_call.NS_URI, "monitorCrossRefID"),
 			// ConnectionID overConnection
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "overConnection"),
+			new XBQualifiedName (_accept_call.NS_URI, "overConnection"),
 			// ResourceID resource
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "resource"),
+			new XBQualifiedName (_accept_call.NS_URI, "resource"),
 			// XSDChar60 dtmfChar
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "dtmfChar"),
+			new XBQualifiedName (_accept_call.NS_URI, "dtmfChar"),
 			// EventCause cause
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "cause"),
+			new XBQualifiedName (_accept_call.NS_URI, "cause"),
 			// ServicesPermitted servicesPermitted
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "servicesPermitted"),
+			new XBQualifiedName (_accept_call.NS_URI, "servicesPermitted"),
 			// ExtensionsType extensions
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")
+			new XBQualifiedName (_accept_call.NS_URI, "extensions")
 			};
 
 		////////////////////////////////////////////////

@@ -1,7 +1,7 @@
 namespace CyteNia
 {
 	using System;
-	using Com.Garlabex.Xbinder.Runtime;
+	using com.garlabex.xbinder.runtime;
 
 
 	// Enum indicates whether or not the dynamic call feature is supported.

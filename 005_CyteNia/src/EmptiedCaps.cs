@@ -2,7 +2,7 @@ namespace CyteNia
 {
 	using System;
 	using System.Xml;
-	using Com.Garlabex.Xbinder.Runtime;
+	using com.garlabex.xbinder.runtime;
 
 
 	// This element contains a Boolean value associated with each CallCapabilities flag.
@@ -35,7 +35,7 @@ namespace CyteNia
 
 		// The XML Schema type represented by this class
 		public static readonly XBQualifiedName XSD_TYPE = 
-				new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+				new XBQualifiedName (_call_detail_record.NS_URI, 
 									"EmptiedCaps");
 
 
@@ -50,13 +50,13 @@ namespace CyteNia
 		protected static Object[] particleInfo = 
 		{
 			// Boolean resource
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "resource"),
+			new XBQualifiedName (_call_detail_record.NS_URI, "resource"),
 			// Boolean cause
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "cause"),
+			new XBQualifiedName (_call_detail_record.NS_URI, "cause"),
 			// Boolean servicesPermitted
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "servicesPermitted"),
+			new XBQualifiedName (_call_detail_record.NS_URI, "servicesPermitted"),
 			// Boolean privateData
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateData")
+			new XBQualifiedName (_call_detail_record.NS_URI, "privateData")
 			};
 
 		////////////////////////////////////////////////

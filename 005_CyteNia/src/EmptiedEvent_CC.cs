@@ -17,7 +17,7 @@ public class EmptiedEvent_CC : XBDocumentCodec, XBPrintable
   protected EmptiedEvent_ELEM emptiedEvent;
   public XBContext _xbContext = new XBContext();
 	protected static object[] particleInfo = {
-		new XBQualifiedName("http://www.ecma.ch/standards/ecma-323/csta/ed3", "EmptiedEvent")
+		new XBQualifiedName(_csta.NS_URI, "EmptiedEvent")
 	};
 
   public EmptiedEvent_ELEM getEmptiedEvent() {

@@ -14,17 +14,17 @@ public class EmptiedEvent_ELEM : XBComplexType, XBPrintable
   }
 
   public static readonly XBQualifiedName XSD_TYPE =
-      new XBQualifiedName("http://www.ecma.ch/standards/ecma-323/csta/ed3", "EmptiedEvent_ELEM");
+      new XBQualifiedName(_accept_call.NS_URI, "EmptiedEvent_ELEM");
   
   protected bool elementEmpty;
 
 	protected static object[] particleInfo = {
-		new XBQualifiedName("http://www.ecma.ch/standards/ecma-323/csta/ed3", "monitorCrossRefID"), 
-		new XBQualifiedName("http://www.ecma.ch/standards/ecma-323/csta/ed3", "overConnection"), 
-		new XBQualifiedName("http://www.ecma.ch/standards/ecma-323/csta/ed3", "resource"), 
-		new XBQualifiedName("http://www.ecma.ch/standards/ecma-323/csta/ed3", "cause"), 
-		new XBQualifiedName("http://www.ecma.ch/standards/ecma-323/csta/ed3", "servicesPermitted"),
-		new XBQualifiedName("http://www.ecma.ch/standards/ecma-323/csta/ed3", "extensions")
+		new XBQualifiedName(_accept_call.NS_URI, "monitorCrossRefID"), 
+		new XBQualifiedName(_accept_call.NS_URI, "overConnection"), 
+		new XBQualifiedName(_accept_call.NS_URI, "resource"), 
+		new XBQualifiedName(_accept_call.NS_URI, "cause"), 
+		new XBQualifiedName(_accept_call.NS_URI, "servicesPermitted"),
+		new XBQualifiedName(_accept_call.NS_URI, "extensions")
 	};
 
 

@@ -17,7 +17,7 @@ public class Enqueue_CC : XBDocumentCodec, XBPrintable
   protected Enqueue_ELEM enqueue;
   public XBContext _xbContext = new XBContext();
 	protected static object[] particleInfo = {
-		new XBQualifiedName("http://www.ecma.ch/standards/ecma-323/csta/ed3", "Enqueue")
+		new XBQualifiedName(_enqueue.NS_URI, "Enqueue")
 	};
 
   public Enqueue_ELEM getEnqueue() {

@@ -13,14 +13,14 @@ namespace CyteNia
     protected bool elementEmpty = false;
 
     public static readonly XBQualifiedName XSD_TYPE =
-      new XBQualifiedName (_enqueue.NS_URI, "Enqueue");
+      new XBQualifiedName (_accept_call.NS_URI, "Enqueue");
 
     /// <summary>
     /// Expected child element names in schema order; decodeContent indexes this array by position,
     /// so reordering it changes which element each step accepts.
     /// </summary>
     protected static Object[] particleInfo = new Object[] {
-      new XBQualifiedName (_enqueue.NS_URI, "overConnection"), new XBQualifiedName (_enqueue.NS_URI, "message"), new XBQualifiedName (_enqueue.NS_URI, "resource"), new XBQualifiedName (_enqueue.NS_URI, "text"), new XBQualifiedName (_enqueue.NS_URI, "extensions")
+      new XBQualifiedName (_accept_call.NS_URI, "overConnection"), new XBQualifiedName (_accept_call.NS_URI, "message"), new XBQualifiedName (_accept_call.NS_URI, "resource"), new XBQualifiedName (_accept_call.NS_URI, "text"), new XBQualifiedName (_accept_call.NS_URI, "extensions")
     };
 
     /// <summary>

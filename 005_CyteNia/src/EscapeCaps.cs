@@ -21,14 +21,14 @@ namespace CyteNia
         protected bool _set_swFunctionSupportsSending;
         protected bool swFunctionSupportsReceiving;
         protected bool _set_swFunctionSupportsReceiving;
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.csta.org/messages", "EscapeCapsType");
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI, "EscapeCapsType");
         public EscapeCaps()
         {
         }
         // member decl list member boolean privateDataInAck of 0..1
         // member decl list member boolean swFunctionSupportsSending of 0..1
         // member decl list member boolean swFunctionSupportsReceiving of 0..1
-        protected static System.Object[] particleInfo = new System.Object[] { new XBQualifiedName("http://www.csta.org/messages", "privateDataInAck"), new XBQualifiedName("http://www.csta.org/messages", "swFunctionSupportsSending"), new XBQualifiedName("http://www.csta.org/messages", "swFunctionSupportsReceiving") };
+        protected static System.Object[] particleInfo = new System.Object[] { new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck"), new XBQualifiedName(_call_detail_record.NS_URI, "swFunctionSupportsSending"), new XBQualifiedName(_call_detail_record.NS_URI, "swFunctionSupportsReceiving") };
 
         // Get method for boolean privateDataInAck
         public bool getPrivateDataInAck()

@@ -1,3 +1,4 @@
+using static com.garlabex.xbinder.runtime.XBConstants;
 using System;
 using System.Xml;
 using System.IO;
@@ -17,8 +18,8 @@ public class EscapeRegisterAbortCaps : XBComplexType, XBPrintable {
     protected bool privateDataInAck;
     protected bool _set_privateDataInAck;
     public EscapeRegisterAbortCaps() {}
-    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.garlabex.com/csta3/messaging", "EscapeRegisterAbortCaps");
-    protected static Object[] particleInfo = { new XBQualifiedName("http://www.garlabex.com/csta3/messaging", "privateData"), new XBQualifiedName("http://www.garlabex.com/csta3/messaging", "privateDataInAck") };
+    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI, "EscapeRegisterAbortCaps");
+    protected static Object[] particleInfo = { new XBQualifiedName(_call_detail_record.NS_URI, "privateData"), new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck") };
     public bool getPrivateData() {
         if (!_set_privateData) {
             throw new XBException( "Element privateData is not set" );

@@ -15,7 +15,7 @@ public class EscapeRegisterAbort_CC : XBDocumentCodec, XBPrintable {
     /// </summary>
     public XBContext _xbContext = new XBContext();
     public EscapeRegisterAbort_CC() {}
-    protected static Object[] particleInfo = { new XBQualifiedName("http://www.garlabex.com/csta3/messaging", "escapeRegisterAbort") };
+    protected static Object[] particleInfo = { new XBQualifiedName(_csta.NS_URI, "escapeRegisterAbort") };
     public EscapeRegisterAbort_ELEM getEscapeRegisterAbort() {
         if (escapeRegisterAbort==(EscapeRegisterAbort_ELEM)null) {
             throw new XBException( "Element escapeRegisterAbort is not set" );

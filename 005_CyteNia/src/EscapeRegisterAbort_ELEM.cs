@@ -1,3 +1,4 @@
+using static com.garlabex.xbinder.runtime.XBConstants;
 using System;
 using System.Xml;
 using System.IO;
@@ -15,8 +16,8 @@ public class EscapeRegisterAbort_ELEM : XBComplexType, XBPrintable {
     protected String escapeRegisterID;
     protected CSTACommonArguments extensions;
     public EscapeRegisterAbort_ELEM() {}
-    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.garlabex.com/csta3/messaging", "EscapeRegisterAbort.ELEM");
-    protected static Object[] particleInfo = { new XBQualifiedName("http://www.garlabex.com/csta3/messaging", "escapeRegisterID"), new XBQualifiedName("http://www.garlabex.com/csta3/messaging", "extensions") };
+    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "EscapeRegisterAbort.ELEM");
+    protected static Object[] particleInfo = { new XBQualifiedName(_accept_call.NS_URI, "escapeRegisterID"), new XBQualifiedName(_accept_call.NS_URI, "extensions") };
     public String getEscapeRegisterID() {
         return escapeRegisterID;
     }

@@ -24,12 +24,12 @@ namespace CyteNia
         public EscapeRegisterCancelCaps () {
         }
 
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_csta.NS_URI,"EscapeRegisterCancelCaps");
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI,"EscapeRegisterCancelCaps");
 
         protected static Object[] particleInfo = 
         {
-          new XBQualifiedName(_csta.NS_URI,"privateData"),
-          new XBQualifiedName(_csta.NS_URI,"privateDataInAck")
+          new XBQualifiedName(_call_detail_record.NS_URI,"privateData"),
+          new XBQualifiedName(_call_detail_record.NS_URI,"privateDataInAck")
         };
 
         /// <summary>

@@ -17,14 +17,14 @@ namespace CyteNia
         public EscapeRegisterCancelResponse_ELEM () {
         }
 
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_csta.NS_URI,"EscapeRegisterCancelResponse");
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI,"EscapeRegisterCancelResponse");
 
         /// <summary>
         /// A single particle, so decodeContent checks only index 0.
         /// </summary>
         protected static Object[] particleInfo = 
         {
-          new XBQualifiedName(_csta.NS_URI,"extensions")
+          new XBQualifiedName(_accept_call.NS_URI,"extensions")
         };
 
         /// <summary>

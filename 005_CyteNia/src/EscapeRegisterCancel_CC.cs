@@ -15,7 +15,7 @@ public class EscapeRegisterCancel_CC : XBDocumentCodec, XBPrintable {
     /// </summary>
     public XBContext _xbContext = new XBContext();
     public EscapeRegisterCancel_CC() {}
-    protected static Object[] particleInfo = { new XBQualifiedName("http://www.garlabex.com/csta3/messaging", "escapeRegisterCancel") };
+    protected static Object[] particleInfo = { new XBQualifiedName(_csta.NS_URI, "escapeRegisterCancel") };
     public EscapeRegisterCancel_ELEM getEscapeRegisterCancel() {
         if (escapeRegisterCancel==(EscapeRegisterCancel_ELEM)null) {
             throw new XBException( "Element escapeRegisterCancel is not set" );

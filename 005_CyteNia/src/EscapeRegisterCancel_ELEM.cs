@@ -22,7 +22,7 @@ namespace CyteNia
         public EscapeRegisterCancel_ELEM () {
         }
 
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_csta.NS_URI,"EscapeRegisterCancel");
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI,"EscapeRegisterCancel");
 
         /// <summary>
         /// Index order matches the schema sequence; decodeContent checks particleInfo[0] before
@@ -30,8 +30,8 @@ namespace CyteNia
         /// </summary>
         protected static Object[] particleInfo = 
         {
-          new XBQualifiedName(_csta.NS_URI,"escapeRegisterID"),
-          new XBQualifiedName(_csta.NS_URI,"extensions")
+          new XBQualifiedName(_accept_call.NS_URI,"escapeRegisterID"),
+          new XBQualifiedName(_accept_call.NS_URI,"extensions")
         };
 
         public string getEscapeRegisterID() {

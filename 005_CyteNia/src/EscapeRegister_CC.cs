@@ -18,7 +18,7 @@ namespace CyteNia
 		public XBContext _xbContext = new XBContext();
 		// member decl list member EscapeRegister_ELEM escapeRegister of 1..1
 		// member decl list member EscapeRegister_ELEM escapeRegister of 1..1
-		protected static System.Object[]particleInfo = new System.Object[] {new XBQualifiedName("http://www.csta.org/messages", "EscapeRegister")};
+		protected static System.Object[]particleInfo = new System.Object[] {new XBQualifiedName(_csta.NS_URI, "EscapeRegister")};
 		// Get method for EscapeRegister_ELEM escapeRegister
 		public EscapeRegister_ELEM getEscapeRegister()
 		{

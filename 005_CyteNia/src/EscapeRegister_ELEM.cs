@@ -1,3 +1,4 @@
+using static com.garlabex.xbinder.runtime.XBConstants;
 using System;
 using System.Xml;
 using System.IO;
@@ -11,8 +12,8 @@ public class EscapeRegister_ELEM : XBComplexType, XBPrintable {
     protected bool elementEmpty;
     protected CSTACommonArguments extensions;
     public EscapeRegister_ELEM() {}
-    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.garlabex.com/csta3/messaging", "EscapeRegister.ELEM");
-    protected static Object[] particleInfo = { new XBQualifiedName("http://www.garlabex.com/csta3/messaging", "extensions") };
+    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "EscapeRegister.ELEM");
+    protected static Object[] particleInfo = { new XBQualifiedName(_accept_call.NS_URI, "extensions") };
     public CSTACommonArguments getExtensions() {
         // Reading an unset child throws rather than returning null, so callers should test
         // isSetExtensions first.

@@ -1,9 +1,7 @@
 using System;
 using System.Xml;
 using System.IO;
-using Reprise;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1j.runtime;
 
 namespace CyteNia {
     public class EscapeResponse_ELEM : XBComplexType, XBPrintable {

@@ -18,7 +18,7 @@ namespace CyteNia
 		public XBContext _xbContext = new XBContext();
 		// member decl list member Escape_ELEM escape of 1..1
 		// member decl list member Escape_ELEM escape of 1..1
-		protected static System.Object[]particleInfo = new System.Object[] {new XBQualifiedName("http://www.csta.org/messages", "Escape")};
+		protected static System.Object[]particleInfo = new System.Object[] {new XBQualifiedName(_csta.NS_URI, "Escape")};
 		// Get method for Escape_ELEM escape
 		public Escape_ELEM getEscape()
 		{

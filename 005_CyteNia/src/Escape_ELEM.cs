@@ -19,14 +19,14 @@ namespace CyteNia
 		protected bool _set_escapeRegisterID;
 		protected CSTASecurityData security;
 		protected CSTAPrivateData privateData;
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.csta.org/messages", "EscapeType");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_csta.NS_URI, "EscapeType");
 		public Escape_ELEM()
 		{
 		}
 		// member decl list member String escapeRegisterID of 0..1 escapeRegisterID
 		// member decl list member CSTASecurityData security of 0..1
 		// member decl list member CSTAPrivateData privateData of 1..1
-		protected static System.Object[]particleInfo = new System.Object[] {new XBQualifiedName("http://www.csta.org/messages", "escapeRegisterID"), new XBQualifiedName("http://www.csta.org/messages", "Security"), new XBQualifiedName("http://www.csta.org/messages", "PrivateData")};
+		protected static System.Object[]particleInfo = new System.Object[] {new XBQualifiedName(_csta.NS_URI, "escapeRegisterID"), new XBQualifiedName(_csta.NS_URI, "Security"), new XBQualifiedName(_csta.NS_URI, "PrivateData")};
 		
 		// Get method for String escapeRegisterID
 		public String getEscapeRegisterID()

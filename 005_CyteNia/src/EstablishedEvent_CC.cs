@@ -92,7 +92,7 @@ namespace CyteNia
 			encoder.encodeStartElement((String)_csta.ElementNames[100], _csta.NS_URI, _csta.NS_PREFIX);
 			xbContext.encodeSchemaLocationAttrs(encoder);
 			// Encode child elements
-			this.establishedEvent.encode(encoder, xbContext, (String)null, false);
+			this.establishedEvent.encode(encoder, xbContext, (XBQualifiedName)null, false);
 			encoder.encodeEndElement();
 		} // encode
 		public virtual void print(TextWriter _out, String _varName, int _level) {

@@ -1,3 +1,4 @@
+using _rs_csta = CyteNia.j;
 using System;
 
 namespace CyteNia {
@@ -16,7 +17,7 @@ public class EstablishedEvent_ELEM : com.garlabex.xbinder.runtime.XBComplexType,
     /// </summary>
     public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = 
         new com.garlabex.xbinder.runtime.XBQualifiedName 
-    (_agent_busy_event.NS_URI, "EstablishedEvent-ELEM");
+    (_accept_call.NS_URI, "EstablishedEvent-ELEM");
     /// <summary>
     /// Qualified names of the child elements, in schema sequence order. decodeContent addresses
     /// them by index (0 = monitorCrossRefID … 24 = extensions), so inserting or reordering an entry
@@ -24,31 +25,31 @@ public class EstablishedEvent_ELEM : com.garlabex.xbinder.runtime.XBComplexType,
     /// blocks and the field list.
     /// </summary>
     protected static Object[] particleInfo = new Object[] {
-        new com.garlabex.xbinder.runtime.XBQualifiedName(_agent_busy_event.NS_URI, "monitorCrossRefID"),
-        new com.garlabex.xbinder.runtime.XBQualifiedName(_agent_busy_event.NS_URI, "establishedConnection"),
-        new com.garlabex.xbinder.runtime.XBQualifiedName(_agent_busy_event.NS_URI, "answeringDevice"),
-        new com.garlabex.xbinder.runtime.XBQualifiedName(_agent_busy_event.NS_URI, "callingDevice"),
-        new com.garlabex.xbinder.runtime.XBQualifiedName(_agent_busy_event.NS_URI, "calledDevice"),
-        new com.garlabex.xbinder.runtime.XBQualifiedName(_agent_busy_event.NS_URI, "lastRedirectionDevice"),
-        new com.garlabex.xbinder.runtime.XBQualifiedName(_agent_busy_event.NS_URI, "originatinNIDConnection"),
-        new com.garlabex.xbinder.runtime.XBQualifiedName(_agent_busy_event.NS_URI, "localConnectionInfo"),
-        new com.garlabex.xbinder.runtime.XBQualifiedName(_agent_busy_event.NS_URI, "correlatorData"),
-        new com.garlabex.xbinder.runtime.XBQualifiedName(_agent_busy_event.NS_URI, "userData"),
-        new com.garlabex.xbinder.runtime.XBQualifiedName(_agent_busy_event.NS_URI, "cause"),
-        new com.garlabex.xbinder.runtime.XBQualifiedName(_agent_busy_event.NS_URI, "servicesPermitted"),
-        new com.garlabex.xbinder.runtime.XBQualifiedName(_agent_busy_event.NS_URI, "networkCallingDevice"),
-        new com.garlabex.xbinder.runtime.XBQualifiedName(_agent_busy_event.NS_URI, "networkCalledDevice"),
-        new com.garlabex.xbinder.runtime.XBQualifiedName(_agent_busy_event.NS_URI, "associatedCallingDevice"),
-        new com.garlabex.xbinder.runtime.XBQualifiedName(_agent_busy_event.NS_URI, "associatedCalledDevice"),
-        new com.garlabex.xbinder.runtime.XBQualifiedName(_agent_busy_event.NS_URI, "mediaCallCharacteristics"),
-        new com.garlabex.xbinder.runtime.XBQualifiedName(_agent_busy_event.NS_URI, "callCharacteristics"),
-        new com.garlabex.xbinder.runtime.XBQualifiedName(_agent_busy_event.NS_URI, "establishedConnectionInfo"),
-        new com.garlabex.xbinder.runtime.XBQualifiedName(_agent_busy_event.NS_URI, "callLinkageData"),
-        new com.garlabex.xbinder.runtime.XBQualifiedName(_agent_busy_event.NS_URI, "subjectOfCall"),
-        new com.garlabex.xbinder.runtime.XBQualifiedName(_agent_busy_event.NS_URI, "messageInfo"),
-        new com.garlabex.xbinder.runtime.XBQualifiedName(_agent_busy_event.NS_URI, "languagePreferences"),
-        new com.garlabex.xbinder.runtime.XBQualifiedName(_agent_busy_event.NS_URI, "deviceHistory"),
-        new com.garlabex.xbinder.runtime.XBQualifiedName(_agent_busy_event.NS_URI, "extensions")
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "monitorCrossRefID"),
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "establishedConnection"),
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "answeringDevice"),
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "callingDevice"),
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "calledDevice"),
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "lastRedirectionDevice"),
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "originatinNIDConnection"),
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "localConnectionInfo"),
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "correlatorData"),
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "userData"),
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "cause"),
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "servicesPermitted"),
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "networkCallingDevice"),
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "networkCalledDevice"),
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "associatedCallingDevice"),
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "associatedCalledDevice"),
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "mediaCallCharacteristics"),
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "callCharacteristics"),
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "establishedConnectionInfo"),
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "callLinkageData"),
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "subjectOfCall"),
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "messageInfo"),
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "languagePreferences"),
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "deviceHistory"),
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "extensions")
     }; 
     // Member variables 
     protected bool elementEmpty;

@@ -3,13 +3,7 @@ namespace CyteNia
    using System;
    using System.Xml;
    using System.IO;
-   using com.garlabex.asn1.runtime;
    using com.garlabex.xbinder.runtime;
-   using xbitypes = com.garlabex.xbinder.runtime.xbitypes;
-} // End of namespace CyteNia.
-
-namespace CyteNia
-{
    using com.garlabex.xbinder.runtime;
    
    

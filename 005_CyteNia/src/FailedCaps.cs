@@ -1,9 +1,7 @@
 using System;
 using System.IO;
 using System.Xml;
-using asnspace;
-using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
 namespace CyteNia {
 /// <summary>
 /// Holds fourteen optional yes/no flags. Each has a value field and a _set_ field that records
@@ -1016,7 +1014,7 @@ public class FailedCaps
 	/// needed.
 	/// </summary>
 	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (
-		"http://www.ecma-international.org/standards/ecma-323/csta/ed3", "FailedCaps");
+		j.fl(279008748), "FailedCaps");
 
 	/// <summary>
 	/// Entry i is the element that decodeContent checks at step i. Entries 0 to 13 follow the field
@@ -1024,20 +1022,20 @@ public class FailedCaps
 	/// decodeContent.
 	/// </summary>
 	protected static Object[] particleInfo = {
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "OriginatingNIDConnection"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "UserData"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ServicesPermitted"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "NetwCallingDevice"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "NetwCalledDevice"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "MediaCallCharacteristics"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "CallCharacteristics"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "FailedConnectionInfo"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "SubjectOfCall"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "MessageInfo"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "LanguagePreferences"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "DeviceHistory"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "PrivateData"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "CallIDOnly"),
+		new XBQualifiedName (j.fl(279008748), "OriginatingNIDConnection"),
+		new XBQualifiedName (j.fl(279008748), "UserData"),
+		new XBQualifiedName (j.fl(279008748), "ServicesPermitted"),
+		new XBQualifiedName (j.fl(279008748), "NetwCallingDevice"),
+		new XBQualifiedName (j.fl(279008748), "NetwCalledDevice"),
+		new XBQualifiedName (j.fl(279008748), "MediaCallCharacteristics"),
+		new XBQualifiedName (j.fl(279008748), "CallCharacteristics"),
+		new XBQualifiedName (j.fl(279008748), "FailedConnectionInfo"),
+		new XBQualifiedName (j.fl(279008748), "SubjectOfCall"),
+		new XBQualifiedName (j.fl(279008748), "MessageInfo"),
+		new XBQualifiedName (j.fl(279008748), "LanguagePreferences"),
+		new XBQualifiedName (j.fl(279008748), "DeviceHistory"),
+		new XBQualifiedName (j.fl(279008748), "PrivateData"),
+		new XBQualifiedName (j.fl(279008748), "CallIDOnly"),
 	};
  }
 }

@@ -15,7 +15,7 @@ namespace CyteNia
 
         protected static Object[] particleInfo =
         {
-            new XBQualifiedName("http://www.csta.com/xml/schemas/v3", "failedEvent")
+            new XBQualifiedName(_csta.NS_URI, "failedEvent")
         };
 
         protected FailedEvent_ELEM failedEvent;

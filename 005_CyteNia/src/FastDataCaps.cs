@@ -3,7 +3,6 @@ namespace CyteNia
 	using System;
 	using System.Xml;
 	using com.garlabex.xbinder.runtime;
-	using com.garlabex.asn1.runtime;
 	using System.IO;
 	
 	

@@ -3,7 +3,6 @@ namespace CyteNia
 	using System;
 	using System.Xml;
 	using System.IO;
-	using com.garlabex.asn1j.runtime;
 	using com.garlabex.xbinder.runtime;
 
 	/// <summary>
@@ -24,7 +23,7 @@ namespace CyteNia
 
 
   		protected static object[] particleInfo = {
-    		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "FastDataResponse")};
+    		new XBQualifiedName(_csta.NS_URI, "FastDataResponse")};
 
   		public 
      	FastDataResponse_ELEM getFastDataResponse()

@@ -3,7 +3,6 @@ namespace CyteNia
 	using System;
 	using System.Xml;
 	using System.IO;
-	using com.garlabex.asn1j.runtime;
 	using com.garlabex.xbinder.runtime;
 
 	/// <summary>
@@ -12,7 +11,7 @@ namespace CyteNia
 	/// </summary>
 	public class FastDataResponse_ELEM : XBComplexType , XBPrintable {
   		public static readonly XBQualifiedName  XSD_TYPE = 
-    		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+    		new XBQualifiedName(_accept_call.NS_URI, 
     						    "FastDataResponse-type");
 
   		protected bool elementEmpty;
@@ -25,7 +24,7 @@ namespace CyteNia
 	}
 
   	protected static object[] particleInfo = {
-    	new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")};
+    	new XBQualifiedName(_accept_call.NS_URI, "extensions")};
 
   	public 
   	CSTACommonArguments getExtensions()

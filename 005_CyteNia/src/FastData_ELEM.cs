@@ -243,7 +243,7 @@ public class FastData_ELEM : XBComplexType, XBPrintable
 		
 	}
 	
-	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_csta.NS_URI, "FastData");
+	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "FastData");
 
 	protected System.String ioRegisterReqID;
 	/// <summary>
@@ -262,7 +262,7 @@ public class FastData_ELEM : XBComplexType, XBPrintable
 	/// <summary>
 	/// The index order here matches the element order that decodeContent expects.
 	/// </summary>
-	protected static System.Object[] particleInfo = new System.Object[] {new XBQualifiedName(_csta.NS_URI, "IoRegisterReqID"), new XBQualifiedName(_csta.NS_URI, "Object_"), new XBQualifiedName(_csta.NS_URI, "DataPathType"), new XBQualifiedName(_csta.NS_URI, "DisplayAttribute"), new XBQualifiedName(_csta.NS_URI, "IoData"), new XBQualifiedName(_csta.NS_URI, "Extensions")};
+	protected static System.Object[] particleInfo = new System.Object[] {new XBQualifiedName(_accept_call.NS_URI, "IoRegisterReqID"), new XBQualifiedName(_accept_call.NS_URI, "Object_"), new XBQualifiedName(_accept_call.NS_URI, "DataPathType"), new XBQualifiedName(_accept_call.NS_URI, "DisplayAttribute"), new XBQualifiedName(_accept_call.NS_URI, "IoData"), new XBQualifiedName(_accept_call.NS_URI, "Extensions")};
 
 	public FastData_ELEM()
 	{

@@ -3,7 +3,6 @@ namespace CyteNia
 	using System;
 	using System.Xml;
 	using System.IO;
-	using com.garlabex.asn1j.runtime;
 	using com.garlabex.xbinder.runtime;
 
 	/// <summary>

@@ -53,7 +53,7 @@ namespace CyteNia
                     // Slot 0 must match the very first child element. The element_empty guard is
                     // already known to be true here, but it keeps every block in the same shape:
                     // false short-circuits past namesMatch into the occurrences error.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[0], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[0], nsname, local_name))
                     {
                         // Attributes can only be read while the reader is still on the start tag,
                         // and ReadString moves past it. So schema-location attributes must be
@@ -112,7 +112,7 @@ namespace CyteNia
                     // From here on the element_empty guard is live: if the previous advance found
                     // no element, namesMatch is skipped and the missing-entry error below names
                     // this slot.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[1], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[1], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -139,7 +139,7 @@ namespace CyteNia
                     // Slot 2 writes _getSwitchingFunctionCaps. A repeated slot-1 element fails
                     // this comparison, so a duplicate is rejected rather than overwriting the
                     // earlier value.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[2], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[2], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -166,7 +166,7 @@ namespace CyteNia
                     // Slot 3 writes _getSwitchingFunctionDevices. Both the local name and the
                     // namespace must equal particleInfo[3]; the right local name in another
                     // namespace is still an unexpected element.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[3], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[3], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -192,7 +192,7 @@ namespace CyteNia
                     }
                     // Slot 4 writes switchingFunctionDevices. It is its own required entry and
                     // must come right after the slot-3 element.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[4], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[4], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -218,7 +218,7 @@ namespace CyteNia
                     }
                     // Slot 5 writes changeSystemStatusFilter, the first of the system-status
                     // entries that run through slot 10.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[5], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[5], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -244,7 +244,7 @@ namespace CyteNia
                     }
                     // Slot 6 writes systemStatusRegister. Reaching this point means slots 0 to 5
                     // have all been assigned.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[6], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[6], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -270,7 +270,7 @@ namespace CyteNia
                     }
                     // Slot 7 writes systemStatusRegisterAbort. If its element is missing, the
                     // slot-8 element arrives here and is reported as unexpected.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[7], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[7], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -296,7 +296,7 @@ namespace CyteNia
                     }
                     // Slot 8 writes systemStatusRegisterCancel and is the ninth child element in
                     // document order.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[8], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[8], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -322,7 +322,7 @@ namespace CyteNia
                     }
                     // Slot 9 writes requestSystemStatus. Its text goes through the same
                     // collapse-then-parse steps, so surrounding whitespace is accepted.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[9], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[9], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -348,7 +348,7 @@ namespace CyteNia
                     }
                     // Slot 10 writes systemStatus, the last of the system-status run; slot 11 must
                     // follow immediately.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[10], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[10], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -374,7 +374,7 @@ namespace CyteNia
                     }
                     // Slot 11 writes switchingFunctionCapsChanged. The order of particleInfo, not
                     // the order of the fields, decides which element is expected here.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[11], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[11], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -400,7 +400,7 @@ namespace CyteNia
                     }
                     // Slot 12 writes switchingFunctionDevsChanged. An element that belongs to any
                     // later slot is refused here rather than stored out of turn.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[12], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[12], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -426,7 +426,7 @@ namespace CyteNia
                     }
                     // Slot 13 writes changeMonitorFilter and opens the monitor entries of slots 13
                     // to 15.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[13], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[13], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -452,7 +452,7 @@ namespace CyteNia
                     }
                     // Slot 14 writes monitorStart. When the content ends before this point, the
                     // error names this entry, not the last one read.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[14], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[14], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -478,7 +478,7 @@ namespace CyteNia
                     }
                     // Slot 15 writes monitorStop. Its value is stored even if monitorStart held
                     // the same number; no cross-field check is made.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[15], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[15], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -504,7 +504,7 @@ namespace CyteNia
                     }
                     // Slot 16 writes snapshotCall and opens the snapshot entries of slots 16 to
                     // 19.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[16], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[16], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -529,7 +529,7 @@ namespace CyteNia
                         }
                     }
                     // Slot 17 writes snapshotDevice and is the eighteenth child element.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[17], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[17], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -555,7 +555,7 @@ namespace CyteNia
                     }
                     // Slot 18 writes snapshotCallData; its position must follow snapshotDevice
                     // exactly.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[18], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[18], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -581,7 +581,7 @@ namespace CyteNia
                     }
                     // Slot 19 writes snapshotDeviceData. It is the last snapshot entry, and slot
                     // 20 must follow.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[19], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[19], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -607,7 +607,7 @@ namespace CyteNia
                     }
                     // Slot 20 writes acceptCall and opens the call-control run that reaches slot
                     // 44.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[20], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[20], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -633,7 +633,7 @@ namespace CyteNia
                     }
                     // Slot 21 writes alternateCall. A second acceptCall element arriving here is
                     // refused as unexpected.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[21], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[21], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -659,7 +659,7 @@ namespace CyteNia
                     }
                     // Slot 22 writes answerCall. Any parse failure here leaves slots 0 to 21
                     // filled and the rest at their prior values.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[22], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[22], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -685,7 +685,7 @@ namespace CyteNia
                     }
                     // Slot 23 writes callBackCallRelated and must be the twenty-fourth child
                     // element.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[23], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[23], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -711,7 +711,7 @@ namespace CyteNia
                     }
                     // Slot 24 writes callBackMessageCallRelated, which is matched separately from
                     // the non-call-related entry at slot 88.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[24], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[24], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -737,7 +737,7 @@ namespace CyteNia
                     }
                     // Slot 25 writes campOnCall; the name pair compared here was captured by the
                     // slot-24 block.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[25], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[25], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -762,7 +762,7 @@ namespace CyteNia
                         }
                     }
                     // Slot 26 writes clearCall; clearConnection in slot 27 may not come first.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[26], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[26], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -788,7 +788,7 @@ namespace CyteNia
                     }
                     // Slot 27 writes clearConnection. If this element is missing, the slot-28
                     // element arrives here and is named in the error.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[27], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[27], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -814,7 +814,7 @@ namespace CyteNia
                     }
                     // Slot 28 writes conferenceCall, which is distinct from
                     // singleStepConferenceCall in slot 42.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[28], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[28], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -839,7 +839,7 @@ namespace CyteNia
                         }
                     }
                     // Slot 29 writes consultationCall and is the thirtieth child element.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[29], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[29], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -865,7 +865,7 @@ namespace CyteNia
                     }
                     // Slot 30 writes deflectCall. Reaching it means thirty values have already
                     // been assigned.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[30], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[30], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -891,7 +891,7 @@ namespace CyteNia
                     }
                     // Slot 31 writes dialDigits. Like every slot, its text must parse as a whole
                     // number even though the name suggests digits.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[31], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[31], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -917,7 +917,7 @@ namespace CyteNia
                     }
                     // Slot 32 writes directedPickupCall; groupPickupCall in slot 33 must come
                     // after it.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[32], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[32], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -943,7 +943,7 @@ namespace CyteNia
                     }
                     // Slot 33 writes groupPickupCall. Swapping it with the slot-32 element makes
                     // slot 32 fail.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[33], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[33], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -968,7 +968,7 @@ namespace CyteNia
                         }
                     }
                     // Slot 34 writes holdCall; retrieveCall is matched much later, at slot 41.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[34], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[34], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -993,7 +993,7 @@ namespace CyteNia
                         }
                     }
                     // Slot 35 writes intrudeCall and is the thirty-sixth child element.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[35], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[35], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -1019,7 +1019,7 @@ namespace CyteNia
                     }
                     // Slot 36 writes joinCall. Content that stops before it raises an occurrences
                     // error naming this entry.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[36], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[36], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -1045,7 +1045,7 @@ namespace CyteNia
                     }
                     // Slot 37 writes makeCall; makePredictiveCall in slot 38 is a separate
                     // required entry.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[37], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[37], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -1071,7 +1071,7 @@ namespace CyteNia
                     }
                     // Slot 38 writes makePredictiveCall. Only an exact match on both name parts is
                     // accepted.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[38], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[38], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -1096,7 +1096,7 @@ namespace CyteNia
                         }
                     }
                     // Slot 39 writes parkCall and is the fortieth child element.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[39], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[39], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -1122,7 +1122,7 @@ namespace CyteNia
                     }
                     // Slot 40 writes reconnectCall; its predecessor is parkCall and its successor
                     // retrieveCall.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[40], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[40], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -1147,7 +1147,7 @@ namespace CyteNia
                         }
                     }
                     // Slot 41 writes retrieveCall. A duplicate reconnectCall element fails here.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[41], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[41], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -1173,7 +1173,7 @@ namespace CyteNia
                     }
                     // Slot 42 writes singleStepConferenceCall. Fields set before it keep their
                     // values if this slot fails.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[42], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[42], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -1199,7 +1199,7 @@ namespace CyteNia
                     }
                     // Slot 43 writes singleStepTransferCall and must precede transferCall at slot
                     // 44.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[43], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[43], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -1225,7 +1225,7 @@ namespace CyteNia
                     }
                     // Slot 44 writes transferCall and closes the call-control run; slot 45
                     // follows.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[44], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[44], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -1251,7 +1251,7 @@ namespace CyteNia
                     }
                     // Slot 45 writes associateData and opens the call-associated entries of slots
                     // 45 to 53.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[45], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[45], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -1277,7 +1277,7 @@ namespace CyteNia
                     }
                     // Slot 46 writes cancelTelephonyTone; generateTelephonyTone comes two slots
                     // later.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[46], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[46], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -1302,7 +1302,7 @@ namespace CyteNia
                         }
                     }
                     // Slot 47 writes generateDigits and is the forty-eighth child element.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[47], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[47], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -1328,7 +1328,7 @@ namespace CyteNia
                     }
                     // Slot 48 writes generateTelephonyTone. Leading or trailing spaces in its text
                     // are removed before parsing.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[48], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[48], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -1354,7 +1354,7 @@ namespace CyteNia
                     }
                     // Slot 49 writes sendUserInformation and must follow generateTelephonyTone
                     // directly.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[49], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[49], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -1380,7 +1380,7 @@ namespace CyteNia
                     }
                     // Slot 50 writes startDTMFDigitsCollection; its stop counterpart is at slot
                     // 52.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[50], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[50], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -1406,7 +1406,7 @@ namespace CyteNia
                     }
                     // Slot 51 writes startTelephonyTonesCollection. Start and stop entries are
                     // interleaved by kind, not grouped as pairs.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[51], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[51], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -1432,7 +1432,7 @@ namespace CyteNia
                     }
                     // Slot 52 writes stopDTMFDigitsCollection. Moving it before slot 51 makes slot
                     // 51 fail as unexpected.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[52], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[52], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -1458,7 +1458,7 @@ namespace CyteNia
                     }
                     // Slot 53 writes stopTelephonyTonesCollection and closes the call-associated
                     // run.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[53], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[53], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -1484,7 +1484,7 @@ namespace CyteNia
                     }
                     // Slot 54 writes attachMediaService; detachMediaService must follow at slot
                     // 55.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[54], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[54], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -1509,7 +1509,7 @@ namespace CyteNia
                         }
                     }
                     // Slot 55 writes detachMediaService and is the fifty-sixth child element.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[55], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[55], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -1534,7 +1534,7 @@ namespace CyteNia
                         }
                     }
                     // Slot 56 writes routeRegister and opens the routing run of slots 56 to 64.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[56], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[56], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -1560,7 +1560,7 @@ namespace CyteNia
                     }
                     // Slot 57 writes routeRegisterAbort. Its element must follow routeRegister
                     // with nothing between.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[57], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[57], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -1586,7 +1586,7 @@ namespace CyteNia
                     }
                     // Slot 58 writes routeRegisterCancel; as elsewhere, a missing entry is
                     // reported through the element that takes its place.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[58], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[58], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -1612,7 +1612,7 @@ namespace CyteNia
                     }
                     // Slot 59 writes reRoute. The message for a missing entry uses the name
                     // reRoute.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[59], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[59], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -1637,7 +1637,7 @@ namespace CyteNia
                         }
                     }
                     // Slot 60 writes routeEnd and is the sixty-first child element.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[60], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[60], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -1662,7 +1662,7 @@ namespace CyteNia
                         }
                     }
                     // Slot 61 writes routeReject. A second routeEnd element here is refused.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[61], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[61], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -1687,7 +1687,7 @@ namespace CyteNia
                         }
                     }
                     // Slot 62 writes routeRequest; routeSelect and routeUsed follow in that order.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[62], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[62], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -1713,7 +1713,7 @@ namespace CyteNia
                     }
                     // Slot 63 writes routeSelect. Content ending here raises an occurrences error
                     // naming routeSelect.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[63], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[63], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -1738,7 +1738,7 @@ namespace CyteNia
                         }
                     }
                     // Slot 64 writes routeUsed and closes the routing run.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[64], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[64], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -1764,7 +1764,7 @@ namespace CyteNia
                     }
                     // Slot 65 writes buttonPress and precedes the device get and set entries of
                     // slots 66 to 87.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[65], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[65], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -1790,7 +1790,7 @@ namespace CyteNia
                     }
                     // Slot 66 writes _getAuditoryApparatusInfo. The missing-entry message drops
                     // the leading underscore.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[66], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[66], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -1816,7 +1816,7 @@ namespace CyteNia
                     }
                     // Slot 67 writes _getButtonInformation, which is distinct from
                     // _setButtonInformation at slot 78.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[67], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[67], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -1841,7 +1841,7 @@ namespace CyteNia
                         }
                     }
                     // Slot 68 writes _getDisplay and is the sixty-ninth child element.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[68], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[68], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -1867,7 +1867,7 @@ namespace CyteNia
                     }
                     // Slot 69 writes _getHookswitchStatus; the get entries run in the order fixed
                     // by particleInfo, which is not alphabetical.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[69], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[69], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -1892,7 +1892,7 @@ namespace CyteNia
                         }
                     }
                     // Slot 70 writes _getLampInformation; _getLampMode must follow directly.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[70], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[70], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -1918,7 +1918,7 @@ namespace CyteNia
                     }
                     // Slot 71 writes _getLampMode. A repeated _getLampInformation element fails
                     // here.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[71], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[71], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -1943,7 +1943,7 @@ namespace CyteNia
                         }
                     }
                     // Slot 72 writes _getMicrophoneGain and must come before _getMicrophoneMute.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[72], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[72], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -1969,7 +1969,7 @@ namespace CyteNia
                     }
                     // Slot 73 writes _getMicrophoneMute. Fields from slot 74 onward are untouched
                     // if this slot throws.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[73], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[73], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -1995,7 +1995,7 @@ namespace CyteNia
                     }
                     // Slot 74 writes _getMessageWaitingIndicator, which sits between the
                     // microphone and ringer entries.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[74], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[74], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -2020,7 +2020,7 @@ namespace CyteNia
                         }
                     }
                     // Slot 75 writes _getRingerStatus and is the seventy-sixth child element.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[75], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[75], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -2045,7 +2045,7 @@ namespace CyteNia
                         }
                     }
                     // Slot 76 writes _getSpeakerMute; _getSpeakerVolume follows at slot 77.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[76], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[76], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -2071,7 +2071,7 @@ namespace CyteNia
                     }
                     // Slot 77 writes _getSpeakerVolume, the last get entry before the set entries
                     // start.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[77], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[77], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -2097,7 +2097,7 @@ namespace CyteNia
                     }
                     // Slot 78 writes _setButtonInformation and opens the set entries of slots 78
                     // to 87.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[78], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[78], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -2123,7 +2123,7 @@ namespace CyteNia
                     }
                     // Slot 79 writes _setDisplay. Its comparison uses the names captured after
                     // slot 78 advanced.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[79], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[79], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -2148,7 +2148,7 @@ namespace CyteNia
                         }
                     }
                     // Slot 80 writes _setHookswitchStatus and is the eighty-first child element.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[80], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[80], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -2174,7 +2174,7 @@ namespace CyteNia
                     }
                     // Slot 81 writes _setLampMode. The set run has no lamp-information entry, so
                     // this follows _setHookswitchStatus directly.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[81], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[81], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -2200,7 +2200,7 @@ namespace CyteNia
                     }
                     // Slot 82 writes _setMsgWaitingIndicator, placed before the microphone
                     // entries, unlike the get run.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[82], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[82], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -2226,7 +2226,7 @@ namespace CyteNia
                     }
                     // Slot 83 writes _setMicrophoneGain. A parse failure here keeps slots 0 to 82
                     // assigned.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[83], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[83], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -2251,7 +2251,7 @@ namespace CyteNia
                         }
                     }
                     // Slot 84 writes _setMicrophoneMute and must follow _setMicrophoneGain.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[84], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[84], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -2276,7 +2276,7 @@ namespace CyteNia
                         }
                     }
                     // Slot 85 writes _setRingerStatus and is the eighty-sixth child element.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[85], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[85], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -2302,7 +2302,7 @@ namespace CyteNia
                     }
                     // Slot 86 writes _setSpeakerMute; _setSpeakerVolume is the next and final set
                     // entry of this run.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[86], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[86], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -2328,7 +2328,7 @@ namespace CyteNia
                     }
                     // Slot 87 writes _setSpeakerVolume. Content ending here is an occurrences
                     // error naming it.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[87], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[87], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -2354,7 +2354,7 @@ namespace CyteNia
                     }
                     // Slot 88 writes callBackMessageNonCallRelated and opens the non-call-related
                     // entries up to slot 106.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[88], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[88], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -2380,7 +2380,7 @@ namespace CyteNia
                     }
                     // Slot 89 writes callBackNonCallRelated, which is matched separately from
                     // callBackCallRelated at slot 23.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[89], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[89], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -2405,7 +2405,7 @@ namespace CyteNia
                         }
                     }
                     // Slot 90 writes cancelCallBack and is the ninety-first child element.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[90], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[90], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -2431,7 +2431,7 @@ namespace CyteNia
                     }
                     // Slot 91 writes cancelCallBackMessage. A duplicate cancelCallBack element
                     // fails this match.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[91], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[91], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -2457,7 +2457,7 @@ namespace CyteNia
                     }
                     // Slot 92 writes _getAgentState. This message keeps the leading underscore in
                     // the entry name it reports.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[92], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[92], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -2483,7 +2483,7 @@ namespace CyteNia
                     }
                     // Slot 93 writes _getAutoAnswer; its set counterpart is eight slots later, at
                     // 101.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[93], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[93], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -2508,7 +2508,7 @@ namespace CyteNia
                         }
                     }
                     // Slot 94 writes _getAutoWorkMode and is the ninety-fifth child element.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[94], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[94], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -2534,7 +2534,7 @@ namespace CyteNia
                     }
                     // Slot 95 writes _getCallerIDStatus; only an exact name and namespace match is
                     // accepted.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[95], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[95], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -2560,7 +2560,7 @@ namespace CyteNia
                     }
                     // Slot 96 writes _getDoNotDisturb. If this element is absent, the slot-97
                     // element is reported here as unexpected.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[96], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[96], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -2585,7 +2585,7 @@ namespace CyteNia
                         }
                     }
                     // Slot 97 writes _getForwarding and must precede _getLastNumberDialed.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[97], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[97], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -2611,7 +2611,7 @@ namespace CyteNia
                     }
                     // Slot 98 writes _getLastNumberDialed, which has no set counterpart in the run
                     // that follows.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[98], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[98], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -2637,7 +2637,7 @@ namespace CyteNia
                     }
                     // Slot 99 writes _getRouteingMode, the last get entry; slot 100 starts the
                     // matching set entries.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[99], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[99], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -2662,7 +2662,7 @@ namespace CyteNia
                         }
                     }
                     // Slot 100 writes _setAgentState and is the hundred-and-first child element.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[100], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[100], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -2688,7 +2688,7 @@ namespace CyteNia
                     }
                     // Slot 101 writes _setAutoAnswer. The set entries repeat the get order, minus
                     // last-number-dialed.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[101], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[101], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -2714,7 +2714,7 @@ namespace CyteNia
                     }
                     // Slot 102 writes _setAutoWorkMode; a repeated _setAutoAnswer element fails
                     // here.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[102], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[102], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -2740,7 +2740,7 @@ namespace CyteNia
                     }
                     // Slot 103 writes _setCallerIDStatus. Earlier fields are kept if its text
                     // fails to parse.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[103], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[103], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -2766,7 +2766,7 @@ namespace CyteNia
                     }
                     // Slot 104 writes _setDoNotDisturb and must follow _setCallerIDStatus
                     // directly.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[104], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[104], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -2791,7 +2791,7 @@ namespace CyteNia
                         }
                     }
                     // Slot 105 writes _setForwarding and is the hundred-and-sixth child element.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[105], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[105], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -2816,7 +2816,7 @@ namespace CyteNia
                         }
                     }
                     // Slot 106 writes _setRouteingMode and closes the set entries.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[106], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[106], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -2842,7 +2842,7 @@ namespace CyteNia
                     }
                     // Slot 107 writes backInService and opens the maintenance entries of slots 107
                     // to 110.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[107], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[107], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -2868,7 +2868,7 @@ namespace CyteNia
                     }
                     // Slot 108 writes deviceCapsChanged. Content ending here is reported against
                     // this entry.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[108], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[108], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -2893,7 +2893,7 @@ namespace CyteNia
                         }
                     }
                     // Slot 109 writes outOfService; partiallyInService must follow it.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[109], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[109], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -2919,7 +2919,7 @@ namespace CyteNia
                     }
                     // Slot 110 writes partiallyInService and is the hundred-and-eleventh child
                     // element.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[110], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[110], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -2945,7 +2945,7 @@ namespace CyteNia
                     }
                     // Slot 111 writes ioRegister and opens the register, abort and cancel triple
                     // of slots 111 to 113.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[111], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[111], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -2971,7 +2971,7 @@ namespace CyteNia
                     }
                     // Slot 112 writes ioRegisterAbort. A second ioRegister element here is
                     // unexpected.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[112], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[112], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -2996,7 +2996,7 @@ namespace CyteNia
                         }
                     }
                     // Slot 113 writes ioRegisterCancel and closes that triple.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[113], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[113], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -3022,7 +3022,7 @@ namespace CyteNia
                     }
                     // Slot 114 writes dataPathResumed and opens the data entries running to slot
                     // 123.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[114], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[114], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -3047,7 +3047,7 @@ namespace CyteNia
                         }
                     }
                     // Slot 115 writes dataPathSuspended and must directly follow dataPathResumed.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[115], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[115], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -3072,7 +3072,7 @@ namespace CyteNia
                         }
                     }
                     // Slot 116 writes fastData and is the hundred-and-seventeenth child element.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[116], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[116], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -3098,7 +3098,7 @@ namespace CyteNia
                     }
                     // Slot 117 writes resumeDataPath. It is distinct from dataPathResumed at slot
                     // 114; both are required.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[117], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[117], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -3124,7 +3124,7 @@ namespace CyteNia
                     }
                     // Slot 118 writes sendBroadcastData; sendData and sendMulticastData follow in
                     // that order.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[118], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[118], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -3150,7 +3150,7 @@ namespace CyteNia
                     }
                     // Slot 119 writes sendData. Placing sendMulticastData first makes this slot
                     // fail.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[119], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[119], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -3176,7 +3176,7 @@ namespace CyteNia
                     }
                     // Slot 120 writes sendMulticastData and is the hundred-and-twenty-first child
                     // element.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[120], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[120], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -3201,7 +3201,7 @@ namespace CyteNia
                         }
                     }
                     // Slot 121 writes startDataPath; stopDataPath follows at slot 122.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[121], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[121], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -3226,7 +3226,7 @@ namespace CyteNia
                         }
                     }
                     // Slot 122 writes stopDataPath. Earlier assignments stand if this slot throws.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[122], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[122], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -3251,7 +3251,7 @@ namespace CyteNia
                         }
                     }
                     // Slot 123 writes suspendDataPath and closes the data entries.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[123], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[123], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -3277,7 +3277,7 @@ namespace CyteNia
                     }
                     // Slot 124 writes concatenateMsg and opens the voice entries of slots 124 to
                     // 135.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[124], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[124], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -3302,7 +3302,7 @@ namespace CyteNia
                         }
                     }
                     // Slot 125 writes deleteMsg and is the hundred-and-twenty-sixth child element.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[125], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[125], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -3328,7 +3328,7 @@ namespace CyteNia
                     }
                     // Slot 126 writes playMsg. If it is absent, the queryVoiceAttribute element
                     // reaches this slot and is named in the error.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[126], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[126], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -3353,7 +3353,7 @@ namespace CyteNia
                         }
                     }
                     // Slot 127 writes queryVoiceAttribute; its set counterpart is at slot 132.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[127], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[127], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -3378,7 +3378,7 @@ namespace CyteNia
                         }
                     }
                     // Slot 128 writes recordMsg and must follow queryVoiceAttribute.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[128], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[128], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -3404,7 +3404,7 @@ namespace CyteNia
                     }
                     // Slot 129 writes reposition; whitespace around its number is collapsed before
                     // parsing.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[129], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[129], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -3429,7 +3429,7 @@ namespace CyteNia
                         }
                     }
                     // Slot 130 writes resume and is the hundred-and-thirty-first child element.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[130], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[130], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -3455,7 +3455,7 @@ namespace CyteNia
                     }
                     // Slot 131 writes the field named review, which must directly follow the
                     // element for resume.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[131], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[131], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -3481,7 +3481,7 @@ namespace CyteNia
                     }
                     // Slot 132 writes _setVoiceAttribute. The missing-entry message keeps the
                     // underscore.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[132], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[132], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -3506,7 +3506,7 @@ namespace CyteNia
                         }
                     }
                     // Slot 133 writes stop; suspend follows at slot 134.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[133], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[133], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -3531,7 +3531,7 @@ namespace CyteNia
                         }
                     }
                     // Slot 134 writes suspend. A duplicate stop element fails here.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[134], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[134], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -3556,7 +3556,7 @@ namespace CyteNia
                         }
                     }
                     // Slot 135 writes synthesizeMsg and closes the voice entries.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[135], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[135], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -3582,7 +3582,7 @@ namespace CyteNia
                     }
                     // Slot 136 writes cDRNotification and opens the CDR entries of slots 136 to
                     // 140.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[136], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[136], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -3608,7 +3608,7 @@ namespace CyteNia
                     }
                     // Slot 137 writes cDRReport and is the hundred-and-thirty-eighth child
                     // element.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[137], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[137], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -3634,7 +3634,7 @@ namespace CyteNia
                     }
                     // Slot 138 writes sendStoredCDRs; the transmission start and stop entries
                     // follow.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[138], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[138], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -3659,7 +3659,7 @@ namespace CyteNia
                         }
                     }
                     // Slot 139 writes startCDRTransmission and must precede stopCDRTransmission.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[139], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[139], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -3684,7 +3684,7 @@ namespace CyteNia
                         }
                     }
                     // Slot 140 writes stopCDRTransmission and closes the CDR entries.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[140], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[140], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -3710,7 +3710,7 @@ namespace CyteNia
                     }
                     // Slot 141 writes escapeRegister and opens the escape entries of slots 141 to
                     // 144.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[141], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[141], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -3736,7 +3736,7 @@ namespace CyteNia
                     }
                     // Slot 142 writes escapeRegisterAbort. If it is missing, the
                     // escapeRegisterCancel element is reported here.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[142], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[142], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -3762,7 +3762,7 @@ namespace CyteNia
                     }
                     // Slot 143 writes escapeRegisterCancel and is the hundred-and-forty-fourth
                     // child element.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[143], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[143], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -3787,7 +3787,7 @@ namespace CyteNia
                         }
                     }
                     // Slot 144 writes escape, the last entry before the final slot.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[144], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[144], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();
@@ -3814,7 +3814,7 @@ namespace CyteNia
                     // Slot 145 writes privateDataVersion and is the last required entry; every one
                     // of the 146 slots must have matched to get here. What follows it is decided
                     // by decodeAllContent below.
-                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)this.particleInfo[145], nsname, local_name))
+                    if (element_empty && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[145], nsname, local_name))
                     {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         string content = reader.ReadString();

@@ -1,3 +1,4 @@
+using StringDecoder = CyteNia.j;
 using com.garlabex.xbinder.runtime;
 
 namespace CyteNia

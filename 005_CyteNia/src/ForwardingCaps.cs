@@ -15,29 +15,29 @@ namespace CyteNia
         // XML schema type of this class
         //
         public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName
-            ("CSTAXML-Ed3-13.3.5", "ForwardingCaps");
+            (_call_detail_record.NS_URI, "ForwardingCaps");
 
         // Type information for particles in this class
         //
         protected static object[] particleInfo = {
-            /* [ 0]*/ new XBQualifiedName("CSTAXML-Ed3-13.3.5", "forwardingTypeBusy"),
-            /* [ 1]*/ new XBQualifiedName("CSTAXML-Ed3-13.3.5", "forwardingTypeBusyInt"),
-            /* [ 2]*/ new XBQualifiedName("CSTAXML-Ed3-13.3.5", "forwardingTypeBusyExt"),
-            /* [ 3]*/ new XBQualifiedName("CSTAXML-Ed3-13.3.5", "forwardingTypeDND"),
-            /* [ 4]*/ new XBQualifiedName("CSTAXML-Ed3-13.3.5", "forwardingTypeDNDInt"),
-            /* [ 5]*/ new XBQualifiedName("CSTAXML-Ed3-13.3.5", "forwardingTypeDNDExt"),
-            /* [ 6]*/ new XBQualifiedName("CSTAXML-Ed3-13.3.5", "forwardingTypeNoAns"),
-            /* [ 7]*/ new XBQualifiedName("CSTAXML-Ed3-13.3.5", "forwardingTypeNoAnsInt"),
-            /* [ 8]*/ new XBQualifiedName("CSTAXML-Ed3-13.3.5", "forwardingTypeNoAnsExt"),
-            /* [ 9]*/ new XBQualifiedName("CSTAXML-Ed3-13.3.5", "forwardingTypeImmediate"),
-            /* [10]*/ new XBQualifiedName("CSTAXML-Ed3-13.3.5", "forwardingTypeImmInt"),
-            /* [11]*/ new XBQualifiedName("CSTAXML-Ed3-13.3.5", "forwardingTypeImmExt"),
-            /* [12]*/ new XBQualifiedName("CSTAXML-Ed3-13.3.5", "forwardTo"),
-            /* [13]*/ new XBQualifiedName("CSTAXML-Ed3-13.3.5", "forwardDefaultTypeAndDN"),
-            /* [14]*/ new XBQualifiedName("CSTAXML-Ed3-13.3.5", "forwardDefaultType"),
-            /* [15]*/ new XBQualifiedName("CSTAXML-Ed3-13.3.5", "forwardDefaultDN"),
-            /* [16]*/ new XBQualifiedName("CSTAXML-Ed3-13.3.5", "ringCount"),
-            /* [17]*/ new XBQualifiedName("CSTAXML-Ed3-13.3.5", "privateData")
+            /* [ 0]*/ new XBQualifiedName(_call_detail_record.NS_URI, "forwardingTypeBusy"),
+            /* [ 1]*/ new XBQualifiedName(_call_detail_record.NS_URI, "forwardingTypeBusyInt"),
+            /* [ 2]*/ new XBQualifiedName(_call_detail_record.NS_URI, "forwardingTypeBusyExt"),
+            /* [ 3]*/ new XBQualifiedName(_call_detail_record.NS_URI, "forwardingTypeDND"),
+            /* [ 4]*/ new XBQualifiedName(_call_detail_record.NS_URI, "forwardingTypeDNDInt"),
+            /* [ 5]*/ new XBQualifiedName(_call_detail_record.NS_URI, "forwardingTypeDNDExt"),
+            /* [ 6]*/ new XBQualifiedName(_call_detail_record.NS_URI, "forwardingTypeNoAns"),
+            /* [ 7]*/ new XBQualifiedName(_call_detail_record.NS_URI, "forwardingTypeNoAnsInt"),
+            /* [ 8]*/ new XBQualifiedName(_call_detail_record.NS_URI, "forwardingTypeNoAnsExt"),
+            /* [ 9]*/ new XBQualifiedName(_call_detail_record.NS_URI, "forwardingTypeImmediate"),
+            /* [10]*/ new XBQualifiedName(_call_detail_record.NS_URI, "forwardingTypeImmInt"),
+            /* [11]*/ new XBQualifiedName(_call_detail_record.NS_URI, "forwardingTypeImmExt"),
+            /* [12]*/ new XBQualifiedName(_call_detail_record.NS_URI, "forwardTo"),
+            /* [13]*/ new XBQualifiedName(_call_detail_record.NS_URI, "forwardDefaultTypeAndDN"),
+            /* [14]*/ new XBQualifiedName(_call_detail_record.NS_URI, "forwardDefaultType"),
+            /* [15]*/ new XBQualifiedName(_call_detail_record.NS_URI, "forwardDefaultDN"),
+            /* [16]*/ new XBQualifiedName(_call_detail_record.NS_URI, "ringCount"),
+            /* [17]*/ new XBQualifiedName(_call_detail_record.NS_URI, "privateData")
         };
 
         // Flag that indicates an empty element when true

@@ -1,6 +1,6 @@
+using CSTAXMLEd3Res = CyteNia.j;
 using System.IO;
 using System.Xml;
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 namespace CyteNia
 {
@@ -57,7 +57,7 @@ namespace CyteNia
 			
 		}
 		protected ForwardingEvent_ELEM forwardingEvent;
-		protected static object[] particleInfo = new object[]{new XBQualifiedName(CSTAXMLEd3Res.http___www_csta_org_schema_Event_3_0, CSTAXMLEd3Res.forwardingEvent)};
+		protected static object[] particleInfo = new object[]{new XBQualifiedName(_csta.NS_URI, CSTAXMLEd3Res.forwardingEvent)};
 		
 		public void  decodeDocument(XmlTextReader reader)
 		{

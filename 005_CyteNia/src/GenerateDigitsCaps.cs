@@ -40,21 +40,21 @@ protected bool _set_ackModelMultiStep;
 
 // Type name.
 public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE =
-  new com.garlabex.xbinder.runtime.XBQualifiedName ("Csta2", "GenerateDigitsCaps");
+  new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "GenerateDigitsCaps");
 
 // Information about children needed for parsing.
 protected static object [] particleInfo = {
-  new com.garlabex.xbinder.runtime.XBQualifiedName ("Csta2", "digitModeDTMF"), 
-  new com.garlabex.xbinder.runtime.XBQualifiedName ("Csta2", "digitModePulse"), 
-  new com.garlabex.xbinder.runtime.XBQualifiedName ("Csta2", "toneDuration"), 
-  new com.garlabex.xbinder.runtime.XBQualifiedName ("Csta2", "pulseRate"), 
-  new com.garlabex.xbinder.runtime.XBQualifiedName ("Csta2", "pauseDuration"), 
-  new com.garlabex.xbinder.runtime.XBQualifiedName ("Csta2", "privateData"), 
-  new com.garlabex.xbinder.runtime.XBQualifiedName ("Csta2", "privateDataInAck"), 
-  new com.garlabex.xbinder.runtime.XBQualifiedName ("Csta2", "deviceIDOnly"), 
-  new com.garlabex.xbinder.runtime.XBQualifiedName ("Csta2", "supportsDTMFTonesABCD"), 
-  new com.garlabex.xbinder.runtime.XBQualifiedName ("Csta2", "supportsPauseToneChar"), 
-  new com.garlabex.xbinder.runtime.XBQualifiedName ("Csta2", "ackModelMultiStep")
+  new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "digitModeDTMF"), 
+  new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "digitModePulse"), 
+  new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "toneDuration"), 
+  new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "pulseRate"), 
+  new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "pauseDuration"), 
+  new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "privateData"), 
+  new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "privateDataInAck"), 
+  new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "deviceIDOnly"), 
+  new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "supportsDTMFTonesABCD"), 
+  new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "supportsPauseToneChar"), 
+  new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "ackModelMultiStep")
 };
 
 // Accessor methods for member variables.

@@ -26,7 +26,7 @@ namespace CyteNia
 		protected long pauseDuration;
 		protected bool _set_pauseDuration;
 		protected CSTACommonArguments extensions;
-		public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName("", "");
+		public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "");
 
 
 

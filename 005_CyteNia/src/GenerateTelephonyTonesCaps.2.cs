@@ -1,5 +1,4 @@
 using System;
-using Com.Garlabex.Csta;
 using com.garlabex.xbinder.runtime;
 namespace CyteNia
 {

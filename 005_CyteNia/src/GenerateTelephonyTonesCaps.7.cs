@@ -1,3 +1,4 @@
+using StringPool = CyteNia.j;
 using System;
 
 namespace CyteNia {

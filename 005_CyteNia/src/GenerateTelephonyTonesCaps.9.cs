@@ -1,6 +1,5 @@
 using System.IO;
 using System.Numerics;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace CyteNia

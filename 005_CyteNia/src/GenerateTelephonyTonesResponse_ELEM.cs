@@ -1,8 +1,6 @@
-using j = global::com.garlabex.csta.asn1c.core.j;
 using System;
 using System.IO;
 
-using Reprise;
 
 
 using com.garlabex.xbinder.runtime;

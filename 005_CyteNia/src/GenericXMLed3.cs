@@ -13,7 +13,7 @@ namespace CyteNia
  	/// CSTAResponseInfo. All requests from one instance share a single CSTAContext, so the invoke
  	/// IDs and the reply buffers on that context belong to this instance.
  	/// </summary>
- 	public class GenericXMLed3
+ 	public partial class GenericXMLed3
 	{
 		protected CSTAContext threadContext;
 		protected PBXSession sessionObject;
@@ -180,7 +180,7 @@ namespace CyteNia
 
 				int offset = hasLengthString ? 4 : 0;
 				// Decodes starting past the length prefix when there is one.
-				string responseXML = System.Text.Encoding.UTF8.GetString(state.ReadBuffer, offset, state.TotalLength);
+				string responseXML = System.Text.Encoding.UTF8.GetString(state.ReadBuffer, offset, state.TotalLength - offset);
 
 				resp.XMLResponseFromPBX = responseXML;
 
@@ -190,7 +190,7 @@ namespace CyteNia
 					// The session is marked Connected only after a positive reply has been
 					// decoded.
 					PBXSessionHelper.addMessage(false, state, sessionObject);
-					sessionObject.Connected = true;
+					sessionObject.SetConnected(true);
 					return resp;
 				} 
 				else 
@@ -2095,7 +2095,7 @@ namespace CyteNia
 			}
 			
 			int xmlRequestID = ((threadContext.NameCounter * 100) + tmp);
-			string xmlRequestIDStr =  xmlRequestID.ToString("00000000000");
+			string xmlRequestIDStr =  xmlRequestID.ToString("0000");
 
 			string ReqIDMessage = xmlRequestIDStr + initialMessage;           
 			// The increment is saved only after the ID is built, so a throw during formatting
@@ -3882,7 +3882,7 @@ namespace CyteNia
 		System.IO.StringReader input = new System.IO.StringReader(response.XMLResponseFromPBX);
 		XmlTextReader reader = new XmlTextReader(input);
 
-		if (msgType.Equals("StartApplicationSessionPosRespons"))
+		if (msgType.Equals("startApplicationSessionPosResponse"))
 		{
 
 			StartApplicationSessionPosResponse_CC ethStatus1 = new StartApplicationSessionPosResponse_CC();
@@ -3933,7 +3933,7 @@ namespace CyteNia
 			rto.SessionDuration = sessionDuration;
 			rto.SessionObject = sessionObject;
 
-			Thread resetTimerThread = new Thread(new ParameterizedThreadStart(GenericXMLed3.StartResetTimerThread));
+			Thread resetTimerThread = new Thread(new ParameterizedThreadStart(GenericXMLed3.ResetTimerThread));
 			
 			resetTimerThread.Start(rto);			
 
@@ -4063,7 +4063,7 @@ namespace CyteNia
 		string msgType = reader1.LocalName;
 		reader1.Close();
 
-		if (msgType.Equals("ResetApplicationSessionTimerPosRespons"))
+		if (msgType.Equals("ResetApplicationSessionTimerPosResponse"))
 		{
 			System.IO.StringReader input = new System.IO.StringReader(response.XMLResponseFromPBX);
 			XmlTextReader reader = new XmlTextReader(input);
@@ -4223,13 +4223,13 @@ namespace CyteNia
 
 		// A negative reply, or a missing element, leaves StatusCode untouched. StopSession then
 		// decides from whatever status it had.
-		if (msgType.Equals("StopApplicationSessionPosRespons"))
+		if (msgType.Equals("StopApplicationSessionPosResponse"))
 		{
 			response.StatusCode = CSTAResponseInfo.SUCCESS;
 		}
 		else
 		{
-			if (msgType.Equals("StopApplicationSessionNegResponse"))
+			if (msgType.Equals("stopApplicationSessionNegResponse"))
 			{
 				response.StatusCode = CSTAResponseInfo.ERROR;
 

@@ -1,3 +1,4 @@
+using static com.garlabex.xbinder.runtime.XBConstants;
 using System;
 using com.garlabex.xbinder.runtime;
 using MemberInfo = System.Reflection.MemberInfo;
@@ -28,13 +29,13 @@ namespace CyteNia
     {
 
         public static readonly XBQualifiedName XSD_TYPE =
-            new XBQualifiedName(_csta.NS_URI, "getAgentState");
+            new XBQualifiedName(_accept_call.NS_URI, "getAgentState");
 
         protected static Object []particleInfo =
         {
-            new XBQualifiedName(_csta.NS_URI, "device"),
-            new XBQualifiedName(_csta.NS_URI, "acdGroup"),
-            new XBQualifiedName(_csta.NS_URI, "extensions")
+            new XBQualifiedName(_accept_call.NS_URI, "device"),
+            new XBQualifiedName(_accept_call.NS_URI, "acdGroup"),
+            new XBQualifiedName(_accept_call.NS_URI, "extensions")
         };
         protected bool elementEmpty = false;
 

@@ -11,7 +11,7 @@ namespace CyteNia {
   /// </summary>
   public class GetAutoAnswerCaps : XBComplexType, XBPrintable {
 
-    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "TcGetAutoAnswerCaps");
+    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (_call_detail_record.NS_URI, "TcGetAutoAnswerCaps");
 
     protected bool elementEmpty = false;
 
@@ -27,9 +27,9 @@ namespace CyteNia {
     protected bool _set_privateDataInAck = false;
 
     protected static Object[] particleInfo = {
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateData"),
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "numberOfRingsInAck"),
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateDataInAck")
+      new XBQualifiedName (_call_detail_record.NS_URI, "privateData"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "numberOfRingsInAck"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "privateDataInAck")
     };
 
     /// <summary>

@@ -18,7 +18,7 @@ namespace CyteNia {
     /// Index 0 is the only accepted root name.
     /// </summary>
     protected static Object[] particleInfo = {
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "getAutoAnswerResponse")
+      new XBQualifiedName (_csta.NS_URI, "getAutoAnswerResponse")
     };
 
     /// <summary>

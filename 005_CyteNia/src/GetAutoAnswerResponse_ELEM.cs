@@ -43,7 +43,7 @@ public class GetAutoAnswerResponse_ELEM : XBComplexType, XBPrintable {
 	/// in for a different declared one.
 	/// </summary>
 	public static readonly XBQualifiedName XSD_TYPE =
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "GetAutoAnswerResponseType");
+		new XBQualifiedName (_accept_call.NS_URI, "GetAutoAnswerResponseType");
 
 #pragma warning restore 109
 
@@ -52,9 +52,9 @@ public class GetAutoAnswerResponse_ELEM : XBComplexType, XBPrintable {
 	/// changes which element is matched at each step.
 	/// </summary>
 	protected static object[] particleInfo = { 
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "autoAnswerOn"), 
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "numberOfRings"), 
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions") };
+		new XBQualifiedName (_accept_call.NS_URI, "autoAnswerOn"), 
+		new XBQualifiedName (_accept_call.NS_URI, "numberOfRings"), 
+		new XBQualifiedName (_accept_call.NS_URI, "extensions") };
 
 
 	#region Field-related Methods

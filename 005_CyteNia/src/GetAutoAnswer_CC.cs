@@ -20,7 +20,7 @@ namespace CyteNia {
     /// name against it.
     /// </summary>
     protected static Object[] particleInfo = {
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "getAutoAnswer")
+      new XBQualifiedName (_csta.NS_URI, "getAutoAnswer")
     };
 
     /// <summary>

@@ -10,7 +10,7 @@ namespace CyteNia {
   /// </summary>
   public class GetAutoAnswer_ELEM : XBComplexType, XBPrintable {
 
-    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "TcGetAutoAnswer");
+    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (_accept_call.NS_URI, "TcGetAutoAnswer");
 
     protected bool elementEmpty = false;
 
@@ -22,8 +22,8 @@ namespace CyteNia {
     /// decoder walks.
     /// </summary>
     protected static Object[] particleInfo = {
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "device"),
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")
+      new XBQualifiedName (_accept_call.NS_URI, "device"),
+      new XBQualifiedName (_accept_call.NS_URI, "extensions")
     };
 
     /// <summary>

@@ -28,18 +28,18 @@ namespace CyteNia {
 		   }
 		   public static readonly XBQualifiedName XSD_TYPE =
 		      new XBQualifiedName(
-		      "http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+		      j.fl(279008748),
 		      "GetAutoWorkModeCaps");
 		
 		   protected static Object[] particleInfo = new Object[] {
 		      new XBQualifiedName(
-		      "http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+		      j.fl(279008748),
 		      "privateData"),
 		      new XBQualifiedName(
-		      "http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+		      j.fl(279008748),
 		      "autoWorkIntervalInAck"),
 		      new XBQualifiedName(
-		      "http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+		      j.fl(279008748),
 		      "privateDataInAck"),
 		   };
 		// record privateData
@@ -417,7 +417,7 @@ namespace CyteNia {
 		   }
 		   protected static Object[] particleInfo = new Object[] {
 		      new XBQualifiedName(
-		      "http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+		      j.fl(279008748),
 		      "getAutoWorkModeResponse"),
 		   };
 		// record getAutoWorkModeResponse
@@ -564,18 +564,18 @@ namespace CyteNia {
 		   }
 		   public static readonly XBQualifiedName XSD_TYPE =
 		      new XBQualifiedName(
-		      "http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+		      j.fl(279008748),
 		      "GetAutoWorkModeResponse");
 		
 		   protected static Object[] particleInfo = new Object[] {
 		      new XBQualifiedName(
-		      "http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+		      j.fl(279008748),
 		      "autoWorkOn"),
 		      new XBQualifiedName(
-		      "http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+		      j.fl(279008748),
 		      "autoWorkInterval"),
 		      new XBQualifiedName(
-		      "http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+		      j.fl(279008748),
 		      "extensions"),
 		   };
 		// record autoWorkOn
@@ -926,7 +926,7 @@ namespace CyteNia {
 		   }
 		   protected static Object[] particleInfo = new Object[] {
 		      new XBQualifiedName(
-		      "http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+		      j.fl(279008748),
 		      "getButtonInformation"),
 		   };
 		// record getButtonInformation

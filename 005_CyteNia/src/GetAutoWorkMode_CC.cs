@@ -23,7 +23,7 @@ public class GetAutoWorkMode_CC : XBDocumentCodec, XBPrintable {
 
 	protected bool elementEmpty;
 
-	protected static object[] particleInfo = { new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "getAutoWorkMode") };
+	protected static object[] particleInfo = { new XBQualifiedName (_csta.NS_URI, "getAutoWorkMode") };
 
 
 	/*

@@ -33,7 +33,7 @@ public class GetAutoWorkMode_ELEM : XBComplexType, XBPrintable {
 #pragma warning disable 109
 
 	public static readonly XBQualifiedName XSD_TYPE =
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "GetAutoWorkModeType");
+		new XBQualifiedName (_accept_call.NS_URI, "GetAutoWorkModeType");
 
 #pragma warning restore 109
 
@@ -41,8 +41,8 @@ public class GetAutoWorkMode_ELEM : XBComplexType, XBPrintable {
 	/// Schema order device then extensions; decodeContent looks entries up by index.
 	/// </summary>
 	protected static object[] particleInfo = { 
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "device"), 
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions") };
+		new XBQualifiedName (_accept_call.NS_URI, "device"), 
+		new XBQualifiedName (_accept_call.NS_URI, "extensions") };
 
 
 	#region Field-related Methods

@@ -1,7 +1,7 @@
 using System;
 using System.Xml;
 using System.IO;
-using XBinder.Runtime;
+using com.garlabex.xbinder.runtime;
 
 namespace CyteNia
 {

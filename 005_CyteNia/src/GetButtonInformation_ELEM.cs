@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
 namespace CyteNia {
   public class GetButtonInformation_ELEM : XBComplexType, XBPrintable
@@ -9,16 +8,16 @@ namespace CyteNia {
     protected bool elementEmpty;
 
     public static readonly XBQualifiedName XSD_TYPE =
-      new XBQualifiedName(_csta.NS_URI, "GetButtonInformation");
+      new XBQualifiedName(_accept_call.NS_URI, "GetButtonInformation");
 
     /// <summary>
     /// Order matches the schema sequence that decodeContent relies on: index 0 device, 1 button, 2
     /// extensions.
     /// </summary>
     protected static Object[] particleInfo = {
-      new XBQualifiedName(_csta.NS_URI, "device"),
-      new XBQualifiedName(_csta.NS_URI, "button"),
-      new XBQualifiedName(_csta.NS_URI, "extensions")
+      new XBQualifiedName(_accept_call.NS_URI, "device"),
+      new XBQualifiedName(_accept_call.NS_URI, "button"),
+      new XBQualifiedName(_accept_call.NS_URI, "extensions")
     };
     protected DeviceID device;
 

@@ -32,7 +32,7 @@ namespace CyteNia {
 
         protected static object[] particleInfo = 
 		{
-			new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "GetCSTAFeatures")
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "GetCSTAFeatures")
 		};
 
         /// <summary> Define the get accessor method.</summary>
@@ -262,7 +262,7 @@ namespace CyteNia {
         /// <summary> Define up the type QName for querying at runtime.</summary>
 
         public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = 
-			new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "GetCSTAFeatures");
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "GetCSTAFeatures");
 
         /// <summary> The particle info property is an array that is used to
         /// look up the element type that corresponds to a particular
@@ -271,7 +271,7 @@ namespace CyteNia {
 
         protected static object[] particleInfo = 
 		{
-			new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "extensions")
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "extensions")
 		};
 
         /// <summary> Define the get accessor method.</summary>

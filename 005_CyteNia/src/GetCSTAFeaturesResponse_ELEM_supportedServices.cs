@@ -2,8 +2,6 @@ using System;
 using System.IO;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1lite.runtime;
-using com.garlabex.utils;
 
 namespace CyteNia
 {
@@ -42,7 +40,7 @@ namespace CyteNia
         // Type information
 
         public static readonly XBQualifiedName XSD_TYPE = 
-            new XBQualifiedName(_csta._ns1, "GetCSTAFeaturesResponse-ELEM-supportedServices");
+            new XBQualifiedName(_csta.NS_URI, "GetCSTAFeaturesResponse-ELEM-supportedServices");
  
 
         //========================================================
@@ -50,21 +48,21 @@ namespace CyteNia
 
         protected static Object[] particleInfo = 
         {
-            new XBQualifiedName(_csta._ns1,"capExchangeServList"), 
-            new XBQualifiedName(_csta._ns1,"systemStatServList"), 
-            new XBQualifiedName(_csta._ns1,"monitoringServList"), 
-            new XBQualifiedName(_csta._ns1,"snapshotServList"), 
-            new XBQualifiedName(_csta._ns1,"callControlServList"), 
-            new XBQualifiedName(_csta._ns1,"callAssociatedServList"), 
-            new XBQualifiedName(_csta._ns1,"mediaServList"), 
-            new XBQualifiedName(_csta._ns1,"routeingServList"), 
-            new XBQualifiedName(_csta._ns1,"physDevServList"), 
-            new XBQualifiedName(_csta._ns1,"logicalServList"), 
-            new XBQualifiedName(_csta._ns1,"IOServicesServList"), 
-            new XBQualifiedName(_csta._ns1,"dataCollectionServList"), 
-            new XBQualifiedName(_csta._ns1,"voiceServList"), 
-            new XBQualifiedName(_csta._ns1,"CDRServList"), 
-            new XBQualifiedName(_csta._ns1,"vendorSpecificServList")
+            new XBQualifiedName(_csta.NS_URI,"capExchangeServList"), 
+            new XBQualifiedName(_csta.NS_URI,"systemStatServList"), 
+            new XBQualifiedName(_csta.NS_URI,"monitoringServList"), 
+            new XBQualifiedName(_csta.NS_URI,"snapshotServList"), 
+            new XBQualifiedName(_csta.NS_URI,"callControlServList"), 
+            new XBQualifiedName(_csta.NS_URI,"callAssociatedServList"), 
+            new XBQualifiedName(_csta.NS_URI,"mediaServList"), 
+            new XBQualifiedName(_csta.NS_URI,"routeingServList"), 
+            new XBQualifiedName(_csta.NS_URI,"physDevServList"), 
+            new XBQualifiedName(_csta.NS_URI,"logicalServList"), 
+            new XBQualifiedName(_csta.NS_URI,"IOServicesServList"), 
+            new XBQualifiedName(_csta.NS_URI,"dataCollectionServList"), 
+            new XBQualifiedName(_csta.NS_URI,"voiceServList"), 
+            new XBQualifiedName(_csta.NS_URI,"CDRServList"), 
+            new XBQualifiedName(_csta.NS_URI,"vendorSpecificServList")
         };
     
 

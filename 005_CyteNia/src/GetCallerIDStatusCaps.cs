@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using com.garlabex.xbinder.runtime;
 using XBUtil = com.garlabex.xbinder.runtime.XBUtil;
-using XSUtil = com.garlabex.xbinder.runtime.XSUtil;
 
 namespace CyteNia
 {

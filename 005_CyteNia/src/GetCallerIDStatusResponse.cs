@@ -33,7 +33,7 @@ namespace CyteNia {
 
         protected static object[] particleInfo = 
 		{
-			new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "GetCallerIDStatusResponse")
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "GetCallerIDStatusResponse")
 		};
 
         /// <summary> Define the get accessor method.</summary>
@@ -271,7 +271,7 @@ namespace CyteNia {
         /// <summary> Define up the type QName for querying at runtime.</summary>
 
         public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = 
-			new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "GetCallerIDStatusResponse");
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "GetCallerIDStatusResponse");
 
         /// <summary> The particle info property is an array that is used to
         /// look up the element type that corresponds to a particular
@@ -280,8 +280,8 @@ namespace CyteNia {
 
         protected static object[] particleInfo = 
 		{
-			new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "callerIDProvided")
-			,new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "extensions")
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "callerIDProvided")
+			,new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "extensions")
 		};
 
         /// <summary> Define the get accessor method.</summary>

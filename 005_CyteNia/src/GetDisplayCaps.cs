@@ -23,17 +23,17 @@ namespace CyteNia
 
     public class GetDisplayCaps : XBComplexType, XBPrintable
     {
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "GetDisplayCaps");
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI, "GetDisplayCaps");
 
         protected bool elementEmpty;
 
         protected static object[] particleInfo = new object[] {
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","displayID"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","privateData"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","characterSetASCII"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","characterSetUnicode"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","characterSetProprietary"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","privateDataInAck")
+        new XBQualifiedName(_call_detail_record.NS_URI,"displayID"),
+        new XBQualifiedName(_call_detail_record.NS_URI,"privateData"),
+        new XBQualifiedName(_call_detail_record.NS_URI,"characterSetASCII"),
+        new XBQualifiedName(_call_detail_record.NS_URI,"characterSetUnicode"),
+        new XBQualifiedName(_call_detail_record.NS_URI,"characterSetProprietary"),
+        new XBQualifiedName(_call_detail_record.NS_URI,"privateDataInAck")
             	};
         public GetDisplayCaps()
         {

@@ -15,7 +15,7 @@ public class GetDisplayResponse_CC : XBDocumentCodec, XBPrintable {
 
     }
     protected static object[] particleInfo = {
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "GetDisplayResponse")
+        new XBQualifiedName(_csta.NS_URI, "GetDisplayResponse")
 
     };
 

@@ -15,10 +15,10 @@ public class GetDisplayResponse_ELEM : XBComplexType, XBPrintable {
     public GetDisplayResponse_ELEM() {
 
     }
-    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "getDisplayResponse");
+    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "getDisplayResponse");
     protected static object[] particleInfo = {
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "displayList"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")
+        new XBQualifiedName(_accept_call.NS_URI, "displayList"),
+        new XBQualifiedName(_accept_call.NS_URI, "extensions")
 
     };
 

@@ -29,7 +29,7 @@ namespace CyteNia
         public com.garlabex.xbinder.runtime.XBContext _xbContext = new com.garlabex.xbinder.runtime.XBContext();
 
         protected static object[] particleInfo = new object[] {
-        new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","getDisplay")
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI,"getDisplay")
             	};
 
         protected GetDisplay_ELEM _getDisplay;

@@ -22,14 +22,14 @@ namespace CyteNia
 
     public class GetDisplay_ELEM : XBComplexType, XBPrintable
     {
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "getDisplay_CType");
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "getDisplay_CType");
 
         protected bool elementEmpty;
 
         protected static object[] particleInfo = new object[] {
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","device"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","display"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","extensions")
+        new XBQualifiedName(_accept_call.NS_URI,"device"),
+        new XBQualifiedName(_accept_call.NS_URI,"display"),
+        new XBQualifiedName(_accept_call.NS_URI,"extensions")
             	};
         public GetDisplay_ELEM()
         {

@@ -1,8 +1,6 @@
 using System.Xml;
 using System.IO;
 using System;
-using com.garlabex.asn1.j2c;
-using com.garlabex.asn1.example;
 using com.garlabex.xbinder.runtime;
 
 namespace CyteNia 
@@ -49,7 +47,7 @@ namespace CyteNia
         }
 
         public static readonly XBQualifiedName XSD_TYPE =
-            new XBQualifiedName ("http://www.garlabex.com/csta/xmlschema", "GetDoNotDisturbCaps");
+            new XBQualifiedName (_call_detail_record.NS_URI, "GetDoNotDisturbCaps");
 
 
         /// <summary>
@@ -58,12 +56,12 @@ namespace CyteNia
         /// </summary>
         protected static Object[] particleInfo =
         {
-            new XBQualifiedName ("http://www.garlabex.com/csta/xmlschema", "privateData"),
-            new XBQualifiedName ("http://www.garlabex.com/csta/xmlschema", "callOriginParameterInAck"),
-            new XBQualifiedName ("http://www.garlabex.com/csta/xmlschema", "callOriginInternInAck"),
-            new XBQualifiedName ("http://www.garlabex.com/csta/xmlschema", "callOriginExternInAck"),
-            new XBQualifiedName ("http://www.garlabex.com/csta/xmlschema", "callingDeviceListInAck"),
-            new XBQualifiedName ("http://www.garlabex.com/csta/xmlschema", "privateDataInAck"),
+            new XBQualifiedName (_call_detail_record.NS_URI, "privateData"),
+            new XBQualifiedName (_call_detail_record.NS_URI, "callOriginParameterInAck"),
+            new XBQualifiedName (_call_detail_record.NS_URI, "callOriginInternInAck"),
+            new XBQualifiedName (_call_detail_record.NS_URI, "callOriginExternInAck"),
+            new XBQualifiedName (_call_detail_record.NS_URI, "callingDeviceListInAck"),
+            new XBQualifiedName (_call_detail_record.NS_URI, "privateDataInAck"),
         }
         ;
 

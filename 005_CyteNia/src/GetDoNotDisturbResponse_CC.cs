@@ -1,8 +1,6 @@
 using System.Xml;
 using System.IO;
 using System;
-using com.garlabex.asn1.j2c;
-using com.garlabex.asn1.example;
 using com.garlabex.xbinder.runtime;
 
 namespace CyteNia 
@@ -28,7 +26,7 @@ public class GetDoNotDisturbResponse_CC : XBDocumentCodec, XBPrintable
 
   protected static Object[] particleInfo =
   {
-      new XBQualifiedName ("http://www.garlabex.com/csta/xmlschema", "getDoNotDisturbResponse"),
+      new XBQualifiedName (_csta.NS_URI, "getDoNotDisturbResponse"),
   }
   ;
 

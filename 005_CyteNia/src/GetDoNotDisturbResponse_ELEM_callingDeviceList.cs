@@ -4,7 +4,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using com.garlabex.xbinder.runtime;
-using _csta = CyteNia._csta_constants;
 
 namespace CyteNia
 {

@@ -15,7 +15,7 @@ public class GetDoNotDisturb_CC : XBDocumentCodec, XBPrintable {
 
     }
     protected static object[] particleInfo = {
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "GetDoNotDisturb")
+        new XBQualifiedName(_csta.NS_URI, "GetDoNotDisturb")
 
     };
 

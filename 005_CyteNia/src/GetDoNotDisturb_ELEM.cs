@@ -15,10 +15,10 @@ public class GetDoNotDisturb_ELEM : XBComplexType, XBPrintable {
     public GetDoNotDisturb_ELEM() {
 
     }
-    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "getDoNotDisturb");
+    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "getDoNotDisturb");
     protected static object[] particleInfo = {
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "device"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")
+        new XBQualifiedName(_accept_call.NS_URI, "device"),
+        new XBQualifiedName(_accept_call.NS_URI, "extensions")
 
     };
 

@@ -13,33 +13,33 @@ namespace CyteNia
     /// The qualified name for this type's XML Schema declaration.
     /// </summary>
     public static readonly XBQualifiedName XSD_TYPE =
-      new XBQualifiedName ("http://www.csta.org/csta3/tn2001/2005/messagesAndheaders", "GetForwardingCaps");
+      new XBQualifiedName (_call_detail_record.NS_URI, "GetForwardingCaps");
     /// <summary>
     /// Element names in the order the decoder accepts them. decodeContent reads index 0 through 20
     /// in sequence, so reordering this array changes which element order is accepted.
     /// </summary>
     protected static object[] particleInfo = {
-      new XBQualifiedName ("http://www.csta.org/csta3/tn2001/2005/messagesAndheaders", "privateData"),
-      new XBQualifiedName ("http://www.csta.org/csta3/tn2001/2005/messagesAndheaders", "forwardListInAck"),
-      new XBQualifiedName ("http://www.csta.org/csta3/tn2001/2005/messagesAndheaders", "forwardListImmediateInAck"),
-      new XBQualifiedName ("http://www.csta.org/csta3/tn2001/2005/messagesAndheaders", "forwardListBusyInAck"),
-      new XBQualifiedName ("http://www.csta.org/csta3/tn2001/2005/messagesAndheaders", "forwardListDNDInAck"),
-      new XBQualifiedName ("http://www.csta.org/csta3/tn2001/2005/messagesAndheaders", "forwardListNoAnsInAck"),
-      new XBQualifiedName ("http://www.csta.org/csta3/tn2001/2005/messagesAndheaders", "forwardListBusyIntInAck"),
-      new XBQualifiedName ("http://www.csta.org/csta3/tn2001/2005/messagesAndheaders", "forwardListBusyExtInAck"),
-      new XBQualifiedName ("http://www.csta.org/csta3/tn2001/2005/messagesAndheaders", "forwardListDNDIntInAck"),
-      new XBQualifiedName ("http://www.csta.org/csta3/tn2001/2005/messagesAndheaders", "forwardListDNDExtInAck"),
-      new XBQualifiedName ("http://www.csta.org/csta3/tn2001/2005/messagesAndheaders", "forwardListNoAnsIntInAck"),
-      new XBQualifiedName ("http://www.csta.org/csta3/tn2001/2005/messagesAndheaders", "forwardListNoAnsExtInAck"),
-      new XBQualifiedName ("http://www.csta.org/csta3/tn2001/2005/messagesAndheaders", "forwardListImmIntInAck"),
-      new XBQualifiedName ("http://www.csta.org/csta3/tn2001/2005/messagesAndheaders", "forwardListImmExtInAck"),
-      new XBQualifiedName ("http://www.csta.org/csta3/tn2001/2005/messagesAndheaders", "forwardDNInAck"),
-      new XBQualifiedName ("http://www.csta.org/csta3/tn2001/2005/messagesAndheaders", "forwardDefaultInAck"),
-      new XBQualifiedName ("http://www.csta.org/csta3/tn2001/2005/messagesAndheaders", "forwardDefaultTypeAndDNInAck"),
-      new XBQualifiedName ("http://www.csta.org/csta3/tn2001/2005/messagesAndheaders", "forwardDefaultTypeInAck"),
-      new XBQualifiedName ("http://www.csta.org/csta3/tn2001/2005/messagesAndheaders", "forwardDefaultDNInAck"),
-      new XBQualifiedName ("http://www.csta.org/csta3/tn2001/2005/messagesAndheaders", "ringCountInAck"),
-      new XBQualifiedName ("http://www.csta.org/csta3/tn2001/2005/messagesAndheaders", "privateDataInAck")
+      new XBQualifiedName (_call_detail_record.NS_URI, "privateData"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "forwardListInAck"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "forwardListImmediateInAck"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "forwardListBusyInAck"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "forwardListDNDInAck"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "forwardListNoAnsInAck"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "forwardListBusyIntInAck"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "forwardListBusyExtInAck"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "forwardListDNDIntInAck"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "forwardListDNDExtInAck"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "forwardListNoAnsIntInAck"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "forwardListNoAnsExtInAck"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "forwardListImmIntInAck"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "forwardListImmExtInAck"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "forwardDNInAck"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "forwardDefaultInAck"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "forwardDefaultTypeAndDNInAck"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "forwardDefaultTypeInAck"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "forwardDefaultDNInAck"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "ringCountInAck"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "privateDataInAck")
     };
 
     /// <summary>

@@ -17,7 +17,7 @@ public class GetForwardingResponse_CC : XBDocumentCodec, XBPrintable {
   /// Index 0 is the only particle: the qualified name the root element must match, namespace and
   /// local name both.
   /// </summary>
-  protected static object[] particleInfo = { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "getForwardingResponse")};
+  protected static object[] particleInfo = { new XBQualifiedName(_csta.NS_URI, "getForwardingResponse")};
 /** Gets the _getForwardingResponse property value */
   public GetForwardingResponse_ELEM get_getForwardingResponse() {
     // Unset is represented by null, so reading before a set or successful decode throws instead of

@@ -13,11 +13,11 @@ public class GetForwardingResponse_ELEM : XBComplexType, XBPrintable {
   protected CSTACommonArguments extensions;
 /** Class constructor */
   public GetForwardingResponse_ELEM() {}
-  public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "getForwardingResponse.Type");
+  public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "getForwardingResponse.Type");
   /// <summary>
   /// Index 0 is forwardingList and index 1 is extensions; decodeContent relies on this order.
   /// </summary>
-  protected static object[] particleInfo = { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "forwardingList"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")};
+  protected static object[] particleInfo = { new XBQualifiedName(_accept_call.NS_URI, "forwardingList"), new XBQualifiedName(_accept_call.NS_URI, "extensions")};
 /** Gets the forwardingList property value */
   public ForwardList getForwardingList() {
     // Null means unset; the getter throws rather than returning null.

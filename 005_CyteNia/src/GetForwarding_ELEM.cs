@@ -2,8 +2,6 @@ using System;
 using System.Xml;
 using System.IO;
 using com.garlabex.xbinder.runtime;
-using _csta = CyteNia._csta_constants;
-using _accept_call = CyteNia._accept_call_constants;
 
 namespace CyteNia
 {

@@ -3,8 +3,6 @@ using System;
 using System.IO;
 using System.Collections;using System.Xml;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
-using com.garlabex.util;
 /// <summary>
 /// Holds three optional boolean capability flags; each value is paired with a _set_ flag, so
 /// "false" and "absent" stay distinct, and only set flags are encoded or printed.

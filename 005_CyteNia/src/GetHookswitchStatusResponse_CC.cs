@@ -3,8 +3,6 @@ using System;
 using System.IO;
 using System.Collections;using System.Xml;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
-using com.garlabex.util;
 /// <summary>
 /// Document-level wrapper holding exactly one root response element; it owns the context used by
 /// decodeDocument and encodeDocument.

@@ -3,8 +3,6 @@ using System;
 using System.IO;
 using System.Collections;using System.Xml;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
-using com.garlabex.util;
 /// <summary>
 /// Response body with a required status list followed by optional extensions, in that order.
 /// </summary>

@@ -16,7 +16,7 @@ public class GetHookswitchStatus_CC : XBDocumentCodec, XBPrintable {
   /// <summary>
   /// The single particle is the qualified name the root must match.
   /// </summary>
-  protected static object[] particleInfo = { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "getHookswitchStatus")};
+  protected static object[] particleInfo = { new XBQualifiedName(_csta.NS_URI, "getHookswitchStatus")};
 /** Gets the _getHookswitchStatus property value */
   public GetHookswitchStatus_ELEM get_getHookswitchStatus() {
     // Null means unset; reading before set or decode throws.

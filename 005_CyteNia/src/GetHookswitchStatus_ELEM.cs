@@ -19,11 +19,11 @@ public class GetHookswitchStatus_ELEM : XBComplexType, XBPrintable {
   protected CSTACommonArguments extensions;
 /** Class constructor */
   public GetHookswitchStatus_ELEM() {}
-  public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "getHookswitchStatus.Type");
+  public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "getHookswitchStatus.Type");
   /// <summary>
   /// Indexes are device, hookswitch and extensions; decodeContent matches them in that order.
   /// </summary>
-  protected static object[] particleInfo = { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "device"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "hookswitch"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")};
+  protected static object[] particleInfo = { new XBQualifiedName(_accept_call.NS_URI, "device"), new XBQualifiedName(_accept_call.NS_URI, "hookswitch"), new XBQualifiedName(_accept_call.NS_URI, "extensions")};
 /** Gets the device property value */
   public DeviceID getDevice() {
     if (device == null) {

@@ -27,7 +27,7 @@ namespace CyteNia
     /// The one root name this codec accepts; decode compares the reader's current namespace and
     /// local name against it.
     /// </summary>
-    protected static Object[] particleInfo = { new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "getLampInformationResponse") };
+    protected static Object[] particleInfo = { new com.garlabex.xbinder.runtime.XBQualifiedName(CyteNia._csta.NS_URI, "getLampInformationResponse") };
     
     public GetLampInformationResponse_ELEM get_getLampInformationResponse()
     {

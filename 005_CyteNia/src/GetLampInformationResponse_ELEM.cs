@@ -22,12 +22,12 @@ namespace CyteNia
     {
     } // GetLampInformationResponse_ELEM
     
-    public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "GetLampInformationResponse");
+    public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "GetLampInformationResponse");
     
     /// <summary>
     /// Index 0 is lampList and index 1 is extensions; decodeContent depends on this order.
     /// </summary>
-    protected static Object[] particleInfo = { new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "lampList"), new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions") };
+    protected static Object[] particleInfo = { new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "lampList"), new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "extensions") };
     
     public LampList getLampList()
     {

@@ -1,3 +1,4 @@
+using static com.garlabex.xbinder.runtime.XBConstants;
 namespace CyteNia {
     using System;
     using System.Xml;
@@ -10,7 +11,7 @@ namespace CyteNia {
     /// <code><para>&lt;element name="getLampModeCaps" type="ns1:getLampModeCaps"/&gt;</para></code>
     /// <para>The "ns1" namespace prefix is defined by the following URI binding(s) in scope for this element declaration:</para>
     /// <ul>
-    /// <li>ns1 = "http://www.ecma-international.org/standards/ecma-323/csta/ed3"</li>
+    /// <li>ns1 = j.fl(279008748)</li>
     /// </ul>
     /// </summary>
     public class GetLampModeCaps : XBComplexType, XBPrintable {
@@ -69,20 +70,20 @@ namespace CyteNia {
          /// <summary>Class constructor.</summary>
          public GetLampModeCaps () {}
 
-         /// <summary>Qualified type name for the component datatype to which this element maps.  Value is  {"http://www.ecma-international.org/standards/ecma-323/csta/ed3", "getLampModeCaps"}</summary>
-         public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "getLampModeCaps");
+         /// <summary>Qualified type name for the component datatype to which this element maps.  Value is  {j.fl(279008748), "getLampModeCaps"}</summary>
+         public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (_call_detail_record.NS_URI, "getLampModeCaps");
 
          /// <summary>XBinder help rules data for the immediate content of this element.</summary>
          protected static object[] particleInfo = {
-             new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "lamp"),
-             new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateData"),
-             new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "lampModeInAck"),
-             new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "lampBrightnessNormal"),
-             new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "lampBrightnessDim"),
-             new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "lampBrightnessBright"),
-             new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "lampColorInAck"),
-             new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "buttonInAck"),
-             new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateDataInAck")
+             new XBQualifiedName(_call_detail_record.NS_URI, "lamp"),
+             new XBQualifiedName(_call_detail_record.NS_URI, "privateData"),
+             new XBQualifiedName(_call_detail_record.NS_URI, "lampModeInAck"),
+             new XBQualifiedName(_call_detail_record.NS_URI, "lampBrightnessNormal"),
+             new XBQualifiedName(_call_detail_record.NS_URI, "lampBrightnessDim"),
+             new XBQualifiedName(_call_detail_record.NS_URI, "lampBrightnessBright"),
+             new XBQualifiedName(_call_detail_record.NS_URI, "lampColorInAck"),
+             new XBQualifiedName(_call_detail_record.NS_URI, "buttonInAck"),
+             new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck")
          };
 
          /// <summary>

@@ -18,7 +18,7 @@ namespace CyteNia {
         public GetLampModeResponse_CC() {} // Class constructor.
 
         protected static object[] particleInfo = {
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "getLampModeResponse")
+            new XBQualifiedName(_csta.NS_URI, "getLampModeResponse")
         };
 
         /// <summary>

@@ -24,7 +24,7 @@ namespace CyteNia {
     protected CSTACommonArguments extensions;
 
     new public static readonly XBQualifiedName XSD_TYPE = 
-      new XBQualifiedName(_csta.NS_URI, "GetLampModeResponseType");
+      new XBQualifiedName(_accept_call.NS_URI, "GetLampModeResponseType");
 
     /* GetLampModeResponse_ELEM() */
     public GetLampModeResponse_ELEM () {
@@ -36,9 +36,9 @@ namespace CyteNia {
     /// reordering it breaks matching.
     /// </summary>
     protected static object[] particleInfo = {
-      new XBQualifiedName (_csta.NS_URI, "LampModeList"), 
-      new XBQualifiedName (_csta.NS_URI, "lamp"), 
-      new XBQualifiedName (_csta.NS_URI, "extensions"), 
+      new XBQualifiedName (_accept_call.NS_URI, "LampModeList"), 
+      new XBQualifiedName (_accept_call.NS_URI, "lamp"), 
+      new XBQualifiedName (_accept_call.NS_URI, "extensions"), 
     };
 
 

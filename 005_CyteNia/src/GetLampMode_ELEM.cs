@@ -28,12 +28,12 @@ namespace CyteNia
     {
     } // GetLampMode_ELEM
     
-    public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "GetLampMode");
+    public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "GetLampMode");
     
     /// <summary>
     /// Index 0 is device, 1 is lamp and 2 is extensions; decodeContent depends on this order.
     /// </summary>
-    protected static Object[] particleInfo = { new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "device"), new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "lamp"), new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions") };
+    protected static Object[] particleInfo = { new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "device"), new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "lamp"), new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "extensions") };
     
     public DeviceID getDevice()
     {

@@ -19,7 +19,7 @@ namespace CyteNia {
     protected bool _set_privateDataInAck;
 
     new public static readonly XBQualifiedName XSD_TYPE = 
-      new XBQualifiedName(_csta.NS_URI, "GetLastNumberDialedCapsType");
+      new XBQualifiedName(_call_detail_record.NS_URI, "GetLastNumberDialedCapsType");
 
     /* GetLastNumberDialedCaps() */
     public GetLastNumberDialedCaps () {
@@ -30,8 +30,8 @@ namespace CyteNia {
     /// Child names in schema order, read by index in decodeContent.
     /// </summary>
     protected static object[] particleInfo = {
-      new XBQualifiedName (_csta.NS_URI, "privateData"), 
-      new XBQualifiedName (_csta.NS_URI, "privateDataInAck"), 
+      new XBQualifiedName (_call_detail_record.NS_URI, "privateData"), 
+      new XBQualifiedName (_call_detail_record.NS_URI, "privateDataInAck"), 
     };
 
 

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using Com.Garlabex.Asn1.Runtime;
 using com.garlabex.xbinder.runtime;
 namespace CyteNia
 {
@@ -29,7 +28,7 @@ namespace CyteNia
         public XBContext _xbContext = new XBContext ();
 
         // Element selection class
-        protected static object[] particleInfo = new object[]{ new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "getLastNumberDialedResponse")};
+        protected static object[] particleInfo = new object[]{ new XBQualifiedName (_csta.NS_URI, "getLastNumberDialedResponse")};
 
 
         //

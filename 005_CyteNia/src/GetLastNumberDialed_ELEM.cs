@@ -17,7 +17,7 @@ namespace CyteNia {
     protected CSTACommonArguments extensions;
 
     new public static readonly XBQualifiedName XSD_TYPE = 
-      new XBQualifiedName(_csta.NS_URI, "GetLastNumberDialedType");
+      new XBQualifiedName(_accept_call.NS_URI, "GetLastNumberDialedType");
 
     /* GetLastNumberDialed_ELEM() */
     public GetLastNumberDialed_ELEM () {
@@ -28,8 +28,8 @@ namespace CyteNia {
     /// Expected child names in schema order; decodeContent reads them by index.
     /// </summary>
     protected static object[] particleInfo = {
-      new XBQualifiedName (_csta.NS_URI, "device"), 
-      new XBQualifiedName (_csta.NS_URI, "extensions"), 
+      new XBQualifiedName (_accept_call.NS_URI, "device"), 
+      new XBQualifiedName (_accept_call.NS_URI, "extensions"), 
     };
 
 

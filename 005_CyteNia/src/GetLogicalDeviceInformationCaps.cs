@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.util;
 
 namespace CyteNia
 {
@@ -18,7 +17,7 @@ namespace CyteNia
         /// xsi:type is needed.
         /// </summary>
         public static readonly XBQualifiedName XSD_TYPE = 
-           new XBQualifiedName("pkg:csta:ecma-323:xml:edition:3:protocol", "getLogicalDeviceInformationCaps");
+           new XBQualifiedName(_call_detail_record.NS_URI, "getLogicalDeviceInformationCaps");
         
         /// <summary>
         /// Expected child element names, in schema sequence order. decodeContent indexes this array
@@ -26,28 +25,28 @@ namespace CyteNia
         /// there.
         /// </summary>
         protected static Object[] particleInfo = {
-			new XBQualifiedName("pkg:csta:ecma-323:xml:edition:3:protocol", "privateDataInReq"), 
-			new XBQualifiedName("pkg:csta:ecma-323:xml:edition:3:protocol", "namedDeviceTypeInAck"), 
-			new XBQualifiedName("pkg:csta:ecma-323:xml:edition:3:protocol", "shortFormDeviceIDInAck"), 
-			new XBQualifiedName("pkg:csta:ecma-323:xml:edition:3:protocol", "miscMonitorCapsInAck"), 
-			new XBQualifiedName("pkg:csta:ecma-323:xml:edition:3:protocol", "maxCallBacksInAck"), 
-			new XBQualifiedName("pkg:csta:ecma-323:xml:edition:3:protocol", "maxAutoAnswerRingsInAck"), 
-			new XBQualifiedName("pkg:csta:ecma-323:xml:edition:3:protocol", "maxActiveCallsInAck"), 
-			new XBQualifiedName("pkg:csta:ecma-323:xml:edition:3:protocol", "maxHeldCallsInAck"), 
-			new XBQualifiedName("pkg:csta:ecma-323:xml:edition:3:protocol", "maxFwdSettingsInAck"), 
-			new XBQualifiedName("pkg:csta:ecma-323:xml:edition:3:protocol", "maxDevicesInConfInAck"), 
-			new XBQualifiedName("pkg:csta:ecma-323:xml:edition:3:protocol", "transAndConfSetupParameter"), 
-			new XBQualifiedName("pkg:csta:ecma-323:xml:edition:3:protocol", "transAndConfSetupConsultationInAck"), 
-			new XBQualifiedName("pkg:csta:ecma-323:xml:edition:3:protocol", "transAndConfSetupHoldMakeInAck"), 
-			new XBQualifiedName("pkg:csta:ecma-323:xml:edition:3:protocol", "transAndConfSetupAlternateInAck"), 
-			new XBQualifiedName("pkg:csta:ecma-323:xml:edition:3:protocol", "transAndConfSetupTwoCallsHoldInAck"), 
-			new XBQualifiedName("pkg:csta:ecma-323:xml:edition:3:protocol", "transAndConfSetupTwoCallsConnectedInAck"), 
-			new XBQualifiedName("pkg:csta:ecma-323:xml:edition:3:protocol", "mediaClassSupportInAck"), 
-			new XBQualifiedName("pkg:csta:ecma-323:xml:edition:3:protocol", "connectionRateListInAck"), 
-			new XBQualifiedName("pkg:csta:ecma-323:xml:edition:3:protocol", "delayToleranceListInAck"), 
-			new XBQualifiedName("pkg:csta:ecma-323:xml:edition:3:protocol", "numberOfChannelsInAck"), 
-			new XBQualifiedName("pkg:csta:ecma-323:xml:edition:3:protocol", "maxChannelBindInAck"), 
-			new XBQualifiedName("pkg:csta:ecma-323:xml:edition:3:protocol", "privateDataInAck")}; 
+			new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInReq"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "namedDeviceTypeInAck"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "shortFormDeviceIDInAck"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "miscMonitorCapsInAck"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "maxCallBacksInAck"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "maxAutoAnswerRingsInAck"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "maxActiveCallsInAck"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "maxHeldCallsInAck"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "maxFwdSettingsInAck"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "maxDevicesInConfInAck"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "transAndConfSetupParameter"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "transAndConfSetupConsultationInAck"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "transAndConfSetupHoldMakeInAck"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "transAndConfSetupAlternateInAck"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "transAndConfSetupTwoCallsHoldInAck"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "transAndConfSetupTwoCallsConnectedInAck"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "mediaClassSupportInAck"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "connectionRateListInAck"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "delayToleranceListInAck"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "numberOfChannelsInAck"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "maxChannelBindInAck"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck")}; 
 	    
 	    // Child elements
 	    protected bool elementEmpty = false;

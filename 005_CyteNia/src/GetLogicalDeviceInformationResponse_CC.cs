@@ -20,7 +20,7 @@ namespace CyteNia {
         }
 
         protected static Object[] particleInfo = new object[] {
-            new XBQualifiedName("csta", "GetLogicalDeviceInformationResponse")
+            new XBQualifiedName(_csta.NS_URI, "GetLogicalDeviceInformationResponse")
         };
         /// <summary>
         /// Throws rather than returning null; use isSet_getLogicalDeviceInformationResponse to test

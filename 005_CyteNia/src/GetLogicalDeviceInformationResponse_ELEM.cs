@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using System.IO;
 
-using com.garlabex.asn1j.runtime;
 
 using com.garlabex.xbinder.runtime;
 
@@ -118,7 +117,7 @@ public class GetLogicalDeviceInformationResponse_ELEM : XBComplexType, XBPrintab
   /// Written as xsi:type by encode only when the caller's declared element type differs from this
   /// one.
   /// </summary>
-  public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_csta.NS_URI
+  public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI
     , "CSTAResponse-ELEM_type");
   
   /// <summary>
@@ -127,75 +126,75 @@ public class GetLogicalDeviceInformationResponse_ELEM : XBComplexType, XBPrintab
   /// makes the wrong element match.
   /// </summary>
   protected static Object[] particleInfo = {
-    new XBQualifiedName(_csta.NS_URI
+    new XBQualifiedName(_accept_call.NS_URI
       , "deviceCategory")
-    , new XBQualifiedName(_csta.NS_URI
+    , new XBQualifiedName(_accept_call.NS_URI
       , "groupDeviceAttributes")
-    , new XBQualifiedName(_csta.NS_URI
+    , new XBQualifiedName(_accept_call.NS_URI
       , "namedDeviceTypes")
-    , new XBQualifiedName(_csta.NS_URI
+    , new XBQualifiedName(_accept_call.NS_URI
       , "shortFormDeviceID")
-    , new XBQualifiedName(_csta.NS_URI
+    , new XBQualifiedName(_accept_call.NS_URI
       , "hasPhysicalElement")
-    , new XBQualifiedName(_csta.NS_URI
+    , new XBQualifiedName(_accept_call.NS_URI
       , "acdModels")
-    , new XBQualifiedName(_csta.NS_URI
+    , new XBQualifiedName(_accept_call.NS_URI
       , "agentLogOnModels")
-    , new XBQualifiedName(_csta.NS_URI
+    , new XBQualifiedName(_accept_call.NS_URI
       , "appearanceAddressable")
-    , new XBQualifiedName(_csta.NS_URI
+    , new XBQualifiedName(_accept_call.NS_URI
       , "appearanceType")
-    , new XBQualifiedName(_csta.NS_URI
+    , new XBQualifiedName(_accept_call.NS_URI
       , "appearanceList")
-    , new XBQualifiedName(_csta.NS_URI
+    , new XBQualifiedName(_accept_call.NS_URI
       , "otherPhysicalDeviceList")
-    , new XBQualifiedName(_csta.NS_URI
+    , new XBQualifiedName(_accept_call.NS_URI
       , "miscMonitorCaps")
-    , new XBQualifiedName(_csta.NS_URI
+    , new XBQualifiedName(_accept_call.NS_URI
       , "associatedGroupList")
-    , new XBQualifiedName(_csta.NS_URI
+    , new XBQualifiedName(_accept_call.NS_URI
       , "maxCallbacks")
-    , new XBQualifiedName(_csta.NS_URI
+    , new XBQualifiedName(_accept_call.NS_URI
       , "maxAutoAnswerRings")
-    , new XBQualifiedName(_csta.NS_URI
+    , new XBQualifiedName(_accept_call.NS_URI
       , "maxActiveCalls")
-    , new XBQualifiedName(_csta.NS_URI
+    , new XBQualifiedName(_accept_call.NS_URI
       , "maxHeldCalls")
-    , new XBQualifiedName(_csta.NS_URI
+    , new XBQualifiedName(_accept_call.NS_URI
       , "maxFwdSettings")
-    , new XBQualifiedName(_csta.NS_URI
+    , new XBQualifiedName(_accept_call.NS_URI
       , "maxDevicesInConf")
-    , new XBQualifiedName(_csta.NS_URI
+    , new XBQualifiedName(_accept_call.NS_URI
       , "transAndConfSetup")
-    , new XBQualifiedName(_csta.NS_URI
+    , new XBQualifiedName(_accept_call.NS_URI
       , "deviceOnDeviceMonitorFilter")
-    , new XBQualifiedName(_csta.NS_URI
+    , new XBQualifiedName(_accept_call.NS_URI
       , "deviceOnConnectionMonitorFilter")
-    , new XBQualifiedName(_csta.NS_URI
+    , new XBQualifiedName(_accept_call.NS_URI
       , "callOnDeviceMonitorFilter")
-    , new XBQualifiedName(_csta.NS_URI
+    , new XBQualifiedName(_accept_call.NS_URI
       , "callOnConnectionMonitorFilter")
-    , new XBQualifiedName(_csta.NS_URI
+    , new XBQualifiedName(_accept_call.NS_URI
       , "mediaClassSupport")
-    , new XBQualifiedName(_csta.NS_URI
+    , new XBQualifiedName(_accept_call.NS_URI
       , "mediaServiceCapsList")
-    , new XBQualifiedName(_csta.NS_URI
+    , new XBQualifiedName(_accept_call.NS_URI
       , "connectionRateList")
-    , new XBQualifiedName(_csta.NS_URI
+    , new XBQualifiedName(_accept_call.NS_URI
       , "delayToleranceList")
-    , new XBQualifiedName(_csta.NS_URI
+    , new XBQualifiedName(_accept_call.NS_URI
       , "numberOfChannels")
-    , new XBQualifiedName(_csta.NS_URI
+    , new XBQualifiedName(_accept_call.NS_URI
       , "maxChannelBind")
-    , new XBQualifiedName(_csta.NS_URI
+    , new XBQualifiedName(_accept_call.NS_URI
       , "routeingServList")
-    , new XBQualifiedName(_csta.NS_URI
+    , new XBQualifiedName(_accept_call.NS_URI
       , "logDevServList")
-    , new XBQualifiedName(_csta.NS_URI
+    , new XBQualifiedName(_accept_call.NS_URI
       , "logDevEvtsList")
-    , new XBQualifiedName(_csta.NS_URI
+    , new XBQualifiedName(_accept_call.NS_URI
       , "deviceMaintEvtsList")
-    , new XBQualifiedName(_csta.NS_URI
+    , new XBQualifiedName(_accept_call.NS_URI
       , "extensions")
   };
   

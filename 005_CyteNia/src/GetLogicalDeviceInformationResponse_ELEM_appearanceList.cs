@@ -3,10 +3,7 @@ using System.Xml; // For reading XML documents
 using System.Collections;
 using System.Collections.Generic;
 
-using j = com.garlabex.xbinder.runtime.IntStringTable;
 
-using com.garlabex.asn1.runtime;
-using com.garlabex.asn1.runtime.xer;
 using com.garlabex.xbinder.runtime;
 
 namespace CyteNia {

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using Com.Garlabex.Asn1.Runtime;
 using com.garlabex.xbinder.runtime;
 namespace CyteNia
 {
@@ -29,12 +28,12 @@ namespace CyteNia
         // Xsi Type
         //
 
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "GetLogicalDeviceInformation");
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (_accept_call.NS_URI, "GetLogicalDeviceInformation");
 
 
         // Element selection class
-        protected static object[] particleInfo = new object[]{ new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "device"), 
-                                               new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")};
+        protected static object[] particleInfo = new object[]{ new XBQualifiedName (_accept_call.NS_URI, "device"), 
+                                               new XBQualifiedName (_accept_call.NS_URI, "extensions")};
         //  
         // Member selection
         //

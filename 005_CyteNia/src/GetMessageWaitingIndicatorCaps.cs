@@ -15,14 +15,14 @@ namespace CyteNia {
         public GetMessageWaitingIndicatorCaps() : base() {}
 
         // XSD_TYPE - complexType qualified name
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_csta.NS_URI,"getMessageWaitingIndicatorCapsType");
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI,"getMessageWaitingIndicatorCapsType");
 
         // particleInfo[] - element names
         protected static object[] particleInfo = {
-            new XBQualifiedName(_csta.NS_URI,"privateData"),
-            new XBQualifiedName(_csta.NS_URI,"deviceForMsgInAck"),
-            new XBQualifiedName(_csta.NS_URI,"lampIsPresentInAck"),
-            new XBQualifiedName(_csta.NS_URI,"privateDataInAck")
+            new XBQualifiedName(_call_detail_record.NS_URI,"privateData"),
+            new XBQualifiedName(_call_detail_record.NS_URI,"deviceForMsgInAck"),
+            new XBQualifiedName(_call_detail_record.NS_URI,"lampIsPresentInAck"),
+            new XBQualifiedName(_call_detail_record.NS_URI,"privateDataInAck")
         };
 
         // Element presence flags

@@ -15,14 +15,14 @@ namespace CyteNia {
         public GetMessageWaitingIndicatorResponse_ELEM() : base() {}
 
         // XSD_TYPE - complexType qualified name
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_csta.NS_URI,"getMessageWaitingIndicatorResponse.ELEM.noName1_type");
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI,"getMessageWaitingIndicatorResponse.ELEM.noName1_type");
 
         // particleInfo[] - element names
         protected static object[] particleInfo = {
-            new XBQualifiedName(_csta.NS_URI,"messageWaitingOn"),
-            new XBQualifiedName(_csta.NS_URI,"deviceForMessage"),
-            new XBQualifiedName(_csta.NS_URI,"lampIsPresent"),
-            new XBQualifiedName(_csta.NS_URI,"extensions")
+            new XBQualifiedName(_accept_call.NS_URI,"messageWaitingOn"),
+            new XBQualifiedName(_accept_call.NS_URI,"deviceForMessage"),
+            new XBQualifiedName(_accept_call.NS_URI,"lampIsPresent"),
+            new XBQualifiedName(_accept_call.NS_URI,"extensions")
         };
 
         // Element presence flags

@@ -1,10 +1,7 @@
 using System;
 using System.Xml; // For reading XML documents
 
-using j = com.garlabex.xbinder.runtime.IntStringTable;
 
-using com.garlabex.asn1.runtime;
-using com.garlabex.asn1.runtime.xer;
 using com.garlabex.xbinder.runtime;
 
 namespace CyteNia {

@@ -45,14 +45,14 @@ namespace CyteNia
         /// Used in encode to decide on xsi:type; a null elemDeclType never writes it.
         /// </summary>
         public static readonly XBQualifiedName XSD_TYPE =
-            new XBQualifiedName ("", "getMicrophoneGainCapabilitiesType");
+            new XBQualifiedName (_call_detail_record.NS_URI, "getMicrophoneGainCapabilitiesType");
 
         // Particle info for XMLStreamHelper calls.
         protected static object[] particleInfo = new object[] {
-          new XBQualifiedName("", "auditoryApparatus"),
-          new XBQualifiedName("", "privateData"),
-          new XBQualifiedName("", "micGainAbsInAck"),
-          new XBQualifiedName("", "privateDataInAck"),
+          new XBQualifiedName(_call_detail_record.NS_URI, "auditoryApparatus"),
+          new XBQualifiedName(_call_detail_record.NS_URI, "privateData"),
+          new XBQualifiedName(_call_detail_record.NS_URI, "micGainAbsInAck"),
+          new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck"),
         };
 
         /**

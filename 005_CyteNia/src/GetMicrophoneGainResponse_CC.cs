@@ -34,7 +34,7 @@ new XBQualifiedName(_csta.NS_URI, "getMicrophoneGain"),
     /**
      * Getter for _getMicrophoneGainResponse
      * @return The unmarshalled object
-     * @throws Com.Garlabex.Xbinder.Runtime.XBException
+     * @throws com.garlabex.xbinder.runtime.XBException
      **/
     public GetMicrophoneGainResponse_ELEM get_getMicrophoneGainResponse() {
       if (_getMicrophoneGainResponse == null)

@@ -13,7 +13,7 @@ namespace CyteNia
   public class GetMicrophoneGainResponse_ELEM : XBComplexType, XBPrintable {
     public GetMicrophoneGainResponse_ELEM () {
     }
-    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (_csta.NS_URI, "getMicrophoneGainResponse");
+    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (_accept_call.NS_URI, "getMicrophoneGainResponse");
 
 
     protected bool elementEmpty;
@@ -22,13 +22,13 @@ namespace CyteNia
 
 
     protected static Object [] particleInfo = new Object [] {
-new XBQualifiedName(_csta.NS_URI, "microphoneGainList"),
-new XBQualifiedName(_csta.NS_URI, "extensions"),
+new XBQualifiedName(_accept_call.NS_URI, "microphoneGainList"),
+new XBQualifiedName(_accept_call.NS_URI, "extensions"),
 };
     /**
      * Getter for microphoneGainList
      * @return The unmarshalled object
-     * @throws Com.Garlabex.Xbinder.Runtime.XBException
+     * @throws com.garlabex.xbinder.runtime.XBException
      **/
     public MicrophoneGainList getMicrophoneGainList() {
       // Getter and property throw when unset; use isSetMicrophoneGainList to test without an
@@ -72,7 +72,7 @@ microphoneGainList = value;
     /**
      * Getter for extensions
      * @return The unmarshalled object
-     * @throws Com.Garlabex.Xbinder.Runtime.XBException
+     * @throws com.garlabex.xbinder.runtime.XBException
      **/
     public CSTACommonArguments getExtensions() {
       if (extensions == null)

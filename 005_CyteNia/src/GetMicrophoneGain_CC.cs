@@ -31,7 +31,7 @@ namespace CyteNia
 
         // Particle info for XMLStreamHelper calls.
         protected static object[] particleInfo = new object[] {
-          new XBQualifiedName("", "getMicrophoneGain"),
+          new XBQualifiedName(_csta.NS_URI, "getMicrophoneGain"),
         };
 
         public GetMicrophoneGain_ELEM get_getMicrophoneGain () {

@@ -40,13 +40,13 @@ namespace CyteNia
         /// be written.
         /// </summary>
         public static readonly XBQualifiedName XSD_TYPE =
-            new XBQualifiedName ("", "getMicrophoneGainEvent");
+            new XBQualifiedName (_accept_call.NS_URI, "getMicrophoneGainEvent");
 
         // Particle info for XMLStreamHelper calls.
         protected static object[] particleInfo = new object[] {
-          new XBQualifiedName("", "device"),
-          new XBQualifiedName("", "auditoryApparatus"),
-          new XBQualifiedName("", "extensions"),
+          new XBQualifiedName(_accept_call.NS_URI, "device"),
+          new XBQualifiedName(_accept_call.NS_URI, "auditoryApparatus"),
+          new XBQualifiedName(_accept_call.NS_URI, "extensions"),
         };
 
         /**

@@ -19,7 +19,7 @@ public class GetMicrophoneMuteCaps : XBComplexType, XBPrintable
     protected bool elementEmpty = false;
 
     public static readonly XBQualifiedName XSD_TYPE =
-        new XBQualifiedName ("hQJMuxgbod+NAodmAwiSCPmU7OKzdTJrY3RhQ29tbW9uOjJfMy5YTUw=", "hQJMuxgbod+NAodmAwgGpJJzoKa0hG0zMzIxUHJpdmF0ZURhdGE=");
+        new XBQualifiedName (_call_detail_record.NS_URI, "hQJMuxgbod+NAodmAwgGpJJzoKa0hG0zMzIxUHJpdmF0ZURhdGE=");
 
     /// <summary>
     /// Child element names in schema order, indexed 0..2. decodeContent matches them only in this
@@ -27,9 +27,9 @@ public class GetMicrophoneMuteCaps : XBComplexType, XBPrintable
     /// </summary>
     protected static Object[] particleInfo = 
     {
-        new XBQualifiedName ("hQJMuxgbod+NAodmAwiSCPmU7OKzdTJrY3RhQ29tbW9uOjJfMy5YTUw=", "hQJMuxgbod+NAodmAwiSCPmns8mzdQVBdWRpdG9yeUFwcGFyYXR1cw=="),
-        new XBQualifiedName ("hQJMuxgbod+NAodmAwiSCPmU7OKzdTJrY3RhQ29tbW9uOjJfMy5YTUw=", "hQJMuxgbod+NAodmAwiSCPmU7OKzdQlQcml2YXRlRGF0YQ=="),
-        new XBQualifiedName ("hQJMuxgbod+NAodmAwiSCPmU7OKzdTJrY3RhQ29tbW9uOjJfMy5YTUw=", "hQJMuxgbod+NAodmAwiSCPmU7OKzdQ9Qcml2YXRlRGF0YUluQWNr")
+        new XBQualifiedName (_call_detail_record.NS_URI, "hQJMuxgbod+NAodmAwiSCPmns8mzdQVBdWRpdG9yeUFwcGFyYXR1cw=="),
+        new XBQualifiedName (_call_detail_record.NS_URI, "hQJMuxgbod+NAodmAwiSCPmU7OKzdQlQcml2YXRlRGF0YQ=="),
+        new XBQualifiedName (_call_detail_record.NS_URI, "hQJMuxgbod+NAodmAwiSCPmU7OKzdQ9Qcml2YXRlRGF0YUluQWNr")
     };
 
     // Accessor methods for auditoryApparatus

@@ -15,7 +15,7 @@ public class GetMicrophoneMuteResponse_CC : XBDocumentCodec, XBPrintable
 
     protected static Object[] particleInfo = 
     {
-        new XBQualifiedName ("hQJMuxgbod+NAodmAwiSCPmU7OKzdTJrY3RhQ29tbW9uOjJfMy5YTUw=", "hQJMuxgbod+NAodmAwiSCPmU7OKzdTFnZXRNaWNyb3Bob25lTXV0ZVJlc3BvbnNl")
+        new XBQualifiedName (_csta.NS_URI, "hQJMuxgbod+NAodmAwiSCPmU7OKzdTFnZXRNaWNyb3Bob25lTXV0ZVJlc3BvbnNl")
     };
 
     // accessors for getMicrophoneMuteResponse

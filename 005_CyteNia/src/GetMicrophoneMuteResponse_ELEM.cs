@@ -18,7 +18,7 @@ public class GetMicrophoneMuteResponse_ELEM : XBComplexType, XBPrintable
     protected bool elementEmpty = false;
 
     public static readonly XBQualifiedName XSD_TYPE =
-        new XBQualifiedName ("hQJMuxgbod+NAodmAwiSCPmU7OKzdTJrY3RhQ29tbW9uOjJfMy5YTUw=", "hQJMuxgbod+NAodmAwiSCPmU7OKzdTFzZXRNaWNyb3Bob25lTXV0ZVBvc1Jlc3BDb3Jl");
+        new XBQualifiedName (_accept_call.NS_URI, "hQJMuxgbod+NAodmAwiSCPmU7OKzdTFzZXRNaWNyb3Bob25lTXV0ZVBvc1Jlc3BDb3Jl");
 
     /// <summary>
     /// Index 0 is the required list and index 1 is the optional extensions. decodeContent depends
@@ -26,8 +26,8 @@ public class GetMicrophoneMuteResponse_ELEM : XBComplexType, XBPrintable
     /// </summary>
     protected static Object[] particleInfo = 
     {
-        new XBQualifiedName ("hQJMuxgbod+NAodmAwiSCPmU7OKzdTJrY3RhQ29tbW9uOjJfMy5YTUw=", "hQJMuxgbod+NAodmAwiSCPmU7OKzdQpwdXRXb3JkTGlzdA=="),
-        new XBQualifiedName ("hQJMuxgbod+NAodmAwiSCPmU7OKzdTJrY3RhQ29tbW9uOjJfMy5YTUw=", "hQJMuxgbod+NAodmAwiSCPmU7OKzdQpleHRlbnNpb25z")
+        new XBQualifiedName (_accept_call.NS_URI, "hQJMuxgbod+NAodmAwiSCPmU7OKzdQpwdXRXb3JkTGlzdA=="),
+        new XBQualifiedName (_accept_call.NS_URI, "hQJMuxgbod+NAodmAwiSCPmU7OKzdQpleHRlbnNpb25z")
     };
 
     // Accessor methods for microphoneMuteList

@@ -30,7 +30,7 @@ new XBQualifiedName(_csta.NS_URI, "getMicrophoneMute"),
     /**
      * Getter for _getMicrophoneMute
      * @return The unmarshalled object
-     * @throws Com.Garlabex.Xbinder.Runtime.XBException
+     * @throws com.garlabex.xbinder.runtime.XBException
      **/
     public GetMicrophoneMute_ELEM get_getMicrophoneMute() {
       if (_getMicrophoneMute == null)

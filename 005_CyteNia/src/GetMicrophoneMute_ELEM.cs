@@ -13,7 +13,7 @@ namespace CyteNia
   public class GetMicrophoneMute_ELEM : XBComplexType, XBPrintable {
     public GetMicrophoneMute_ELEM () {
     }
-    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (_csta.NS_URI, "getMicrophoneMuteRequest");
+    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (_accept_call.NS_URI, "getMicrophoneMuteRequest");
 
 
     protected bool elementEmpty;
@@ -28,14 +28,14 @@ namespace CyteNia
 
 
     protected static Object [] particleInfo = new Object [] {
-new XBQualifiedName(_csta.NS_URI, "device"),
-new XBQualifiedName(_csta.NS_URI, "auditoryApparatus"),
-new XBQualifiedName(_csta.NS_URI, "extensions"),
+new XBQualifiedName(_accept_call.NS_URI, "device"),
+new XBQualifiedName(_accept_call.NS_URI, "auditoryApparatus"),
+new XBQualifiedName(_accept_call.NS_URI, "extensions"),
 };
     /**
      * Getter for device
      * @return The unmarshalled object
-     * @throws Com.Garlabex.Xbinder.Runtime.XBException
+     * @throws com.garlabex.xbinder.runtime.XBException
      **/
     public DeviceID getDevice() {
       if (device == null)
@@ -77,7 +77,7 @@ device = value;
     /**
      * Getter for auditoryApparatus
      * @return The unmarshalled object
-     * @throws Com.Garlabex.Xbinder.Runtime.XBException
+     * @throws com.garlabex.xbinder.runtime.XBException
      **/
     public String getAuditoryApparatus() {
       if (! _set_auditoryApparatus)
@@ -128,7 +128,7 @@ auditoryApparatus = value;
     /**
      * Getter for extensions
      * @return The unmarshalled object
-     * @throws Com.Garlabex.Xbinder.Runtime.XBException
+     * @throws com.garlabex.xbinder.runtime.XBException
      **/
     public CSTACommonArguments getExtensions() {
       if (extensions == null)

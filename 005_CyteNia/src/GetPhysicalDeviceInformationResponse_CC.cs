@@ -17,7 +17,7 @@ namespace CyteNia
 		/// attributes from a decoded document to the next encode.
 		/// </summary>
 		public com.garlabex.xbinder.runtime.XBContext _xbContext = new com.garlabex.xbinder.runtime.XBContext();
-		protected static System.Object[] particleInfo = new System.Object[] { new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "getPhysicalDeviceInformationResponse") };
+		protected static System.Object[] particleInfo = new System.Object[] { new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "getPhysicalDeviceInformationResponse") };
 		protected GetPhysicalDeviceInformationResponse_ELEM _getPhysicalDeviceInformationResponse;
 		public GetPhysicalDeviceInformationResponse_ELEM get_getPhysicalDeviceInformationResponse()
 		{

@@ -5,7 +5,7 @@ using System.Xml;
 using com.garlabex.xbinder.runtime;
 
  public class GetPhysicalDeviceInformationResponse_ELEM : XBComplexType, XBPrintable {
-	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName( /* "http://www.ecma-international.org/standards/ecma-323/csta/ed3" */ j.fl(279008748), /* "T_CSTA_GET_PHYSICAL_DEVICE_INFORMATION_RESPONSE" */ j.fl(278929844) );
+	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName( /* j.fl(279008748) */ j.fl(279008748), /* "T_CSTA_GET_PHYSICAL_DEVICE_INFORMATION_RESPONSE" */ j.fl(278929844) );
 
    protected bool elementEmpty;
 
@@ -45,23 +45,23 @@ using com.garlabex.xbinder.runtime;
 	}
 
 	protected static object[] particleInfo = new object[] {
-		new XBQualifiedName( /* "http://www.ecma-international.org/standards/ecma-323/csta/ed3" */ j.fl(279008748), /* "deviceCategory" */ j.fl(279000575) ),
-		new XBQualifiedName( /* "http://www.ecma-international.org/standards/ecma-323/csta/ed3" */ j.fl(279008748), /* "groupDeviceAttributes" */ j.fl(278934016) ),
-		new XBQualifiedName( /* "http://www.ecma-international.org/standards/ecma-323/csta/ed3" */ j.fl(279008748), /* "namedDeviceTypes" */ j.fl(279000458) ),
-		new XBQualifiedName( /* "http://www.ecma-international.org/standards/ecma-323/csta/ed3" */ j.fl(279008748), /* "hasLogicalElement" */ j.fl(278930020) ),
-		new XBQualifiedName( /* "http://www.ecma-international.org/standards/ecma-323/csta/ed3" */ j.fl(279008748), /* "otherLogicalDeviceList" */ j.fl(278930044) ),
-		new XBQualifiedName( /* "http://www.ecma-international.org/standards/ecma-323/csta/ed3" */ j.fl(279008748), /* "deviceModelName" */ j.fl(279027688) ),
-		new XBQualifiedName( /* "http://www.ecma-international.org/standards/ecma-323/csta/ed3" */ j.fl(279008748), /* "deviceOnDeviceMonitorFilter" */ j.fl(278934432) ),
-		new XBQualifiedName( /* "http://www.ecma-international.org/standards/ecma-323/csta/ed3" */ j.fl(279008748), /* "deviceOnConnectionMonitorFilter" */ j.fl(278936642) ),
-		new XBQualifiedName( /* "http://www.ecma-international.org/standards/ecma-323/csta/ed3" */ j.fl(279008748), /* "callOnDeviceMonitorFilter" */ j.fl(278936680) ),
-		new XBQualifiedName( /* "http://www.ecma-international.org/standards/ecma-323/csta/ed3" */ j.fl(279008748), /* "callOnConnectionMonitorFilter" */ j.fl(278936584) ),
-		new XBQualifiedName( /* "http://www.ecma-international.org/standards/ecma-323/csta/ed3" */ j.fl(279008748), /* "maxDisplays" */ j.fl(278929939) ),
-		new XBQualifiedName( /* "http://www.ecma-international.org/standards/ecma-323/csta/ed3" */ j.fl(279008748), /* "maxButtons" */ j.fl(278929965) ),
-		new XBQualifiedName( /* "http://www.ecma-international.org/standards/ecma-323/csta/ed3" */ j.fl(279008748), /* "maxLamps" */ j.fl(278929980) ),
-		new XBQualifiedName( /* "http://www.ecma-international.org/standards/ecma-323/csta/ed3" */ j.fl(279008748), /* "maxRingPatterns" */ j.fl(278930125) ),
-		new XBQualifiedName( /* "http://www.ecma-international.org/standards/ecma-323/csta/ed3" */ j.fl(279008748), /* "physDevServList" */ j.fl(278929304) ),
-		new XBQualifiedName( /* "http://www.ecma-international.org/standards/ecma-323/csta/ed3" */ j.fl(279008748), /* "physDevEvtsList" */ j.fl(278928767) ),
-		new XBQualifiedName( /* "http://www.ecma-international.org/standards/ecma-323/csta/ed3" */ j.fl(279008748), /* "extensions" */ j.fl(279009064) ),
+		new XBQualifiedName( /* j.fl(279008748) */ j.fl(279008748), /* "deviceCategory" */ j.fl(279000575) ),
+		new XBQualifiedName( /* j.fl(279008748) */ j.fl(279008748), /* "groupDeviceAttributes" */ j.fl(278934016) ),
+		new XBQualifiedName( /* j.fl(279008748) */ j.fl(279008748), /* "namedDeviceTypes" */ j.fl(279000458) ),
+		new XBQualifiedName( /* j.fl(279008748) */ j.fl(279008748), /* "hasLogicalElement" */ j.fl(278930020) ),
+		new XBQualifiedName( /* j.fl(279008748) */ j.fl(279008748), /* "otherLogicalDeviceList" */ j.fl(278930044) ),
+		new XBQualifiedName( /* j.fl(279008748) */ j.fl(279008748), /* "deviceModelName" */ j.fl(279027688) ),
+		new XBQualifiedName( /* j.fl(279008748) */ j.fl(279008748), /* "deviceOnDeviceMonitorFilter" */ j.fl(278934432) ),
+		new XBQualifiedName( /* j.fl(279008748) */ j.fl(279008748), /* "deviceOnConnectionMonitorFilter" */ j.fl(278936642) ),
+		new XBQualifiedName( /* j.fl(279008748) */ j.fl(279008748), /* "callOnDeviceMonitorFilter" */ j.fl(278936680) ),
+		new XBQualifiedName( /* j.fl(279008748) */ j.fl(279008748), /* "callOnConnectionMonitorFilter" */ j.fl(278936584) ),
+		new XBQualifiedName( /* j.fl(279008748) */ j.fl(279008748), /* "maxDisplays" */ j.fl(278929939) ),
+		new XBQualifiedName( /* j.fl(279008748) */ j.fl(279008748), /* "maxButtons" */ j.fl(278929965) ),
+		new XBQualifiedName( /* j.fl(279008748) */ j.fl(279008748), /* "maxLamps" */ j.fl(278929980) ),
+		new XBQualifiedName( /* j.fl(279008748) */ j.fl(279008748), /* "maxRingPatterns" */ j.fl(278930125) ),
+		new XBQualifiedName( /* j.fl(279008748) */ j.fl(279008748), /* "physDevServList" */ j.fl(278929304) ),
+		new XBQualifiedName( /* j.fl(279008748) */ j.fl(279008748), /* "physDevEvtsList" */ j.fl(278928767) ),
+		new XBQualifiedName( /* j.fl(279008748) */ j.fl(279008748), /* "extensions" */ j.fl(279009064) ),
 	};
 
     /// <summary>

@@ -18,12 +18,12 @@ public class GetPhysicalDeviceInformationResponse_ELEM_otherLogicalDeviceList : 
 
     /** Schema type's qualified name */
     public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE =
-        new com.garlabex.xbinder.runtime.XBQualifiedName("urn:ecma:schema:csta-3", 
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, 
         "GetPhysicalDevInfoResp_otherLogicalDeviceList");
 
     protected bool elementEmpty;
 
-    protected static object [] particleInfo = { new com.garlabex.xbinder.runtime.XBQualifiedName("urn:ecma:schema:csta-3"
+    protected static object [] particleInfo = { new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI
 , "deviceID")
     };
     /**

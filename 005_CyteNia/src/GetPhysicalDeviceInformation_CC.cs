@@ -15,7 +15,7 @@ public class GetPhysicalDeviceInformation_CC : XBDocumentCodec, XBPrintable
 
     protected static Object[] particleInfo = 
     {
-        new XBQualifiedName ("hQJMuxgbod+NAodmAwiSCPmU7OKzdTJrY3RhQ29tbW9uOjJfMy5YTUw=", "hQJMuxgbod+NAodmAwiSCPmU7OKzdSJnZXRQaHlzaWNhbERldmljZUluZm9ybWF0aW9u")
+        new XBQualifiedName (_csta.NS_URI, "hQJMuxgbod+NAodmAwiSCPmU7OKzdSJnZXRQaHlzaWNhbERldmljZUluZm9ybWF0aW9u")
     };
 
     // accessors for getPhysicalDeviceInformation

@@ -25,7 +25,7 @@ namespace CyteNia
 		/// only when the two differ.
 		/// </summary>
 		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(
-			"http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+			j.fl(279008748),
 			"GetRingerStatusCaps");
 		
 		/// <summary>
@@ -35,19 +35,19 @@ namespace CyteNia
 		/// </summary>
 		protected static System.Object[] particleInfo = 
 			new System.Object[]{new XBQualifiedName(
-			"http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+			j.fl(279008748), 
 			"ringer"), new XBQualifiedName(
-			"http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+			j.fl(279008748), 
 			"privateData"), new XBQualifiedName(
-			"http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+			j.fl(279008748), 
 			"ringCountInAck"), new XBQualifiedName(
-			"http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+			j.fl(279008748), 
 			"ringPatternInAck"), new XBQualifiedName(
-			"http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+			j.fl(279008748), 
 			"ringVolumeInAck"), new XBQualifiedName(
-			"http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+			j.fl(279008748), 
 			"ringVolumeAbsInAck"), new XBQualifiedName(
-			"http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+			j.fl(279008748), 
 			"privateDataInAck")		};
 		
 		/// <summary>

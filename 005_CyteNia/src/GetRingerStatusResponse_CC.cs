@@ -24,7 +24,7 @@ namespace CyteNia
 		
 		protected static System.Object[] particleInfo = 
 			new System.Object[]{new XBQualifiedName(
-			"http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+			j.fl(279008748), 
 			"getRingerStatusResponse")		};
 		
 		protected GetRingerStatusResponse_ELEM _getRingerStatusResponse;

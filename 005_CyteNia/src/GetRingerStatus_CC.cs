@@ -24,7 +24,7 @@ public class GetRingerStatus_CC : com.garlabex.xbinder.runtime.XBDocumentCodec, 
     protected bool elementEmpty;
 
     protected static object [] particleInfo = { 
-new com.garlabex.xbinder.runtime.XBQualifiedName("urn:ecma:schema:csta-3"
+new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI
 , "getRingerStatus"),
 
     };

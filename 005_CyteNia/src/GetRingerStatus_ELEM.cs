@@ -16,14 +16,14 @@ public class GetRingerStatus_ELEM : com.garlabex.xbinder.runtime.XBComplexType, 
 
     /** Schema type's qualified name */
     public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE =
-        new com.garlabex.xbinder.runtime.XBQualifiedName("urn:ecma:schema:csta-3", 
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, 
         "getRingerStatus");
 
     protected bool elementEmpty;
 
-    protected static object [] particleInfo = { new com.garlabex.xbinder.runtime.XBQualifiedName("urn:ecma:schema:csta-3"
-, "device"),new com.garlabex.xbinder.runtime.XBQualifiedName("urn:ecma:schema:csta-3"
-, "ringer"),new com.garlabex.xbinder.runtime.XBQualifiedName("urn:ecma:schema:csta-3"
+    protected static object [] particleInfo = { new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI
+, "device"),new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI
+, "ringer"),new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI
 , "extensions")
     };
     /**

@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using System.IO;
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 
 
@@ -17,7 +16,7 @@ namespace CyteNia
     {
         //extraClassFields
         public static readonly XBQualifiedName XSD_TYPE =
-            new XBQualifiedName("", "GetSpeakerMuteCaps");
+            new XBQualifiedName(_call_detail_record.NS_URI, "GetSpeakerMuteCaps");
         //internal fields
         protected bool elementEmpty;
         /// <summary>
@@ -25,9 +24,9 @@ namespace CyteNia
         /// appears out of order is never consumed and is reported as unexpected.
         /// </summary>
         protected static Object[] particleInfo = {
-                                                     new XBQualifiedName("", "auditoryApparatus"),
-                                                     new XBQualifiedName("", "privateDataInAck"),
-                                                     new XBQualifiedName("", "privateData")
+                                                     new XBQualifiedName(_call_detail_record.NS_URI, "auditoryApparatus"),
+                                                     new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck"),
+                                                     new XBQualifiedName(_call_detail_record.NS_URI, "privateData")
                                                  };
         //member definitions
         #region attributeDefs

@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using System.IO;
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 
 
@@ -22,7 +21,7 @@ namespace CyteNia
         //particle members
         //particle element GetSpeakerMuteResponse_ELEM
         protected static Object[] particleInfo = {
-                                                     new XBQualifiedName("", "GetSpeakerMuteResponse")
+                                                     new XBQualifiedName(_accept_call.NS_URI, "GetSpeakerMuteResponse")
                                                  };
 
         protected GetSpeakerMuteResponse_ELEM _getSpeakerMuteResponse;
@@ -188,13 +187,13 @@ namespace CyteNia
     {
         //extraClassFields
         public static readonly XBQualifiedName XSD_TYPE =
-            new XBQualifiedName("", "GetSpeakerMuteResponse_ELEM");
+            new XBQualifiedName(_accept_call.NS_URI, "GetSpeakerMuteResponse_ELEM");
         //internal fields
         protected bool elementEmpty;
         //particle fields
         protected static Object[] particleInfo = {
-                                                     new XBQualifiedName("", "speakerMuteList"),
-                                                     new XBQualifiedName("", "extensions")
+                                                     new XBQualifiedName(_accept_call.NS_URI, "speakerMuteList"),
+                                                     new XBQualifiedName(_accept_call.NS_URI, "extensions")
                                                  };
         // member (particle is element)
         protected SpeakerMuteList speakerMuteList;

@@ -39,19 +39,19 @@ public GetSpeakerVolumeCaps(){
 
 /// <summary>* Schema type name.</summary>
 public static readonly XBQualifiedName XSD_TYPE = 
-      new XBQualifiedName ("urn:ecma-org:standard:CSTA:1:3:Service:2:CTI2:CSTACommonServices", 
+      new XBQualifiedName (_call_detail_record.NS_URI, 
 					    "CTI2-CSTACommonServices_GetSpeakerVolumeCaps_typeELEM");
 
 /// <summary>* Particle Names</summary>
 /// <summary>* Holder for array containing names of particles.</summary>
 protected static Object[] particleInfo = (new Object[] {
-      new XBQualifiedName ("urn:ecma-org:standard:CSTA:1:3:Service:2:CTI2:CSTACommonServices", 
+      new XBQualifiedName (_call_detail_record.NS_URI, 
 					   "auditoryApparatus"),
-      new XBQualifiedName ("urn:ecma-org:standard:CSTA:1:3:Service:2:CTI2:CSTACommonServices", 
+      new XBQualifiedName (_call_detail_record.NS_URI, 
 					   "privateData"),
-      new XBQualifiedName ("urn:ecma-org:standard:CSTA:1:3:Service:2:CTI2:CSTACommonServices", 
+      new XBQualifiedName (_call_detail_record.NS_URI, 
 					   "speakerVolAbsInAck"),
-      new XBQualifiedName ("urn:ecma-org:standard:CSTA:1:3:Service:2:CTI2:CSTACommonServices", 
+      new XBQualifiedName (_call_detail_record.NS_URI, 
 					   "privateDataInAck")
     });
 

@@ -29,7 +29,7 @@ public GetSpeakerVolumeResponse_CC(){
 /// <summary>* Particle Names</summary>
 /// <summary>* Holder for array containing names of particles.</summary>
 protected static Object[] particleInfo = (new Object[] {
-      new XBQualifiedName ("urn:ecma-org:standard:CSTA:1:3:Service:2:CTI2:CSTACommonServices", 
+      new XBQualifiedName (_csta.NS_URI, 
 					   "GetSpeakerVolumeResponse")
     });
 

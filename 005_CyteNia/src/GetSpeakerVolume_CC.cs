@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using System.IO;
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 
 
@@ -22,7 +21,7 @@ namespace CyteNia
         //particle members
         //particle element GetSpeakerVolume_ELEM
         protected static Object[] particleInfo = {
-                                                     new XBQualifiedName("", "GetSpeakerVolume")
+                                                     new XBQualifiedName(_csta.NS_URI, "GetSpeakerVolume")
                                                  };
 
         protected GetSpeakerVolume_ELEM _getSpeakerVolume;

@@ -39,17 +39,17 @@ public GetSpeakerVolume_ELEM(){
 
 /// <summary>* Schema type name.</summary>
 public static readonly XBQualifiedName XSD_TYPE = 
-      new XBQualifiedName ("urn:ecma-org:standard:CSTA:1:3:Service:2:CTI2:CSTACommonServices", 
+      new XBQualifiedName (_accept_call.NS_URI, 
 					    "CTI2-CSTACommonServices_GetSpeakerVolume_typeELEM");
 
 /// <summary>* Particle Names</summary>
 /// <summary>* Holder for array containing names of particles.</summary>
 protected static Object[] particleInfo = (new Object[] {
-      new XBQualifiedName ("urn:ecma-org:standard:CSTA:1:3:Service:2:CTI2:CSTACommonServices", 
+      new XBQualifiedName (_accept_call.NS_URI, 
 					   "device"),
-      new XBQualifiedName ("urn:ecma-org:standard:CSTA:1:3:Service:2:CTI2:CSTACommonServices", 
+      new XBQualifiedName (_accept_call.NS_URI, 
 					   "auditoryApparatus"),
-      new XBQualifiedName ("urn:ecma-org:standard:CSTA:1:3:Service:2:CTI2:CSTACommonServices", 
+      new XBQualifiedName (_accept_call.NS_URI, 
 					   "extensions")
     });
 

@@ -2,7 +2,6 @@ namespace CyteNia {
 using System;
 using System.Xml;
 using System.IO;
-using Com.Garlabex.Asn1.Runtime;
 
 /// <summary>
 /// Data class for the switching-function capabilities response. It holds required members (the
@@ -24,7 +23,7 @@ public class GetSwitchingFunctionCapsResponse_ELEM: com.garlabex.xbinder.runtime
     /// </summary>
     public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = 
       new com.garlabex.xbinder.runtime.XBQualifiedName(
-        "http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+        j.fl(279008748), 
         "GetSwitchingFunctionCapsResponse");
 
 
@@ -93,48 +92,48 @@ public class GetSwitchingFunctionCapsResponse_ELEM: com.garlabex.xbinder.runtime
     /// moving an entry shifts every index used there.
     /// </summary>
     protected static object[] particleInfo = new object[] {
-      new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "switchingSubDomainName"),
-      new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "manufacturerName"),
-      new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "profiles"),
-      new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "deviceIDFormat"),
-      new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "swDomainFeatures"),
-      new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "swAppearanceAddressability"),
-      new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "swAppearanceTypes"),
-      new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ignoreUnsupportedParameters"),
-      new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "callCharacteristicsSupported"),
-      new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "mediaClassSupport"),
-      new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "numberOfChannels"),
-      new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "maxChannelBind"),
-      new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "miscMediaCallCharacteristics"),
-      new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "connectionRateList"),
-      new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "delayToleranceList"),
-      new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "pauseTime"),
-      new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "currentTime"),
-      new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "messageSeqNumbers"),
-      new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "timeStampMode"),
-      new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "securityMode"),
-      new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "securityFormat"),
-      new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateDataFormat"),
-      new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "transAndConfSetup"),
-      new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "monitorFilterItems"),
-      new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "miscMonitorCaps"),
-      new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "correlatorDataSupported"),
-      new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "dynamicFeatureSupported"),
-      new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "callLinkageOptions"),
-      new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "aCDModels"),
-      new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "agentLogOnModels"),
-      new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "agentStateModels"),
-      new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "connectionView"),
-      new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "maxLengthParameters"),
-      new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "maxLengthParametersCont"),
-      new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "servEvtsList"),
-      new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateDataVersionList"),
-      new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "systemStatusTimer"),
-      new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "simpleThreshold"),
-      new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "filterThreshold"),
-      new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "mediaServiceCapsList"),
-      new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "maxDeviceHistoryEntries"),
-      new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")
+      new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "switchingSubDomainName"),
+      new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "manufacturerName"),
+      new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "profiles"),
+      new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "deviceIDFormat"),
+      new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "swDomainFeatures"),
+      new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "swAppearanceAddressability"),
+      new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "swAppearanceTypes"),
+      new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "ignoreUnsupportedParameters"),
+      new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "callCharacteristicsSupported"),
+      new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "mediaClassSupport"),
+      new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "numberOfChannels"),
+      new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "maxChannelBind"),
+      new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "miscMediaCallCharacteristics"),
+      new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "connectionRateList"),
+      new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "delayToleranceList"),
+      new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "pauseTime"),
+      new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "currentTime"),
+      new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "messageSeqNumbers"),
+      new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "timeStampMode"),
+      new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "securityMode"),
+      new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "securityFormat"),
+      new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "privateDataFormat"),
+      new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "transAndConfSetup"),
+      new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "monitorFilterItems"),
+      new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "miscMonitorCaps"),
+      new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "correlatorDataSupported"),
+      new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "dynamicFeatureSupported"),
+      new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "callLinkageOptions"),
+      new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "aCDModels"),
+      new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "agentLogOnModels"),
+      new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "agentStateModels"),
+      new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "connectionView"),
+      new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "maxLengthParameters"),
+      new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "maxLengthParametersCont"),
+      new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "servEvtsList"),
+      new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "privateDataVersionList"),
+      new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "systemStatusTimer"),
+      new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "simpleThreshold"),
+      new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "filterThreshold"),
+      new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "mediaServiceCapsList"),
+      new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "maxDeviceHistoryEntries"),
+      new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "extensions")
     };
 
     /// <summary>

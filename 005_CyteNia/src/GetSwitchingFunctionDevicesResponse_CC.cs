@@ -47,7 +47,7 @@ namespace CyteNia
 	    /// Definition location: See csta3.xsd at line 32633
 	    /// </summary>
    protected static object[] particleInfo = new object [] {
-        /* 0 */ new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/csta_phase_iii#","getSwitchingFunctionDevicesResponse")
+        /* 0 */ new XBQualifiedName(_csta.NS_URI,"getSwitchingFunctionDevicesResponse")
    };
 
 		//

@@ -1,3 +1,5 @@
+using XSD = CyteNia.j;
+using static com.garlabex.xbinder.runtime.XBConstants;
 using System;
 using com.garlabex.xbinder.runtime;
 using System.Xml;
@@ -50,7 +52,7 @@ namespace CyteNia
 		/// 
 		/// Definition location: See csta3.xsd at line 32634
 	    /// </summary>
-	    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/csta_phase_iii#","GetSwitchingFunctionDevicesResponse");
+	    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI,"GetSwitchingFunctionDevicesResponse");
 
 		/// <summary>
 		/// Element information for Particle Reduction.  This type is used only
@@ -59,8 +61,8 @@ namespace CyteNia
 	    /// Definition location: See csta3.xsd at line 32634
 	    /// </summary>
    protected static object[] particleInfo = new object [] {
-        /* 0 */ new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/csta_phase_iii#","serviceCrossRefID"),
-        /* 1 */ new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/csta_phase_iii#","extensions")
+        /* 0 */ new XBQualifiedName(_accept_call.NS_URI,"serviceCrossRefID"),
+        /* 1 */ new XBQualifiedName(_accept_call.NS_URI,"extensions")
    };
 
 		//

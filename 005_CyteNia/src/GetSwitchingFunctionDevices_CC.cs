@@ -1,10 +1,7 @@
 using System;
 using System.IO;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.xbinder.runtime.stream;
 using System.Xml;
-using com.garlabex.asn1.runtime;
-using com.garlabex.xbinder;
 
 namespace CyteNia{
 ///<summary>
@@ -32,7 +29,7 @@ public class GetSwitchingFunctionDevices_CC : XBDocumentCodec, XBPrintable {
     /// against entry 0.
     /// </summary>
     protected static Object[] particleInfo = new Object[] {
-        new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "getSwitchingFunctionDevices")
+        new XBQualifiedName (_csta.NS_URI, "getSwitchingFunctionDevices")
     };
 
     /// <summary>

@@ -1,10 +1,7 @@
 using System;
 using System.IO;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.xbinder.runtime.stream;
 using System.Xml;
-using com.garlabex.asn1.runtime;
-using com.garlabex.xbinder;
 
 namespace CyteNia{
 public class GetSwitchingFunctionDevices_ELEM : XBComplexType, XBPrintable { 
@@ -18,7 +15,7 @@ public class GetSwitchingFunctionDevices_ELEM : XBComplexType, XBPrintable {
    
     public static readonly XBQualifiedName XSD_TYPE = 
         new XBQualifiedName 
-            ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+            (j.fl(279008748), 
             "GetSwitchingFunctionDevicesAttrs");
  
     /// <summary>
@@ -26,9 +23,9 @@ public class GetSwitchingFunctionDevices_ELEM : XBComplexType, XBPrintable {
     /// Each entry is optional, but out-of-order children are rejected.
     /// </summary>
     protected static Object[] particleInfo = new Object[] {
-        new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "requestedDeviceID"),
-        new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "requestedDeviceCategory"),
-        new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")
+        new XBQualifiedName (_accept_call.NS_URI, "requestedDeviceID"),
+        new XBQualifiedName (_accept_call.NS_URI, "requestedDeviceCategory"),
+        new XBQualifiedName (_accept_call.NS_URI, "extensions")
     };
 
 

@@ -1,3 +1,5 @@
+using XSD = CyteNia.j;
+using static com.garlabex.xbinder.runtime.XBConstants;
 using System;
 using com.garlabex.xbinder.runtime;
 using System.Xml;
@@ -57,7 +59,7 @@ namespace CyteNia
 		/// 
 		/// Definition location: See csta3.xsd at line 32719
 	    /// </summary>
-	    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/csta_phase_iii#","GlobalCallData");
+	    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_agent_busy_event.NS_URI,"GlobalCallData");
 
 		/// <summary>
 		/// Element information for Particle Reduction.  This type is used only
@@ -66,9 +68,9 @@ namespace CyteNia
 	    /// Definition location: See csta3.xsd at line 32719
 	    /// </summary>
    protected static object[] particleInfo = new object [] {
-        /* 0 */ new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/csta_phase_iii#","globalCallSwitchingSubDomainName"),
-        /* 1 */ new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/csta_phase_iii#","globalCallLinkageID"),
-        /* 2 */ new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/csta_phase_iii#","callLinkageIDTimestamp")
+        /* 0 */ new XBQualifiedName(_agent_busy_event.NS_URI,"globalCallSwitchingSubDomainName"),
+        /* 1 */ new XBQualifiedName(_agent_busy_event.NS_URI,"globalCallLinkageID"),
+        /* 2 */ new XBQualifiedName(_agent_busy_event.NS_URI,"callLinkageIDTimestamp")
    };
 
 		//

@@ -1281,70 +1281,70 @@ public class GroupPickupCallCaps : XBComplexType, XBPrintable
 
     // XML schema type name for this class
     public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(
-            "http://csta.csnc.ch/cstaschema3", "GroupPickupCallCaps");
+            _call_detail_record.NS_URI, "GroupPickupCallCaps");
 
     // particle info for GroupPickupCallCaps
     protected static object[] particleInfo = { 
         
         // particle 0
         new XBQualifiedName (
-            "http://csta.csnc.ch/cstaschema3", "alerting"),
+            _call_detail_record.NS_URI, "alerting"),
 
         // particle 1
         new XBQualifiedName (
-            "http://csta.csnc.ch/cstaschema3", "connected"),
+            _call_detail_record.NS_URI, "connected"),
 
         // particle 2
         new XBQualifiedName (
-            "http://csta.csnc.ch/cstaschema3", "hold"),
+            _call_detail_record.NS_URI, "hold"),
 
         // particle 3
         new XBQualifiedName (
-            "http://csta.csnc.ch/cstaschema3", "queued"),
+            _call_detail_record.NS_URI, "queued"),
 
         // particle 4
         new XBQualifiedName (
-            "http://csta.csnc.ch/cstaschema3", "pickGroup"),
+            _call_detail_record.NS_URI, "pickGroup"),
 
         // particle 5
         new XBQualifiedName (
-            "http://csta.csnc.ch/cstaschema3", "correlatorData"),
+            _call_detail_record.NS_URI, "correlatorData"),
 
         // particle 6
         new XBQualifiedName (
-            "http://csta.csnc.ch/cstaschema3", "userData"),
+            _call_detail_record.NS_URI, "userData"),
 
         // particle 7
         new XBQualifiedName (
-            "http://csta.csnc.ch/cstaschema3", "privateData"),
+            _call_detail_record.NS_URI, "privateData"),
 
         // particle 8
         new XBQualifiedName (
-            "http://csta.csnc.ch/cstaschema3", "pickedCallInAck"),
+            _call_detail_record.NS_URI, "pickedCallInAck"),
 
         // particle 9
         new XBQualifiedName (
-            "http://csta.csnc.ch/cstaschema3", "pickedCallInfoInAck"),
+            _call_detail_record.NS_URI, "pickedCallInfoInAck"),
 
         // particle 10
         new XBQualifiedName (
-            "http://csta.csnc.ch/cstaschema3", "privateDataInAck"),
+            _call_detail_record.NS_URI, "privateDataInAck"),
 
         // particle 11
         new XBQualifiedName (
-            "http://csta.csnc.ch/cstaschema3", "supportsPrompting"),
+            _call_detail_record.NS_URI, "supportsPrompting"),
 
         // particle 12
         new XBQualifiedName (
-            "http://csta.csnc.ch/cstaschema3", "promptingMode"),
+            _call_detail_record.NS_URI, "promptingMode"),
 
         // particle 13
         new XBQualifiedName (
-            "http://csta.csnc.ch/cstaschema3", "supportsOfferedModeOfAlerting"),
+            _call_detail_record.NS_URI, "supportsOfferedModeOfAlerting"),
 
         // particle 14
         new XBQualifiedName (
-            "http://csta.csnc.ch/cstaschema3", "ackModelMultiStep")
+            _call_detail_record.NS_URI, "ackModelMultiStep")
 
     };
 

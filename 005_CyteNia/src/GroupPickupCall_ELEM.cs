@@ -3,9 +3,7 @@ namespace CyteNia {
 	using System.Xml;
 	using System.IO;
 	using System.Xml.Schema;
-	using com.garlabex.asn1.runtime;
 	using com.garlabex.xbinder.runtime;
-	using com.garlabex.util;
 	/// <summary>
 	/// Schema-bound element with two required DeviceID children followed by three optional ones,
 	/// kept in the order listed in particleInfo.

@@ -1,8 +1,8 @@
+using xsi = CyteNia.j;
 using System; 
 using CyteNia; 
 using System.IO; 
 using com.garlabex.xbinder.runtime; 
-using com.garlabex.asn1j.runtime; 
 using System.Xml; 
 
 namespace CyteNia {
@@ -46,7 +46,7 @@ namespace CyteNia {
 	}
 
 	public static readonly XBQualifiedName XSD_TYPE = 
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+		new XBQualifiedName (_call_detail_record.NS_URI,
 				     "HeldCaps");
 
 	/// <summary>
@@ -54,21 +54,21 @@ namespace CyteNia {
 	/// this exact order, so reordering entries here silently breaks decoding.
 	/// </summary>
 	protected static object [] particleInfo = { 
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+		new XBQualifiedName (_call_detail_record.NS_URI,
 				     "correlatorData"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+		new XBQualifiedName (_call_detail_record.NS_URI,
 				     "servicesPermitted"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+		new XBQualifiedName (_call_detail_record.NS_URI,
 				     "mediaCallCharacteristics"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+		new XBQualifiedName (_call_detail_record.NS_URI,
 				     "callCharacteristics"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+		new XBQualifiedName (_call_detail_record.NS_URI,
 				     "heldConnectionInfo"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+		new XBQualifiedName (_call_detail_record.NS_URI,
 				     "callLinkageData"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+		new XBQualifiedName (_call_detail_record.NS_URI,
 				     "languagePreferences"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+		new XBQualifiedName (_call_detail_record.NS_URI,
 				     "privateData")
 	};
 

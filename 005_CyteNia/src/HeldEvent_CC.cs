@@ -2,7 +2,6 @@ using System;
 using CyteNia; 
 using System.IO; 
 using com.garlabex.xbinder.runtime; 
-using com.garlabex.asn1j.runtime; 
 using System.Xml; 
 
 namespace CyteNia {
@@ -27,7 +26,7 @@ namespace CyteNia {
 	}
 
 	protected static object [] particleInfo = { 
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+		new XBQualifiedName (_csta.NS_URI,
 				     "heldEvent")
 	};
 

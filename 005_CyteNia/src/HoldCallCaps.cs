@@ -34,7 +34,7 @@ namespace CyteNia
 		{
 		}
 		public static readonly XBQualifiedName XSD_TYPE =
-			new XBQualifiedName(_csta.NS_URI, "HoldCallCapsType");
+			new XBQualifiedName(_call_detail_record.NS_URI, "HoldCallCapsType");
 
 		/// <summary>
 		/// The capability elements are matched strictly in this order, and each may be skipped. For
@@ -43,11 +43,11 @@ namespace CyteNia
 		/// </summary>
 		protected new static
 		Object[] particleInfo = {
-			new XBQualifiedName (_csta.NS_URI, "connectionReservation"),
-			new XBQualifiedName (_csta.NS_URI, "privateData"),
-			new XBQualifiedName (_csta.NS_URI, "privateDataInAck"),
-			new XBQualifiedName (_csta.NS_URI, "deviceIDOnly"),
-			new XBQualifiedName (_csta.NS_URI, "ackModelMultiStep")
+			new XBQualifiedName (_call_detail_record.NS_URI, "connectionReservation"),
+			new XBQualifiedName (_call_detail_record.NS_URI, "privateData"),
+			new XBQualifiedName (_call_detail_record.NS_URI, "privateDataInAck"),
+			new XBQualifiedName (_call_detail_record.NS_URI, "deviceIDOnly"),
+			new XBQualifiedName (_call_detail_record.NS_URI, "ackModelMultiStep")
 		};
 		/**
 		 * Get the value of the <code>connectionReservation</code> field.

@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using System.IO;
 
-using Com.Garlabex;
 using com.garlabex.xbinder.runtime;
 
 namespace CyteNia {
@@ -24,7 +23,7 @@ public class HoldCallResponse_CC : XBDocumentCodec, XBPrintable{
    /// </summary>
    protected static Object[] particleInfo =
    {
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "HoldCallResponse")
+      new XBQualifiedName (_csta.NS_URI, "HoldCallResponse")
    };
    /// <summary>
    /// Returns the value of the "HoldCallResponse" class member 

@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using System.IO;
 
-using Com.Garlabex;
 using com.garlabex.xbinder.runtime;
 
 namespace CyteNia {
@@ -12,7 +11,7 @@ namespace CyteNia {
 public class HoldCallResponse_ELEM : XBComplexType, XBPrintable {
    public static readonly XBQualifiedName XSD_TYPE = 
       new XBQualifiedName (
-         "http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+         j.fl(279008748),
          "HoldCallResponse"
       );
    
@@ -24,7 +23,7 @@ public class HoldCallResponse_ELEM : XBComplexType, XBPrintable {
 
    protected static Object[] particleInfo =
    {
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")
+      new XBQualifiedName (_accept_call.NS_URI, "extensions")
    };
    /// <summary>
    /// Returns the value of the "extensions" class member 

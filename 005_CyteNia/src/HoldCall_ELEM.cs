@@ -28,7 +28,7 @@ namespace CyteNia
 		{
 		}
 		public static readonly XBQualifiedName XSD_TYPE =
-			new XBQualifiedName(_csta.NS_URI, "HoldCallType3");
+			new XBQualifiedName(_accept_call.NS_URI, "HoldCallType3");
 
 		/// <summary>
 		/// These names are checked strictly in this order during decode. Reordering the entries
@@ -36,9 +36,9 @@ namespace CyteNia
 		/// </summary>
 		protected new static
 		Object[] particleInfo = {
-			new XBQualifiedName (_csta.NS_URI, "callToBeHeld"),
-			new XBQualifiedName (_csta.NS_URI, "connectionReservation"),
-			new XBQualifiedName (_csta.NS_URI, "extensions")
+			new XBQualifiedName (_accept_call.NS_URI, "callToBeHeld"),
+			new XBQualifiedName (_accept_call.NS_URI, "connectionReservation"),
+			new XBQualifiedName (_accept_call.NS_URI, "extensions")
 		};
 		/**
 		 * Get the value of the <code>callToBeHeld</code> child element.

@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using System.IO;
 
-using Com.Garlabex;
 using com.garlabex.xbinder.runtime;
 
 namespace CyteNia {
@@ -13,7 +12,7 @@ namespace CyteNia {
 public class HookswitchCaps : XBComplexType, XBPrintable {
    public static readonly XBQualifiedName XSD_TYPE = 
       new XBQualifiedName (
-         "http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+         j.fl(279008748),
          "HookswitchCaps"
       );
    
@@ -85,7 +84,7 @@ public class HookswitchCaps : XBComplexType, XBPrintable {
 
    protected static Object[] particleInfo =
    {
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateData")
+      new XBQualifiedName (_call_detail_record.NS_URI, "privateData")
    };
    /// <summary>
    /// Validates that all mandatory attributes are present

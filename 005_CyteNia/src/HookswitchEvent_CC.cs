@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using System.IO;
 
-using Com.Garlabex;
 using com.garlabex.xbinder.runtime;
 
 namespace CyteNia {
@@ -23,7 +22,7 @@ public class HookswitchEvent_CC : XBDocumentCodec, XBPrintable{
    /// </summary>
    protected static Object[] particleInfo =
    {
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "HookswitchEvent")
+      new XBQualifiedName (_csta.NS_URI, "HookswitchEvent")
    };
    /// <summary>
    /// Returns the value of the "HookswitchEvent" class member 

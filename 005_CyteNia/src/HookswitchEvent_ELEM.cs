@@ -1,3 +1,4 @@
+using static CyteNia.j;
 using System;
 using System.IO;
 using System.Xml;
@@ -12,7 +13,7 @@ namespace CyteNia
 	/// </summary>
 	public class HookswitchEvent_ELEM : XBComplexType, XBPrintable
 	{
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (NS_URI, "HookswitchEvent_ELEMType");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (_accept_call.NS_URI, "HookswitchEvent_ELEMType");
 		protected bool elementEmpty;
 
 		// Sequence member variables
@@ -28,11 +29,11 @@ namespace CyteNia
 		/// turn, so reordering this array changes what the decoder accepts.
 		/// </summary>
 		protected static object[] particleInfo = new object[] {
-			new XBQualifiedName (NS_URI, "monitorCrossRefID"),
-			new XBQualifiedName (NS_URI, "device"),
-			new XBQualifiedName (NS_URI, "hookswitch"),
-			new XBQualifiedName (NS_URI, "hookswitchOnHook"),
-			new XBQualifiedName (NS_URI, "extensions"),
+			new XBQualifiedName (_accept_call.NS_URI, "monitorCrossRefID"),
+			new XBQualifiedName (_accept_call.NS_URI, "device"),
+			new XBQualifiedName (_accept_call.NS_URI, "hookswitch"),
+			new XBQualifiedName (_accept_call.NS_URI, "hookswitchOnHook"),
+			new XBQualifiedName (_accept_call.NS_URI, "extensions"),
 		};
 
 		// Constructors

@@ -1,3 +1,4 @@
+using static CyteNia.j;
 using System;
 using System.IO;
 using System.Xml;
@@ -11,7 +12,7 @@ namespace CyteNia
 	/// </summary>
 	public class HookswitchStatusItem : XBComplexType, XBPrintable
 	{
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (NS_URI, "HookswitchStatusItemType");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (_csta.NS_URI, "HookswitchStatusItemType");
 		protected bool elementEmpty;
 
 		// Sequence member variables
@@ -20,8 +21,8 @@ namespace CyteNia
 		protected bool hookswitchOnHook;
 
 		protected static object[] particleInfo = new object[] {
-			new XBQualifiedName (NS_URI, "hookswitch"),
-			new XBQualifiedName (NS_URI, "hookswitchOnHook"),
+			new XBQualifiedName (_csta.NS_URI, "hookswitch"),
+			new XBQualifiedName (_csta.NS_URI, "hookswitchOnHook"),
 		};
 
 		// Constructors

@@ -1,3 +1,4 @@
+using static CyteNia.j;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -12,7 +13,7 @@ namespace CyteNia
 	/// </summary>
 	public class HookswitchStatusList : XBComplexType, XBPrintable
 	{
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (NS_URI, "HookswitchStatusListType");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (_csta.NS_URI, "HookswitchStatusListType");
 		protected bool elementEmpty;
 
 		// Sequence member variables
@@ -20,7 +21,7 @@ namespace CyteNia
 		protected IList<CyteNia.HookswitchStatusItem> hookswitchStatusItem;
 
 		protected static object[] particleInfo = new object[] {
-			new XBQualifiedName (NS_URI, "hookswitchStatusItem"),
+			new XBQualifiedName (_csta.NS_URI, "hookswitchStatusItem"),
 		};
 
 		// Constructors

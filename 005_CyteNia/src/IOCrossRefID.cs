@@ -1,3 +1,5 @@
+using XML = CyteNia.j;
+using XSI = CyteNia.j;
 using System;
 using System.IO;
 using System.Xml;
@@ -12,10 +14,10 @@ namespace CyteNia
     class IOCrossRefID:XBComplexType, XBPrintable
     {
         public static readonly XBQualifiedName XSD_TYPE =
-            new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "IOCrossRefID");
+            new XBQualifiedName (_accept_call.NS_URI, "IOCrossRefID");
         protected static object[] particleInfo = {
-            new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "switchProvided"), // ref 0
-            new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "computerProvided"), // ref 1
+            new XBQualifiedName (_accept_call.NS_URI, "switchProvided"), // ref 0
+            new XBQualifiedName (_accept_call.NS_URI, "computerProvided"), // ref 1
         };
         public enum Choice { None, switchProvided, computerProvided };
         /// <summary>

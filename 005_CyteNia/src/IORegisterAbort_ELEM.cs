@@ -1,3 +1,4 @@
+using Strings = CyteNia.j;
 using CyteNia;
 using com.garlabex.xbinder.runtime;
 using System;

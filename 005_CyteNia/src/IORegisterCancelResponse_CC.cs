@@ -1,8 +1,8 @@
+using Grammar = CyteNia.j;
 using System;
 using System.IO;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.xbinder.runtime.exceptions;
 
 namespace CyteNia {
 /// <summary>
@@ -13,7 +13,7 @@ public class IORegisterCancelResponse_CC : XBDocumentCodec, XBPrintable {
     protected   bool elementEmpty;
 
     protected static new System.Object[] particleInfo = {
-        new XBQualifiedName("urn:schemas-garlabex-com:IVR", "IORegisterCancelResponse")
+        new XBQualifiedName(_csta.NS_URI, "IORegisterCancelResponse")
     };
 
     public IORegisterCancelResponse_CC() {

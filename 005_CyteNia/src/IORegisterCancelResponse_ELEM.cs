@@ -1,8 +1,8 @@
+using Grammar = CyteNia.j;
 using System;
 using System.IO;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.xbinder.runtime.exceptions;
 
 namespace CyteNia {
 
@@ -15,14 +15,14 @@ public class IORegisterCancelResponse_ELEM : XBComplexType, XBPrintable {
     /// against these entries by index.
     /// </summary>
     protected static new System.Object[] particleInfo = {
-        new XBQualifiedName("urn:schemas-garlabex-com:IVR", "extensions")
+        new XBQualifiedName(_accept_call.NS_URI, "extensions")
     };
 
     public IORegisterCancelResponse_ELEM() {
     }
 
     public static readonly XBQualifiedName XSD_TYPE = 
-        new XBQualifiedName("urn:schemas-garlabex-com:IVR", "IORegisterCancelResponse_ELEM");
+        new XBQualifiedName(_accept_call.NS_URI, "IORegisterCancelResponse_ELEM");
 
     protected   CSTACommonArguments extensions;
 

@@ -147,7 +147,7 @@ public class IORegisterResponse_CC: com.garlabex.xbinder.runtime.XBDocumentCodec
 		if (iORegisterResponse == null) {
 			throw new com.garlabex.xbinder.runtime.XBException(j.fl(278974315));
 		}
-		encoder.encodeStartElement(j.fl(278974288), Csta.Xmled3._csta.NS_URI, Csta.Xmled3._csta.NS_PREFIX);
+		encoder.encodeStartElement(j.fl(278974288), _csta.NS_URI, _csta.NS_PREFIX);
 		xbContext.encodeSchemaLocationAttrs(encoder);
 		iORegisterResponse.encode(encoder, xbContext, null, false);
 		encoder.encodeEndElement();

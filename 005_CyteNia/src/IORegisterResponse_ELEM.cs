@@ -207,7 +207,7 @@ public class IORegisterResponse_ELEM: com.garlabex.xbinder.runtime.XBComplexType
 		com.garlabex.xbinder.runtime.XBXmlEncoder encoder,
 		com.garlabex.xbinder.runtime.XBContext xbContext)
 	{
-		encoder.encodeStartElement(j.fl(279045645), Csta.Xmled3._csta.NS_URI, Csta.Xmled3._csta.NS_PREFIX);
+		encoder.encodeStartElement(j.fl(279045645), _csta.NS_URI, _csta.NS_PREFIX);
 		// The ID is written even when it is null, because unlike extensions it is never checked
 		// for null before encoding.
 		string tmpStr_1878001163 = IORegisterReqID.encode( ioRegisterRequestID, xbContext);
@@ -217,7 +217,7 @@ public class IORegisterResponse_ELEM: com.garlabex.xbinder.runtime.XBComplexType
 
 		if (extensions != null) {
 			// The extensions element uses a different namespace from the request ID element.
-			encoder.encodeStartElement(j.fl(279009064), Csta.Xmled3._accept_call.NS_URI, Csta.Xmled3._accept_call.NS_PREFIX);
+			encoder.encodeStartElement(j.fl(279009064), _accept_call.NS_URI, _accept_call.NS_PREFIX);
 			extensions.encode (encoder, xbContext, null, false);
 			encoder.encodeEndElement();
 		}

@@ -16,7 +16,7 @@ namespace CyteNia
         /// </summary>
         public XBContext _xbContext = new XBContext ();
         protected static object[] particleInfo = {
-            new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "IORegister"), // ref 0
+            new XBQualifiedName (_csta.NS_URI, "IORegister"), // ref 0
         };
         
         protected bool elementEmpty = false;

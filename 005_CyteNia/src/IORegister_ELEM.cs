@@ -1,3 +1,5 @@
+using XML = CyteNia.j;
+using XSI = CyteNia.j;
 using System;
 using System.IO;
 using System.Xml;
@@ -11,13 +13,13 @@ namespace CyteNia
     class IORegister_ELEM:XBComplexType, XBPrintable
     {
         public static readonly XBQualifiedName XSD_TYPE =
-            new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "IORegister-ELEM");
+            new XBQualifiedName (_accept_call.NS_URI, "IORegister-ELEM");
         /// <summary>
         /// decodeContent looks up names by index: 0 is ioDevice and 1 is extensions.
         /// </summary>
         protected static object[] particleInfo = {
-            new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ioDevice"), // ref 0
-            new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions"), // ref 1
+            new XBQualifiedName (_accept_call.NS_URI, "ioDevice"), // ref 0
+            new XBQualifiedName (_accept_call.NS_URI, "extensions"), // ref 1
         };
         
         protected bool elementEmpty = false;

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace CyteNia
@@ -71,7 +70,7 @@ public class InterruptionDetectedEvent_ELEM : XBComplexType, XBPrintable {
 	/// </summary>
 
 	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (
-		"http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+		j.fl(279008748), 
 		"InterruptionDetectedEvent");
 
 	/// <summary>
@@ -79,12 +78,12 @@ public class InterruptionDetectedEvent_ELEM : XBComplexType, XBPrintable {
 	/// </summary>
 
 	protected static object[] particleInfo = {
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "monitorCrossRefID"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "overConnection"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "resource"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "cause"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "servicesPermitted"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions"),
+		new XBQualifiedName (j.fl(279008748), "monitorCrossRefID"),
+		new XBQualifiedName (j.fl(279008748), "overConnection"),
+		new XBQualifiedName (j.fl(279008748), "resource"),
+		new XBQualifiedName (j.fl(279008748), "cause"),
+		new XBQualifiedName (j.fl(279008748), "servicesPermitted"),
+		new XBQualifiedName (j.fl(279008748), "extensions"),
 	};
 
 	/// <summary>

@@ -5,7 +5,7 @@
 using System;
 using System.IO;
 using System.Xml;
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
 
 namespace CyteNia
 {
@@ -15,7 +15,7 @@ namespace CyteNia
     /// </summary>
     public class IntrudeCallCaps : XBComplexType, XBPrintable {
         public static readonly XBQualifiedName XSD_TYPE =
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "IntrudeCallCaps");
+            new XBQualifiedName(_call_detail_record.NS_URI, "IntrudeCallCaps");
         /// <summary>
         /// This is set by decode from the element's empty form and read by decodeContent. It is not
         /// reset between decodes except by the next call to decode.
@@ -67,16 +67,16 @@ namespace CyteNia
          * @return Value of the particleInfo field.
         */
         protected static object[] particleInfo = {
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "participationTypeSilent"),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "participationTypeActive"),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "userData"),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateData"),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "conferencedCallInfoInAck"),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateDataInAck"),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "deviceIDOnly"),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "supportsConference"),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "supportsAlternate"),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ackModelMultiStep")
+    new XBQualifiedName(_call_detail_record.NS_URI, "participationTypeSilent"),
+    new XBQualifiedName(_call_detail_record.NS_URI, "participationTypeActive"),
+    new XBQualifiedName(_call_detail_record.NS_URI, "userData"),
+    new XBQualifiedName(_call_detail_record.NS_URI, "privateData"),
+    new XBQualifiedName(_call_detail_record.NS_URI, "conferencedCallInfoInAck"),
+    new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck"),
+    new XBQualifiedName(_call_detail_record.NS_URI, "deviceIDOnly"),
+    new XBQualifiedName(_call_detail_record.NS_URI, "supportsConference"),
+    new XBQualifiedName(_call_detail_record.NS_URI, "supportsAlternate"),
+    new XBQualifiedName(_call_detail_record.NS_URI, "ackModelMultiStep")
         };
         /**
          * Get the value of the participationTypeSilent field.

@@ -7,7 +7,7 @@ using System.IO;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
 
 namespace CyteNia
 {
@@ -33,7 +33,7 @@ namespace CyteNia
          * @return Value of the particleInfo field.
         */
         protected static object[] particleInfo = {
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "intrudeCallResponse")
+    new XBQualifiedName(_csta.NS_URI, "intrudeCallResponse")
         };
         /**
          * Get the value of the intrudeCallResponse field.

@@ -1,3 +1,5 @@
+using XML = CyteNia.j;
+using XSI = CyteNia.j;
 using System;
 using System.IO;
 using System.Xml;
@@ -12,15 +14,15 @@ namespace CyteNia
     class IntrudeCallResponse_ELEM:XBComplexType, XBPrintable
     {
         public static readonly XBQualifiedName XSD_TYPE =
-            new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "IntrudeCallResponse-ELEM");
+            new XBQualifiedName (_accept_call.NS_URI, "IntrudeCallResponse-ELEM");
         /// <summary>
         /// decodeContent looks up names by index: 0 is conferencedCall, 1 is conferencedCallInfo
         /// and 2 is extensions. Reordering this array changes which child each decode step matches.
         /// </summary>
         protected static object[] particleInfo = {
-            new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "conferencedCall"), // ref 0
-            new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "conferencedCallInfo"), // ref 1
-            new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions"), // ref 2
+            new XBQualifiedName (_accept_call.NS_URI, "conferencedCall"), // ref 0
+            new XBQualifiedName (_accept_call.NS_URI, "conferencedCallInfo"), // ref 1
+            new XBQualifiedName (_accept_call.NS_URI, "extensions"), // ref 2
         };
         
         /// <summary>

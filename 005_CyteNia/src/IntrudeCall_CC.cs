@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Text;
 using System.Xml;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace CyteNia
@@ -50,7 +49,7 @@ public class IntrudeCall_CC : XBDocumentCodec, XBPrintable {
 	/// </summary>
 
 	protected static object[] particleInfo = {
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "intrudeCall"),
+		new XBQualifiedName (_csta.NS_URI, "intrudeCall"),
 	};
 
 	/// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace CyteNia
@@ -49,7 +48,7 @@ public class IntrudeCall_ELEM : XBComplexType, XBPrintable {
 	/// </summary>
 
 	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (
-		"http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+		j.fl(279008748), 
 		"IntrudeCall");
 
 	/// <summary>
@@ -57,10 +56,10 @@ public class IntrudeCall_ELEM : XBComplexType, XBPrintable {
 	/// </summary>
 
 	protected static object[] particleInfo = {
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "intrude"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "participationType"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "userData"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions"),
+		new XBQualifiedName (j.fl(279008748), "intrude"),
+		new XBQualifiedName (j.fl(279008748), "participationType"),
+		new XBQualifiedName (j.fl(279008748), "userData"),
+		new XBQualifiedName (j.fl(279008748), "extensions"),
 	};
 
 	/// <summary>

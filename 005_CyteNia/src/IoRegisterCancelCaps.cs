@@ -1,8 +1,8 @@
+using Grammar = CyteNia.j;
 using System;
 using System.IO;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.xbinder.runtime.exceptions;
 
 namespace CyteNia {
 
@@ -14,15 +14,15 @@ public class IoRegisterCancelCaps : XBComplexType, XBPrintable {
     /// Index 0 is privateData and index 1 is privateDataInAck; decodeContent depends on this order.
     /// </summary>
     protected static new System.Object[] particleInfo = {
-        new XBQualifiedName("urn:schemas-garlabex-com:IVR", "privateData"),
-        new XBQualifiedName("urn:schemas-garlabex-com:IVR", "privateDataInAck")
+        new XBQualifiedName(_call_detail_record.NS_URI, "privateData"),
+        new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck")
     };
 
     public IoRegisterCancelCaps() {
     }
 
     public static readonly XBQualifiedName XSD_TYPE = 
-        new XBQualifiedName("urn:schemas-garlabex-com:IVR", "ioRegisterCancel_caps");
+        new XBQualifiedName(_call_detail_record.NS_URI, "ioRegisterCancel_caps");
 
     /// <summary>
     /// Each bool value has a matching _set_ flag, because false is itself a valid value and cannot

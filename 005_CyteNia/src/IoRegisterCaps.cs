@@ -360,7 +360,7 @@ public class IoRegisterCaps: com.garlabex.xbinder.runtime.XBComplexType,
 		com.garlabex.xbinder.runtime.XBContext xbContext)
 	{
 		if(_set_ioDevice ) {
-			encoder.encodeStartElement(j.fl(278973767), Csta.Xmled3._call_detail_record.NS_URI, Csta.Xmled3._call_detail_record.NS_PREFIX);
+			encoder.encodeStartElement(j.fl(278973767), _call_detail_record.NS_URI, _call_detail_record.NS_PREFIX);
 			// bool.ToString gives "True" or "False", so it is lowercased to the xsd:boolean form
 			// "true" or "false", which needs no escaping.
 			string tmpStr_2116158851 = ioDevice.ToString().ToLower();
@@ -368,19 +368,19 @@ public class IoRegisterCaps: com.garlabex.xbinder.runtime.XBComplexType,
 			encoder.encodeEndElement();
 		}
 		if(_set_privateData ) {
-			encoder.encodeStartElement(j.fl(279007439), Csta.Xmled3._call_detail_record.NS_URI, Csta.Xmled3._call_detail_record.NS_PREFIX);
+			encoder.encodeStartElement(j.fl(279007439), _call_detail_record.NS_URI, _call_detail_record.NS_PREFIX);
 			string tmpStr_2115452170 = privateData.ToString().ToLower();
 			encoder.encodeCharsNoEscaping(tmpStr_2115452170);
 			encoder.encodeEndElement();
 		}
 		if(_set_privateDataInAck ) {
-			encoder.encodeStartElement(j.fl(279007449), Csta.Xmled3._call_detail_record.NS_URI, Csta.Xmled3._call_detail_record.NS_PREFIX);
+			encoder.encodeStartElement(j.fl(279007449), _call_detail_record.NS_URI, _call_detail_record.NS_PREFIX);
 			string tmpStr_2115452148 = privateDataInAck.ToString().ToLower();
 			encoder.encodeCharsNoEscaping(tmpStr_2115452148);
 			encoder.encodeEndElement();
 		}
 		if(_set_allIODevices ) {
-			encoder.encodeStartElement(j.fl(278974116), Csta.Xmled3._call_detail_record.NS_URI, Csta.Xmled3._call_detail_record.NS_PREFIX);
+			encoder.encodeStartElement(j.fl(278974116), _call_detail_record.NS_URI, _call_detail_record.NS_PREFIX);
 			string tmpStr_1014542902 = allIODevices.ToString().ToLower();
 			encoder.encodeCharsNoEscaping(tmpStr_1014542902);
 			encoder.encodeEndElement();

@@ -51,7 +51,7 @@ public class JoinCallCaps : XBComplexType, XBPrintable {
 	protected bool ackModelMultiStep;
 	protected bool _set_ackModelMultiStep;
 
-	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "JoinCallCaps");
+	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (_call_detail_record.NS_URI, "JoinCallCaps");
 
 	/// <summary>
 	/// The position of each name in this array is the index decodeContent uses for that field, from
@@ -59,21 +59,21 @@ public class JoinCallCaps : XBComplexType, XBPrintable {
 	/// requires matching changes to every particleInfo index in decodeContent.
 	/// </summary>
 	protected static Object[] particleInfo = {
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "AutoOriginatePrompt"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "AutoOriginateDoNotPrompt"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ParticipationTypeSilent"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ParticipationTypeActive"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "AccountCode"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "AuthCode"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "CorrelatorData"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "UserData"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ConferencedCallInAck"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ConferencedCallInfoInAck"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "PrivateDataInAck"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "DeviceIDOnly"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "SupportsPrompting"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "PromptingMode"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "AckModelMultiStep"),
+		new XBQualifiedName (_call_detail_record.NS_URI, "AutoOriginatePrompt"),
+		new XBQualifiedName (_call_detail_record.NS_URI, "AutoOriginateDoNotPrompt"),
+		new XBQualifiedName (_call_detail_record.NS_URI, "ParticipationTypeSilent"),
+		new XBQualifiedName (_call_detail_record.NS_URI, "ParticipationTypeActive"),
+		new XBQualifiedName (_call_detail_record.NS_URI, "AccountCode"),
+		new XBQualifiedName (_call_detail_record.NS_URI, "AuthCode"),
+		new XBQualifiedName (_call_detail_record.NS_URI, "CorrelatorData"),
+		new XBQualifiedName (_call_detail_record.NS_URI, "UserData"),
+		new XBQualifiedName (_call_detail_record.NS_URI, "ConferencedCallInAck"),
+		new XBQualifiedName (_call_detail_record.NS_URI, "ConferencedCallInfoInAck"),
+		new XBQualifiedName (_call_detail_record.NS_URI, "PrivateDataInAck"),
+		new XBQualifiedName (_call_detail_record.NS_URI, "DeviceIDOnly"),
+		new XBQualifiedName (_call_detail_record.NS_URI, "SupportsPrompting"),
+		new XBQualifiedName (_call_detail_record.NS_URI, "PromptingMode"),
+		new XBQualifiedName (_call_detail_record.NS_URI, "AckModelMultiStep"),
 	};
 	
 			/// <summary>

@@ -2,8 +2,7 @@ using System;
 using System.IO;
 using System.Xml;
 using System.Xml.Serialization;
-using Com.Garlabex.Xbinder.Runtime;
-using Com.Garlabex.Asn1.Runtime;
+using com.garlabex.xbinder.runtime;
 using CyteNia;
 
 namespace CyteNia

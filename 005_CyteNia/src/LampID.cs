@@ -1,6 +1,6 @@
 using System;
 using System.Xml.Schema;
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
 
 namespace CyteNia
 {

@@ -3,8 +3,7 @@ using System.IO;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using Com.Garlabex.Xbinder.Runtime;
-using Com.Garlabex.Asn1.Runtime;
+using com.garlabex.xbinder.runtime;
 using CyteNia;
 
 namespace CyteNia

@@ -25,7 +25,7 @@ namespace CyteNia {
 		protected bool _set_lampColor;
 		protected short lampColor;
 
-		public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName ("urn:csta:wsdl:2004/08", "LampItem");
+		public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName (_csta.NS_URI, "LampItem");
 
 		public LampItem() {
 		}
@@ -34,7 +34,7 @@ namespace CyteNia {
 		/// Child element names in schema order; decodeContent matches them by index 0 to 3, so the
 		/// order here must follow the sequence it reads.
 		/// </summary>
-		protected static Object[] particleInfo = { new com.garlabex.xbinder.runtime.XBQualifiedName ("urn:csta:wsdl:2004/08", "lamp"), new com.garlabex.xbinder.runtime.XBQualifiedName ("urn:csta:wsdl:2004/08", "lampLabel"), new com.garlabex.xbinder.runtime.XBQualifiedName ("urn:csta:wsdl:2004/08", "button"), new com.garlabex.xbinder.runtime.XBQualifiedName ("urn:csta:wsdl:2004/08", "lampColor") };
+		protected static Object[] particleInfo = { new com.garlabex.xbinder.runtime.XBQualifiedName (_csta.NS_URI, "lamp"), new com.garlabex.xbinder.runtime.XBQualifiedName (_csta.NS_URI, "lampLabel"), new com.garlabex.xbinder.runtime.XBQualifiedName (_csta.NS_URI, "button"), new com.garlabex.xbinder.runtime.XBQualifiedName (_csta.NS_URI, "lampColor") };
 		public String getLamp(){
 			return lamp;
 		}

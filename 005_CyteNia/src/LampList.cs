@@ -18,12 +18,12 @@ namespace CyteNia {
 		/// </summary>
 		protected System.Collections.Generic.IList<CyteNia.LampItem > lampItem;
 
-		public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName ("urn:csta:wsdl:2004/08", "LampList");
+		public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName (_csta.NS_URI, "LampList");
 
 		public LampList() {
 		}
 
-		protected static Object[] particleInfo = { new com.garlabex.xbinder.runtime.XBQualifiedName ("urn:csta:wsdl:2004/08", "lampItem") };
+		protected static Object[] particleInfo = { new com.garlabex.xbinder.runtime.XBQualifiedName (_csta.NS_URI, "lampItem") };
 		/// <summary>
 		/// The getter creates an empty list on first use, so calling it makes isSetLampItem true.
 		/// </summary>

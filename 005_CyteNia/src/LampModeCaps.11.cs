@@ -1,7 +1,5 @@
 using System;
 using System.IO;
-using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Asn1.Runtime.MultiTypeApi;
 using com.garlabex.xbinder.runtime;
 
 namespace CyteNia {

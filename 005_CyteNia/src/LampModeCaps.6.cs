@@ -1,10 +1,7 @@
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Xml.XPath;
-using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Asn1.Runtime.Xml;
-using Com.Garlabex.Xbinder.Runtime;
-using Com.Garlabex.Xbinder.Runtime.Xml;
+using com.garlabex.xbinder.runtime;
 using CyteNia;
 
 namespace CyteNia{

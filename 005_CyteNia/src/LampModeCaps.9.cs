@@ -1,23 +1,17 @@
+using Decoder = CyteNia.j;
+using P = CyteNia.j;
 using System;
 using com.garlabex.xbinder.runtime;
 using System.IO;
 using System.Xml;
-using com.garlabex.utils;
-using com.garlabex.reprise;
 
 
 namespace CyteNia{
 //
 // The LampModeCaps class.
 // 
-public class LampModeCaps: com.garlabex.xbinder.runtime.XBComplexType, com.garlabex.xbinder.runtime.XBPrintable
+public partial class LampModeCaps: com.garlabex.xbinder.runtime.XBComplexType, com.garlabex.xbinder.runtime.XBPrintable
 {
-     /// <summary>
-     /// Set in decode before any attribute is read: true when the element being decoded has no
-     /// content.
-     /// </summary>
-     protected bool elementEmpty;
-     public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE;
 
      public virtual void decode(XmlTextReader reader, com.garlabex.xbinder.runtime.XBContext xbContext, bool isNilled, bool hasDefault)  
      {

@@ -1,8 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Asn1.Runtime.MultiTypeApi;
 using com.garlabex.xbinder.runtime;
 
 namespace CyteNia {
@@ -23,7 +21,7 @@ public class LampModeEvent_CC: XBDocumentCodec, XBPrintable
     public XBContext _xbContext = new XBContext();
 
 	protected static Object[] particleInfo = {
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "LampModeEvent")
+		new XBQualifiedName (_csta.NS_URI, "LampModeEvent")
 	};
 	protected bool elementEmpty;
 

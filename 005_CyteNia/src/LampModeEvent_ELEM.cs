@@ -1,8 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Asn1.Runtime.MultiTypeApi;
 using com.garlabex.xbinder.runtime;
 
 namespace CyteNia {
@@ -18,21 +16,21 @@ public class LampModeEvent_ELEM: XBComplexType, XBPrintable
 	}
 
 	public static readonly XBQualifiedName XSD_TYPE =
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "LampModeEvent");
+		new XBQualifiedName (_accept_call.NS_URI, "LampModeEvent");
 
 	/// <summary>
 	/// Indexes here are fixed by the decodeContent checks. Reordering entries changes which element
 	/// each step expects.
 	/// </summary>
 	protected static Object[] particleInfo = {
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "monitorCrossRefID"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "device"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "lamp"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "lampLabel"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "lampMode"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "lampBrightness"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "lampColor"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")
+		new XBQualifiedName (_accept_call.NS_URI, "monitorCrossRefID"),
+		new XBQualifiedName (_accept_call.NS_URI, "device"),
+		new XBQualifiedName (_accept_call.NS_URI, "lamp"),
+		new XBQualifiedName (_accept_call.NS_URI, "lampLabel"),
+		new XBQualifiedName (_accept_call.NS_URI, "lampMode"),
+		new XBQualifiedName (_accept_call.NS_URI, "lampBrightness"),
+		new XBQualifiedName (_accept_call.NS_URI, "lampColor"),
+		new XBQualifiedName (_accept_call.NS_URI, "extensions")
 	};
 	protected bool elementEmpty;
 

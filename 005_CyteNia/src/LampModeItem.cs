@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
-using Com.Garlabex.Asn1.Runtime;
 
 namespace CyteNia
 {

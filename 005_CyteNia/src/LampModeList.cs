@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using System.Collections;
 using com.garlabex.xbinder.runtime;
-using Com.Garlabex.Asn1.Runtime;
 
 namespace CyteNia
 {

@@ -26,9 +26,9 @@ public class LogDevEvtsList : XBComplexType, XBPrintable
 
   public LogDevEvtsList() {}
 
-  public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/xmled3", "LogDevEvtsList");
+  public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI, "LogDevEvtsList");
 
-  protected static Object[] particleInfo = {new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/xmled3", "callControlEvtsList"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/xmled3", "callAssociatedEvtsList"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/xmled3", "logicalEvtsList"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/xmled3", "mediaEvtsList"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/xmled3", "voiceEvtsList")};
+  protected static Object[] particleInfo = {new XBQualifiedName(_call_detail_record.NS_URI, "callControlEvtsList"), new XBQualifiedName(_call_detail_record.NS_URI, "callAssociatedEvtsList"), new XBQualifiedName(_call_detail_record.NS_URI, "logicalEvtsList"), new XBQualifiedName(_call_detail_record.NS_URI, "mediaEvtsList"), new XBQualifiedName(_call_detail_record.NS_URI, "voiceEvtsList")};
 
 /// <summary>
 /// This throws XBException if the list was never set or was set to null, so call

@@ -30,9 +30,9 @@ public class LogDevServList : XBComplexType, XBPrintable
 
   public LogDevServList() {}
 
-  public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/xmled3", "LogDevServList");
+  public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI, "LogDevServList");
 
-  protected static Object[] particleInfo = {new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/xmled3", "callControlServList"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/xmled3", "callAssociatedServList"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/xmled3", "logicalServList"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/xmled3", "mediaServList"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/xmled3", "iOServicesServList"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/xmled3", "dataCollectionServList"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/xmled3", "voiceServList")};
+  protected static Object[] particleInfo = {new XBQualifiedName(_call_detail_record.NS_URI, "callControlServList"), new XBQualifiedName(_call_detail_record.NS_URI, "callAssociatedServList"), new XBQualifiedName(_call_detail_record.NS_URI, "logicalServList"), new XBQualifiedName(_call_detail_record.NS_URI, "mediaServList"), new XBQualifiedName(_call_detail_record.NS_URI, "iOServicesServList"), new XBQualifiedName(_call_detail_record.NS_URI, "dataCollectionServList"), new XBQualifiedName(_call_detail_record.NS_URI, "voiceServList")};
 
 /// <summary>
 /// This throws XBException when the list is unset; check isSetCallControlServList first if it is

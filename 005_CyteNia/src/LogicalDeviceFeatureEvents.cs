@@ -52,7 +52,7 @@ namespace CyteNia
 		}
 
 		public static readonly XBQualifiedName XSD_TYPE =
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "LogicalDeviceFeatureEvents");
+			new XBQualifiedName(j.fl(279008748), "LogicalDeviceFeatureEvents");
 
 		/// <summary>
 		/// Qualified names of the child elements in schema order. The index of each name is used by
@@ -60,20 +60,20 @@ namespace CyteNia
 		/// </summary>
 		protected static Object[] particleInfo = new Object[] 
 		{
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "agentBusy"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "agentLoggedOn"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "agentLoggedOff"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "agentNotReady"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "agentReady"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "agentWorkingAfterCall"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "autoAnswer"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "autoWorkMode"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "callBack"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "callBackMessage"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "callerIDStatus"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "doNotDisturb"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "forwarding"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "routeingMode")
+			new XBQualifiedName(j.fl(279008748), "agentBusy"),
+			new XBQualifiedName(j.fl(279008748), "agentLoggedOn"),
+			new XBQualifiedName(j.fl(279008748), "agentLoggedOff"),
+			new XBQualifiedName(j.fl(279008748), "agentNotReady"),
+			new XBQualifiedName(j.fl(279008748), "agentReady"),
+			new XBQualifiedName(j.fl(279008748), "agentWorkingAfterCall"),
+			new XBQualifiedName(j.fl(279008748), "autoAnswer"),
+			new XBQualifiedName(j.fl(279008748), "autoWorkMode"),
+			new XBQualifiedName(j.fl(279008748), "callBack"),
+			new XBQualifiedName(j.fl(279008748), "callBackMessage"),
+			new XBQualifiedName(j.fl(279008748), "callerIDStatus"),
+			new XBQualifiedName(j.fl(279008748), "doNotDisturb"),
+			new XBQualifiedName(j.fl(279008748), "forwarding"),
+			new XBQualifiedName(j.fl(279008748), "routeingMode")
 		};
 
 		/// <summary>

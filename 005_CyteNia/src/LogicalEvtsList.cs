@@ -1,3 +1,4 @@
+using XMLDataEncoder = CyteNia.j;
 namespace CyteNia {
 using com.garlabex.xbinder.runtime;
 

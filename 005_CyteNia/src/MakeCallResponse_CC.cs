@@ -16,7 +16,7 @@ namespace CyteNia
 		public XBContext _xbContext = new XBContext();
 		
 		protected static Object[] particleInfo = {
-			new XBQualifiedName("http://www.csta.info/xml/v20/cstaXMLDefns", "makeCallResponse"),
+			new XBQualifiedName(_csta.NS_URI, "makeCallResponse"),
 		};
 		
 		/// <summary>Returns the setting of the nillable element "makeCallResponse".</summary>

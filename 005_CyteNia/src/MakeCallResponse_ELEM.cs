@@ -14,17 +14,17 @@ namespace CyteNia
 	{
 		protected bool elementEmpty;
 
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.csta.info/xml/v20/cstaXMLDefns", "m_1_1_MakeCallResponse");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "m_1_1_MakeCallResponse");
 		
 		/// <summary>
 		/// Order matches the sequence the decoder checks; the index used in decodeContent must stay
 		/// in step with this list.
 		/// </summary>
 		protected static Object[] particleInfo = {
-			new XBQualifiedName("http://www.csta.info/xml/v20/cstaXMLDefns", "callingDevice"),
-			new XBQualifiedName("http://www.csta.info/xml/v20/cstaXMLDefns", "mediaCallCharacteristics"),
-			new XBQualifiedName("http://www.csta.info/xml/v20/cstaXMLDefns", "initiatedCallInfo"),
-			new XBQualifiedName("http://www.csta.info/xml/v20/cstaXMLDefns", "extensions"),
+			new XBQualifiedName(_accept_call.NS_URI, "callingDevice"),
+			new XBQualifiedName(_accept_call.NS_URI, "mediaCallCharacteristics"),
+			new XBQualifiedName(_accept_call.NS_URI, "initiatedCallInfo"),
+			new XBQualifiedName(_accept_call.NS_URI, "extensions"),
 		};
 		
 		protected ConnectionID callingDevice;

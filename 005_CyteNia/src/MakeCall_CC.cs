@@ -3,7 +3,6 @@ using System.IO;
 using System.Xml;
 
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
 
 namespace CyteNia
 {
@@ -135,7 +134,7 @@ catch (XmlException exc)
 }
 // XBinder runtime internal particle information array
 protected static object[] particleInfo = {
-  new XBQualifiedName("MakeCall", "")
+  new XBQualifiedName(_csta.NS_URI, "MakeCall")
 } ;
 protected bool elementEmpty;
 // XBinder runtime internal encode method
@@ -146,8 +145,7 @@ public virtual void encode(XBXmlEncoder encoder, XBContext xbContext)
 	if (makeCall == null) {
 		throw new XBException("Element \"MakeCall\" does not exist.");
 	}
-	// The element is always written under the CSTA namespace and prefix, while decoding matches
-	// the name against an empty namespace from particleInfo.
+	// The element is written under the CSTA namespace and prefix that particleInfo matches on decode.
 	encoder.encodeStartElement(
 	       "MakeCall",
 	       _csta.NS_URI,

@@ -5,7 +5,6 @@ namespace CyteNia
 	using System.Xml;
 	using com.garlabex.xbinder.runtime;
 
-using j = com.garlabex.utils.StringObfuscator;
 
 	/// <summary>
 	/// XML-bound call-setup request. Calling device and called number are required on both encode

@@ -1,4 +1,3 @@
-using Com.Garlabex.Csta;
 using System;
 using System.IO;
 using System.Xml;
@@ -34,7 +33,7 @@ namespace CyteNia
       }
       
       protected static object[] particleInfo = {
-         new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3",  "makePredictiveCallResponse")
+         new XBQualifiedName (_csta.NS_URI,  "makePredictiveCallResponse")
       } ;
       
       /**

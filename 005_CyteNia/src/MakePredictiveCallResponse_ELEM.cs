@@ -1,4 +1,3 @@
-using Com.Garlabex.Csta;
 using System;
 using System.IO;
 using System.Xml;
@@ -37,7 +36,7 @@ namespace CyteNia
       {
       }
       
-      public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3",  "MakePredictiveCallResponse") ;
+      public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (_accept_call.NS_URI,  "MakePredictiveCallResponse") ;
       
       
       /// <summary>
@@ -45,9 +44,9 @@ namespace CyteNia
       /// initiatedCall, initiatedCallInfo and extensions.
       /// </summary>
       protected static object[] particleInfo = {
-         new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3",  "initiatedCall"),
-         new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3",  "initiatedCallInfo"),
-         new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3",  "extensions")
+         new XBQualifiedName (_accept_call.NS_URI,  "initiatedCall"),
+         new XBQualifiedName (_accept_call.NS_URI,  "initiatedCallInfo"),
+         new XBQualifiedName (_accept_call.NS_URI,  "extensions")
       } ;
       
       /**

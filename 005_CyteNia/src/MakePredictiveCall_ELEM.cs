@@ -3,7 +3,6 @@ namespace CyteNia {
 	using System.Xml;
 	using System.IO;
 	using com.garlabex.xbinder.runtime;
-	using com.garlabex.asn1.runtime;
 
 	public class MakePredictiveCall_ELEM : XBComplexType, XBPrintable {
 		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(j.fl(279008748), j.fl(278958042));

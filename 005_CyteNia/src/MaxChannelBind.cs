@@ -1,4 +1,3 @@
-using Com.Garlabex.Csta;
 using System;
 using com.garlabex.xbinder.runtime;
 

@@ -37,7 +37,7 @@ public class MaxLengthParameters : XBComplexType, XBPrintable
 	/// The schema type name. encode compares it with the declared element type to decide whether an
 	/// xsi:type attribute is needed.
 	/// </summary>
-	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.ecma.ch/standards/ecma-323/csta/ed3", "MaxLengthParameters");
+	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (_call_detail_record.NS_URI, "MaxLengthParameters");
 
 	/// <summary>
 	/// The index of each name here is the position in the required sequence. decodeContent reads
@@ -46,18 +46,18 @@ public class MaxLengthParameters : XBComplexType, XBPrintable
 	/// </summary>
 	protected static object[] particleInfo = new object[]
 	{
-      new XBQualifiedName ("http://www.ecma.ch/standards/ecma-323/csta/ed3", "accountInfo"),
-      new XBQualifiedName ("http://www.ecma.ch/standards/ecma-323/csta/ed3", "authCode"),
-      new XBQualifiedName ("http://www.ecma.ch/standards/ecma-323/csta/ed3", "agentID"),
-      new XBQualifiedName ("http://www.ecma.ch/standards/ecma-323/csta/ed3", "agentPassword"),
-      new XBQualifiedName ("http://www.ecma.ch/standards/ecma-323/csta/ed3", "callIDInConnectionID"),
-      new XBQualifiedName ("http://www.ecma.ch/standards/ecma-323/csta/ed3", "correlatorData"),
-      new XBQualifiedName ("http://www.ecma.ch/standards/ecma-323/csta/ed3", "privateData"),
-      new XBQualifiedName ("http://www.ecma.ch/standards/ecma-323/csta/ed3", "deviceIdentifiers"),
-      new XBQualifiedName ("http://www.ecma.ch/standards/ecma-323/csta/ed3", "userData"),
-      new XBQualifiedName ("http://www.ecma.ch/standards/ecma-323/csta/ed3", "buttonLabel"),
-      new XBQualifiedName ("http://www.ecma.ch/standards/ecma-323/csta/ed3", "lampLabel"),
-      new XBQualifiedName ("http://www.ecma.ch/standards/ecma-323/csta/ed3", "charactersToSend"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "accountInfo"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "authCode"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "agentID"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "agentPassword"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "callIDInConnectionID"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "correlatorData"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "privateData"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "deviceIdentifiers"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "userData"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "buttonLabel"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "lampLabel"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "charactersToSend"),
 	};
 	/// <summary>
 	/// Lower bound checked on decode and on encode. A negative value makes either direction throw

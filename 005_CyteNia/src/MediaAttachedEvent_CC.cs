@@ -16,7 +16,7 @@ namespace CyteNia
 		protected bool elementEmpty;
 
 		protected static Object[] particleInfo = {
-			new XBQualifiedName(_call_detail_record.NS_URI, "mediaAttachedEvent")
+			new XBQualifiedName(_csta.NS_URI, "mediaAttachedEvent")
 		};
 
 

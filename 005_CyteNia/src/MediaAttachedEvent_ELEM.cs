@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using System.IO;
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace CyteNia
@@ -26,22 +25,22 @@ namespace CyteNia
 
         protected static object[] particleInfo =
         {
-               new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "monitorCrossRefID"),
-               new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "mediaConnection"),
-               new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "mediaDevice"),
-               new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "mediaServiceType"),
-               new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "mediaServiceVersion"),
-               new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "mediaServiceInstanceID"),
-               new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "mediaStreamID"),
-               new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "mediaCallCharacteristics"),
-               new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "callCharacteristics"),
-               new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "localConnectionInfo"),
-               new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "mediaConnectionInfo"),
-               new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")
+               new XBQualifiedName(_accept_call.NS_URI, "monitorCrossRefID"),
+               new XBQualifiedName(_accept_call.NS_URI, "mediaConnection"),
+               new XBQualifiedName(_accept_call.NS_URI, "mediaDevice"),
+               new XBQualifiedName(_accept_call.NS_URI, "mediaServiceType"),
+               new XBQualifiedName(_accept_call.NS_URI, "mediaServiceVersion"),
+               new XBQualifiedName(_accept_call.NS_URI, "mediaServiceInstanceID"),
+               new XBQualifiedName(_accept_call.NS_URI, "mediaStreamID"),
+               new XBQualifiedName(_accept_call.NS_URI, "mediaCallCharacteristics"),
+               new XBQualifiedName(_accept_call.NS_URI, "callCharacteristics"),
+               new XBQualifiedName(_accept_call.NS_URI, "localConnectionInfo"),
+               new XBQualifiedName(_accept_call.NS_URI, "mediaConnectionInfo"),
+               new XBQualifiedName(_accept_call.NS_URI, "extensions")
         };
 
         public static readonly XBQualifiedName XSD_TYPE =
-                new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "MediaAttachedEvent-type");
+                new XBQualifiedName (_accept_call.NS_URI, "MediaAttachedEvent-type");
 
         protected string monitorCrossRefID;
         protected ConnectionID mediaConnection;

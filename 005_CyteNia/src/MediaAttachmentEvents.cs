@@ -31,7 +31,7 @@ public class MediaAttachmentEvents : XBComplexType, XBPrintable
 
 
     public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (
-      "http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+      j.fl(279008748),
       "MediaAttachmentEvents");
 
 
@@ -41,10 +41,10 @@ public class MediaAttachmentEvents : XBComplexType, XBPrintable
     /// </summary>
     protected static object[] particleInfo = new object[] {
         new XBQualifiedName (
-            "http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+            j.fl(279008748),
             "mediaAttached"),
         new XBQualifiedName (
-            "http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+            j.fl(279008748),
             "mediaDetached")
     };
 

@@ -31,7 +31,7 @@ public class MediaAttachmentServices : XBComplexType, XBPrintable
 
 
     public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (
-      "http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+      j.fl(279008748),
       "MediaAttachmentServices");
 
 
@@ -41,10 +41,10 @@ public class MediaAttachmentServices : XBComplexType, XBPrintable
     /// </summary>
     protected static object[] particleInfo = new object[] {
         new XBQualifiedName (
-            "http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+            j.fl(279008748),
             "attachMediaService"),
         new XBQualifiedName (
-            "http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+            j.fl(279008748),
             "detachMediaService")
     };
 

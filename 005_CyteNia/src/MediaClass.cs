@@ -12,7 +12,7 @@ namespace CyteNia
 		/// elements, so all twelve flags stay unset.
 		/// </summary>
 		protected bool elementEmpty;
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("csta.org.3.8.0", "MediaClass");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "MediaClass");
 		
 		/// <summary>
 		/// Each flag is paired with a _set_ field. The bool value means nothing unless its _set_
@@ -59,7 +59,7 @@ namespace CyteNia
 		/// through 11 = Mms. Reordering or inserting entries silently changes which element each
 		/// block matches.
 		/// </summary>
-		protected static System.Object[] particleInfo = new System.Object[]{new XBQualifiedName("csta.org.3.8.0", "Voice"), new XBQualifiedName("csta.org.3.8.0", "Data"), new XBQualifiedName("csta.org.3.8.0", "Image"), new XBQualifiedName("csta.org.3.8.0", "Audio"), new XBQualifiedName("csta.org.3.8.0", "Other"), new XBQualifiedName("csta.org.3.8.0", "NotKnown"), new XBQualifiedName("csta.org.3.8.0", "Chat"), new XBQualifiedName("csta.org.3.8.0", "Email"), new XBQualifiedName("csta.org.3.8.0", "Message"), new XBQualifiedName("csta.org.3.8.0", "Im"), new XBQualifiedName("csta.org.3.8.0", "Sms"), new XBQualifiedName("csta.org.3.8.0", "Mms")};
+		protected static System.Object[] particleInfo = new System.Object[]{new XBQualifiedName(_accept_call.NS_URI, "Voice"), new XBQualifiedName(_accept_call.NS_URI, "Data"), new XBQualifiedName(_accept_call.NS_URI, "Image"), new XBQualifiedName(_accept_call.NS_URI, "Audio"), new XBQualifiedName(_accept_call.NS_URI, "Other"), new XBQualifiedName(_accept_call.NS_URI, "NotKnown"), new XBQualifiedName(_accept_call.NS_URI, "Chat"), new XBQualifiedName(_accept_call.NS_URI, "Email"), new XBQualifiedName(_accept_call.NS_URI, "Message"), new XBQualifiedName(_accept_call.NS_URI, "Im"), new XBQualifiedName(_accept_call.NS_URI, "Sms"), new XBQualifiedName(_accept_call.NS_URI, "Mms")};
 		
 		
 		/// <summary> Returns the value of element Voice. </summary>

@@ -30,7 +30,7 @@ namespace CyteNia
 		/// </summary>
 		protected  bool elementEmpty;
 		static public  new readonly XBQualifiedName XSD_TYPE
-			= new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","MediaDetachedCaps");
+			= new XBQualifiedName(_call_detail_record.NS_URI,"MediaDetachedCaps");
 		
 		/// <summary>
 		/// Expected child element names, in the order the decoder accepts them. Index 0 to 6 is
@@ -40,13 +40,13 @@ namespace CyteNia
 		protected static  object[] particleInfo
 
 		= new object[] {
-					new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","mediaServiceVersion"),
-					new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","mediaServiceInstanceID"),
-					new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","mediaStreamID"),
-					new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","mediaCallCharacteristics"),
-					new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","callCharacteristics"),
-					new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","mediaConnectionInfo"),
-					new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","privateData"),
+					new XBQualifiedName(_call_detail_record.NS_URI,"mediaServiceVersion"),
+					new XBQualifiedName(_call_detail_record.NS_URI,"mediaServiceInstanceID"),
+					new XBQualifiedName(_call_detail_record.NS_URI,"mediaStreamID"),
+					new XBQualifiedName(_call_detail_record.NS_URI,"mediaCallCharacteristics"),
+					new XBQualifiedName(_call_detail_record.NS_URI,"callCharacteristics"),
+					new XBQualifiedName(_call_detail_record.NS_URI,"mediaConnectionInfo"),
+					new XBQualifiedName(_call_detail_record.NS_URI,"privateData"),
 		};
 
 		/// <summary>

@@ -76,7 +76,7 @@ namespace CyteNia
 		protected static  object[] particleInfo
 
 		= new object[] {
-					new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","MediaDetachedEvent"),
+					new XBQualifiedName(_csta.NS_URI,"MediaDetachedEvent"),
 		};
 		
 		public virtual void decode(XmlTextReader reader, XBContext xbContext)

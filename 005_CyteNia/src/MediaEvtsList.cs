@@ -12,13 +12,13 @@ namespace CyteNia
         public MediaEvtsList() {
         }
     
-        public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName("http:\u002f\u002fwww.ecma-international.org\u002fstandards\u002fecma-323\u002fcsta\u002fed3", "MediaEvtsList");
+        public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "MediaEvtsList");
     
         /// <summary>
         /// Indexes 0 and 1 must stay in schema order; decodeContent matches mediaAttached against
         /// slot 0 and mediaDetached against slot 1.
         /// </summary>
-        protected static object[] particleInfo = {new com.garlabex.xbinder.runtime.XBQualifiedName("http:\u002f\u002fwww.ecma-international.org\u002fstandards\u002fecma-323\u002fcsta\u002fed3", "mediaAttached"), new com.garlabex.xbinder.runtime.XBQualifiedName("http:\u002f\u002fwww.ecma-international.org\u002fstandards\u002fecma-323\u002fcsta\u002fed3", "mediaDetached")};
+        protected static object[] particleInfo = {new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "mediaAttached"), new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "mediaDetached")};
         /// <summary>
         /// Set by decode from the start tag so decodeContent does not step past a self-closing
         /// element into its sibling.

@@ -13,9 +13,9 @@ namespace CyteNia
         public MediaServiceCapsList() {
         }
     
-        public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName("http:\u002f\u002fwww.ecma-international.org\u002fstandards\u002fecma-323\u002fcsta\u002fed3", "MediaServiceCapsList");
+        public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "MediaServiceCapsList");
     
-        protected static object[] particleInfo = {new com.garlabex.xbinder.runtime.XBQualifiedName("http:\u002f\u002fwww.ecma-international.org\u002fstandards\u002fecma-323\u002fcsta\u002fed3", "mediaServiceCapsItem")};
+        protected static object[] particleInfo = {new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "mediaServiceCapsItem")};
         protected bool elementEmpty;
         /// <summary>
         /// Null means unset; decodeContent replaces it with a fresh list whenever the element has

@@ -12,13 +12,13 @@ namespace CyteNia
         public MediaServiceCapsList_mediaServiceCapsItem() {
         }
     
-        public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName("http:\u002f\u002fwww.ecma-international.org\u002fstandards\u002fecma-323\u002fcsta\u002fed3", "MediaServiceCapsList\u002fmediaServiceCapsItem");
+        public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "MediaServiceCapsList\u002fmediaServiceCapsItem");
     
         /// <summary>
         /// Slot order matches the element order decodeContent expects; reordering breaks the
         /// index-based matches.
         /// </summary>
-        protected static object[] particleInfo = {new com.garlabex.xbinder.runtime.XBQualifiedName("http:\u002f\u002fwww.ecma-international.org\u002fstandards\u002fecma-323\u002fcsta\u002fed3", "mediaServiceType"), new com.garlabex.xbinder.runtime.XBQualifiedName("http:\u002f\u002fwww.ecma-international.org\u002fstandards\u002fecma-323\u002fcsta\u002fed3", "mediaServiceVersion"), new com.garlabex.xbinder.runtime.XBQualifiedName("http:\u002f\u002fwww.ecma-international.org\u002fstandards\u002fecma-323\u002fcsta\u002fed3", "mediaServiceInstance"), new com.garlabex.xbinder.runtime.XBQualifiedName("http:\u002f\u002fwww.ecma-international.org\u002fstandards\u002fecma-323\u002fcsta\u002fed3", "connectionMode"), new com.garlabex.xbinder.runtime.XBQualifiedName("http:\u002f\u002fwww.ecma-international.org\u002fstandards\u002fecma-323\u002fcsta\u002fed3", "mediaStreamIDSupported")};
+        protected static object[] particleInfo = {new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "mediaServiceType"), new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "mediaServiceVersion"), new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "mediaServiceInstance"), new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "connectionMode"), new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "mediaStreamIDSupported")};
         protected bool elementEmpty;
         protected MediaServiceType mediaServiceType;
         protected long mediaServiceVersion;

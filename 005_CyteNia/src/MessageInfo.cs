@@ -45,10 +45,10 @@ namespace CyteNia
         /// This member is used internally by XBind to decode schema-instance defined
         /// type information.  It is a QualifiedName defining a targetNamespace and a type name.
         /// </remarks>
-        public static new readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("CyteNia","MessageInfo");
+        public static new readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI,"MessageInfo");
 
         protected static new object [] particleInfo = {
-            new XBQualifiedName("CyteNia","messageInfoItem")};
+            new XBQualifiedName(_accept_call.NS_URI,"messageInfoItem")};
         
         #region Sequence Field Get/Set member functions
         

@@ -66,16 +66,16 @@ namespace CyteNia
         /// This member is used internally by XBind to decode schema-instance defined
         /// type information.  It is a QualifiedName defining a targetNamespace and a type name.
         /// </remarks>
-        public static new readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("CyteNia","MessageInfoItem");
+        public static new readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI,"MessageInfoItem");
 
         /// <summary>
         /// The order here matches the sequence decoded below: type, then contents, then length. The
         /// positions are used as indexes in decodeContent.
         /// </summary>
         protected static new object [] particleInfo = {
-            new XBQualifiedName("CyteNia","contentTypeAndSubtype"),
-            new XBQualifiedName("CyteNia","contents"),
-            new XBQualifiedName("CyteNia","contentsLength")};
+            new XBQualifiedName(_accept_call.NS_URI,"contentTypeAndSubtype"),
+            new XBQualifiedName(_accept_call.NS_URI,"contents"),
+            new XBQualifiedName(_accept_call.NS_URI,"contentsLength")};
         
         #region Sequence Field Get/Set member functions
         

@@ -26,7 +26,7 @@ namespace CyteNia
         public MessageInfo_CC() {}
         
         protected static object [] particleInfo = {
-            new XBQualifiedName("CyteNia","messageInfo")};
+            new XBQualifiedName(_accept_call.NS_URI,"messageInfo")};
         
         #region Complex Type Get/Set member functions
         

@@ -13,11 +13,11 @@ namespace CyteNia {
 	{
 		// The model's XML Schema Document
 		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName
-	("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "MicrophoneGainItem");
+	(j.fl(279008748), "MicrophoneGainItem");
 		// Particle information
 		protected static System.Object[] particleInfo =  {new XBQualifiedName
-	("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "auditoryApparatus"),new XBQualifiedName
-	("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "micGainAbs")};
+	(j.fl(279008748), "auditoryApparatus"),new XBQualifiedName
+	(j.fl(279008748), "micGainAbs")};
 		/// <summary>
 		/// Set by decode() when the element is self-closing, so decodeContent reads no children and
 		/// instead reports missing required content.

@@ -15,10 +15,10 @@ namespace CyteNia {
 	{
 		// The model's XML Schema Document
 		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName
-	("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "MicrophoneGainList");
+	(j.fl(279008748), "MicrophoneGainList");
 		// Particle information
 		protected static System.Object[] particleInfo =  {new XBQualifiedName
-	("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "Microphone-Gain-Item")};
+	(j.fl(279008748), "Microphone-Gain-Item")};
 		/// <summary>
 		/// Set by decode() for a self-closing element, which yields an empty result rather than an
 		/// error.

@@ -13,10 +13,10 @@ namespace CyteNia {
 	{
 		// The model's XML Schema Document
 		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName
-	("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "MicrophoneMuteCaps");
+	(j.fl(279008748), "MicrophoneMuteCaps");
 		// Particle information
 		protected static System.Object[] particleInfo =  {new XBQualifiedName
-	("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateData")};
+	(j.fl(279008748), "privateData")};
 		protected bool elementEmpty = false;
 		/// <summary>
 		/// A bool has no null, so presence is tracked in _set_privateData.

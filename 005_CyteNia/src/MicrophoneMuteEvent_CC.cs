@@ -13,7 +13,7 @@ namespace CyteNia {
 	{
 		// Particle information
 		protected static System.Object[] particleInfo =  {new XBQualifiedName
-	("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "MicrophoneMuteEvent")};
+	(j.fl(279008748), "MicrophoneMuteEvent")};
 		protected bool elementEmpty = false;
 		/// <summary>
 		/// This is the single root element of the document; null means no event has been decoded or

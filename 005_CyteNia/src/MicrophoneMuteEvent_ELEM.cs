@@ -15,15 +15,15 @@ namespace CyteNia {
 public class MicrophoneMuteEvent_ELEM : XBComplexType, XBPrintable
 {
 	protected Boolean elementEmpty;
-   public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_csta.NS_URI,"MicrophoneMuteEvent_ELEM");
+   public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI,"MicrophoneMuteEvent_ELEM");
 
    // Particle Info
    protected static Object[] particleInfo = {
-      new XBQualifiedName(_csta.NS_URI,"monitorCrossRefID"),
-      new XBQualifiedName(_csta.NS_URI,"invokingDevice"),
-      new XBQualifiedName(_csta.NS_URI,"auditoryApparatus"),
-      new XBQualifiedName(_csta.NS_URI,"microphoneMuteOn"),
-      new XBQualifiedName(_csta.NS_URI,"extensions")
+      new XBQualifiedName(_accept_call.NS_URI,"monitorCrossRefID"),
+      new XBQualifiedName(_accept_call.NS_URI,"invokingDevice"),
+      new XBQualifiedName(_accept_call.NS_URI,"auditoryApparatus"),
+      new XBQualifiedName(_accept_call.NS_URI,"microphoneMuteOn"),
+      new XBQualifiedName(_accept_call.NS_URI,"extensions")
    };
 
 

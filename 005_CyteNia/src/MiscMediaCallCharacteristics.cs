@@ -2,8 +2,6 @@ using System;
 using System.IO;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
-using com.garlabex.io.ber.runtime;
 
 namespace CyteNia
 {
@@ -14,7 +12,7 @@ namespace CyteNia
 	public class MiscMediaCallCharacteristics : XBComplexType, XBPrintable {
 
 		///<summary>Exposes the XML schema type (if any) corresponding to this component</summary>
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "MiscMediaCallCharacteristics");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_csta.NS_URI, "MiscMediaCallCharacteristics");
 
 		/// <summary>
 		/// Set by decode before the attribute loop moves the reader, so decodeContent knows a
@@ -26,7 +24,7 @@ namespace CyteNia
 		}
 
 		protected static object[] particleInfo = new object[] {
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "supportAdjustment")
+			new XBQualifiedName(_csta.NS_URI, "supportAdjustment")
 		};
 
 		/**

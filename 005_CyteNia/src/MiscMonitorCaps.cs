@@ -2,8 +2,6 @@ using System;
 using System.IO;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
-using com.garlabex.io.ber.runtime;
 
 namespace CyteNia
 {
@@ -14,7 +12,7 @@ namespace CyteNia
 	public class MiscMonitorCaps : XBComplexType, XBPrintable {
 
 		///<summary>Exposes the XML schema type (if any) corresponding to this component</summary>
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "MiscMonitorCaps");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI, "MiscMonitorCaps");
 
 		/// <summary>
 		/// Set by decode before the attribute loop moves the reader, so decodeContent can skip
@@ -26,11 +24,11 @@ namespace CyteNia
 		}
 
 		protected static object[] particleInfo = new object[] {
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "groupInclusivModel"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "groupExclusiveModel"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "monitorPhysicalElement"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "acdDeviceInclusiv"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "acdDeviceExclusiv")
+			new XBQualifiedName(_call_detail_record.NS_URI, "groupInclusivModel"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "groupExclusiveModel"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "monitorPhysicalElement"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "acdDeviceInclusiv"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "acdDeviceExclusiv")
 		};
 
 		/**

@@ -1,6 +1,4 @@
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
-using com.garlabex.io.ber.runtime;
 
 namespace CyteNia
 {

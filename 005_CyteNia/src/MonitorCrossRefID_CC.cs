@@ -2,8 +2,6 @@ using System;
 using System.IO;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
-using com.garlabex.io.ber.runtime;
 
 namespace CyteNia
 {
@@ -23,7 +21,7 @@ namespace CyteNia
 		protected string monitorCrossRefID;
 
 		protected static object[] particleInfo = new object[] {
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "monitorCrossRefID")
+			new XBQualifiedName(_agent_busy_event.NS_URI, "monitorCrossRefID")
 		};
 
 		/**

@@ -1,3 +1,5 @@
+using CommonDeviceSpecificUtilities = CyteNia.j;
+using commonDevice = CyteNia.j;
 namespace CyteNia
 {
     using System;
@@ -14,7 +16,7 @@ namespace CyteNia
         /// <summary>
         /// Type name in the schema that this class is mapped from. 
         /// </summary>
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(CommonDeviceSpecificUtilities.NS_URI, "monitorFilter");
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_agent_busy_event.NS_URI, "monitorFilter");
 
         /// <summary>
         /// Whether or not the element to which this type is applied is empty (no content) or not 
@@ -25,14 +27,14 @@ namespace CyteNia
         /// Schema namespace and local name information for particle elements of this content.
         /// </summary>
         protected static Object[] particleInfo = {
-                                                     new XBQualifiedName(CommonDeviceSpecificUtilities.NS_URI, "callControl"),
-                                                     new XBQualifiedName(CommonDeviceSpecificUtilities.NS_URI, "callAssociated"),
-                                                     new XBQualifiedName(CommonDeviceSpecificUtilities.NS_URI, "mediaAttachment"),
-                                                     new XBQualifiedName(CommonDeviceSpecificUtilities.NS_URI, "physicalDeviceFeature"),
-                                                     new XBQualifiedName(CommonDeviceSpecificUtilities.NS_URI, "logicalDeviceFeature"),
-                                                     new XBQualifiedName(CommonDeviceSpecificUtilities.NS_URI, "maintenance"),
-                                                     new XBQualifiedName(CommonDeviceSpecificUtilities.NS_URI, "voice"),
-                                                     new XBQualifiedName(CommonDeviceSpecificUtilities.NS_URI, "private")
+                                                     new XBQualifiedName(_agent_busy_event.NS_URI, "callControl"),
+                                                     new XBQualifiedName(_agent_busy_event.NS_URI, "callAssociated"),
+                                                     new XBQualifiedName(_agent_busy_event.NS_URI, "mediaAttachment"),
+                                                     new XBQualifiedName(_agent_busy_event.NS_URI, "physicalDeviceFeature"),
+                                                     new XBQualifiedName(_agent_busy_event.NS_URI, "logicalDeviceFeature"),
+                                                     new XBQualifiedName(_agent_busy_event.NS_URI, "maintenance"),
+                                                     new XBQualifiedName(_agent_busy_event.NS_URI, "voice"),
+                                                     new XBQualifiedName(_agent_busy_event.NS_URI, "private")
                                                  };
 
         /// <summary>

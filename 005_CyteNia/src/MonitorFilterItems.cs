@@ -1,3 +1,5 @@
+using CommonDeviceSpecificUtilities = CyteNia.j;
+using commonDevice = CyteNia.j;
 namespace CyteNia
 {
     using System;
@@ -14,7 +16,7 @@ namespace CyteNia
         /// <summary>
         /// Type name in the schema that this class is mapped from. 
         /// </summary>
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(CommonDeviceSpecificUtilities.NS_URI, "monitorFilterItems");
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_csta.NS_URI, "monitorFilterItems");
 
         /// <summary>
         /// Whether or not the element to which this type is applied is empty (no content) or not 
@@ -25,10 +27,10 @@ namespace CyteNia
         /// Schema namespace and local name information for particle elements of this content.
         /// </summary>
         protected static Object[] particleInfo = {
-                                                     new XBQualifiedName(CommonDeviceSpecificUtilities.NS_URI, "deviceOnDeviceMonitorFilter"),
-                                                     new XBQualifiedName(CommonDeviceSpecificUtilities.NS_URI, "deviceOnConnectionMonitorFilter"),
-                                                     new XBQualifiedName(CommonDeviceSpecificUtilities.NS_URI, "callOnDeviceMonitorFilter"),
-                                                     new XBQualifiedName(CommonDeviceSpecificUtilities.NS_URI, "callOnConnectionMonitorFilter")
+                                                     new XBQualifiedName(_csta.NS_URI, "deviceOnDeviceMonitorFilter"),
+                                                     new XBQualifiedName(_csta.NS_URI, "deviceOnConnectionMonitorFilter"),
+                                                     new XBQualifiedName(_csta.NS_URI, "callOnDeviceMonitorFilter"),
+                                                     new XBQualifiedName(_csta.NS_URI, "callOnConnectionMonitorFilter")
                                                  };
 
         /// <summary>

@@ -23,7 +23,7 @@ public class MonitorStartResponse_CC
     protected static object[] particleInfo = new object[]
     {
 
-        new XBQualifiedName ("urn:ecma:schema:csta:xmled3", "MonitorStartResponse")
+        new XBQualifiedName (_csta.NS_URI, "MonitorStartResponse")
 
     };
 

@@ -18,7 +18,7 @@ public class MonitorStartResponse_ELEM
 
 
     public static readonly XBQualifiedName XSD_TYPE =
-        new XBQualifiedName ("urn:ecma:schema:csta:xmled3", "MonitorStartResponse");
+        new XBQualifiedName (_accept_call.NS_URI, "MonitorStartResponse");
 
     /// <summary>
     /// The order of these names is the order decodeContent expects the child elements to appear in;
@@ -27,15 +27,15 @@ public class MonitorStartResponse_ELEM
     protected static object[] particleInfo = new object[]
     {
 
-        new XBQualifiedName ("urn:ecma:schema:csta:xmled3", "monitorCrossRefID"),
+        new XBQualifiedName (_accept_call.NS_URI, "monitorCrossRefID"),
 
-        new XBQualifiedName ("urn:ecma:schema:csta:xmled3", "actualMonitorFilter"),
+        new XBQualifiedName (_accept_call.NS_URI, "actualMonitorFilter"),
 
-        new XBQualifiedName ("urn:ecma:schema:csta:xmled3", "actualMonitorMediaClass"),
+        new XBQualifiedName (_accept_call.NS_URI, "actualMonitorMediaClass"),
 
-        new XBQualifiedName ("urn:ecma:schema:csta:xmled3", "monitorExistingCalls"),
+        new XBQualifiedName (_accept_call.NS_URI, "monitorExistingCalls"),
 
-        new XBQualifiedName ("urn:ecma:schema:csta:xmled3", "extensions")
+        new XBQualifiedName (_accept_call.NS_URI, "extensions")
 
     };
 

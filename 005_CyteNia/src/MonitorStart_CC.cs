@@ -17,7 +17,7 @@ public class MonitorStart_CC :
    public XBContext _xbContext = new XBContext();
    protected static System.Object[] particleInfo =
    {
-      new XBQualifiedName ("a3kRuMzpkqgI/CsrGFRXuQ_bCVfT14DZEtyPoUMMtcB3Wg", "MonitorStart")
+      new XBQualifiedName (_csta.NS_URI, "MonitorStart")
    };
 
    protected MonitorStart_ELEM monitorStart = null;

@@ -15,7 +15,7 @@ public class MonitorStart_ELEM :
    XBPrintable
 {
    public static readonly XBQualifiedName XSD_TYPE =
-      new XBQualifiedName ("a3kRuMzpkqgI/CsrGFRXuQ_bCVfT14DZEtyPoUMMtcB3Wg", 
+      new XBQualifiedName (_accept_call.NS_URI, 
       "complex-type-monitorStart");
 
    protected bool elementEmpty = false;
@@ -25,11 +25,11 @@ public class MonitorStart_ELEM :
    /// </summary>
    protected static System.Object[] particleInfo =
    {
-      new XBQualifiedName ("a3kRuMzpkqgI/CsrGFRXuQ_bCVfT14DZEtyPoUMMtcB3Wg", "monitorObject"),
-      new XBQualifiedName ("a3kRuMzpkqgI/CsrGFRXuQ_bCVfT14DZEtyPoUMMtcB3Wg", "requestedMonitorFilter"),
-      new XBQualifiedName ("a3kRuMzpkqgI/CsrGFRXuQ_bCVfT14DZEtyPoUMMtcB3Wg", "monitorType"),
-      new XBQualifiedName ("a3kRuMzpkqgI/CsrGFRXuQ_bCVfT14DZEtyPoUMMtcB3Wg", "requestedMonitorMediaClass"),
-      new XBQualifiedName ("a3kRuMzpkqgI/CsrGFRXuQ_bCVfT14DZEtyPoUMMtcB3Wg", "extensions")
+      new XBQualifiedName (_accept_call.NS_URI, "monitorObject"),
+      new XBQualifiedName (_accept_call.NS_URI, "requestedMonitorFilter"),
+      new XBQualifiedName (_accept_call.NS_URI, "monitorType"),
+      new XBQualifiedName (_accept_call.NS_URI, "requestedMonitorMediaClass"),
+      new XBQualifiedName (_accept_call.NS_URI, "extensions")
    };
    /// <summary>
    /// This type declares no attributes, so there is nothing to validate.

@@ -35,7 +35,7 @@ public class MonitorStopCaps : com.garlabex.xbinder.runtime.XBComplexType, com.g
   /// Schema type name that encode compares against the declared element type; when they differ, an
   /// xsi:type attribute is written so a reader can tell which type it is.
   /// </summary>
-  public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName (@"http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+  public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName (@j.fl(279008748),
     @"MonitorStopCaps");
 
   /// <summary>
@@ -45,13 +45,13 @@ public class MonitorStopCaps : com.garlabex.xbinder.runtime.XBComplexType, com.g
   /// </summary>
   protected static System.Object[] particleInfo = new System.Object[] {
     new com.garlabex.xbinder.runtime.XBQualifiedName (
-      @"http://www.ecma-international.org/standards/ecma-323/csta/ed3", @"privateData"),
+      @j.fl(279008748), @"privateData"),
     new com.garlabex.xbinder.runtime.XBQualifiedName (
-      @"http://www.ecma-international.org/standards/ecma-323/csta/ed3", @"privateDataInAck"),
+      @j.fl(279008748), @"privateDataInAck"),
     new com.garlabex.xbinder.runtime.XBQualifiedName (
-      @"http://www.ecma-international.org/standards/ecma-323/csta/ed3", @"switchingFunctionSupportsSending"),
+      @j.fl(279008748), @"switchingFunctionSupportsSending"),
     new com.garlabex.xbinder.runtime.XBQualifiedName (
-      @"http://www.ecma-international.org/standards/ecma-323/csta/ed3", @"switchingFunctionSupportsReceiving")
+      @j.fl(279008748), @"switchingFunctionSupportsReceiving")
   };
 
   /// Accessor methods for ALL.

@@ -26,7 +26,7 @@ public class MonitorStopResponse_CC : com.garlabex.xbinder.runtime.XBDocumentCod
   /// </summary>
   protected static System.Object[] particleInfo = new System.Object[] {
     new com.garlabex.xbinder.runtime.XBQualifiedName (
-      @"http://www.ecma-international.org/standards/ecma-323/csta/ed3", @"MonitorStopResponse")
+      @j.fl(279008748), @"MonitorStopResponse")
   };
 
   /// Accessor methods for ALL.

@@ -21,7 +21,7 @@ public class MonitorStopResponse_ELEM : com.garlabex.xbinder.runtime.XBComplexTy
   /// Schema type name; encode writes it as xsi:type only when a caller passes a different declared
   /// type.
   /// </summary>
-  public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName (@"http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+  public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName (@j.fl(279008748),
     @"MonitorStopResponse");
 
   /// <summary>
@@ -30,7 +30,7 @@ public class MonitorStopResponse_ELEM : com.garlabex.xbinder.runtime.XBComplexTy
   /// </summary>
   protected static System.Object[] particleInfo = new System.Object[] {
     new com.garlabex.xbinder.runtime.XBQualifiedName (
-      @"http://www.ecma-international.org/standards/ecma-323/csta/ed3", @"extensions")
+      @j.fl(279008748), @"extensions")
   };
 
   /// Accessor methods for ALL.

@@ -23,7 +23,7 @@ public class MonitorStop_CC
     protected static object[] particleInfo = new object[]
     {
 
-        new XBQualifiedName ("urn:ecma:schema:csta:xmled3", "MonitorStop")
+        new XBQualifiedName (_csta.NS_URI, "MonitorStop")
 
     };
 

@@ -18,7 +18,7 @@ public class MonitorStop_ELEM
 
 
     public static readonly XBQualifiedName XSD_TYPE =
-        new XBQualifiedName ("urn:ecma:schema:csta:xmled3", "MonitorStop");
+        new XBQualifiedName (_accept_call.NS_URI, "MonitorStop");
 
     /// <summary>
     /// Children must appear in this order: the id at index 0, then extensions at index 1.
@@ -26,9 +26,9 @@ public class MonitorStop_ELEM
     protected static object[] particleInfo = new object[]
     {
 
-        new XBQualifiedName ("urn:ecma:schema:csta:xmled3", "monitorCrossRefID"),
+        new XBQualifiedName (_accept_call.NS_URI, "monitorCrossRefID"),
 
-        new XBQualifiedName ("urn:ecma:schema:csta:xmled3", "extensions")
+        new XBQualifiedName (_accept_call.NS_URI, "extensions")
 
     };
 

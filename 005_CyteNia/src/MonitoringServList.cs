@@ -1,8 +1,6 @@
 using System;
 using System.Xml;
 using System.IO;
-using j = com.reprisesoftware.protect.StringEncryption;
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 namespace CyteNia{	public class MonitoringServList: XBComplexType, XBPrintable
 {

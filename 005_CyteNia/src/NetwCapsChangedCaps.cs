@@ -1,5 +1,5 @@
 using System;
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
 using System.IO;
 using System.Xml;
 
@@ -164,7 +164,7 @@ namespace CyteNia
 		/// Schema type name that encode compares with the declared element type to decide whether
 		/// to write xsi:type.
 		/// </summary>
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.csta.org/csta/ver3/xml", "NetwCapsChangedCaps");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI, "NetwCapsChangedCaps");
 
 		/// <summary>
 		/// Expected child element names, indexed by position. decodeContent checks particleInfo[0]
@@ -172,50 +172,50 @@ namespace CyteNia
 		/// shifts every later index and pairs names with the wrong fields.
 		/// </summary>
 		protected static Object[] particleInfo = { 
-			new XBQualifiedName("http://www.csta.org/csta/ver3/xml", "progressLocationUser"), 
-			new XBQualifiedName("http://www.csta.org/csta/ver3/xml", "progressLocationPrivateServLocal"), 
-			new XBQualifiedName("http://www.csta.org/csta/ver3/xml", "progressLocationPublicServLocal"), 
-			new XBQualifiedName("http://www.csta.org/csta/ver3/xml", "progressLocationTransit"), 
-			new XBQualifiedName("http://www.csta.org/csta/ver3/xml", "progressLocationPublicServRemote"), 
-			new XBQualifiedName("http://www.csta.org/csta/ver3/xml", "progressLocationPrivateServRemote"), 
-			new XBQualifiedName("http://www.csta.org/csta/ver3/xml", "progressLocationLocal"), 
-			new XBQualifiedName("http://www.csta.org/csta/ver3/xml", "progressLocationInternational"), 
-			new XBQualifiedName("http://www.csta.org/csta/ver3/xml", "progressLocationNetwBeyondInterworking"), 
-			new XBQualifiedName("http://www.csta.org/csta/ver3/xml", "progressLocationOther"), 
-			new XBQualifiedName("http://www.csta.org/csta/ver3/xml", "progressDescriptionISDN"), 
-			new XBQualifiedName("http://www.csta.org/csta/ver3/xml", "progressDescriptionQSIG"), 
-			new XBQualifiedName("http://www.csta.org/csta/ver3/xml", "progressDescriptionOther"), 
-			new XBQualifiedName("http://www.csta.org/csta/ver3/xml", "userData"), 
-			new XBQualifiedName("http://www.csta.org/csta/ver3/xml", "typeOfNetworkISDNPublic"), 
-			new XBQualifiedName("http://www.csta.org/csta/ver3/xml", "typeOfNetworkNonISDNPublic"), 
-			new XBQualifiedName("http://www.csta.org/csta/ver3/xml", "typeOfNetworkISDNPrivate"), 
-			new XBQualifiedName("http://www.csta.org/csta/ver3/xml", "typeOfNetworkNonISDNPrivate"), 
-			new XBQualifiedName("http://www.csta.org/csta/ver3/xml", "typeOfNetworkOther"), 
-			new XBQualifiedName("http://www.csta.org/csta/ver3/xml", "eventsProvidedParameter"), 
-			new XBQualifiedName("http://www.csta.org/csta/ver3/xml", "eventsProvidedBridged"), 
-			new XBQualifiedName("http://www.csta.org/csta/ver3/xml", "eventsProvidedCallCleared"), 
-			new XBQualifiedName("http://www.csta.org/csta/ver3/xml", "eventsProvidedConferenced"), 
-			new XBQualifiedName("http://www.csta.org/csta/ver3/xml", "eventsProvidedConnectionCleared"), 
-			new XBQualifiedName("http://www.csta.org/csta/ver3/xml", "eventsProvidedDelivered"), 
-			new XBQualifiedName("http://www.csta.org/csta/ver3/xml", "eventsProvidedDigitsDialed"), 
-			new XBQualifiedName("http://www.csta.org/csta/ver3/xml", "eventsProvidedDiverted"), 
-			new XBQualifiedName("http://www.csta.org/csta/ver3/xml", "eventsProvidedEstablished"), 
-			new XBQualifiedName("http://www.csta.org/csta/ver3/xml", "eventsProvidedFailed"), 
-			new XBQualifiedName("http://www.csta.org/csta/ver3/xml", "eventsProvidedHeld"), 
-			new XBQualifiedName("http://www.csta.org/csta/ver3/xml", "eventsProvidedNetwCapsChanged"), 
-			new XBQualifiedName("http://www.csta.org/csta/ver3/xml", "eventsProvidedNetwReached"), 
-			new XBQualifiedName("http://www.csta.org/csta/ver3/xml", "eventsProvidedOffered"), 
-			new XBQualifiedName("http://www.csta.org/csta/ver3/xml", "eventsProvidedOriginated"), 
-			new XBQualifiedName("http://www.csta.org/csta/ver3/xml", "eventsProvidedQueued"), 
-			new XBQualifiedName("http://www.csta.org/csta/ver3/xml", "eventsProvidedRetrieved"), 
-			new XBQualifiedName("http://www.csta.org/csta/ver3/xml", "eventsProvidedServiceInitiated"), 
-			new XBQualifiedName("http://www.csta.org/csta/ver3/xml", "eventsProvidedTransferred"), 
-			new XBQualifiedName("http://www.csta.org/csta/ver3/xml", "servicesPermitted"), 
-			new XBQualifiedName("http://www.csta.org/csta/ver3/xml", "mediaCallCharacteristics"), 
-			new XBQualifiedName("http://www.csta.org/csta/ver3/xml", "callCharacteristics"), 
-			new XBQualifiedName("http://www.csta.org/csta/ver3/xml", "outboundConnectionInfo"), 
-			new XBQualifiedName("http://www.csta.org/csta/ver3/xml", "languagePreferences"), 
-			new XBQualifiedName("http://www.csta.org/csta/ver3/xml", "privateData")
+			new XBQualifiedName(_call_detail_record.NS_URI, "progressLocationUser"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "progressLocationPrivateServLocal"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "progressLocationPublicServLocal"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "progressLocationTransit"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "progressLocationPublicServRemote"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "progressLocationPrivateServRemote"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "progressLocationLocal"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "progressLocationInternational"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "progressLocationNetwBeyondInterworking"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "progressLocationOther"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "progressDescriptionISDN"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "progressDescriptionQSIG"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "progressDescriptionOther"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "userData"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "typeOfNetworkISDNPublic"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "typeOfNetworkNonISDNPublic"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "typeOfNetworkISDNPrivate"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "typeOfNetworkNonISDNPrivate"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "typeOfNetworkOther"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "eventsProvidedParameter"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "eventsProvidedBridged"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "eventsProvidedCallCleared"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "eventsProvidedConferenced"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "eventsProvidedConnectionCleared"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "eventsProvidedDelivered"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "eventsProvidedDigitsDialed"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "eventsProvidedDiverted"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "eventsProvidedEstablished"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "eventsProvidedFailed"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "eventsProvidedHeld"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "eventsProvidedNetwCapsChanged"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "eventsProvidedNetwReached"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "eventsProvidedOffered"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "eventsProvidedOriginated"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "eventsProvidedQueued"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "eventsProvidedRetrieved"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "eventsProvidedServiceInitiated"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "eventsProvidedTransferred"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "servicesPermitted"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "mediaCallCharacteristics"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "callCharacteristics"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "outboundConnectionInfo"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "languagePreferences"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "privateData")
 		};
 	
 	

@@ -165,7 +165,7 @@ namespace        CyteNia {
 		/// Schema type name. encode writes it as xsi:type whenever the declared element type is a
 		/// different type.
 		/// </summary>
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.csta-schema.example/ns", "networkReachedCapabilities");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI, "networkReachedCapabilities");
 
 		/// <summary>
 		/// Qualified child names in the order the schema sequence requires. decodeContent refers to
@@ -174,41 +174,41 @@ namespace        CyteNia {
 		/// maps to the deviceHistory property.
 		/// </summary>
 		protected static Object[] particleInfo = {
-			new XBQualifiedName("http://www.csta-schema.example/ns", "originatingNIDConnection"),
-			new XBQualifiedName("http://www.csta-schema.example/ns", "userData"),
-			new XBQualifiedName("http://www.csta-schema.example/ns", "typeOfNetworkISDNPublic"),
-			new XBQualifiedName("http://www.csta-schema.example/ns", "typeOfNetworkNonISDNPublic"),
-			new XBQualifiedName("http://www.csta-schema.example/ns", "typeOfNetworkISDNPrivate"),
-			new XBQualifiedName("http://www.csta-schema.example/ns", "typeOfNetworkNonISDNPrivate"),
-			new XBQualifiedName("http://www.csta-schema.example/ns", "typeOfNetworkOther"),
-			new XBQualifiedName("http://www.csta-schema.example/ns", "eventsProvidedParameter"),
-			new XBQualifiedName("http://www.csta-schema.example/ns", "eventsProvidedBridged"),
-			new XBQualifiedName("http://www.csta-schema.example/ns", "eventsProvidedCallCleared"),
-			new XBQualifiedName("http://www.csta-schema.example/ns", "eventsProvidedConferenced"),
-			new XBQualifiedName("http://www.csta-schema.example/ns", "eventsProvidedConnectionCleared"),
-			new XBQualifiedName("http://www.csta-schema.example/ns", "eventsProvidedDelivered"),
-			new XBQualifiedName("http://www.csta-schema.example/ns", "eventsProvidedDigitsDialed"),
-			new XBQualifiedName("http://www.csta-schema.example/ns", "eventsProvidedDiverted"),
-			new XBQualifiedName("http://www.csta-schema.example/ns", "eventsProvidedEstablished"),
-			new XBQualifiedName("http://www.csta-schema.example/ns", "eventsProvidedFailed"),
-			new XBQualifiedName("http://www.csta-schema.example/ns", "eventsProvidedHeld"),
-			new XBQualifiedName("http://www.csta-schema.example/ns", "eventsProvidedNetwCapsChanged"),
-			new XBQualifiedName("http://www.csta-schema.example/ns", "eventsProvidedNetwReached"),
-			new XBQualifiedName("http://www.csta-schema.example/ns", "eventsProvidedOffered"),
-			new XBQualifiedName("http://www.csta-schema.example/ns", "eventsProvidedOriginated"),
-			new XBQualifiedName("http://www.csta-schema.example/ns", "eventsProvidedQueued"),
-			new XBQualifiedName("http://www.csta-schema.example/ns", "eventsProvidedRetrieved"),
-			new XBQualifiedName("http://www.csta-schema.example/ns", "eventsProvidedServiceInitiated"),
-			new XBQualifiedName("http://www.csta-schema.example/ns", "eventsProvidedTransferred"),
-			new XBQualifiedName("http://www.csta-schema.example/ns", "servicesPermitted"),
-			new XBQualifiedName("http://www.csta-schema.example/ns", "mediaCallCharacteristics"),
-			new XBQualifiedName("http://www.csta-schema.example/ns", "callCharacteristics"),
-			new XBQualifiedName("http://www.csta-schema.example/ns", "outboundConnectionInfo"),
-			new XBQualifiedName("http://www.csta-schema.example/ns", "netwCallingDevice"),
-			new XBQualifiedName("http://www.csta-schema.example/ns", "netwCalledDevice"),
-			new XBQualifiedName("http://www.csta-schema.example/ns", "languagePreferences"),
-			new XBQualifiedName("http://www.csta-schema.example/ns", "historyInfo"),
-			new XBQualifiedName("http://www.csta-schema.example/ns", "privateData")
+			new XBQualifiedName(_call_detail_record.NS_URI, "originatingNIDConnection"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "userData"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "typeOfNetworkISDNPublic"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "typeOfNetworkNonISDNPublic"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "typeOfNetworkISDNPrivate"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "typeOfNetworkNonISDNPrivate"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "typeOfNetworkOther"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "eventsProvidedParameter"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "eventsProvidedBridged"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "eventsProvidedCallCleared"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "eventsProvidedConferenced"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "eventsProvidedConnectionCleared"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "eventsProvidedDelivered"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "eventsProvidedDigitsDialed"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "eventsProvidedDiverted"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "eventsProvidedEstablished"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "eventsProvidedFailed"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "eventsProvidedHeld"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "eventsProvidedNetwCapsChanged"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "eventsProvidedNetwReached"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "eventsProvidedOffered"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "eventsProvidedOriginated"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "eventsProvidedQueued"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "eventsProvidedRetrieved"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "eventsProvidedServiceInitiated"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "eventsProvidedTransferred"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "servicesPermitted"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "mediaCallCharacteristics"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "callCharacteristics"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "outboundConnectionInfo"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "netwCallingDevice"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "netwCalledDevice"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "languagePreferences"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "historyInfo"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "privateData")
 		};
 
 		/// <summary>

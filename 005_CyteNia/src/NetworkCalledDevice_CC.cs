@@ -16,7 +16,7 @@ namespace CyteNia
 		protected bool elementEmpty;
 
 		protected static object[] particleInfo =  {
-			new XBQualifiedName("urn:ecma-ts:CSTAXMLEd3","NetworkCalledDevice")
+			new XBQualifiedName(_accept_call.NS_URI,"NetworkCalledDevice")
 		};
 
 		protected NetworkCalledDeviceID networkCalledDevice;

@@ -16,7 +16,7 @@ namespace CyteNia
 		protected bool elementEmpty;
 
 		protected static object[] particleInfo =  {
-			new XBQualifiedName("urn:ecma-ts:CSTAXMLEd3","NetworkCallingDevice")
+			new XBQualifiedName(_accept_call.NS_URI,"NetworkCallingDevice")
 		};
 
 		protected NetworkCallingDeviceID networkCallingDevice;

@@ -16,7 +16,7 @@ namespace CyteNia
 		protected bool elementEmpty;
 
 		protected static object[] particleInfo =  {
-			new XBQualifiedName("urn:ecma-ts:CSTAXMLEd3","NetworkCapabilitiesChangedEvent")
+			new XBQualifiedName(_csta.NS_URI,"NetworkCapabilitiesChangedEvent")
 		};
 
 		protected NetworkCapabilitiesChangedEvent_ELEM networkCapabilitiesChangedEvent;

@@ -3,7 +3,6 @@ namespace CyteNia
 using System;
 using System.IO;
 using System.Xml;
-using Com.Garlabex.Asn1.Runtime;
 using com.garlabex.xbinder.runtime;
 
 
@@ -13,30 +12,30 @@ using com.garlabex.xbinder.runtime;
 /// are optional. Object fields use null as unset, and languagePreferences uses its own flag.
 /// </summary>
 public class NetworkCapabilitiesChangedEvent_ELEM : XBComplexType, XBPrintable {
-   public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2", "NetworkCapabilitiesChangedEvent");
+   public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "NetworkCapabilitiesChangedEvent");
 
    /// <summary>
    /// Qualified names in schema order; decodeContent indexes this array by position, so entries
    /// must not be reordered, added or removed without changing every index used there.
    /// </summary>
    protected static object[] particleInfo = {
-          new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2", "monitorCrossRefID"),
-          new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2", "outboundConnection"),
-          new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2", "networkInterfaceUsed"),
-          new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2", "calledDevice"),
-          new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2", "progressIndicator"),
-          new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2", "localConnectionInfo"),
-          new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2", "correlatorData"),
-          new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2", "userData"),
-          new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2", "networkCapability"),
-          new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2", "cause"),
-          new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2", "servicesPermitted"),
-          new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2", "mediaCallCharacteristics"),
-          new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2", "callCharacteristics"),
-          new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2", "outboundConnectionInfo"),
-          new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2", "callLinkageData"),
-          new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2", "languagePreferences"),
-          new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2", "extensions")
+          new XBQualifiedName(_accept_call.NS_URI, "monitorCrossRefID"),
+          new XBQualifiedName(_accept_call.NS_URI, "outboundConnection"),
+          new XBQualifiedName(_accept_call.NS_URI, "networkInterfaceUsed"),
+          new XBQualifiedName(_accept_call.NS_URI, "calledDevice"),
+          new XBQualifiedName(_accept_call.NS_URI, "progressIndicator"),
+          new XBQualifiedName(_accept_call.NS_URI, "localConnectionInfo"),
+          new XBQualifiedName(_accept_call.NS_URI, "correlatorData"),
+          new XBQualifiedName(_accept_call.NS_URI, "userData"),
+          new XBQualifiedName(_accept_call.NS_URI, "networkCapability"),
+          new XBQualifiedName(_accept_call.NS_URI, "cause"),
+          new XBQualifiedName(_accept_call.NS_URI, "servicesPermitted"),
+          new XBQualifiedName(_accept_call.NS_URI, "mediaCallCharacteristics"),
+          new XBQualifiedName(_accept_call.NS_URI, "callCharacteristics"),
+          new XBQualifiedName(_accept_call.NS_URI, "outboundConnectionInfo"),
+          new XBQualifiedName(_accept_call.NS_URI, "callLinkageData"),
+          new XBQualifiedName(_accept_call.NS_URI, "languagePreferences"),
+          new XBQualifiedName(_accept_call.NS_URI, "extensions")
       };
 
    public NetworkCapabilitiesChangedEvent_ELEM() {}

@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.xbinder.annotation;
 
 namespace CyteNia {
 

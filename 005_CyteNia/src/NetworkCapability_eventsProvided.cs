@@ -51,31 +51,31 @@ namespace CyteNia {
 		/// <summary>
 		/// Used by encode to decide whether an xsi:type attribute has to be written.
 		/// </summary>
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (CyteNia._agent_busy_event.NS_URI, 
 			"NetworkCapability_eventsProvidedType");
 		public NetworkCapability_eventsProvided ()
 		{
 		}
 		//  ELEMENTS
 		protected static object[] particleInfo = new object[] {
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "bridged"),
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "callCleared"),
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "conferenced"),
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "connectionCleared"),
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "delivered"),
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "digitsDialed"),
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "diverted"),
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "established"),
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "failed"),
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "held"),
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "networkCapabilitiesChange"),
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "networkReached"),
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "offered"),
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "originated"),
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "queued"),
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "retrieved"),
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "serviceInitiated"),
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "transferred")
+			new XBQualifiedName (CyteNia._agent_busy_event.NS_URI, "bridged"),
+			new XBQualifiedName (CyteNia._agent_busy_event.NS_URI, "callCleared"),
+			new XBQualifiedName (CyteNia._agent_busy_event.NS_URI, "conferenced"),
+			new XBQualifiedName (CyteNia._agent_busy_event.NS_URI, "connectionCleared"),
+			new XBQualifiedName (CyteNia._agent_busy_event.NS_URI, "delivered"),
+			new XBQualifiedName (CyteNia._agent_busy_event.NS_URI, "digitsDialed"),
+			new XBQualifiedName (CyteNia._agent_busy_event.NS_URI, "diverted"),
+			new XBQualifiedName (CyteNia._agent_busy_event.NS_URI, "established"),
+			new XBQualifiedName (CyteNia._agent_busy_event.NS_URI, "failed"),
+			new XBQualifiedName (CyteNia._agent_busy_event.NS_URI, "held"),
+			new XBQualifiedName (CyteNia._agent_busy_event.NS_URI, "networkCapabilitiesChange"),
+			new XBQualifiedName (CyteNia._agent_busy_event.NS_URI, "networkReached"),
+			new XBQualifiedName (CyteNia._agent_busy_event.NS_URI, "offered"),
+			new XBQualifiedName (CyteNia._agent_busy_event.NS_URI, "originated"),
+			new XBQualifiedName (CyteNia._agent_busy_event.NS_URI, "queued"),
+			new XBQualifiedName (CyteNia._agent_busy_event.NS_URI, "retrieved"),
+			new XBQualifiedName (CyteNia._agent_busy_event.NS_URI, "serviceInitiated"),
+			new XBQualifiedName (CyteNia._agent_busy_event.NS_URI, "transferred")
 			
 		};
 		//  ACCESSORS

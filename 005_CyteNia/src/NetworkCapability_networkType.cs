@@ -1,5 +1,4 @@
 using System;
-using Com.Garlabex.Asn1.Runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace CyteNia{

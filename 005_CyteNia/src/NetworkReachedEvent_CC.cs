@@ -1,6 +1,5 @@
 using System;
 using System.Xml;
-using Com.Garlabex.Asn1.Runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace CyteNia{
@@ -22,7 +21,7 @@ namespace CyteNia{
 		// Methods to list all particles.
 	
 		protected static Object[] particleInfo = { 
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "networkReachedEvent")
+			new XBQualifiedName(_csta.NS_URI, "networkReachedEvent")
 		};
 		// Method(s) to return particle named networkReachedEvent.
 		/// <returns>Returns a value of type NetworkReachedEvent_ELEM.</returns>

@@ -1,4 +1,3 @@
-using j = global::Java.Compatibility.CompilerHelpers;
 
 
 namespace CyteNia

@@ -1,3 +1,4 @@
+using static com.garlabex.xbinder.runtime.XBConstants;
 using System;
 using System.Xml.Serialization;
 using System.IO;
@@ -51,15 +52,15 @@ namespace CyteNia
            /// encode compares this name with the declared element type to decide whether an
            /// xsi:type attribute is needed.
            /// </summary>
-           public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_assn", "NodeNumber");
+           public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI, "NodeNumber");
             /// <summary>
             /// The order here is the schema sequence, and decodeContent matches children by index
             /// 0, 1, 2. Reordering this array changes which element fills which field.
             /// </summary>
             protected static Object[] particleInfo = {
-                new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_assn", "area0"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_assn", "area1"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_assn", "area2")};
+                new XBQualifiedName(_call_detail_record.NS_URI, "area0"),
+      new XBQualifiedName(_call_detail_record.NS_URI, "area1"),
+      new XBQualifiedName(_call_detail_record.NS_URI, "area2")};
 
 
             /// <throws>  XBException  if this member element is not present. </throws>

@@ -1,3 +1,4 @@
+using static com.garlabex.xbinder.runtime.XBConstants;
 using System;
 using System.Xml.Serialization;
 using System.IO;
@@ -60,17 +61,17 @@ namespace CyteNia
            /// encode compares this name with the declared type to decide whether xsi:type must be
            /// written.
            /// </summary>
-           public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_assn", "NotRecognizedCaps");
+           public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI, "NotRecognizedCaps");
             /// <summary>
             /// The order is the schema sequence, and decodeContent matches index 0 to resource
             /// through index 4 to privateData. Reordering this array misassigns fields.
             /// </summary>
             protected static Object[] particleInfo = {
-                new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_assn", "resource"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_assn", "result"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_assn", "cause"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_assn", "servicesPermitted"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_assn", "privateData")};
+                new XBQualifiedName(_call_detail_record.NS_URI, "resource"),
+      new XBQualifiedName(_call_detail_record.NS_URI, "result"),
+      new XBQualifiedName(_call_detail_record.NS_URI, "cause"),
+      new XBQualifiedName(_call_detail_record.NS_URI, "servicesPermitted"),
+      new XBQualifiedName(_call_detail_record.NS_URI, "privateData")};
 
 
             /// <throws>  XBException  if this member element is not present. </throws>

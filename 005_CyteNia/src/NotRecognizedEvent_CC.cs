@@ -25,7 +25,7 @@ namespace CyteNia
           /// against this entry.
           /// </summary>
           protected static Object[] particleInfo = {
-                new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_assn", "notRecognizedEvent")
+                new XBQualifiedName(_csta.NS_URI, "notRecognizedEvent")
                 };
           
           /// <throws>  XBException  if this member element is not present. </throws> 

@@ -2,7 +2,7 @@ using CyteNia;
 
 using System;
 using System.Xml;
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
 
 
 namespace CyteNia{
@@ -21,7 +21,7 @@ namespace CyteNia{
 		protected OfferedEvent_ELEM offeredEvent;
 
 		protected static object[] particleInfo = {
-			new XBQualifiedName("_csta.xml.Namespace.ID", "OfferedEvent")};
+			new XBQualifiedName(_csta.NS_URI, "OfferedEvent")};
 
 
 		/** Get <b>offeredEvent</b> child.  <br> */
@@ -137,7 +137,7 @@ namespace CyteNia{
 
 		public virtual void print(System.IO.TextWriter _out, System.String _varName, int _level)
 		{
-			Com.Garlabex.Xbinder.Runtime.XBUtil.indent(_out, _level);
+			com.garlabex.xbinder.runtime.XBUtil.indent(_out, _level);
 			if (_varName.Length != 0) {
 				_out.Write(_varName);
 				_out.WriteLine(" = {");
@@ -155,7 +155,7 @@ namespace CyteNia{
 
 			_level--;
 
-			Com.Garlabex.Xbinder.Runtime.XBUtil.indent(_out, _level);
+			com.garlabex.xbinder.runtime.XBUtil.indent(_out, _level);
 			_out.WriteLine("}");
 			
 		} //print

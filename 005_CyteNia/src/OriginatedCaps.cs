@@ -19,7 +19,7 @@ namespace CyteNia
 		/// This is the schema type name that encode compares against the declared element type to
 		/// decide whether xsi:type is needed.
 		/// </summary>
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("CSTAXMLEd3", "OriginatedCaps");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI, "OriginatedCaps");
 		
 		/// <summary> A flag indicating whether this element has empty content.</summary>
 		protected bool elementEmpty;
@@ -139,7 +139,7 @@ namespace CyteNia
 		/// is used to match child elements based on name and namespace 
 		/// URI.
 		/// </summary>
-		protected static System.Object[] particleInfo = new System.Object[]{new XBQualifiedName("CSTAXMLEd3", "originatingDevice"), new XBQualifiedName("CSTAXMLEd3", "servicesPermitted"), new XBQualifiedName("CSTAXMLEd3", "netwCallingDevice"), new XBQualifiedName("CSTAXMLEd3", "netwCalledDevice"), new XBQualifiedName("CSTAXMLEd3", "mediaCallCharacteristics"), new XBQualifiedName("CSTAXMLEd3", "callCharacteristics"), new XBQualifiedName("CSTAXMLEd3", "originatedConnectionInfo"), new XBQualifiedName("CSTAXMLEd3", "subjectOfCall"), new XBQualifiedName("CSTAXMLEd3", "messageInfo"), new XBQualifiedName("CSTAXMLEd3", "languagePreferences"), new XBQualifiedName("CSTAXMLEd3", "privateData")};
+		protected static System.Object[] particleInfo = new System.Object[]{new XBQualifiedName(_call_detail_record.NS_URI, "originatingDevice"), new XBQualifiedName(_call_detail_record.NS_URI, "servicesPermitted"), new XBQualifiedName(_call_detail_record.NS_URI, "netwCallingDevice"), new XBQualifiedName(_call_detail_record.NS_URI, "netwCalledDevice"), new XBQualifiedName(_call_detail_record.NS_URI, "mediaCallCharacteristics"), new XBQualifiedName(_call_detail_record.NS_URI, "callCharacteristics"), new XBQualifiedName(_call_detail_record.NS_URI, "originatedConnectionInfo"), new XBQualifiedName(_call_detail_record.NS_URI, "subjectOfCall"), new XBQualifiedName(_call_detail_record.NS_URI, "messageInfo"), new XBQualifiedName(_call_detail_record.NS_URI, "languagePreferences"), new XBQualifiedName(_call_detail_record.NS_URI, "privateData")};
 
 		
 		

@@ -20,7 +20,7 @@ namespace CyteNia
         {
         }
         
-        protected static object[] particleInfo = new object[] { new XBQualifiedName("com.garlabex.csta.xmled3", "OriginatedEvent") };
+        protected static object[] particleInfo = new object[] { new XBQualifiedName(_csta.NS_URI, "OriginatedEvent") };
         
         /// <summary>
         /// Gets the value of the OriginatedEvent element property.

@@ -1,3 +1,4 @@
+using NamespaceConstants = CyteNia.j;
 namespace CyteNia
 {
   using System;

@@ -20,20 +20,20 @@ namespace CyteNia
 		{
 		}
 		public static readonly XBQualifiedName XSD_TYPE =
-		               new XBQualifiedName("http://www.csta.in", "OutOfServiceEvent_");
+		               new XBQualifiedName(_accept_call.NS_URI, "OutOfServiceEvent_");
 		/// <summary>
 		/// This array contains basic information about the particles in the content model.
 		/// This is needed during decode and encode to handle span elements. Static so it is
 		/// initialized only one time.
 		/// </summary>
 		protected static Object[] particleInfo = new Object [] {
-			new XBQualifiedName("http://www.csta.in",
+			new XBQualifiedName(_accept_call.NS_URI,
 				"monitorCrossRefID"),
-			new XBQualifiedName("http://www.csta.in",
+			new XBQualifiedName(_accept_call.NS_URI,
 				"device"),
-			new XBQualifiedName("http://www.csta.in",
+			new XBQualifiedName(_accept_call.NS_URI,
 				"cause"),
-			new XBQualifiedName("http://www.csta.in",
+			new XBQualifiedName(_accept_call.NS_URI,
 				"extensions")
 		};
 		public string getMonitorCrossRefID()

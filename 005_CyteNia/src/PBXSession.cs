@@ -11,7 +11,7 @@ namespace CyteNia
     /// <summary>
     /// Functions for communicating with a C-TAPI/CSTA PBX.
     /// </summary>
-    public class PBXSession
+    public partial class PBXSession
     {    
 		#region Delegates
         /// <summary>
@@ -1451,7 +1451,7 @@ namespace CyteNia
             m = m + "CSeq: " + 20 + " MESSAGE\r\n";
             m = m + "Contact: " + p_invite.Contact + "\r\n";
             m = m + "Content-Type: application/AEC-13-02-XML\r\n";
-            m = m + "Content-Length: " + (p_header_2.Length + 2) + "\r\n";
+            m = m + "Content-Length: " + Encoding.UTF8.GetByteCount (p_header_2) + "\r\n";
             m = m + "\r\n";
             m = m + p_header_2;
             byte [] tempBytes = Encoding.UTF8.GetBytes (m);

@@ -10,7 +10,7 @@ namespace CyteNia
     /// <p><b>Note:</b> This class is a singleton.</p>
 	/// </summary>
     /// <exclude/>
-	public static class PBXSessionHelper
+	public static partial class PBXSessionHelper
 	{
         // Bug 47309 - Not Releasing Connection objects for Clients no longer alive
         static List<String> retainList = null;
@@ -72,7 +72,7 @@ namespace CyteNia
             // Make sure the connection was not lost.
             if (clientSocket == null)
             {
-                throw new Xmled3.PBXSessionException( "(Client socket was unexpectedly null)" );
+                throw new PBXSessionException( "(Client socket was unexpectedly null)" );
             }
 
             // Get the PBX API object so that this session will be serviced properly.
@@ -86,13 +86,17 @@ namespace CyteNia
             }
             if (session == null)
             {
-                throw new Xmled3.PBXSessionException( "(Client socket could not locate corresponding PBXSession)" );
+                throw new PBXSessionException( "(Client socket could not locate corresponding PBXSession)" );
             }
 
             try
             {
                 // Handle reading an XML-encoded message
-                if (session.MessageEncoding == CyteNia.Constants.Encoding.XML)
+                if (session.getCommunicationType() == CyteNia.Constants.CommunicationTypes.SIPXML)
+                {
+                    PBXSessionHelper.completeXMLReceive(session, state, clientSocket, ar);
+                }
+                else if (session.MessageEncoding == CyteNia.Constants.Encoding.XML)
                 {
                     PBXSessionHelper.completeReceive(session, state, clientSocket, ar);
                 }
@@ -206,6 +210,8 @@ namespace CyteNia
                 // and the 2 bytes for the length itself.  Make a correction.
                 length -= 4;
 
+                state.SetMessageLength(length);
+                state.PrepareReceptionBuffer();
                 if (length > state.ReadBuffer.Length)
                 {
                     handleError(session, "Message length exceeds receive buffer.  Corrupted message.");

@@ -95,21 +95,21 @@ using com.garlabex.xbinder.runtime;
 
 		/// <summary>XML Schema {@link XBQualifiedName type name} of this complex type: <code>{urn:csta.ecma-international.org}ParkCallCaps</code></summary>
 		public static readonly XBQualifiedName
-			 XSD_TYPE = new XBQualifiedName("urn:csta.ecma-international.org","ParkCallCaps");
+			 XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI,"ParkCallCaps");
 
 
 		// description of this complex type's particles
 		protected static object[] particleInfo = {
-			new XBQualifiedName("urn:csta.ecma-international.org","hold"),
-			new XBQualifiedName("urn:csta.ecma-international.org","connected"),
-			new XBQualifiedName("urn:csta.ecma-international.org","correlatorData"),
-			new XBQualifiedName("urn:csta.ecma-international.org","subjectOfCall"),
-			new XBQualifiedName("urn:csta.ecma-international.org","languagePreferences"),
-			new XBQualifiedName("urn:csta.ecma-international.org","privateData"),
-			new XBQualifiedName("urn:csta.ecma-international.org","parkedToInAck"),
-			new XBQualifiedName("urn:csta.ecma-international.org","privateDataInAck"),
-			new XBQualifiedName("urn:csta.ecma-international.org","deviceIDOnly"),
-			new XBQualifiedName("urn:csta.ecma-international.org","ackModelMultiStep"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"hold"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"connected"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"correlatorData"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"subjectOfCall"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"languagePreferences"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"privateData"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"parkedToInAck"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"privateDataInAck"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"deviceIDOnly"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"ackModelMultiStep"),
 		};
 
 

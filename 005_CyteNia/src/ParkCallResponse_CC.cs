@@ -30,7 +30,7 @@ using com.garlabex.xbinder.runtime;
 
 		/// <summary>Description of this complex element's particles</summary>
 		protected static object[] particleInfo = {
-			new XBQualifiedName("urn:csta.ecma-international.org","parkCallResponse"),
+			new XBQualifiedName(_csta.NS_URI,"parkCallResponse"),
 		};
 
 

@@ -24,10 +24,10 @@ namespace CyteNia
         }
         
         /// <summary>XBinder Schema Type</summary>
-        public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ParkCallResponse");
+        public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "ParkCallResponse");
 
         /// <summary>Array that holds the qualified names of the particles.</summary>
-        protected static object[] particleInfo = {new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "parkedTo"), new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")};
+        protected static object[] particleInfo = {new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "parkedTo"), new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "extensions")};
         
         /// <summary>Access method for parkedTo.</summary>
         /// <returns>the parkedTo property value</returns>

@@ -25,7 +25,7 @@ namespace CyteNia
 		/// initialized only one time.
 		/// </summary>
 		protected static Object[] particleInfo = new Object [] {
-			new XBQualifiedName("http://www.csta.in",
+			new XBQualifiedName(CyteNia._csta.NS_URI,
 				"ParkCall")
 		};
 		public ParkCall_ELEM getParkCall()

@@ -28,24 +28,24 @@ namespace CyteNia
 		{
 		}
 		public static readonly XBQualifiedName XSD_TYPE =
-		               new XBQualifiedName("http://www.csta.in", "ParkCall_");
+		               new XBQualifiedName(_accept_call.NS_URI, "ParkCall_");
 		/// <summary>
 		/// This array contains basic information about the particles in the content model.
 		/// This is needed during decode and encode to handle span elements. Static so it is
 		/// initialized only one time.
 		/// </summary>
 		protected static Object[] particleInfo = new Object [] {
-			new XBQualifiedName("http://www.csta.in",
+			new XBQualifiedName(_accept_call.NS_URI,
 				"parking"),
-			new XBQualifiedName("http://www.csta.in",
+			new XBQualifiedName(_accept_call.NS_URI,
 				"parkTo"),
-			new XBQualifiedName("http://www.csta.in",
+			new XBQualifiedName(_accept_call.NS_URI,
 				"correlatorData"),
-			new XBQualifiedName("http://www.csta.in",
+			new XBQualifiedName(_accept_call.NS_URI,
 				"subjectOfCall"),
-			new XBQualifiedName("http://www.csta.in",
+			new XBQualifiedName(_accept_call.NS_URI,
 				"languagePreferences"),
-			new XBQualifiedName("http://www.csta.in",
+			new XBQualifiedName(_accept_call.NS_URI,
 				"extensions")
 		};
 		public ConnectionID getParking()

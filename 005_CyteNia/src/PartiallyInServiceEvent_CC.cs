@@ -21,7 +21,7 @@ namespace CyteNia
         }
         
         /// <summary>Array that holds the qualified names of the particles.</summary>
-        protected static object[] particleInfo = {new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "partiallyInServiceEvent")};
+        protected static object[] particleInfo = {new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "partiallyInServiceEvent")};
         
         /// <summary>Access method for partiallyInServiceEvent.</summary>
         /// <returns>the partiallyInServiceEvent property value</returns>

@@ -14,8 +14,8 @@ namespace CyteNia
 		protected SubjectDeviceID		device;
 		protected EventCause		cause;
 		protected CSTACommonArguments		extensions;
-	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "PartiallyInServiceEvent");
-		protected	static object[] particleInfo = new object[] { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "monitorCrossRefID"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "device"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "cause"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions") };
+	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "PartiallyInServiceEvent");
+		protected	static object[] particleInfo = new object[] { new XBQualifiedName(_accept_call.NS_URI, "monitorCrossRefID"), new XBQualifiedName(_accept_call.NS_URI, "device"), new XBQualifiedName(_accept_call.NS_URI, "cause"), new XBQualifiedName(_accept_call.NS_URI, "extensions") };
 		public PartiallyInServiceEvent_ELEM()
 		{
 		}

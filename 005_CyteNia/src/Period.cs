@@ -94,11 +94,11 @@ namespace CyteNia
 		
 		/* Codec methods */
 		public static readonly XBQualifiedName XSD_TYPE = 
-			new XBQualifiedName("csta/q931ies", "Period");
+			new XBQualifiedName(_csta.NS_URI, "Period");
 		
 		protected static object[] particleInfo = {
-			new XBQualifiedName("csta/q931ies", "absolutePosition"),
-			new XBQualifiedName("csta/q931ies", "relativePosition"),
+			new XBQualifiedName(_csta.NS_URI, "absolutePosition"),
+			new XBQualifiedName(_csta.NS_URI, "relativePosition"),
 		};
 
 		protected virtual void validateAttrs(bool[] _attrPresenceFlags) {

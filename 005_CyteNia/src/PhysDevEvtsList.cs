@@ -1,5 +1,5 @@
+using Literals = CyteNia.j;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.cstaxmled3;
 
 namespace CyteNia
 {
@@ -23,7 +23,7 @@ namespace CyteNia
         protected SpeakerMuteCaps speakerMute;
         protected SpeakerVolumeCaps speakerVolume;
 
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(Literals.STRING_37, Literals.STRING_38);
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI, Literals.STRING_38);
 
         /// <summary>
         /// These are the qualified names of the eleven child elements, in the order the sequence
@@ -32,7 +32,7 @@ namespace CyteNia
         /// without the others breaks round-tripping.
         /// </summary>
         protected static object[] particleInfo = {
-            new XBQualifiedName(Literals.STRING_37, Literals.STRING_40), new XBQualifiedName(Literals.STRING_37, Literals.STRING_41), new XBQualifiedName(Literals.STRING_37, Literals.STRING_42), new XBQualifiedName(Literals.STRING_37, Literals.STRING_43), new XBQualifiedName(Literals.STRING_37, Literals.STRING_44), new XBQualifiedName(Literals.STRING_37, Literals.STRING_45), new XBQualifiedName(Literals.STRING_37, Literals.STRING_46), new XBQualifiedName(Literals.STRING_37, Literals.STRING_47), new XBQualifiedName(Literals.STRING_37, Literals.STRING_48), new XBQualifiedName(Literals.STRING_37, Literals.STRING_49), new XBQualifiedName(Literals.STRING_37, Literals.STRING_50)
+            new XBQualifiedName(_call_detail_record.NS_URI, Literals.STRING_40), new XBQualifiedName(_call_detail_record.NS_URI, Literals.STRING_41), new XBQualifiedName(_call_detail_record.NS_URI, Literals.STRING_42), new XBQualifiedName(_call_detail_record.NS_URI, Literals.STRING_43), new XBQualifiedName(_call_detail_record.NS_URI, Literals.STRING_44), new XBQualifiedName(_call_detail_record.NS_URI, Literals.STRING_45), new XBQualifiedName(_call_detail_record.NS_URI, Literals.STRING_46), new XBQualifiedName(_call_detail_record.NS_URI, Literals.STRING_47), new XBQualifiedName(_call_detail_record.NS_URI, Literals.STRING_48), new XBQualifiedName(_call_detail_record.NS_URI, Literals.STRING_49), new XBQualifiedName(_call_detail_record.NS_URI, Literals.STRING_50)
         };
 
 

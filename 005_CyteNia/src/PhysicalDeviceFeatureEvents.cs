@@ -25,21 +25,21 @@ namespace CyteNia
 		
 	    /// <summary> Contains the XML schema fully qualified type name.</summary>
 	    
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "PhysicalDeviceFeatureEvents");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_agent_busy_event.NS_URI, "PhysicalDeviceFeatureEvents");
 		/// <summary> Contains the XML schema fully qualified type names of
 		/// each child in this complex type.
 		/// </summary>
-		protected static object[] particleInfo = new object[]{new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
-		"buttonInformation"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
-		"buttonPress"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
-		"displayUpdated"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
-		"hookswitch"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
-		"lampMode"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
-		"messageWaiting"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
-		"microphoneGain"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
-		"microphoneMute"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
-		"ringerStatus"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
-		"speakerMute"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+		protected static object[] particleInfo = new object[]{new XBQualifiedName(_agent_busy_event.NS_URI, 
+		"buttonInformation"), new XBQualifiedName(_agent_busy_event.NS_URI, 
+		"buttonPress"), new XBQualifiedName(_agent_busy_event.NS_URI, 
+		"displayUpdated"), new XBQualifiedName(_agent_busy_event.NS_URI, 
+		"hookswitch"), new XBQualifiedName(_agent_busy_event.NS_URI, 
+		"lampMode"), new XBQualifiedName(_agent_busy_event.NS_URI, 
+		"messageWaiting"), new XBQualifiedName(_agent_busy_event.NS_URI, 
+		"microphoneGain"), new XBQualifiedName(_agent_busy_event.NS_URI, 
+		"microphoneMute"), new XBQualifiedName(_agent_busy_event.NS_URI, 
+		"ringerStatus"), new XBQualifiedName(_agent_busy_event.NS_URI, 
+		"speakerMute"), new XBQualifiedName(_agent_busy_event.NS_URI, 
 		"speakerVolume")};
 		
 		/// <summary> Gets the "buttonInformation" child element value.

@@ -19,7 +19,7 @@ namespace CyteNia
     /// </summary>
     protected bool elementEmpty;
 
-    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://schemas.ecma-international.org/2004/CSTA", "PlayCapsType");
+    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (_call_detail_record.NS_URI, "PlayCapsType");
 
 /**********************************************************************
 * Particle FIRST FIELD: message
@@ -557,7 +557,7 @@ namespace CyteNia
     * Particle info array
     */
     protected static Object[] particleInfo = {
-      new XBQualifiedName ("http://schemas.ecma-international.org/2004/CSTA","message"), new XBQualifiedName ("http://schemas.ecma-international.org/2004/CSTA","resource"), new XBQualifiedName ("http://schemas.ecma-international.org/2004/CSTA","length"), new XBQualifiedName ("http://schemas.ecma-international.org/2004/CSTA","currentPosition"), new XBQualifiedName ("http://schemas.ecma-international.org/2004/CSTA","speed"), new XBQualifiedName ("http://schemas.ecma-international.org/2004/CSTA","cause"), new XBQualifiedName ("http://schemas.ecma-international.org/2004/CSTA","servicesPermitted"), new XBQualifiedName ("http://schemas.ecma-international.org/2004/CSTA","privateData"), 
+      new XBQualifiedName (_call_detail_record.NS_URI,"message"), new XBQualifiedName (_call_detail_record.NS_URI,"resource"), new XBQualifiedName (_call_detail_record.NS_URI,"length"), new XBQualifiedName (_call_detail_record.NS_URI,"currentPosition"), new XBQualifiedName (_call_detail_record.NS_URI,"speed"), new XBQualifiedName (_call_detail_record.NS_URI,"cause"), new XBQualifiedName (_call_detail_record.NS_URI,"servicesPermitted"), new XBQualifiedName (_call_detail_record.NS_URI,"privateData"), 
 };
 
     /// <summary>

@@ -4,7 +4,6 @@ namespace CyteNia
   using System.IO;
   using System.Xml;
   using System.Xml.Schema;
-  using Com.Garlabex.Asn1.Runtime;
   using com.garlabex.xbinder.runtime;
 
 /// <summary>
@@ -74,7 +73,7 @@ namespace CyteNia
 /// Static definition of element name.
 /// </summary>
     protected static Object[] particleInfo = {
-      new XBQualifiedName ("http://schemas.ecma-international.org/2004/CSTA","PlayEvent"), 
+      new XBQualifiedName (_csta.NS_URI,"PlayEvent"), 
     };
 /// <summary>
 /// Decode method for 'PlayEvent_CC' document.

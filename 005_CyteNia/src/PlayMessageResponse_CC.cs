@@ -1,6 +1,5 @@
 namespace CyteNia {
 	using System;
-	using Com.Garlabex.Intl;
 	using com.garlabex.xbinder.runtime;
 
 	/// <summary>
@@ -17,7 +16,7 @@ namespace CyteNia {
 		/// <summary>
 		/// The document holds exactly one root, the play-message response element.
 		/// </summary>
-		protected static Object[] particleInfo = { new XBQualifiedName(j.cyteNia_PlayMessageResponse_CC_sb50fdda, j.cyteNia_PlayMessageResponse_CC_s10d8c04f) };
+		protected static Object[] particleInfo = { new XBQualifiedName(_csta.NS_URI, j.cyteNia_PlayMessageResponse_CC_s10d8c04f) };
 		/// <summary>
 		/// Get accessor for required element PlayMessageResponse.
 		/// </summary>

@@ -1,6 +1,5 @@
 namespace CyteNia {
 	using System;
-	using Com.Garlabex.Intl;
 	using com.garlabex.xbinder.runtime;
 
 	/// <summary>
@@ -13,8 +12,8 @@ namespace CyteNia {
 		public PlayMessageResponse_ELEM()
 		{
 		}
-		public static new readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(j.cyteNia_PlayMessageResponse_ELEM_sfb997633, j.cyteNia_PlayMessageResponse_ELEM_se522b5ee);
-		protected static Object[] particleInfo = { new XBQualifiedName(j.cyteNia_PlayMessageResponse_ELEM_sfb997633, j.cyteNia_PlayMessageResponse_ELEM_sabced185) };
+		public static new readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, j.cyteNia_PlayMessageResponse_ELEM_se522b5ee);
+		protected static Object[] particleInfo = { new XBQualifiedName(_accept_call.NS_URI, j.cyteNia_PlayMessageResponse_ELEM_sabced185) };
 		/// <summary>
 		/// Get accessor for optional element Extensions.
 		/// </summary>

@@ -1,6 +1,5 @@
 namespace CyteNia {
 	using System;
-	using Com.Garlabex.Intl;
 	using com.garlabex.xbinder.runtime;
 
 	/// <summary>
@@ -30,13 +29,13 @@ namespace CyteNia {
 		public PlayMessage_ELEM()
 		{
 		}
-		public static new readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(j.cyteNia_PlayMessage_ELEM_s1293e668, j.cyteNia_PlayMessage_ELEM_saabcae83);
+		public static new readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, j.cyteNia_PlayMessage_ELEM_saabcae83);
 		/// <summary>
 		/// Child names in schema order: message, connection, duration, termination, extensions.
 		/// decodeContent and encodeContent index this array by position, so reordering it changes
 		/// which element is expected where.
 		/// </summary>
-		protected static Object[] particleInfo = { new XBQualifiedName(j.cyteNia_PlayMessage_ELEM_s1293e668, j.cyteNia_PlayMessage_ELEM_s5bb97082), new XBQualifiedName(j.cyteNia_PlayMessage_ELEM_s1293e668, j.cyteNia_PlayMessage_ELEM_s1b46938f), new XBQualifiedName(j.cyteNia_PlayMessage_ELEM_s1293e668, j.cyteNia_PlayMessage_ELEM_s1edf08df), new XBQualifiedName(j.cyteNia_PlayMessage_ELEM_s1293e668, j.cyteNia_PlayMessage_ELEM_sf01bba1), new XBQualifiedName(j.cyteNia_PlayMessage_ELEM_s1293e668, j.cyteNia_PlayMessage_ELEM_sabced185) };
+		protected static Object[] particleInfo = { new XBQualifiedName(_accept_call.NS_URI, j.cyteNia_PlayMessage_ELEM_s5bb97082), new XBQualifiedName(_accept_call.NS_URI, j.cyteNia_PlayMessage_ELEM_s1b46938f), new XBQualifiedName(_accept_call.NS_URI, j.cyteNia_PlayMessage_ELEM_s1edf08df), new XBQualifiedName(_accept_call.NS_URI, j.cyteNia_PlayMessage_ELEM_sf01bba1), new XBQualifiedName(_accept_call.NS_URI, j.cyteNia_PlayMessage_ELEM_sabced185) };
 		/// <summary>
 		/// Get accessor for MessageToBePlayed property of base type either
 		/// inherited simple type or defined element/attribute in derived type.

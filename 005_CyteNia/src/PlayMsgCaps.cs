@@ -1,3 +1,4 @@
+using static com.garlabex.xbinder.runtime.XBConstants;
 namespace CyteNia
 {
    using System;
@@ -52,22 +53,22 @@ namespace CyteNia
        /// whether xsi:type is needed.
        /// </summary>
        public static readonly com.garlabex.xbinder.runtime.XBQualifiedName
-             XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-354/appl_session", "PlayMsgCaps");
+             XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "PlayMsgCaps");
       /// <summary>
       /// Expected child element names in schema order. The index of each entry is tied to the
       /// matching test in decodeContent, so entries must not be reordered on their own.
       /// </summary>
       protected static System.Object[] particleInfo = new System.Object[]
       {
-new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-354/appl_session", "Duration"),
-new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-354/appl_session", "TerminationParameter"),
-new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-354/appl_session", "TerminationDurationExceeded"),
-new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-354/appl_session", "TerminationDTMFDigitDetected"),
-new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-354/appl_session", "TerminationEndOfSpeechDetected"),
-new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-354/appl_session", "TerminationSpeech"),
-new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-354/appl_session", "PrivateData"),
-new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-354/appl_session", "PrivateDataInAck"),
-new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-354/appl_session", "MultipleMsgsSimultaneously"),
+new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "Duration"),
+new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "TerminationParameter"),
+new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "TerminationDurationExceeded"),
+new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "TerminationDTMFDigitDetected"),
+new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "TerminationEndOfSpeechDetected"),
+new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "TerminationSpeech"),
+new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "PrivateData"),
+new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "PrivateDataInAck"),
+new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "MultipleMsgsSimultaneously"),
       };   
 
 

@@ -3,8 +3,6 @@ using System;
 using System.IO;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
-using j = com.garlabex.xbinder.runtime.InfoSecUtil;
 
 /**
  * PrimaryOrSecondaryCall

@@ -2,9 +2,6 @@ using System;
 using System.Xml;
 using System.IO;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.xbinder.ext;
-using com.garlabex.xbinder.bind;
-using com.garlabex.xbinder.csdk;
 namespace CyteNia {
 
 //----------------------------------------------------------------------
@@ -34,7 +31,7 @@ DataCollectionSuspended_CC : XBDocumentCodec, XBPrintable
     /// </summary>
     protected static object[] particleInfo = 
     {
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+        new XBQualifiedName(_accept_call.NS_URI,
                             "DataCollectionSuspended")
     };
     protected bool elementEmpty;
@@ -226,7 +223,7 @@ DataCollectionSuspended_ELEM : XBComplexType, XBPrintable
     }
 
   public static readonly XBQualifiedName XSD_TYPE =
-    new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "DataCollectionSuspended_");
+    new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "DataCollectionSuspended_");
   /// <summary>
   /// Mandatory child; encodeContent always writes it, even when it is null, passing the value to
   /// DcollCrossRefID.encode unchecked.
@@ -242,9 +239,9 @@ DataCollectionSuspended_ELEM : XBComplexType, XBPrintable
   /// </summary>
   protected static object[] particleInfo = 
   {
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+      new XBQualifiedName(_accept_call.NS_URI, 
                           "DcollCrossRefID"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+      new XBQualifiedName(_accept_call.NS_URI, 
                           "extensions")
   };
   protected bool elementEmpty;

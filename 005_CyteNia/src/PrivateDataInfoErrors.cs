@@ -1,8 +1,6 @@
 namespace CyteNia {
 using System;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
-using j = com.garlabex.xbinder.runtime.InfoSecUtil;
 
 // PrivateDataInfoErrors
 //  These values may be returned as part of either a private data err structure

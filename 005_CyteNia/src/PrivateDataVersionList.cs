@@ -5,8 +5,6 @@ using System.Xml;
 using System.Collections;
 using System.Collections.Generic;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
-using j = com.garlabex.xbinder.runtime.InfoSecUtil;
 
 /**
  * PrivateDataVersionList

@@ -23,7 +23,7 @@ namespace CyteNia
         /// <summary>
         /// Qualified name of the XML schema type that this codec implements.
         /// </summary>
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "PrivateDataVersionSelectionCaps");
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI, "PrivateDataVersionSelectionCaps");
 
         /// <summary>
         /// Set in decode from the start tag; when true, decodeContent reads no children because a
@@ -35,7 +35,7 @@ namespace CyteNia
         /// <summary>
         /// Declarations of child elements.
         /// </summary>
-        protected static Object[] particleInfo = {(XBQualifiedName)new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateDataInAck")};
+        protected static Object[] particleInfo = {(XBQualifiedName)new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck")};
 
         /// <summary>
         /// Containing element for array of Boolean instances.

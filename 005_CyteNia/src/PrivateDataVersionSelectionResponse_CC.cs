@@ -33,7 +33,7 @@ namespace CyteNia
         /// <summary>
         /// Declarations of child elements.
         /// </summary>
-        protected static Object[] particleInfo = {(XBQualifiedName)new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "PrivateDataVersionSelectionResponse")};
+        protected static Object[] particleInfo = {(XBQualifiedName)new XBQualifiedName(_csta.NS_URI, "PrivateDataVersionSelectionResponse")};
 
         /// <summary>
         /// Containing element for array of PrivateDataVersionSelectionResponse_ELEM instances.

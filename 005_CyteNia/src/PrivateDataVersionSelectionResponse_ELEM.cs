@@ -22,7 +22,7 @@ namespace CyteNia
         /// <summary>
         /// Qualified name of the XML schema type that this codec implements.
         /// </summary>
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "PrivateDataVersionSelectionResponse_ELEM");
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "PrivateDataVersionSelectionResponse_ELEM");
 
         /// <summary>
         /// Set in decode from the start tag; when true, decodeContent reads no children.
@@ -33,7 +33,7 @@ namespace CyteNia
         /// <summary>
         /// Declarations of child elements.
         /// </summary>
-        protected static Object[] particleInfo = {(XBQualifiedName)new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")};
+        protected static Object[] particleInfo = {(XBQualifiedName)new XBQualifiedName(_accept_call.NS_URI, "extensions")};
 
         /// <summary>
         /// Containing element for array of CSTACommonArguments instances.

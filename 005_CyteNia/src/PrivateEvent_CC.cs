@@ -32,7 +32,7 @@ namespace CyteNia
         /// <summary>
         /// Declarations of child elements.
         /// </summary>
-        protected static Object[] particleInfo = {(XBQualifiedName)new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "PrivateEvent")};
+        protected static Object[] particleInfo = {(XBQualifiedName)new XBQualifiedName(_csta.NS_URI, "PrivateEvent")};
 
         /// <summary>
         /// Containing element for array of PrivateEvent_ELEM instances.

@@ -22,7 +22,7 @@ namespace CyteNia
         /// <summary>
         /// Qualified name of the XML schema type that this codec implements.
         /// </summary>
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "PrivateEvent_ELEM");
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_agent_busy_event.NS_URI, "PrivateEvent_ELEM");
 
         /// <summary>
         /// Set in decode; when true, decodeContent throws an occurrence error because required
@@ -34,7 +34,7 @@ namespace CyteNia
         /// <summary>
         /// Declarations of child elements.
         /// </summary>
-        protected static Object[] particleInfo = {(XBQualifiedName)new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "monitorCrossRefID"), (XBQualifiedName)new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "security"), (XBQualifiedName)new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateData")};
+        protected static Object[] particleInfo = {(XBQualifiedName)new XBQualifiedName(_agent_busy_event.NS_URI, "monitorCrossRefID"), (XBQualifiedName)new XBQualifiedName(_agent_busy_event.NS_URI, "security"), (XBQualifiedName)new XBQualifiedName(_agent_busy_event.NS_URI, "privateData")};
 
         /// <summary>
         /// Containing element for array of MonitorCrossRefID instances.

@@ -11,7 +11,7 @@ namespace CyteNia {
 	/// </summary>
 	public class Profiles : XBComplexType, XBPrintable {
 
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "Profiles");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_csta.NS_URI, "Profiles");
 
 		/// <summary>
 		/// Recorded by decode and read by decodeContent. It is only meaningful during a decode
@@ -28,7 +28,7 @@ namespace CyteNia {
 		/*
 		  Structure describing child nodes.
 		*/
-		protected static Object[] particleInfo = { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "basicTelephonyProfile"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "routeingProfile"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "l1aVoiceBrowserProfile"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "l1bVoiceBrowserProfile"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "l2VoiceBrowserProfile"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "minimalEndpointCallControlProfile"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "basicEndpointCallControlProfile"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "advancedEndpointCallControlProfile"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "conferencingEndpointCallControlProfile"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "basicEndpointDeviceProfile"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "advancedEndpointDeviceProfile") };
+		protected static Object[] particleInfo = { new XBQualifiedName(_csta.NS_URI, "basicTelephonyProfile"), new XBQualifiedName(_csta.NS_URI, "routeingProfile"), new XBQualifiedName(_csta.NS_URI, "l1aVoiceBrowserProfile"), new XBQualifiedName(_csta.NS_URI, "l1bVoiceBrowserProfile"), new XBQualifiedName(_csta.NS_URI, "l2VoiceBrowserProfile"), new XBQualifiedName(_csta.NS_URI, "minimalEndpointCallControlProfile"), new XBQualifiedName(_csta.NS_URI, "basicEndpointCallControlProfile"), new XBQualifiedName(_csta.NS_URI, "advancedEndpointCallControlProfile"), new XBQualifiedName(_csta.NS_URI, "conferencingEndpointCallControlProfile"), new XBQualifiedName(_csta.NS_URI, "basicEndpointDeviceProfile"), new XBQualifiedName(_csta.NS_URI, "advancedEndpointDeviceProfile") };
 
 		/*
 		  Basic telephony negotiation

@@ -2,10 +2,7 @@ namespace CyteNia
 {
 	using System;
 	using System.IO;
-	using Reprise;
 	using com.garlabex.xbinder.runtime;
-	using com.garlabex.xbinder.util;
-	using com.garlabex.asn1.runtime;
 	using System.Xml;
 
 	/// <summary>
@@ -22,7 +19,7 @@ namespace CyteNia
 
 		protected static System.Object[] particleInfo =
 		{
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+			new XBQualifiedName (_csta.NS_URI,
 								 "queryVoiceAttributeResponse"),
 		};
 

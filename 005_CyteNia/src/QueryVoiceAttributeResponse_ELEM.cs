@@ -1,11 +1,9 @@
+using HelperFileSingle = CyteNia.j;
 namespace CyteNia
 {
 	using System;
 	using System.IO;
-	using Reprise;
 	using com.garlabex.xbinder.runtime;
-	using com.garlabex.xbinder.util;
-	using com.garlabex.asn1.runtime;
 	using System.Xml;
 
 	/// <summary>
@@ -14,7 +12,7 @@ namespace CyteNia
 	public class QueryVoiceAttributeResponse_ELEM : XBComplexType, XBPrintable
 	{
 		public static readonly XBQualifiedName XSD_TYPE =
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "QueryVoiceAttributeResponse");
+			new XBQualifiedName (_accept_call.NS_URI, "QueryVoiceAttributeResponse");
 
 	
 		protected AttributeInfo attribute = null;	
@@ -27,9 +25,9 @@ namespace CyteNia
 
 		protected static System.Object[] particleInfo =
 		{
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+			new XBQualifiedName (_accept_call.NS_URI,
 								 "attribute"),
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+			new XBQualifiedName (_accept_call.NS_URI,
 								 "extensions"),
 		};
 

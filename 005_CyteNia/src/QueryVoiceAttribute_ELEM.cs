@@ -1,11 +1,9 @@
+using HelperFileSingle = CyteNia.j;
 namespace CyteNia
 {
 	using System;
 	using System.IO;
-	using Reprise;
 	using com.garlabex.xbinder.runtime;
-	using com.garlabex.xbinder.util;
-	using com.garlabex.asn1.runtime;
 	using System.Xml;
 
 	/// <summary>
@@ -15,7 +13,7 @@ namespace CyteNia
 	public class QueryVoiceAttribute_ELEM : XBComplexType, XBPrintable
 	{
 		public static readonly XBQualifiedName XSD_TYPE =
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "QueryVoiceAttribute");
+			new XBQualifiedName (_accept_call.NS_URI, "QueryVoiceAttribute");
 
 	
 		protected String messageToQuery = null;
@@ -40,15 +38,15 @@ namespace CyteNia
 
 		protected static System.Object[] particleInfo =
 		{
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+			new XBQualifiedName (_accept_call.NS_URI,
 								 "messageToQuery"),
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+			new XBQualifiedName (_accept_call.NS_URI,
 								 "resource"),
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+			new XBQualifiedName (_accept_call.NS_URI,
 								 "attributeToQuery"),
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+			new XBQualifiedName (_accept_call.NS_URI,
 								 "connection"),
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+			new XBQualifiedName (_accept_call.NS_URI,
 								 "extensions"),
 		};
 

@@ -1,9 +1,10 @@
+using PrettyPrint = CyteNia.j;
+using _QueueServiceResponse_ELEM = CyteNia.j;
 using System;
 using System.Xml;
 using System.Xml.Schema;
 using System.IO;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
 namespace CyteNia {
 	/// <summary> 
 	/// <code>
@@ -15,12 +16,12 @@ namespace CyteNia {
 	/// </code>
 	/// </summary>
 	public class QueueServiceResponse_ELEM:XBComplexType, XBPrintable {
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_csta.NS_URI, _QueueServiceResponse_ELEM.TYPE_QueueServiceResponse);
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, _QueueServiceResponse_ELEM.TYPE_QueueServiceResponse);
 
 		/// <summary>
 		/// Only one particle, the optional extensions element.
 		/// </summary>
-		protected static System.Object[] particleInfo = new System.Object[] {new XBQualifiedName(_csta.NS_URI, _QueueServiceResponse_ELEM.ELEM_extensions)};
+		protected static System.Object[] particleInfo = new System.Object[] {new XBQualifiedName(_accept_call.NS_URI, _QueueServiceResponse_ELEM.ELEM_extensions)};
 
 		/// <summary> 
 		/// Component class associated with element

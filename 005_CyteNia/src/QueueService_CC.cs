@@ -1,9 +1,10 @@
+using PrettyPrint = CyteNia.j;
+using _QueueService_CC = CyteNia.j;
 using System;
 using System.IO;
 using System.Xml;
 using System.Xml.Schema;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
 namespace CyteNia {
 	/// <summary> 
 	/// <code>

@@ -1,9 +1,10 @@
+using PrettyPrint = CyteNia.j;
+using _QueueService_ELEM = CyteNia.j;
 using System;
 using System.Xml;
 using System.Xml.Schema;
 using System.IO;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
 namespace CyteNia {
 	/// <summary> 
 	/// <code>
@@ -19,13 +20,13 @@ namespace CyteNia {
 	/// </code>
 	/// </summary>
 	public class QueueService_ELEM:XBComplexType, XBPrintable {
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_csta.NS_URI, _QueueService_ELEM.TYPE_QueueService);
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, _QueueService_ELEM.TYPE_QueueService);
 
 		/// <summary>
 		/// Order matches the schema sequence: overConnection, message, resource, text, extensions.
 		/// decodeContent indexes this array by position, so reordering breaks decoding.
 		/// </summary>
-		protected static System.Object[] particleInfo = new System.Object[] {new XBQualifiedName(_csta.NS_URI, _QueueService_ELEM.ELEM_overConnection), new XBQualifiedName(_csta.NS_URI, _QueueService_ELEM.ELEM_message), new XBQualifiedName(_csta.NS_URI, _QueueService_ELEM.ELEM_resource), new XBQualifiedName(_csta.NS_URI, _QueueService_ELEM.ELEM_text), new XBQualifiedName(_csta.NS_URI, _QueueService_ELEM.ELEM_extensions)};
+		protected static System.Object[] particleInfo = new System.Object[] {new XBQualifiedName(_accept_call.NS_URI, _QueueService_ELEM.ELEM_overConnection), new XBQualifiedName(_accept_call.NS_URI, _QueueService_ELEM.ELEM_message), new XBQualifiedName(_accept_call.NS_URI, _QueueService_ELEM.ELEM_resource), new XBQualifiedName(_accept_call.NS_URI, _QueueService_ELEM.ELEM_text), new XBQualifiedName(_accept_call.NS_URI, _QueueService_ELEM.ELEM_extensions)};
 
 		/// <summary> 
 		/// Component class associated with element

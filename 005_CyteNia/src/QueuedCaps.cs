@@ -63,23 +63,23 @@ namespace CyteNia
 		/// <summary>
 		/// Qualified name of this type.
 		/// </summary>
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "QueuedCaps");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI, "QueuedCaps");
 
 		protected static object[] particleInfo = new object[] {
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "numberQueued"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "callsInFront"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "userData"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "servicesPermitted"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "netwCallingDevice"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "netwCalledDevice"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "mediaCallCharacteristics"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "callCharacteristics"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "queuedConnectionInfo"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "subjectOfCall"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "messageInfo"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "languagePreferences"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "deviceHistory"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateData"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "numberQueued"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "callsInFront"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "userData"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "servicesPermitted"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "netwCallingDevice"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "netwCalledDevice"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "mediaCallCharacteristics"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "callCharacteristics"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "queuedConnectionInfo"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "subjectOfCall"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "messageInfo"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "languagePreferences"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "deviceHistory"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "privateData"),
 		};
 
 
@@ -1157,7 +1157,7 @@ namespace CyteNia
 			// Encode element "numberQueued"
 			if (_set_numberQueued)
 			{
-				encoder.encodeStartElement("numberQueued", Csta.Xmled3._call_detail_record.NS_URI, Csta.Xmled3._call_detail_record.NS_PREFIX);
+				encoder.encodeStartElement("numberQueued", _call_detail_record.NS_URI, _call_detail_record.NS_PREFIX);
 				String t = numberQueued.ToString().ToLower();
 				encoder.encodeCharsNoEscaping(t);
 				encoder.encodeEndElement();
@@ -1166,7 +1166,7 @@ namespace CyteNia
 			// Encode element "callsInFront"
 			if (_set_callsInFront)
 			{
-				encoder.encodeStartElement("callsInFront", Csta.Xmled3._call_detail_record.NS_URI, Csta.Xmled3._call_detail_record.NS_PREFIX);
+				encoder.encodeStartElement("callsInFront", _call_detail_record.NS_URI, _call_detail_record.NS_PREFIX);
 				String t = callsInFront.ToString().ToLower();
 				encoder.encodeCharsNoEscaping(t);
 				encoder.encodeEndElement();
@@ -1175,7 +1175,7 @@ namespace CyteNia
 			// Encode element "userData"
 			if (_set_userData)
 			{
-				encoder.encodeStartElement("userData", Csta.Xmled3._call_detail_record.NS_URI, Csta.Xmled3._call_detail_record.NS_PREFIX);
+				encoder.encodeStartElement("userData", _call_detail_record.NS_URI, _call_detail_record.NS_PREFIX);
 				String t = userData.ToString().ToLower();
 				encoder.encodeCharsNoEscaping(t);
 				encoder.encodeEndElement();
@@ -1184,7 +1184,7 @@ namespace CyteNia
 			// Encode element "servicesPermitted"
 			if (_set_servicesPermitted)
 			{
-				encoder.encodeStartElement("servicesPermitted", Csta.Xmled3._call_detail_record.NS_URI, Csta.Xmled3._call_detail_record.NS_PREFIX);
+				encoder.encodeStartElement("servicesPermitted", _call_detail_record.NS_URI, _call_detail_record.NS_PREFIX);
 				String t = servicesPermitted.ToString().ToLower();
 				encoder.encodeCharsNoEscaping(t);
 				encoder.encodeEndElement();
@@ -1193,7 +1193,7 @@ namespace CyteNia
 			// Encode element "netwCallingDevice"
 			if (_set_netwCallingDevice)
 			{
-				encoder.encodeStartElement("netwCallingDevice", Csta.Xmled3._call_detail_record.NS_URI, Csta.Xmled3._call_detail_record.NS_PREFIX);
+				encoder.encodeStartElement("netwCallingDevice", _call_detail_record.NS_URI, _call_detail_record.NS_PREFIX);
 				String t = netwCallingDevice.ToString().ToLower();
 				encoder.encodeCharsNoEscaping(t);
 				encoder.encodeEndElement();
@@ -1202,7 +1202,7 @@ namespace CyteNia
 			// Encode element "netwCalledDevice"
 			if (_set_netwCalledDevice)
 			{
-				encoder.encodeStartElement("netwCalledDevice", Csta.Xmled3._call_detail_record.NS_URI, Csta.Xmled3._call_detail_record.NS_PREFIX);
+				encoder.encodeStartElement("netwCalledDevice", _call_detail_record.NS_URI, _call_detail_record.NS_PREFIX);
 				String t = netwCalledDevice.ToString().ToLower();
 				encoder.encodeCharsNoEscaping(t);
 				encoder.encodeEndElement();
@@ -1211,7 +1211,7 @@ namespace CyteNia
 			// Encode element "mediaCallCharacteristics"
 			if (_set_mediaCallCharacteristics)
 			{
-				encoder.encodeStartElement("mediaCallCharacteristics", Csta.Xmled3._call_detail_record.NS_URI, Csta.Xmled3._call_detail_record.NS_PREFIX);
+				encoder.encodeStartElement("mediaCallCharacteristics", _call_detail_record.NS_URI, _call_detail_record.NS_PREFIX);
 				String t = mediaCallCharacteristics.ToString().ToLower();
 				encoder.encodeCharsNoEscaping(t);
 				encoder.encodeEndElement();
@@ -1220,7 +1220,7 @@ namespace CyteNia
 			// Encode element "callCharacteristics"
 			if (_set_callCharacteristics)
 			{
-				encoder.encodeStartElement("callCharacteristics", Csta.Xmled3._call_detail_record.NS_URI, Csta.Xmled3._call_detail_record.NS_PREFIX);
+				encoder.encodeStartElement("callCharacteristics", _call_detail_record.NS_URI, _call_detail_record.NS_PREFIX);
 				String t = callCharacteristics.ToString().ToLower();
 				encoder.encodeCharsNoEscaping(t);
 				encoder.encodeEndElement();
@@ -1229,7 +1229,7 @@ namespace CyteNia
 			// Encode element "queuedConnectionInfo"
 			if (_set_queuedConnectionInfo)
 			{
-				encoder.encodeStartElement("queuedConnectionInfo", Csta.Xmled3._call_detail_record.NS_URI, Csta.Xmled3._call_detail_record.NS_PREFIX);
+				encoder.encodeStartElement("queuedConnectionInfo", _call_detail_record.NS_URI, _call_detail_record.NS_PREFIX);
 				String t = queuedConnectionInfo.ToString().ToLower();
 				encoder.encodeCharsNoEscaping(t);
 				encoder.encodeEndElement();
@@ -1238,7 +1238,7 @@ namespace CyteNia
 			// Encode element "subjectOfCall"
 			if (_set_subjectOfCall)
 			{
-				encoder.encodeStartElement("subjectOfCall", Csta.Xmled3._call_detail_record.NS_URI, Csta.Xmled3._call_detail_record.NS_PREFIX);
+				encoder.encodeStartElement("subjectOfCall", _call_detail_record.NS_URI, _call_detail_record.NS_PREFIX);
 				String t = subjectOfCall.ToString().ToLower();
 				encoder.encodeCharsNoEscaping(t);
 				encoder.encodeEndElement();
@@ -1247,7 +1247,7 @@ namespace CyteNia
 			// Encode element "messageInfo"
 			if (_set_messageInfo)
 			{
-				encoder.encodeStartElement("messageInfo", Csta.Xmled3._call_detail_record.NS_URI, Csta.Xmled3._call_detail_record.NS_PREFIX);
+				encoder.encodeStartElement("messageInfo", _call_detail_record.NS_URI, _call_detail_record.NS_PREFIX);
 				String t = messageInfo.ToString().ToLower();
 				encoder.encodeCharsNoEscaping(t);
 				encoder.encodeEndElement();
@@ -1256,7 +1256,7 @@ namespace CyteNia
 			// Encode element "languagePreferences"
 			if (_set_languagePreferences)
 			{
-				encoder.encodeStartElement("languagePreferences", Csta.Xmled3._call_detail_record.NS_URI, Csta.Xmled3._call_detail_record.NS_PREFIX);
+				encoder.encodeStartElement("languagePreferences", _call_detail_record.NS_URI, _call_detail_record.NS_PREFIX);
 				String t = languagePreferences.ToString().ToLower();
 				encoder.encodeCharsNoEscaping(t);
 				encoder.encodeEndElement();
@@ -1265,7 +1265,7 @@ namespace CyteNia
 			// Encode element "deviceHistory"
 			if (_set_deviceHistory)
 			{
-				encoder.encodeStartElement("deviceHistory", Csta.Xmled3._call_detail_record.NS_URI, Csta.Xmled3._call_detail_record.NS_PREFIX);
+				encoder.encodeStartElement("deviceHistory", _call_detail_record.NS_URI, _call_detail_record.NS_PREFIX);
 				String t = deviceHistory.ToString().ToLower();
 				encoder.encodeCharsNoEscaping(t);
 				encoder.encodeEndElement();
@@ -1274,7 +1274,7 @@ namespace CyteNia
 			// Encode element "privateData"
 			if (_set_privateData)
 			{
-				encoder.encodeStartElement("privateData", Csta.Xmled3._call_detail_record.NS_URI, Csta.Xmled3._call_detail_record.NS_PREFIX);
+				encoder.encodeStartElement("privateData", _call_detail_record.NS_URI, _call_detail_record.NS_PREFIX);
 				String t = privateData.ToString().ToLower();
 				encoder.encodeCharsNoEscaping(t);
 				encoder.encodeEndElement();

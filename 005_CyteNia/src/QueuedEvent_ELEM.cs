@@ -21,7 +21,7 @@ public class QueuedEvent_ELEM : XBComplexType, XBPrintable
     //	Fields
     //////////////////////////////
 
-    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.csta.info/3.1/CSTAXMLEd3Schema", "QueuedEventComplexType");
+    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "QueuedEventComplexType");
     /// <summary>
     /// Set by decode from the start tag, and read by decodeContent to skip the child scan; it is
     /// only meaningful during a decode call.
@@ -94,32 +94,32 @@ public class QueuedEvent_ELEM : XBComplexType, XBPrintable
     /// them by index, so the order must match both the sequence and the decode steps.
     /// </summary>
     protected static object[] particleInfo = {
-        new XBQualifiedName("http://www.csta.info/3.1/CSTAXMLEd3Schema", "monitorCrossRefID"),
-        new XBQualifiedName("http://www.csta.info/3.1/CSTAXMLEd3Schema", "queuedConnection"),
-        new XBQualifiedName("http://www.csta.info/3.1/CSTAXMLEd3Schema", "queue"),
-        new XBQualifiedName("http://www.csta.info/3.1/CSTAXMLEd3Schema", "callingDevice"),
-        new XBQualifiedName("http://www.csta.info/3.1/CSTAXMLEd3Schema", "calledDevice"),
-        new XBQualifiedName("http://www.csta.info/3.1/CSTAXMLEd3Schema", "lastRedirectionDevice"),
-        new XBQualifiedName("http://www.csta.info/3.1/CSTAXMLEd3Schema", "numberQueued"),
-        new XBQualifiedName("http://www.csta.info/3.1/CSTAXMLEd3Schema", "callsInFront"),
-        new XBQualifiedName("http://www.csta.info/3.1/CSTAXMLEd3Schema", "localConnectionInfo"),
-        new XBQualifiedName("http://www.csta.info/3.1/CSTAXMLEd3Schema", "correlatorData"),
-        new XBQualifiedName("http://www.csta.info/3.1/CSTAXMLEd3Schema", "userData"),
-        new XBQualifiedName("http://www.csta.info/3.1/CSTAXMLEd3Schema", "cause"),
-        new XBQualifiedName("http://www.csta.info/3.1/CSTAXMLEd3Schema", "servicesPermitted"),
-        new XBQualifiedName("http://www.csta.info/3.1/CSTAXMLEd3Schema", "networkCallingDevice"),
-        new XBQualifiedName("http://www.csta.info/3.1/CSTAXMLEd3Schema", "networkCalledDevice"),
-        new XBQualifiedName("http://www.csta.info/3.1/CSTAXMLEd3Schema", "associatedCallingDevice"),
-        new XBQualifiedName("http://www.csta.info/3.1/CSTAXMLEd3Schema", "associatedCalledDevice"),
-        new XBQualifiedName("http://www.csta.info/3.1/CSTAXMLEd3Schema", "mediaCallCharacteristics"),
-        new XBQualifiedName("http://www.csta.info/3.1/CSTAXMLEd3Schema", "callCharacteristics"),
-        new XBQualifiedName("http://www.csta.info/3.1/CSTAXMLEd3Schema", "queuedConnectionInfo"),
-        new XBQualifiedName("http://www.csta.info/3.1/CSTAXMLEd3Schema", "callLinkageData"),
-        new XBQualifiedName("http://www.csta.info/3.1/CSTAXMLEd3Schema", "subjectOfCall"),
-        new XBQualifiedName("http://www.csta.info/3.1/CSTAXMLEd3Schema", "messageInfo"),
-        new XBQualifiedName("http://www.csta.info/3.1/CSTAXMLEd3Schema", "languagePreferences"),
-        new XBQualifiedName("http://www.csta.info/3.1/CSTAXMLEd3Schema", "deviceHistory"),
-        new XBQualifiedName("http://www.csta.info/3.1/CSTAXMLEd3Schema", "extensions")
+        new XBQualifiedName(_accept_call.NS_URI, "monitorCrossRefID"),
+        new XBQualifiedName(_accept_call.NS_URI, "queuedConnection"),
+        new XBQualifiedName(_accept_call.NS_URI, "queue"),
+        new XBQualifiedName(_accept_call.NS_URI, "callingDevice"),
+        new XBQualifiedName(_accept_call.NS_URI, "calledDevice"),
+        new XBQualifiedName(_accept_call.NS_URI, "lastRedirectionDevice"),
+        new XBQualifiedName(_accept_call.NS_URI, "numberQueued"),
+        new XBQualifiedName(_accept_call.NS_URI, "callsInFront"),
+        new XBQualifiedName(_accept_call.NS_URI, "localConnectionInfo"),
+        new XBQualifiedName(_accept_call.NS_URI, "correlatorData"),
+        new XBQualifiedName(_accept_call.NS_URI, "userData"),
+        new XBQualifiedName(_accept_call.NS_URI, "cause"),
+        new XBQualifiedName(_accept_call.NS_URI, "servicesPermitted"),
+        new XBQualifiedName(_accept_call.NS_URI, "networkCallingDevice"),
+        new XBQualifiedName(_accept_call.NS_URI, "networkCalledDevice"),
+        new XBQualifiedName(_accept_call.NS_URI, "associatedCallingDevice"),
+        new XBQualifiedName(_accept_call.NS_URI, "associatedCalledDevice"),
+        new XBQualifiedName(_accept_call.NS_URI, "mediaCallCharacteristics"),
+        new XBQualifiedName(_accept_call.NS_URI, "callCharacteristics"),
+        new XBQualifiedName(_accept_call.NS_URI, "queuedConnectionInfo"),
+        new XBQualifiedName(_accept_call.NS_URI, "callLinkageData"),
+        new XBQualifiedName(_accept_call.NS_URI, "subjectOfCall"),
+        new XBQualifiedName(_accept_call.NS_URI, "messageInfo"),
+        new XBQualifiedName(_accept_call.NS_URI, "languagePreferences"),
+        new XBQualifiedName(_accept_call.NS_URI, "deviceHistory"),
+        new XBQualifiedName(_accept_call.NS_URI, "extensions")
     };
 
     /**

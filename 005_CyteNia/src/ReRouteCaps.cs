@@ -56,7 +56,7 @@ namespace CyteNia
 			}
 			
 		}
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ReRouteCapsType");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI, "ReRouteCapsType");
 		protected bool elementEmpty;
 		protected bool replyTimeout;
 		protected bool _set_replyTimeout;
@@ -69,7 +69,7 @@ namespace CyteNia
 		/// <summary>
 		/// These entries must stay in the same order as the checks in decodeContent.
 		/// </summary>
-		protected static System.Object[] particleInfo = new System.Object[]{new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "replyTimeout"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "correlatorData"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateData")};
+		protected static System.Object[] particleInfo = new System.Object[]{new XBQualifiedName(_call_detail_record.NS_URI, "replyTimeout"), new XBQualifiedName(_call_detail_record.NS_URI, "correlatorData"), new XBQualifiedName(_call_detail_record.NS_URI, "privateData")};
 		
 		
 		public ReRouteCaps()

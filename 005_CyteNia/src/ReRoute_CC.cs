@@ -1,8 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Xml.Runtime;
 
 namespace CyteNia {
 	/// <summary>

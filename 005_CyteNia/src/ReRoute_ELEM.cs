@@ -100,7 +100,7 @@ namespace CyteNia
 			}
 			
 		}
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ReRouteCSTACommonArguments");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "ReRouteCSTACommonArguments");
 		protected bool elementEmpty;
 		protected System.String crossRefIdentifier;
 		protected System.String routeRegisterReqID;
@@ -115,7 +115,7 @@ namespace CyteNia
 		/// <summary>
 		/// Indexes 0 to 5 here must keep matching the order of the checks in decodeContent.
 		/// </summary>
-		protected static System.Object[] particleInfo = new System.Object[]{new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "crossRefIdentifier"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "routeRegisterReqID"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "replyTimeout"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "correlatorData"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "callLinkageData"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")};
+		protected static System.Object[] particleInfo = new System.Object[]{new XBQualifiedName(_accept_call.NS_URI, "crossRefIdentifier"), new XBQualifiedName(_accept_call.NS_URI, "routeRegisterReqID"), new XBQualifiedName(_accept_call.NS_URI, "replyTimeout"), new XBQualifiedName(_accept_call.NS_URI, "correlatorData"), new XBQualifiedName(_accept_call.NS_URI, "callLinkageData"), new XBQualifiedName(_accept_call.NS_URI, "extensions")};
 		
 		
 		public ReRoute_ELEM()

@@ -1,9 +1,10 @@
+using PrettyPrint = CyteNia.j;
+using _Reason_CC = CyteNia.j;
 using System;
 using System.IO;
 using System.Xml;
 using System.Xml.Schema;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
 namespace CyteNia {
 	/// <summary> 
 	/// <code>
@@ -14,7 +15,7 @@ namespace CyteNia {
 		/// <summary>
 		/// Single qualified name that the Reason root element must match.
 		/// </summary>
-		protected static System.Object[] particleInfo = new System.Object[] {new XBQualifiedName(_csta.NS_URI, _Reason_CC.ELEM_Reason)};
+		protected static System.Object[] particleInfo = new System.Object[] {new XBQualifiedName(_accept_call.NS_URI, _Reason_CC.ELEM_Reason)};
 
 		/// <summary> 
 		/// Component class associated with element

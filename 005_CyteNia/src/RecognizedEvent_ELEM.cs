@@ -23,7 +23,7 @@ namespace CyteNia
     /// Type name reported in xsi:type when this element is encoded under a different declared type;
     /// encode compares against it before writing xsi:type.
     /// </summary>
-    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3/privateData", "RecognizedEvent");
+    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (_accept_call.NS_URI, "RecognizedEvent");
 
     /// <summary>
     /// Set by decode from the start tag; when true, decodeContent reads nothing and fails, because
@@ -390,14 +390,14 @@ namespace CyteNia
     /// Extensions).
     /// </summary>
     protected static Object[] particleInfo = {
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3/privateData", "MonitorCrossRefID"),
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3/privateData", "OverConnection"),
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3/privateData", "Resource"),
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3/privateData", "Result"),
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3/privateData", "Text"),
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3/privateData", "Cause"),
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3/privateData", "ServicesPermitted"),
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3/privateData", "Extensions")
+      new XBQualifiedName (_accept_call.NS_URI, "MonitorCrossRefID"),
+      new XBQualifiedName (_accept_call.NS_URI, "OverConnection"),
+      new XBQualifiedName (_accept_call.NS_URI, "Resource"),
+      new XBQualifiedName (_accept_call.NS_URI, "Result"),
+      new XBQualifiedName (_accept_call.NS_URI, "Text"),
+      new XBQualifiedName (_accept_call.NS_URI, "Cause"),
+      new XBQualifiedName (_accept_call.NS_URI, "ServicesPermitted"),
+      new XBQualifiedName (_accept_call.NS_URI, "Extensions")
     };
 
     /// <summary>

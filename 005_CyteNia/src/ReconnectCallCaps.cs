@@ -483,12 +483,12 @@ namespace CyteNia {
     /// <summary>
     /// The XSD Type associated with this class.
     /// </summary>
-    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ReconnectCallCaps");
+    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI, "ReconnectCallCaps");
 
     /*
      * Specification of particles in this class
      */
-    protected static object[] particleInfo = { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "alerting"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "connected"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "fail"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "initiated"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "queued"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateData"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateDataInAck"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "deviceIDOnly"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ackModelMultiStep") };
+    protected static object[] particleInfo = { new XBQualifiedName(_call_detail_record.NS_URI, "alerting"), new XBQualifiedName(_call_detail_record.NS_URI, "connected"), new XBQualifiedName(_call_detail_record.NS_URI, "fail"), new XBQualifiedName(_call_detail_record.NS_URI, "initiated"), new XBQualifiedName(_call_detail_record.NS_URI, "queued"), new XBQualifiedName(_call_detail_record.NS_URI, "privateData"), new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck"), new XBQualifiedName(_call_detail_record.NS_URI, "deviceIDOnly"), new XBQualifiedName(_call_detail_record.NS_URI, "ackModelMultiStep") };
 
 
     /// <summary>

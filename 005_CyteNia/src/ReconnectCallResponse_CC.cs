@@ -78,7 +78,7 @@ namespace CyteNia {
      *       repeating model group references
      *       substitutable element declarations
      */
-    protected static object[] particleInfo = { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ReconnectCallResponse") };
+    protected static object[] particleInfo = { new XBQualifiedName(_csta.NS_URI, "ReconnectCallResponse") };
 
     /// <summary>
     /// Methods that implement the XBDocumentCodec interface

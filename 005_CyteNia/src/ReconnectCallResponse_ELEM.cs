@@ -18,7 +18,7 @@ public  class ReconnectCallResponse_ELEM : XBComplexType, XBPrintable {
 	}
 	
 	/** Schema type name that corresponds to this class. */
-	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-354/appl_session","__ANON_1");
+	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (_accept_call.NS_URI,"__ANON_1");
 	
 	/// <summary>
 	/// decode sets this flag before decodeContent runs. When it is true, decodeContent reads no
@@ -28,7 +28,7 @@ public  class ReconnectCallResponse_ELEM : XBComplexType, XBPrintable {
 	
 	protected CSTACommonArguments extensions;
 	
-	protected static object[] particleInfo = new object[] { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session","extensions")};
+	protected static object[] particleInfo = new object[] { new XBQualifiedName(_accept_call.NS_URI,"extensions")};
 	
 	/**
 	 * Gets the value of Extensions

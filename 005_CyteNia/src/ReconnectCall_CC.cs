@@ -30,7 +30,7 @@ namespace CyteNia
     }
     
     protected static Object[] particleInfo = {
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3/privateData", "ReconnectCall")
+      new XBQualifiedName (_csta.NS_URI, "ReconnectCall")
     };
 
 

@@ -1,6 +1,5 @@
 using System;
 using CyteNia;
-using Com.Garlabex.Csta;
 
 namespace CyteNia
 {
@@ -14,16 +13,16 @@ namespace CyteNia
       /// This is the schema type name. encode compares it with the declared element type to decide
       /// whether an xsi:type attribute is needed.
       /// </summary>
-      public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.csta.org/schemas/Ecma323/CSTA3", "ReconnectCall_ELEM");
+      public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "ReconnectCall_ELEM");
 
       /// <summary>
       /// The order of this array matches the child sequence, and decodeContent indexes it directly.
       /// Index 0 is activeCall, 1 is heldCall and 2 is extensions.
       /// </summary>
       protected static Object[] particleInfo = { 
-         new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.csta.org/schemas/Ecma323/CSTA3", "activeCall"), 
-         new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.csta.org/schemas/Ecma323/CSTA3", "heldCall"), 
-         new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.csta.org/schemas/Ecma323/CSTA3", "extensions")};
+         new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "activeCall"), 
+         new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "heldCall"), 
+         new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "extensions")};
 
       /**
        * Default constructor

@@ -18,7 +18,7 @@ public  class RecordCaps : XBComplexType, XBPrintable {
 	}
 	
 	/** Schema type name that corresponds to this class. */
-	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-354/appl_session","RecordCaps");
+	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (_call_detail_record.NS_URI,"RecordCaps");
 	
 	/// <summary>
 	/// decode sets this flag before decodeContent runs. When it is true, all eight flags stay
@@ -26,14 +26,14 @@ public  class RecordCaps : XBComplexType, XBPrintable {
 	/// </summary>
 	protected bool elementEmpty;
 	
-	protected static object[] particleInfo = new object[] { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session","message"), 
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session","resource"), 
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session","length"), 
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session","currentPosition"), 
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session","speed"), 
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session","cause"), 
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session","servicesPermitted"), 
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session","privateData")};
+	protected static object[] particleInfo = new object[] { new XBQualifiedName(_call_detail_record.NS_URI,"message"), 
+		new XBQualifiedName(_call_detail_record.NS_URI,"resource"), 
+		new XBQualifiedName(_call_detail_record.NS_URI,"length"), 
+		new XBQualifiedName(_call_detail_record.NS_URI,"currentPosition"), 
+		new XBQualifiedName(_call_detail_record.NS_URI,"speed"), 
+		new XBQualifiedName(_call_detail_record.NS_URI,"cause"), 
+		new XBQualifiedName(_call_detail_record.NS_URI,"servicesPermitted"), 
+		new XBQualifiedName(_call_detail_record.NS_URI,"privateData")};
 	
 	protected bool message;
 	/// <summary>

@@ -18,7 +18,7 @@ public  class RecordEvent_CC : XBDocumentCodec, XBPrintable {
 	public RecordEvent_CC () {
 	}
 	
-	protected static object[] particleInfo = new object[] { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session","recordEvent")};
+	protected static object[] particleInfo = new object[] { new XBQualifiedName(_csta.NS_URI,"recordEvent")};
 	
 	/// <summary>
 	/// Each codec instance has its own context, used by decodeDocument and encodeDocument.

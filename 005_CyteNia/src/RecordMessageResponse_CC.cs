@@ -3,9 +3,6 @@ using System.Xml;
 using System.IO;
 using com.garlabex.xbinder.runtime;
 using CyteNia;
-using Com.Garlabex.Asn1.Runtime;
-using com.garlabex.asn1.runtime;
-using com.garlabex.asn1.j.runtime;
 
 namespace CyteNia
 {
@@ -29,7 +26,7 @@ namespace CyteNia
 		}
 
 		protected static object[] particleInfo = new object[] {
-			new XBQualifiedName ("urn:ecma-org:standards:ecma-269", "RecordMessageResponse")
+			new XBQualifiedName (_csta.NS_URI, "RecordMessageResponse")
 		};
 
 		public RecordMessageResponse_ELEM getRecordMessageResponse() 

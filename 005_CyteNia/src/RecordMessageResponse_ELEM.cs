@@ -3,9 +3,6 @@ using System.Xml;
 using System.IO;
 using com.garlabex.xbinder.runtime;
 using CyteNia;
-using Com.Garlabex.Asn1.Runtime;
-using com.garlabex.asn1.runtime;
-using com.garlabex.asn1.j.runtime;
 
 namespace CyteNia
 {
@@ -30,11 +27,11 @@ namespace CyteNia
 		}
 	#endregion "Constructors"
 
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("urn:ecma-org:standards:ecma-269","RecordMessageResponseType");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI,"RecordMessageResponseType");
 
 		protected static object[] particleInfo = new object[] {
-			new XBQualifiedName ("urn:ecma-org:standards:ecma-269", "resultingMessage"),
-			new XBQualifiedName ("urn:ecma-org:standards:ecma-269", "extensions")
+			new XBQualifiedName (_accept_call.NS_URI, "resultingMessage"),
+			new XBQualifiedName (_accept_call.NS_URI, "extensions")
 		};
 
 		public string getResultingMessage() 

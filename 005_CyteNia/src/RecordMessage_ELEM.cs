@@ -3,9 +3,6 @@ using System.Xml;
 using System.IO;
 using com.garlabex.xbinder.runtime;
 using CyteNia;
-using Com.Garlabex.Asn1.Runtime;
-using com.garlabex.asn1.runtime;
-using com.garlabex.asn1.j.runtime;
 
 namespace CyteNia
 {
@@ -51,20 +48,20 @@ namespace CyteNia
 		}
 	#endregion "Constructors"
 
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("urn:ecma-org:standards:ecma-269","RecordMessageType");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI,"RecordMessageType");
 
 		/// <summary>
 		/// Order matches the schema sequence; decodeContent indexes this array by position, so
 		/// reordering entries changes which element each step accepts.
 		/// </summary>
 		protected static object[] particleInfo = new object[] {
-			new XBQualifiedName ("urn:ecma-org:standards:ecma-269", "callToBeRecorded"),
-			new XBQualifiedName ("urn:ecma-org:standards:ecma-269", "resource"),
-			new XBQualifiedName ("urn:ecma-org:standards:ecma-269", "samplingRate"),
-			new XBQualifiedName ("urn:ecma-org:standards:ecma-269", "encodingAlgorithm"),
-			new XBQualifiedName ("urn:ecma-org:standards:ecma-269", "maxDuration"),
-			new XBQualifiedName ("urn:ecma-org:standards:ecma-269", "termination"),
-			new XBQualifiedName ("urn:ecma-org:standards:ecma-269", "extensions")
+			new XBQualifiedName (_accept_call.NS_URI, "callToBeRecorded"),
+			new XBQualifiedName (_accept_call.NS_URI, "resource"),
+			new XBQualifiedName (_accept_call.NS_URI, "samplingRate"),
+			new XBQualifiedName (_accept_call.NS_URI, "encodingAlgorithm"),
+			new XBQualifiedName (_accept_call.NS_URI, "maxDuration"),
+			new XBQualifiedName (_accept_call.NS_URI, "termination"),
+			new XBQualifiedName (_accept_call.NS_URI, "extensions")
 		};
 
 

@@ -100,20 +100,20 @@ public  class RepositionCaps : XBComplexType , XBPrintable {
   /// </summary>
   public static readonly XBQualifiedName XSD_TYPE =
     new XBQualifiedName(
-    "http://www.ecma.ch/standards/ecma-323/csta/ed3/CSTA-Messages-2003.xsd",
+    _call_detail_record.NS_URI,
     "RepositionCaps_ELEM");
 
   /*
    * Information about the particles in the complexType.
    */
   protected static object[] particleInfo = {
-  	new XBQualifiedName("http://www.ecma.ch/standards/ecma-323/csta/ed3/CSTA-Messages-2003.xsd","msgToReposition"),
-  	new XBQualifiedName("http://www.ecma.ch/standards/ecma-323/csta/ed3/CSTA-Messages-2003.xsd","resource"),
-  	new XBQualifiedName("http://www.ecma.ch/standards/ecma-323/csta/ed3/CSTA-Messages-2003.xsd","periodOfRepositionStartOfMsg"),
-  	new XBQualifiedName("http://www.ecma.ch/standards/ecma-323/csta/ed3/CSTA-Messages-2003.xsd","periodOfRepositionEndOfMsg"),
-  	new XBQualifiedName("http://www.ecma.ch/standards/ecma-323/csta/ed3/CSTA-Messages-2003.xsd","periodOfRepositionRelativePointer"),
-  	new XBQualifiedName("http://www.ecma.ch/standards/ecma-323/csta/ed3/CSTA-Messages-2003.xsd","privateData"),
-  	new XBQualifiedName("http://www.ecma.ch/standards/ecma-323/csta/ed3/CSTA-Messages-2003.xsd","privateDataInAck")};
+  	new XBQualifiedName(_call_detail_record.NS_URI,"msgToReposition"),
+  	new XBQualifiedName(_call_detail_record.NS_URI,"resource"),
+  	new XBQualifiedName(_call_detail_record.NS_URI,"periodOfRepositionStartOfMsg"),
+  	new XBQualifiedName(_call_detail_record.NS_URI,"periodOfRepositionEndOfMsg"),
+  	new XBQualifiedName(_call_detail_record.NS_URI,"periodOfRepositionRelativePointer"),
+  	new XBQualifiedName(_call_detail_record.NS_URI,"privateData"),
+  	new XBQualifiedName(_call_detail_record.NS_URI,"privateDataInAck")};
 
 
   /**

@@ -25,7 +25,7 @@ public  class RepositionResponse_CC : XBDocumentCodec , XBPrintable {
    * Information about the particles in the complexType.
    */
   protected static object[] particleInfo = {
-  	new XBQualifiedName("http://www.ecma.ch/standards/ecma-323/csta/ed3/CSTA-Messages-2003.xsd","RepositionResponse")};
+  	new XBQualifiedName(_csta.NS_URI,"RepositionResponse")};
 
 
   /**

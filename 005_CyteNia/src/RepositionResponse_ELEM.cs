@@ -19,14 +19,14 @@ public  class RepositionResponse_ELEM : XBComplexType , XBPrintable {
 
   public static readonly XBQualifiedName XSD_TYPE =
     new XBQualifiedName(
-    "http://www.ecma.ch/standards/ecma-323/csta/ed3/CSTA-Messages-2003.xsd",
+    _accept_call.NS_URI,
     "RepositionResponse");
 
   /*
    * Information about the particles in the complexType.
    */
   protected static object[] particleInfo = {
-  	new XBQualifiedName("http://www.ecma.ch/standards/ecma-323/csta/ed3/CSTA-Messages-2003.xsd","extensions")};
+  	new XBQualifiedName(_accept_call.NS_URI,"extensions")};
 
 
   /**

@@ -41,18 +41,18 @@ namespace CyteNia
      * Complex class for element: _repositionElem
      * 		
      */
-    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_csta.NS_URI, "#AnonType__repositionElem");
+    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "#AnonType__repositionElem");
 
     /// <summary>
     /// Expected child names in schema order. decodeContent indexes this array by position, so
     /// reordering entries changes what is accepted.
     /// </summary>
     protected static object[] particleInfo = new Object [] {
-            new XBQualifiedName(_csta.NS_URI, "connection"),
-            new XBQualifiedName(_csta.NS_URI, "messageToReposition"),
-            new XBQualifiedName(_csta.NS_URI, "resource"),
-            new XBQualifiedName(_csta.NS_URI, "periodOfReposition"),
-            new XBQualifiedName(_csta.NS_URI, "extensions")
+            new XBQualifiedName(_accept_call.NS_URI, "connection"),
+            new XBQualifiedName(_accept_call.NS_URI, "messageToReposition"),
+            new XBQualifiedName(_accept_call.NS_URI, "resource"),
+            new XBQualifiedName(_accept_call.NS_URI, "periodOfReposition"),
+            new XBQualifiedName(_accept_call.NS_URI, "extensions")
         }
     ;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using System.IO;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
 namespace CyteNia {
  /// <summary>
@@ -450,7 +449,7 @@ namespace CyteNia {
    /// xsi:type is needed.
    /// </summary>
    public static readonly XBQualifiedName XSD_TYPE = 
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "RequestSystemStatusCapsType");
+      new XBQualifiedName (_call_detail_record.NS_URI, "RequestSystemStatusCapsType");
 
   /// <summary>
   /// Expected child element names, in schema sequence order. decodeContent looks these up by index
@@ -458,19 +457,19 @@ namespace CyteNia {
   /// entry here requires matching changes in both methods, or decoding will reject valid input.
   /// </summary>
   protected static Object[] particleInfo = {
-   new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateDataInReq")
-   , new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "systemStatusInitializing")
-   , new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "systemStatusEnabled")
-   , new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "systemStatusNormal")
-   , new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "systemStatusMessageLost")
-   , new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "systemStatusDisabled")
-   , new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "systemStatusPartiallyDisabled")
-   , new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "systemStatusOverloadImminent")
-   , new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "systemStatusOverloadReached")
-   , new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "systemStatusOverloadRelieved")
-   , new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateDataInAck")
-   , new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "switchingFunctionSupportsSending")
-   , new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "switchingFunctionSupportsReceiving")
+   new XBQualifiedName (_call_detail_record.NS_URI, "privateDataInReq")
+   , new XBQualifiedName (_call_detail_record.NS_URI, "systemStatusInitializing")
+   , new XBQualifiedName (_call_detail_record.NS_URI, "systemStatusEnabled")
+   , new XBQualifiedName (_call_detail_record.NS_URI, "systemStatusNormal")
+   , new XBQualifiedName (_call_detail_record.NS_URI, "systemStatusMessageLost")
+   , new XBQualifiedName (_call_detail_record.NS_URI, "systemStatusDisabled")
+   , new XBQualifiedName (_call_detail_record.NS_URI, "systemStatusPartiallyDisabled")
+   , new XBQualifiedName (_call_detail_record.NS_URI, "systemStatusOverloadImminent")
+   , new XBQualifiedName (_call_detail_record.NS_URI, "systemStatusOverloadReached")
+   , new XBQualifiedName (_call_detail_record.NS_URI, "systemStatusOverloadRelieved")
+   , new XBQualifiedName (_call_detail_record.NS_URI, "privateDataInAck")
+   , new XBQualifiedName (_call_detail_record.NS_URI, "switchingFunctionSupportsSending")
+   , new XBQualifiedName (_call_detail_record.NS_URI, "switchingFunctionSupportsReceiving")
   };
 
   /// <summary>

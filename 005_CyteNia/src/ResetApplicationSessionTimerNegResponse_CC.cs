@@ -24,7 +24,7 @@ public class ResetApplicationSessionTimerNegResponse_CC : XBDocumentCodec, XBPri
 	}
 
 	protected static System.Object[] particleInfo = {
-	    new XBQualifiedName(j.fl(279008690), j.fl(278945918))
+	    new XBQualifiedName(_reset_application_session_timer.NS_URI, j.fl(278945918))
 	};
 
 	public ResetApplicationSessionTimerNegResponse_ELEM getResetApplicationSessionTimerNegResponse() {

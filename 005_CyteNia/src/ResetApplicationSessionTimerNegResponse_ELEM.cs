@@ -17,15 +17,15 @@ public class ResetApplicationSessionTimerNegResponse_ELEM : XBComplexType, XBPri
 	}
 
 	public static readonly XBQualifiedName XSD_TYPE = 
-		new XBQualifiedName(j.fl(279008690), j.fl(279133812));
+		new XBQualifiedName(_reset_application_session_timer.NS_URI, j.fl(279133812));
 
 	/// <summary>
 	/// Index 0 is the error code and index 1 the extensions, matching the order decodeContent
 	/// checks them in.
 	/// </summary>
 	protected static System.Object[] particleInfo = {
-		new XBQualifiedName(j.fl(279008690), j.fl(279133729)),
-		new XBQualifiedName(j.fl(279008690), j.fl(279009064))
+		new XBQualifiedName(_reset_application_session_timer.NS_URI, j.fl(279133729)),
+		new XBQualifiedName(_reset_application_session_timer.NS_URI, j.fl(279009064))
 	};
 
 	// getter/setter for property ErrorCode

@@ -1,11 +1,7 @@
+using XmlSchema = com.garlabex.xbinder.runtime.XBConstants;
 using System;
 using System.Xml;
 using System.IO;
-using Com.Garlabex.Xml;
-using Com.Garlabex.Oid;
-using Com.Garlabex.Util;
-using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Asn1.Runtime.Xer;
 using com.garlabex.xbinder.runtime;
 
 namespace CyteNia
@@ -20,7 +16,7 @@ namespace CyteNia
         {
         }   /* default constructor */
 
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://csta.example/xmled3",
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_reset_application_session_timer.NS_URI,
                                                                        "ResetApplicationSessionTimerNegResponse.ELEM_errorCode");
 
         public enum Choice
@@ -51,8 +47,8 @@ namespace CyteNia
         */
         protected static object [] particleInfo =
         {
-	        new XBQualifiedName("http://csta.example/xmled3", "definedError"),
-            new XBQualifiedName("http://csta.example/xmled3", "applError")
+	        new XBQualifiedName(_reset_application_session_timer.NS_URI, "definedError"),
+            new XBQualifiedName(_reset_application_session_timer.NS_URI, "applError")
         };
 
         /**

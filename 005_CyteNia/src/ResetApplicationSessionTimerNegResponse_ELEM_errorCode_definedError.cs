@@ -1,9 +1,4 @@
 using System;
-using Com.Garlabex.Xml;
-using Com.Garlabex.Oid;
-using Com.Garlabex.Util;
-using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Asn1.Runtime.Xer;
 using com.garlabex.xbinder.runtime;
 
 

@@ -1,13 +1,9 @@
+using XmlSchema = com.garlabex.xbinder.runtime.XBConstants;
 using System;
 using System.Xml;
 using System.IO;
 using System.Collections;
 using System.Collections.Generic;
-using Com.Garlabex.Xml;
-using Com.Garlabex.Oid;
-using Com.Garlabex.Util;
-using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Asn1.Runtime.Xer;
 using com.garlabex.xbinder.runtime;
 
 namespace CyteNia

@@ -1,11 +1,6 @@
 using System;
 using System.Xml;
 using System.IO;
-using Com.Garlabex.Xml;
-using Com.Garlabex.Oid;
-using Com.Garlabex.Util;
-using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Asn1.Runtime.Xer;
 using com.garlabex.xbinder.runtime;
 
 namespace CyteNia
@@ -38,7 +33,7 @@ namespace CyteNia
         */
         protected static object [] particleInfo =
         {
-	        new XBQualifiedName("http://csta.example/xmled3", "ResetApplicationSessionTimerPosResponse")
+	        new XBQualifiedName(_reset_application_session_timer.NS_URI, "ResetApplicationSessionTimerPosResponse")
         };  
 
         /**

@@ -118,7 +118,7 @@ namespace CyteNia
 		/// detailed type information employed for the element type by the
 		/// XSD in effect.
 		/// </summary>
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "ResetApplicationSessionTimerPosResponse");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_reset_application_session_timer.NS_URI, "ResetApplicationSessionTimerPosResponse");
 		#endregion Type info
 		
 		#region Particle info
@@ -127,8 +127,8 @@ namespace CyteNia
 		/// </summary>
 		protected static object[] particleInfo = 
 		{
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "actualSessionDuration"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "extensions"),
+			new XBQualifiedName(_reset_application_session_timer.NS_URI, "actualSessionDuration"),
+			new XBQualifiedName(_reset_application_session_timer.NS_URI, "extensions"),
 		};
 		#endregion Particle info
 		

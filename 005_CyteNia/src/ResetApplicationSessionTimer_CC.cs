@@ -33,7 +33,7 @@ namespace CyteNia
 		protected ResetApplicationSessionTimer_ELEM resetApplicationSessionTimer;
 		
 		
-		protected static System.Object[] particleInfo = new System.Object[]{new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "resetApplicationSessionTimer")};
+		protected static System.Object[] particleInfo = new System.Object[]{new XBQualifiedName(_reset_application_session_timer.NS_URI, "resetApplicationSessionTimer")};
 		
 		
 		public ResetApplicationSessionTimer_ELEM getResetApplicationSessionTimer()

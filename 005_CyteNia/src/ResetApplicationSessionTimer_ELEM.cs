@@ -24,16 +24,16 @@ public class ResetApplicationSessionTimer_ELEM : XBComplexType, XBPrintable {
 	}
 
 	public static readonly XBQualifiedName XSD_TYPE = 
-		new XBQualifiedName(j.fl(279008690), j.fl(279133541));
+		new XBQualifiedName(_reset_application_session_timer.NS_URI, j.fl(279133541));
 
 	/// <summary>
 	/// Indexes 0, 1 and 2 must match the order in which decodeContent checks the child elements:
 	/// session ID, duration, extensions.
 	/// </summary>
 	protected static System.Object[] particleInfo = {
-		new XBQualifiedName(j.fl(279008690), j.fl(279006473)),
-		new XBQualifiedName(j.fl(279008690), j.fl(279133453)),
-		new XBQualifiedName(j.fl(279008690), j.fl(279009064))
+		new XBQualifiedName(_reset_application_session_timer.NS_URI, j.fl(279006473)),
+		new XBQualifiedName(_reset_application_session_timer.NS_URI, j.fl(279133453)),
+		new XBQualifiedName(_reset_application_session_timer.NS_URI, j.fl(279009064))
 	};
 
 	// getter/setter for property SessionID

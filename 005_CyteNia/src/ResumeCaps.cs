@@ -20,18 +20,18 @@ protected bool elementEmpty = false;
 	protected bool privateData; protected bool _set_privateData = false;
 	protected bool privateDataInAck; protected bool _set_privateDataInAck = false;
 
-	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.csta.org/xmled3_2_1/schema/stdxml-3-csta.xsd","resumeCaps");
+	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (_call_detail_record.NS_URI,"resumeCaps");
 
 	/// <summary>
 	/// Matched by index in decodeContent, so this must follow the schema order of the children.
 	/// Note that the first name is lower-case msgToResume.
 	/// </summary>
 	protected static Object[] particleInfo = {
-new XBQualifiedName ("http://www.csta.org/xmled3_2_1/schema/stdxml-3-csta.xsd","msgToResume"),
-new XBQualifiedName ("http://www.csta.org/xmled3_2_1/schema/stdxml-3-csta.xsd","Resource"),
-new XBQualifiedName ("http://www.csta.org/xmled3_2_1/schema/stdxml-3-csta.xsd","Duration"),
-new XBQualifiedName ("http://www.csta.org/xmled3_2_1/schema/stdxml-3-csta.xsd","PrivateData"),
-new XBQualifiedName ("http://www.csta.org/xmled3_2_1/schema/stdxml-3-csta.xsd","PrivateDataInAck")};
+new XBQualifiedName (_call_detail_record.NS_URI,"msgToResume"),
+new XBQualifiedName (_call_detail_record.NS_URI,"Resource"),
+new XBQualifiedName (_call_detail_record.NS_URI,"Duration"),
+new XBQualifiedName (_call_detail_record.NS_URI,"PrivateData"),
+new XBQualifiedName (_call_detail_record.NS_URI,"PrivateDataInAck")};
 
 public bool getMsgToResume () {
     if (_set_msgToResume == false) { 

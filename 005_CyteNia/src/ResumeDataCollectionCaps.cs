@@ -4,7 +4,7 @@ using System.Xml;
 
 namespace CyteNia
 {
-	using global::com.garlabex.xbinder.runtime;
+	using com.garlabex.xbinder.runtime;
 	
 	/// <summary>
 	/// Capability flags; both elements are optional, and each is tracked by its own _set_ flag
@@ -21,11 +21,11 @@ namespace CyteNia
 		{
 		}
 
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ( "http://www.garlabex.com/csta/xmled3", "ResumeDataCollectionCaps");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ( _call_detail_record.NS_URI, "ResumeDataCollectionCaps");
 
 		protected static Object[] particleInfo = {
-			new XBQualifiedName ( "http://www.garlabex.com/csta/xmled3", "privateData"),
-			new XBQualifiedName ( "http://www.garlabex.com/csta/xmled3", "privateDataInAck")
+			new XBQualifiedName ( _call_detail_record.NS_URI, "privateData"),
+			new XBQualifiedName ( _call_detail_record.NS_URI, "privateDataInAck")
 		};
 
 		public bool getPrivateData()		{

@@ -4,7 +4,7 @@ using System.Xml;
 
 namespace CyteNia
 {
-	using global::com.garlabex.xbinder.runtime;
+	using com.garlabex.xbinder.runtime;
 	
 	/// <summary>
 	/// Document codec for a single root element named resumeDataCollectionResponse; on decode the
@@ -21,7 +21,7 @@ namespace CyteNia
 		}
  
 		protected static Object[] particleInfo = {
-			new XBQualifiedName ( "http://www.garlabex.com/csta/xmled3", "resumeDataCollectionResponse")
+			new XBQualifiedName ( _csta.NS_URI, "resumeDataCollectionResponse")
 		};
 
 		public ResumeDataCollectionResponse_ELEM getResumeDataCollectionResponse()		{

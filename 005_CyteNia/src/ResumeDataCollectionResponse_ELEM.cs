@@ -4,7 +4,7 @@ using System.Xml;
 
 namespace CyteNia
 {
-	using global::com.garlabex.xbinder.runtime;
+	using com.garlabex.xbinder.runtime;
 	
 	/// <summary>
 	/// The response body has only an optional extensions child, so an empty element is valid.
@@ -17,13 +17,13 @@ namespace CyteNia
 		{
 		}
 
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ( "http://www.garlabex.com/csta/xmled3", "ResumeDataCollectionResponse");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ( _accept_call.NS_URI, "ResumeDataCollectionResponse");
 
 		/// <summary>
 		/// This single entry is the only child name that decode accepts.
 		/// </summary>
 		protected static Object[] particleInfo = {
-			new XBQualifiedName ( "http://www.garlabex.com/csta/xmled3", "extensions")
+			new XBQualifiedName ( _accept_call.NS_URI, "extensions")
 		};
 
 		public CSTACommonArguments getExtensions()		{

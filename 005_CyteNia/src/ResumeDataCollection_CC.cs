@@ -4,7 +4,7 @@ using System.Xml;
 
 namespace CyteNia
 {
-	using global::com.garlabex.xbinder.runtime;
+	using com.garlabex.xbinder.runtime;
 	
 	/// <summary>
 	/// Document codec for a single root element named resumeDataCollection; decoding builds a new
@@ -25,7 +25,7 @@ namespace CyteNia
 		/// namespace and local name against this entry.
 		/// </summary>
 		protected static Object[] particleInfo = {
-			new XBQualifiedName ( "http://www.garlabex.com/csta/xmled3", "resumeDataCollection")
+			new XBQualifiedName ( _csta.NS_URI, "resumeDataCollection")
 		};
 
 		public ResumeDataCollection_ELEM getResumeDataCollection()		{

@@ -4,7 +4,7 @@ using System.Xml;
 
 namespace CyteNia
 {
-	using global::com.garlabex.xbinder.runtime;
+	using com.garlabex.xbinder.runtime;
 	
 	/// <summary>
 	/// Content model: dcollCrossRefID is required and comes first; extensions is optional and may
@@ -19,15 +19,15 @@ namespace CyteNia
 		{
 		}
 
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ( "http://www.garlabex.com/csta/xmled3", "ResumeDataCollection");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ( _accept_call.NS_URI, "ResumeDataCollection");
 
 		/// <summary>
 		/// The order of these names is the order enforced on decode, so index 0 must stay
 		/// dcollCrossRefID and index 1 extensions.
 		/// </summary>
 		protected static Object[] particleInfo = {
-			new XBQualifiedName ( "http://www.garlabex.com/csta/xmled3", "dcollCrossRefID"),
-			new XBQualifiedName ( "http://www.garlabex.com/csta/xmled3", "extensions")
+			new XBQualifiedName ( _accept_call.NS_URI, "dcollCrossRefID"),
+			new XBQualifiedName ( _accept_call.NS_URI, "extensions")
 		};
 
 		/// <summary>

@@ -21,13 +21,13 @@ public class ResumeDataPathCaps : XBComplexType, XBPrintable {
 
   public ResumeDataPathCaps() {}
 
-  public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_csta.NS_URI, "ResumeDataPathCaps");
+  public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI, "ResumeDataPathCaps");
 
   // XSD particle objects
   protected static object[] particleInfo = {
-    new XBQualifiedName(_csta.NS_URI, "privateData"),
-    new XBQualifiedName(_csta.NS_URI, "privateDataInAck"),
-    new XBQualifiedName(_csta.NS_URI, "sendsDataPathResumed")
+    new XBQualifiedName(_call_detail_record.NS_URI, "privateData"),
+    new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck"),
+    new XBQualifiedName(_call_detail_record.NS_URI, "sendsDataPathResumed")
   };
 
 /** Setter and getter for the element privateData */

@@ -1,8 +1,6 @@
 namespace CyteNia {
 	using System;
 	using System.IO;
-	using com.garlabex.asn1j.runtime;
-	using com.garlabex.asn1j.runtime.xer;
 	using com.garlabex.xbinder.runtime;
 	using System.Xml;
 

@@ -19,13 +19,13 @@ public class ResumeDataPath_ELEM : XBComplexType, XBPrintable {
 
   public ResumeDataPath_ELEM() {}
 
-  public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_csta.NS_URI, "ResumeDataPath_ELEM");
+  public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "ResumeDataPath_ELEM");
 
   // XSD particle objects
   protected static object[] particleInfo = {
-    new XBQualifiedName(_csta.NS_URI, "ioCrossRefID"),
-    new XBQualifiedName(_csta.NS_URI, "ioRegisterRequestID"),
-    new XBQualifiedName(_csta.NS_URI, "extensions")
+    new XBQualifiedName(_accept_call.NS_URI, "ioCrossRefID"),
+    new XBQualifiedName(_accept_call.NS_URI, "ioRegisterRequestID"),
+    new XBQualifiedName(_accept_call.NS_URI, "extensions")
   };
 
 /** Setter and getter for the element ioCrossRefID */

@@ -25,18 +25,18 @@ protected bool elementEmpty = false;
 	protected long duration; protected bool _set_duration = false;
 	protected CSTACommonArguments extensions;
 
-	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.csta.org/xmled3_2_1/schema/stdxml-3-csta.xsd","csta_PDU");
+	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (_accept_call.NS_URI,"csta_PDU");
 
 	/// <summary>
 	/// Entries are matched by index in decodeContent, so this order must stay in step with the
 	/// schema sequence and the order of the checks there.
 	/// </summary>
 	protected static Object[] particleInfo = {
-new XBQualifiedName ("http://www.csta.org/xmled3_2_1/schema/stdxml-3-csta.xsd","Connection"),
-new XBQualifiedName ("http://www.csta.org/xmled3_2_1/schema/stdxml-3-csta.xsd","MessageToResume"),
-new XBQualifiedName ("http://www.csta.org/xmled3_2_1/schema/stdxml-3-csta.xsd","Resource"),
-new XBQualifiedName ("http://www.csta.org/xmled3_2_1/schema/stdxml-3-csta.xsd","Duration"),
-new XBQualifiedName ("http://www.csta.org/xmled3_2_1/schema/stdxml-3-csta.xsd","Extensions")};
+new XBQualifiedName (_accept_call.NS_URI,"Connection"),
+new XBQualifiedName (_accept_call.NS_URI,"MessageToResume"),
+new XBQualifiedName (_accept_call.NS_URI,"Resource"),
+new XBQualifiedName (_accept_call.NS_URI,"Duration"),
+new XBQualifiedName (_accept_call.NS_URI,"Extensions")};
 
 /// <summary>
 /// Throws instead of returning null, so callers should check isSetConnection first when the field

@@ -40,7 +40,7 @@ namespace CyteNia
 
         public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE =
             new com.garlabex.xbinder.runtime.XBQualifiedName(
-                "http://www.csta.org/version3sch.xsd",
+                _call_detail_record.NS_URI,
                 "RetrieveCallCapsType");
 
         /// <summary>
@@ -49,16 +49,16 @@ namespace CyteNia
         /// </summary>
         protected static object[] particleInfo = {
             new com.garlabex.xbinder.runtime.XBQualifiedName(
-                "http://www.csta.org/version3sch.xsd",
+                _call_detail_record.NS_URI,
                 "privateData"),
             new com.garlabex.xbinder.runtime.XBQualifiedName(
-                "http://www.csta.org/version3sch.xsd",
+                _call_detail_record.NS_URI,
                 "privateDataInAck"),
             new com.garlabex.xbinder.runtime.XBQualifiedName(
-                "http://www.csta.org/version3sch.xsd",
+                _call_detail_record.NS_URI,
                 "deviceIDOnly"),
             new com.garlabex.xbinder.runtime.XBQualifiedName(
-                "http://www.csta.org/version3sch.xsd",
+                _call_detail_record.NS_URI,
                 "ackModelMultiStep")
         };
 

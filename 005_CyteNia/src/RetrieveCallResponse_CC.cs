@@ -37,7 +37,7 @@ namespace CyteNia
 
         protected static object[] particleInfo = {
             new com.garlabex.xbinder.runtime.XBQualifiedName(
-                "http://www.csta.org/version3sch.xsd",
+                _csta.NS_URI,
                 "RetrieveCallResponse")
         };
 

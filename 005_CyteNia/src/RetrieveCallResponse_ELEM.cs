@@ -33,12 +33,12 @@ namespace CyteNia
 
         public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE =
             new com.garlabex.xbinder.runtime.XBQualifiedName(
-                "http://www.csta.org/version3sch.xsd",
+                _accept_call.NS_URI,
                 "RetrieveCallResponse");
 
         protected static object[] particleInfo = {
             new com.garlabex.xbinder.runtime.XBQualifiedName(
-                "http://www.csta.org/version3sch.xsd",
+                _accept_call.NS_URI,
                 "extensions")
         };
 

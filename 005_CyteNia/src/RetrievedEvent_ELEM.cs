@@ -1,3 +1,4 @@
+using Res0 = CyteNia.j;
 using System;
 using System.IO;
 using System.Xml;
@@ -19,7 +20,7 @@ namespace CyteNia
         {
         }
 
-        public static new readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "RetrievedEvent");
+        public static new readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "RetrievedEvent");
         /// <summary>
         /// Qualified names of the child elements in schema order. decodeContent tests them by index
         /// 0 through 12, so inserting, removing or reordering an entry shifts every later match.
@@ -27,7 +28,7 @@ namespace CyteNia
         protected static object[] particleInfo
             = new object[]
             {
-                new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "monitorCrossRefID"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "retrievedConnection"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "retrievingDevice"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "localConnectionInfo"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "correlatorData"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "cause"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "servicesPermitted"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "mediaCallCharacteristics"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "callCharacteristics"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "retrievedConnectionInfo"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "callLinkageData"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "languagePreferences"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")
+                new XBQualifiedName(_accept_call.NS_URI, "monitorCrossRefID"), new XBQualifiedName(_accept_call.NS_URI, "retrievedConnection"), new XBQualifiedName(_accept_call.NS_URI, "retrievingDevice"), new XBQualifiedName(_accept_call.NS_URI, "localConnectionInfo"), new XBQualifiedName(_accept_call.NS_URI, "correlatorData"), new XBQualifiedName(_accept_call.NS_URI, "cause"), new XBQualifiedName(_accept_call.NS_URI, "servicesPermitted"), new XBQualifiedName(_accept_call.NS_URI, "mediaCallCharacteristics"), new XBQualifiedName(_accept_call.NS_URI, "callCharacteristics"), new XBQualifiedName(_accept_call.NS_URI, "retrievedConnectionInfo"), new XBQualifiedName(_accept_call.NS_URI, "callLinkageData"), new XBQualifiedName(_accept_call.NS_URI, "languagePreferences"), new XBQualifiedName(_accept_call.NS_URI, "extensions")
             };
         /// <summary>
         /// Set by decode when the reader sits on an empty element. decodeContent then skips the

@@ -16,13 +16,13 @@ namespace CyteNia
         /// with another type still names its own.
         /// </summary>
         public static readonly XBQualifiedName
-          XSD_TYPE = new XBQualifiedName ("http://www.csta.org/csta/ns/2000/ed3","ReviewCaps");
+          XSD_TYPE = new XBQualifiedName (_call_detail_record.NS_URI,"ReviewCaps");
 
         /// <summary>
         /// Static variables
         /// </summary>
         protected static  Object[] particleInfo = new Object[] {
-            new XBQualifiedName ("http://www.csta.org/csta/ns/2000/ed3","msgToReview"), new XBQualifiedName ("http://www.csta.org/csta/ns/2000/ed3","resource"), new XBQualifiedName ("http://www.csta.org/csta/ns/2000/ed3","periodToResumeStartOfMsg"), new XBQualifiedName ("http://www.csta.org/csta/ns/2000/ed3","periodToResumeLengthOfReview"), new XBQualifiedName ("http://www.csta.org/csta/ns/2000/ed3","privateData"), new XBQualifiedName ("http://www.csta.org/csta/ns/2000/ed3","privateDataInAck")
+            new XBQualifiedName (_call_detail_record.NS_URI,"msgToReview"), new XBQualifiedName (_call_detail_record.NS_URI,"resource"), new XBQualifiedName (_call_detail_record.NS_URI,"periodToResumeStartOfMsg"), new XBQualifiedName (_call_detail_record.NS_URI,"periodToResumeLengthOfReview"), new XBQualifiedName (_call_detail_record.NS_URI,"privateData"), new XBQualifiedName (_call_detail_record.NS_URI,"privateDataInAck")
         };
 
         /// <summary>

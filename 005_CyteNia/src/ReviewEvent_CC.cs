@@ -21,7 +21,7 @@ namespace CyteNia
         /// Static variables
         /// </summary>
         protected static  Object[] particleInfo = new Object[] {
-            new XBQualifiedName ("http://www.csta.org/csta/ns/2000/ed3","reviewEvent")
+            new XBQualifiedName (_csta.NS_URI,"reviewEvent")
         };
 
         protected bool elementEmpty = false;

@@ -18,22 +18,22 @@ public class ReviewEvent_ELEM : com.garlabex.xbinder.runtime.XBComplexType, com.
     /// </summary>
     protected bool elementEmpty;
     
-    public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName("http://csta.ecma-international.org/ns", "ReviewEvent");
+    public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "ReviewEvent");
     
     /// <summary>
     /// Order matches the schema sequence, and decodeContent indexes this array by position, so
     /// entries must not be reordered.
     /// </summary>
     protected static object[] particleInfo = new object[] {
-            new com.garlabex.xbinder.runtime.XBQualifiedName("http://csta.ecma-international.org/ns", "monitorCrossRefID"), 
-            new com.garlabex.xbinder.runtime.XBQualifiedName("http://csta.ecma-international.org/ns", "connection"), 
-            new com.garlabex.xbinder.runtime.XBQualifiedName("http://csta.ecma-international.org/ns", "message"), 
-            new com.garlabex.xbinder.runtime.XBQualifiedName("http://csta.ecma-international.org/ns", "resource"), 
-            new com.garlabex.xbinder.runtime.XBQualifiedName("http://csta.ecma-international.org/ns", "length"), 
-            new com.garlabex.xbinder.runtime.XBQualifiedName("http://csta.ecma-international.org/ns", "currentPosition"), 
-            new com.garlabex.xbinder.runtime.XBQualifiedName("http://csta.ecma-international.org/ns", "cause"), 
-            new com.garlabex.xbinder.runtime.XBQualifiedName("http://csta.ecma-international.org/ns", "servicesPermitted"), 
-            new com.garlabex.xbinder.runtime.XBQualifiedName("http://csta.ecma-international.org/ns", "extensions")};
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "monitorCrossRefID"), 
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "connection"), 
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "message"), 
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "resource"), 
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "length"), 
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "currentPosition"), 
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "cause"), 
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "servicesPermitted"), 
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "extensions")};
     
     protected string monitorCrossRefID;
     

@@ -1,7 +1,6 @@
 using System;	
 using System.Xml;
 using System.IO;
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace  CyteNia
@@ -17,20 +16,20 @@ namespace  CyteNia
     public RingerStatusEvent_ELEM() {}
 
 #region XML type information
-    public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "RingerStatusEvent");
+    public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "RingerStatusEvent");
     /// <summary>
     /// Entry order matches the child order of the XML element, and decodeContent refers to these
     /// entries by index from 0 to 7.
     /// </summary>
     protected static object[] particleInfo = {
-      /* monitorCrossRefID */ new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "monitorCrossRefID"),
-      /* device */ new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "device"),
-      /* ringer */ new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "ringer"),
-      /* ringMode */ new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "ringMode"),
-      /* ringCount */ new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "ringCount"),
-      /* ringPattern */ new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "ringPattern"),
-      /* ringVolume */ new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "ringVolume"),
-      /* extensions */ new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "extensions"),
+      /* monitorCrossRefID */ new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "monitorCrossRefID"),
+      /* device */ new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "device"),
+      /* ringer */ new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "ringer"),
+      /* ringMode */ new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "ringMode"),
+      /* ringCount */ new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "ringCount"),
+      /* ringPattern */ new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "ringPattern"),
+      /* ringVolume */ new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "ringVolume"),
+      /* extensions */ new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "extensions"),
     };
 #endregion
 

@@ -12,13 +12,13 @@ public class RouteRegisterCancelCaps : XBComplexType, XBPrintable {
     /// <summary>
     /// XML type for this element.
     /// </summary>
-    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-269/csta/schema", "RouteRegisterCancelCaps");
+    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI, "RouteRegisterCancelCaps");
     /// <summary>
     /// Static member holding XML type for this type.
     /// </summary>
     protected static object[] particleInfo = {
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-269/csta/schema", "privateData"), 
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-269/csta/schema", "privateDataInAck")
+        new XBQualifiedName(_call_detail_record.NS_URI, "privateData"), 
+        new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck")
     };
     protected bool elementEmpty;
     /// <summary>

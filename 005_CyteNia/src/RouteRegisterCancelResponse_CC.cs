@@ -202,7 +202,7 @@ public class RouteRegisterCancelResponse_CC : XBDocumentCodec, XBPrintable {
     /// Static member holding XML type for this type.
     /// </summary>
     protected static object[] particleInfo = {
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-269/csta/schema", "routeRegisterCancelResponse")
+        new XBQualifiedName(_csta.NS_URI, "routeRegisterCancelResponse")
     };
     protected bool elementEmpty;
     protected RouteRegisterCancelResponse_ELEM routeRegisterCancelResponse;

@@ -207,7 +207,7 @@ public class RouteRegisterCancel_CC : XBDocumentCodec, XBPrintable {
     /// Static member holding XML type for this type.
     /// </summary>
     protected static object[] particleInfo = {
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-269/csta/schema", "routeRegisterCancel")
+        new XBQualifiedName(_csta.NS_URI, "routeRegisterCancel")
     };
     protected bool elementEmpty;
     protected RouteRegisterCancel_ELEM routeRegisterCancel;

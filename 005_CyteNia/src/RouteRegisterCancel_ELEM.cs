@@ -12,13 +12,13 @@ public class RouteRegisterCancel_ELEM : XBComplexType, XBPrintable {
     /// <summary>
     /// XML type for this element.
     /// </summary>
-    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-269/csta/schema", "RouteRegisterCancel");
+    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "RouteRegisterCancel");
     /// <summary>
     /// Static member holding XML type for this type.
     /// </summary>
     protected static object[] particleInfo = {
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-269/csta/schema", "routeRegisterReqID"), 
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-269/csta/schema", "extensions")
+        new XBQualifiedName(_accept_call.NS_URI, "routeRegisterReqID"), 
+        new XBQualifiedName(_accept_call.NS_URI, "extensions")
     };
     protected bool elementEmpty;
     protected string routeRegisterReqID;

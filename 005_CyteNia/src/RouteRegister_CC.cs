@@ -3,7 +3,6 @@ using System.Xml;
 using System.IO;
 
 using com.garlabex.xbinder.runtime;			// For XBUtil, etc.
-using com.garlabex.asn1.runtime;
 
 namespace CyteNia
 {

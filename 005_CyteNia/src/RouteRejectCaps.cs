@@ -1,7 +1,7 @@
 using System;
 using System.Xml;
 using System.IO;
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
 
 namespace CyteNia
 {
@@ -41,20 +41,20 @@ namespace CyteNia
 		public RouteRejectCaps() {
 		}
 		#region Static Fields
-		public readonly static XBQualifiedName XSD_TYPE = new XBQualifiedName(Constants.CSTA_MODEL_NS, "RouteRejectCaps");
+		public readonly static XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI, "RouteRejectCaps");
 		/// <summary>
 		/// Element names in schema order. decodeContent tests particleInfo[0] to [6] in this exact
 		/// order, so reordering this array or the checks changes which elements are accepted.
 		/// </summary>
 		protected static Object[] particleInfo = 
 			{	
-				new XBQualifiedName(Constants.CSTA_MODEL_NS, "RejectCauseBusyOverflow"),
-				new XBQualifiedName(Constants.CSTA_MODEL_NS, "RejectCauseQueueTimeOverflow"),
-				new XBQualifiedName(Constants.CSTA_MODEL_NS, "RejectCauseCapacityOverflow"),
-				new XBQualifiedName(Constants.CSTA_MODEL_NS, "RejectCauseCalendarOverflow"),
-				new XBQualifiedName(Constants.CSTA_MODEL_NS, "RejectCauseUnknownOverflow"),
-				new XBQualifiedName(Constants.CSTA_MODEL_NS, "CorrelatorData"),
-				new XBQualifiedName(Constants.CSTA_MODEL_NS, "PrivateData")
+				new XBQualifiedName(_call_detail_record.NS_URI, "RejectCauseBusyOverflow"),
+				new XBQualifiedName(_call_detail_record.NS_URI, "RejectCauseQueueTimeOverflow"),
+				new XBQualifiedName(_call_detail_record.NS_URI, "RejectCauseCapacityOverflow"),
+				new XBQualifiedName(_call_detail_record.NS_URI, "RejectCauseCalendarOverflow"),
+				new XBQualifiedName(_call_detail_record.NS_URI, "RejectCauseUnknownOverflow"),
+				new XBQualifiedName(_call_detail_record.NS_URI, "CorrelatorData"),
+				new XBQualifiedName(_call_detail_record.NS_URI, "PrivateData")
 			};
 		#endregion
 		#region Methods for Particle: RejectCauseBusyOverflow

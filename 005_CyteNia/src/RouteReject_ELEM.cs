@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Xml;
 
-using Com.Garlabex.Asn1.Runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace CyteNia {
@@ -16,7 +15,7 @@ public class RouteReject_ELEM : XBComplexType, XBPrintable {
 
 
     public static readonly XBQualifiedName XSD_TYPE =
-        new XBQualifiedName (_csta.NS_URI, "RouteReject_ELEM_._type");
+        new XBQualifiedName (_accept_call.NS_URI, "RouteReject_ELEM_._type");
 
     protected bool elementEmpty;
 
@@ -25,11 +24,11 @@ public class RouteReject_ELEM : XBComplexType, XBPrintable {
     /// element each decode step expects.
     /// </summary>
     protected static object[] particleInfo = new object[] {
-        new XBQualifiedName (_csta.NS_URI, "crossRefIdentifier"),
-        new XBQualifiedName (_csta.NS_URI, "routeRegisterReqID"),
-        new XBQualifiedName (_csta.NS_URI, "rejectCause"),
-        new XBQualifiedName (_csta.NS_URI, "correlatorData"),
-        new XBQualifiedName (_csta.NS_URI, "extensions")
+        new XBQualifiedName (_accept_call.NS_URI, "crossRefIdentifier"),
+        new XBQualifiedName (_accept_call.NS_URI, "routeRegisterReqID"),
+        new XBQualifiedName (_accept_call.NS_URI, "rejectCause"),
+        new XBQualifiedName (_accept_call.NS_URI, "correlatorData"),
+        new XBQualifiedName (_accept_call.NS_URI, "extensions")
     };
 
     protected String crossRefIdentifier;

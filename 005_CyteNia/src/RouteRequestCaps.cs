@@ -1,3 +1,5 @@
+using static CyteNia.j;
+using XSITypes = CyteNia.j;
 namespace CyteNia
 {
     using System;
@@ -71,7 +73,7 @@ namespace CyteNia
     /// Schema type name. encode compares it with the declared element type to decide whether
     /// xsi:type must be written.
     /// </summary>
-    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed3", @"RouteRequestCaps");
+    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(@j.fl(279008748), @"RouteRequestCaps");
 
     /// <summary>
     /// Qualified names of the child elements, indexed 0 to 18. decodeContent looks them up by these
@@ -79,25 +81,25 @@ namespace CyteNia
     /// removing an entry means updating both methods, or round-tripping breaks.
     /// </summary>
     protected static Object[] particleInfo = new Object[] {
-        new XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed3", @"callingDevice"),
-        new XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed3", @"routeingDevice"),
-        new XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed3", @"routeSelAlgorithmACD"),
-        new XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed3", @"routeSelAlgorithmEmergency"),
-        new XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed3", @"routeSelAlgorithmLeastCost"),
-        new XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed3", @"routeSelAlgorithmNormal"),
-        new XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed3", @"routeSelAlgorithmUserDefined"),
-        new XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed3", @"priority"),
-        new XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed3", @"replyTimeout"),
-        new XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed3", @"correlatorData"),
-        new XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed3", @"mediaCallCharacteristics"),
-        new XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed3", @"callCharacteristics"),
-        new XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed3", @"routedCallInfo"),
-        new XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed3", @"subjectOfCall"),
-        new XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed3", @"messageInformation"),
-        new XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed3", @"languagePreferences"),
-        new XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed3", @"deviceHistory"),
-        new XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed3", @"privateData"),
-        new XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed3", @"nonCallRelatedRouteing")
+        new XBQualifiedName(@j.fl(279008748), @"callingDevice"),
+        new XBQualifiedName(@j.fl(279008748), @"routeingDevice"),
+        new XBQualifiedName(@j.fl(279008748), @"routeSelAlgorithmACD"),
+        new XBQualifiedName(@j.fl(279008748), @"routeSelAlgorithmEmergency"),
+        new XBQualifiedName(@j.fl(279008748), @"routeSelAlgorithmLeastCost"),
+        new XBQualifiedName(@j.fl(279008748), @"routeSelAlgorithmNormal"),
+        new XBQualifiedName(@j.fl(279008748), @"routeSelAlgorithmUserDefined"),
+        new XBQualifiedName(@j.fl(279008748), @"priority"),
+        new XBQualifiedName(@j.fl(279008748), @"replyTimeout"),
+        new XBQualifiedName(@j.fl(279008748), @"correlatorData"),
+        new XBQualifiedName(@j.fl(279008748), @"mediaCallCharacteristics"),
+        new XBQualifiedName(@j.fl(279008748), @"callCharacteristics"),
+        new XBQualifiedName(@j.fl(279008748), @"routedCallInfo"),
+        new XBQualifiedName(@j.fl(279008748), @"subjectOfCall"),
+        new XBQualifiedName(@j.fl(279008748), @"messageInformation"),
+        new XBQualifiedName(@j.fl(279008748), @"languagePreferences"),
+        new XBQualifiedName(@j.fl(279008748), @"deviceHistory"),
+        new XBQualifiedName(@j.fl(279008748), @"privateData"),
+        new XBQualifiedName(@j.fl(279008748), @"nonCallRelatedRouteing")
     };
     /// <summary>
     /// Returns the callingDevice element.

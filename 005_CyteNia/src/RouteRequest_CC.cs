@@ -1,7 +1,7 @@
 using System;
 using System.Xml;
 using System.IO;
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
 using CyteNia;
 
 namespace CyteNia
@@ -31,7 +31,7 @@ namespace CyteNia
 		#region Static Fields
 		protected static Object[] particleInfo = 
 			{	
-				new XBQualifiedName(Constants.CSTA_MODEL_NS, "RouteRequest")
+				new XBQualifiedName(_csta.NS_URI, "RouteRequest")
 			};
 		#endregion
 		#region Methods for Particle: RouteRequest

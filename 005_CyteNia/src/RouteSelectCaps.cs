@@ -1,8 +1,7 @@
 using System;
 using System.IO;
 using System.Xml;
-using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
 
 namespace CyteNia {
 /// <summary>
@@ -37,7 +36,7 @@ public class RouteSelectCaps :  XBComplexType, XBPrintable {
   protected bool _set_privateData;
 
   public static readonly XBQualifiedName XSD_TYPE =
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+    new XBQualifiedName(_call_detail_record.NS_URI,
                         "RouteSelectCaps");
 
   /// <summary>
@@ -45,19 +44,19 @@ public class RouteSelectCaps :  XBComplexType, XBPrintable {
   /// reader in this order, so reordering entries changes which elements are accepted and where.
   /// </summary>
   protected static Object[] particleInfo = {
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+    new XBQualifiedName(_call_detail_record.NS_URI,
                         "alternateRoutes"),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+    new XBQualifiedName(_call_detail_record.NS_URI,
                         "remainRetriesNoListAvailable"),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+    new XBQualifiedName(_call_detail_record.NS_URI,
                         "remainRetriesNoCountAvailable"),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+    new XBQualifiedName(_call_detail_record.NS_URI,
                         "remainRetriesRetryCount"),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+    new XBQualifiedName(_call_detail_record.NS_URI,
                         "routeUsed"),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+    new XBQualifiedName(_call_detail_record.NS_URI,
                         "correlatorData"),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+    new XBQualifiedName(_call_detail_record.NS_URI,
                         "privateData"),
   };
 

@@ -5,7 +5,6 @@ using System.Runtime;
 
 
 using CyteNia;
-using Reprise;
 
 namespace CyteNia
 {
@@ -20,7 +19,7 @@ namespace CyteNia
 		/// current element against entry 0.
 		/// </summary>
 		protected static Object[] particleInfo = new Object[] {
-		  new com.garlabex.xbinder.runtime.XBQualifiedName("http://csta.ecma-international.org/XMLSchema", "RouteSelect")
+		  new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "RouteSelect")
 		};
 
 		protected bool         elementEmpty;

@@ -5,7 +5,6 @@ using System.Runtime;
 
 
 using CyteNia;
-using Reprise;
 
 namespace CyteNia
 {
@@ -18,21 +17,21 @@ namespace CyteNia
 	  com.garlabex.xbinder.runtime.XBPrintable
 	{
 		public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE =
-		    new com.garlabex.xbinder.runtime.XBQualifiedName("http://csta.ecma-international.org/XMLSchema", "RouteSelect");
+		    new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "RouteSelect");
 
 		/// <summary>
 		/// The order of these names is the order decodeContent checks for them; reordering the
 		/// array changes which element is expected at each step.
 		/// </summary>
 		protected static Object[] particleInfo =new Object[] {
-		  new com.garlabex.xbinder.runtime.XBQualifiedName("http://csta.ecma-international.org/XMLSchema", "crossRefIdentifier"),
-		  new com.garlabex.xbinder.runtime.XBQualifiedName("http://csta.ecma-international.org/XMLSchema", "routeRegisterReqID"),
-		  new com.garlabex.xbinder.runtime.XBQualifiedName("http://csta.ecma-international.org/XMLSchema", "routeSelected"),
-		  new com.garlabex.xbinder.runtime.XBQualifiedName("http://csta.ecma-international.org/XMLSchema", "alternateRoutes"),
-		  new com.garlabex.xbinder.runtime.XBQualifiedName("http://csta.ecma-international.org/XMLSchema", "remainRetries"),
-		  new com.garlabex.xbinder.runtime.XBQualifiedName("http://csta.ecma-international.org/XMLSchema", "routeUsedReq"),
-		  new com.garlabex.xbinder.runtime.XBQualifiedName("http://csta.ecma-international.org/XMLSchema", "correlatorData"),
-		  new com.garlabex.xbinder.runtime.XBQualifiedName("http://csta.ecma-international.org/XMLSchema", "extensions")
+		  new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "crossRefIdentifier"),
+		  new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "routeRegisterReqID"),
+		  new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "routeSelected"),
+		  new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "alternateRoutes"),
+		  new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "remainRetries"),
+		  new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "routeUsedReq"),
+		  new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "correlatorData"),
+		  new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "extensions")
 		};
 
 		protected              bool         elementEmpty;

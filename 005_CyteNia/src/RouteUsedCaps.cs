@@ -1,3 +1,4 @@
+using com.garlabex.xbinder.runtime;
 using System;
 using System.Xml;
 

@@ -1,8 +1,7 @@
 using System;
 using System.IO;
 using System.Xml;
-using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
 
 namespace CyteNia {
 /// <summary>
@@ -28,7 +27,7 @@ public class RouteUsed_CC :  XBDocumentCodec, XBPrintable {
   }
 
   protected static Object[] particleInfo = {
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+    new XBQualifiedName(_csta.NS_URI,
                         "RouteUsed"),
   };
 

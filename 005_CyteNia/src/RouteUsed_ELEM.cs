@@ -1,3 +1,4 @@
+using static com.garlabex.xbinder.runtime.XBConstants;
 using System;
 using System.Runtime.Remoting;
 using System.Xml;
@@ -34,21 +35,21 @@ public class RouteUsed_ELEM : XBComplexType, XBPrintable
 
    
    public static readonly XBQualifiedName XSD_TYPE =
-      new XBQualifiedName("http://www.csta.ecma", "RouteUsed_ELEM");
+      new XBQualifiedName(_accept_call.NS_URI, "RouteUsed_ELEM");
 
    /// <summary>
    /// Expected child names in schema sequence order. decodeContent indexes this array by position,
    /// so reordering it changes which element each step matches.
    /// </summary>
    protected static Object[] particleInfo = { 
-      new XBQualifiedName("http://www.csta.ecma", "crossRefIdentifier"), 
-      new XBQualifiedName("http://www.csta.ecma", "routeRegisterReqID"), 
-      new XBQualifiedName("http://www.csta.ecma", "routeUsed"), 
-      new XBQualifiedName("http://www.csta.ecma", "callingDevice"), 
-      new XBQualifiedName("http://www.csta.ecma", "domain"), 
-      new XBQualifiedName("http://www.csta.ecma", "correlatorData"), 
-      new XBQualifiedName("http://www.csta.ecma", "callLinkageData"), 
-      new XBQualifiedName("http://www.csta.ecma", "extensions"), 
+      new XBQualifiedName(_accept_call.NS_URI, "crossRefIdentifier"), 
+      new XBQualifiedName(_accept_call.NS_URI, "routeRegisterReqID"), 
+      new XBQualifiedName(_accept_call.NS_URI, "routeUsed"), 
+      new XBQualifiedName(_accept_call.NS_URI, "callingDevice"), 
+      new XBQualifiedName(_accept_call.NS_URI, "domain"), 
+      new XBQualifiedName(_accept_call.NS_URI, "correlatorData"), 
+      new XBQualifiedName(_accept_call.NS_URI, "callLinkageData"), 
+      new XBQualifiedName(_accept_call.NS_URI, "extensions"), 
    };
 
    public String getCrossRefIdentifier ()

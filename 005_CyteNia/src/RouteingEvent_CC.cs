@@ -1,3 +1,4 @@
+using JLib = CyteNia.j;
 using System;
 using System.IO;
 using System.Xml;
@@ -29,7 +30,7 @@ public class RouteingEvent_CC :
 
     /* Accessors */
     static protected Object[] particleInfo = {
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/", "routeingEvent")
+        new XBQualifiedName(_csta.NS_URI, "routeingEvent")
     };
     /// <summary>
     /// Throws instead of returning null when no root element has been decoded or set; call

@@ -1,3 +1,4 @@
+using JLib = CyteNia.j;
 using System;
 using System.IO;
 using System.Xml;
@@ -27,16 +28,16 @@ public class RouteingEvent_ELEM :
     protected bool routeingMode;
     protected CSTACommonArguments extensions;
 
-    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/", 
+    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, 
             "RouteingEvent"
     ); 
 
     /* Accessors */
     static protected Object[] particleInfo = {
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/", "monitorCrossRefID"), 
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/", "device"), 
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/", "routeingMode"), 
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/", "extensions")
+        new XBQualifiedName(_accept_call.NS_URI, "monitorCrossRefID"), 
+        new XBQualifiedName(_accept_call.NS_URI, "device"), 
+        new XBQualifiedName(_accept_call.NS_URI, "routeingMode"), 
+        new XBQualifiedName(_accept_call.NS_URI, "extensions")
     };
     /// <summary>
     /// Unlike the other members this returns null when unset rather than throwing.

@@ -1,3 +1,4 @@
+using JLib = CyteNia.j;
 using System;
 using System.IO;
 using System.Xml;
@@ -25,13 +26,13 @@ public class RouteingModeCaps :
     protected bool privateData;
     protected bool _set_privateData;
 
-    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/", 
+    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI, 
             "RouteingModeCaps"
     ); 
 
     /* Accessors */
     static protected Object[] particleInfo = {
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/", "privateData")
+        new XBQualifiedName(_call_detail_record.NS_URI, "privateData")
     };
     /// <summary>
     /// Throws when the value is absent, so false is returned only when it was actually decoded or

@@ -12,7 +12,7 @@ namespace CyteNia {
    
    protected bool elementEmpty;
 
-   public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "RouteingServices");
+   public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(j.fl(279008748), "RouteingServices");
 
    /// <summary>
    /// Names of the child elements in sequence order. The index of each entry is used directly by
@@ -21,15 +21,15 @@ namespace CyteNia {
    /// </summary>
    protected static object[] particleInfo =
    {
-   new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","routeRegister"),
-   new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","routeRegisterCancel"),
-   new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","routeRegisterAbort"),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","reRoute"),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","routeEnd"),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","routeReject"),
-     new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","routeRequest"),
-     new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","routeSelect"),
-   new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","routeUsed")
+   new XBQualifiedName(j.fl(279008748),"routeRegister"),
+   new XBQualifiedName(j.fl(279008748),"routeRegisterCancel"),
+   new XBQualifiedName(j.fl(279008748),"routeRegisterAbort"),
+    new XBQualifiedName(j.fl(279008748),"reRoute"),
+    new XBQualifiedName(j.fl(279008748),"routeEnd"),
+    new XBQualifiedName(j.fl(279008748),"routeReject"),
+     new XBQualifiedName(j.fl(279008748),"routeRequest"),
+     new XBQualifiedName(j.fl(279008748),"routeSelect"),
+   new XBQualifiedName(j.fl(279008748),"routeUsed")
    };
 
    /// <summary>

@@ -35,21 +35,21 @@ public class SendBroadcastDataCaps : XBComplexType , XBPrintable {
   public SendBroadcastDataCaps(){
   }
 
-  public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "SendBroadcastDataCaps");
+  public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI, "SendBroadcastDataCaps");
 
  /// <summary>
  /// The order of this array defines the element order used by both decoding and encoding. Index N
  /// is checked as the Nth step in decodeContent.
  /// </summary>
  protected static Object[] particleInfo = {
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "PrivateData"),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "DataPathTypeText"),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "DataPathTypeVoice"),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "DisplayAttribPhyBaseRowNumber"),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "DisplayAttribPhyBaseColumnNumber"),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "DisplayAttribOffset"),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "PrivateDataInAck"),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "SupportsModifyingPosition")
+    new XBQualifiedName(_call_detail_record.NS_URI, "PrivateData"),
+    new XBQualifiedName(_call_detail_record.NS_URI, "DataPathTypeText"),
+    new XBQualifiedName(_call_detail_record.NS_URI, "DataPathTypeVoice"),
+    new XBQualifiedName(_call_detail_record.NS_URI, "DisplayAttribPhyBaseRowNumber"),
+    new XBQualifiedName(_call_detail_record.NS_URI, "DisplayAttribPhyBaseColumnNumber"),
+    new XBQualifiedName(_call_detail_record.NS_URI, "DisplayAttribOffset"),
+    new XBQualifiedName(_call_detail_record.NS_URI, "PrivateDataInAck"),
+    new XBQualifiedName(_call_detail_record.NS_URI, "SupportsModifyingPosition")
   };
   /// <summary>
   /// Throws XBException when the element was never set or decoded. Call isSetPrivateData first if
@@ -636,7 +636,7 @@ public class SendBroadcastDataCaps : XBComplexType , XBPrintable {
   public SendBroadcastDataResponse_CC(){
   }
  protected static Object[] particleInfo = {
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "SendBroadcastDataResponse")
+    new XBQualifiedName(_call_detail_record.NS_URI, "SendBroadcastDataResponse")
   };
   /// <summary>
   /// Throws when no element is held. A null here means "not set".

@@ -8,7 +8,6 @@ using com.garlabex.xbinder.runtime;
 
 
 
-using com.garlabex.asn1.runtime;
 namespace CyteNia
 {
     /// <summary>
@@ -17,13 +16,13 @@ namespace CyteNia
     /// </summary>
     public class SendBroadcastDataResponse_ELEM : XBComplexType, XBPrintable {
         protected bool elementEmpty;
-    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("urn:ecma-ts:csta:xml", "SendBroadcastDataResponseType");
+    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "SendBroadcastDataResponseType");
     protected CSTACommonArguments extensions;
 
         public SendBroadcastDataResponse_ELEM() {
         }
         protected static Object[] particleInfo = new Object[] {
-                        new XBQualifiedName("urn:ecma-ts:csta:xml","extensions")};
+                        new XBQualifiedName(_accept_call.NS_URI,"extensions")};
 
         /// <summary>
         /// Throws rather than returning null when extensions is absent; call isSetExtensions first

@@ -10,7 +10,6 @@ using com.garlabex.xbinder.runtime;
 
 
 
-using com.garlabex.asn1.rtxml; //NOTRANS
 
 
 
@@ -28,7 +27,7 @@ public class SendBroadcastData_CC : XBDocumentCodec , XBPrintable
 
 	protected static object[] particleInfo = new object[]
 	{
-		new XBQualifiedName("http://www.ecma.ch/standards/ECMA-323/3/2nd.edition/Schema", "sendBroadcastData"), //NOTRANS
+		new XBQualifiedName(_csta.NS_URI, "sendBroadcastData"), //NOTRANS
 	};
 
 	/// <summary>Get the value of content element sendBroadcastData</summary>

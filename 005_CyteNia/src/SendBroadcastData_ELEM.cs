@@ -10,7 +10,6 @@ using com.garlabex.xbinder.runtime;
 
 
 
-using com.garlabex.asn1.rtxml; //NOTRANS
 
 
 namespace CyteNia
@@ -19,7 +18,7 @@ namespace CyteNia
 public class SendBroadcastData_ELEM: XBComplexType , XBPrintable
 {
 
-	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma.ch/standards/ECMA-323/3/2nd.edition/Schema", "SendBraodcastData_ELEM"); //NOTRANS
+	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "SendBraodcastData_ELEM"); //NOTRANS
 	protected bool elementEmpty; //NOTRANS
 	/// <summary>
 	/// ioData is required on encode, while the other three members are optional and are written
@@ -39,10 +38,10 @@ public class SendBroadcastData_ELEM: XBComplexType , XBPrintable
 	/// </summary>
 	protected static object[] particleInfo = new object[]
 	{
-		new XBQualifiedName("http://www.ecma.ch/standards/ECMA-323/3/2nd.edition/Schema", "ioData"), //NOTRANS
-		new XBQualifiedName("http://www.ecma.ch/standards/ECMA-323/3/2nd.edition/Schema", "dataPathType"), //NOTRANS
-		new XBQualifiedName("http://www.ecma.ch/standards/ECMA-323/3/2nd.edition/Schema", "displayAttributes"), //NOTRANS
-		new XBQualifiedName("http://www.ecma.ch/standards/ECMA-323/3/2nd.edition/Schema", "extensions"), //NOTRANS
+		new XBQualifiedName(_accept_call.NS_URI, "ioData"), //NOTRANS
+		new XBQualifiedName(_accept_call.NS_URI, "dataPathType"), //NOTRANS
+		new XBQualifiedName(_accept_call.NS_URI, "displayAttributes"), //NOTRANS
+		new XBQualifiedName(_accept_call.NS_URI, "extensions"), //NOTRANS
 	};
 	
 	/// <summary>Get the value of member element ioData</summary>
@@ -188,7 +187,7 @@ public class SendBroadcastData_ELEM: XBComplexType , XBPrintable
 					if (XBQualifiedName.namesMatch((XBQualifiedName) particleInfo[0], uri, localName)) {
 						xbContext.decodeSchemaLocationAttrs(reader);
 						string text = reader.ReadString();
-_ioData = XBHexBinary.decodeXML(text, ioData);
+ioData = XBHexBinary.decodeXML(text, ioData);
 						moveNext = XMLStreamHelper.moveToContentElement(reader);
 						if (moveNext) {
 							localName = reader.LocalName;

@@ -47,23 +47,23 @@ namespace CyteNia {
 
         private const string NS_URI = "http://xmlns.ecma-international.org/ecma-323/csta/ed3/privateData";
 
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://xmlns.ecma-international.org/ecma-323/csta/ed3/privateData", "CSTASendDataCaps*");
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI, "CSTASendDataCaps*");
 
         /// <summary>
         /// The order of these names is the schema element order. decodeContent reads the children
         /// in this sequence, and encodeContent writes them in the same sequence.
         /// </summary>
         protected static Object[] particleInfo = new Object[] {
-            new XBQualifiedName(NS_URI, "displayAttribPhyBaseRowNumber"),
-            new XBQualifiedName(NS_URI, "displayAttribPhyBaseColumnNumber"),
-            new XBQualifiedName(NS_URI, "displayAttribOffset"),
-            new XBQualifiedName(NS_URI, "ioCauseTerminationCharReceived"),
-            new XBQualifiedName(NS_URI, "ioCauseCharCountReached"),
-            new XBQualifiedName(NS_URI, "ioCauseTimeout"),
-            new XBQualifiedName(NS_URI, "ioCauseSfTerminated"),
-            new XBQualifiedName(NS_URI, "privateData"),
-            new XBQualifiedName(NS_URI, "privateDataInAck"),
-            new XBQualifiedName(NS_URI, "supportsModifyingPosition")
+            new XBQualifiedName(_call_detail_record.NS_URI, "displayAttribPhyBaseRowNumber"),
+            new XBQualifiedName(_call_detail_record.NS_URI, "displayAttribPhyBaseColumnNumber"),
+            new XBQualifiedName(_call_detail_record.NS_URI, "displayAttribOffset"),
+            new XBQualifiedName(_call_detail_record.NS_URI, "ioCauseTerminationCharReceived"),
+            new XBQualifiedName(_call_detail_record.NS_URI, "ioCauseCharCountReached"),
+            new XBQualifiedName(_call_detail_record.NS_URI, "ioCauseTimeout"),
+            new XBQualifiedName(_call_detail_record.NS_URI, "ioCauseSfTerminated"),
+            new XBQualifiedName(_call_detail_record.NS_URI, "privateData"),
+            new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck"),
+            new XBQualifiedName(_call_detail_record.NS_URI, "supportsModifyingPosition")
         };
 
         // XBinder Accessors

@@ -25,7 +25,7 @@ namespace CyteNia
 		/// Expected root name; decode compares the reader's current namespace and local name
 		/// against this entry.
 		/// </summary>
-		protected static object[] particleInfo = new System.Object[]{new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "SendDataResponse")};
+		protected static object[] particleInfo = new System.Object[]{new XBQualifiedName(_csta.NS_URI, "SendDataResponse")};
 
 		public SendDataResponse_ELEM getSendDataResponse()
 		{

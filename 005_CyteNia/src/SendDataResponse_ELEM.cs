@@ -9,7 +9,7 @@ namespace CyteNia
 	/// </summary>
 	public class SendDataResponse_ELEM : XBComplexType, XBPrintable
 	{
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "SendDataResponse");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "SendDataResponse");
 		protected bool elementEmpty;
 		protected CSTACommonArguments extensions;
 
@@ -22,7 +22,7 @@ namespace CyteNia
 		/// Only child name accepted by decodeContent; any other child ends up as an unexpected
 		/// element.
 		/// </summary>
-		protected static object[] particleInfo = new System.Object[]{new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")};
+		protected static object[] particleInfo = new System.Object[]{new XBQualifiedName(_accept_call.NS_URI, "extensions")};
 		
 		public CSTACommonArguments getExtensions()
 		{

@@ -4,7 +4,6 @@ using System.IO;
 
 
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
 namespace CyteNia
 {
     /// <summary>
@@ -22,7 +21,7 @@ namespace CyteNia
         {
         }
         protected static Object[] particleInfo = new Object[] {
-                        new XBQualifiedName("urn:ecma-ts:csta:xml","SendData")};
+                        new XBQualifiedName(_csta.NS_URI,"SendData")};
 
         public SendData_ELEM getSendData () {
             if (sendData == null)

@@ -8,7 +8,6 @@ using com.garlabex.xbinder.runtime;
 
 
 
-using com.garlabex.asn1.runtime;
 namespace CyteNia
 {
     /// <summary>
@@ -18,7 +17,7 @@ namespace CyteNia
     /// </summary>
     public class SendData_ELEM : XBComplexType, XBPrintable {
         protected bool elementEmpty;
-    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("urn:ecma-ts:csta:xml", "SendDataType");
+    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "SendDataType");
     protected IOCrossRefID ioCrossRefID;
     protected String ioRegisterReqID;
     /// <summary>
@@ -35,12 +34,12 @@ namespace CyteNia
         {
         }
         protected static Object[] particleInfo = new Object[] {
-                        new XBQualifiedName("urn:ecma-ts:csta:xml","ioCrossRefID"),
-                        new XBQualifiedName("urn:ecma-ts:csta:xml","ioRegisterReqID"),
-                        new XBQualifiedName("urn:ecma-ts:csta:xml","displayAttributes"),
-                        new XBQualifiedName("urn:ecma-ts:csta:xml","ioData"),
-                        new XBQualifiedName("urn:ecma-ts:csta:xml","ioCause"),
-                        new XBQualifiedName("urn:ecma-ts:csta:xml","extensions")};
+                        new XBQualifiedName(_accept_call.NS_URI,"ioCrossRefID"),
+                        new XBQualifiedName(_accept_call.NS_URI,"ioRegisterReqID"),
+                        new XBQualifiedName(_accept_call.NS_URI,"displayAttributes"),
+                        new XBQualifiedName(_accept_call.NS_URI,"ioData"),
+                        new XBQualifiedName(_accept_call.NS_URI,"ioCause"),
+                        new XBQualifiedName(_accept_call.NS_URI,"extensions")};
 
         public IOCrossRefID getIoCrossRefID () {
             if (ioCrossRefID == null)

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using Com.Garlabex.Asn1.Runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace CyteNia
@@ -26,7 +25,7 @@ public class SendMessageResponse_CC : XBDocumentCodec, XBPrintable
     /// against it by namespace and local name.
     /// </summary>
     protected static Object[] particleInfo = {
-new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "sendMessageResponse"), };
+new XBQualifiedName (_csta.NS_URI, "sendMessageResponse"), };
 
     /// <summary>
     /// Throws rather than returning null, so call isSetSendMessageResponse first when the element

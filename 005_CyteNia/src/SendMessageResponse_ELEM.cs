@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using System.IO;
-using Com.Garlabex.Asn1.Runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace CyteNia
@@ -24,16 +23,16 @@ public class SendMessageResponse_ELEM : XBComplexType, XBPrintable
     /// xsi:type attribute is written.
     /// </summary>
     public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName
-    ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "");
+    (j.fl(279008748), "");
 
     /// <summary>
     /// Index order here must match the order of the checks in decodeContent, which reads the
     /// children strictly in sequence.
     /// </summary>
     protected static Object[] particleInfo = {
-new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "connectionList"),
-new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "mediaCallCharacteristics"),
-new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions"),};
+new XBQualifiedName (_accept_call.NS_URI, "connectionList"),
+new XBQualifiedName (_accept_call.NS_URI, "mediaCallCharacteristics"),
+new XBQualifiedName (_accept_call.NS_URI, "extensions"),};
 
     public ConnectionListItems getConnectionList ()
     {

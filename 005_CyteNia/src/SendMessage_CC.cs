@@ -23,7 +23,7 @@ namespace CyteNia
 		/// <summary>
 		/// Expected root name that decode matches against the reader's current element.
 		/// </summary>
-		protected static object[] particleInfo = new System.Object[]{new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "SendMessage")};
+		protected static object[] particleInfo = new System.Object[]{new XBQualifiedName(_csta.NS_URI, "SendMessage")};
 		
 		public SendMessage_ELEM getSendMessage()
 		{

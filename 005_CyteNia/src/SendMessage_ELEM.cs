@@ -33,24 +33,24 @@ namespace CyteNia
         /// Qualified type name that encode compares against the declared element type to decide
         /// whether an xsi:type attribute must be written.
         /// </summary>
-        public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI,"SendMessage");
+        public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI,"SendMessage");
 
 
         //
         // Particle decoder/encoder info
         //
         protected static Object[] particleInfo = {
-            new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "callingDevice"),
-            new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "destinationDevices"),
-            new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "messageInfo"),
-            new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "accountCode"),
-            new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "authCode"),
-            new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "correlatorData"),
-            new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "callCharacteristics"),
-            new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "mediaCallCharacteristics"),
-            new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "subjectOfCall"),
-            new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "languagePreferences"),
-            new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "extensions")
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "callingDevice"),
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "destinationDevices"),
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "messageInfo"),
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "accountCode"),
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "authCode"),
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "correlatorData"),
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "callCharacteristics"),
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "mediaCallCharacteristics"),
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "subjectOfCall"),
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "languagePreferences"),
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "extensions")
         };
 
 

@@ -4,8 +4,6 @@ namespace CyteNia
 	using System.IO;
 	using System.Xml;
 	using com.garlabex.xbinder.runtime;
-	using com.garlabex.asn1.runtime.xer;
-	using com.garlabex.asn1.runtime;
 
 
 
@@ -342,9 +340,9 @@ namespace CyteNia
 
 		protected bool supportsModifyingPosition;
 		protected bool _set_supportsModifyingPosition;
-		public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "SendMulticastDataCaps");
+		public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "SendMulticastDataCaps");
 
-		protected static object[] particleInfo = new object[]{new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ioData"), new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "displayAttribPhyBaseRowNumber"), new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "displayAttribPhyBaseColumnNumber"), new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "displayAttribOffset"), new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateData"), new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateDataInAck"), new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "supportsModifyingPosition")};
+		protected static object[] particleInfo = new object[]{new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "ioData"), new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "displayAttribPhyBaseRowNumber"), new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "displayAttribPhyBaseColumnNumber"), new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "displayAttribOffset"), new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "privateData"), new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck"), new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "supportsModifyingPosition")};
 
 
 		protected virtual void validateAttrs(bool[] _attrPresenceFlags)

@@ -20,7 +20,7 @@ public class SendMulticastDataResponse_CC : XBDocumentCodec, XBPrintable {
 
 	// Content model information for this component
 	protected static object[] particleInfo = {
-	    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "sendMulticastDataResponse")
+	    new XBQualifiedName(_csta.NS_URI, "sendMulticastDataResponse")
         };
 
 

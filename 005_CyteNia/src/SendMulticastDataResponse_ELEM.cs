@@ -11,7 +11,7 @@ public class SendMulticastDataResponse_ELEM : XBComplexType, XBPrintable {
 
 
 	protected bool              elementEmpty;
-	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "SendMulticastDataResponse");
+	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (_accept_call.NS_URI, "SendMulticastDataResponse");
 	protected CSTACommonArguments extensions;
 
 
@@ -21,7 +21,7 @@ public class SendMulticastDataResponse_ELEM : XBComplexType, XBPrintable {
 
 	// Content model information for this component
 	protected static object[] particleInfo = {
-	    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")
+	    new XBQualifiedName(_accept_call.NS_URI, "extensions")
         };
 
 

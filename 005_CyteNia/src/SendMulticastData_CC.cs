@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using Com.Garlabex.Asn1.Runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace CyteNia
@@ -21,7 +20,7 @@ public class SendMulticastData_CC : XBDocumentCodec, XBPrintable
     public XBContext _xbContext = new XBContext ();
 
     protected static Object[] particleInfo = {
-new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "sendMulticastData"), };
+new XBQualifiedName (_csta.NS_URI, "sendMulticastData"), };
 
     /// <summary>
     /// Throws when unset; call isSetSendMulticastData first to test presence without an exception.

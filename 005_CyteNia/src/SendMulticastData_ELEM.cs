@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using System.IO;
-using Com.Garlabex.Asn1.Runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace CyteNia
@@ -24,16 +23,16 @@ public class SendMulticastData_ELEM : XBComplexType, XBPrintable
     /// Compared against the declared type in encode to decide whether xsi:type is emitted.
     /// </summary>
     public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName
-    ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "");
+    (j.fl(279008748), "");
 
     /// <summary>
     /// Index order must match the sequence of checks in decodeContent.
     /// </summary>
     protected static Object[] particleInfo = {
-new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ioCrossRefIDList"),
-new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ioData"),
-new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "displayAttributes"),
-new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions"),};
+new XBQualifiedName (_accept_call.NS_URI, "ioCrossRefIDList"),
+new XBQualifiedName (_accept_call.NS_URI, "ioData"),
+new XBQualifiedName (_accept_call.NS_URI, "displayAttributes"),
+new XBQualifiedName (_accept_call.NS_URI, "extensions"),};
 
     public SendMulticastData_ELEM_ioCrossRefIDList getIoCrossRefIDList ()
     {

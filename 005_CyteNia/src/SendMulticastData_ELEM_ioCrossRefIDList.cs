@@ -4,8 +4,6 @@ namespace CyteNia
 	using System.IO;
 	using System.Xml;
 	using com.garlabex.xbinder.runtime;
-	using com.garlabex.asn1.runtime.xer;
-	using com.garlabex.asn1.runtime;
 
 
 
@@ -58,9 +56,9 @@ namespace CyteNia
 		}
 
 		protected System.Collections.Generic.IList<IOCrossRefID> ioCrossRefID;
-		public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "SendMulticast_ELEM_ioCrossRefIDList");
+		public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "SendMulticast_ELEM_ioCrossRefIDList");
 
-		protected static object[] particleInfo = new object[]{new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ioCrossRefID")};
+		protected static object[] particleInfo = new object[]{new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "ioCrossRefID")};
 
 
 		protected virtual void validateAttrs(bool[] _attrPresenceFlags)

@@ -19,7 +19,7 @@ public class SendStoredCDRResponse_CC : XBDocumentCodec, XBPrintable {
 
 	// Content model information for this component
 	protected static object[] particleInfo = {
-	    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "sendStoredCDRResponse")
+	    new XBQualifiedName(_csta.NS_URI, "sendStoredCDRResponse")
         };
 
 

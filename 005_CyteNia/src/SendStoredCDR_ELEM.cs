@@ -12,7 +12,7 @@ public class SendStoredCDR_ELEM : XBComplexType, XBPrintable {
 
 
 	protected bool              elementEmpty;
-	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "SendStoredCDR");
+	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (_accept_call.NS_URI, "SendStoredCDR");
 	protected string            cdrCrossRefID;
 	protected CDRTimePeriod      timePeriod;
 	protected CSTACommonArguments extensions;
@@ -24,9 +24,9 @@ public class SendStoredCDR_ELEM : XBComplexType, XBPrintable {
 
 	// Content model information for this component
 	protected static object[] particleInfo = {
-	    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "cdrCrossRefID"),
-	    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "timePeriod"),
-	    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")
+	    new XBQualifiedName(_accept_call.NS_URI, "cdrCrossRefID"),
+	    new XBQualifiedName(_accept_call.NS_URI, "timePeriod"),
+	    new XBQualifiedName(_accept_call.NS_URI, "extensions")
         };
 
 

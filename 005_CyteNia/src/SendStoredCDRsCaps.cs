@@ -1,3 +1,4 @@
+using static com.garlabex.xbinder.runtime.XBConstants;
 namespace CyteNia {
     using comobjsysxbinderruntime = com.garlabex.xbinder.runtime;
     using systemio = System.IO;
@@ -51,12 +52,12 @@ namespace CyteNia {
         }
         //  The type represented by this element.
         //  
-        public static readonly comobjsysxbinderruntime.XBQualifiedName XSD_TYPE = new comobjsysxbinderruntime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "SendStoredCDRsCaps");
+        public static readonly comobjsysxbinderruntime.XBQualifiedName XSD_TYPE = new comobjsysxbinderruntime.XBQualifiedName(j.fl(279008748), "SendStoredCDRsCaps");
         // All child particles in order.
         protected static object[] particleInfo = {
-                        new comobjsysxbinderruntime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "timePeriod"),
-                        new comobjsysxbinderruntime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateData"),
-                        new comobjsysxbinderruntime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateDataInAck")
+                        new comobjsysxbinderruntime.XBQualifiedName(j.fl(279008748), "timePeriod"),
+                        new comobjsysxbinderruntime.XBQualifiedName(j.fl(279008748), "privateData"),
+                        new comobjsysxbinderruntime.XBQualifiedName(j.fl(279008748), "privateDataInAck")
             };
     
         /// <summary>

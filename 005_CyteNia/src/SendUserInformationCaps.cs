@@ -9,7 +9,7 @@ namespace CyteNia{
   public class SendUserInformationCaps : XBComplexType, XBPrintable {
 
     //  Start of "shared" code.
-  public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(null, "sendUserInformationCaps");
+  public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI, "sendUserInformationCaps");
 
     /* @internal */
     protected bool elementEmpty;
@@ -52,10 +52,10 @@ namespace CyteNia{
 
     /* @internal Particle information */
     protected static object[] particleInfo = {
-      new XBQualifiedName(null, "private-data"), 
-      new XBQualifiedName(null, "private-data-in-ack"), 
-      new XBQualifiedName(null, "device-id-only"), 
-      new XBQualifiedName(null, "ack-model-multi-step"), 
+      new XBQualifiedName(_call_detail_record.NS_URI, "private-data"), 
+      new XBQualifiedName(_call_detail_record.NS_URI, "private-data-in-ack"), 
+      new XBQualifiedName(_call_detail_record.NS_URI, "device-id-only"), 
+      new XBQualifiedName(_call_detail_record.NS_URI, "ack-model-multi-step"), 
     };
 
     /**

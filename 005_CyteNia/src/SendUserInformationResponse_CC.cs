@@ -14,7 +14,7 @@ namespace CyteNia{
 
     /* @internal Particle information */
     protected static object[] particleInfo = {
-      new XBQualifiedName (null, "SendUserInformationResponse"), 
+      new XBQualifiedName (_csta.NS_URI, "SendUserInformationResponse"), 
     };
 
     /** @internal */

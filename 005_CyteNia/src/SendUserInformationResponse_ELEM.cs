@@ -9,7 +9,7 @@ namespace CyteNia{
   public class SendUserInformationResponse_ELEM : XBComplexType, XBPrintable {
 
     //  Start of "shared" code.
-  public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(null, "sendUserInformationResponse");
+  public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "sendUserInformationResponse");
 
     /* @internal */
     protected bool elementEmpty;
@@ -21,7 +21,7 @@ namespace CyteNia{
 
     /* @internal Particle information */
     protected static object[] particleInfo = {
-      new XBQualifiedName(null, "extensions"), 
+      new XBQualifiedName(_accept_call.NS_URI, "extensions"), 
     };
 
     /**

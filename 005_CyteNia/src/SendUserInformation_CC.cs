@@ -19,7 +19,7 @@ namespace CyteNia {
     
         // All child particles in order.
         protected static object[] particleInfo = {
-                         new comobjsysxbinderruntime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "SendUserInformation")
+                         new comobjsysxbinderruntime.XBQualifiedName(j.fl(279008748), "SendUserInformation")
             };
     
         /**

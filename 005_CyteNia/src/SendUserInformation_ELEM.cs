@@ -1,3 +1,4 @@
+using static com.garlabex.xbinder.runtime.XBConstants;
 namespace CyteNia {
     using comobjsysxbinderruntime = com.garlabex.xbinder.runtime;
     using systemio = System.IO;
@@ -38,12 +39,12 @@ namespace CyteNia {
         }
         //  The type represented by this element.
         //  
-        public static readonly comobjsysxbinderruntime.XBQualifiedName XSD_TYPE = new comobjsysxbinderruntime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "#AnonType_SendUserInformation");
+        public static readonly comobjsysxbinderruntime.XBQualifiedName XSD_TYPE = new comobjsysxbinderruntime.XBQualifiedName(j.fl(279008748), "#AnonType_SendUserInformation");
         // All child particles in order.
         protected static object[] particleInfo = {
-                        new comobjsysxbinderruntime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "existingCall"),
-                        new comobjsysxbinderruntime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "userData"),
-                        new comobjsysxbinderruntime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")
+                        new comobjsysxbinderruntime.XBQualifiedName(j.fl(279008748), "existingCall"),
+                        new comobjsysxbinderruntime.XBQualifiedName(j.fl(279008748), "userData"),
+                        new comobjsysxbinderruntime.XBQualifiedName(j.fl(279008748), "extensions")
             };
     
         /// <summary>

@@ -29,19 +29,19 @@ namespace CyteNia
 		/// Qualified schema type name, compared against the declared element type in encode to
 		/// decide whether xsi:type is needed.
 		/// </summary>
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ServiceCompletionFailureCaps");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI, "ServiceCompletionFailureCaps");
 
 		/// <summary>
 		/// Child element names indexed in schema sequence order; decodeContent matches against them
 		/// by position, so reordering this array changes what decodes.
 		/// </summary>
 		protected static Object[] particleInfo =	{
-		  new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "primaryCallConnectionInfo"),
-		  new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "secondaryCallConnectionInfo"),
-		  new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "otherDevicesPrimaryCallList"),
-		  new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "otherDevicesSecondaryCallList"),
-		  new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "mediaCallCharacteristics"),
-		  new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateData"),
+		  new XBQualifiedName(_call_detail_record.NS_URI, "primaryCallConnectionInfo"),
+		  new XBQualifiedName(_call_detail_record.NS_URI, "secondaryCallConnectionInfo"),
+		  new XBQualifiedName(_call_detail_record.NS_URI, "otherDevicesPrimaryCallList"),
+		  new XBQualifiedName(_call_detail_record.NS_URI, "otherDevicesSecondaryCallList"),
+		  new XBQualifiedName(_call_detail_record.NS_URI, "mediaCallCharacteristics"),
+		  new XBQualifiedName(_call_detail_record.NS_URI, "privateData"),
 		};
 
 		//--------------------------------

@@ -34,7 +34,7 @@ namespace CyteNia
 		public XBContext _xbContext = new XBContext();
 
 		protected static Object[] particleInfo =	{
-		  new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ServiceCompletionFailureEvent")
+		  new XBQualifiedName(_csta.NS_URI, "ServiceCompletionFailureEvent")
 		};
 
 		//--------------------------------

@@ -27,7 +27,7 @@ namespace CyteNia
         /// The XML schema type for the <CODE>ServiceCompletionFailureEvent_ELEM</CODE> class.
         /// </summary>
         public static readonly XBQualifiedName XSD_TYPE =
-                new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ServiceCompletionFailureEvent_ELEM" );
+                new XBQualifiedName(_accept_call.NS_URI, "ServiceCompletionFailureEvent_ELEM" );
 
         /// <summary>
         /// The index of each name here is used directly in decodeContent, and decodeContent matches
@@ -36,14 +36,14 @@ namespace CyteNia
         /// </summary>
         protected static Object[] particleInfo =
             {
-                new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "monitorCrossRefID" ),
-                new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "primaryCall" ),
-                new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "secondaryCall" ),
-                new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "otherDevsPrimaryCallList" ),
-                new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "otherDevsSecondaryCallList" ),
-                new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "mediaCallCharacteristics" ),
-                new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "cause" ),
-                new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions" ),
+                new XBQualifiedName(_accept_call.NS_URI, "monitorCrossRefID" ),
+                new XBQualifiedName(_accept_call.NS_URI, "primaryCall" ),
+                new XBQualifiedName(_accept_call.NS_URI, "secondaryCall" ),
+                new XBQualifiedName(_accept_call.NS_URI, "otherDevsPrimaryCallList" ),
+                new XBQualifiedName(_accept_call.NS_URI, "otherDevsSecondaryCallList" ),
+                new XBQualifiedName(_accept_call.NS_URI, "mediaCallCharacteristics" ),
+                new XBQualifiedName(_accept_call.NS_URI, "cause" ),
+                new XBQualifiedName(_accept_call.NS_URI, "extensions" ),
             };
         /// <summary>
         /// Required on decode: a missing monitorCrossRefID fails with XBOccurrencesException. It

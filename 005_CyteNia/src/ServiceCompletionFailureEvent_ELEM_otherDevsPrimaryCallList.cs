@@ -28,14 +28,14 @@ namespace CyteNia
         /// The XML schema type for the <CODE>ServiceCompletionFailureEvent_ELEM_otherDevsPrimaryCallList</CODE> class.
         /// </summary>
         public static readonly XBQualifiedName XSD_TYPE =
-                new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ServiceCompletionFailureEvent_ELEM_otherDevsPrimaryCallList" );
+                new XBQualifiedName(CyteNia._csta.NS_URI, "ServiceCompletionFailureEvent_ELEM_otherDevsPrimaryCallList" );
 
         /// <summary>
         /// Single entry, read by index 0 in decodeContent. It names the repeated child element.
         /// </summary>
         protected static Object[] particleInfo =
             {
-                new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "otherDevsPrimaryCall" ),
+                new XBQualifiedName(CyteNia._csta.NS_URI, "otherDevsPrimaryCall" ),
             };
         /// <summary>
         /// Null means the list has never been set or decoded. The getter and the property both

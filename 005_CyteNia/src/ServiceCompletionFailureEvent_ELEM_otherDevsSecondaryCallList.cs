@@ -4,7 +4,6 @@ using System.Collections;
 using System.IO;
 using System.IO.Compression;
 using System.Collections.Generic;
-using com.garlabex.asn1j.runtime;
 using System.Xml;
 
 namespace CyteNia

@@ -69,31 +69,31 @@ namespace CyteNia {
         public ServiceInitiatedEvent_ELEM() {
         }
         
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ServiceInitiatedEvent_ELEM");
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "ServiceInitiatedEvent_ELEM");
         
         /// <summary>
         /// Expected child names in schema order. decodeContent indexes this array by position, so
         /// entries must not be reordered, inserted or removed without changing those indexes too.
         /// </summary>
         protected static System.Object[] particleInfo = new System.Object[] {
-                    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "monitorCrossRefID"), 
-                    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "initiatedConnection"), 
-                    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "initiatingDevice"), 
-                    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "localConnectionInfo"), 
-                    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "correlatorData"), 
-                    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "cause"), 
-                    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "servicesPermitted"), 
-                    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "mediaCallCharacteristics"), 
-                    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "callCharacteristics"), 
-                    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "initiatedConnectionInfo"), 
-                    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "networkCallingDevice"), 
-                    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "networkCalledDevice"), 
-                    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "associatedCallingDevice"), 
-                    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "callLinkageData"), 
-                    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "subjectOfCall"), 
-                    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "messageInfo"), 
-                    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "languagePreferences"), 
-                    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")};
+                    new XBQualifiedName(_accept_call.NS_URI, "monitorCrossRefID"), 
+                    new XBQualifiedName(_accept_call.NS_URI, "initiatedConnection"), 
+                    new XBQualifiedName(_accept_call.NS_URI, "initiatingDevice"), 
+                    new XBQualifiedName(_accept_call.NS_URI, "localConnectionInfo"), 
+                    new XBQualifiedName(_accept_call.NS_URI, "correlatorData"), 
+                    new XBQualifiedName(_accept_call.NS_URI, "cause"), 
+                    new XBQualifiedName(_accept_call.NS_URI, "servicesPermitted"), 
+                    new XBQualifiedName(_accept_call.NS_URI, "mediaCallCharacteristics"), 
+                    new XBQualifiedName(_accept_call.NS_URI, "callCharacteristics"), 
+                    new XBQualifiedName(_accept_call.NS_URI, "initiatedConnectionInfo"), 
+                    new XBQualifiedName(_accept_call.NS_URI, "networkCallingDevice"), 
+                    new XBQualifiedName(_accept_call.NS_URI, "networkCalledDevice"), 
+                    new XBQualifiedName(_accept_call.NS_URI, "associatedCallingDevice"), 
+                    new XBQualifiedName(_accept_call.NS_URI, "callLinkageData"), 
+                    new XBQualifiedName(_accept_call.NS_URI, "subjectOfCall"), 
+                    new XBQualifiedName(_accept_call.NS_URI, "messageInfo"), 
+                    new XBQualifiedName(_accept_call.NS_URI, "languagePreferences"), 
+                    new XBQualifiedName(_accept_call.NS_URI, "extensions")};
         
         public System.String getMonitorCrossRefID() {
             return monitorCrossRefID;

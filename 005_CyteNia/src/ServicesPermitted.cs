@@ -1,7 +1,5 @@
+using DateTimeValue = CyteNia.j;
 using System;
-using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Asn1.Xer;
-using Com.Garlabex.Asn1.Xml;
 using com.garlabex.xbinder.runtime;
 using System.Xml;
 using System.IO;
@@ -28,7 +26,7 @@ namespace CyteNia
 
 
     public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(
-    "http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+    j.fl(279008748),
     "ServicesPermitted");
     /// <summary>
     /// Child element names in the order the schema requires; decodeContent indexes this array 0 to
@@ -36,19 +34,19 @@ namespace CyteNia
     /// </summary>
     protected static Object[] particleInfo = {
         new XBQualifiedName(
-            "http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+            j.fl(279008748),
             "callControlServices"), 
         new XBQualifiedName(
-            "http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+            j.fl(279008748),
             "callAssociatedServices"), 
         new XBQualifiedName(
-            "http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+            j.fl(279008748),
             "mediaAttachementServices"), 
         new XBQualifiedName(
-            "http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+            j.fl(279008748),
             "routeingServices"), 
         new XBQualifiedName(
-            "http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+            j.fl(279008748),
             "voiceServices"), 
     };
     protected CallControlServices callControlServices;

@@ -10,7 +10,7 @@ public class SetAgentStateCaps : XBComplexType , XBPrintable {
 	public SetAgentStateCaps () {}
 	
 	/* XML Schema type definition */
-	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("urn:CyteNia", "SetAgentStateCaps");
+	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI, "SetAgentStateCaps");
 
 	/// <summary>
 	/// The index of each name here is used by decodeContent, and the order must match the order of
@@ -18,24 +18,24 @@ public class SetAgentStateCaps : XBComplexType , XBPrintable {
 	/// field or written in an order this class cannot read back.
 	/// </summary>
 	protected static object[] particleInfo = new object [] {
-		new XBQualifiedName("urn:CyteNia", "requestedAgentStateLoggedOn"),
-		new XBQualifiedName("urn:CyteNia", "requestedAgentStateLoggedOff"),
-		new XBQualifiedName("urn:CyteNia", "requestedAgentStateNotReady"),
-		new XBQualifiedName("urn:CyteNia", "requestedAgentStateReady"),
-		new XBQualifiedName("urn:CyteNia", "requestedAgentStateWorkingAfterCall"),
-		new XBQualifiedName("urn:CyteNia", "agentID"),
-		new XBQualifiedName("urn:CyteNia", "password"),
-		new XBQualifiedName("urn:CyteNia", "group"),
-		new XBQualifiedName("urn:CyteNia", "privateData"),
-		new XBQualifiedName("urn:CyteNia", "pendingAgentStateWorkingAfterCallInAck"),
-		new XBQualifiedName("urn:CyteNia", "pendingAgentStateNotReadyInAck"),
-		new XBQualifiedName("urn:CyteNia", "pendingAgentStateNullInAck"),
-		new XBQualifiedName("urn:CyteNia", "privateDataInAck"),
-		new XBQualifiedName("urn:CyteNia", "ackModelMultiStep"),
-		new XBQualifiedName("urn:CyteNia", "groupDeviceAllowedInReq"),
-		new XBQualifiedName("urn:CyteNia", "aCDDeviceAllowedInReq"),
-		new XBQualifiedName("urn:CyteNia", "delayTransitionIfBusy"),
-		new XBQualifiedName("urn:CyteNia", "delayTransitionIfWorkingAfterCall"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "requestedAgentStateLoggedOn"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "requestedAgentStateLoggedOff"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "requestedAgentStateNotReady"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "requestedAgentStateReady"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "requestedAgentStateWorkingAfterCall"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "agentID"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "password"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "group"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "privateData"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "pendingAgentStateWorkingAfterCallInAck"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "pendingAgentStateNotReadyInAck"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "pendingAgentStateNullInAck"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "ackModelMultiStep"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "groupDeviceAllowedInReq"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "aCDDeviceAllowedInReq"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "delayTransitionIfBusy"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "delayTransitionIfWorkingAfterCall"),
 	} ;
 
 	/// <summary>

@@ -1,7 +1,4 @@
 using System;
-using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Asn1.Xer;
-using Com.Garlabex.Asn1.Xml;
 using com.garlabex.xbinder.runtime;
 using System.Xml;
 using System.IO;
@@ -26,7 +23,7 @@ namespace CyteNia
 
         protected static Object[] particleInfo = {
             new XBQualifiedName(
-                "http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+                j.fl(279008748),
                 "SetAgentState")};
 
         public SetAgentState_ELEM get_setAgentState() {

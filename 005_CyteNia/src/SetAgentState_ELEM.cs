@@ -7,7 +7,7 @@ using com.garlabex.xbinder.runtime;
 
 public class SetAgentState_ELEM : XBComplexType, XBPrintable
 {
-  public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.csta.ecma.org/XMLSchema/1", "SetAgentState_ELEM");
+  public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "SetAgentState_ELEM");
   protected bool elementEmpty;
   protected DeviceID device;
   protected ReqAgentState requestedAgentState;
@@ -18,12 +18,12 @@ public class SetAgentState_ELEM : XBComplexType, XBPrintable
   protected CSTACommonArguments extensions;
 
   protected static Object[] particleInfo = {
-    new XBQualifiedName("http://www.csta.ecma.org/XMLSchema/1", "device"),
-    new XBQualifiedName("http://www.csta.ecma.org/XMLSchema/1", "requestedAgentState"),
-    new XBQualifiedName("http://www.csta.ecma.org/XMLSchema/1", "agentID"),
-    new XBQualifiedName("http://www.csta.ecma.org/XMLSchema/1", "password"),
-    new XBQualifiedName("http://www.csta.ecma.org/XMLSchema/1", "group"),
-    new XBQualifiedName("http://www.csta.ecma.org/XMLSchema/1", "extensions")
+    new XBQualifiedName(_accept_call.NS_URI, "device"),
+    new XBQualifiedName(_accept_call.NS_URI, "requestedAgentState"),
+    new XBQualifiedName(_accept_call.NS_URI, "agentID"),
+    new XBQualifiedName(_accept_call.NS_URI, "password"),
+    new XBQualifiedName(_accept_call.NS_URI, "group"),
+    new XBQualifiedName(_accept_call.NS_URI, "extensions")
   };
 
   public DeviceID getDevice() {

@@ -1,4 +1,3 @@
-using j = com.garlabex.asn1j.runtime.JNI;
 using System;
 using System.Xml;
 using System.Xml.Schema;

@@ -1,7 +1,6 @@
 using com.garlabex.xbinder.runtime;
 using System;
 using System.Xml;
-using com.garlabex.asn1.runtime;
 using System.IO;
 
 namespace CyteNia
@@ -15,18 +14,18 @@ public class SetButtonInformationCaps : XBComplexType, XBPrintable {
 
   public SetButtonInformationCaps() {}
   public static readonly XBQualifiedName XSD_TYPE =
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "SetButtonInformationCapsType");
+    new XBQualifiedName (_call_detail_record.NS_URI, "SetButtonInformationCapsType");
   protected bool elementEmpty;
   /// <summary>
   /// Order here is the schema sequence order, and decodeContent indexes it by position 0 to 4;
   /// reordering entries changes which element each slot matches.
   /// </summary>
   protected static Object[] particleInfo = new Object[] {
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "buttonLabel"),
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "buttonAssociatedNumber"),
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateData"),
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateDataInAck"),
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ackModelMultiStep")
+    new XBQualifiedName (_call_detail_record.NS_URI, "buttonLabel"),
+    new XBQualifiedName (_call_detail_record.NS_URI, "buttonAssociatedNumber"),
+    new XBQualifiedName (_call_detail_record.NS_URI, "privateData"),
+    new XBQualifiedName (_call_detail_record.NS_URI, "privateDataInAck"),
+    new XBQualifiedName (_call_detail_record.NS_URI, "ackModelMultiStep")
   };
 /**
  * Returns the value to which the 'buttonLabel' element

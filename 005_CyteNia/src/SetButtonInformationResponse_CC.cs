@@ -1,7 +1,6 @@
 using com.garlabex.xbinder.runtime;
 using System;
 using System.Xml;
-using com.garlabex.asn1.runtime;
 using System.IO;
 
 namespace CyteNia
@@ -35,7 +34,7 @@ public class SetButtonInformationResponse_CC : XBDocumentCodec, XBPrintable {
   public XBContext _xbContext = new XBContext();
   protected bool elementEmpty;
   protected static Object[] particleInfo = new Object[] {
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "setButtonInformationResponse")
+    new XBQualifiedName (_csta.NS_URI, "setButtonInformationResponse")
   };
 /** <OL>
  *    <LI>Decode/encode complex type

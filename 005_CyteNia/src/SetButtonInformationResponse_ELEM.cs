@@ -1,7 +1,6 @@
 using com.garlabex.xbinder.runtime;
 using System;
 using System.Xml;
-using com.garlabex.asn1.runtime;
 using System.IO;
 
 namespace CyteNia
@@ -15,13 +14,13 @@ public class SetButtonInformationResponse_ELEM : XBComplexType, XBPrintable {
 
   public SetButtonInformationResponse_ELEM() {}
   public static readonly XBQualifiedName XSD_TYPE =
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "SetButtonInformationResponse_ELEM_CLASS_Anonymous");
+    new XBQualifiedName (_accept_call.NS_URI, "SetButtonInformationResponse_ELEM_CLASS_Anonymous");
   protected bool elementEmpty;
   /// <summary>
   /// Single schema slot; decodeContent matches it by index 0.
   /// </summary>
   protected static Object[] particleInfo = new Object[] {
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")
+    new XBQualifiedName (_accept_call.NS_URI, "extensions")
   };
 /**
  * Returns the value to which the 'extensions' element

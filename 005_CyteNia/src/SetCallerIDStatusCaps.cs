@@ -1,3 +1,4 @@
+using StringIndex = CyteNia.j;
 using System;
 using System.IO;
 using System.Xml;

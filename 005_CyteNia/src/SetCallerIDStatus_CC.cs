@@ -1,7 +1,6 @@
 using com.garlabex.xbinder.runtime;
 using System;
 using System.Xml;
-using com.garlabex.asn1.runtime;
 using System.IO;
 
 namespace CyteNia
@@ -34,7 +33,7 @@ public class SetCallerIDStatus_CC : XBDocumentCodec, XBPrintable {
   public XBContext _xbContext = new XBContext();
   protected bool elementEmpty;
   protected static Object[] particleInfo = new Object[] {
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "setCallerIDStatus")
+    new XBQualifiedName (_csta.NS_URI, "setCallerIDStatus")
   };
 /** <OL>
  *    <LI>Decode/encode complex type

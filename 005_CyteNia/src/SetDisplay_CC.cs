@@ -22,7 +22,7 @@ namespace CyteNia
     /// Index 0 is the only particle: the root element must be setDisplay in the CSTA edition-3
     /// namespace, or decoding fails.
     /// </summary>
-    protected static Object[] particleInfo = { new XBQualifiedName ("http://www.csta.com/xmledition-3","setDisplay") };
+    protected static Object[] particleInfo = { new XBQualifiedName (_csta.NS_URI,"setDisplay") };
 
     /// <summary>
     /// Throws rather than returning null when no element has been decoded or set; call

@@ -27,13 +27,13 @@ namespace CyteNia
     protected bool _set_offset;
     protected CSTACommonArguments extensions;
 
-    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.csta.com/xmledition-3","anonymousType_8");
+    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (_accept_call.NS_URI,"anonymousType_8");
 
     /// <summary>
     /// Order matches the element sequence that decodeContent expects; each index is read
     /// positionally, so reordering this array breaks decoding.
     /// </summary>
-    protected static Object[] particleInfo = { new XBQualifiedName ("http://www.csta.com/xmledition-3","device"), new XBQualifiedName ("http://www.csta.com/xmledition-3","display"), new XBQualifiedName ("http://www.csta.com/xmledition-3","physicalBaseRowNumber"), new XBQualifiedName ("http://www.csta.com/xmledition-3","physicalBaseColumnNumber"), new XBQualifiedName ("http://www.csta.com/xmledition-3","contentsOfDisplay"), new XBQualifiedName ("http://www.csta.com/xmledition-3","offset"), new XBQualifiedName ("http://www.csta.com/xmledition-3","extensions") };
+    protected static Object[] particleInfo = { new XBQualifiedName (_accept_call.NS_URI,"device"), new XBQualifiedName (_accept_call.NS_URI,"display"), new XBQualifiedName (_accept_call.NS_URI,"physicalBaseRowNumber"), new XBQualifiedName (_accept_call.NS_URI,"physicalBaseColumnNumber"), new XBQualifiedName (_accept_call.NS_URI,"contentsOfDisplay"), new XBQualifiedName (_accept_call.NS_URI,"offset"), new XBQualifiedName (_accept_call.NS_URI,"extensions") };
 
     public SetDisplay_ELEM() {
     }

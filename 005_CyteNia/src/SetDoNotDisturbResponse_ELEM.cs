@@ -3,7 +3,6 @@ namespace CyteNia
 using System;
 using System.Xml;
 using System.IO;
-using Com.Garlabex.Asn1.Runtime;
 using CyteNia;
 using com.garlabex.xbinder.runtime;
 

@@ -2,7 +2,6 @@ namespace CyteNia
 {
     using System.IO;
     using System.Xml;
-    using com.garlabex.asn1j.runtime;
     using com.garlabex.xbinder.runtime;
     /**
      * Root node class.
@@ -20,7 +19,7 @@ namespace CyteNia
         protected bool elementEmpty;
         protected SetDoNotDisturb_ELEM _setDoNotDisturb;
         protected static object[] particleInfo = new object[] {
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "setDoNotDisturb") };
+        new XBQualifiedName(_csta.NS_URI, "setDoNotDisturb") };
         /// <returns>the value of SetDoNotDisturb_ELEM element 'setDoNotDisturb'</returns>
         /// <exception cref="XBException"/>
         public SetDoNotDisturb_ELEM get_setDoNotDisturb()

@@ -3,7 +3,6 @@ namespace CyteNia
     using System;
     using System.IO;
     using System.Xml;
-    using com.garlabex.asn1j.runtime;
     using com.garlabex.xbinder.runtime;
     /**
      * Codec class, SetDoNotDisturb_ELEM.
@@ -27,7 +26,7 @@ namespace CyteNia
         /// written.
         /// </summary>
         public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(
-            "http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+            j.fl(279008748),
             "setDoNotDisturb");
 
         public SetDoNotDisturb_ELEM() { }
@@ -45,11 +44,11 @@ namespace CyteNia
         /// callOrigination, callingDeviceList, extensions.
         /// </summary>
         protected static object[] particleInfo = new object[] {
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "device"), 
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "doNotDisturbOn"), 
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "callOrigination"), 
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "callingDeviceList"), 
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions") };
+        new XBQualifiedName(_accept_call.NS_URI, "device"), 
+        new XBQualifiedName(_accept_call.NS_URI, "doNotDisturbOn"), 
+        new XBQualifiedName(_accept_call.NS_URI, "callOrigination"), 
+        new XBQualifiedName(_accept_call.NS_URI, "callingDeviceList"), 
+        new XBQualifiedName(_accept_call.NS_URI, "extensions") };
         /// <returns>the value of field 'device'.</returns>
         /// <exception cref="XBException"/>
         public DeviceID getDevice()

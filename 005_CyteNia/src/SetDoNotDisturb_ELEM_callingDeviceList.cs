@@ -5,7 +5,6 @@ namespace CyteNia
     using System.IO;
     using System.Collections;
     using System.Xml;
-    using com.garlabex.asn1j.runtime;
     using com.garlabex.xbinder.runtime;
     /**
      * Codec class, SetDoNotDisturb_ELEM_callingDeviceList.
@@ -20,7 +19,7 @@ namespace CyteNia
     public class SetDoNotDisturb_ELEM_callingDeviceList : XBComplexType, XBPrintable
     {
         public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(
-            "http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+            j.fl(279008748),
             "SetDoNotDisturb_ELEM_callingDeviceList");
         public SetDoNotDisturb_ELEM_callingDeviceList() { }
         protected bool elementEmpty;
@@ -31,7 +30,7 @@ namespace CyteNia
         /// </summary>
         protected IList<DeviceID> callingDevice;
         protected static object[] particleInfo = new object[] {
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "callingDevice") };
+        new XBQualifiedName(_csta.NS_URI, "callingDevice") };
         /// <summary>
         /// Gets the value of property 'callingDevice'.
         /// </summary>

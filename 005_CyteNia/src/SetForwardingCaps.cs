@@ -20,7 +20,7 @@ namespace CyteNia
     /// written.
     /// </summary>
     public static readonly XBQualifiedName XSD_TYPE =
-        new XBQualifiedName ("http://www.csta.org/XMLSchemas/ECMA-354/Common", "SetForwardingCapsType");
+        new XBQualifiedName (_call_detail_record.NS_URI, "SetForwardingCapsType");
 
     /// <summary>
     /// Set per decode call from the current element. It is valid only for the decodeContent that
@@ -34,23 +34,23 @@ namespace CyteNia
     /// </summary>
     protected static Object[] particleInfo = 
     {
-		new XBQualifiedName("http://www.csta.org/XMLSchemas/ECMA-354/Common", "forwardingTypeBusy"),
-		new XBQualifiedName("http://www.csta.org/XMLSchemas/ECMA-354/Common", "forwardingTypeBusyInt"),
-		new XBQualifiedName("http://www.csta.org/XMLSchemas/ECMA-354/Common", "forwardingTypeBusyExt"),
-		new XBQualifiedName("http://www.csta.org/XMLSchemas/ECMA-354/Common", "forwardingTypeDND"),
-		new XBQualifiedName("http://www.csta.org/XMLSchemas/ECMA-354/Common", "forwardingTypeDNDInt"),
-		new XBQualifiedName("http://www.csta.org/XMLSchemas/ECMA-354/Common", "forwardingTypeDNDExt"),
-		new XBQualifiedName("http://www.csta.org/XMLSchemas/ECMA-354/Common", "forwardingTypeNoAns"),
-		new XBQualifiedName("http://www.csta.org/XMLSchemas/ECMA-354/Common", "forwardingTypeNoAnsInt"),
-		new XBQualifiedName("http://www.csta.org/XMLSchemas/ECMA-354/Common", "forwardingTypeNoAnsExt"),
-		new XBQualifiedName("http://www.csta.org/XMLSchemas/ECMA-354/Common", "forwardingTypeImmediate"),
-		new XBQualifiedName("http://www.csta.org/XMLSchemas/ECMA-354/Common", "forwardingTypeImmInt"),
-		new XBQualifiedName("http://www.csta.org/XMLSchemas/ECMA-354/Common", "forwardingTypeImmExt"),
-		new XBQualifiedName("http://www.csta.org/XMLSchemas/ECMA-354/Common", "forwardDN"),
-		new XBQualifiedName("http://www.csta.org/XMLSchemas/ECMA-354/Common", "ringCount"),
-		new XBQualifiedName("http://www.csta.org/XMLSchemas/ECMA-354/Common", "privateData"),
-		new XBQualifiedName("http://www.csta.org/XMLSchemas/ECMA-354/Common", "privateDataInAck"),
-		new XBQualifiedName("http://www.csta.org/XMLSchemas/ECMA-354/Common", "ackModelMultiStep")
+		new XBQualifiedName(_call_detail_record.NS_URI, "forwardingTypeBusy"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "forwardingTypeBusyInt"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "forwardingTypeBusyExt"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "forwardingTypeDND"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "forwardingTypeDNDInt"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "forwardingTypeDNDExt"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "forwardingTypeNoAns"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "forwardingTypeNoAnsInt"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "forwardingTypeNoAnsExt"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "forwardingTypeImmediate"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "forwardingTypeImmInt"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "forwardingTypeImmExt"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "forwardDN"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "ringCount"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "privateData"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "ackModelMultiStep")
 	};
 
     //

@@ -13,7 +13,7 @@ namespace CyteNia {
         // private data member declarations
         //**********************************************************
         protected bool elementEmpty = false;
-			public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_csta.NS_URI, "setForwardingResponse");
+			public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "setForwardingResponse");
 		protected CSTACommonArguments extensions;
 
         //**********************************************************
@@ -27,7 +27,7 @@ namespace CyteNia {
         //**********************************************************
         // component access methods
         //**********************************************************
-	protected static System.Object[] particleInfo = { new XBQualifiedName(_csta.NS_URI, "extensions") };
+	protected static System.Object[] particleInfo = { new XBQualifiedName(_accept_call.NS_URI, "extensions") };
 
         public CSTACommonArguments getExtensions()
         {

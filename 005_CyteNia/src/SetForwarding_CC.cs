@@ -1,9 +1,7 @@
 using System;
 using System.IO;
 using System.Xml;
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1j.runtime;
 namespace CyteNia {
 /// <summary>
 /// Document-level wrapper that holds the single setForwarding root element and reads or writes it
@@ -29,7 +27,7 @@ public class SetForwarding_CC : XBDocumentCodec, XBPrintable {
    /// it.
    /// </summary>
    protected static Object[] particleInfo = {
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "setForwarding")
+      new XBQualifiedName (_csta.NS_URI, "setForwarding")
    };
    #endregion // SetForwarding_ELEM setForwarding
 

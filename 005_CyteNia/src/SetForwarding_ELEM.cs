@@ -1,9 +1,7 @@
 using System;
 using System.IO;
 using System.Xml;
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1j.runtime;
 namespace CyteNia {
 /// <summary>
 /// Content of setForwarding, in this fixed order: device, forwardingType, activateForward,
@@ -12,14 +10,14 @@ namespace CyteNia {
 public class SetForwarding_ELEM : XBComplexType, XBPrintable {
    #region XSD Type Stuff
    /** {http://www.ecma-international.org/standards/ecma-323/csta/ed3}setForwarding */
-   public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "setForwarding");
+   public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (_accept_call.NS_URI, "setForwarding");
 
    /// <summary>
    /// The order of these names has to match the order of the checks in decodeContent, which looks
    /// them up by index 0 to 5.
    /// </summary>
    protected static Object[] particleInfo = {
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "device"), new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "forwardingType"), new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "activateForward"), new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "forwardDN"), new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ringCount"), new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")
+      new XBQualifiedName (_accept_call.NS_URI, "device"), new XBQualifiedName (_accept_call.NS_URI, "forwardingType"), new XBQualifiedName (_accept_call.NS_URI, "activateForward"), new XBQualifiedName (_accept_call.NS_URI, "forwardDN"), new XBQualifiedName (_accept_call.NS_URI, "ringCount"), new XBQualifiedName (_accept_call.NS_URI, "extensions")
    };
    #endregion // XSD Type Stuff
 

@@ -1,3 +1,4 @@
+using _setHookSwitchStatusCaps = CyteNia.j;
 namespace CyteNia {
 	using System;
 	using System.IO;
@@ -11,15 +12,15 @@ namespace CyteNia {
 	public class SetHookSwitchStatusCaps : XBComplexType, XBPrintable {
 
 		public static readonly XBQualifiedName XSD_TYPE =
-			new XBQualifiedName (_csta.NS_URI, _setHookSwitchStatusCaps.XSD_TYPE);
+			new XBQualifiedName (_call_detail_record.NS_URI, _setHookSwitchStatusCaps.XSD_TYPE);
 
 		/// <summary>
 		/// Order matters: index 0 is privateData and index 1 is ackModelMultiStep, and
 		/// decodeContent reads the children in exactly this order.
 		/// </summary>
 		protected static new Object[] particleInfo = {
-			new XBQualifiedName (_csta.NS_URI, "privateData"),
-			new XBQualifiedName (_csta.NS_URI, "ackModelMultiStep")
+			new XBQualifiedName (_call_detail_record.NS_URI, "privateData"),
+			new XBQualifiedName (_call_detail_record.NS_URI, "ackModelMultiStep")
 		};
 
 		protected bool          elementEmpty;

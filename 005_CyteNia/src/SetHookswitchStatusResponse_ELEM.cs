@@ -1,3 +1,4 @@
+using _setHookswitchStatusResponse = CyteNia.j;
 namespace CyteNia {
 	using System;
 	using System.IO;
@@ -11,10 +12,10 @@ namespace CyteNia {
 	public class SetHookswitchStatusResponse_ELEM : XBComplexType, XBPrintable {
 
 		public static readonly XBQualifiedName XSD_TYPE =
-			new XBQualifiedName (_csta.NS_URI, _setHookswitchStatusResponse.XSD_TYPE);
+			new XBQualifiedName (_accept_call.NS_URI, _setHookswitchStatusResponse.XSD_TYPE);
 
 		protected static new Object[] particleInfo = {
-			new XBQualifiedName (_csta.NS_URI, "extensions")
+			new XBQualifiedName (_accept_call.NS_URI, "extensions")
 		};
 
 		protected bool elementEmpty;

@@ -13,7 +13,7 @@ namespace CyteNia {
         // private data member declarations
         //**********************************************************
         protected bool elementEmpty = false;
-			public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_csta.NS_URI, "setHookswitchStatus");
+			public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "setHookswitchStatus");
 		protected DeviceID device;
 		protected String hookswitch;
 		/// <summary>
@@ -33,7 +33,7 @@ namespace CyteNia {
         //**********************************************************
         // component access methods
         //**********************************************************
-	protected static System.Object[] particleInfo = { new XBQualifiedName(_csta.NS_URI, "device"),new XBQualifiedName(_csta.NS_URI, "hookswitch"),new XBQualifiedName(_csta.NS_URI, "hookswitchOnhook"),new XBQualifiedName(_csta.NS_URI, "extensions") };
+	protected static System.Object[] particleInfo = { new XBQualifiedName(_accept_call.NS_URI, "device"),new XBQualifiedName(_accept_call.NS_URI, "hookswitch"),new XBQualifiedName(_accept_call.NS_URI, "hookswitchOnhook"),new XBQualifiedName(_accept_call.NS_URI, "extensions") };
 
         public DeviceID getDevice()
         {

@@ -1,7 +1,6 @@
 namespace CyteNia
 {
 	using com.garlabex.xbinder.runtime;
-	using com.garlabex.asn1.runtime;
 	using System.IO;
   
 public partial class SetLampModeCaps : com.garlabex.xbinder.runtime.XBComplexType,

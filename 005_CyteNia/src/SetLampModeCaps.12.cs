@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 
 #pragma warning disable 219

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 
 #pragma warning disable 219
@@ -20,10 +19,10 @@ namespace CyteNia {
         public SetLampModeResponse_ELEM() {
         }
         
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed2", "anonymous_complexType_1");
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "anonymous_complexType_1");
         
         protected static System.Object[] particleInfo = {
-                                                            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed2", "extensions")};
+                                                            new XBQualifiedName(_accept_call.NS_URI, "extensions")};
         
         /// <summary>
         /// Throws when extensions is absent; use isSetExtensions to test first.

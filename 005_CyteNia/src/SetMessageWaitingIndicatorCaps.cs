@@ -1,6 +1,5 @@
 using System;
 using System.Xml;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace CyteNia{
@@ -37,25 +36,25 @@ public class SetMessageWaitingIndicatorCaps : XBComplexType, XBPrintable {
       // schema type definition
       public static readonly XBQualifiedName XSD_TYPE=
         new XBQualifiedName(
-          "http://www.csta.net/csta/v5.2.0",
+          _call_detail_record.NS_URI,
           "setMessageWaitingIndicatorCapsClass"
         );
       // particle info values
       protected static Object[] particleInfo= {
         new XBQualifiedName(
-          "http://www.csta.net/csta/v5.2.0",
+          _call_detail_record.NS_URI,
           "deviceForMsg"
         ),
         new XBQualifiedName(
-          "http://www.csta.net/csta/v5.2.0",
+          _call_detail_record.NS_URI,
           "privateData"
         ),
         new XBQualifiedName(
-          "http://www.csta.net/csta/v5.2.0",
+          _call_detail_record.NS_URI,
           "privateDataInAck"
         ),
         new XBQualifiedName(
-          "http://www.csta.net/csta/v5.2.0",
+          _call_detail_record.NS_URI,
           "ackModelMultiStep"
         )
       };

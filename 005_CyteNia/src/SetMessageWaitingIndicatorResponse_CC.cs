@@ -1,6 +1,5 @@
 using System;
 using System.Xml;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
 
 
@@ -28,7 +27,7 @@ public class SetMessageWaitingIndicatorResponse_CC : XBDocumentCodec, XBPrintabl
       // particle info values
       protected static Object[] particleInfo= {
         new XBQualifiedName(
-          "http://www.csta.net/csta/v5.2.0",
+          _csta.NS_URI,
           "setMessageWaitingIndicatorResponse"
         )
       };

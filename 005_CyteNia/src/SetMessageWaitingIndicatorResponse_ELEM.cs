@@ -1,6 +1,5 @@
 using System;
 using System.Xml;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace CyteNia{
@@ -26,13 +25,13 @@ public class SetMessageWaitingIndicatorResponse_ELEM : XBComplexType, XBPrintabl
       // schema type definition
       public static readonly XBQualifiedName XSD_TYPE=
         new XBQualifiedName(
-          "http://www.csta.net/csta/v5.2.0",
+          _accept_call.NS_URI,
           "setMessageWaitingIndicatorResponse"
         );
       // particle info values
       protected static Object[] particleInfo= {
         new XBQualifiedName(
-          "http://www.csta.net/csta/v5.2.0",
+          _accept_call.NS_URI,
           "extensions"
         )
       };

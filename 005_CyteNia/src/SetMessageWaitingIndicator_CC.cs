@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 
 #pragma warning disable 219
@@ -25,7 +24,7 @@ namespace CyteNia {
         /// The qualified name the root element must match during decode.
         /// </summary>
         protected static System.Object[] particleInfo = {
-                                                            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed2", "setMessageWaitingIndicator")};
+                                                            new XBQualifiedName(_csta.NS_URI, "setMessageWaitingIndicator")};
         
         /// <summary>
         /// Throws when the element is absent; test with isSet_setMessageWaitingIndicator first.

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 
 #pragma warning disable 219
@@ -26,17 +25,17 @@ namespace CyteNia {
         public SetMessageWaitingIndicator_ELEM() {
         } 
         
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed2", "anonymous_complexType_2");
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "anonymous_complexType_2");
         
         /// <summary>
         /// Index order matches the required child order: 0 device, 1 messageWaitingOn, 2
         /// deviceForMessage, 3 extensions.
         /// </summary>
         protected static System.Object[] particleInfo = {
-                                                            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed2", "device"),
-                                                            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed2", "messageWaitingOn"),
-                                                            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed2", "deviceForMessage"),
-                                                            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed2", "extensions")};
+                                                            new XBQualifiedName(_accept_call.NS_URI, "device"),
+                                                            new XBQualifiedName(_accept_call.NS_URI, "messageWaitingOn"),
+                                                            new XBQualifiedName(_accept_call.NS_URI, "deviceForMessage"),
+                                                            new XBQualifiedName(_accept_call.NS_URI, "extensions")};
         
         public DeviceID getDevice() {
             if (device == null)

@@ -1,4 +1,3 @@
-using Com.Garlabex.Csta;
 using System;
 using System.IO;
 using System.Xml;
@@ -13,17 +12,17 @@ namespace CyteNia {
         /// Compared in encode against the declared element type to decide whether xsi:type is
         /// written.
         /// </summary>
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "SetMicrophoneGainCaps");
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (j.fl(279008748), "SetMicrophoneGainCaps");
 
         //
         // Protected constants
         //
         protected static Object[] particleInfo =
-        { new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "microphoneGainAbs"),
-          new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "microphoneGainInc"),
-          new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateData"),
-          new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateDataInAck"),
-          new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ackModelMultiStep") };
+        { new XBQualifiedName (j.fl(279008748), "microphoneGainAbs"),
+          new XBQualifiedName (j.fl(279008748), "microphoneGainInc"),
+          new XBQualifiedName (j.fl(279008748), "privateData"),
+          new XBQualifiedName (j.fl(279008748), "privateDataInAck"),
+          new XBQualifiedName (j.fl(279008748), "ackModelMultiStep") };
 
         //
         // Global variables

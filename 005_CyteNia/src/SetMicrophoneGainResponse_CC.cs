@@ -1,4 +1,3 @@
-using Com.Garlabex.Csta;
 using System;
 using System.IO;
 using System.Xml;
@@ -70,7 +69,7 @@ namespace CyteNia {
         } //encodeDocument
 
         protected static Object[] particleInfo =
-        { new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "SetMicrophoneGainResponse") };
+        { new XBQualifiedName (j.fl(279008748), "SetMicrophoneGainResponse") };
 
         virtual public void decode (XmlTextReader reader, XBContext xbContext) {
             // Schema locations from a previous document are dropped so they do not leak into this

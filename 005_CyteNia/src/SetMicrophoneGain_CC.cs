@@ -1,6 +1,5 @@
 using System;
 using System.Xml;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
 
 
@@ -24,7 +23,7 @@ public class SetMicrophoneGain_CC : XBDocumentCodec, XBPrintable {
       // particle info values
       protected static Object[] particleInfo= {
         new XBQualifiedName(
-          "http://www.csta.net/csta/v5.2.0",
+          _csta.NS_URI,
           "setMicrophoneGain"
         )
       };

@@ -1,4 +1,3 @@
-using Com.Garlabex.Csta;
 using System;
 using System.IO;
 using System.Xml;
@@ -13,16 +12,16 @@ namespace CyteNia {
         /// The type name recorded here is the one compared in encode to decide whether an xsi:type
         /// attribute is written.
         /// </summary>
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "SetMicrophoneGainResponse");
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (j.fl(279008748), "SetMicrophoneGainResponse");
 
         //
         // Protected constants
         //
         protected static Object[] particleInfo =
-        { new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "device"),
-          new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "auditoryApparatus"),
-          new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "microphoneGain"),
-          new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions") };
+        { new XBQualifiedName (j.fl(279008748), "device"),
+          new XBQualifiedName (j.fl(279008748), "auditoryApparatus"),
+          new XBQualifiedName (j.fl(279008748), "microphoneGain"),
+          new XBQualifiedName (j.fl(279008748), "extensions") };
 
         //
         // Global variables

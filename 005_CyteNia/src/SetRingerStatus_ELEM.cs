@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Xml;
 using System.Xml.Serialization;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
 
 
@@ -34,7 +33,7 @@ namespace CyteNia
 
 
         public static readonly XBQualifiedName XSD_TYPE = 
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+            new XBQualifiedName(_accept_call.NS_URI,
                "setRingerStatus");
 
 
@@ -44,12 +43,12 @@ namespace CyteNia
         /// </summary>
         protected static new object[] particleInfo =
         {
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "device"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ringer"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ringMode"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ringPattern"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ringVolume"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")
+        new XBQualifiedName(_accept_call.NS_URI, "device"),
+        new XBQualifiedName(_accept_call.NS_URI, "ringer"),
+        new XBQualifiedName(_accept_call.NS_URI, "ringMode"),
+        new XBQualifiedName(_accept_call.NS_URI, "ringPattern"),
+        new XBQualifiedName(_accept_call.NS_URI, "ringVolume"),
+        new XBQualifiedName(_accept_call.NS_URI, "extensions")
         };
 
         //

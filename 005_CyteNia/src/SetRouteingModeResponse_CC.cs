@@ -24,7 +24,7 @@ namespace CyteNia
         protected bool elementEmpty;
 
         protected static Object [] particleInfo = 
-            new Object [] {new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "setRouteingModeResponse")};
+            new Object [] {new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "setRouteingModeResponse")};
 
         protected SetRouteingModeResponse_ELEM _setRouteingModeResponse;
 

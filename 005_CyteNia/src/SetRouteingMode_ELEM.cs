@@ -14,14 +14,14 @@ namespace CyteNia
         public SetRouteingMode_ELEM ()
         {
         }
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ( "http://www.ecma-international.org/standards/ecma-323/csta/ed3", "SetRouteingMode.ELEM");
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ( _accept_call.NS_URI, "SetRouteingMode.ELEM");
         protected bool elementEmpty;
 
         //Child elements
         protected static Object [] particleInfo = 
-            new Object [] {new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "device"),
-              new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "routeingMode"),
-              new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")};
+            new Object [] {new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "device"),
+              new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "routeingMode"),
+              new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "extensions")};
 
         //Element
         protected DeviceID device;

@@ -23,7 +23,7 @@ namespace CyteNia
 		// Class Member Variables
 		//
 		public static readonly XBQualifiedName XSD_TYPE =
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "setSpeakerMuteCapsType");
+			new XBQualifiedName(_call_detail_record.NS_URI, "setSpeakerMuteCapsType");
 
 		/// <summary>
 		/// Set by decode() before the attribute loop moves the reader. decodeContent then reads it
@@ -36,9 +36,9 @@ namespace CyteNia
 		//
 		protected static Object[] particleInfo =
 		{
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateData"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateDataInAck"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ackModelMultiStep")
+			new XBQualifiedName(_call_detail_record.NS_URI, "privateData"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "ackModelMultiStep")
 		};
 
 		//

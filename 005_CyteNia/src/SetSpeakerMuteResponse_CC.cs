@@ -28,7 +28,7 @@ namespace CyteNia
 		//
 		protected static Object[] particleInfo =
 		{
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "setSpeakerMuteResponse")
+			new XBQualifiedName(_csta.NS_URI, "setSpeakerMuteResponse")
 		};
 
 		//

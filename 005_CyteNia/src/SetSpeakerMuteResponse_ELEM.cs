@@ -22,7 +22,7 @@ namespace CyteNia
 		// Class Member Variables
 		//
 		public static readonly XBQualifiedName XSD_TYPE =
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "setSpeakerMuteResponseType");
+			new XBQualifiedName(_accept_call.NS_URI, "setSpeakerMuteResponseType");
 
 		/// <summary>
 		/// Set in decode() before the attribute loop, so that decodeContent can tell a self-closing
@@ -35,7 +35,7 @@ namespace CyteNia
 		//
 		protected static Object[] particleInfo =
 		{
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")
+			new XBQualifiedName(_accept_call.NS_URI, "extensions")
 		};
 
 		//

@@ -31,19 +31,19 @@ public class SetSpeakerVolumeCaps : XBComplexType, XBPrintable {
    protected bool _set_notSettableWhileActive;
    public SetSpeakerVolumeCaps() {
    }
-   public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/Ed.3", "capabilitiesSetSpeakerVolume");
+   public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (_call_detail_record.NS_URI, "capabilitiesSetSpeakerVolume");
    /// <summary>
    /// The order of these names must match the order of the decode steps in decodeContent, which
    /// index this array by position 0 to 6. The index-to-field pairing here must stay unchanged.
    /// </summary>
    protected static Object[] particleInfo = new Object[]{
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/Ed.3", "speakerVolumeAbs"),
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/Ed.3", "speakerVolumeInc"),
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/Ed.3", "privateData"),
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/Ed.3", "privateDataInAck"),
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/Ed.3", "ackModelMultiStep"),
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/Ed.3", "resettedAfterCall"),
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/Ed.3", "notSettableWhileActive"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "speakerVolumeAbs"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "speakerVolumeInc"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "privateData"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "privateDataInAck"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "ackModelMultiStep"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "resettedAfterCall"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "notSettableWhileActive"),
    };
    /// <summary>
    /// Throws instead of returning false when the element is absent, so an absent flag is never

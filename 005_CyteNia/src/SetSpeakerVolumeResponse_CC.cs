@@ -16,7 +16,7 @@ public class SetSpeakerVolumeResponse_CC : XBDocumentCodec, XBPrintable {
    public SetSpeakerVolumeResponse_CC() {
    }
    protected static Object[] particleInfo = new Object[]{
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/Ed.3", "SetSpeakerVolumeResponse"),
+      new XBQualifiedName (_csta.NS_URI, "SetSpeakerVolumeResponse"),
    };
    public SetSpeakerVolumeResponse_ELEM get_setSpeakerVolumeResponse ()
    {

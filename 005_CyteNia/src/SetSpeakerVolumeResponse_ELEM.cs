@@ -13,9 +13,9 @@ public class SetSpeakerVolumeResponse_ELEM : XBComplexType, XBPrintable {
    protected CSTACommonArguments extensions;
    public SetSpeakerVolumeResponse_ELEM() {
    }
-   public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/Ed.3", "SetSpeakerVolumeResponse");
+   public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (_accept_call.NS_URI, "SetSpeakerVolumeResponse");
    protected static Object[] particleInfo = new Object[]{
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/Ed.3", "extensions"),
+      new XBQualifiedName (_accept_call.NS_URI, "extensions"),
    };
    public CSTACommonArguments getExtensions ()
    {

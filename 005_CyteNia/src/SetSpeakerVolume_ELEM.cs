@@ -26,12 +26,12 @@ public class SetSpeakerVolume_ELEM : XBComplexType, XBPrintable
     {
     }
 
-    public static new readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "SetSpeakerVolume_ELEM");
+    public static new readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "SetSpeakerVolume_ELEM");
     protected static Object[] particleInfo = {
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "device"),
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "auditoryApparatus"),
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "speakerVolume"),
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions"),
+		new XBQualifiedName(_accept_call.NS_URI, "device"),
+		new XBQualifiedName(_accept_call.NS_URI, "auditoryApparatus"),
+		new XBQualifiedName(_accept_call.NS_URI, "speakerVolume"),
+		new XBQualifiedName(_accept_call.NS_URI, "extensions"),
     };
 
 

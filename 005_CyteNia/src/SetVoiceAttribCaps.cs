@@ -71,7 +71,7 @@ namespace CyteNia
         }
 
         public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName
-          ("http://www.csta.org/schema/xmled/3/types",
+          (_call_detail_record.NS_URI,
            "SetVoiceAttribCaps");
         
         /// <summary>
@@ -81,51 +81,51 @@ namespace CyteNia
         /// </summary>
         protected static object[] particleInfo = new object[] {
               new XBQualifiedName
-              ("http://www.csta.org/schema/xmled/3/types", "message"),
+              (_call_detail_record.NS_URI, "message"),
               new XBQualifiedName
-              ("http://www.csta.org/schema/xmled/3/types", "resource"),
+              (_call_detail_record.NS_URI, "resource"),
               new XBQualifiedName
-              ("http://www.csta.org/schema/xmled/3/types", "currentSpeed"),
+              (_call_detail_record.NS_URI, "currentSpeed"),
               new XBQualifiedName
-              ("http://www.csta.org/schema/xmled/3/types", "currentVolumeAbs"),
+              (_call_detail_record.NS_URI, "currentVolumeAbs"),
               new XBQualifiedName
-              ("http://www.csta.org/schema/xmled/3/types",
+              (_call_detail_record.NS_URI,
                "currentVolumeInc"),
               new XBQualifiedName
-              ("http://www.csta.org/schema/xmled/3/types", "currentGain"),
+              (_call_detail_record.NS_URI, "currentGain"),
               new XBQualifiedName
-              ("http://www.csta.org/schema/xmled/3/types", "grammars"),
+              (_call_detail_record.NS_URI, "grammars"),
               new XBQualifiedName
-              ("http://www.csta.org/schema/xmled/3/types", "language"),
+              (_call_detail_record.NS_URI, "language"),
               new XBQualifiedName
-              ("http://www.csta.org/schema/xmled/3/types", "mode"),
+              (_call_detail_record.NS_URI, "mode"),
               new XBQualifiedName
-              ("http://www.csta.org/schema/xmled/3/types", "retainAudio"),
+              (_call_detail_record.NS_URI, "retainAudio"),
               new XBQualifiedName
-              ("http://www.csta.org/schema/xmled/3/types", "silenceTimeout"),
+              (_call_detail_record.NS_URI, "silenceTimeout"),
               new XBQualifiedName
-              ("http://www.csta.org/schema/xmled/3/types", "maxTimeout"),
+              (_call_detail_record.NS_URI, "maxTimeout"),
               new XBQualifiedName
-              ("http://www.csta.org/schema/xmled/3/types", "babbleTimeout"),
+              (_call_detail_record.NS_URI, "babbleTimeout"),
               new XBQualifiedName
-              ("http://www.csta.org/schema/xmled/3/types", "endSilence"),
+              (_call_detail_record.NS_URI, "endSilence"),
               new XBQualifiedName
-              ("http://www.csta.org/schema/xmled/3/types",
+              (_call_detail_record.NS_URI,
                "rejectionThreshold"),
               new XBQualifiedName
-              ("http://www.csta.org/schema/xmled/3/types",
+              (_call_detail_record.NS_URI,
                "autoInterruptable"),
               new XBQualifiedName
-              ("http://www.csta.org/schema/xmled/3/types", "innerXML"),
+              (_call_detail_record.NS_URI, "innerXML"),
               new XBQualifiedName
-              ("http://www.csta.org/schema/xmled/3/types",
+              (_call_detail_record.NS_URI,
                "interdigitTimeout"),
               new XBQualifiedName
-              ("http://www.csta.org/schema/xmled/3/types", "preflush"),
+              (_call_detail_record.NS_URI, "preflush"),
               new XBQualifiedName
-              ("http://www.csta.org/schema/xmled/3/types", "privateData"),
+              (_call_detail_record.NS_URI, "privateData"),
               new XBQualifiedName
-              ("http://www.csta.org/schema/xmled/3/types",
+              (_call_detail_record.NS_URI,
                "privateDataInAck")
 			};
 

@@ -1,3 +1,4 @@
+using Literals = CyteNia.j;
 namespace CyteNia {
 
 using CyteNia;

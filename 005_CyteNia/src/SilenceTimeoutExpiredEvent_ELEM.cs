@@ -1,6 +1,5 @@
 namespace CyteNia
 {
-	using j = global::com.garlabex.log.LogConstant;
 
 	using System;
 	using System.IO;

@@ -20,16 +20,16 @@ public class SingleStepConferenceCallResponse_ELEM : XBComplexType, XBPrintable 
     }
 
     public static readonly XBQualifiedName XSD_TYPE =
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "SingleStepConferenceCallResponseType");
+        new XBQualifiedName(_accept_call.NS_URI, "SingleStepConferenceCallResponseType");
 
     /// <summary>
     /// Indexes 0, 1 and 2 must follow the schema sequence, because decodeContent reads
     /// particleInfo[0], [1] and [2] in that order.
     /// </summary>
     protected static object[] particleInfo = {
-        new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "conferencedCall"),
-        new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "conferencedCallInfo"),
-        new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")
+        new XBQualifiedName (_accept_call.NS_URI, "conferencedCall"),
+        new XBQualifiedName (_accept_call.NS_URI, "conferencedCallInfo"),
+        new XBQualifiedName (_accept_call.NS_URI, "extensions")
     };
 
     /// <summary>

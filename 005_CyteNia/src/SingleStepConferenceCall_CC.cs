@@ -1,6 +1,5 @@
 namespace CyteNia
 {
-    using j = global::com.garlabex.log.LogConstant;
 
     using System;
 	using System.IO;
@@ -28,7 +27,7 @@ namespace CyteNia
 		protected CyteNia.SingleStepConferenceCall_ELEM singleStepConferenceCall;
 
 
-		protected static System.Object[] particleInfo = new System.Object[] { new XBQualifiedName(j.fl(279008748), j.fl(279175429)) };
+		protected static System.Object[] particleInfo = new System.Object[] { new XBQualifiedName(CyteNia._csta.NS_URI, j.fl(279175429)) };
 
 		public CyteNia.SingleStepConferenceCall_ELEM getSingleStepConferenceCall()
 		{

@@ -1,3 +1,4 @@
+using _XBNames = CyteNia.j;
 namespace CyteNia
 {
     using System;
@@ -28,7 +29,7 @@ namespace CyteNia
         /// </summary>
         protected static Object[] particleInfo =
             {
-                new XBQualifiedName(_XBNames.NS_URI_8, _XBNames.string_32)
+                new XBQualifiedName(_csta.NS_URI, _XBNames.string_32)
             };
 
         /// <summary>

@@ -1,3 +1,4 @@
+using _XBNames = CyteNia.j;
 namespace CyteNia
 {
     using System;
@@ -29,7 +30,7 @@ namespace CyteNia
         /// </summary>
         protected static Object[] particleInfo =
             {
-                new XBQualifiedName(_XBNames.NS_URI_8, _XBNames.string_4)
+                new XBQualifiedName(_accept_call.NS_URI, _XBNames.string_4)
             };
 
         /// <summary>
@@ -235,7 +236,7 @@ namespace CyteNia
         }
 
         public static readonly XBQualifiedName XSD_TYPE =
-            new XBQualifiedName(_XBNames.NS_URI_8, _XBNames.string_3);
+            new XBQualifiedName(_accept_call.NS_URI, _XBNames.string_3);
 
         /// <summary>
         /// The order of these names is the order of the sequence: index 0 ActiveCall, 1
@@ -245,16 +246,16 @@ namespace CyteNia
         /// </summary>
         protected static Object[] particleInfo =
             {
-                new XBQualifiedName(_XBNames.NS_URI_8, _XBNames.string_5),
-                new XBQualifiedName(_XBNames.NS_URI_8, _XBNames.string_6),
-                new XBQualifiedName(_XBNames.NS_URI_8, _XBNames.string_7),
-                new XBQualifiedName(_XBNames.NS_URI_8, _XBNames.string_8),
-                new XBQualifiedName(_XBNames.NS_URI_8, _XBNames.string_9),
-                new XBQualifiedName(_XBNames.NS_URI_8, _XBNames.string_10),
-                new XBQualifiedName(_XBNames.NS_URI_8, _XBNames.string_11),
-                new XBQualifiedName(_XBNames.NS_URI_8, _XBNames.string_12),
-                new XBQualifiedName(_XBNames.NS_URI_8, _XBNames.string_13),
-                new XBQualifiedName(_XBNames.NS_URI_8, _XBNames.string_24)
+                new XBQualifiedName(_accept_call.NS_URI, _XBNames.string_5),
+                new XBQualifiedName(_accept_call.NS_URI, _XBNames.string_6),
+                new XBQualifiedName(_accept_call.NS_URI, _XBNames.string_7),
+                new XBQualifiedName(_accept_call.NS_URI, _XBNames.string_8),
+                new XBQualifiedName(_accept_call.NS_URI, _XBNames.string_9),
+                new XBQualifiedName(_accept_call.NS_URI, _XBNames.string_10),
+                new XBQualifiedName(_accept_call.NS_URI, _XBNames.string_11),
+                new XBQualifiedName(_accept_call.NS_URI, _XBNames.string_12),
+                new XBQualifiedName(_accept_call.NS_URI, _XBNames.string_13),
+                new XBQualifiedName(_accept_call.NS_URI, _XBNames.string_24)
             };
 
         /// <summary>

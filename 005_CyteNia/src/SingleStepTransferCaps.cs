@@ -19,29 +19,29 @@ public class SingleStepTransferCaps : XBComplexType, XBPrintable
     /// there are no child elements to look for.
     /// </summary>
     protected bool elementEmpty;
-    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.csta.xml.org/protocol/3","SingleStepTransferCaps");
+    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI,"SingleStepTransferCaps");
     /// <summary>
     /// Index order here is the element order decodeContent expects: block N matches
     /// particleInfo[N], so reordering or inserting an entry means changing the matching decode
     /// block too.
     /// </summary>
     protected static Object[] particleInfo = {
-     new XBQualifiedName("http://www.csta.xml.org/protocol/3","accountCode"),
-     new XBQualifiedName("http://www.csta.xml.org/protocol/3","authCode"),
-     new XBQualifiedName("http://www.csta.xml.org/protocol/3","correlatorData"),
-     new XBQualifiedName("http://www.csta.xml.org/protocol/3","userData"),
-     new XBQualifiedName("http://www.csta.xml.org/protocol/3","subjectOfCall"),
-     new XBQualifiedName("http://www.csta.xml.org/protocol/3","languagePreferences"),
-     new XBQualifiedName("http://www.csta.xml.org/protocol/3","reason"),
-     new XBQualifiedName("http://www.csta.xml.org/protocol/3","privateData"),
-     new XBQualifiedName("http://www.csta.xml.org/protocol/3","connectionParameterInAck"),
-     new XBQualifiedName("http://www.csta.xml.org/protocol/3","endpointDeviceID"),
-     new XBQualifiedName("http://www.csta.xml.org/protocol/3","resultionConnectionInformation"),
-     new XBQualifiedName("http://www.csta.xml.org/protocol/3","transferredCollInfoInAck"),
-     new XBQualifiedName("http://www.csta.xml.org/protocol/3","privateDataInAck"),
-     new XBQualifiedName("http://www.csta.xml.org/protocol/3","deviceIDOnly"),
-     new XBQualifiedName("http://www.csta.xml.org/protocol/3","multipleDevices"),
-     new XBQualifiedName("http://www.csta.xml.org/protocol/3","ackModelMultiStep")
+     new XBQualifiedName(_call_detail_record.NS_URI,"accountCode"),
+     new XBQualifiedName(_call_detail_record.NS_URI,"authCode"),
+     new XBQualifiedName(_call_detail_record.NS_URI,"correlatorData"),
+     new XBQualifiedName(_call_detail_record.NS_URI,"userData"),
+     new XBQualifiedName(_call_detail_record.NS_URI,"subjectOfCall"),
+     new XBQualifiedName(_call_detail_record.NS_URI,"languagePreferences"),
+     new XBQualifiedName(_call_detail_record.NS_URI,"reason"),
+     new XBQualifiedName(_call_detail_record.NS_URI,"privateData"),
+     new XBQualifiedName(_call_detail_record.NS_URI,"connectionParameterInAck"),
+     new XBQualifiedName(_call_detail_record.NS_URI,"endpointDeviceID"),
+     new XBQualifiedName(_call_detail_record.NS_URI,"resultionConnectionInformation"),
+     new XBQualifiedName(_call_detail_record.NS_URI,"transferredCollInfoInAck"),
+     new XBQualifiedName(_call_detail_record.NS_URI,"privateDataInAck"),
+     new XBQualifiedName(_call_detail_record.NS_URI,"deviceIDOnly"),
+     new XBQualifiedName(_call_detail_record.NS_URI,"multipleDevices"),
+     new XBQualifiedName(_call_detail_record.NS_URI,"ackModelMultiStep")
  };
 
  protected bool accountCode;

@@ -3,7 +3,7 @@ namespace CyteNia
 	using System;
 	using System.Xml;
 	using System.Xml.Schema;
-	using Com.Garlabex.Xbinder.Runtime;
+	using com.garlabex.xbinder.runtime;
 	using System.IO;
 
 	/******************************************************************

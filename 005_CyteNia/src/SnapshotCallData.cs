@@ -11,13 +11,13 @@ namespace CyteNia
     /// </summary>
     public class SnapshotCallData : XBComplexType, XBPrintable
     {
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.csta.example/CSTAXMLSchema-3", "SnapshotCallData");
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_agent_busy_event.NS_URI, "SnapshotCallData");
         protected bool elementEmpty;
 
         protected System.Collections.Generic.IList<SnapshotCallResponseInfo> snapshotCallResponseInfo;
 
         protected static object[] particleInfo = new object[] {
-            new XBQualifiedName("http://www.csta.example/CSTAXMLSchema-3", "snapshotCallResponseInfo")
+            new XBQualifiedName(_agent_busy_event.NS_URI, "snapshotCallResponseInfo")
 		};
 
         public SnapshotCallData() : base()

@@ -406,20 +406,20 @@ namespace CyteNia
 		/// leaves every flag as it was.
 		/// </summary>
 		protected bool elementEmpty = false;
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.calriria.com","SnapshotCallData-Caps");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI,"SnapshotCallData-Caps");
 		/// <summary>
 		/// Entry order here must match the order of the checks in decodeContent, which index this
 		/// array by position from 0 to 7.
 		/// </summary>
 		protected static System.Object[] particleInfo = new 	System.Object[]{
-			new XBQualifiedName ("http://www.calriria.com","segmentID"),
-			new XBQualifiedName ("http://www.calriria.com","local-connection-state"),
-			new XBQualifiedName ("http://www.calriria.com","media-service-information-list"),
-			new XBQualifiedName ("http://www.calriria.com","media-service-version"),
-			new XBQualifiedName ("http://www.calriria.com","media-service-instance"),
-			new XBQualifiedName ("http://www.calriria.com","media-stream-ID"),
-			new XBQualifiedName ("http://www.calriria.com","connection-information"),
-			new XBQualifiedName ("http://www.calriria.com","private-data")
+			new XBQualifiedName (_call_detail_record.NS_URI,"segmentID"),
+			new XBQualifiedName (_call_detail_record.NS_URI,"local-connection-state"),
+			new XBQualifiedName (_call_detail_record.NS_URI,"media-service-information-list"),
+			new XBQualifiedName (_call_detail_record.NS_URI,"media-service-version"),
+			new XBQualifiedName (_call_detail_record.NS_URI,"media-service-instance"),
+			new XBQualifiedName (_call_detail_record.NS_URI,"media-stream-ID"),
+			new XBQualifiedName (_call_detail_record.NS_URI,"connection-information"),
+			new XBQualifiedName (_call_detail_record.NS_URI,"private-data")
 		};
 		/// <summary>
 		/// Each value field is paired with a _set_ flag; the value is meaningful only while its

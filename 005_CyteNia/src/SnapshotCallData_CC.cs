@@ -14,7 +14,7 @@ namespace CyteNia
         protected bool elementEmpty;
         protected SnapshotCallData_ELEM snapshotCallData;
         protected static object[] particleInfo = new object[] {
-            new XBQualifiedName("http://www.csta.example/CSTAXMLSchema-3", "SnapshotCallData")
+            new XBQualifiedName(_csta.NS_URI, "SnapshotCallData")
 		};
 
         /// <summary>

@@ -11,7 +11,7 @@ namespace CyteNia
     /// </summary>
     public class SnapshotCallData_ELEM : XBComplexType, XBPrintable
     {
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.csta.example/CSTAXMLSchema-3", "SnapshotCallData-ELEM");
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "SnapshotCallData-ELEM");
         protected bool elementEmpty;
         protected String serviceCrossRefID;
         /// <summary>
@@ -25,11 +25,11 @@ namespace CyteNia
         protected CSTACommonArguments extensions;
 
         protected static object[] particleInfo = new object[]{
-            new XBQualifiedName("http://www.csta.example/CSTAXMLSchema-3", "serviceCrossRefID"),
-            new XBQualifiedName("http://www.csta.example/CSTAXMLSchema-3", "segmentID"),
-            new XBQualifiedName("http://www.csta.example/CSTAXMLSchema-3", "lastSegment"),
-            new XBQualifiedName("http://www.csta.example/CSTAXMLSchema-3", "snapshotData"),
-            new XBQualifiedName("http://www.csta.example/CSTAXMLSchema-3", "extensions")};
+            new XBQualifiedName(_accept_call.NS_URI, "serviceCrossRefID"),
+            new XBQualifiedName(_accept_call.NS_URI, "segmentID"),
+            new XBQualifiedName(_accept_call.NS_URI, "lastSegment"),
+            new XBQualifiedName(_accept_call.NS_URI, "snapshotData"),
+            new XBQualifiedName(_accept_call.NS_URI, "extensions")};
 
         public SnapshotCallData_ELEM() : base()
         {

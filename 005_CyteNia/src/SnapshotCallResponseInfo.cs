@@ -11,13 +11,13 @@ namespace CyteNia
    /// </summary>
    public class SnapshotCallResponseInfo : XBComplexType, XBPrintable {
 
-      public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "SnapshotCallResponseInfo");
+      public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_agent_busy_event.NS_URI, "SnapshotCallResponseInfo");
 
       /// <summary>
       /// The order here is the order the elements must appear in: subjectDeviceID, callIdentifier,
       /// localConnectionInfo, servicesPermitted, mediaServiceInfoList.
       /// </summary>
-      protected static Object[] particleInfo = {new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "subjectDeviceID"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "callIdentifier"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "localConnectionInfo"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "servicesPermitted"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "mediaServiceInfoList")};
+      protected static Object[] particleInfo = {new XBQualifiedName(_agent_busy_event.NS_URI, "subjectDeviceID"), new XBQualifiedName(_agent_busy_event.NS_URI, "callIdentifier"), new XBQualifiedName(_agent_busy_event.NS_URI, "localConnectionInfo"), new XBQualifiedName(_agent_busy_event.NS_URI, "servicesPermitted"), new XBQualifiedName(_agent_busy_event.NS_URI, "mediaServiceInfoList")};
 
       protected new bool elementEmpty;
 

@@ -73,7 +73,7 @@ namespace CyteNia
 
 		protected bool elementEmpty = false;
 		protected static System.Object[] particleInfo = new 	System.Object[]{
-			new XBQualifiedName ("http://www.calriria.com","SnapshotCallResponse")
+			new XBQualifiedName (_csta.NS_URI,"SnapshotCallResponse")
 		};
 		protected SnapshotCallResponse_ELEM snapshotCallResponse ;
 

@@ -1,3 +1,4 @@
+using static com.garlabex.xbinder.runtime.XBConstants;
 using System;
 using System.Xml;
 using System.IO;
@@ -37,12 +38,12 @@ namespace CyteNia {
     protected CSTACommonArguments extensions;
       public SnapshotCallResponse_ELEM() {
         }
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl/ed3utf8", "SnapshotCallResponse.type");
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "SnapshotCallResponse.type");
         /// <summary>
         /// Expected child names in schema order; decodeContent refers to these by index, so the
         /// entries must stay aligned with the decode steps.
         /// </summary>
-        protected static object[] particleInfo = new Object[] { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl/ed3utf8", "crossRefIDorSnapshotData"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl/ed3utf8", "mediaCallCharacteristics"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl/ed3utf8", "callCharacteristics"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl/ed3utf8", "callingDevice"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl/ed3utf8", "calledDevice"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl/ed3utf8", "associatedCallingDevice"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl/ed3utf8", "associatedCalledDevice"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl/ed3utf8", "correlatorData"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl/ed3utf8", "callLinkageData"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl/ed3utf8", "subjectOfCall"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl/ed3utf8", "messageInfo"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl/ed3utf8", "languagePreferences"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl/ed3utf8", "deviceHistory"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl/ed3utf8", "extensions") };
+        protected static object[] particleInfo = new Object[] { new XBQualifiedName(_accept_call.NS_URI, "crossRefIDorSnapshotData"), new XBQualifiedName(_accept_call.NS_URI, "mediaCallCharacteristics"), new XBQualifiedName(_accept_call.NS_URI, "callCharacteristics"), new XBQualifiedName(_accept_call.NS_URI, "callingDevice"), new XBQualifiedName(_accept_call.NS_URI, "calledDevice"), new XBQualifiedName(_accept_call.NS_URI, "associatedCallingDevice"), new XBQualifiedName(_accept_call.NS_URI, "associatedCalledDevice"), new XBQualifiedName(_accept_call.NS_URI, "correlatorData"), new XBQualifiedName(_accept_call.NS_URI, "callLinkageData"), new XBQualifiedName(_accept_call.NS_URI, "subjectOfCall"), new XBQualifiedName(_accept_call.NS_URI, "messageInfo"), new XBQualifiedName(_accept_call.NS_URI, "languagePreferences"), new XBQualifiedName(_accept_call.NS_URI, "deviceHistory"), new XBQualifiedName(_accept_call.NS_URI, "extensions") };
 
     
     /**

@@ -11,14 +11,14 @@ namespace CyteNia
    /// </summary>
    public class SnapshotCallResponse_ELEM_crossRefIDorSnapshotData : XBComplexType, XBPrintable {
 
-      public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "SnapshotCallResponse_ELEM_crossRefIDorSnapshotData");
+      public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_csta.NS_URI, "SnapshotCallResponse_ELEM_crossRefIDorSnapshotData");
 
       /// <summary>
       /// Entry 0 matches the serviceCrossRefID element and entry 1 the snapshotData element;
       /// decodeContent indexes this array by those positions, so the order must stay in step with
       /// the Choice values.
       /// </summary>
-      protected static Object[] particleInfo = {new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "serviceCrossRefID"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "snapshotData")};public enum Choice {
+      protected static Object[] particleInfo = {new XBQualifiedName(_csta.NS_URI, "serviceCrossRefID"), new XBQualifiedName(_csta.NS_URI, "snapshotData")};public enum Choice {
             None = 0, serviceCrossRefID = 1, snapshotData = 2};
 
       protected Choice _whichField;

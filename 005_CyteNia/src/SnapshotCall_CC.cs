@@ -18,7 +18,7 @@ namespace CyteNia {
         }
 
         protected static object[] particleInfo = new object[] {
-            new XBQualifiedName("CSTAPDUs", "snapshotCall"), 
+            new XBQualifiedName(_csta.NS_URI, "snapshotCall"), 
         };
 
         public SnapshotCall_ELEM getSnapshotCall () {

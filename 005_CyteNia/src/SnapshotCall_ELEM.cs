@@ -13,11 +13,11 @@ namespace CyteNia {
         public  SnapshotCall_ELEM () {
         }
 
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("CSTAPDUs", "SnapshotCallType");
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "SnapshotCallType");
 
         protected static object[] particleInfo = new object[] {
-            new XBQualifiedName("CSTAPDUs", "snapshotObject"), 
-            new XBQualifiedName("CSTAPDUs", "extensions"), 
+            new XBQualifiedName(_accept_call.NS_URI, "snapshotObject"), 
+            new XBQualifiedName(_accept_call.NS_URI, "extensions"), 
         };
 
         public ConnectionID getSnapshotObject () {

@@ -70,34 +70,34 @@ namespace CyteNia
         }
 		
 		/// <summary> Qualified name of this type.</summary>
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI,
 		                                                               "SnapshotDeviceCaps");
 
 /// <summary> Particle information for this type.</summary>
         protected static System.Object [] particleInfo = {
-			  new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+			  new XBQualifiedName(_call_detail_record.NS_URI,
 		                       "privateData"),
-			  new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+			  new XBQualifiedName(_call_detail_record.NS_URI,
 		                       "localCallStateCompoundCallState"),
-			  new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+			  new XBQualifiedName(_call_detail_record.NS_URI,
 		                       "localCallStateSimpleCallState"),
-			  new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+			  new XBQualifiedName(_call_detail_record.NS_URI,
 		                       "localCallStateUnknown"),
-			  new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+			  new XBQualifiedName(_call_detail_record.NS_URI,
 		                       "mediaServiceInfoListInAck"),
-			  new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+			  new XBQualifiedName(_call_detail_record.NS_URI,
 		                       "mediaServiceVersionInAck"),
-			  new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+			  new XBQualifiedName(_call_detail_record.NS_URI,
 		                       "mediaServiceInstanceInAck"),
-			  new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+			  new XBQualifiedName(_call_detail_record.NS_URI,
 		                       "mediaStreamID"),
-			  new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+			  new XBQualifiedName(_call_detail_record.NS_URI,
 		                       "connectionInformation"),
-			  new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+			  new XBQualifiedName(_call_detail_record.NS_URI,
 		                       "mediaCallCharacteristicsInAck"),
-			  new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+			  new XBQualifiedName(_call_detail_record.NS_URI,
 		                       "privateDataInAck"),
-			  new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+			  new XBQualifiedName(_call_detail_record.NS_URI,
 		                       "reportsWithSnapsDeviceData")
 			};
 		

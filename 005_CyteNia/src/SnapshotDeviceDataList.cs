@@ -23,11 +23,11 @@ public class SnapshotDeviceDataList : XBComplexType , XBPrintable
 	}
 
 
-	public static readonly XBQualifiedName XSD_TYPE =  new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "SnapshotDeviceDataList") ;
+	public static readonly XBQualifiedName XSD_TYPE =  new XBQualifiedName (_agent_busy_event.NS_URI, "SnapshotDeviceDataList") ;
 
 	// Table of particle info objects for each content particle. 
 	protected static Object[] particleInfo = new Object[]  {
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "snapshotDeviceResponseInfo") ,
+		new XBQualifiedName (_agent_busy_event.NS_URI, "snapshotDeviceResponseInfo") ,
 	};
 	// Field "snapshotDeviceResponseInfo"
 	protected IList<SnapshotDeviceResponseInfo> snapshotDeviceResponseInfo;

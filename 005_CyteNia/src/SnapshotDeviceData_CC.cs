@@ -23,7 +23,7 @@ public class SnapshotDeviceData_CC: XBDocumentCodec,XBPrintable
     /// entry 0 by namespace and local name.
     /// </summary>
     protected static object[]/*XBQualifiedName[]*/ particleInfo = new object[] {
-        new XBQualifiedName ("http://www.ecma-international.org/standards/Ecma-323/4", "SnapshotDeviceData")};
+        new XBQualifiedName (_csta.NS_URI, "SnapshotDeviceData")};
 
     protected SnapshotDeviceData_ELEM snapshotDeviceData;
 

@@ -13,7 +13,7 @@ namespace CyteNia
 /// </summary>
 public class SnapshotDeviceData_ELEM: XBComplexType,XBPrintable
 {
-    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/Ecma-323/4",
+    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI,
         "SnapshotDeviceData_ELEM");
 
     public SnapshotDeviceData_ELEM()
@@ -26,11 +26,11 @@ public class SnapshotDeviceData_ELEM: XBComplexType,XBPrintable
     /// last-segment flag, 3 the list and 4 the extensions.
     /// </summary>
     protected static object[]/*XBQualifiedName[]*/ particleInfo = new object[] {
-        new XBQualifiedName ("http://www.ecma-international.org/standards/Ecma-323/4", "ServiceCrossRefID"),
-        new XBQualifiedName ("http://www.ecma-international.org/standards/Ecma-323/4", "SegmentID"),
-        new XBQualifiedName ("http://www.ecma-international.org/standards/Ecma-323/4", "LastSegment"),
-        new XBQualifiedName ("http://www.ecma-international.org/standards/Ecma-323/4", "SnapshotData"),
-        new XBQualifiedName ("http://www.ecma-international.org/standards/Ecma-323/4", "Extensions")};
+        new XBQualifiedName (_accept_call.NS_URI, "ServiceCrossRefID"),
+        new XBQualifiedName (_accept_call.NS_URI, "SegmentID"),
+        new XBQualifiedName (_accept_call.NS_URI, "LastSegment"),
+        new XBQualifiedName (_accept_call.NS_URI, "SnapshotData"),
+        new XBQualifiedName (_accept_call.NS_URI, "Extensions")};
 
     protected string serviceCrossRefID;
 

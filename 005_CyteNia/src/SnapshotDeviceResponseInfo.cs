@@ -37,24 +37,24 @@ public class SnapshotDeviceResponseInfo : XBComplexType, XBPrintable {
     }
 
     public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(
-           "http://www.ecma-international.org/standards/ecma-354/appl_session_control",
+           _accept_call.NS_URI,
            "snapshotDeviceResponseInfo");
     /// <summary>
     /// Expected child element names in schema sequence order. decodeContent() indexes this array by
     /// position, so the order here must match the order of the match blocks there.
     /// </summary>
     protected static object[] particleInfo = {
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session_control",
+        new XBQualifiedName(_accept_call.NS_URI,
                             "connectionIdentifier"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session_control",
+        new XBQualifiedName(_accept_call.NS_URI,
                             "endpointDevice"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session_control",
+        new XBQualifiedName(_accept_call.NS_URI,
                             "localCallState"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session_control",
+        new XBQualifiedName(_accept_call.NS_URI,
                             "servicesPermitted"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session_control",
+        new XBQualifiedName(_accept_call.NS_URI,
                             "mediaServiceInfoList"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session_control",
+        new XBQualifiedName(_accept_call.NS_URI,
                             "mediaCallCharacteristics")
     };
 

@@ -15,7 +15,7 @@ public class SnapshotDeviceResponse_CC : XBDocumentCodec, XBPrintable
 
 	// Table of particle info objects for each content particle. 
 	protected static Object[] particleInfo = new Object[] {
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "snapshotDeviceResponse")
+		new XBQualifiedName (_csta.NS_URI, "snapshotDeviceResponse")
 	};
  
  

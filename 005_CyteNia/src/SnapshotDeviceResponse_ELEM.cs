@@ -20,12 +20,12 @@ public class SnapshotDeviceResponse_ELEM : XBComplexType , XBPrintable
 	}
 
 
-	public static readonly XBQualifiedName XSD_TYPE =  new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "SnapshotDeviceResponse_ELEM") ;
+	public static readonly XBQualifiedName XSD_TYPE =  new XBQualifiedName (_accept_call.NS_URI, "SnapshotDeviceResponse_ELEM") ;
 
 	// Table of particle info objects for each content particle. 
 	protected static Object[] particleInfo = new Object[]  {
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "crossRefIDorSnapshotData") ,
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions") ,
+		new XBQualifiedName (_accept_call.NS_URI, "crossRefIDorSnapshotData") ,
+		new XBQualifiedName (_accept_call.NS_URI, "extensions") ,
 	};
 	// complexType singleton field "crossRefIDorSnapshotData"
 	protected SnapshotDeviceResponse_ELEM_crossRefIDorSnapshotData crossRefIDorSnapshotData;

@@ -32,12 +32,12 @@ public class SnapshotDeviceResponse_ELEM_crossRefIDorSnapshotData :
 	}
 
 
-	public static readonly XBQualifiedName XSD_TYPE =  new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "SnapshotDeviceResponse_ELEM_crossRefIDorSnapshotData") ;
+	public static readonly XBQualifiedName XSD_TYPE =  new XBQualifiedName (_csta.NS_URI, "SnapshotDeviceResponse_ELEM_crossRefIDorSnapshotData") ;
 
 	// Table of particle info objects for each content particle. 
 	protected static Object[] particleInfo = new Object[]  {
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "serviceCrossRefID") ,
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "snapshotData") ,
+		new XBQualifiedName (_csta.NS_URI, "serviceCrossRefID") ,
+		new XBQualifiedName (_csta.NS_URI, "snapshotData") ,
 	};
 	// Field "serviceCrossRefID"
 	protected string serviceCrossRefID;

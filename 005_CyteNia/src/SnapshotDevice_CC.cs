@@ -12,7 +12,7 @@ namespace CyteNia
    public class SnapshotDevice_CC : XBDocumentCodec, XBPrintable {
       public XBContext _xbContext = new XBContext();
 
-      protected static Object[] particleInfo = {new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "SnapshotDevice")};
+      protected static Object[] particleInfo = {new XBQualifiedName(_csta.NS_URI, "SnapshotDevice")};
 
       protected new bool elementEmpty;
 

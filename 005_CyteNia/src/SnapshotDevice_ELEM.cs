@@ -7,7 +7,7 @@ namespace CyteNia
   
   public class SnapshotDevice_ELEM : XBComplexType, XBPrintable
   {
-    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("", "");
+    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "");
     
     public SnapshotDevice_ELEM () {
     }
@@ -15,8 +15,8 @@ namespace CyteNia
     protected bool elementEmpty;
     
     protected static object[] particleInfo = new object[] {
-      new XBQualifiedName ("", ""),
-      new XBQualifiedName ("", "")
+      new XBQualifiedName (_accept_call.NS_URI, ""),
+      new XBQualifiedName (_accept_call.NS_URI, "")
     };
     
     protected DeviceID snapshotObject;

@@ -23,20 +23,20 @@ public class SnapshotServList : XBComplexType, XBPrintable {
     }
 
     public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(
-           "http://www.ecma-international.org/standards/ecma-354/appl_session_control",
+           _call_detail_record.NS_URI,
            "snapshotServList");
     /// <summary>
     /// Expected child names in schema sequence order. decodeContent() matches them by index, so the
     /// order must not change.
     /// </summary>
     protected static object[] particleInfo = {
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session_control",
+        new XBQualifiedName(_call_detail_record.NS_URI,
                             "snapshotCall"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session_control",
+        new XBQualifiedName(_call_detail_record.NS_URI,
                             "snapshotDevice"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session_control",
+        new XBQualifiedName(_call_detail_record.NS_URI,
                             "snapshotCallData"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session_control",
+        new XBQualifiedName(_call_detail_record.NS_URI,
                             "snapshotDeviceData")
     };
 

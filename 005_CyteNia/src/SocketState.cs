@@ -9,7 +9,7 @@ namespace CyteNia
     /// record header fields, and a read buffer that grows in 1024-byte steps as incoming messages
     /// need more room.
     /// </summary>
-    public class SocketState
+    public partial class SocketState
     {
         #region Member Variables
         private bool bAcked;

@@ -25,7 +25,7 @@ public class SpeakerMuteEvent_CC : XBDocumentCodec, XBPrintable {
    }
 
    protected static Object[] particleInfo = {
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "SpeakerMuteEvent")
+      new XBQualifiedName (_csta.NS_URI, "SpeakerMuteEvent")
    };
 
 

@@ -17,18 +17,18 @@ public class SpeakerMuteEvent_ELEM : XBComplexType, XBPrintable {
    public SpeakerMuteEvent_ELEM () {
    }
 
-   public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "SpeakerMuteEvent");
+   public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (_accept_call.NS_URI, "SpeakerMuteEvent");
 
    /// <summary>
    /// The indices match the order in which decodeContent checks the child elements, so reordering
    /// this array changes which element is expected at each step.
    /// </summary>
    protected static Object[] particleInfo = {
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "monitorCrossRefID"),
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "invokingDevice"),
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "auditoryApparatus"),
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "speakerMuteOn"),
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")
+      new XBQualifiedName (_accept_call.NS_URI, "monitorCrossRefID"),
+      new XBQualifiedName (_accept_call.NS_URI, "invokingDevice"),
+      new XBQualifiedName (_accept_call.NS_URI, "auditoryApparatus"),
+      new XBQualifiedName (_accept_call.NS_URI, "speakerMuteOn"),
+      new XBQualifiedName (_accept_call.NS_URI, "extensions")
    };
 
 
@@ -540,10 +540,10 @@ public class SpeakerMuteCaps : XBComplexType, XBPrintable {
    public SpeakerMuteCaps () {
    }
 
-   public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "SpeakerMuteCaps");
+   public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (_accept_call.NS_URI, "SpeakerMuteCaps");
 
    protected static Object[] particleInfo = {
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateData")
+      new XBQualifiedName (_accept_call.NS_URI, "privateData")
    };
 
 

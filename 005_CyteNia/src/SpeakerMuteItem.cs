@@ -1,6 +1,5 @@
 using System;
 using System.Xml;
-using com.garlabex.asn1j.runtime; 
 using com.garlabex.xbinder.runtime;
 
 namespace CyteNia
@@ -21,7 +20,7 @@ namespace CyteNia
     {
     }
     public static readonly XBQualifiedName XSD_TYPE =
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+      new XBQualifiedName(_csta.NS_URI, 
                           "SpeakerMuteItem");
 
     /// <summary>
@@ -29,9 +28,9 @@ namespace CyteNia
     /// reordering this array changes the expected element order.
     /// </summary>
     protected static Object[] particleInfo = { 
-       new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+       new XBQualifiedName(_csta.NS_URI, 
                            "auditoryApparatus"), 
-       new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+       new XBQualifiedName(_csta.NS_URI, 
                            "speakerMuteOn")
     };
 

@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using System.Collections;
 using System.Collections.Generic;
-using com.garlabex.asn1j.runtime; 
 using com.garlabex.xbinder.runtime;
 
 namespace CyteNia
@@ -22,11 +21,11 @@ namespace CyteNia
     {
     }
     public static readonly XBQualifiedName XSD_TYPE =
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+      new XBQualifiedName(_csta.NS_URI, 
                           "SpeakerMuteList");
 
     protected static Object[] particleInfo = { 
-       new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+       new XBQualifiedName(_csta.NS_URI, 
                            "speakerMuteItem")
     };
 

@@ -1,6 +1,5 @@
 using System;
 using System.Xml;
-using com.garlabex.asn1j.runtime; 
 using com.garlabex.xbinder.runtime;
 
 namespace CyteNia
@@ -26,15 +25,15 @@ namespace CyteNia
     {
     }
     public static readonly XBQualifiedName XSD_TYPE =
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+      new XBQualifiedName(_call_detail_record.NS_URI, 
                           "SpeakerVolumeCaps");
 
     protected static Object[] particleInfo = { 
-       new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+       new XBQualifiedName(_call_detail_record.NS_URI, 
                            "speakerVolumeAbs"), 
-       new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+       new XBQualifiedName(_call_detail_record.NS_URI, 
                            "speakerVolumeInc"), 
-       new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+       new XBQualifiedName(_call_detail_record.NS_URI, 
                            "privateData")
     };
 

@@ -1,3 +1,4 @@
+using XSI = CyteNia.j;
 using System;
 using System.IO;
 using System.Xml;
@@ -26,18 +27,18 @@ public class SpeakerVolumeEvent_ELEM : XBComplexType, XBPrintable {
   }
 
   public static readonly XBQualifiedName XSD_TYPE =
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "SpeakerVolumeEvent-ELEM");
+    new XBQualifiedName (_accept_call.NS_URI, "SpeakerVolumeEvent-ELEM");
 
   /// <summary>
   /// Expected child names in schema order; decodeContent matches children by index, so reordering
   /// this array changes which element each field takes.
   /// </summary>
   protected static object[] particleInfo = { 
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "monitorCrossRefID"), 
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "invokingDevice"), 
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "auditoryApparatus"), 
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "speakerVolume"), 
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")
+    new XBQualifiedName (_accept_call.NS_URI, "monitorCrossRefID"), 
+    new XBQualifiedName (_accept_call.NS_URI, "invokingDevice"), 
+    new XBQualifiedName (_accept_call.NS_URI, "auditoryApparatus"), 
+    new XBQualifiedName (_accept_call.NS_URI, "speakerVolume"), 
+    new XBQualifiedName (_accept_call.NS_URI, "extensions")
   };
 
   public String getMonitorCrossRefID() {

@@ -1,3 +1,4 @@
+using XSI = CyteNia.j;
 using System;
 using System.IO;
 using System.Xml;
@@ -24,11 +25,11 @@ public class SpeakerVolumeItem : XBComplexType, XBPrintable {
   }
 
   public static readonly XBQualifiedName XSD_TYPE =
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "SpeakerVolumeItem");
+    new XBQualifiedName (_csta.NS_URI, "SpeakerVolumeItem");
 
   protected static object[] particleInfo = { 
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "auditoryApparatus"), 
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "speakerVolAbs")
+    new XBQualifiedName (_csta.NS_URI, "auditoryApparatus"), 
+    new XBQualifiedName (_csta.NS_URI, "speakerVolAbs")
   };
 
   public String getAuditoryApparatus() {

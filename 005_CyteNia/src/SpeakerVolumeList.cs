@@ -1,3 +1,4 @@
+using XSI = CyteNia.j;
 using System;
 using System.IO;
 using System.Collections;
@@ -20,10 +21,10 @@ public class SpeakerVolumeList : XBComplexType, XBPrintable {
   }
 
   public static readonly XBQualifiedName XSD_TYPE =
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "SpeakerVolumeList");
+    new XBQualifiedName (_csta.NS_URI, "SpeakerVolumeList");
 
   protected static object[] particleInfo = { 
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "speakerVolumeItem")
+    new XBQualifiedName (_csta.NS_URI, "speakerVolumeItem")
   };
 
   /// <summary>

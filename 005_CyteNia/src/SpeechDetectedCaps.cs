@@ -1,3 +1,4 @@
+using _CSTA_XMLEd3 = CyteNia.j;
 using System;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
@@ -33,16 +34,16 @@ namespace CyteNia
         // it should be used when encoding any instance of this
         // complex type where the actual type and the declared type
         // aren't the same.
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_CSTA_XMLEd3.NS_URI, "speechDetectedCaps");
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI, "speechDetectedCaps");
 
         // particleInfo is used during type's decode processing to provide
         // the qualified name of each content particle.  The array is indexed by
         // particle position.
         protected static Object[] particleInfo = {
-			new XBQualifiedName(_CSTA_XMLEd3.NS_URI, "resource"),
-			new XBQualifiedName(_CSTA_XMLEd3.NS_URI, "cause"),
-			new XBQualifiedName(_CSTA_XMLEd3.NS_URI, "servicesPermitted"),
-			new XBQualifiedName(_CSTA_XMLEd3.NS_URI, "privateData"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "resource"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "cause"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "servicesPermitted"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "privateData"),
         };
 
         // accessor methods for resource

@@ -1,3 +1,4 @@
+using _CSTA_XMLEd3 = CyteNia.j;
 using System;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
@@ -27,7 +28,7 @@ namespace CyteNia
         // the qualified name of each content particle.  The array is indexed by
         // particle position.
         protected static Object[] particleInfo = {
-			new XBQualifiedName(_CSTA_XMLEd3.NS_URI, "speechDetectedEvent"),
+			new XBQualifiedName(_csta.NS_URI, "speechDetectedEvent"),
         };
 
         // accessor methods for speechDetectedEvent

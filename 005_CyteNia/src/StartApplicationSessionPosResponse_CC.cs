@@ -24,7 +24,7 @@ namespace CyteNia
     }
         
     protected static Object[] particleInfo = {
-      new XBQualifiedName("CSTA-XML_3","startApplicationSessionPosResponse")
+      new XBQualifiedName(_start_application_session.NS_URI,"startApplicationSessionPosResponse")
     };
     
     /// <summary>
@@ -153,13 +153,13 @@ namespace CyteNia
     {
     }
     
-    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("CSTA-XML_3","StartApplicationSessionPosResponse_ELEM");
+    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_start_application_session.NS_URI,"StartApplicationSessionPosResponse_ELEM");
 
     protected static Object[] particleInfo = {
-      new XBQualifiedName("CSTA-XML_3","sessionID"),
-      new XBQualifiedName("CSTA-XML_3","actualProtocolVersion"),
-      new XBQualifiedName("CSTA-XML_3","actualSessionDuration"),
-      new XBQualifiedName("CSTA-XML_3","extensions")
+      new XBQualifiedName(_start_application_session.NS_URI,"sessionID"),
+      new XBQualifiedName(_start_application_session.NS_URI,"actualProtocolVersion"),
+      new XBQualifiedName(_start_application_session.NS_URI,"actualSessionDuration"),
+      new XBQualifiedName(_start_application_session.NS_URI,"extensions")
     };
     
     public String getSessionID (){
@@ -458,7 +458,7 @@ namespace CyteNia
     {
     }
     
-    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("CSTA-XML_3","StartApplicationSessionPosResponse_ELEM_extensions");
+    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_start_application_session.NS_URI,"StartApplicationSessionPosResponse_ELEM_extensions");
 
     protected static Object[] particleInfo = {
     };

@@ -29,7 +29,7 @@ public class StartApplicationSession_CC : com.garlabex.xbinder.runtime.XBDocumen
 	/// </summary>
 	protected static object[] particleInfo =
 	{
-		new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3","StartApplicationSession")
+		new com.garlabex.xbinder.runtime.XBQualifiedName (_start_application_session.NS_URI,"StartApplicationSession")
 	};
 
 	/// <summary>

@@ -28,7 +28,7 @@ public class StartApplicationSession_ELEM : com.garlabex.xbinder.runtime.XBCompl
 
 	public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = 
 		new com.garlabex.xbinder.runtime.XBQualifiedName(
-			"http://www.ecma-international.org/standards/ecma-323/csta/ed3", "StartApplicationSession.Type");
+			_start_application_session.NS_URI, "StartApplicationSession.Type");
 
 	/// <summary>
 	/// The indexes 0 to 3 are used by decodeContent in this order, so reordering the array changes
@@ -36,10 +36,10 @@ public class StartApplicationSession_ELEM : com.garlabex.xbinder.runtime.XBCompl
 	/// </summary>
 	protected static object[] particleInfo =
 	{
-		new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3","applicationInfo"),
-		new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3","requestedProtocolVersions"),
-		new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3","requestedSessionDuration"),
-		new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3","extensions")
+		new com.garlabex.xbinder.runtime.XBQualifiedName (_start_application_session.NS_URI,"applicationInfo"),
+		new com.garlabex.xbinder.runtime.XBQualifiedName (_start_application_session.NS_URI,"requestedProtocolVersions"),
+		new com.garlabex.xbinder.runtime.XBQualifiedName (_start_application_session.NS_URI,"requestedSessionDuration"),
+		new com.garlabex.xbinder.runtime.XBQualifiedName (_start_application_session.NS_URI,"extensions")
 	};
 	
 	public StartApplicationSession_ELEM_applicationInfo getApplicationInfo ()

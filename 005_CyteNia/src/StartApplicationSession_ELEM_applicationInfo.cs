@@ -21,12 +21,12 @@ public class StartApplicationSession_ELEM_applicationInfo : XBComplexType
 
 	public static readonly XBQualifiedName XSD_TYPE = 
 		new XBQualifiedName(
-			"http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ApplicationInfo.Type");
+			_start_application_session.NS_URI, "ApplicationInfo.Type");
 
 	protected static object[] particleInfo =
 	{
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3","applicationID"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3","applicationSpecificInfo")
+		new XBQualifiedName (_start_application_session.NS_URI,"applicationID"),
+		new XBQualifiedName (_start_application_session.NS_URI,"applicationSpecificInfo")
 	};
 	
 	/// <summary>

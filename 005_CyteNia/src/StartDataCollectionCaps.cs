@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using org.xml.sax;
 using com.garlabex.xbinder.runtime;
 
 namespace CyteNia
@@ -39,21 +38,21 @@ public class StartDataCollectionCaps : XBComplexType, XBPrintable {
     {
     }
 
-    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "startDataCollectionCaps");
+    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI, "startDataCollectionCaps");
     /// <summary>
     /// Indexes here must match the particle numbers used in decodeContent, since each element is
     /// matched by position in this array.
     /// </summary>
     protected static object[] particleInfo = {
-        /* 0 */ new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "objectDevice"),
-        /* 1 */ new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "objectCall"),
-        /* 2 */ new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "dataCollectionTypeDigits"),
-        /* 3 */ new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "dataCollectionTypeTones"),
-        /* 4 */ new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "digitsReportingCriteriaNumChars"),
-        /* 5 */ new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "digitsReportingCriteriaFlushChar"),
-        /* 6 */ new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "digitsReportingCriteriaTimeout"),
-        /* 7 */ new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateData"),
-        /* 8 */ new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateDataInAck")
+        /* 0 */ new XBQualifiedName(_call_detail_record.NS_URI, "objectDevice"),
+        /* 1 */ new XBQualifiedName(_call_detail_record.NS_URI, "objectCall"),
+        /* 2 */ new XBQualifiedName(_call_detail_record.NS_URI, "dataCollectionTypeDigits"),
+        /* 3 */ new XBQualifiedName(_call_detail_record.NS_URI, "dataCollectionTypeTones"),
+        /* 4 */ new XBQualifiedName(_call_detail_record.NS_URI, "digitsReportingCriteriaNumChars"),
+        /* 5 */ new XBQualifiedName(_call_detail_record.NS_URI, "digitsReportingCriteriaFlushChar"),
+        /* 6 */ new XBQualifiedName(_call_detail_record.NS_URI, "digitsReportingCriteriaTimeout"),
+        /* 7 */ new XBQualifiedName(_call_detail_record.NS_URI, "privateData"),
+        /* 8 */ new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck")
     };
 
     public bool getObjectDevice()

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using org.xml.sax;
 using com.garlabex.xbinder.runtime;
 
 namespace CyteNia
@@ -30,7 +29,7 @@ public class StartDataCollectionResponse_CC : XBDocumentCodec, XBPrintable {
     }
 
     protected static object[] particleInfo = {
-        /* 0 */ new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "startDataCollectionResponse")
+        /* 0 */ new XBQualifiedName(_csta.NS_URI, "startDataCollectionResponse")
     };
 
     public StartDataCollectionResponse_ELEM getStartDataCollectionResponse()

@@ -23,7 +23,7 @@ public class StartDataCollectionResponse_ELEM : XBComplexType, XBPrintable {
 	}
 
 	public static readonly XBQualifiedName XSD_TYPE =
-		new XBQualifiedName ("http://www.ecma.ch/standards/ecma-323/csta/ed3", "StartDataCollectionResponse-Type");
+		new XBQualifiedName (_accept_call.NS_URI, "StartDataCollectionResponse-Type");
 
 	/// <summary>
 	/// Expected child names in schema order; decodeContent matches index 0 then index 1, so
@@ -31,10 +31,10 @@ public class StartDataCollectionResponse_ELEM : XBComplexType, XBPrintable {
 	/// </summary>
 	protected static Object[] particleInfo = {
 		new XBQualifiedName
-		  ("http://www.ecma.ch/standards/ecma-323/csta/ed3",
+		  (_accept_call.NS_URI,
 		   "dcollCrossRefID"),
 		new XBQualifiedName
-		  ("http://www.ecma.ch/standards/ecma-323/csta/ed3",
+		  (_accept_call.NS_URI,
 		   "extensions"),
 	};
 

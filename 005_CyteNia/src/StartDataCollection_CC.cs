@@ -1,3 +1,4 @@
+using _rxbGlobal = CyteNia.j;
 namespace CyteNia
 {
     using System;
@@ -22,7 +23,7 @@ namespace CyteNia
         /// name against it.
         /// </summary>
         static protected object[] particleInfo = new object[] {
-     new XBQualifiedName(_rxbGlobal.NS_URI, "StartDataCollection")};
+     new XBQualifiedName(_csta.NS_URI, "StartDataCollection")};
 
         /// <summary>
         /// Throws rather than returning null, so call isSetStartDataCollection first when the

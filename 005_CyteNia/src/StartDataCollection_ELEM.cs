@@ -1,3 +1,4 @@
+using _rxbGlobal = CyteNia.j;
 namespace CyteNia
 {
 	using System;
@@ -12,7 +13,7 @@ namespace CyteNia
 		: XBComplexType, XBPrintable
 		{
 			protected bool elementEmpty;
-	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_rxbGlobal.NS_URI, "StartDataCollection_ELEMType");
+	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "StartDataCollection_ELEMType");
 	protected CallObject object_;
 	protected DataCollType dataCollType;
 	protected DigitsReportingCriteria digitsReportingCriteria;
@@ -23,10 +24,10 @@ namespace CyteNia
 			/// changes which names are accepted at each step.
 			/// </summary>
 			static protected object[] particleInfo = new object[] {
-    new XBQualifiedName(_rxbGlobal.NS_URI, "object"),
-    new XBQualifiedName(_rxbGlobal.NS_URI, "dataCollType"),
-    new XBQualifiedName(_rxbGlobal.NS_URI, "digitsReportingCriteria"),
-    new XBQualifiedName(_rxbGlobal.NS_URI, "extensions")};
+    new XBQualifiedName(_accept_call.NS_URI, "object"),
+    new XBQualifiedName(_accept_call.NS_URI, "dataCollType"),
+    new XBQualifiedName(_accept_call.NS_URI, "digitsReportingCriteria"),
+    new XBQualifiedName(_accept_call.NS_URI, "extensions")};
 
 	public CallObject getObject_()
 	{

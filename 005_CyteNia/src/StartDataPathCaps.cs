@@ -67,7 +67,7 @@ public StartDataPathCaps () {}
 
 
 public static readonly XBQualifiedName XSD_TYPE =
-	new XBQualifiedName("http://ecma-international.org/standards/ecma-354/appl_xml.xsd","startDataPathCaps");
+	new XBQualifiedName(_call_detail_record.NS_URI,"startDataPathCaps");
 
 
 /// <summary>
@@ -77,21 +77,21 @@ public static readonly XBQualifiedName XSD_TYPE =
 /// same order, so encoded output can be decoded again.
 /// </summary>
 protected static Object[] particleInfo = {
-  new XBQualifiedName("http://ecma-international.org/standards/ecma-354/appl_xml.xsd","objectDevice"),
-  new XBQualifiedName("http://ecma-international.org/standards/ecma-354/appl_xml.xsd","objectCall"),
-  new XBQualifiedName("http://ecma-international.org/standards/ecma-354/appl_xml.xsd","dataPathDirectionCfToObject"),
-  new XBQualifiedName("http://ecma-international.org/standards/ecma-354/appl_xml.xsd","dataPathDirectionObjectToCf"),
-  new XBQualifiedName("http://ecma-international.org/standards/ecma-354/appl_xml.xsd","dataPathDirectionBidirectional"),
-  new XBQualifiedName("http://ecma-international.org/standards/ecma-354/appl_xml.xsd","dataPathTypeText"),
-  new XBQualifiedName("http://ecma-international.org/standards/ecma-354/appl_xml.xsd","dataPathTypeVoice"),
-  new XBQualifiedName("http://ecma-international.org/standards/ecma-354/appl_xml.xsd","numberOfCharsToCollect"),
-  new XBQualifiedName("http://ecma-international.org/standards/ecma-354/appl_xml.xsd","terminationChar"),
-  new XBQualifiedName("http://ecma-international.org/standards/ecma-354/appl_xml.xsd","timeout"),
-  new XBQualifiedName("http://ecma-international.org/standards/ecma-354/appl_xml.xsd","privateData"),
-  new XBQualifiedName("http://ecma-international.org/standards/ecma-354/appl_xml.xsd","numberOfCharsToCollectInAck"),
-  new XBQualifiedName("http://ecma-international.org/standards/ecma-354/appl_xml.xsd","terminationCharInAck"),
-  new XBQualifiedName("http://ecma-international.org/standards/ecma-354/appl_xml.xsd","timeoutInAck"),
-  new XBQualifiedName("http://ecma-international.org/standards/ecma-354/appl_xml.xsd","privateDataInAck"),
+  new XBQualifiedName(_call_detail_record.NS_URI,"objectDevice"),
+  new XBQualifiedName(_call_detail_record.NS_URI,"objectCall"),
+  new XBQualifiedName(_call_detail_record.NS_URI,"dataPathDirectionCfToObject"),
+  new XBQualifiedName(_call_detail_record.NS_URI,"dataPathDirectionObjectToCf"),
+  new XBQualifiedName(_call_detail_record.NS_URI,"dataPathDirectionBidirectional"),
+  new XBQualifiedName(_call_detail_record.NS_URI,"dataPathTypeText"),
+  new XBQualifiedName(_call_detail_record.NS_URI,"dataPathTypeVoice"),
+  new XBQualifiedName(_call_detail_record.NS_URI,"numberOfCharsToCollect"),
+  new XBQualifiedName(_call_detail_record.NS_URI,"terminationChar"),
+  new XBQualifiedName(_call_detail_record.NS_URI,"timeout"),
+  new XBQualifiedName(_call_detail_record.NS_URI,"privateData"),
+  new XBQualifiedName(_call_detail_record.NS_URI,"numberOfCharsToCollectInAck"),
+  new XBQualifiedName(_call_detail_record.NS_URI,"terminationCharInAck"),
+  new XBQualifiedName(_call_detail_record.NS_URI,"timeoutInAck"),
+  new XBQualifiedName(_call_detail_record.NS_URI,"privateDataInAck"),
 
 };
 

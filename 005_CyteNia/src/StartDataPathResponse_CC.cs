@@ -1,3 +1,4 @@
+using cfg_messages = CyteNia.j;
 using System;
 using System.IO;
 
@@ -33,7 +34,7 @@ namespace CyteNia
         /// Qualified name the root element must match on decode. Index 0 is the only entry.
         /// </summary>
         protected static object[] particleInfo = {
-			new com.garlabex.xbinder.runtime.XBQualifiedName (cfg_messages.__CSTA_URI, cfg_messages.__Xmled3_CC_29)
+			new com.garlabex.xbinder.runtime.XBQualifiedName (_csta.NS_URI, cfg_messages.__Xmled3_CC_29)
         }
         ;
 

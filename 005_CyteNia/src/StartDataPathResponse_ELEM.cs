@@ -1,3 +1,4 @@
+using cfg_messages = CyteNia.j;
 using System;
 using System.IO;
 
@@ -39,7 +40,7 @@ namespace CyteNia
 
         public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE =
             new com.garlabex.xbinder.runtime.XBQualifiedName(
-            cfg_messages.__CSTA_URI, cfg_messages.__Xmled3_CC_13);
+            _accept_call.NS_URI, cfg_messages.__Xmled3_CC_13);
 
         /// <summary>
         /// Child element names in the order decodeContent expects them. Indexes 0 to 4 are
@@ -48,11 +49,11 @@ namespace CyteNia
         /// </summary>
         protected static object[] particleInfo =
             {
-                new com.garlabex.xbinder.runtime.XBQualifiedName (cfg_messages.__CSTA_URI, cfg_messages.__Xmled3_CC_16),
-                new com.garlabex.xbinder.runtime.XBQualifiedName (cfg_messages.__CSTA_URI, cfg_messages.__Xmled3_CC_39),
-                new com.garlabex.xbinder.runtime.XBQualifiedName (cfg_messages.__CSTA_URI, cfg_messages.__Xmled3_CC_40),
-                new com.garlabex.xbinder.runtime.XBQualifiedName (cfg_messages.__CSTA_URI, cfg_messages.__Xmled3_CC_5),
-                new com.garlabex.xbinder.runtime.XBQualifiedName (cfg_messages.__CSTA_URI, cfg_messages.__Xmled3_CC_41)
+                new com.garlabex.xbinder.runtime.XBQualifiedName (_accept_call.NS_URI, cfg_messages.__Xmled3_CC_16),
+                new com.garlabex.xbinder.runtime.XBQualifiedName (_accept_call.NS_URI, cfg_messages.__Xmled3_CC_39),
+                new com.garlabex.xbinder.runtime.XBQualifiedName (_accept_call.NS_URI, cfg_messages.__Xmled3_CC_40),
+                new com.garlabex.xbinder.runtime.XBQualifiedName (_accept_call.NS_URI, cfg_messages.__Xmled3_CC_5),
+                new com.garlabex.xbinder.runtime.XBQualifiedName (_accept_call.NS_URI, cfg_messages.__Xmled3_CC_41)
             }
         ;
 

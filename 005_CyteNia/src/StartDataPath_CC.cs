@@ -27,7 +27,7 @@ public class StartDataPath_CC : XBDocumentCodec, XBPrintable {
 
 	protected static Object[] particleInfo = {
 		new XBQualifiedName
-		  ("http://www.ecma.ch/standards/ecma-323/csta/ed3",
+		  (_csta.NS_URI,
 		   "startDataPath"),
 	};
 

@@ -363,9 +363,9 @@ public class StartDataPath_ELEM : global::com.garlabex.xbinder.runtime.XBComplex
     /// </summary>
     protected virtual bool decodeContent(XmlTextReader reader, XBContext xbContext, bool  decodeAllContent) {
 
+        bool gotoNextElement = false;
         try {
 
-        bool gotoNextElement = false;
         string localName = null;
         string namespaceURI = null;
         // An empty element such as <StartDataPath/> has no children to move to, so the reader is

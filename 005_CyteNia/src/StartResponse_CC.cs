@@ -26,7 +26,7 @@ public XBContext _xbContext = new XBContext();
   /** QName array is used for enumeration. */
   protected static System.Object [] particleInfo = 
   {
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "StartResponse") 
+    new XBQualifiedName (_csta.NS_URI, "StartResponse") 
   };
 
   /*****************  PARTICLE accessor methods  *****************/

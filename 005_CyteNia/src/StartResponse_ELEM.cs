@@ -23,12 +23,12 @@ public class StartResponse_ELEM : XBComplexType,XBPrintable
    * XML Schema type.
    */
   public static readonly XBQualifiedName XSD_TYPE =
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "sequence_seqtype");
+    new XBQualifiedName (_accept_call.NS_URI, "sequence_seqtype");
   
   /** QName array is used for enumeration. */
   protected static System.Object [] particleInfo = 
   {
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions") 
+    new XBQualifiedName (_accept_call.NS_URI, "extensions") 
   };
   
   

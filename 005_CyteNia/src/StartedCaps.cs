@@ -1,3 +1,4 @@
+using cfg_messages = CyteNia.j;
 using System;
 using System.IO;
 
@@ -34,7 +35,7 @@ namespace CyteNia
 
         public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE =
             new com.garlabex.xbinder.runtime.XBQualifiedName(
-            cfg_messages.__CSTA_URI, cfg_messages.__Xmled3_CC_12);
+            _call_detail_record.NS_URI, cfg_messages.__Xmled3_CC_12);
 
         /// <summary>
         /// Order of the four flags as decoded. Indexes 0 to 3 are resource, cause,
@@ -42,10 +43,10 @@ namespace CyteNia
         /// </summary>
         protected static object[] particleInfo =
             {
-                new com.garlabex.xbinder.runtime.XBQualifiedName (cfg_messages.__CSTA_URI, cfg_messages.__Xmled3_CC_59),
-                new com.garlabex.xbinder.runtime.XBQualifiedName (cfg_messages.__CSTA_URI, cfg_messages.__Xmled3_CC_60),
-                new com.garlabex.xbinder.runtime.XBQualifiedName (cfg_messages.__CSTA_URI, cfg_messages.__Xmled3_CC_61),
-                new com.garlabex.xbinder.runtime.XBQualifiedName (cfg_messages.__CSTA_URI, cfg_messages.__Xmled3_CC_62)
+                new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, cfg_messages.__Xmled3_CC_59),
+                new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, cfg_messages.__Xmled3_CC_60),
+                new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, cfg_messages.__Xmled3_CC_61),
+                new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, cfg_messages.__Xmled3_CC_62)
             }
         ;
 

@@ -43,17 +43,17 @@ public class StartedEvent_ELEM : XBComplexType,XBPrintable
    * XML Schema type.
    */
   public static readonly XBQualifiedName XSD_TYPE =
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "sequence_seqtype");
+    new XBQualifiedName (_accept_call.NS_URI, "sequence_seqtype");
   
   /** QName array is used for enumeration. */
   protected static System.Object [] particleInfo = 
   {
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "monitorCrossRefID") ,
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "overConnection") ,
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "resource") ,
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "cause") ,
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "servicesPermitted") ,
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions") 
+    new XBQualifiedName (_accept_call.NS_URI, "monitorCrossRefID") ,
+    new XBQualifiedName (_accept_call.NS_URI, "overConnection") ,
+    new XBQualifiedName (_accept_call.NS_URI, "resource") ,
+    new XBQualifiedName (_accept_call.NS_URI, "cause") ,
+    new XBQualifiedName (_accept_call.NS_URI, "servicesPermitted") ,
+    new XBQualifiedName (_accept_call.NS_URI, "extensions") 
   };
   
   

@@ -23,7 +23,7 @@ public class StatusFilterList : XBComplexType, XBPrintable
    /**
     *  Fully qualified XSD type declaration
     */
-   public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName( "http://www.csta.org/WSDL/Xmled3/DataModel", "StatusFilterList");
+   public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName( _change_system_status_filter.NS_URI, "StatusFilterList");
 
    /**
     * Array of particle info elements for all the XML content model
@@ -31,15 +31,15 @@ public class StatusFilterList : XBComplexType, XBPrintable
     */
     protected static Object [] particleInfo =
     {
-	(Object) new XBQualifiedName( "http://www.csta.org/WSDL/Xmled3/DataModel", "initializing"),
-	(Object) new XBQualifiedName( "http://www.csta.org/WSDL/Xmled3/DataModel", "enabled"),
-	(Object) new XBQualifiedName( "http://www.csta.org/WSDL/Xmled3/DataModel", "normal"),
-	(Object) new XBQualifiedName( "http://www.csta.org/WSDL/Xmled3/DataModel", "messageLost"),
-	(Object) new XBQualifiedName( "http://www.csta.org/WSDL/Xmled3/DataModel", "disabled"),
-	(Object) new XBQualifiedName( "http://www.csta.org/WSDL/Xmled3/DataModel", "partiallyDisabled"),
-	(Object) new XBQualifiedName( "http://www.csta.org/WSDL/Xmled3/DataModel", "overloadImminent"),
-	(Object) new XBQualifiedName( "http://www.csta.org/WSDL/Xmled3/DataModel", "overloadReached"),
-	(Object) new XBQualifiedName( "http://www.csta.org/WSDL/Xmled3/DataModel", "overloadRelieved")
+	(Object) new XBQualifiedName( _change_system_status_filter.NS_URI, "initializing"),
+	(Object) new XBQualifiedName( _change_system_status_filter.NS_URI, "enabled"),
+	(Object) new XBQualifiedName( _change_system_status_filter.NS_URI, "normal"),
+	(Object) new XBQualifiedName( _change_system_status_filter.NS_URI, "messageLost"),
+	(Object) new XBQualifiedName( _change_system_status_filter.NS_URI, "disabled"),
+	(Object) new XBQualifiedName( _change_system_status_filter.NS_URI, "partiallyDisabled"),
+	(Object) new XBQualifiedName( _change_system_status_filter.NS_URI, "overloadImminent"),
+	(Object) new XBQualifiedName( _change_system_status_filter.NS_URI, "overloadReached"),
+	(Object) new XBQualifiedName( _change_system_status_filter.NS_URI, "overloadRelieved")
     };
 
 		/**

@@ -260,7 +260,7 @@ public class StatusReportingServList
 	}
 
 	public static readonly XBQualifiedName XSD_TYPE = 
-        new XBQualifiedName ("urn:ecma-org:standard:csta:csta-Xml_Schema_-csta", "StatusReportingServList");
+        new XBQualifiedName (_csta.NS_URI, "StatusReportingServList");
 
 	//-------------------------------------------------
 	// XBPrintable interface implementation
@@ -308,6 +308,6 @@ public class StatusReportingServList
 	/// The index order here must match the order of the blocks in decodeContent: 0 is
 	/// MonitoringServices, 1 is SnapshotServices, 2 is SystemServices.
 	/// </summary>
-	protected static object[] particleInfo = {new XBQualifiedName ("urn:ecma-org:standard:csta:csta-Xml_Schema_-csta", "MonitoringServices"), new XBQualifiedName ("urn:ecma-org:standard:csta:csta-Xml_Schema_-csta", "SnapshotServices"), new XBQualifiedName ("urn:ecma-org:standard:csta:csta-Xml_Schema_-csta", "SystemServices")};
+	protected static object[] particleInfo = {new XBQualifiedName (_csta.NS_URI, "MonitoringServices"), new XBQualifiedName (_csta.NS_URI, "SnapshotServices"), new XBQualifiedName (_csta.NS_URI, "SystemServices")};
 }
 }

@@ -17,7 +17,7 @@ public class StopApplicationSessionNegResponse_CC : XBDocumentCodec, XBPrintable
     /// </summary>
     protected static Object[] particleInfo = {
                                                  new XBQualifiedName(
-                                                     "urn:schemas-com:3gpp-csta:xsd:stop_application_session",
+                                                     _stop_application_session.NS_URI,
                                                      "stopApplicationSessionNegResponse"
                                                      )
                                              };

@@ -19,11 +19,11 @@ public class StopApplicationSessionNegResponse_ELEM : XBComplexType, XBPrintable
 
     protected static Object[] particleInfo = {
                                                  new XBQualifiedName(
-                                                     "urn:schemas-com:3gpp-csta:xsd:stop_application_session",
+                                                     _stop_application_session.NS_URI,
                                                      "errorCode"
                                                      ),
                                                  new XBQualifiedName(
-                                                     "urn:schemas-com:3gpp-csta:xsd:stop_application_session",
+                                                     _stop_application_session.NS_URI,
                                                      "extensions"
                                                      )
                                              };

@@ -30,11 +30,11 @@ public class StopApplicationSessionNegResponse_ELEM_errorCode : XBComplexType, X
     
     protected static Object[] particleInfo = {
                                                  new XBQualifiedName(
-                                                     "urn:schemas-com:3gpp-csta:xsd:stop_application_session",
+                                                     _stop_application_session.NS_URI,
                                                      "definedError"
                                                      ),
                                                  new XBQualifiedName(
-                                                     "urn:schemas-com:3gpp-csta:xsd:stop_application_session",
+                                                     _stop_application_session.NS_URI,
                                                      "applError"
                                                      )
                                              };

@@ -28,7 +28,7 @@ public class StopApplicationSessionPosResponse_CC : XBDocumentCodec, XBPrintable
   public StopApplicationSessionPosResponse_CC() { }
 
   protected static object[] particleInfo = {
-    new XBQualifiedName ("http://www.csta.org/stop_application_session", "StopApplicationSessionPosResponse")
+    new XBQualifiedName (_stop_application_session.NS_URI, "StopApplicationSessionPosResponse")
   };
 
   /**

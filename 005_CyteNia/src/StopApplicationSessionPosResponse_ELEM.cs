@@ -25,11 +25,11 @@ public class StopApplicationSessionPosResponse_ELEM : XBComplexType, XBPrintable
   // Constants
 
   public static readonly XBQualifiedName XSD_TYPE =
-  new XBQualifiedName ("http://www.csta.org/stop_application_session",
+  new XBQualifiedName (_stop_application_session.NS_URI,
 					   "StopApplicationSessionPosResponse_ELEM");
 
   protected static object[] particleInfo = {
-    new XBQualifiedName ("http://www.csta.org/stop_application_session", "extensions")
+    new XBQualifiedName (_stop_application_session.NS_URI, "extensions")
   };
 
   /**

@@ -150,6 +150,6 @@ public class StopApplicationSession_CC : XBDocumentCodec, XBPrintable {
 	/// The namespace is csta-stop_application_session, not the general csta namespace. A root
 	/// element in the general namespace will not match.
 	/// </summary>
-	protected static object[] particleInfo = {new XBQualifiedName ("urn:ecma-org:standard:csta:csta-stop_application_session", "StopApplicationSession")};
+	protected static object[] particleInfo = {new XBQualifiedName (_stop_application_session.NS_URI, "StopApplicationSession")};
 }
 }

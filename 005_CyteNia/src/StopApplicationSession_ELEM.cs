@@ -1,3 +1,4 @@
+using _Csta_xmled = CyteNia.j;
 namespace CyteNia {
 	using System;
 	using com.garlabex.xbinder.runtime;
@@ -12,7 +13,7 @@ namespace CyteNia {
 		/// XML type name written as xsi:type when this object is encoded under an element declared
 		/// with a different type.
 		/// </summary>
-		public static readonly new XBQualifiedName XSD_TYPE = new XBQualifiedName(_Csta_xmled.lit2("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv1"), _Csta_xmled.lit2("StopAppSessionArgument"));
+		public static readonly new XBQualifiedName XSD_TYPE = new XBQualifiedName(_stop_application_session.NS_URI, _Csta_xmled.lit2("StopAppSessionArgument"));
 		protected bool elementEmpty;
 		protected string sessionID;
 		protected StopApplicationSession_ELEM_sessionEndReason sessionEndReason;
@@ -21,7 +22,7 @@ namespace CyteNia {
 		/// Expected child element names in schema order: sessionID, sessionEndReason, extensions.
 		/// decodeContent indexes this array by position, so the order must match the sequence.
 		/// </summary>
-		protected static Object[] particleInfo =  {new XBQualifiedName(_Csta_xmled.lit2("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv1"), _Csta_xmled.lit2("sessionID")), new XBQualifiedName(_Csta_xmled.lit2("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv1"), _Csta_xmled.lit2("sessionEndReason")), new XBQualifiedName(_Csta_xmled.lit2("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv1"), _Csta_xmled.lit2("extensions"))};
+		protected static Object[] particleInfo =  {new XBQualifiedName(_stop_application_session.NS_URI, _Csta_xmled.lit2("sessionID")), new XBQualifiedName(_stop_application_session.NS_URI, _Csta_xmled.lit2("sessionEndReason")), new XBQualifiedName(_stop_application_session.NS_URI, _Csta_xmled.lit2("extensions"))};
 		/// <summary>
 		///  Default constructor.
 		/// </summary>

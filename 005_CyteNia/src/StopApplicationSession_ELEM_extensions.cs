@@ -1,3 +1,4 @@
+using _Csta_xmled = CyteNia.j;
 namespace CyteNia {
 	using System;
 	using System.Collections.Generic;

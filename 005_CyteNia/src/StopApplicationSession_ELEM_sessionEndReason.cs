@@ -1,3 +1,4 @@
+using _Csta_xmled = CyteNia.j;
 namespace CyteNia {
 	using System;
 	using com.garlabex.xbinder.runtime;
@@ -16,7 +17,7 @@ namespace CyteNia {
 			definedEndReason = 1,
 			appEndReason = 2
 		}
-		public static readonly new XBQualifiedName XSD_TYPE = new XBQualifiedName(_Csta_xmled.lit2("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv1"), _Csta_xmled.lit2("StopAppSessionArgument_sessionEndReason"));
+		public static readonly new XBQualifiedName XSD_TYPE = new XBQualifiedName(_stop_application_session.NS_URI, _Csta_xmled.lit2("StopAppSessionArgument_sessionEndReason"));
 		/// <summary>
 		/// Tracks which alternative is active. The getters check this rather than whether the field
 		/// is null.
@@ -25,7 +26,7 @@ namespace CyteNia {
 		protected bool elementEmpty;
 		protected StopApplicationSession_ELEM_sessionEndReason_definedEndReason definedEndReason;
 		protected string appEndReason;
-		protected static Object[] particleInfo =  {new XBQualifiedName(_Csta_xmled.lit2("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv1"), _Csta_xmled.lit2("definedEndReason")), new XBQualifiedName(_Csta_xmled.lit2("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv1"), _Csta_xmled.lit2("appEndReason"))};
+		protected static Object[] particleInfo =  {new XBQualifiedName(_stop_application_session.NS_URI, _Csta_xmled.lit2("definedEndReason")), new XBQualifiedName(_stop_application_session.NS_URI, _Csta_xmled.lit2("appEndReason"))};
 		/// <summary>
 		///  Default constructor.
 		/// </summary>

@@ -55,13 +55,13 @@ namespace CyteNia {
 
         public StopCDRTransmissionCaps() { }
 
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2_1", "StopCDRTransmissionCaps");
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI, "StopCDRTransmissionCaps");
 
         /// <summary>
         /// Entries must stay in schema sequence order: decodeContent indexes particleInfo[0] to [7]
         /// and expects the children in exactly this order.
         /// </summary>
-        protected static System.Object [] particleInfo = { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2_1", "cdrTermReasonEndOfData"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2_1", "cdrTermReasonError"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2_1", "cdrTermReasonThresholdReached"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2_1", "cdrTermReasonOther"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2_1", "privateData"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2_1", "privateDataInAck"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2_1", "swFunctionSupportsSending"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2_1", "swFunctionSupportsReceiving") };
+        protected static System.Object [] particleInfo = { new XBQualifiedName(_call_detail_record.NS_URI, "cdrTermReasonEndOfData"), new XBQualifiedName(_call_detail_record.NS_URI, "cdrTermReasonError"), new XBQualifiedName(_call_detail_record.NS_URI, "cdrTermReasonThresholdReached"), new XBQualifiedName(_call_detail_record.NS_URI, "cdrTermReasonOther"), new XBQualifiedName(_call_detail_record.NS_URI, "privateData"), new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck"), new XBQualifiedName(_call_detail_record.NS_URI, "swFunctionSupportsSending"), new XBQualifiedName(_call_detail_record.NS_URI, "swFunctionSupportsReceiving") };
 
         /// <summary>
         /// Throws rather than returning false when the element was never set or decoded, so callers

@@ -23,7 +23,7 @@ namespace CyteNia {
 
         public StopCDRTransmissionResponse_CC() { }
 
-        protected static System.Object [] particleInfo = { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2_1", "StopCDRTransmissionResponse") };
+        protected static System.Object [] particleInfo = { new XBQualifiedName(_csta.NS_URI, "StopCDRTransmissionResponse") };
 
         /// <summary>
         /// Throws when nothing was decoded or set; isSetStopCDRTransmissionResponse tests for

@@ -25,14 +25,14 @@ namespace CyteNia{
         /// differs from it.
         /// </summary>
         public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(
-            "http://www.csta.org/csta/ed/4/multimedia",
+            _accept_call.NS_URI,
             "stopCDRTransmissionResponse-type");
         
         /// <summary>
         /// Expected child names in schema order, and decodeContent matches against them by index.
         /// </summary>
         protected static object[] particleInfo = {
-            new XBQualifiedName("http://www.csta.org/csta/ed/4/multimedia", "Extensions")
+            new XBQualifiedName(_accept_call.NS_URI, "Extensions")
         };
         
         /// <summary>Element getter</summary>

@@ -4,7 +4,6 @@ namespace CyteNia
     using com.garlabex.xbinder.runtime;
     using System.Xml;
     using System.Xml.Schema;
-    using Com.Garlabex.Asn1.Runtime;
     using com = com.garlabex;
     using CyteNia;
     

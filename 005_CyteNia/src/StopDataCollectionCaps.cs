@@ -29,14 +29,14 @@ namespace CyteNia{
         }
 
         public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(
-            "http://www.csta.org/csta/ed/4/multimedia",
+            _call_detail_record.NS_URI,
             "stopDataCollectionCaps-type");
         
         protected static object[] particleInfo = {
                 new XBQualifiedName( 
-                   "http://www.csta.org/csta/ed/4/multimedia", "privateData"),
+                   _call_detail_record.NS_URI, "privateData"),
                 new XBQualifiedName( 
-                   "http://www.csta.org/csta/ed/4/multimedia", "privateDataInAck")
+                   _call_detail_record.NS_URI, "privateDataInAck")
         };
         
         /// <summary>Element getter</summary>

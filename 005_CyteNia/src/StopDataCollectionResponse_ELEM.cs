@@ -13,13 +13,13 @@ using com.garlabex.xbinder.runtime;
 /// </summary>
 public class StopDataCollectionResponse_ELEM : XBComplexType, XBPrintable {
 
-    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "StopDataCollectionResponse");
+    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "StopDataCollectionResponse");
 
     /// <summary>
     /// Expected child names in schema order; decodeContent matches the reader's current element
     /// against these by index.
     /// </summary>
-    protected static object[] particleInfo = new object[]{new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")};
+    protected static object[] particleInfo = new object[]{new XBQualifiedName(_accept_call.NS_URI, "extensions")};
 
     /// <summary>
     /// Set by decode when the element has no content, so decodeContent skips reading children.

@@ -23,7 +23,7 @@ namespace CyteNia{
         /// </summary>
         protected static object[] particleInfo = {
                 new XBQualifiedName(
-                    "http://www.csta.org/csta/ed/4/multimedia", "stopDataCollection")
+                    _csta.NS_URI, "stopDataCollection")
         };
         
         public XBContext _xbContext = new XBContext();

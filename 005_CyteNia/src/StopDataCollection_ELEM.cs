@@ -23,7 +23,7 @@ namespace CyteNia{
         }
 
         public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(
-            "http://www.csta.org/csta/ed/4/multimedia",
+            _accept_call.NS_URI,
             "stopDataCollectionElem-type");
         
         /// <summary>
@@ -32,9 +32,9 @@ namespace CyteNia{
         /// </summary>
         protected static object[] particleInfo = {
                 new XBQualifiedName( 
-                   "http://www.csta.org/csta/ed/4/multimedia", "dcollCrossRefID"),
+                   _accept_call.NS_URI, "dcollCrossRefID"),
                 new XBQualifiedName( 
-                   "http://www.csta.org/csta/ed/4/multimedia", "Extensions")
+                   _accept_call.NS_URI, "Extensions")
         };
         
         /// <summary>Element getter</summary>

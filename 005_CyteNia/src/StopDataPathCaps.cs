@@ -13,9 +13,9 @@ using com.garlabex.xbinder.runtime;
 /// </summary>
 public class StopDataPathCaps : XBComplexType, XBPrintable {
 
-    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "StopDataPathCaps");
+    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI, "StopDataPathCaps");
 
-    protected static object[] particleInfo = new object[]{new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateData"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateDataInAck")};
+    protected static object[] particleInfo = new object[]{new XBQualifiedName(_call_detail_record.NS_URI, "privateData"), new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck")};
 
     protected bool       elementEmpty = false;
 

@@ -34,7 +34,7 @@ namespace CyteNia
     //
     protected static object[] particleInfo =
     {
-      new XBQualifiedName ( "http://www.ecma-international.org/standards/Ecma-323/csta/ed3", "StopDataPathResponse")
+      new XBQualifiedName ( _csta.NS_URI, "StopDataPathResponse")
     };
 
     /// <summary>

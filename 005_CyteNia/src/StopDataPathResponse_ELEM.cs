@@ -29,13 +29,13 @@ namespace CyteNia
     //** BEGIN Internal section - do not modify! **
 
     // XML type
-    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ( "http://www.ecma-international.org/standards/Ecma-323/csta/ed3", "StopDataPathResponse_ELEM_t");
+    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ( _accept_call.NS_URI, "StopDataPathResponse_ELEM_t");
 
     // The define local per-instance information
     //
     protected static object[] particleInfo =
     {
-      new XBQualifiedName ( "http://www.ecma-international.org/standards/Ecma-323/csta/ed3", "extensions")
+      new XBQualifiedName ( _accept_call.NS_URI, "extensions")
       // END Particle information for all content
     } ;
     //** END Internal section - do not modify! **

@@ -12,7 +12,7 @@ using com.garlabex.xbinder.runtime;
 /// </summary>
 public class StopDataPath_CC : XBDocumentCodec, XBPrintable {
 
-    protected static object[] particleInfo = new object[]{new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "StopDataPath")};
+    protected static object[] particleInfo = new object[]{new XBQualifiedName(_csta.NS_URI, "StopDataPath")};
 
     protected StopDataPath_ELEM stopDataPath;
     protected bool       elementEmpty = false;

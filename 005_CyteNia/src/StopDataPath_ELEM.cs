@@ -13,13 +13,13 @@ using com.garlabex.xbinder.runtime;
 /// </summary>
 public class StopDataPath_ELEM : XBComplexType, XBPrintable {
 
-    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "StopDataPath");
+    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "StopDataPath");
 
     /// <summary>
     /// Index 0 is ioCrossRefID, 1 is ioRegisterRequestID, 2 is extensions. decodeContent relies on
     /// this order.
     /// </summary>
-    protected static object[] particleInfo = new object[]{new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ioCrossRefID"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ioRegisterRequestID"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")};
+    protected static object[] particleInfo = new object[]{new XBQualifiedName(_accept_call.NS_URI, "ioCrossRefID"), new XBQualifiedName(_accept_call.NS_URI, "ioRegisterRequestID"), new XBQualifiedName(_accept_call.NS_URI, "extensions")};
 
     protected bool       elementEmpty = false;
 

@@ -1,3 +1,5 @@
+using static com.garlabex.xbinder.runtime.XBConstants;
+using xmlReferenceMgr = CyteNia.j;
 using System;
 using System.IO;
 using System.Xml;

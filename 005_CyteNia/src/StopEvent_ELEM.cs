@@ -1,3 +1,4 @@
+using Const = CyteNia.j;
 using System;
 using System.IO;
 using System.Xml;
@@ -253,7 +254,7 @@ namespace CyteNia {
 
 
         static public readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (
-            Const.NAMESPACE_URI_2,
+            _accept_call.NS_URI,
             Const.TYPE_NAME_320);
 
 
@@ -262,15 +263,15 @@ namespace CyteNia {
         /// the required children, and 2 to 8 are optional.
         /// </summary>
         static protected Object [] particleInfo = {
-            new XBQualifiedName (Const.NAMESPACE_URI_2, Const.ELEM_NAME_363),
-            new XBQualifiedName (Const.NAMESPACE_URI_2, Const.ELEM_NAME_533),
-            new XBQualifiedName (Const.NAMESPACE_URI_2, Const.ELEM_NAME_350),
-            new XBQualifiedName (Const.NAMESPACE_URI_2, Const.ELEM_NAME_295),
-            new XBQualifiedName (Const.NAMESPACE_URI_2, Const.ELEM_NAME_478),
-            new XBQualifiedName (Const.NAMESPACE_URI_2, Const.ELEM_NAME_360),
-            new XBQualifiedName (Const.NAMESPACE_URI_2, Const.ELEM_NAME_43),
-            new XBQualifiedName (Const.NAMESPACE_URI_2, Const.ELEM_NAME_119),
-            new XBQualifiedName (Const.NAMESPACE_URI_2, Const.ELEM_NAME_45)
+            new XBQualifiedName (_accept_call.NS_URI, Const.ELEM_NAME_363),
+            new XBQualifiedName (_accept_call.NS_URI, Const.ELEM_NAME_533),
+            new XBQualifiedName (_accept_call.NS_URI, Const.ELEM_NAME_350),
+            new XBQualifiedName (_accept_call.NS_URI, Const.ELEM_NAME_295),
+            new XBQualifiedName (_accept_call.NS_URI, Const.ELEM_NAME_478),
+            new XBQualifiedName (_accept_call.NS_URI, Const.ELEM_NAME_360),
+            new XBQualifiedName (_accept_call.NS_URI, Const.ELEM_NAME_43),
+            new XBQualifiedName (_accept_call.NS_URI, Const.ELEM_NAME_119),
+            new XBQualifiedName (_accept_call.NS_URI, Const.ELEM_NAME_45)
         };
 
         /**

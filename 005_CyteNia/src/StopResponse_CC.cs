@@ -1,3 +1,4 @@
+using xmlReferenceMgr = CyteNia.j;
 using System;
 using System.IO;
 using System.Xml;

@@ -144,6 +144,6 @@ public class Stop_CC : XBDocumentCodec, XBPrintable {
 
 	protected bool elementEmpty;
 	protected Stop_ELEM stop;
-	protected static object[] particleInfo = {new XBQualifiedName ("urn:ecma-org:standard:csta:csta-Xml_Schema_-csta", "Stop")};
+	protected static object[] particleInfo = {new XBQualifiedName (_csta.NS_URI, "Stop")};
 }
 }

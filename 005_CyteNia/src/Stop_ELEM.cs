@@ -315,7 +315,7 @@ public class Stop_ELEM
 	}
 
 	public static readonly XBQualifiedName XSD_TYPE = 
-        new XBQualifiedName ("urn:ecma-org:standard:csta:csta-Xml_Schema_-csta", "Stop_ELEM");
+        new XBQualifiedName (_accept_call.NS_URI, "Stop_ELEM");
 
 	//-------------------------------------------------
 	// XBPrintable interface implementation
@@ -370,6 +370,6 @@ public class Stop_ELEM
 	/// The index order here must match the order of the blocks in decodeContent: 0 is Connection, 1
 	/// is MessageToBeStopped, 2 is Resource, 3 is Extensions.
 	/// </summary>
-	protected static object[] particleInfo = {new XBQualifiedName ("urn:ecma-org:standard:csta:csta-Xml_Schema_-csta", "Connection"), new XBQualifiedName ("urn:ecma-org:standard:csta:csta-Xml_Schema_-csta", "MessageToBeStopped"), new XBQualifiedName ("urn:ecma-org:standard:csta:csta-Xml_Schema_-csta", "Resource"), new XBQualifiedName ("urn:ecma-org:standard:csta:csta-Xml_Schema_-csta", "Extensions")};
+	protected static object[] particleInfo = {new XBQualifiedName (_accept_call.NS_URI, "Connection"), new XBQualifiedName (_accept_call.NS_URI, "MessageToBeStopped"), new XBQualifiedName (_accept_call.NS_URI, "Resource"), new XBQualifiedName (_accept_call.NS_URI, "Extensions")};
 }
 }

@@ -8,7 +8,7 @@ namespace CyteNia
     {
         protected bool elementEmpty;
         protected static System.Object[] particleInfo = {
-            new com.garlabex.xbinder.runtime.XBQualifiedName("urn:com:ecma:csta:services:3:xml:schema", "subject"),
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "subject"),
         };
         public System.String getSubjectOfCall()
         {

@@ -100,23 +100,23 @@ namespace CyteNia
         /// The schema type name. encode writes an xsi:type attribute only when the declared element
         /// type differs from this name.
         /// </summary>
-        public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName("urn:csta-ecma354", "supplementaryServiceInfo");
+        public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "supplementaryServiceInfo");
 
 
         /// <summary>
         /// Static array for all particle information.
         /// </summary>
         protected static object[] particleInfo = {
-            new com.garlabex.xbinder.runtime.XBQualifiedName("urn:csta-ecma354", "normalCall" ),
-            new com.garlabex.xbinder.runtime.XBQualifiedName("urn:csta-ecma354", "consultationCall" ),
-            new com.garlabex.xbinder.runtime.XBQualifiedName("urn:csta-ecma354", "transferCall" ),
-            new com.garlabex.xbinder.runtime.XBQualifiedName("urn:csta-ecma354", "callCompletion" ),
-            new com.garlabex.xbinder.runtime.XBQualifiedName("urn:csta-ecma354", "callForwarding" ),
-            new com.garlabex.xbinder.runtime.XBQualifiedName("urn:csta-ecma354", "callDiversion" ),
-            new com.garlabex.xbinder.runtime.XBQualifiedName("urn:csta-ecma354", "conferencing" ),
-            new com.garlabex.xbinder.runtime.XBQualifiedName("urn:csta-ecma354", "intrusion" ),
-            new com.garlabex.xbinder.runtime.XBQualifiedName("urn:csta-ecma354", "userUserInfo" ),
-            new com.garlabex.xbinder.runtime.XBQualifiedName("urn:csta-ecma354", "other" )
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "normalCall" ),
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "consultationCall" ),
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "transferCall" ),
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "callCompletion" ),
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "callForwarding" ),
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "callDiversion" ),
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "conferencing" ),
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "intrusion" ),
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "userUserInfo" ),
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "other" )
         };
 
           /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
 namespace CyteNia {
 	/// <summary>
 	/// Capability flags; each bool has a companion _set_ flag because false is a valid value and
@@ -10,7 +9,7 @@ namespace CyteNia {
 	/// </summary>
 	public class SuspendDataCollectionCaps : XBComplexType, XBPrintable {
 		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName
-				("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+				(j.fl(279008748),
 				"SuspendDataCollectionCaps");
 
 		protected bool elementEmpty;
@@ -109,10 +108,10 @@ namespace CyteNia {
 
 		protected static Object[] particleInfo = new Object[] {
 			new XBQualifiedName
-			("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+			(j.fl(279008748),
 			"privateData"),
 			new XBQualifiedName
-			("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+			(j.fl(279008748),
 			"privateDataInAck")
 		};
 

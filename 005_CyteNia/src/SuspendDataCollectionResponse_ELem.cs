@@ -2,14 +2,13 @@ using System;
 using System.IO;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
 namespace CyteNia {
 	/// <summary>
 	/// Response body with a single optional extensions element; an empty response element is valid.
 	/// </summary>
 	public class SuspendDataCollectionResponse_ELEM : XBComplexType, XBPrintable {
 		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName
-				("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+				(j.fl(279008748),
 				"SuspendDataCollectionResponse");
 
 		protected bool elementEmpty;
@@ -49,7 +48,7 @@ namespace CyteNia {
 
 		protected static Object[] particleInfo = new Object[] {
 			new XBQualifiedName
-			("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+			(j.fl(279008748),
 			"extensions")
 		};
 

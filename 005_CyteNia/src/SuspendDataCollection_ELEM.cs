@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
 namespace CyteNia {
 	/// <summary>
 	/// Holds one suspend-data-collection request: a required cross-reference id and optional
@@ -10,7 +9,7 @@ namespace CyteNia {
 	/// </summary>
 	public class SuspendDataCollection_ELEM : XBComplexType, XBPrintable {
 		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName
-				("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+				(j.fl(279008748),
 				"SuspendDataCollection");
 
 		protected bool elementEmpty;
@@ -66,10 +65,10 @@ namespace CyteNia {
 
 		protected static Object[] particleInfo = new Object[] {
 			new XBQualifiedName
-			("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+			(j.fl(279008748),
 			"dcollCrossRefID"),
 			new XBQualifiedName
-			("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+			(j.fl(279008748),
 			"extensions")
 		};
 

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
 namespace CyteNia {
 	/// <summary>
 	/// Document-level codec whose root is suspendDataPath; it mirrors the response codec with a
@@ -47,7 +46,7 @@ namespace CyteNia {
 
 		protected static Object[] particleInfo = new Object[] {
 			new XBQualifiedName
-			("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+			(j.fl(279008748),
 			 "suspendDataPath")
 		};
 

@@ -332,20 +332,20 @@ public class SuspendPlayCaps : XBComplexType, XBPrintable
    // Qualified Element XML name fields
    //============================================
 
-    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","SuspendPlayCaps");
+    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI,"SuspendPlayCaps");
 
     /// <summary>
     /// Index order here matches the decode order in decodeContent, which expects the child elements
     /// in this sequence.
     /// </summary>
     protected static System.Object[] particleInfo = new System.Object[]{
-          /* 0 */  new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "Message"),
-	  /* 1 */  new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "Resource"),
-	  /* 2 */  new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "Length"),
-	  /* 3 */  new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "CurrentPosition"),
-	  /* 4 */  new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "Cause"),
-	  /* 5 */  new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ServicesPermitted"),
-	  /* 6 */  new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "PrivateData")
+          /* 0 */  new XBQualifiedName(_call_detail_record.NS_URI, "Message"),
+	  /* 1 */  new XBQualifiedName(_call_detail_record.NS_URI, "Resource"),
+	  /* 2 */  new XBQualifiedName(_call_detail_record.NS_URI, "Length"),
+	  /* 3 */  new XBQualifiedName(_call_detail_record.NS_URI, "CurrentPosition"),
+	  /* 4 */  new XBQualifiedName(_call_detail_record.NS_URI, "Cause"),
+	  /* 5 */  new XBQualifiedName(_call_detail_record.NS_URI, "ServicesPermitted"),
+	  /* 6 */  new XBQualifiedName(_call_detail_record.NS_URI, "PrivateData")
     };
 
 

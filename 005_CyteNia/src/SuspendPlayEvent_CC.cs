@@ -36,7 +36,7 @@ public class SuspendPlayEvent_CC : XBDocumentCodec, XBPrintable
 
 
     protected static System.Object[] particleInfo = new System.Object[]{
-          /* 0 */  new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","SuspendPlayEvent")
+          /* 0 */  new XBQualifiedName(_csta.NS_URI,"SuspendPlayEvent")
     };
 
 

@@ -32,22 +32,22 @@ public class SuspendPlayEvent_ELEM : com.garlabex.xbinder.runtime.XBComplexType,
 
 
    //Static methods and data
-   public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("@150614901", "@150131441");
+   public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "@150131441");
    /// <summary>
    /// Entries are in schema sequence order, and decodeContent indexes them by position, from 0 for
    /// monitorCrossRefID to 8 for extensions. Reordering or inserting an entry shifts every index
    /// used there.
    /// </summary>
    protected static Object[] particleInfo = {
-      new XBQualifiedName("@150614901", "@150614211"),
-      new XBQualifiedName("@150614901", "@150329427"),
-      new XBQualifiedName("@150614901", "@150333269"),
-      new XBQualifiedName("@150614901", "@150615859"),
-      new XBQualifiedName("@150614901", "@150663131"),
-      new XBQualifiedName("@150614901", "@150338302"),
-      new XBQualifiedName("@150614901", "@150616819"),
-      new XBQualifiedName("@150614901", "@150333567"),
-      new XBQualifiedName("@150614901", "@150326397"),
+      new XBQualifiedName(_accept_call.NS_URI, "@150614211"),
+      new XBQualifiedName(_accept_call.NS_URI, "@150329427"),
+      new XBQualifiedName(_accept_call.NS_URI, "@150333269"),
+      new XBQualifiedName(_accept_call.NS_URI, "@150615859"),
+      new XBQualifiedName(_accept_call.NS_URI, "@150663131"),
+      new XBQualifiedName(_accept_call.NS_URI, "@150338302"),
+      new XBQualifiedName(_accept_call.NS_URI, "@150616819"),
+      new XBQualifiedName(_accept_call.NS_URI, "@150333567"),
+      new XBQualifiedName(_accept_call.NS_URI, "@150326397"),
    };
 
    //Methods for element member monitorCrossRefID

@@ -50,20 +50,20 @@ namespace CyteNia {
         public SuspendRecordCaps() {
         }
 
-		public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.csta.org/mls5", "SuspendRecordCaps");
+		public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "SuspendRecordCaps");
         
         /// <summary>
         /// Expected child names in schema order. decodeContent indexes this array by position, so
         /// reordering it changes which field each element is stored in.
         /// </summary>
         protected static object[] particleInfo = new object[] {
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.csta.org/mls5", "message"),
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.csta.org/mls5", "resource"),
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.csta.org/mls5", "length"),
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.csta.org/mls5", "currentPosition"),
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.csta.org/mls5", "cause"),
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.csta.org/mls5", "servicesPermitted"),
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.csta.org/mls5", "privateData")};
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "message"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "resource"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "length"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "currentPosition"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "cause"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "servicesPermitted"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "privateData")};
         
         /// <summary>
         /// Throws XBException when the field was never set or was cleared. Check isSetMessage()

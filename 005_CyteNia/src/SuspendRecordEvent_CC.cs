@@ -21,7 +21,7 @@ namespace CyteNia {
         }
         
         protected static object[] particleInfo = new object[] {
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.csta.org/mls5", "suspendRecordEvent")};
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "suspendRecordEvent")};
         
         /// <summary>
         /// Throws when no root element has been decoded or assigned. A null assignment through

@@ -24,7 +24,7 @@ namespace CyteNia
         /// Static array for all particle information.
         /// </summary>
         protected static object[] particleInfo = {
-            new com.garlabex.xbinder.runtime.XBQualifiedName("urn:csta-ecma354", "suspend" )
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "suspend" )
         };
         
         

@@ -1,3 +1,4 @@
+using XSINS = CyteNia.j;
 using System;
 using System.IO;
 using System.Xml;
@@ -34,15 +35,15 @@ namespace CyteNia
 	     * XSD Type for this class
 	    */
 	    public static readonly XBQualifiedName XSD_TYPE =
-	        new XBQualifiedName ("http://CSTA/xmledtr", "swAppearanceAddressability");
+	        new XBQualifiedName (_call_detail_record.NS_URI, "swAppearanceAddressability");
 	
 	    /*
 	     * XSD particle list
 	    */
 	    protected static Object[] particleInfo =
 	    {
-	                      new XBQualifiedName ("http://CSTA/xmledtr", "nonAddressable"),
-                      new XBQualifiedName ("http://CSTA/xmledtr", "addressable"),
+	                      new XBQualifiedName (_call_detail_record.NS_URI, "nonAddressable"),
+                      new XBQualifiedName (_call_detail_record.NS_URI, "addressable"),
 	
 	    };
 	

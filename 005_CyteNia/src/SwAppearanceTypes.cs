@@ -1,3 +1,4 @@
+using XSINS = CyteNia.j;
 using System;
 using System.IO;
 using System.Xml;
@@ -62,19 +63,19 @@ namespace CyteNia
 	     * XSD Type for this class
 	    */
 	    public static readonly XBQualifiedName XSD_TYPE =
-	        new XBQualifiedName ("http://CSTA/xmledtr", "swAppearanceTypes");
+	        new XBQualifiedName (_call_detail_record.NS_URI, "swAppearanceTypes");
 	
 	    /*
 	     * XSD particle list
 	    */
 	    protected static Object[] particleInfo =
 	    {
-	                      new XBQualifiedName ("http://CSTA/xmledtr", "selectedStandard"),
-                      new XBQualifiedName ("http://CSTA/xmledtr", "basicStandard"),
-                      new XBQualifiedName ("http://CSTA/xmledtr", "basicBridged"),
-                      new XBQualifiedName ("http://CSTA/xmledtr", "exclusiveBridged"),
-                      new XBQualifiedName ("http://CSTA/xmledtr", "independentSharedBridged"),
-                      new XBQualifiedName ("http://CSTA/xmledtr", "interDependentSharedBridged"),
+	                      new XBQualifiedName (_call_detail_record.NS_URI, "selectedStandard"),
+                      new XBQualifiedName (_call_detail_record.NS_URI, "basicStandard"),
+                      new XBQualifiedName (_call_detail_record.NS_URI, "basicBridged"),
+                      new XBQualifiedName (_call_detail_record.NS_URI, "exclusiveBridged"),
+                      new XBQualifiedName (_call_detail_record.NS_URI, "independentSharedBridged"),
+                      new XBQualifiedName (_call_detail_record.NS_URI, "interDependentSharedBridged"),
 	
 	    };
 	

@@ -66,7 +66,7 @@ namespace CyteNia {
 
         public static readonly XBQualifiedName XSD_TYPE =
            new XBQualifiedName(
-              "http://www.csta.org/xsd/s2008/csta3_extension_features",
+              _call_detail_record.NS_URI,
               "SwDomainFeatures_t");
 
 
@@ -75,21 +75,21 @@ namespace CyteNia {
          * class's XML content model.
          */
         protected static object[] particleInfo = {
-      new XBQualifiedName("http://www.csta.org/xsd/s2008/csta3_extension_features", "isForwardingBefore"),
-new XBQualifiedName("http://www.csta.org/xsd/s2008/csta3_extension_features", "isForwardingAfter"),
-new XBQualifiedName("http://www.csta.org/xsd/s2008/csta3_extension_features", "swFunctionDefaultSettings"),
-new XBQualifiedName("http://www.csta.org/xsd/s2008/csta3_extension_features", "userSpecific"),
-new XBQualifiedName("http://www.csta.org/xsd/s2008/csta3_extension_features", "userSpecificDefaultFowardingType"),
-new XBQualifiedName("http://www.csta.org/xsd/s2008/csta3_extension_features", "userSpecificDefaultForwardDestination"),
-new XBQualifiedName("http://www.csta.org/xsd/s2008/csta3_extension_features", "negativeAcknowledgment"),
-new XBQualifiedName("http://www.csta.org/xsd/s2008/csta3_extension_features", "supportFailedWithAssConn"),
-new XBQualifiedName("http://www.csta.org/xsd/s2008/csta3_extension_features", "supportFailedWithoutAssConn"),
-new XBQualifiedName("http://www.csta.org/xsd/s2008/csta3_extension_features", "supportFailedWithAssConnNotReportet"),
-new XBQualifiedName("http://www.csta.org/xsd/s2008/csta3_extension_features", "recall"),
-new XBQualifiedName("http://www.csta.org/xsd/s2008/csta3_extension_features", "callBack"),
-new XBQualifiedName("http://www.csta.org/xsd/s2008/csta3_extension_features", "extCallsIncoming"),
-new XBQualifiedName("http://www.csta.org/xsd/s2008/csta3_extension_features", "extCallsOutgoing"),
-new XBQualifiedName("http://www.csta.org/xsd/s2008/csta3_extension_features", "prompting")
+      new XBQualifiedName(_call_detail_record.NS_URI, "isForwardingBefore"),
+new XBQualifiedName(_call_detail_record.NS_URI, "isForwardingAfter"),
+new XBQualifiedName(_call_detail_record.NS_URI, "swFunctionDefaultSettings"),
+new XBQualifiedName(_call_detail_record.NS_URI, "userSpecific"),
+new XBQualifiedName(_call_detail_record.NS_URI, "userSpecificDefaultFowardingType"),
+new XBQualifiedName(_call_detail_record.NS_URI, "userSpecificDefaultForwardDestination"),
+new XBQualifiedName(_call_detail_record.NS_URI, "negativeAcknowledgment"),
+new XBQualifiedName(_call_detail_record.NS_URI, "supportFailedWithAssConn"),
+new XBQualifiedName(_call_detail_record.NS_URI, "supportFailedWithoutAssConn"),
+new XBQualifiedName(_call_detail_record.NS_URI, "supportFailedWithAssConnNotReportet"),
+new XBQualifiedName(_call_detail_record.NS_URI, "recall"),
+new XBQualifiedName(_call_detail_record.NS_URI, "callBack"),
+new XBQualifiedName(_call_detail_record.NS_URI, "extCallsIncoming"),
+new XBQualifiedName(_call_detail_record.NS_URI, "extCallsOutgoing"),
+new XBQualifiedName(_call_detail_record.NS_URI, "prompting")
    };
 
         /**

@@ -9,7 +9,7 @@ namespace CyteNia {
 public class SwFunctionCapsChangedCaps : XBComplexType,XBPrintable 
 {
 	protected bool elementEmpty;
-	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "SwFunctionCapsChangedCaps");
+	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI, "SwFunctionCapsChangedCaps");
 	protected bool privateData;
 	/// <summary>
 	/// Separate presence flags are needed because a bool field cannot be null. Without them, an
@@ -18,7 +18,7 @@ public class SwFunctionCapsChangedCaps : XBComplexType,XBPrintable
 	protected bool _set_privateData;
 	protected bool privateDataInAck;
 	protected bool _set_privateDataInAck;
-	protected static Object[] particleInfo = {new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateData"),new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateDataInAck")};
+	protected static Object[] particleInfo = {new XBQualifiedName(_call_detail_record.NS_URI, "privateData"),new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck")};
 	public bool getPrivateData () {
 		if (!_set_privateData) {
 			throw new XBException("Element privateData in SwFunctionCapsChangedCaps was not set");

@@ -11,7 +11,7 @@ public class SwFunctionCapsChangedResponse_CC : XBDocumentCodec,XBPrintable
 	protected bool elementEmpty;
 	public XBContext _xbContext = new XBContext();
 	protected SwFunctionCapsChangedResponse_ELEM swFunctionCapsChangedResponse;
-	protected static Object[] particleInfo = {new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "swFunctionCapsChangedResponse")};
+	protected static Object[] particleInfo = {new XBQualifiedName(_csta.NS_URI, "swFunctionCapsChangedResponse")};
 	/// <summary>
 	/// Throws when unset. Use isSetSwFunctionCapsChangedResponse to test without an exception.
 	/// </summary>

@@ -1,7 +1,5 @@
+using Symbols = CyteNia.j;
 using CyteNia;
-using com.garlabex.asn1.tools.runtime;
-using com.garlabex.asn1.tools.runtime.schema;
-using com.garlabex.asn1.tools.xml;
 using com.garlabex.xbinder.runtime;
 using System;
 using System.Xml;
@@ -25,10 +23,10 @@ public class SwFunctionCapsChangedResponse_ELEM : XBComplexType, XBPrintable {
 	/// Schema type name. encode writes an xsi:type attribute with it only when the caller's
 	/// declared type is given and differs from this one.
 	/// </summary>
-	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(Symbols.f1, Symbols.f2);
+	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, Symbols.f2);
 
     // content model for this element
-    protected static Object[] particleInfo = {new XBQualifiedName(Symbols.f1, Symbols.f3)};
+    protected static Object[] particleInfo = {new XBQualifiedName(_accept_call.NS_URI, Symbols.f3)};
 
     /// <summary>
     /// Set by decode from checkEmptyElement before content is read. When it is true, decodeContent

@@ -11,7 +11,7 @@ public class SwFunctionCapsChanged_CC : XBDocumentCodec,XBPrintable
 	protected bool elementEmpty;
 	public XBContext _xbContext = new XBContext();
 	protected SwFunctionCapsChanged_ELEM swFunctionCapsChanged;
-	protected static Object[] particleInfo = {new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "swFunctionCapsChanged")};
+	protected static Object[] particleInfo = {new XBQualifiedName(_csta.NS_URI, "swFunctionCapsChanged")};
 	/// <summary>
 	/// Throws instead of returning null. Call isSetSwFunctionCapsChanged first when the element may
 	/// be absent.

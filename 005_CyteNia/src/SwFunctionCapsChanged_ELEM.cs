@@ -9,7 +9,7 @@ namespace CyteNia {
 public class SwFunctionCapsChanged_ELEM : XBComplexType,XBPrintable 
 {
 	protected bool elementEmpty;
-	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "swFunctionCapsChanged");
+	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "swFunctionCapsChanged");
 	protected string sysStatRegisterID;
 	/// <summary>
 	/// Presence is tracked separately from the value, so a null string that was set explicitly
@@ -17,7 +17,7 @@ public class SwFunctionCapsChanged_ELEM : XBComplexType,XBPrintable
 	/// </summary>
 	protected bool _set_sysStatRegisterID;
 	protected CSTACommonArguments extensions;
-	protected static Object[] particleInfo = {new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "sysStatRegisterID"),new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")};
+	protected static Object[] particleInfo = {new XBQualifiedName(_accept_call.NS_URI, "sysStatRegisterID"),new XBQualifiedName(_accept_call.NS_URI, "extensions")};
 	public string getSysStatRegisterID () {
 		if (!_set_sysStatRegisterID) {
 			throw new XBException("Attribute SwFunctionCapsChanged_ELEM.sysStatRegisterID was not set");

@@ -1,7 +1,5 @@
+using Symbols = CyteNia.j;
 using CyteNia;
-using com.garlabex.asn1.tools.runtime;
-using com.garlabex.asn1.tools.runtime.schema;
-using com.garlabex.asn1.tools.xml;
 using com.garlabex.xbinder.runtime;
 using System;
 using System.Xml;
@@ -21,10 +19,10 @@ public class SwFunctionDevicesChangedCaps : XBComplexType, XBPrintable {
       }
     
 
-	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(Symbols.f1, Symbols.f16);
+	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI, Symbols.f16);
 
     // content model for this element
-    protected static Object[] particleInfo = {new XBQualifiedName(Symbols.f1, Symbols.f17), new XBQualifiedName(Symbols.f1, Symbols.f18)};
+    protected static Object[] particleInfo = {new XBQualifiedName(_call_detail_record.NS_URI, Symbols.f17), new XBQualifiedName(_call_detail_record.NS_URI, Symbols.f18)};
 
     protected bool elementEmpty = false;
     protected bool privateData;

@@ -20,7 +20,7 @@ public class SwFunctionDevicesChangedResponse_CC : XBDocumentCodec, XBPrintable 
     /// decode.
     /// </summary>
     protected static new Object[] particleInfo = {
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "swFunctionDevicesChangedResponse"),
+    new XBQualifiedName(_csta.NS_URI, "swFunctionDevicesChangedResponse"),
     };
     /// <summary>
     /// Null until decode or a setter assigns it; encode refuses to run while it is null.

@@ -16,13 +16,13 @@ public class SwFunctionDevicesChangedResponse_ELEM : XBComplexType, XBPrintable 
     /// Type name compared against the declared type in encode; a mismatch makes encode emit an
     /// xsi:type attribute.
     /// </summary>
-    public static readonly XBQualifiedName   XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "SwFunctionDevicesChangedResponse");
+    public static readonly XBQualifiedName   XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "SwFunctionDevicesChangedResponse");
     protected bool elementEmpty;
     /// <summary>
     /// Only one child particle is defined, the optional extensions element.
     /// </summary>
     protected static new Object[] particleInfo = {
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions"),
+    new XBQualifiedName(_accept_call.NS_URI, "extensions"),
     };
     /// <summary>
     /// Optional; null means the extensions element is absent, both on decode and encode.

@@ -1,7 +1,5 @@
+using Symbols = CyteNia.j;
 using CyteNia;
-using com.garlabex.asn1.tools.runtime;
-using com.garlabex.asn1.tools.runtime.schema;
-using com.garlabex.asn1.tools.xml;
 using com.garlabex.xbinder.runtime;
 using System;
 using System.Xml;
@@ -27,7 +25,7 @@ public class SwFunctionDevicesChanged_CC : XBDocumentCodec, XBPrintable {
     public XBContext _xbContext = new XBContext();
 
     // content model for this element
-    protected static Object[] particleInfo = {new XBQualifiedName(Symbols.f1, Symbols.f12)};
+    protected static Object[] particleInfo = {new XBQualifiedName(_csta.NS_URI, Symbols.f12)};
 
     protected SwFunctionDevicesChanged_ELEM swFunctionDevicesChanged;
 

@@ -1,7 +1,5 @@
+using Symbols = CyteNia.j;
 using CyteNia;
-using com.garlabex.asn1.tools.runtime;
-using com.garlabex.asn1.tools.runtime.schema;
-using com.garlabex.asn1.tools.xml;
 using com.garlabex.xbinder.runtime;
 using System;
 using System.Xml;
@@ -21,10 +19,10 @@ public class SwFunctionDevicesChanged_ELEM : XBComplexType, XBPrintable {
       }
     
 
-	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(Symbols.f1, Symbols.f13);
+	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, Symbols.f13);
 
     // content model for this element
-    protected static Object[] particleInfo = {new XBQualifiedName(Symbols.f1, Symbols.f14), new XBQualifiedName(Symbols.f1, Symbols.f3)};
+    protected static Object[] particleInfo = {new XBQualifiedName(_accept_call.NS_URI, Symbols.f14), new XBQualifiedName(_accept_call.NS_URI, Symbols.f3)};
 
     protected bool elementEmpty = false;
     protected String sysStatRegisterID;

@@ -19,7 +19,7 @@ public class SwitchingFunctionDevices_CC : XBDocumentCodec, XBPrintable {
     /// Holds the one root element this document accepts.
     /// </summary>
     protected static new Object[] particleInfo = {
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "switchingFunctionDevices"),
+    new XBQualifiedName(_csta.NS_URI, "switchingFunctionDevices"),
     };
     protected SwitchingFunctionDevices_ELEM switchingFunctionDevices;
     /// <summary>

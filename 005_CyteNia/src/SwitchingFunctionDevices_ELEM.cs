@@ -12,18 +12,18 @@ namespace CyteNia
 ///</summary>
 ///
 public class SwitchingFunctionDevices_ELEM : XBComplexType, XBPrintable {
-    public static readonly XBQualifiedName   XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "SwitchingFunctionDevices");
+    public static readonly XBQualifiedName   XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "SwitchingFunctionDevices");
     protected bool elementEmpty;
     /// <summary>
     /// The index order here is the required child order, and decodeContent checks each child by
     /// these indexes.
     /// </summary>
     protected static new Object[] particleInfo = {
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "serviceCrossRefID"),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "segmentID"),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "lastSegment"),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "deviceList"),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions"),
+    new XBQualifiedName(_accept_call.NS_URI, "serviceCrossRefID"),
+    new XBQualifiedName(_accept_call.NS_URI, "segmentID"),
+    new XBQualifiedName(_accept_call.NS_URI, "lastSegment"),
+    new XBQualifiedName(_accept_call.NS_URI, "deviceList"),
+    new XBQualifiedName(_accept_call.NS_URI, "extensions"),
     };
     /// <summary>
     /// Required on the wire, but it may be null in memory, and this getter does not check for that.

@@ -20,7 +20,7 @@ namespace CyteNia
         public XBContext _xbContext = new XBContext();
         protected static Object[] particleInfo = new Object[1];
         static SynthesizeMessageResponse_CC() {
-            particleInfo[0] = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "synthesizeMessageResponse");
+            particleInfo[0] = new XBQualifiedName(_csta.NS_URI, "synthesizeMessageResponse");
         }
 
         /// <exception cref="XBException"/>

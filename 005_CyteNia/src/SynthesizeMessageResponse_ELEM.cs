@@ -15,15 +15,15 @@ namespace CyteNia
         protected String synthesizedMessage;
         protected CSTACommonArguments extensions;
 
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "synthesizeMessageResponse");
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "synthesizeMessageResponse");
         /// <summary>
         /// Entries are in schema order: synthesizedMessage, then extensions. decodeContent looks
         /// them up by index.
         /// </summary>
         protected static Object[] particleInfo = new Object[2];
         static SynthesizeMessageResponse_ELEM() {
-            particleInfo[0] = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "synthesizedMessage");
-            particleInfo[1] = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions");
+            particleInfo[0] = new XBQualifiedName(_accept_call.NS_URI, "synthesizedMessage");
+            particleInfo[1] = new XBQualifiedName(_accept_call.NS_URI, "extensions");
         }
 
         public String getSynthesizedMessage()

@@ -17,7 +17,7 @@ public class SynthesizeMessage_CC : XBDocumentCodec, XBPrintable
 	public SynthesizeMessage_CC() {}
 	protected static object[] particleInfo =
 	{
-		new XBQualifiedName("", "SynthesizeMessage"),
+		new XBQualifiedName(_csta.NS_URI, "SynthesizeMessage"),
 	};
 	public SynthesizeMessage_ELEM getSynthesizeMessage() {
 		if (synthesizeMessage == null)

@@ -17,16 +17,16 @@ namespace CyteNia
         protected ControlData control;
         protected CSTACommonArguments extensions;
 
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "synthesizeMessage");
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "synthesizeMessage");
         /// <summary>
         /// Entries are in schema order: text, control, extensions. decodeContent looks them up by
         /// index, so reordering this array changes which element each step expects.
         /// </summary>
         protected static Object[] particleInfo = new Object[3];
         static SynthesizeMessage_ELEM() {
-            particleInfo[0] = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "textToBeSynthesized");
-            particleInfo[1] = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "control");
-            particleInfo[2] = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions");
+            particleInfo[0] = new XBQualifiedName(_accept_call.NS_URI, "textToBeSynthesized");
+            particleInfo[1] = new XBQualifiedName(_accept_call.NS_URI, "control");
+            particleInfo[2] = new XBQualifiedName(_accept_call.NS_URI, "extensions");
         }
 
         public String getTextToBeSynthesized()

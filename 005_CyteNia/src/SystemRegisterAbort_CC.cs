@@ -56,7 +56,7 @@ namespace CyteNia
         /// CSTAXMLEd3 namespace.
         /// </summary>
         protected static object [] particleInfo = {
-            new XBQualifiedName(CSTAXMLEd3.NS_URI,"SystemRegisterAbort"),
+            new XBQualifiedName(_csta.NS_URI,"SystemRegisterAbort"),
         };
 
         public void decodeDocument(XmlTextReader reader) {

@@ -88,8 +88,8 @@ namespace CyteNia
         /// The allowed child order: index 0 is sysStatRegisterID and index 1 is extensions.
         /// </summary>
         protected static object [] particleInfo = {
-          new XBQualifiedName(CSTAXMLEd3.NS_URI, "sysStatRegisterID"),
-          new XBQualifiedName(CSTAXMLEd3.NS_URI, "extensions"),
+          new XBQualifiedName(_accept_call.NS_URI, "sysStatRegisterID"),
+          new XBQualifiedName(_accept_call.NS_URI, "extensions"),
         };
 
         /* 
@@ -192,7 +192,7 @@ namespace CyteNia
         /// write xsi:type.
         /// </summary>
         public static readonly XBQualifiedName XSD_TYPE = 
-         new XBQualifiedName(CSTAXMLEd3.NS_URI, "SystemRegisterAbort");
+         new XBQualifiedName(_accept_call.NS_URI, "SystemRegisterAbort");
 
         /*
          * Decoder invoked by "container" element decoders or codecs.

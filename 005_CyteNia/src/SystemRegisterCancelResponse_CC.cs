@@ -54,7 +54,7 @@ namespace CyteNia
         /// namespace.
         /// </summary>
         protected static object [] particleInfo = {
-            new XBQualifiedName(CSTAXMLEd3.NS_URI,"SystemRegisterCancelResponse"),
+            new XBQualifiedName(_csta.NS_URI,"SystemRegisterCancelResponse"),
         };
 
         public void decodeDocument(XmlTextReader reader) {

@@ -52,7 +52,7 @@ namespace CyteNia
         /// The single root element accepted: SystemRegisterCancel in the CSTAXMLEd3 namespace.
         /// </summary>
         protected static object [] particleInfo = {
-            new XBQualifiedName(CSTAXMLEd3.NS_URI,"SystemRegisterCancel"),
+            new XBQualifiedName(_csta.NS_URI,"SystemRegisterCancel"),
         };
 
         public void decodeDocument(XmlTextReader reader) {

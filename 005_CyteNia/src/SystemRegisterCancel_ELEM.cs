@@ -85,8 +85,8 @@ namespace CyteNia
         /// Child order: index 0 is sysStatRegisterID and index 1 is extensions.
         /// </summary>
         protected static object [] particleInfo = {
-          new XBQualifiedName(CSTAXMLEd3.NS_URI, "sysStatRegisterID"),
-          new XBQualifiedName(CSTAXMLEd3.NS_URI, "extensions"),
+          new XBQualifiedName(_accept_call.NS_URI, "sysStatRegisterID"),
+          new XBQualifiedName(_accept_call.NS_URI, "extensions"),
         };
 
         /* 
@@ -183,7 +183,7 @@ namespace CyteNia
             }
         }
         public static readonly XBQualifiedName XSD_TYPE = 
-         new XBQualifiedName(CSTAXMLEd3.NS_URI, "SystemRegisterCancel");
+         new XBQualifiedName(_accept_call.NS_URI, "SystemRegisterCancel");
 
         /*
          * Decoder invoked by "container" element decoders or codecs.

@@ -3,7 +3,6 @@ namespace CyteNia {
   using System.Xml;
   using CyteNia;
   using com.garlabex.xbinder.runtime;
-  using com.garlabex.asn1.runtime;
 
   /// <summary>
   /// A set of optional boolean flags. Each flag pairs a value field with a _set_ field that records
@@ -50,7 +49,7 @@ namespace CyteNia {
     protected bool _set_privateDataInAck;
 
     static public readonly XBQualifiedName XSD_TYPE = new XBQualifiedName
-      ("urn:ecma:csta:2009", "SystemRegisterCaps");
+      (_call_detail_record.NS_URI, "SystemRegisterCaps");
 
     /// <summary>
     /// Qualified names of the child elements in the order the schema requires; decodeContent
@@ -58,23 +57,23 @@ namespace CyteNia {
     /// with encodeContent.
     /// </summary>
     protected static System.Object[] particleInfo = new System.Object[] {
-      new XBQualifiedName("urn:ecma:csta:2009","RequestTypesSystemStatus"),
-      new XBQualifiedName("urn:ecma:csta:2009","RequestTypesRequestSystemStatus"),
-      new XBQualifiedName("urn:ecma:csta:2009","RequestTypesSwitchingFunctionCapsChanged"),
-      new XBQualifiedName("urn:ecma:csta:2009","RequestTypesSwitchingFuncionDevicesChanged"),
-      new XBQualifiedName("urn:ecma:csta:2009","StatusFilterInitializing"),
-      new XBQualifiedName("urn:ecma:csta:2009","StatusFilterEnabled"),
-      new XBQualifiedName("urn:ecma:csta:2009","StatusFilterNormal"),
-      new XBQualifiedName("urn:ecma:csta:2009","StatusFilterMessageLost"),
-      new XBQualifiedName("urn:ecma:csta:2009","StatusFilterDisabled"),
-      new XBQualifiedName("urn:ecma:csta:2009","StatusFilterPartiallyDisabled"),
-      new XBQualifiedName("urn:ecma:csta:2009","StatusFilterOverloadImminent"),
-      new XBQualifiedName("urn:ecma:csta:2009","StatusFilterOverloadReached"),
-      new XBQualifiedName("urn:ecma:csta:2009","StatusFilterOverloadRelieved"),
-      new XBQualifiedName("urn:ecma:csta:2009","PrivateDataOctetString"),
-      new XBQualifiedName("urn:ecma:csta:2009","PrivateData"),
-      new XBQualifiedName("urn:ecma:csta:2009","PrivateDataOctetStringInAck"),
-      new XBQualifiedName("urn:ecma:csta:2009","PrivateDataInAck"),
+      new XBQualifiedName(_call_detail_record.NS_URI,"RequestTypesSystemStatus"),
+      new XBQualifiedName(_call_detail_record.NS_URI,"RequestTypesRequestSystemStatus"),
+      new XBQualifiedName(_call_detail_record.NS_URI,"RequestTypesSwitchingFunctionCapsChanged"),
+      new XBQualifiedName(_call_detail_record.NS_URI,"RequestTypesSwitchingFuncionDevicesChanged"),
+      new XBQualifiedName(_call_detail_record.NS_URI,"StatusFilterInitializing"),
+      new XBQualifiedName(_call_detail_record.NS_URI,"StatusFilterEnabled"),
+      new XBQualifiedName(_call_detail_record.NS_URI,"StatusFilterNormal"),
+      new XBQualifiedName(_call_detail_record.NS_URI,"StatusFilterMessageLost"),
+      new XBQualifiedName(_call_detail_record.NS_URI,"StatusFilterDisabled"),
+      new XBQualifiedName(_call_detail_record.NS_URI,"StatusFilterPartiallyDisabled"),
+      new XBQualifiedName(_call_detail_record.NS_URI,"StatusFilterOverloadImminent"),
+      new XBQualifiedName(_call_detail_record.NS_URI,"StatusFilterOverloadReached"),
+      new XBQualifiedName(_call_detail_record.NS_URI,"StatusFilterOverloadRelieved"),
+      new XBQualifiedName(_call_detail_record.NS_URI,"PrivateDataOctetString"),
+      new XBQualifiedName(_call_detail_record.NS_URI,"PrivateData"),
+      new XBQualifiedName(_call_detail_record.NS_URI,"PrivateDataOctetStringInAck"),
+      new XBQualifiedName(_call_detail_record.NS_URI,"PrivateDataInAck"),
     };
 
     /// <summary>

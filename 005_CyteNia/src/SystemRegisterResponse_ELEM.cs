@@ -1,9 +1,6 @@
 using System;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.utils;
-using com.garlabex.asn1.runtime;
-using Com.Garlabex.Csta.Datatypes;
 
 
 namespace CyteNia {

@@ -1,7 +1,5 @@
 using System;
-using com.garlabex.utils;
 using com.garlabex.xbinder.runtime;
-using Com.Garlabex.Csta.Datatypes;
 
 
 namespace CyteNia

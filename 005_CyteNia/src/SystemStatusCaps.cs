@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 
 using CyteNia;
@@ -623,7 +622,7 @@ public class SystemStatusCaps : XBComplexType, XBPrintable {
 	/// decide whether to write xsi:type.
 	/// </summary>
 	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName 
-	  ("", "SystemStatusCaps");
+	  (_call_detail_record.NS_URI, "SystemStatusCaps");
 
 
 	/**
@@ -724,19 +723,19 @@ public class SystemStatusCaps : XBComplexType, XBPrintable {
 	/// 12, so reordering or inserting entries means the decode blocks must change too.
 	/// </summary>
 	protected static  Object[] particleInfo = { 
-		new XBQualifiedName ("", "systemStatusInitializing"),
-		new XBQualifiedName ("", "systemStatusEnabled"),
-		new XBQualifiedName ("", "systemStatusNormal"),
-		new XBQualifiedName ("", "systemStatusMessageLost"),
-		new XBQualifiedName ("", "systemStatusDisabled"),
-		new XBQualifiedName ("", "systemStatusPartiallyDisabled"),
-		new XBQualifiedName ("", "systemStatusOverloadImminent"),
-		new XBQualifiedName ("", "systemStatusOverloadReached"),
-		new XBQualifiedName ("", "systemStatusOverloadRelieved"),
-		new XBQualifiedName ("", "privateData"),
-		new XBQualifiedName ("", "privateDataInAck"),
-		new XBQualifiedName ("", "switchingFunctionSupportsSending"),
-		new XBQualifiedName ("", "switchingFunctionSupportsReceiving"),
+		new XBQualifiedName (_call_detail_record.NS_URI, "systemStatusInitializing"),
+		new XBQualifiedName (_call_detail_record.NS_URI, "systemStatusEnabled"),
+		new XBQualifiedName (_call_detail_record.NS_URI, "systemStatusNormal"),
+		new XBQualifiedName (_call_detail_record.NS_URI, "systemStatusMessageLost"),
+		new XBQualifiedName (_call_detail_record.NS_URI, "systemStatusDisabled"),
+		new XBQualifiedName (_call_detail_record.NS_URI, "systemStatusPartiallyDisabled"),
+		new XBQualifiedName (_call_detail_record.NS_URI, "systemStatusOverloadImminent"),
+		new XBQualifiedName (_call_detail_record.NS_URI, "systemStatusOverloadReached"),
+		new XBQualifiedName (_call_detail_record.NS_URI, "systemStatusOverloadRelieved"),
+		new XBQualifiedName (_call_detail_record.NS_URI, "privateData"),
+		new XBQualifiedName (_call_detail_record.NS_URI, "privateDataInAck"),
+		new XBQualifiedName (_call_detail_record.NS_URI, "switchingFunctionSupportsSending"),
+		new XBQualifiedName (_call_detail_record.NS_URI, "switchingFunctionSupportsReceiving"),
 	}; // end of particleInfo array
 
 	/*

@@ -3,7 +3,6 @@ namespace CyteNia {
 	using System.Xml;
 	using System.IO;
 	using com.garlabex.xbinder.runtime;
-	using com.garlabex.xsdlib;
 
 	/// <summary>
 	/// Holds up to eight optional child elements, each null when absent; encode, decode and print

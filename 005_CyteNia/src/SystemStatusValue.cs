@@ -1,6 +1,5 @@
 namespace CyteNia {
 	using com.garlabex.xbinder.runtime;
-	using com.garlabex.xsdlib;
 
 	/// <summary>
 	/// Closed set of allowed values. Instances exist only as these static fields, so reference

@@ -14,9 +14,9 @@ namespace CyteNia
  public class TelTonesData : XBComplexType, XBPrintable
  {
    protected bool elementEmpty;
-   public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "?TelTonesData");
+   public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_csta.NS_URI, "?TelTonesData");
 
-   protected static Object[] particleInfo = {new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "toneDetected"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "toneFrequency"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "toneDuration"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "tonePauseDuration")};
+   protected static Object[] particleInfo = {new XBQualifiedName(_csta.NS_URI, "toneDetected"), new XBQualifiedName(_csta.NS_URI, "toneFrequency"), new XBQualifiedName(_csta.NS_URI, "toneDuration"), new XBQualifiedName(_csta.NS_URI, "tonePauseDuration")};
    protected ToneDetected toneDetected;
    protected long toneFrequency;
    protected bool _set_toneFrequency;

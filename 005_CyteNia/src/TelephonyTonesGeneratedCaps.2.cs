@@ -1,3 +1,4 @@
+using EncodedStrings = CyteNia.j;
 namespace CyteNia {
 using com.garlabex.xbinder.runtime;
 

@@ -1,11 +1,8 @@
 namespace CyteNia {
 
-    using Com.Garlabex.ASN1.Runtime;
 
-      using Com.Garlabex.Util;
-    using Com.Garlabex.XBinder.Runtime;
+    using com.garlabex.xbinder.runtime;
 
-    using Com.Garlabex.ASN1.Runtime;
 
     public partial class TelephonyTonesGeneratedCaps : XBComplexType, XBPrintable {
 

@@ -1,8 +1,5 @@
-using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Xml.Runtime;
-using Com.Garlabex.Utils;
 using CyteNia;
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
 namespace CyteNia
 {
   public partial class TelephonyTonesGeneratedCaps : com.garlabex.xbinder.runtime.XBComplexType, 

@@ -1,7 +1,6 @@
 namespace CyteNia
 {
     using System;
-    using com.garlabex.asn1.runtime;
     using com.garlabex.xbinder.runtime;
     
     

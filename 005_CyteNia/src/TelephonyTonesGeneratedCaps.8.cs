@@ -1,4 +1,4 @@
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
 using System;
 using System.IO;
 using System.Xml;

@@ -14,9 +14,9 @@ namespace CyteNia
  public class TerminatingConditions : XBComplexType, XBPrintable
  {
    protected bool elementEmpty;
-   public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "?TerminatingConditions");
+   public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "?TerminatingConditions");
 
-   protected static Object[] particleInfo = {new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "durationExceeded"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "dTMFDigitDetected"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "endOfMessageDetected"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "speechDetected")};
+   protected static Object[] particleInfo = {new XBQualifiedName(_accept_call.NS_URI, "durationExceeded"), new XBQualifiedName(_accept_call.NS_URI, "dTMFDigitDetected"), new XBQualifiedName(_accept_call.NS_URI, "endOfMessageDetected"), new XBQualifiedName(_accept_call.NS_URI, "speechDetected")};
    protected bool durationExceeded;
    protected bool _set_durationExceeded;
    protected bool dTMFDigitDetected;

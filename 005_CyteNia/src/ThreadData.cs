@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.xbinder.runtime.formatter;
 
 namespace CyteNia
 {
@@ -11,18 +10,18 @@ namespace CyteNia
   {
 
     public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName
-       ("http://www.ecma-international.org/standards/ecma-354/appl_sess_ctrl",
+       (_agent_busy_event.NS_URI,
         "ThreadData");
 
     protected static Object[] particleInfo = new Object[]
       { new XBQualifiedName
-          ("http://www.ecma-international.org/standards/ecma-354/appl_sess_ctrl",
+          (_agent_busy_event.NS_URI,
            "threadSwitchingSubDomainName"),
         new XBQualifiedName
-          ("http://www.ecma-international.org/standards/ecma-354/appl_sess_ctrl",
+          (_agent_busy_event.NS_URI,
            "threadLinkageID"),
         new XBQualifiedName
-          ("http://www.ecma-international.org/standards/ecma-354/appl_sess_ctrl",
+          (_agent_busy_event.NS_URI,
            "threadIDTimeStamp")
       };
 

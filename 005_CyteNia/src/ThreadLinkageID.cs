@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.xbinder.runtime.formatter;
 
 namespace CyteNia
 {
@@ -15,15 +14,15 @@ namespace CyteNia
   {
 
     public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName
-       ("http://www.ecma-international.org/standards/ecma-354/appl_sess_ctrl",
+       (_agent_busy_event.NS_URI,
         "ThreadLinkageIDType");
 
     protected static Object[] particleInfo = new Object[]
       { new XBQualifiedName
-          ("http://www.ecma-international.org/standards/ecma-354/appl_sess_ctrl",
+          (_agent_busy_event.NS_URI,
            "subDomainThreadID"),
         new XBQualifiedName
-          ("http://www.ecma-international.org/standards/ecma-354/appl_sess_ctrl",
+          (_agent_busy_event.NS_URI,
            "globallyUniqueThreadID")
       };
 

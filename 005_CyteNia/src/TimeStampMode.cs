@@ -47,19 +47,19 @@ public class TimeStampMode : XBComplexType , XBPrintable {
 /** Expected type of this element as would be specified in XML schema
   * instance (xsi:type="whatever") attribute */
    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(
-      "http://www.ecma-international.org/standards/ecma-354/appl_abstract_syntax",
+      _call_detail_record.NS_URI,
       "TimeStampMode");
 /** Particle information, used while en/decoding to match XML elements
   * against expected element order in schema. */
    protected static Object[] particleInfo =  {
          new XBQualifiedName(
-                     "http://www.ecma-international.org/standards/ecma-354/appl_abstract_syntax",
+                     _call_detail_record.NS_URI,
             "AllEvents"),
          new XBQualifiedName(
-                     "http://www.ecma-international.org/standards/ecma-354/appl_abstract_syntax",
+                     _call_detail_record.NS_URI,
             "AllAcks"),
          new XBQualifiedName(
-                     "http://www.ecma-international.org/standards/ecma-354/appl_abstract_syntax",
+                     _call_detail_record.NS_URI,
             "AllServReqs")
       
    };

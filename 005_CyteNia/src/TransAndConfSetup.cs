@@ -31,25 +31,25 @@ public class TransAndConfSetup : XBComplexType , XBPrintable {
 /** Expected type of this element as would be specified in XML schema
   * instance (xsi:type="whatever") attribute */
    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(
-      "http://www.ecma-international.org/standards/ecma-354/appl_abstract_syntax",
+      _call_detail_record.NS_URI,
       "TransAndConfSetup");
 /** Particle information, used while en/decoding to match XML elements
   * against expected element order in schema. */
    protected static Object[] particleInfo =  {
          new XBQualifiedName(
-                     "http://www.ecma-international.org/standards/ecma-354/appl_abstract_syntax",
+                     _call_detail_record.NS_URI,
             "ConsultationCall"),
          new XBQualifiedName(
-                     "http://www.ecma-international.org/standards/ecma-354/appl_abstract_syntax",
+                     _call_detail_record.NS_URI,
             "HoldCallMakeCall"),
          new XBQualifiedName(
-                     "http://www.ecma-international.org/standards/ecma-354/appl_abstract_syntax",
+                     _call_detail_record.NS_URI,
             "AlternateCall"),
          new XBQualifiedName(
-                     "http://www.ecma-international.org/standards/ecma-354/appl_abstract_syntax",
+                     _call_detail_record.NS_URI,
             "TwoCallsInHold"),
          new XBQualifiedName(
-                     "http://www.ecma-international.org/standards/ecma-354/appl_abstract_syntax",
+                     _call_detail_record.NS_URI,
             "TwoCallsInConnected")
       
    };

@@ -17,7 +17,7 @@ namespace CyteNia
 		public XBContext _xbContext = new XBContext();
 
 		protected static Object[] particleInfo = new Object[] {
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","TransferCall")
+			new XBQualifiedName(_csta.NS_URI,"TransferCall")
 		};
 
 		public TransferCall_ELEM getTransferCall()

@@ -16,12 +16,12 @@ namespace CyteNia
 		protected ConnectionID activeCall;
 		protected CSTACommonArguments extensions;
 		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(
-			"http://www.ecma-international.org/standards/ecma-323/csta/ed3","TransferCall.TransferCall");
+			j.fl(279008748),"TransferCall.TransferCall");
 
 		protected static Object[] particleInfo = new Object[] {
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","heldCall"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","activeCall"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","extensions")
+			new XBQualifiedName(_accept_call.NS_URI,"heldCall"),
+			new XBQualifiedName(_accept_call.NS_URI,"activeCall"),
+			new XBQualifiedName(_accept_call.NS_URI,"extensions")
 		};
 
 		/// <summary>
@@ -310,7 +310,7 @@ namespace CyteNia
 					// every other attribute goes to decodeAttr, which here accepts none and
 					// ignores its result.
 					if( ns.CompareTo("http://www.w3.org/2001/XMLSchema-instance") != 0
-				 && ns.CompareTo("http://www.ecma-international.org/standards/ecma-323/csta/ed3") != 0
+				 && ns.CompareTo(j.fl(279008748)) != 0
 				)
 					decodeAttr( name, ns, prefix, text, null,  xbContext);
 

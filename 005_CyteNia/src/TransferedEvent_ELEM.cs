@@ -13,31 +13,31 @@ public class TransferedEvent_ELEM : XBComplexType, XBPrintable {
 
   /* Class data */
   public static readonly XBQualifiedName XSD_TYPE =
-    new XBQualifiedName ("http://ecma-international.org/standards/ecma-323/csta/ed3", "TransferedEvent_ELEM");
+    new XBQualifiedName (_accept_call.NS_URI, "TransferedEvent_ELEM");
 
   /// <summary>
   /// Positions in this array follow the schema's sequence order, and decodeContent looks each one
   /// up by index (0 to 17). Reordering or inserting entries shifts every index and breaks decoding.
   /// </summary>
   protected static object[] particleInfo = new object[] {
-    new XBQualifiedName ("http://ecma-international.org/standards/ecma-323/csta/ed3", "MonitorCrossRefID"),
-    new XBQualifiedName ("http://ecma-international.org/standards/ecma-323/csta/ed3", "primaryOldCall"),
-    new XBQualifiedName ("http://ecma-international.org/standards/ecma-323/csta/ed3", "secondaryOldCall"),
-    new XBQualifiedName ("http://ecma-international.org/standards/ecma-323/csta/ed3", "transferringDevice"),
-    new XBQualifiedName ("http://ecma-international.org/standards/ecma-323/csta/ed3", "transferredToDevice"),
-    new XBQualifiedName ("http://ecma-international.org/standards/ecma-323/csta/ed3", "transferredConnections"),
-    new XBQualifiedName ("http://ecma-international.org/standards/ecma-323/csta/ed3", "localConnectionInfo"),
-    new XBQualifiedName ("http://ecma-international.org/standards/ecma-323/csta/ed3", "correlatorData"),
-    new XBQualifiedName ("http://ecma-international.org/standards/ecma-323/csta/ed3", "userData"),
-    new XBQualifiedName ("http://ecma-international.org/standards/ecma-323/csta/ed3", "chargingInfo"),
-    new XBQualifiedName ("http://ecma-international.org/standards/ecma-323/csta/ed3", "cause"),
-    new XBQualifiedName ("http://ecma-international.org/standards/ecma-323/csta/ed3", "servicesPermitted"),
-    new XBQualifiedName ("http://ecma-international.org/standards/ecma-323/csta/ed3", "mediaCallCharacteristics"),
-    new XBQualifiedName ("http://ecma-international.org/standards/ecma-323/csta/ed3", "callCharacteristics"),
-    new XBQualifiedName ("http://ecma-international.org/standards/ecma-323/csta/ed3", "callLinkageDataList"),
-    new XBQualifiedName ("http://ecma-international.org/standards/ecma-323/csta/ed3", "languagePreferences"),
-    new XBQualifiedName ("http://ecma-international.org/standards/ecma-323/csta/ed3", "deviceHistory"),
-    new XBQualifiedName ("http://ecma-international.org/standards/ecma-323/csta/ed3", "extensions")
+    new XBQualifiedName (_accept_call.NS_URI, "MonitorCrossRefID"),
+    new XBQualifiedName (_accept_call.NS_URI, "primaryOldCall"),
+    new XBQualifiedName (_accept_call.NS_URI, "secondaryOldCall"),
+    new XBQualifiedName (_accept_call.NS_URI, "transferringDevice"),
+    new XBQualifiedName (_accept_call.NS_URI, "transferredToDevice"),
+    new XBQualifiedName (_accept_call.NS_URI, "transferredConnections"),
+    new XBQualifiedName (_accept_call.NS_URI, "localConnectionInfo"),
+    new XBQualifiedName (_accept_call.NS_URI, "correlatorData"),
+    new XBQualifiedName (_accept_call.NS_URI, "userData"),
+    new XBQualifiedName (_accept_call.NS_URI, "chargingInfo"),
+    new XBQualifiedName (_accept_call.NS_URI, "cause"),
+    new XBQualifiedName (_accept_call.NS_URI, "servicesPermitted"),
+    new XBQualifiedName (_accept_call.NS_URI, "mediaCallCharacteristics"),
+    new XBQualifiedName (_accept_call.NS_URI, "callCharacteristics"),
+    new XBQualifiedName (_accept_call.NS_URI, "callLinkageDataList"),
+    new XBQualifiedName (_accept_call.NS_URI, "languagePreferences"),
+    new XBQualifiedName (_accept_call.NS_URI, "deviceHistory"),
+    new XBQualifiedName (_accept_call.NS_URI, "extensions")
   };
   /** Data accessor methods */
   /* Property: monitorCrossRefID */

@@ -284,7 +284,7 @@ namespace CyteNia
 
 				// Skip xsi and xmlns[:<pfx>] attributes.
 				if (ns.CompareTo("http://www.w3.org/2001/XMLSchema-instance") == 0 ||
-					ns.CompareTo(com.garlabex.xbinder.runtime.Constants.XMLNS_NAMESPACE_URI) == 0) 
+					ns.CompareTo(com.garlabex.xbinder.runtime.XBConstants.XMLNS_NAMESPACE_URI) == 0) 
 				{
 					continue;
 				}
@@ -323,7 +323,7 @@ namespace CyteNia
 			if (ignoreContent)
 			{
 				encoder.encodeAttr("xsi", "http://www.w3.org/2001/XMLSchema-instance", "nil",
-					CyteNia.Constants.Constants.BoolTrue);
+					CyteNia.Constants.BoolTrue);
 				return;
 			}
 

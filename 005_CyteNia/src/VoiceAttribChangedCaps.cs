@@ -2,10 +2,6 @@ using System;
 using System.Xml;
 #pragma warning disable 0162
 using System.IO;
-using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Xml.Runtime;
-using Com.Garlabex.Asn1.Runtime.Xer;
-using Reprise;
 namespace CyteNia
 {
 

@@ -22,7 +22,7 @@ public class VoiceAttributeChangedEvent_CC : XBDocumentCodec, XBPrintable
   protected static Object[] particleInfo =
   {
     new XBQualifiedName (
-      /* namespace */     "http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+      /* namespace */     j.fl(279008748),
       /* local name */    "voiceAttributeChangedEvent"
     )
   };

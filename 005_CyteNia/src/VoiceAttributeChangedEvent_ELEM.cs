@@ -19,36 +19,36 @@ public class VoiceAttributeChangedEvent_ELEM : XBComplexType, XBPrintable {
    protected bool elementEmpty;
 
    public static readonly XBQualifiedName XSD_TYPE =
-       new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-354/appl_session", "VoiceAttributeChangedEvent.ELEM");
+       new XBQualifiedName (_accept_call.NS_URI, "VoiceAttributeChangedEvent.ELEM");
 
    /// <summary>
    /// Qualified names are listed in schema sequence order; decodeContent indexes this array by
    /// position, so reordering the entries breaks decoding.
    /// </summary>
    protected static Object[] particleInfo = {
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "monitorCrossRefID"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "connection"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "message"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "resource"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "playVolume"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "recordingGain"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "speed"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "currentPosition"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "grammars"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "language"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "mode"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "retainAudio"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "silenceTimeout"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "maxTimeout"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "babbleTimeout"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "endSilence"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "rejectionThreshold"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "autoInterruptible"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "interdigitTimeout"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "preflush"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "cause"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "servicesPermitted"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "extensions"),
+      new XBQualifiedName(_accept_call.NS_URI, "monitorCrossRefID"),
+      new XBQualifiedName(_accept_call.NS_URI, "connection"),
+      new XBQualifiedName(_accept_call.NS_URI, "message"),
+      new XBQualifiedName(_accept_call.NS_URI, "resource"),
+      new XBQualifiedName(_accept_call.NS_URI, "playVolume"),
+      new XBQualifiedName(_accept_call.NS_URI, "recordingGain"),
+      new XBQualifiedName(_accept_call.NS_URI, "speed"),
+      new XBQualifiedName(_accept_call.NS_URI, "currentPosition"),
+      new XBQualifiedName(_accept_call.NS_URI, "grammars"),
+      new XBQualifiedName(_accept_call.NS_URI, "language"),
+      new XBQualifiedName(_accept_call.NS_URI, "mode"),
+      new XBQualifiedName(_accept_call.NS_URI, "retainAudio"),
+      new XBQualifiedName(_accept_call.NS_URI, "silenceTimeout"),
+      new XBQualifiedName(_accept_call.NS_URI, "maxTimeout"),
+      new XBQualifiedName(_accept_call.NS_URI, "babbleTimeout"),
+      new XBQualifiedName(_accept_call.NS_URI, "endSilence"),
+      new XBQualifiedName(_accept_call.NS_URI, "rejectionThreshold"),
+      new XBQualifiedName(_accept_call.NS_URI, "autoInterruptible"),
+      new XBQualifiedName(_accept_call.NS_URI, "interdigitTimeout"),
+      new XBQualifiedName(_accept_call.NS_URI, "preflush"),
+      new XBQualifiedName(_accept_call.NS_URI, "cause"),
+      new XBQualifiedName(_accept_call.NS_URI, "servicesPermitted"),
+      new XBQualifiedName(_accept_call.NS_URI, "extensions"),
    };
 
    protected string monitorCrossRefID;

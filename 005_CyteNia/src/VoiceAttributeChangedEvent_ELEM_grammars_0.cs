@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 
 using com.garlabex.xbinder.runtime;
-using csta;
 
 namespace CyteNia {
 

@@ -1,7 +1,6 @@
 using System;
 
 using com.garlabex.xbinder.runtime;
-using csta;
 
 namespace CyteNia {
   /// <summary>

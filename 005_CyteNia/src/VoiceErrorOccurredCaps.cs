@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 
 using com.garlabex.xbinder.runtime;
-using csta;
 
 namespace CyteNia {
 
@@ -20,20 +19,20 @@ namespace CyteNia {
     public VoiceErrorOccurredCaps () {}
 
     public static readonly XBQualifiedName XSD_TYPE =
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "VoiceErrorOccurredCaps");
+      new XBQualifiedName (_call_detail_record.NS_URI, "VoiceErrorOccurredCaps");
     /// <summary>
     /// The order of these names must match the element order that decodeContent checks. Indexes 0
     /// to 3 are used directly there.
     /// </summary>
     protected static Object[] particleInfo = { 
       new XBQualifiedName (
-        "http://www.ecma-international.org/standards/ecma-323/csta/ed3", "resource"),
+        j.fl(279008748), "resource"),
       new XBQualifiedName (
-        "http://www.ecma-international.org/standards/ecma-323/csta/ed3", "cause"),
+        j.fl(279008748), "cause"),
       new XBQualifiedName (
-        "http://www.ecma-international.org/standards/ecma-323/csta/ed3", "servicesPermitted"),
+        j.fl(279008748), "servicesPermitted"),
       new XBQualifiedName (
-        "http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateData")
+        j.fl(279008748), "privateData")
     };
 
     

@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 
 using com.garlabex.xbinder.runtime;
-using csta;
 
 namespace CyteNia {
 
@@ -18,7 +17,7 @@ namespace CyteNia {
 
     protected static Object[] particleInfo = { 
       new XBQualifiedName (
-        "http://www.ecma-international.org/standards/ecma-323/csta/ed3", "voiceErrorOccurredEvent")
+        j.fl(279008748), "voiceErrorOccurredEvent")
     };
     
     public VoiceErrorOccurredEvent_ELEM getVoiceErrorOccurredEvent() {

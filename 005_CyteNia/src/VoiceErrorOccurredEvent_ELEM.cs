@@ -1,3 +1,4 @@
+using _VoiceErrorOccurredEvent = CyteNia.j;
 namespace CyteNia
 {
 using System;
@@ -24,18 +25,18 @@ public class VoiceErrorOccurredEvent_ELEM : XBComplexType, XBPrintable
     protected CSTACommonArguments extensions;
 
     public static readonly XBQualifiedName XSD_TYPE = 
-        new XBQualifiedName(_VoiceErrorOccurredEvent.NS_URI, _VoiceErrorOccurredEvent.NS_PREFIX);
+        new XBQualifiedName(_accept_call.NS_URI, _VoiceErrorOccurredEvent.NS_PREFIX);
     /// <summary>
     /// Index order here is the schema order used by decodeContent: 0 monitorCrossRefID through 5
     /// extensions. Reordering entries changes which element each slot accepts.
     /// </summary>
     protected static Object[] particleInfo = new Object[] {
-        new XBQualifiedName(_VoiceErrorOccurredEvent.NS_URI, "monitorCrossRefID"),
-        new XBQualifiedName(_VoiceErrorOccurredEvent.NS_URI, "overConnection"),
-        new XBQualifiedName(_VoiceErrorOccurredEvent.NS_URI, "resource"),
-        new XBQualifiedName(_VoiceErrorOccurredEvent.NS_URI, "cause"),
-        new XBQualifiedName(_VoiceErrorOccurredEvent.NS_URI, "servicesPermitted"),
-        new XBQualifiedName(_VoiceErrorOccurredEvent.NS_URI, "extensions"),
+        new XBQualifiedName(_accept_call.NS_URI, "monitorCrossRefID"),
+        new XBQualifiedName(_accept_call.NS_URI, "overConnection"),
+        new XBQualifiedName(_accept_call.NS_URI, "resource"),
+        new XBQualifiedName(_accept_call.NS_URI, "cause"),
+        new XBQualifiedName(_accept_call.NS_URI, "servicesPermitted"),
+        new XBQualifiedName(_accept_call.NS_URI, "extensions"),
     };
 
     public VoiceErrorOccurredEvent_ELEM () 

@@ -1,7 +1,7 @@
 namespace CyteNia {
   using System;
   using System.Xml;
-  using Com.Garlabex.Xbinder.Runtime;
+  using com.garlabex.xbinder.runtime;
   using System.IO;
   
   /// <summary>

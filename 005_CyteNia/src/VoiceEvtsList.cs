@@ -3,8 +3,7 @@ namespace CyteNia
     using System;
     using System.IO;
     using System.Xml;
-    using Com.Garlabex.Asn1.Runtime;
-    using Com.Garlabex.Xbinder.Runtime;
+    using com.garlabex.xbinder.runtime;
 
 
     /// <summary>
@@ -1258,8 +1257,8 @@ namespace CyteNia
                 // returns false in this class, such attributes are read and then dropped, and they
                 // raise no error.
                 if ((attrNS.CompareTo(
-                                     Com.Garlabex.Xbinder.Runtime.Xbconstants.XSI_NS_URI) != 0) && (attrNS.CompareTo(
-                                                                                                                 Com.Garlabex.Xbinder.Runtime.Xbconstants.XML_NAMESPACE) != 0)) 
+                                     com.garlabex.xbinder.runtime.Xbconstants.XSI_NS_URI) != 0) && (attrNS.CompareTo(
+                                                                                                                 com.garlabex.xbinder.runtime.Xbconstants.XML_NAMESPACE) != 0)) 
                 {
                     // The presence flags array is null. Any override of decodeAttr or
                     // validateAttrs must therefore not index into it unless the override also
@@ -1302,8 +1301,8 @@ namespace CyteNia
             {
                 encoder.encodeAttr(
                                   "nil", 
-                                  Com.Garlabex.Xbinder.Runtime.Xbconstants.XSI_NS_URI, 
-                                  Com.Garlabex.Xbinder.Runtime.Xbconstants.XSI_NS_PREFIX, 
+                                  com.garlabex.xbinder.runtime.Xbconstants.XSI_NS_URI, 
+                                  com.garlabex.xbinder.runtime.Xbconstants.XSI_NS_PREFIX, 
                                   "true");
                 return;
             }

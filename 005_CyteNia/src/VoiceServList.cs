@@ -40,7 +40,7 @@ namespace CyteNia
 		protected SynthesizeMsgCaps synthesizeMsg;
 		
 		/// <summary>A qualified name identifying the schema type represented by this class </summary>
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "VoiceServList");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI, "VoiceServList");
 		
 		/// <summary>
 		/// Names of the child elements in schema order. decodeContent indexes this array by
@@ -49,23 +49,23 @@ namespace CyteNia
 		/// </summary>
 		protected static System.Object[] particleInfo = new System.Object[]
 			{
-				new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "activate"),
-				new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "clear"),
-				new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "deactivate"),
-				new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "concatenateMsg"),
-				new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "deleteMsg"),
-				new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "enqueue"),
-				new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "playMsg"),
-				new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "queryVoiceAttrib"),
-				new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "recordMsg"),
-				new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "reposition"),
-				new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "resume"),
-				new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "review"),
-				new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "start"),
-				new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "setVoiceAttrib"),
-				new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "stop"),
-				new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "suspend"),
-				new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "synthesizeMsg")
+				new XBQualifiedName(_call_detail_record.NS_URI, "activate"),
+				new XBQualifiedName(_call_detail_record.NS_URI, "clear"),
+				new XBQualifiedName(_call_detail_record.NS_URI, "deactivate"),
+				new XBQualifiedName(_call_detail_record.NS_URI, "concatenateMsg"),
+				new XBQualifiedName(_call_detail_record.NS_URI, "deleteMsg"),
+				new XBQualifiedName(_call_detail_record.NS_URI, "enqueue"),
+				new XBQualifiedName(_call_detail_record.NS_URI, "playMsg"),
+				new XBQualifiedName(_call_detail_record.NS_URI, "queryVoiceAttrib"),
+				new XBQualifiedName(_call_detail_record.NS_URI, "recordMsg"),
+				new XBQualifiedName(_call_detail_record.NS_URI, "reposition"),
+				new XBQualifiedName(_call_detail_record.NS_URI, "resume"),
+				new XBQualifiedName(_call_detail_record.NS_URI, "review"),
+				new XBQualifiedName(_call_detail_record.NS_URI, "start"),
+				new XBQualifiedName(_call_detail_record.NS_URI, "setVoiceAttrib"),
+				new XBQualifiedName(_call_detail_record.NS_URI, "stop"),
+				new XBQualifiedName(_call_detail_record.NS_URI, "suspend"),
+				new XBQualifiedName(_call_detail_record.NS_URI, "synthesizeMsg")
 			};
 		
 		/// <summary>

@@ -98,7 +98,7 @@ public class VoiceServices : com.garlabex.xbinder.runtime.XBComplexType,
   /************************************************************/
 
   public static readonly XBQualifiedName XSD_TYPE =
-    new XBQualifiedName("http://www.ecma.ch/standards/ecma-323/csta/ed3",
+    new XBQualifiedName(_agent_busy_event.NS_URI,
                         "XMLSchemaPublic.xsd");
 
   /// <summary>
@@ -107,35 +107,35 @@ public class VoiceServices : com.garlabex.xbinder.runtime.XBComplexType,
   /// </summary>
   protected static System.Object[] particleInfo =
   {
-    new XBQualifiedName("http://www.ecma.ch/standards/ecma-323/csta/ed3",
+    new XBQualifiedName(_agent_busy_event.NS_URI,
                          "activate"),
-    new XBQualifiedName("http://www.ecma.ch/standards/ecma-323/csta/ed3",
+    new XBQualifiedName(_agent_busy_event.NS_URI,
                           "clear"),
-    new XBQualifiedName("http://www.ecma.ch/standards/ecma-323/csta/ed3",
+    new XBQualifiedName(_agent_busy_event.NS_URI,
                          "deactivate"),
-    new XBQualifiedName("http://www.ecma.ch/standards/ecma-323/csta/ed3",
+    new XBQualifiedName(_agent_busy_event.NS_URI,
                          "concatenateMessage"),
-    new XBQualifiedName("http://www.ecma.ch/standards/ecma-323/csta/ed3",
+    new XBQualifiedName(_agent_busy_event.NS_URI,
                          "deleteMessage"),
-    new XBQualifiedName("http://www.ecma.ch/standards/ecma-323/csta/ed3",
+    new XBQualifiedName(_agent_busy_event.NS_URI,
                          "playMessage"),
-    new XBQualifiedName("http://www.ecma.ch/standards/ecma-323/csta/ed3",
+    new XBQualifiedName(_agent_busy_event.NS_URI,
                          "queryVoiceAttribute"),
-    new XBQualifiedName("http://www.ecma.ch/standards/ecma-323/csta/ed3",
+    new XBQualifiedName(_agent_busy_event.NS_URI,
                          "recordMessage"),
-    new XBQualifiedName("http://www.ecma.ch/standards/ecma-323/csta/ed3",
+    new XBQualifiedName(_agent_busy_event.NS_URI,
                          "reposition"),
-    new XBQualifiedName("http://www.ecma.ch/standards/ecma-323/csta/ed3",
+    new XBQualifiedName(_agent_busy_event.NS_URI,
                          "resume"),
-    new XBQualifiedName("http://www.ecma.ch/standards/ecma-323/csta/ed3",
+    new XBQualifiedName(_agent_busy_event.NS_URI,
                          "review"),
-    new XBQualifiedName("http://www.ecma.ch/standards/ecma-323/csta/ed3",
+    new XBQualifiedName(_agent_busy_event.NS_URI,
                          "setVoiceAttribute"),
-    new XBQualifiedName("http://www.ecma.ch/standards/ecma-323/csta/ed3",
+    new XBQualifiedName(_agent_busy_event.NS_URI,
                          "stop"),
-    new XBQualifiedName("http://www.ecma.ch/standards/ecma-323/csta/ed3",
+    new XBQualifiedName(_agent_busy_event.NS_URI,
                          "suspend"),
-    new XBQualifiedName("http://www.ecma.ch/standards/ecma-323/csta/ed3",
+    new XBQualifiedName(_agent_busy_event.NS_URI,
                          "synthesizeMessage")
   };
 

@@ -16,11 +16,11 @@ namespace CyteNia
 		{
 		}
 
-		public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma.ch/standards/ecma-323/csta/schema/xsd/ExtendedSchemaReference5", "3619");
+		public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "3619");
 
 		protected static object[] particleInfo = {
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma.ch/standards/ecma-323/csta/schema/xsd/ExtendedSchemaReference5", "3615"),
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma.ch/standards/ecma-323/csta/schema/xsd/ExtendedSchemaReference5", "783")};
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "3615"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "783")};
 
 		public SpeakerVolumeList getSpeakerVolumeList()
 		{
@@ -305,7 +305,7 @@ namespace CyteNia
 		}
 
 		protected static object[] particleInfo = {
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma.ch/standards/ecma-323/csta/schema/xsd/ExtendedSchemaReference5", "653")};
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "653")};
 
 		public GetSwitchingFunctionCaps_ELEM get_getSwitchingFunctionCaps()
 		{
@@ -441,10 +441,10 @@ namespace CyteNia
 		{
 		}
 
-		public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma.ch/standards/ecma-323/csta/schema/xsd/ExtendedSchemaReference5", "3725");
+		public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "3725");
 
 		protected static object[] particleInfo = {
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma.ch/standards/ecma-323/csta/schema/xsd/ExtendedSchemaReference5", "783")};
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "783")};
 
 		public CSTACommonArguments getExtensions()
 		{
@@ -634,7 +634,7 @@ namespace CyteNia
 		}
 
 		protected static object[] particleInfo = {
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma.ch/standards/ecma-323/csta/schema/xsd/ExtendedSchemaReference5", "655")};
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "655")};
 
 		public GetSwitchingFunctionCapsResponse_ELEM get_getSwitchingFunctionCapsResponse()
 		{

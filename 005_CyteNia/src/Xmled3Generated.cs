@@ -24,7 +24,7 @@ namespace CyteNia
         public RouteEnd_ELEM () { }
 
         public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (
-            "http://www.ecma-international.org/standards/ecma-323/csta/ed3"
+            j.fl(279008748)
           , "RouteEnd-ELEM"
         ) ;
 
@@ -32,11 +32,11 @@ namespace CyteNia
         /// Child element names in the order the schema requires. decodeContent checks index 0 to 4
         /// in sequence and never looks back.
         /// </summary>
-        protected static Object[] particleInfo = new Object[] { new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "crossRefIdentifier")
-            , new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "routeRegisterReqID")
-            , new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "errorValue")
-            , new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "correlatorData")
-            , new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")
+        protected static Object[] particleInfo = new Object[] { new XBQualifiedName (_accept_call.NS_URI, "crossRefIdentifier")
+            , new XBQualifiedName (_accept_call.NS_URI, "routeRegisterReqID")
+            , new XBQualifiedName (_accept_call.NS_URI, "errorValue")
+            , new XBQualifiedName (_accept_call.NS_URI, "correlatorData")
+            , new XBQualifiedName (_accept_call.NS_URI, "extensions")
         };
 
         /// <summary>
@@ -797,7 +797,7 @@ namespace CyteNia
         public RouteEndCaps () { }
 
         public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (
-            "http://www.ecma-international.org/standards/ecma-323/csta/ed3"
+            j.fl(279008748)
           , "RouteEndCaps"
         ) ;
 
@@ -805,11 +805,11 @@ namespace CyteNia
         /// Order in which the boolean flags must appear. decodeContent accepts each one at most
         /// once, only in this order.
         /// </summary>
-        protected static Object[] particleInfo = new Object[] { new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "errorValue")
-            , new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "correlatorData")
-            , new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateData")
-            , new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "supportsSending")
-            , new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "supportsReceiving")
+        protected static Object[] particleInfo = new Object[] { new XBQualifiedName (_accept_call.NS_URI, "errorValue")
+            , new XBQualifiedName (_accept_call.NS_URI, "correlatorData")
+            , new XBQualifiedName (_accept_call.NS_URI, "privateData")
+            , new XBQualifiedName (_accept_call.NS_URI, "supportsSending")
+            , new XBQualifiedName (_accept_call.NS_URI, "supportsReceiving")
         };
 
         /// <summary>

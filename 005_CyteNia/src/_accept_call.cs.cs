@@ -15,8 +15,8 @@ namespace CyteNia
         /// The empty prefix makes ECMA-323 the default namespace, so elements are written without a
         /// prefix.
         /// </summary>
-        public static XBXmlNamespace[] namespaceContext = new XBXmlNamespace[] {new XBXmlNamespace("xsd", "http://www.w3.org/2001/XMLSchema"), new XBXmlNamespace("", "http://www.ecma-international.org/standards/ecma-323/csta/ed3"), new XBXmlNamespace("xsi", "http://www.w3.org/2001/XMLSchema-instance")};
-        public static readonly String NS_URI = "http://www.ecma-international.org/standards/ecma-323/csta/ed3";
+        public static XBXmlNamespace[] namespaceContext = new XBXmlNamespace[] {new XBXmlNamespace("xsd", "http://www.w3.org/2001/XMLSchema"), new XBXmlNamespace("", j.fl(279008748)), new XBXmlNamespace("xsi", "http://www.w3.org/2001/XMLSchema-instance")};
+        public static readonly String NS_URI = j.fl(279008748);
         public static readonly String NS_PREFIX = "";
         public static XBDoubleFormat defaultDoubleFmt = new XBDoubleFormat();
     } // class _accept_call

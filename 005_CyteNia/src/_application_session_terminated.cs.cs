@@ -11,11 +11,10 @@ namespace CyteNia
         public _application_session_terminated() {
         }
         /// <summary>
-        /// The prefixes here differ from the other message classes, so output is not
-        /// interchangeable with theirs.
+        /// The empty prefix makes ECMA-323 the default namespace, as in the other message classes.
         /// </summary>
-        public static XBXmlNamespace[] namespaceContext = new XBXmlNamespace[] {new XBXmlNamespace("", "http://www.w3.org/2001/XMLSchema"), new XBXmlNamespace("xsd", "http://www.ecma-international.org/standards/ecma-323/csta/ed3"), new XBXmlNamespace("xsi", "http://www.w3.org/2001/XMLSchema-instance")};
-        public static readonly String NS_URI = "http://www.w3.org/2001/XMLSchema";
+        public static XBXmlNamespace[] namespaceContext = new XBXmlNamespace[] {new XBXmlNamespace("xsd", "http://www.w3.org/2001/XMLSchema"), new XBXmlNamespace("", j.fl(279008748)), new XBXmlNamespace("xsi", "http://www.w3.org/2001/XMLSchema-instance")};
+        public static readonly String NS_URI = j.fl(279008748);
         public static readonly String NS_PREFIX = "";
         public static XBDoubleFormat defaultDoubleFmt = new XBDoubleFormat();
     } // class _application_session_terminated

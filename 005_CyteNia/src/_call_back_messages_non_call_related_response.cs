@@ -9,7 +9,7 @@ namespace CyteNia
     public class CallBackMessageNonCallRelatedResponse_CC : com.garlabex.xbinder.runtime.XBDocumentCodec, com.garlabex.xbinder.runtime.XBPrintable
     {
         protected static object [] particleInfo = {
-            new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+            new com.garlabex.xbinder.runtime.XBQualifiedName (_accept_call.NS_URI, 
                                                             "callBackMessageNonCallRelatedResponse")
         };
 
@@ -170,14 +170,14 @@ namespace CyteNia
     public class CallBackMessageNonCallRelatedResponse_ELEM : com.garlabex.xbinder.runtime.XBComplexType, com.garlabex.xbinder.runtime.XBPrintable
     {
         public static readonly new com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = 
-          new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+          new com.garlabex.xbinder.runtime.XBQualifiedName (_accept_call.NS_URI, 
                                                           "CallBackMessageNonCallRelatedResponse");
 
         /// <summary>
         /// The only expected child; anything else is rejected when decodeAllContent is set.
         /// </summary>
         protected static object [] particleInfo = {
-            new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+            new com.garlabex.xbinder.runtime.XBQualifiedName (_accept_call.NS_URI, 
                                                             "extensions")
         };
 

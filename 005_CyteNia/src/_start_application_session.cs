@@ -1,6 +1,5 @@
 namespace CyteNia{
 using System;
-using Com.Garlabex.Asn1.Runtime;
 
 using com.garlabex.xbinder.runtime;
 
@@ -10,7 +9,7 @@ using com.garlabex.xbinder.runtime;
 /// Namespace table for start-session documents, with the same three entries as the stop and reset
 /// tables.
 /// </summary>
-public class _start_application_session {
+public partial class _start_application_session {
   public static XBXmlNamespace[] namespaceContext =
         new XBXmlNamespace[] {
           

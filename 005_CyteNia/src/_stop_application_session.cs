@@ -1,6 +1,5 @@
 namespace CyteNia{
 using System;
-using Com.Garlabex.Asn1.Runtime;
 
 using com.garlabex.xbinder.runtime;
 

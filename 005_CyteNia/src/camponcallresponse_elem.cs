@@ -4,19 +4,18 @@ using System;
 using System.IO;
 using com.garlabex.xbinder.runtime;
 using System.Xml;
-using Com.Garlabex.Asn1.Runtime;
 
 	/// <summary>
 	/// Binds the reply to a camp-on request, whose only child is the optional "extensions" element.
 	/// Nothing is required, so a message with no children decodes and encodes.
 	/// </summary>
 	public class CamponCallResponse_ELEM : XBComplexType, XBPrintable {
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "CamponCallResponse_ELEM");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (_accept_call.NS_URI, "CamponCallResponse_ELEM");
 
 		/// <summary>
 		/// Expected child names, in schema order. decodeContent matches against index 0 only.
 		/// </summary>
-		protected static object[] particleInfo = {new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")};
+		protected static object[] particleInfo = {new XBQualifiedName (_accept_call.NS_URI, "extensions")};
 
 		public CamponCallResponse_ELEM() {
 		}

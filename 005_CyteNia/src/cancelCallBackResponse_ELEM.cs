@@ -4,10 +4,6 @@ namespace CyteNia
   using System.Xml;
   using System.Xml.Serialization;
   using System.IO;
-  using Com.Garlabex.Csta.Corba;
-  using Com.Garlabex.Csta.Event;
-  using Com.Garlabex.Csta.Registration;
-  using Com.Garlabex.Csta.Value;
   using com.garlabex.xbinder.runtime;
 
 /// 
@@ -31,13 +27,13 @@ public class CancelCallBackResponse_ELEM : XBComplexType, XBPrintable
 	// Define qualified names for element and type mapping.
 	//
 	/// The type definition for this element mapping.
-	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("","");
+	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI,"");
 	
 	/// <summary>
 	/// Holds the one optional child name; decodeContent compares each incoming element against this
 	/// entry, so its order must match the decode sequence.
 	/// </summary>
-	protected static System.Object[] particleInfo = new System.Object[]{ new XBQualifiedName("", "Extensions")};
+	protected static System.Object[] particleInfo = new System.Object[]{ new XBQualifiedName(_accept_call.NS_URI, "Extensions")};
 	
 	//
 	// Declare the child element accessor methods.

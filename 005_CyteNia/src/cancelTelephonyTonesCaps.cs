@@ -4,10 +4,6 @@ namespace CyteNia
   using System.Xml;
   using System.Xml.Serialization;
   using System.IO;
-  using Com.Garlabex.Csta.Corba;
-  using Com.Garlabex.Csta.Event;
-  using Com.Garlabex.Csta.Registration;
-  using Com.Garlabex.Csta.Value;
   using com.garlabex.xbinder.runtime;
 
 /// 
@@ -47,7 +43,7 @@ public class CancelTelephonyTonesCaps:XBComplexType, XBPrintable
 	// Define qualified names for element and type mapping.
 	//
 	/// The type definition for this element mapping.
-	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("","");
+	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI,"");
 
 	
 	//
@@ -156,7 +152,7 @@ public class CancelTelephonyTonesCaps:XBComplexType, XBPrintable
 	/// <summary>
 	/// The three flags must appear in this order; decodeContent tests each entry once, in sequence.
 	/// </summary>
-	protected static System.Object[] particleInfo = new System.Object[]{ new XBQualifiedName("", "PrivateData") , new XBQualifiedName("", "PrivateDataInAck") , new XBQualifiedName("", "AckModelMultiStep")};
+	protected static System.Object[] particleInfo = new System.Object[]{ new XBQualifiedName(_call_detail_record.NS_URI, "PrivateData") , new XBQualifiedName(_call_detail_record.NS_URI, "PrivateDataInAck") , new XBQualifiedName(_call_detail_record.NS_URI, "AckModelMultiStep")};
 	
 	/// Contructor method.
 	public CancelTelephonyTonesCaps()

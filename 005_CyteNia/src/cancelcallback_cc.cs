@@ -4,13 +4,12 @@ using System;
 using System.IO;
 using com.garlabex.xbinder.runtime;
 using System.Xml;
-using Com.Garlabex.Asn1.Runtime;
 
 	/// <summary>
 	/// Document wrapper whose root must be exactly one "cancelCallBack" element.
 	/// </summary>
 	public class CancelCallBack_CC : XBDocumentCodec, XBPrintable {
-		protected static object[] particleInfo = {new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "cancelCallBack")};
+		protected static object[] particleInfo = {new XBQualifiedName (_cancel_call_back.NS_URI, "cancelCallBack")};
 
 		public CancelCallBack_CC() {
 		}

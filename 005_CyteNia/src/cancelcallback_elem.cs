@@ -4,19 +4,18 @@ using System;
 using System.IO;
 using com.garlabex.xbinder.runtime;
 using System.Xml;
-using Com.Garlabex.Asn1.Runtime;
 
 	/// <summary>
 	/// Binds a request to cancel a call-back. The order is originatingDevice, then targetDevice,
 	/// both required, then an optional extensions.
 	/// </summary>
 	public class CancelCallBack_ELEM : XBComplexType, XBPrintable {
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "CancelCallBack_ELEM");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (_accept_call.NS_URI, "CancelCallBack_ELEM");
 
 		/// <summary>
 		/// The indexes 0, 1 and 2 match the order in which decodeContent checks the children.
 		/// </summary>
-		protected static object[] particleInfo = {new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "originatingDevice"), new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "targetDevice"), new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")};
+		protected static object[] particleInfo = {new XBQualifiedName (_accept_call.NS_URI, "originatingDevice"), new XBQualifiedName (_accept_call.NS_URI, "targetDevice"), new XBQualifiedName (_accept_call.NS_URI, "extensions")};
 
 		public CancelCallBack_ELEM() {
 		}

@@ -1,9 +1,8 @@
+using XMLNamespaces = CyteNia.j;
 using System;
 using System.Xml;
 using System.IO;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
-using Com.Garlabex.Csta;
 namespace CyteNia {
     public class EscapeRegisterCaps: XBComplexType, XBPrintable {
         protected bool elementEmpty;
@@ -13,8 +12,8 @@ namespace CyteNia {
         protected bool _set_privateDataInAck;
         public EscapeRegisterCaps() {
         }
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(XMLNamespaces.NS_CSTA3_URI_6, "EscapeRegisterCaps");
-        protected static object[] particleInfo = new object[] {new XBQualifiedName(XMLNamespaces.NS_CSTA3_URI_6, "privateData"), new XBQualifiedName(XMLNamespaces.NS_CSTA3_URI_6, "privateDataInAck")};
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "EscapeRegisterCaps");
+        protected static object[] particleInfo = new object[] {new XBQualifiedName(_accept_call.NS_URI, "privateData"), new XBQualifiedName(_accept_call.NS_URI, "privateDataInAck")};
         public bool getPrivateData() {
             // A bool cannot be null, so a separate flag records presence; reading an unset field
             // throws rather than returning false.
@@ -242,7 +241,7 @@ namespace CyteNia {
         public XBContext _xbContext = new XBContext();
         public EscapeRegisterID_CC() {
         }
-        protected static object[] particleInfo = new object[] {new XBQualifiedName(XMLNamespaces.NS_CSTA3_URI_6, "escapeRegisterID")};
+        protected static object[] particleInfo = new object[] {new XBQualifiedName(_accept_call.NS_URI, "escapeRegisterID")};
         public string getEscapeRegisterID() {
             return this.escapeRegisterID;
         }
@@ -330,7 +329,7 @@ namespace CyteNia {
         public XBContext _xbContext = new XBContext();
         public EscapeRegisterResponse_CC() {
         }
-        protected static object[] particleInfo = new object[] {new XBQualifiedName(XMLNamespaces.NS_CSTA3_URI_6, "EscapeRegisterResponse")};
+        protected static object[] particleInfo = new object[] {new XBQualifiedName(_accept_call.NS_URI, "EscapeRegisterResponse")};
         public EscapeRegisterResponse_ELEM getEscapeRegisterResponse() {
             if (escapeRegisterResponse == null) throw new XBException("Target field (escapeRegisterResponse) has not been set");
             return this.escapeRegisterResponse;
@@ -414,8 +413,8 @@ namespace CyteNia {
         protected CSTACommonArguments extensions;
         public EscapeRegisterResponse_ELEM() {
         }
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(XMLNamespaces.NS_CSTA3_URI_6, "EscapeRegisterResponse_ELEM");
-        protected static object[] particleInfo = new object[] {new XBQualifiedName(XMLNamespaces.NS_CSTA3_URI_6, "escapeRegisterID"), new XBQualifiedName(XMLNamespaces.NS_CSTA3_URI_6, "extensions")};
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "EscapeRegisterResponse_ELEM");
+        protected static object[] particleInfo = new object[] {new XBQualifiedName(_accept_call.NS_URI, "escapeRegisterID"), new XBQualifiedName(_accept_call.NS_URI, "extensions")};
         public string getEscapeRegisterID() {
             return this.escapeRegisterID;
         }
@@ -582,7 +581,7 @@ namespace CyteNia {
         public XBContext _xbContext = new XBContext();
         public EscapeResponse_CC() {
         }
-        protected static object[] particleInfo = new object[] {new XBQualifiedName(XMLNamespaces.NS_CSTA3_URI_6, "EscapeResponse")};
+        protected static object[] particleInfo = new object[] {new XBQualifiedName(_accept_call.NS_URI, "EscapeResponse")};
         public EscapeResponse_ELEM getEscapeResponse() {
             if (escapeResponse == null) throw new XBException("Target field (escapeResponse) has not been set");
             return this.escapeResponse;

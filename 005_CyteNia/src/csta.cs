@@ -6,7 +6,6 @@ namespace CyteNia
     using System.Collections.Generic;
     using System.Reflection;
     using com.garlabex.xbinder.runtime;
-    using com.garlabex.asn1j.runtime;
 
     // Class implementing XML document element CC ('csta')
     public class EnqueueResponse_CC : XBDocumentCodec, XBPrintable {
@@ -28,7 +27,7 @@ namespace CyteNia
         }
 
         protected static Object[] particleInfo = {
-            new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "enqueueResponse")
+            new XBQualifiedName (j.fl(279008748), "enqueueResponse")
         };
 
         // Member get/is/set methods
@@ -189,14 +188,14 @@ namespace CyteNia
         public EnqueueResponse_ELEM () : base () {}
 
         public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (
-            "http://www.ecma-international.org/standards/ecma-323/csta/ed3", "EnqueueResponse_ELEM");
+            j.fl(279008748), "EnqueueResponse_ELEM");
 
         /// <summary>
         /// The position in this array is fixed by the order in which decodeContent tests the
         /// children.
         /// </summary>
         protected static Object[] particleInfo = {
-            new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")
+            new XBQualifiedName (j.fl(279008748), "extensions")
         };
 
         // Member get/is/set methods
@@ -974,7 +973,7 @@ namespace CyteNia
         /// base type name.
         /// </summary>
         public new static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (
-            "http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ErrorValue");
+            j.fl(279008748), "ErrorValue");
 
         protected override void validateAttrs (Boolean[] _attrPresenceFlags) {
             base.validateAttrs (_attrPresenceFlags);
@@ -1135,7 +1134,7 @@ namespace CyteNia
         }
 
         protected static Object[] particleInfo = {
-            new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ErrorValue")
+            new XBQualifiedName (j.fl(279008748), "ErrorValue")
         };
 
         // Member get/is/set methods

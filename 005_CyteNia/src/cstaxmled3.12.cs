@@ -1,8 +1,9 @@
+using _XBNames = CyteNia.j;
+using _XBSchema = CyteNia.j;
 namespace CyteNia {
 using System;
 using System.Xml;
 using System.IO;
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 
 /**
@@ -45,7 +46,7 @@ public class RouteRegisterReqID_CC : XBDocumentCodec, XBPrintable {
   }
 
   protected static Object [] particleInfo = {
-    new XBQualifiedName (_XBNames.JNS_AT___CSTAXML_ED3_1_xsd, _XBNames.JNN_m41_225__IDSS_m45_Hvalue_051_Hf85c__425d838)
+    new XBQualifiedName (_accept_call.NS_URI, _XBNames.JNN_m41_225__IDSS_m45_Hvalue_051_Hf85c__425d838)
   };
 
   public String getRouteRegisterReqID()
@@ -178,7 +179,7 @@ public class RouteRegisterResponse_CC : XBDocumentCodec, XBPrintable {
   }
 
   protected static Object [] particleInfo = {
-    new XBQualifiedName (_XBNames.JNS_AT___CSTAXML_ED3_1_xsd, _XBNames.JNN_m41_225__IDSS_m45_Hresponse_051_H8fb0_44361c24)
+    new XBQualifiedName (_accept_call.NS_URI, _XBNames.JNN_m41_225__IDSS_m45_Hresponse_051_H8fb0_44361c24)
   };
 
   /// <summary>
@@ -320,7 +321,7 @@ public class RouteRegisterResponse_ELEM : XBComplexType, XBPrintable {
   /// Schema type name of this content. encode compares it with the declared element type to decide
   /// whether xsi:type must be written.
   /// </summary>
-  public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (_XBNames.JNS_AT___CSTAXML_ED3_1_xsd, _XBNames.JNN_m41_225_m45_RouteRegisterResponse);
+  public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (_accept_call.NS_URI, _XBNames.JNN_m41_225_m45_RouteRegisterResponse);
 
   /// <summary>
   /// The three particles in the schema sequence order: the request ID, then the optional media
@@ -328,9 +329,9 @@ public class RouteRegisterResponse_ELEM : XBComplexType, XBPrintable {
   /// reordering the array changes what decodes.
   /// </summary>
   protected static Object [] particleInfo = {
-    new XBQualifiedName (_XBNames.JNS_AT___CSTAXML_ED3_1_xsd, _XBNames.JNN_m41_225__IDSS_m45_Hvalue_051_Hf85c__425d838),
-    new XBQualifiedName (_XBNames.JNS_AT___CSTAXML_ED3_1_xsd, _XBNames.JNN_m41_225__IDSS_m45_HactualRouteingMediaClass_051_H2c73_b44ab26),
-    new XBQualifiedName (_XBNames.JNS_AT___CSTAXML_ED3_1_xsd, _XBNames.JNN_m41_225__IDSS_m45_Hextensions_051_H3f0e_2f29051f)
+    new XBQualifiedName (_accept_call.NS_URI, _XBNames.JNN_m41_225__IDSS_m45_Hvalue_051_Hf85c__425d838),
+    new XBQualifiedName (_accept_call.NS_URI, _XBNames.JNN_m41_225__IDSS_m45_HactualRouteingMediaClass_051_H2c73_b44ab26),
+    new XBQualifiedName (_accept_call.NS_URI, _XBNames.JNN_m41_225__IDSS_m45_Hextensions_051_H3f0e_2f29051f)
  };
 
   // Local element variables
@@ -701,7 +702,7 @@ public class RouteReject_CC : XBDocumentCodec, XBPrintable {
   }
 
   protected static Object [] particleInfo = {
-    new XBQualifiedName (_XBNames.JNS_AT___CSTAXML_ED3_1_xsd, _XBNames.JNN_m41_225_m45_RouteReject)
+    new XBQualifiedName (_accept_call.NS_URI, _XBNames.JNN_m41_225_m45_RouteReject)
   };
 
   public RouteReject_ELEM getRouteReject()

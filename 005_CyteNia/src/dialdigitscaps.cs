@@ -37,7 +37,7 @@ namespace CyteNia {
 		}
 
 
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_aspects","T_DialDigitsCaps");
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI,"T_DialDigitsCaps");
 
 
 
@@ -46,11 +46,11 @@ namespace CyteNia {
         /// 4 must stay aligned with the decode steps.
         /// </summary>
         protected static readonly XBQualifiedName[] particleInfo = {
-         new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_aspects","correlatorData"),
-         new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_aspects","privateData"),
-         new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_aspects","privateDataInAck"),
-         new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_aspects","deviceIDOnly"),
-         new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_aspects","ackModelMultiStep")
+         new XBQualifiedName(_call_detail_record.NS_URI,"correlatorData"),
+         new XBQualifiedName(_call_detail_record.NS_URI,"privateData"),
+         new XBQualifiedName(_call_detail_record.NS_URI,"privateDataInAck"),
+         new XBQualifiedName(_call_detail_record.NS_URI,"deviceIDOnly"),
+         new XBQualifiedName(_call_detail_record.NS_URI,"ackModelMultiStep")
         };
 
 

@@ -42,7 +42,7 @@ namespace CyteNia {
 		/// </summary>
 		protected static readonly XBQualifiedName[] particleInfo =
 		{
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_aspects","DialDigitsResponse")
+			new XBQualifiedName(_csta.NS_URI,"DialDigitsResponse")
 		};
 
 		//************************************************************************

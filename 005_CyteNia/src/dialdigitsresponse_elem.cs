@@ -23,12 +23,12 @@ namespace CyteNia {
 		}
 
 
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_aspects","T_DialDigitsResponse");
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI,"T_DialDigitsResponse");
 
 
 
         protected static readonly XBQualifiedName[] particleInfo = {
-         new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_aspects","extensions")
+         new XBQualifiedName(_accept_call.NS_URI,"extensions")
         };
 
 

@@ -13,13 +13,13 @@ namespace CyteNia
     protected bool elementEmpty = false;
 
     public static readonly XBQualifiedName XSD_TYPE =
-      new XBQualifiedName (_enqueue.NS_URI, "EnqueueCaps");
+      new XBQualifiedName (_call_detail_record.NS_URI, "EnqueueCaps");
 
     /// <summary>
     /// Position in this array decides the only order in which the flags are accepted on decode.
     /// </summary>
     protected static Object[] particleInfo = new Object[] {
-      new XBQualifiedName (_enqueue.NS_URI, "message"), new XBQualifiedName (_enqueue.NS_URI, "resource"), new XBQualifiedName (_enqueue.NS_URI, "text"), new XBQualifiedName (_enqueue.NS_URI, "privateData"), new XBQualifiedName (_enqueue.NS_URI, "privateDataInAck")
+      new XBQualifiedName (_call_detail_record.NS_URI, "message"), new XBQualifiedName (_call_detail_record.NS_URI, "resource"), new XBQualifiedName (_call_detail_record.NS_URI, "text"), new XBQualifiedName (_call_detail_record.NS_URI, "privateData"), new XBQualifiedName (_call_detail_record.NS_URI, "privateDataInAck")
     };
 
     /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
 namespace CyteNia
 {
 /// <summary>
@@ -20,7 +19,7 @@ public class GroupPickupCallResponse_CC : XBDocumentCodec, XBPrintable
 
   ///SPLICECODE:STATICVARS
   protected static Object[] particleInfo = {
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "GroupPickupCallResponse")
+    new XBQualifiedName(_csta.NS_URI, "GroupPickupCallResponse")
   };
 
 

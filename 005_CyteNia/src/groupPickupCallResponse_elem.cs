@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Xml;
 
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 namespace CyteNia
 {
@@ -12,7 +11,7 @@ namespace CyteNia
 public class GroupPickupCallResponse_ELEM : XBComplexType, XBPrintable
 {
   public static readonly XBQualifiedName XSD_TYPE = 
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "groupPickupCallResponse_ELEM");
+    new XBQualifiedName (_accept_call.NS_URI, "groupPickupCallResponse_ELEM");
 
   ///SPLICECODE:ADDITIONALDEFS
 
@@ -29,9 +28,9 @@ public class GroupPickupCallResponse_ELEM : XBComplexType, XBPrintable
 
   ///SPLICECODE:STATICVARS
   protected static Object[] particleInfo = {
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "pickedCall"),
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "pickedCallInfo"),
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")
+    new XBQualifiedName (_accept_call.NS_URI, "pickedCall"),
+    new XBQualifiedName (_accept_call.NS_URI, "pickedCallInfo"),
+    new XBQualifiedName (_accept_call.NS_URI, "extensions")
   };
 
 

@@ -3,10 +3,7 @@ namespace CyteNia {
 	using System.Xml;
 	using System.IO;
 
-	using Com.Garlabex.Reprise;
 	using Com.Garlabex.Asn1.Runtime;
-	using Com.Garlabex.Asn1.Rtxml;
-	using Com.Garlabex.Xml;
 	using com.garlabex.xbinder.runtime;
 	using com.garlabex.xbinder.runtime;
 
@@ -22,13 +19,13 @@ namespace CyteNia {
 	 *  Class used as body of XML element 'vendorSpecificEvtsList'
 	 */
 	public class VendorSpecificEvtsList : com.garlabex.xbinder.runtime.XBComplexType, com.garlabex.xbinder.runtime.XBPrintable {
-		public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "vendorSpecificEvtsListbody_t");
+		public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "vendorSpecificEvtsListbody_t");
 		/// <summary>
 		/// Entry order here must follow the sequence order used in decodeContent, which reads
 		/// entries by index.
 		/// </summary>
 		protected static object[] particleInfo = new object[] { 
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateEvent") };
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "privateEvent") };
 		protected bool elementEmpty;
 
 		protected PrivateEventCaps privateEvent;
@@ -247,17 +244,17 @@ namespace CyteNia {
 	 *  Class used as body of XML element 'vendorSpecificServList'
 	 */
 	public class VendorSpecificServList : com.garlabex.xbinder.runtime.XBComplexType, com.garlabex.xbinder.runtime.XBPrintable {
-		public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "vendorSpecificServListbody_t");
+		public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "vendorSpecificServListbody_t");
 		/// <summary>
 		/// Indices 0 to 4 are referenced directly by decodeContent in this order, so entries must
 		/// not be reordered or removed without updating it.
 		/// </summary>
 		protected static object[] particleInfo = new object[] { 
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "escapeRegister"), 
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "escapeRegisterCancel"), 
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "escapeRegisterAbort"), 
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "escape"), 
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateDataVersionSelection") };
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "escapeRegister"), 
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "escapeRegisterCancel"), 
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "escapeRegisterAbort"), 
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "escape"), 
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "privateDataVersionSelection") };
 		protected bool elementEmpty;
 
 		protected EscapeRegisterCaps escapeRegister;

@@ -3,7 +3,6 @@ using System.IO;
 using System.Collections.Generic;
 using System.Xml;
 
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 namespace CyteNia
 {

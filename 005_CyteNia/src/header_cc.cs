@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
 namespace CyteNia
 {
 /// <summary>
@@ -19,7 +18,7 @@ public class Header_CC : XBDocumentCodec, XBPrintable
 
   ///SPLICECODE:STATICVARS
   protected static Object[] particleInfo = {
-    new XBQualifiedName ("urn:garlabex:xbinder:my-envelope", "Header")
+    new XBQualifiedName (_my_envelope.NS_URI, "Header")
   };
 
 

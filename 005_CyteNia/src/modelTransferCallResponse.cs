@@ -2,7 +2,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
 using CyteNia;
 
@@ -53,7 +52,7 @@ namespace CyteNia {
     /// </summary>
     protected static XBQualifiedName[] particleInfo = new XBQualifiedName [] { 
       // 0
-      new XBQualifiedName ("http://www.garlabex.com/CSTA/xsc/3", "TransferCallResponse") };
+      new XBQualifiedName (_accept_call.NS_URI, "TransferCallResponse") };
 
     /**
      * Decodes data from the specified XmlTextReader and uses it to partially populate
@@ -169,7 +168,7 @@ namespace CyteNia {
     public TransferCallResponse_ELEM () {
     }
 
-      public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.garlabex.com/CSTA/xsc/3", "TransferCallResponse");
+      public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (_accept_call.NS_URI, "TransferCallResponse");
       /// <summary>
       /// Throws instead of returning null; call isSetTransferredCall first when the value may be
       /// absent.
@@ -291,13 +290,13 @@ namespace CyteNia {
     /// </summary>
     protected static XBQualifiedName[] particleInfo = new XBQualifiedName [] { 
       // 0
-      new XBQualifiedName ("http://www.garlabex.com/CSTA/xsc/3", "TransferredCall"),
+      new XBQualifiedName (_accept_call.NS_URI, "TransferredCall"),
       // 1
-      new XBQualifiedName ("http://www.garlabex.com/CSTA/xsc/3", "connections"),
+      new XBQualifiedName (_accept_call.NS_URI, "connections"),
       // 2
-      new XBQualifiedName ("http://www.garlabex.com/CSTA/xsc/3", "transferredCallInfo"),
+      new XBQualifiedName (_accept_call.NS_URI, "transferredCallInfo"),
       // 3
-      new XBQualifiedName ("http://www.garlabex.com/CSTA/xsc/3", "extensions") };
+      new XBQualifiedName (_accept_call.NS_URI, "extensions") };
 
     //Attribute validation
 
@@ -595,7 +594,7 @@ namespace CyteNia {
     /// </summary>
     protected static XBQualifiedName[] particleInfo = new XBQualifiedName [] { 
       // 0
-      new XBQualifiedName ("http://www.garlabex.com/CSTA/xsc/3", "TransferedEvent") };
+      new XBQualifiedName (_accept_call.NS_URI, "TransferedEvent") };
 
     /**
      * Decodes data from the specified XmlTextReader and uses it to partially populate

@@ -1,7 +1,8 @@
+using ASNConstants = CyteNia.j;
+using CommunicationTypes = CyteNia.Constants.CommunicationTypes;
+using PBXModels = CyteNia.Constants.PBXModels;
 using System;
 using System.Net.Sockets;
-using CyteNia.Constants;
-using CyteNia.Rel11;
 
 namespace CyteNia
 {
@@ -73,17 +74,17 @@ namespace CyteNia
 
             if (ssRes.TotalLength > 0)
             {
-                string s = System.Text.Encoding.UTF8.GetString(ssRes.ReadBuffer);
+                string s = System.Text.Encoding.UTF8.GetString(ssRes.ReadBuffer, 0, ssRes.TotalLength);
                 string xmlSubStr = s;
 
                 string[] sippCmps;
 
-                string[] xmlSplit = xmlSubStr.Split(new string[] { Constants.Constants.PBXContentSeparator }
+                string[] xmlSplit = xmlSubStr.Split(new string[] { Constants.PBXContentSeparator }
                     , StringSplitOptions.RemoveEmptyEntries);
 
                 // Only the first piece is checked for the PBX content version prefix; any other
                 // start fails with an unknown-attribute status and leaves the session open.
-                if (!xmlSplit[0].StartsWith(Constants.Constants.PBXContentV1 + "/"))
+                if (!xmlSplit[0].StartsWith(Constants.PBXContentV1 + "/"))
                 {
                     xbObject.StatusCode = -1;
                     xbObject.StatusMessage = ASNConstants.UnknownAttributeErrorMessage;
@@ -98,23 +99,23 @@ namespace CyteNia
                 if (sippCmps.Length < 3)
                 {
                     xbObject.StatusCode = -1;
-                    xbObject.StatusMessage = Constants.Constants.ContentParseErrorMsg;
+                    xbObject.StatusMessage = Constants.ContentParseErrorMsg;
 
                     return xbObject;
                 }
 
                 // A reply passes if the code equals the success code or starts with the warning
                 // code; anything else sets -1 and returns without closing the session.
-                if (sippCmps[1] != Constants.Constants.PBXSuccessCode &&
-                    !sippCmps[1].StartsWith(Constants.Constants.PBXWarningCode))
+                if (sippCmps[1] != Constants.PBXSuccessCode &&
+                    !sippCmps[1].StartsWith(Constants.PBXWarningCode))
                 {
                     xbObject.StatusCode = -1;
 
-                    if (sippCmps[1] == Constants.Constants.PBXFailureCode)
-                        xbObject.StatusMessage = Constants.Constants.RequestFailureErrorMessage;
+                    if (sippCmps[1] == Constants.PBXFailureCode)
+                        xbObject.StatusMessage = Constants.RequestFailureErrorMessage;
                     else
                     {
-                        string msg = Constants.Constants.UnknownPBXResponseCode;
+                        string msg = Constants.UnknownPBXResponseCode;
 
                         // For an unrecognised code, the code and the rest of the status line are
                         // appended so the caller sees the raw reply, e.g. "… 499 Odd Reply".
@@ -133,7 +134,7 @@ namespace CyteNia
                 if (ssRes.getContentLength() == 0)
                 {
                     xbObject.StatusCode = -1;
-                    xbObject.StatusMessage = Constants.Constants.NoContentErrorMessage;
+                    xbObject.StatusMessage = Constants.NoContentErrorMessage;
 
                     return xbObject;
                 }

@@ -1,6 +1,5 @@
 namespace CyteNia {
     using CyteNia;
-    using Com.Garlabex.Csta;
     using System;
     using System.IO;
     using System.Xml;

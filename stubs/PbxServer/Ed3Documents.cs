@@ -57,6 +57,17 @@ namespace PbxStandIn
 
         static string Key(string ns, string local) { return "{" + ns + "}" + local; }
 
+        /// <summary>The first text of a document (null if it has none).</summary>
+        public static string FirstText(string xml)
+        {
+            using (XmlReader r = XmlReader.Create(new StringReader(xml)))
+            {
+                while (r.Read())
+                    if (r.NodeType == XmlNodeType.Text && r.Value.Trim().Length > 0) return r.Value.Trim();
+            }
+            return null;
+        }
+
         /// <summary>The request document class of a request's root element, or null.</summary>
         public Type RequestType(string xml)
         {
@@ -71,6 +82,15 @@ namespace PbxStandIn
         /// <summary>The reply documents for a request document (null when nothing answers it).</summary>
         public List<string> Answer(Type request, out bool monitor)
         {
+            return Answer(request, null, out monitor);
+        }
+
+        /// <summary>
+        /// As Answer; requestCrossRef is the request's first text (SendStoredCDR names its CDR cross
+        /// reference there), which the CDR report that follows SendStoredCDR carries.
+        /// </summary>
+        public List<string> Answer(Type request, string requestCrossRef, out bool monitor)
+        {
             string name = request.Name.Substring(0, request.Name.Length - 3);
             monitor = name == "MonitorStart";
             Type reply = cytenia.GetType(request.Namespace + "." + name + "PosResponse_CC")
@@ -82,6 +102,8 @@ namespace PbxStandIn
                 string xref = lastCrossRef;
                 answers.Add(Encode(cytenia.GetType(request.Namespace + ".DeliveredEvent_CC"), xref));
             }
+            if (name == "SendStoredCDR" && requestCrossRef != null)
+                answers.Add(Encode(cytenia.GetType(request.Namespace + ".CDRReport_CC"), requestCrossRef));
             return answers;
         }
 
@@ -92,16 +114,19 @@ namespace PbxStandIn
         {
             object doc = Activator.CreateInstance(documentType);
             MethodInfo set = documentType.GetMethods().First(m => m.Name.StartsWith("set") && m.GetParameters().Length == 1
-                && !m.GetParameters()[0].ParameterType.IsValueType && m.GetParameters()[0].ParameterType != typeof(string));
-            object body = Activator.CreateInstance(set.GetParameters()[0].ParameterType);
-            Fill(body, crossRef, 0, false);
+                && !m.GetParameters()[0].ParameterType.IsPrimitive);
+            Type bodyType = set.GetParameters()[0].ParameterType;
+            bool complex = bodyType.GetConstructor(Type.EmptyTypes) != null && bodyType != typeof(string) && !bodyType.IsAbstract;
+            object body = complex ? Activator.CreateInstance(bodyType) : crossRef ?? Value(bodyType, crossRef, 0);
             set.Invoke(doc, new[] { body });
-            string xml = TryEncode(doc);
-            if (xml == null)
+            string xml = null;
+            if (complex)
             {
-                Fill(body, crossRef, 0, true);
+                Fill(body, crossRef, 0, false, null);
                 xml = TryEncode(doc);
+                if (xml == null) Fill(body, crossRef, 0, true, () => (xml = TryEncode(doc)) != null);
             }
+            else xml = TryEncode(doc);
             if (xml == null) throw new InvalidOperationException("cannot encode a " + documentType.Name, lastError);
             return xml;
         }
@@ -145,11 +170,12 @@ namespace PbxStandIn
         }
 
         /// <summary>
-        /// Sets the identifiers (cross references, session IDs, durations) and, with all, every other
-        /// unset member: strings with a counted number, choices and enumerations with their first value,
-        /// complex members recursively.
+        /// Sets the identifiers (cross references, session IDs, durations) and, with all, the other
+        /// unset members in their order: strings with a counted number, choices and enumerations with
+        /// their first value, complex members recursively; it stops as soon as done() holds (the
+        /// document encodes, so only the members it requires are filled).
         /// </summary>
-        void Fill(object o, string crossRef, int depth, bool all)
+        void Fill(object o, string crossRef, int depth, bool all, Func<bool> done)
         {
             Type t = o.GetType();
             foreach (MethodInfo m in t.GetMethods().Where(m => m.Name.StartsWith("set") && m.GetParameters().Length == 1 && m.DeclaringType.Assembly == t.Assembly))
@@ -174,6 +200,7 @@ namespace PbxStandIn
                 try { m.Invoke(o, new[] { value }); }
                 catch (TargetInvocationException) { continue; }
                 if (t.GetMethod("getWhichField", Type.EmptyTypes) != null) break;  // a choice takes one member
+                if (done != null && done()) break;
             }
         }
 
@@ -187,7 +214,7 @@ namespace PbxStandIn
             if (p.IsAbstract || p.IsArray || p.IsGenericType || p.GetConstructor(Type.EmptyTypes) == null || depth > 3) return null;
             object v = Activator.CreateInstance(p);
             if (p.Assembly != cytenia) return v;
-            Fill(v, crossRef, depth + 1, true);
+            Fill(v, crossRef, depth + 1, true, () => CanEncode(v));
             return CanEncode(v) ? v : null;
         }
     }

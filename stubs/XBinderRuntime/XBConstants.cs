@@ -17,6 +17,20 @@ namespace com.garlabex.xbinder.runtime
         public const string xsiUri = XSI_NS_URI;
         public const string xmlUri = XML_NS_URI;
         // names used bare by files that import this class with using static
+        public const string NS_PREFIX_XSI = XSI_PREFIX;
+        public const string NS_SCHEMA_INSTANCE_PREFIX = XSI_PREFIX;
+        public const string XSD_URI = XSD_NS_URI;
+        public const string nsURIxmlns = XMLNS_NS_URI;
+        public const string nsURIxsi = XSI_NS_URI;
+        public const string SCHEMA_LOC_NS = XSI_NS_URI;
+        public const string SCHEMA_TYPES_NS_URI = XSD_NS_URI;
+        public const string XSINS = XSI_NS_URI;
+        public const string XSI_NIL_NS_PREFIX = XSI_PREFIX;
+        public const string XSI_NIL_VALUE_TRUE = XSI_TRUE;
+        public const string XsiNamespace = XSI_NS_URI;
+        public const string xmlnsPrefix = XMLNS_NS_URI;
+        public const string xsi = XSI_PREFIX;
+        public const string xsiString = XSI_NS_URI;
         public const string NIL_STR = XSI_NIL;
         public const string NS_NS_URI = XMLNS_NS_URI;
         public const string NS_XSI_URI = XSI_NS_URI;

@@ -198,9 +198,9 @@ namespace Com.Garlabex.Csta.Devices
                     return responseInfo;
                 }
 
-                // The reader is still on the MonitorStartResponse element after the break, so its
-                // text content is read as the cross-reference ID.
-                String monitorCrossRefID = tr.ReadElementContentAsString();
+                // The reader is still on the MonitorStartResponse element after the break; the text of
+                // its first child (monitorCrossRefID) is the cross-reference ID.
+                String monitorCrossRefID = new System.Xml.XmlDocument().ReadNode(tr).FirstChild.InnerText;
                 // All three maps are shared across threads and are updated together under one
                 // lock, so readers never see them partly updated.
                 lock (CSTAContext.Dummy)

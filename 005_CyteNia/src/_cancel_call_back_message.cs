@@ -1,0 +1,16 @@
+using System;
+using com.garlabex.xbinder.runtime;
+namespace CyteNia
+{
+    /// <summary>
+    /// Namespace settings of the cancel_call_back_message schema fragment (missing holder, written in the shape of the others):
+    /// the default namespace is ECMA-323 edition 3.
+    /// </summary>
+    public partial class _cancel_call_back_message
+    {
+        public static XBXmlNamespace[] namespaceContext = new XBXmlNamespace[] {new XBXmlNamespace("xsd", "http://www.w3.org/2001/XMLSchema"), new XBXmlNamespace("", j.fl(279008748)), new XBXmlNamespace("xsi", "http://www.w3.org/2001/XMLSchema-instance")};
+        public static readonly String NS_URI = j.fl(279008748);
+        public static readonly String NS_PREFIX = "";
+        public static XBDoubleFormat defaultDoubleFmt = new XBDoubleFormat();
+    }
+}

@@ -1,0 +1,77 @@
+using System.IO;
+using System.Text;
+using System.Xml;
+using com.garlabex.xbinder.runtime;
+using CyteNia;
+using Xunit;
+
+namespace CyteNia.Tests
+{
+    public class CodecTests
+    {
+        // the generated documents hide the base class's encodeDocument/decodeDocument with their own
+        internal static string Encode(object doc)
+        {
+            var ms = new MemoryStream();
+            var encoder = new XBXmlEncoder(ms);
+            doc.GetType().GetMethod("encodeDocument").Invoke(doc, new object[] { encoder });
+            encoder.Flush();
+            return Encoding.UTF8.GetString(ms.ToArray());
+        }
+
+        internal static T Decode<T>(string xml) where T : XBDocumentCodec, new()
+        {
+            var doc = new T();
+            try
+            {
+                typeof(T).GetMethod("decodeDocument").Invoke(doc, new object[] { new XmlTextReader(new StringReader(xml)) });
+            }
+            catch (System.Reflection.TargetInvocationException e)
+            {
+                throw e.InnerException;
+            }
+            return doc;
+        }
+
+        static string MakeCallXml(string calling, string called)
+        {
+            var call = new MakeCall_ELEM();
+            call.CallingDevice = new DeviceID { Value = calling };
+            call.CalledDirectoryNumber = new DeviceID { Value = called };
+            return Encode(new MakeCall_CC { MakeCall = call });
+        }
+
+        [Fact]
+        public void MakeCallEncodesDecodesAndPrints()
+        {
+            string xml = MakeCallXml("100", "200");
+            MakeCall_CC back = Decode<MakeCall_CC>(xml);
+            Assert.Equal("100", back.MakeCall.CallingDevice.Value);
+            Assert.Equal("200", back.MakeCall.CalledDirectoryNumber.Value);
+            var printed = new StringWriter();
+            back.print(printed, "makeCall", 0);
+            Assert.StartsWith("makeCall = {", printed.ToString());
+            Assert.Contains("value = 200", printed.ToString());
+        }
+
+        [Fact]
+        public void ResponseDecodesItsCrossReference()
+        {
+            var response = new MonitorStartResponse_ELEM();
+            response.MonitorCrossRefID = "42";
+            MonitorStartResponse_CC back = Decode<MonitorStartResponse_CC>(Encode(new MonitorStartResponse_CC { MonitorStartResponse = response }));
+            Assert.Equal("42", back.MonitorStartResponse.MonitorCrossRefID);
+        }
+
+        [Fact]
+        public void MissingOrStrayElementsAreRefused()
+        {
+            string xml = MakeCallXml("100", "200");
+            int first = xml.IndexOf("<", 1), second = xml.IndexOf("<", xml.IndexOf("</", first) + 1);
+            string noCalledDevice = xml.Remove(second, xml.LastIndexOf("</") - second);
+            Assert.Throws<XBOccurrencesException>(() => Decode<MakeCall_CC>(noCalledDevice));
+            string stray = xml.Insert(first, "<stray/>");
+            Assert.Throws<XBUnexpectedElementException>(() => Decode<MakeCall_CC>(stray));
+        }
+    }
+}

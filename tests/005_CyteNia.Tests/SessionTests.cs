@@ -1,0 +1,156 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization;
+using System.Text;
+using System.Threading;
+using Com.Garlabex.Csta.Devices;
+using CyteNia;
+using PbxStandIn;
+using Xunit;
+
+namespace CyteNia.Tests
+{
+    public class SessionTests
+    {
+        const BindingFlags Inner = BindingFlags.NonPublic | BindingFlags.Instance;
+
+        /// <summary>
+        /// The client as its constructor leaves it after the licence checkout (which refuses here):
+        /// a session with the generic XML settings and a context.
+        /// </summary>
+        static T Behind<T>(int port, Constants.PBXModels model, Constants.CommunicationTypes transport) where T : GenericXMLed3
+        {
+            var client = (T)FormatterServices.GetUninitializedObject(typeof(T));
+            var session = new PBXSession("127.0.0.1", port);
+            session.SetMajorVersion(3);
+            session.SetMinorVersion(3);
+            session.EncodingRules = Constants.Encoding.XML;
+            typeof(PBXSession).GetProperty("CommunicationType", Inner).SetValue(session, transport);
+            typeof(PBXSession).GetProperty("PBXModel", Inner).SetValue(session, model);
+            typeof(GenericXMLed3).GetField("sessionObject", Inner).SetValue(client, session);
+            typeof(GenericXMLed3).GetField("threadContext", Inner).SetValue(client, CSTAContext.CreateContext());
+            return client;
+        }
+
+        static string Text(PbxServer server)
+        {
+            return string.Join("\n", server.Received.Select(b => Encoding.UTF8.GetString(b)));
+        }
+
+        [Fact]
+        public void ConstructorRefusesWithoutLicence()
+        {
+            Assert.Throws<LicenseException>(() => new GenericXMLed3("127.0.0.1", 1));
+        }
+
+        [Fact]
+        public void GenericSessionRunsRequestsMonitorCdrAndStop()
+        {
+            using (var server = PbxServer.Start("xmled3"))
+            {
+                var client = Behind<GenericXMLed3>(server.Port, Constants.PBXModels.GenericXML, Constants.CommunicationTypes.RawXML);
+                PBXSession session = client.SessionObject;
+                var failures = new List<ApplicationException>();
+                var events = new List<string>();
+                var cdrs = new List<string>();
+                session.ExceptionCallback = (s, e) => { lock (failures) failures.Add(e); };
+                session.XMLClientCallback = (s, m) => { lock (events) events.Add(m); };
+                session.XMLCDRCallback = (s, m) => { lock (cdrs) cdrs.Add(m); };
+
+                Assert.Equal(CSTAResponseInfo.SUCCESS, client.StartSession().StatusCode);
+                Assert.NotNull(session.SessionID);
+                // the keep-alive thread checks the licence again, and the refusal ends it
+                for (int i = 0; i < 40 && failures.Count == 0; i++) Thread.Sleep(50);
+                Assert.IsType<LicenseException>(Assert.Single(failures));
+                // what the keep-alive loop does once per interval: reset the session timer
+                var reset = new CSTAResponseInfo();
+                string message = "<?xml version = \"1.0\"?>" + typeof(GenericXMLed3).GetMethod("EncodeResetSessionTimer", Inner).Invoke(client, new object[] { reset });
+                session.SetTimerContext(client.ThreadContext);
+                session.SendXMLSession(message, Constants.XMLSessionMessageTypes.ResetSession, client.ThreadContext);
+                session.WaitForXMLSessionResponse(client.ThreadContext);
+                reset.XMLResponseFromPBX = client.ThreadContext.XMLResponseFromPBX;
+                Assert.Equal(1000, typeof(GenericXMLed3).GetMethod("DecodeResetSessionTimer", Inner).Invoke(client, new object[] { reset }));
+                session.SetTimerContext(null);
+
+                CSTAResponseInfo call = client.MakeCall("100", "200");
+                Assert.Equal(CSTAResponseInfo.SUCCESS, call.StatusCode);
+                Assert.Contains("100", Text(server));
+                CodecTests.Decode<MakeCallResponse_CC>(call.XMLResponseFromPBX);
+
+                CSTAResponseInfo monitor = client.MonitorStart("100");
+                string xref = CodecTests.Decode<MonitorStartResponse_CC>(monitor.XMLResponseFromPBX).MonitorStartResponse.MonitorCrossRefID;
+                for (int i = 0; i < 40 && events.Count == 0; i++) Thread.Sleep(50);
+                Assert.Equal(xref, CodecTests.Decode<DeliveredEvent_CC>(Assert.Single(events)).DeliveredEvent.MonitorCrossRefID);
+                Assert.Equal("100", CSTAContext.monitorToDevice[xref]);
+
+                Assert.Equal(CSTAResponseInfo.SUCCESS, client.StartCDRTransmission(CDRTransferMode.transferAtEndOfCall).StatusCode);
+                string cdrXref = CSTAContext.cdrNtfns.First(kv => kv.Value == client.ThreadContext).Key;
+                Assert.Equal(CSTAResponseInfo.SUCCESS, client.SendStoredCDR(cdrXref).StatusCode);
+                for (int i = 0; i < 40 && cdrs.Count == 0; i++) Thread.Sleep(50);
+                Assert.Contains(cdrXref, Assert.Single(cdrs));
+
+                Assert.Equal(CSTAResponseInfo.SUCCESS, client.StopSession().StatusCode);
+                Assert.False(session.Connected);
+            }
+        }
+
+        [Fact]
+        public void VodiaLogsInAndRecordsTheMonitor()
+        {
+            using (var server = PbxServer.Start("xmled3"))
+            {
+                var vodia = Behind<VodiaDALNODEXOne>(server.Port, Constants.PBXModels.VodiaDALNODEXOne, Constants.CommunicationTypes.RawXML);
+                vodia.SessionObject.ExceptionCallback = (s, e) => { };
+                Assert.Equal(CSTAResponseInfo.SUCCESS, vodia.StartSession("alice", "secret").StatusCode);
+                Assert.Contains("<ExtensionsToCSTA>secret</ExtensionsToCSTA>", Text(server));
+
+                CSTAResponseInfo monitor = vodia.MonitorStart("300");
+                Assert.Equal(CSTAResponseInfo.SUCCESS, monitor.StatusCode);
+                string xref = CodecTests.Decode<MonitorStartResponse_CC>(monitor.XMLResponseFromPBX).MonitorStartResponse.MonitorCrossRefID;
+                Assert.Contains(xref, CSTAContext.MonitorMap["300"]);
+            }
+        }
+
+        [Fact]
+        public void SipAgentInvitesAndSaysBye()
+        {
+            using (var server = PbxServer.Start("sipxmled3"))
+            {
+                var agent = Behind<uaXMLed3>(server.Port, Constants.PBXModels.GenericSIP, Constants.CommunicationTypes.SIPXML);
+                var invite = new uaSIPInvite { InviteTarget = "sip:pbx@127.0.0.1", From = "sip:ua@127.0.0.1", CallId = "c1" };
+                CSTAResponseInfo reply = agent.Invite(invite);
+                Assert.Equal(CSTAResponseInfo.SUCCESS, reply.StatusCode);
+                Assert.StartsWith("MESSAGE sip:pbx@127.0.0.1 SIP/2.0", Text(server));
+
+                agent.Bye();
+                for (int i = 0; i < 40 && !Text(server).Contains("BYE * SIP/2.0"); i++) Thread.Sleep(50);
+                Assert.Contains("BYE * SIP/2.0", Text(server));
+                Assert.False(agent.SessionObject.Connected);
+            }
+        }
+
+        [Fact]
+        public void PbxSessionSendsAndWaitsForTheReply()
+        {
+            using (var server = PbxServer.Start("xmled3"))
+            {
+                var session = new PBXSession("127.0.0.1", server.Port);
+                session.EncodingRules = Constants.Encoding.XML;
+                typeof(PBXSession).GetProperty("CommunicationType", Inner).SetValue(session, Constants.CommunicationTypes.RawXML);
+                CSTAContext context = CSTAContext.CreateContext();
+                var call = new MakeCall_ELEM { CallingDevice = new DeviceID { Value = "100" }, CalledDirectoryNumber = new DeviceID { Value = "200" } };
+                string request = (context.NameCounter * 100 + 1).ToString("0000") + CodecTests.Encode(new MakeCall_CC { MakeCall = call });
+
+                session.Open(context);
+                Assert.True(session.Connected);
+                session.SendXMLMessage(request, context);
+                session.WaitForXMLResponse(context);
+                CodecTests.Decode<MakeCallResponse_CC>(context.XMLResponseFromPBX);
+                session.Close(context);
+                Assert.False(session.Connected);
+            }
+        }
+    }
+}
