@@ -106,8 +106,8 @@ namespace Com.Garlabex.Csta.Xmled6 {
 
     // BEGIN ELEMENT DECLARATIONS
     protected static System.Object[] particleInfo = {
-      new XBQualifiedName("http://www.csta.store.com/store", "visibleACDRelatedDevices"), // 0
-      new XBQualifiedName("http://www.csta.store.com/store", "nonVisibleACDRelatedDevices") // 1
+      new XBQualifiedName(_call_detail_record.NS_URI, "visibleACDRelatedDevices"), // 0
+      new XBQualifiedName(_call_detail_record.NS_URI, "nonVisibleACDRelatedDevices") // 1
     };
 
     // 1: (1:2) [5:221]

@@ -34,10 +34,10 @@ namespace Com.Garlabex.Csta.Xmled6
 	    /// not matched.
 	    /// </summary>
 	    protected static  Object[] particleInfo = {
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "callToBeAccepted"), 
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "correlatorData"), 
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "userData"), 
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "extensions")
+		new XBQualifiedName(_accept_call.NS_URI, "callToBeAccepted"), 
+		new XBQualifiedName(_accept_call.NS_URI, "correlatorData"), 
+		new XBQualifiedName(_accept_call.NS_URI, "userData"), 
+		new XBQualifiedName(_accept_call.NS_URI, "extensions")
 	    };
 
 

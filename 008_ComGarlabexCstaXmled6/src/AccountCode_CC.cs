@@ -25,7 +25,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 
     protected static System.Object[] particleInfo =
       {
-        new XBQualifiedName("http://www.csta.store.com/store", "accountCode") // 0
+        new XBQualifiedName(_accept_call.NS_URI, "accountCode") // 0
       }
     ;
 

@@ -25,7 +25,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 
     protected static System.Object[] particleInfo =
       {
-        new XBQualifiedName("http://www.csta.store.com/store", "activate") // 0
+        new XBQualifiedName(_activate.NS_URI, "activate") // 0
       }
     ;
 

@@ -187,11 +187,11 @@ namespace Com.Garlabex.Csta.Xmled6 {
 
     // BEGIN ELEMENT DECLARATIONS
     protected static System.Object[] particleInfo = {
-      new XBQualifiedName("http://www.csta.store.com/store", "overConnection"), // 0
-      new XBQualifiedName("http://www.csta.store.com/store", "resource"), // 1
-      new XBQualifiedName("http://www.csta.store.com/store", "ruleName"), // 2
-      new XBQualifiedName("http://www.csta.store.com/store", "grammarName"), // 3
-      new XBQualifiedName("http://www.csta.store.com/store", "extensions") // 4
+      new XBQualifiedName(_activate.NS_URI, "overConnection"), // 0
+      new XBQualifiedName(_activate.NS_URI, "resource"), // 1
+      new XBQualifiedName(_activate.NS_URI, "ruleName"), // 2
+      new XBQualifiedName(_activate.NS_URI, "grammarName"), // 3
+      new XBQualifiedName(_accept_call.NS_URI, "extensions") // 4
     };
 
     // 1: (1:2) [6:201]

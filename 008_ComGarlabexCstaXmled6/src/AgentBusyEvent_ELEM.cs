@@ -21,13 +21,13 @@ namespace Com.Garlabex.Csta.Xmled6
         /// so reordering or inserting entries breaks matching of every later element.
         /// </summary>
         protected static object[] particleInfo = new object[]{
-            new XBQualifiedName("XmChoice.xsd", "monitorCrossRefID"),
-            new XBQualifiedName("XmChoice.xsd", "agentDevice"),
-            new XBQualifiedName("XmChoice.xsd", "agentID"),
-            new XBQualifiedName("XmChoice.xsd", "acdGroup"),
-            new XBQualifiedName("XmChoice.xsd", "pendingAgentState"),
-            new XBQualifiedName("XmChoice.xsd", "cause"),
-            new XBQualifiedName("XmChoice.xsd", "extensions")
+            new XBQualifiedName(_agent_busy_event.NS_URI, "monitorCrossRefID"),
+            new XBQualifiedName(_agent_busy_event.NS_URI, "agentDevice"),
+            new XBQualifiedName(_agent_busy_event.NS_URI, "agentID"),
+            new XBQualifiedName(_agent_busy_event.NS_URI, "acdGroup"),
+            new XBQualifiedName(_agent_busy_event.NS_URI, "pendingAgentState"),
+            new XBQualifiedName(_accept_call.NS_URI, "cause"),
+            new XBQualifiedName(_accept_call.NS_URI, "extensions")
         };
 
 
@@ -567,9 +567,6 @@ namespace Com.Garlabex.Csta.Xmled6
             }
 
             if (null != cause) {
-                // cause and extensions take their namespace from _accept_call rather than
-                // _agent_busy_event; the decoder matches them only by the names listed in
-                // particleInfo.
                 encoder.encodeStartElement("cause", _accept_call.NS_URI, _accept_call.NS_PREFIX) ;
             text = EventCause.encode(cause,xbContext);
             encoder.encodeChars(text) ;

@@ -21,10 +21,10 @@ namespace Com.Garlabex.Csta.Xmled6
         /// required agentState is often the first element matched.
         /// </summary>
         protected static object[] particleInfo = new object[]{
-            new XBQualifiedName("XmChoice.xsd", "acdGroup"),
-            new XBQualifiedName("XmChoice.xsd", "agentState"),
-            new XBQualifiedName("XmChoice.xsd", "pendingAgentState"),
-            new XBQualifiedName("XmChoice.xsd", "agentStateCondition")
+            new XBQualifiedName(_csta.NS_URI, "acdGroup"),
+            new XBQualifiedName(_csta.NS_URI, "agentState"),
+            new XBQualifiedName(_csta.NS_URI, "pendingAgentState"),
+            new XBQualifiedName(_csta.NS_URI, "agentStateCondition")
         };
 
 

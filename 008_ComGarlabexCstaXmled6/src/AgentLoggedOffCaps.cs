@@ -33,7 +33,7 @@ namespace Com.Garlabex.Csta.Xmled6
         /// Child element names in schema order. decodeContent matches them by index 0 to 4, so the
         /// order here must stay in step with that method and with encodeContent.
         /// </summary>
-        protected static object[] particleInfo = new object[] { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ver6", "agentID"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ver6", "acdGroup"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ver6", "agentPassword"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ver6", "cause"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ver6", "privateData") };
+        protected static object[] particleInfo = new object[] { new XBQualifiedName(_call_detail_record.NS_URI, "agentID"), new XBQualifiedName(_call_detail_record.NS_URI, "acdGroup"), new XBQualifiedName(_call_detail_record.NS_URI, "agentPassword"), new XBQualifiedName(_call_detail_record.NS_URI, "cause"), new XBQualifiedName(_call_detail_record.NS_URI, "privateData") };
         /// <summary>
         /// Throws rather than returning false when the flag is unset, so callers must check
         /// isSetAgentID first.
@@ -363,8 +363,6 @@ namespace Com.Garlabex.Csta.Xmled6
         {
             if (_set_agentID)
             {
-                // The namespace comes from _call_detail_record rather than from XSD_TYPE's URI, so
-                // both must name the same namespace for the output to match on decode.
                 encoder.encodeStartElement("agentID", _call_detail_record.NS_URI, _call_detail_record.NS_PREFIX);
                 // bool.ToString gives "True" or "False". Lowercasing produces the schema boolean
                 // forms "true" and "false". Those forms have no characters that need escaping,

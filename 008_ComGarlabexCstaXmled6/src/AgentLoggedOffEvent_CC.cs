@@ -17,7 +17,7 @@ namespace Com.Garlabex.Csta.Xmled6
         /// <summary>
         /// Holds the only expected root name. decode rejects any other root.
         /// </summary>
-        protected static object[] particleInfo = new object[] { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ver6", "AgentLoggedOffEvent") };
+        protected static object[] particleInfo = new object[] { new XBQualifiedName(_agent_logged_off_event.NS_URI, "AgentLoggedOffEvent") };
         public AgentLoggedOffEvent_ELEM getAgentLoggedOffEvent()
         {
             if (agentLoggedOffEvent == null)

@@ -6,7 +6,6 @@ namespace Com.Garlabex.Csta.Xmled6
     using System.Xml.Schema;
     using System.Xml.Serialization;
     using System.IO;
-    using Com.Garlabex.Asn1.Runtime;
     using com.garlabex.xbinder.runtime;
     
     /// Class for "agent_logged_off_event" element.
@@ -15,13 +14,13 @@ namespace Com.Garlabex.Csta.Xmled6
         public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("urn:csta:xmlns:xmled6", "agent_logged_off_event");
         
         protected static object[] particleInfo = new object[]{
-            new XBQualifiedName("urn:csta:xmlns:xmled6", "monitorCrossRefID"), 
-            new XBQualifiedName("urn:csta:xmlns:xmled6", "agentDevice"), 
-            new XBQualifiedName("urn:csta:xmlns:xmled6", "agentID"), 
-            new XBQualifiedName("urn:csta:xmlns:xmled6", "acdGroup"), 
-            new XBQualifiedName("urn:csta:xmlns:xmled6", "agentPassword"), 
-            new XBQualifiedName("urn:csta:xmlns:xmled6", "cause"), 
-            new XBQualifiedName("urn:csta:xmlns:xmled6", "extensions")
+            new XBQualifiedName(_agent_busy_event.NS_URI, "monitorCrossRefID"), 
+            new XBQualifiedName(_agent_logged_off_event.NS_URI, "agentDevice"), 
+            new XBQualifiedName(_agent_logged_off_event.NS_URI, "agentID"), 
+            new XBQualifiedName(_agent_logged_off_event.NS_URI, "acdGroup"), 
+            new XBQualifiedName(_agent_logged_off_event.NS_URI, "agentPassword"), 
+            new XBQualifiedName(_accept_call.NS_URI, "cause"), 
+            new XBQualifiedName(_accept_call.NS_URI, "extensions")
         };
         
         protected bool elementEmpty;

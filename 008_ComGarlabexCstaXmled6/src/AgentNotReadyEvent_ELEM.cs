@@ -21,12 +21,12 @@ public class AgentNotReadyEvent_ELEM: XBComplexType, XBPrintable {
 
     //Unpack the particle information
     protected static object[] particleInfo = {
-   new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2", "monitorCrossRefID"), 
-   new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2", "agentDevice"), 
-   new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2", "agentID"), 
-   new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2", "acdGroup"), 
-   new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2", "cause"), 
-   new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2", "extensions")
+   new XBQualifiedName(_agent_busy_event.NS_URI, "monitorCrossRefID"), 
+   new XBQualifiedName(_agent_not_ready_event.NS_URI, "agentDevice"), 
+   new XBQualifiedName(_agent_not_ready_event.NS_URI, "agentID"), 
+   new XBQualifiedName(_agent_not_ready_event.NS_URI, "acdGroup"), 
+   new XBQualifiedName(_accept_call.NS_URI, "cause"), 
+   new XBQualifiedName(_accept_call.NS_URI, "extensions")
    };
 
   /// <summary>

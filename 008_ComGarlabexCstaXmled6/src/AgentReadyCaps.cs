@@ -16,10 +16,10 @@ public class AgentReadyCaps: XBComplexType, XBPrintable {
 
     //Unpack the particle information
     protected static object[] particleInfo = {
-   new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2", "agentID"), 
-   new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2", "acdGroup"), 
-   new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2", "cause"), 
-   new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2", "privateData")
+   new XBQualifiedName(_call_detail_record.NS_URI, "agentID"), 
+   new XBQualifiedName(_call_detail_record.NS_URI, "acdGroup"), 
+   new XBQualifiedName(_call_detail_record.NS_URI, "cause"), 
+   new XBQualifiedName(_call_detail_record.NS_URI, "privateData")
    };
 
   protected bool elementEmpty; // Indicates whether the element is empty

@@ -26,7 +26,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// it by namespace and local name.
 		/// </summary>
 		protected static object[] particleInfo = new object[] {
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed4", "AgentReadyEvent")
+			new XBQualifiedName(_agent_ready_event.NS_URI, "AgentReadyEvent")
 		};
 
 		/// <summary>

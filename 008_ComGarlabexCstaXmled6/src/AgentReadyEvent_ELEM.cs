@@ -35,12 +35,12 @@ namespace Com.Garlabex.Csta.Xmled6
 		* Contents specification for the particle inner class.
 		*/
 		protected static object[] particleInfo = new object[] {
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed4", "monitorCrossRefID"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed4", "agentDevice"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed4", "agentID"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed4", "acdGroup"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed4", "cause"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed4", "extensions")
+			new XBQualifiedName(_agent_busy_event.NS_URI, "monitorCrossRefID"),
+			new XBQualifiedName(_agent_ready_event.NS_URI, "agentDevice"),
+			new XBQualifiedName(_agent_ready_event.NS_URI, "agentID"),
+			new XBQualifiedName(_agent_ready_event.NS_URI, "acdGroup"),
+			new XBQualifiedName(_accept_call.NS_URI, "cause"),
+			new XBQualifiedName(_accept_call.NS_URI, "extensions")
 		};
 
 		/// <summary>

@@ -4,7 +4,6 @@ using System.Xml;
 using System.Xml.Schema;
 using Microsoft.CSharp;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
 namespace Com.Garlabex.Csta.Xmled6
 {
 /// <summary>

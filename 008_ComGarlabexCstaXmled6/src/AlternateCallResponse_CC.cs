@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6 {
@@ -34,7 +33,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 		protected static    XBQualifiedName [] particleInfo =
 		{
 			new XBQualifiedName (
-				"CSTAEdIV",
+				_alternate_call.NS_URI,
 				"alternateCallResponse"
 			)
 		};

@@ -20,23 +20,23 @@ public class AlternateCall_ELEM : XBComplexType, XBPrintable {
    protected static Object[] particleInfo = {
       // Namespace URI and local name.
       new XBQualifiedName (
-        "http://www.ecma-international.org/standards/ecma-323/csta/ed6", 
+        _alternate_call.NS_URI, 
         "heldCall"),
       // Namespace URI and local name.
       new XBQualifiedName (
-        "http://www.ecma-international.org/standards/ecma-323/csta/ed6", 
+        _alternate_call.NS_URI, 
         "activeCall"),
       // Namespace URI and local name.
       new XBQualifiedName (
-        "http://www.ecma-international.org/standards/ecma-323/csta/ed6", 
+        _alternate_call.NS_URI, 
         "connectionReservation"),
       // Namespace URI and local name.
       new XBQualifiedName (
-        "http://www.ecma-international.org/standards/ecma-323/csta/ed6", 
+        _agent_busy_event.NS_URI, 
         "consultOptions"),
       // Namespace URI and local name.
       new XBQualifiedName (
-        "http://www.ecma-international.org/standards/ecma-323/csta/ed6", 
+        _accept_call.NS_URI, 
         "extensions")
    };
 

@@ -3,6 +3,7 @@ using System.Xml;
 using System.IO;
 using Com.Garlabex.Csta.Xmled6;
 using com.garlabex.xbinder.runtime;
+using static com.garlabex.xbinder.runtime.XBConstants;
 
 
 namespace Com.Garlabex.Csta.Xmled6

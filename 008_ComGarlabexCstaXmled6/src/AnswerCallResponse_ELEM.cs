@@ -32,7 +32,7 @@
 		/// Only the extensions child is recognised, and it is matched by entry 0.
 		/// </summary>
 		protected static Object[] particleInfo = {
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","extensions"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI,"extensions"),
 			};
 			/**
 			 * Gets the value of the {@link #extensions} field.

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6 {
@@ -37,7 +36,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 		protected static    XBQualifiedName [] particleInfo =
 		{
 			new XBQualifiedName (
-				"CSTAEdIV",
+				_answer_call.NS_URI,
 				"answerCall"
 			)
 		};

@@ -26,7 +26,7 @@
 		/// XBQualifiedName, so the order of entries matters.
 		/// </summary>
 		protected static Object[] particleInfo = {
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","ApplicationSessionTerminated"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_application_session_terminated.NS_URI,"ApplicationSessionTerminated"),
 			};
 			/**
 			 * Gets the value of the {@link #applicationSessionTerminated} field.

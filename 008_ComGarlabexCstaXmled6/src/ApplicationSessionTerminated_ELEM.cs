@@ -35,9 +35,9 @@
 		/// decodeContent matches them in sequence using these indices 0, 1 and 2.
 		/// </summary>
 		protected static Object[] particleInfo = {
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","sessionID"),
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","sessionTermReason"),
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","extensions"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_application_session_terminated.NS_URI,"sessionID"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_application_session_terminated.NS_URI,"sessionTermReason"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_application_session_terminated.NS_URI,"extensions"),
 			};
 			/**
 			 * Gets the value of the {@link #sessionID} field.

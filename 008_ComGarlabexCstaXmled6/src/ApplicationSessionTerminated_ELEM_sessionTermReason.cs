@@ -17,8 +17,8 @@ namespace Com.Garlabex.Csta.Xmled6 {
     /// as the Choice members.
     /// </summary>
     protected static System.Object[] particleInfo = new System.Object[] {
-  new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "definedTermReason"),
-  new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "serverTermReason")
+  new XBQualifiedName(_application_session_terminated.NS_URI, "definedTermReason"),
+  new XBQualifiedName(_application_session_terminated.NS_URI, "serverTermReason")
 };
 
   /* Enumeration of the members of this choice */

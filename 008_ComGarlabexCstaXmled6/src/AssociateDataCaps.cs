@@ -67,43 +67,43 @@ namespace Com.Garlabex.Csta.Xmled6
       protected static Object [] particleInfo = {
          
          // Particle #0
-         new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "accountCode"),
+         new XBQualifiedName(_call_detail_record.NS_URI, "accountCode"),
          
          // Particle #1
-         new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "authCode"),
+         new XBQualifiedName(_call_detail_record.NS_URI, "authCode"),
          
          // Particle #2
-         new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "correlatorData"),
+         new XBQualifiedName(_call_detail_record.NS_URI, "correlatorData"),
          
          // Particle #3
-         new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "callQualifyingData"),
+         new XBQualifiedName(_call_detail_record.NS_URI, "callQualifyingData"),
          
          // Particle #4
-         new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "callCharacteristics"),
+         new XBQualifiedName(_call_detail_record.NS_URI, "callCharacteristics"),
          
          // Particle #5
-         new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "subjectOfCall"),
+         new XBQualifiedName(_call_detail_record.NS_URI, "subjectOfCall"),
          
          // Particle #6
-         new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "languagePreferences"),
+         new XBQualifiedName(_call_detail_record.NS_URI, "languagePreferences"),
          
          // Particle #7
-         new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "privateData"),
+         new XBQualifiedName(_call_detail_record.NS_URI, "privateData"),
          
          // Particle #8
-         new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "privateDataInAck"),
+         new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck"),
          
          // Particle #9
-         new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "deviceIDOnly"),
+         new XBQualifiedName(_call_detail_record.NS_URI, "deviceIDOnly"),
          
          // Particle #10
-         new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "rejectsRequestsWithOldConnectionID"),
+         new XBQualifiedName(_call_detail_record.NS_URI, "rejectsRequestsWithOldConnectionID"),
          
          // Particle #11
-         new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "ackModelMultiStep"),
+         new XBQualifiedName(_call_detail_record.NS_URI, "ackModelMultiStep"),
          
          // Particle #12
-         new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "deviceInfo")
+         new XBQualifiedName(_call_detail_record.NS_URI, "deviceInfo")
       };
    
 

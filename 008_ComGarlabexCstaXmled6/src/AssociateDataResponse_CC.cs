@@ -20,7 +20,7 @@ public class AssociateDataResponse_CC : XBDocumentCodec, XBPrintable
       public XBContext _xbContext = new XBContext();
 
       protected static readonly Object[] particleInfo = {
-         new XBQualifiedName("urn:ecma-csta/2/xmled6","associateDataResponse"),
+         new XBQualifiedName(_associate_data.NS_URI,"associateDataResponse"),
       };
 
     /// <summary>

@@ -19,7 +19,7 @@ public class AssociateDataResponse_ELEM : XBComplexType, XBPrintable
       protected CSTACommonArguments extensions;
 
       protected static readonly Object[] particleInfo = {
-         new XBQualifiedName("urn:ecma-csta/2/xmled6","extensions"),
+         new XBQualifiedName(_accept_call.NS_URI,"extensions"),
       };
 
     /// <summary>

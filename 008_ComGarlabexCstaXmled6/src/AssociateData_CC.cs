@@ -11,7 +11,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
   /// </summary>
   public class AssociateData_CC  : XBDocumentCodec, XBPrintable {
     protected static System.Object[] particleInfo = new System.Object[] {
-  new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "AssociateData")
+  new XBQualifiedName(_associate_data.NS_URI, "AssociateData")
 };
 
     /* Element member */

@@ -20,7 +20,7 @@ public class AssociatedCalledDevice_CC : XBDocumentCodec, XBPrintable
       public XBContext _xbContext = new XBContext();
 
       protected static readonly Object[] particleInfo = {
-         new XBQualifiedName("urn:ecma-csta/2/xmled6","associatedCalledDevice"),
+         new XBQualifiedName(_accept_call.NS_URI,"associatedCalledDevice"),
       };
 
     /// <summary>

@@ -19,7 +19,7 @@ public class AssociatedCallingDevice_CC : XBDocumentCodec, XBPrintable
       public XBContext _xbContext = new XBContext();
 
       protected static readonly Object[] particleInfo = {
-         new XBQualifiedName("urn:ecma-csta/2/xmled6","associatedCallingDevice"),
+         new XBQualifiedName(_accept_call.NS_URI,"associatedCallingDevice"),
       };
 
     /// <summary>

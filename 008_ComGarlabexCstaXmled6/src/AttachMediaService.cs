@@ -11,7 +11,7 @@ namespace Com.Garlabex.Csta.Xmled6
         public XBContext _xbContext = new XBContext();
 		public AttachMediaServiceResponse_CC() {}
         protected static object[] particleInfo = new object[] {
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "AttachMediaServiceResponse"),
+            new XBQualifiedName(_attach_media_service.NS_URI, "AttachMediaServiceResponse"),
         };
 
         /// <summary>
@@ -137,7 +137,7 @@ namespace Com.Garlabex.Csta.Xmled6
 	/// schema order, which decodeContent enforces.
 	/// </summary>
 	public class AttachMediaServiceResponse_ELEM : XBComplexType, XBPrintable {
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "AttachMediaServiceResponse");
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_attach_media_service.NS_URI, "AttachMediaServiceResponse");
         protected bool elementEmpty;
         protected ConnectionID mediaConnection;
         protected DeviceID mediaDevice;
@@ -148,12 +148,12 @@ namespace Com.Garlabex.Csta.Xmled6
         protected CSTACommonArguments extensions;
 		public AttachMediaServiceResponse_ELEM() {}
         protected static object[] particleInfo = new object[] {
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "mediaConnection"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "mediaDevice"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "mediaServiceInstanceID"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "mediaConnectionInfo"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "callLinkageData"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "extensions"),
+            new XBQualifiedName(_attach_media_service.NS_URI, "mediaConnection"),
+            new XBQualifiedName(_attach_media_service.NS_URI, "mediaDevice"),
+            new XBQualifiedName(_attach_media_service.NS_URI, "mediaServiceInstanceID"),
+            new XBQualifiedName(_attach_media_service.NS_URI, "mediaConnectionInfo"),
+            new XBQualifiedName(_agent_busy_event.NS_URI, "callLinkageData"),
+            new XBQualifiedName(_accept_call.NS_URI, "extensions"),
         };
 
         /// <summary>

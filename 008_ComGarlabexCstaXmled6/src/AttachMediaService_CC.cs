@@ -19,7 +19,7 @@ public class AttachMediaService_CC : XBDocumentCodec, XBPrintable
       public XBContext _xbContext = new XBContext();
 
       protected static readonly Object[] particleInfo = {
-         new XBQualifiedName("urn:ecma-csta/2/xmled6","attachMediaService"),
+         new XBQualifiedName(_attach_media_service.NS_URI,"attachMediaService"),
       };
 
     /// <summary>

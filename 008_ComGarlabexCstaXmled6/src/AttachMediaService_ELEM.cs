@@ -43,7 +43,7 @@ namespace Com.Garlabex.Csta.Xmled6
         /// order here must not change without changing that method too.
         /// </summary>
         protected static System.Object[] particleInfo = new System.Object[] {
-			new XBQualifiedName("urn:csta:DeviceXml", "connection"), new XBQualifiedName("urn:csta:DeviceXml", "mediaServiceType"), new XBQualifiedName("urn:csta:DeviceXml", "mediaServiceVersion"), new XBQualifiedName("urn:csta:DeviceXml", "mediaServiceInstanceID"), new XBQualifiedName("urn:csta:DeviceXml", "connectionMode"), new XBQualifiedName("urn:csta:DeviceXml", "requestedConnectionState"), new XBQualifiedName("urn:csta:DeviceXml", "extensions"),  };
+			new XBQualifiedName(_attach_media_service.NS_URI, "connection"), new XBQualifiedName(_attach_media_service.NS_URI, "mediaServiceType"), new XBQualifiedName(_attach_media_service.NS_URI, "mediaServiceVersion"), new XBQualifiedName(_attach_media_service.NS_URI, "mediaServiceInstanceID"), new XBQualifiedName(_attach_media_service.NS_URI, "connectionMode"), new XBQualifiedName(_attach_media_service.NS_URI, "requestedConnectionState"), new XBQualifiedName(_accept_call.NS_URI, "extensions"),  };
         /// <summary>
         /// Throws instead of returning null; call isSetConnection first when the element may be
         /// absent.

@@ -927,87 +927,87 @@ namespace Com.Garlabex.Csta.Xmled6
     
     protected static object[] particleInfo = {
       new XBQualifiedName (
-        "http://www.ecma-international.org/standards/ecma-323/csta/ed6", 
+        _accept_call.NS_URI, 
         "EncodingAlgorithm"
       ), 
       new XBQualifiedName (
-        "http://www.ecma-international.org/standards/ecma-323/csta/ed6", 
+        _accept_call.NS_URI, 
         "sampling-rate"
       ), 
       new XBQualifiedName (
-        "http://www.ecma-international.org/standards/ecma-323/csta/ed6", 
+        _accept_call.NS_URI, 
         "duration"
       ), 
       new XBQualifiedName (
-        "http://www.ecma-international.org/standards/ecma-323/csta/ed6", 
+        _accept_call.NS_URI, 
         "filename"
       ), 
       new XBQualifiedName (
-        "http://www.ecma-international.org/standards/ecma-323/csta/ed6", 
+        _accept_call.NS_URI, 
         "current-position"
       ), 
       new XBQualifiedName (
-        "http://www.ecma-international.org/standards/ecma-323/csta/ed6", 
+        _accept_call.NS_URI, 
         "current-speed"
       ), 
       new XBQualifiedName (
-        "http://www.ecma-international.org/standards/ecma-323/csta/ed6", 
+        _accept_call.NS_URI, 
         "current-volume"
       ), 
       new XBQualifiedName (
-        "http://www.ecma-international.org/standards/ecma-323/csta/ed6", 
+        _accept_call.NS_URI, 
         "current-gain"
       ), 
       new XBQualifiedName (
-        "http://www.ecma-international.org/standards/ecma-323/csta/ed6", 
+        _accept_call.NS_URI, 
         "CurrentState"
       ), 
       new XBQualifiedName (
-        "http://www.ecma-international.org/standards/ecma-323/csta/ed6", 
+        _accept_call.NS_URI, 
         "grammars.grammar"
       ), 
       new XBQualifiedName (
-        "http://www.ecma-international.org/standards/ecma-323/csta/ed6", 
+        _accept_call.NS_URI, 
         "language"
       ), 
       new XBQualifiedName (
-        "http://www.ecma-international.org/standards/ecma-323/csta/ed6", 
+        _accept_call.NS_URI, 
         "mode"
       ), 
       new XBQualifiedName (
-        "http://www.ecma-international.org/standards/ecma-323/csta/ed6", 
+        _accept_call.NS_URI, 
         "retain-audio"
       ), 
       new XBQualifiedName (
-        "http://www.ecma-international.org/standards/ecma-323/csta/ed6", 
+        _accept_call.NS_URI, 
         "silence-timeout"
       ), 
       new XBQualifiedName (
-        "http://www.ecma-international.org/standards/ecma-323/csta/ed6", 
+        _accept_call.NS_URI, 
         "max-timeout"
       ), 
       new XBQualifiedName (
-        "http://www.ecma-international.org/standards/ecma-323/csta/ed6", 
+        _accept_call.NS_URI, 
         "babble-timeout"
       ), 
       new XBQualifiedName (
-        "http://www.ecma-international.org/standards/ecma-323/csta/ed6", 
+        _accept_call.NS_URI, 
         "end-silence"
       ), 
       new XBQualifiedName (
-        "http://www.ecma-international.org/standards/ecma-323/csta/ed6", 
+        _accept_call.NS_URI, 
         "rejection-threshold"
       ), 
       new XBQualifiedName (
-        "http://www.ecma-international.org/standards/ecma-323/csta/ed6", 
+        _accept_call.NS_URI, 
         "auto-interruptible"
       ), 
       new XBQualifiedName (
-        "http://www.ecma-international.org/standards/ecma-323/csta/ed6", 
+        _accept_call.NS_URI, 
         "interdigit-timeout"
       ), 
       new XBQualifiedName (
-        "http://www.ecma-international.org/standards/ecma-323/csta/ed6", 
+        _accept_call.NS_URI, 
         "preflush"
       )
     };

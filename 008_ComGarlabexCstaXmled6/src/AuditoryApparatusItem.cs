@@ -35,7 +35,7 @@ public AuditoryApparatusItem() {
 	/// The order of this array is the order the decoder expects; indexes 0 to 5 are used directly
 	/// in decodeContent.
 	/// </summary>
-	protected static System.Object[] particleInfo=new System.Object[]{new XBQualifiedName("CSTAXMLEd6","auditoryApparatus"),new XBQualifiedName("CSTAXMLEd6","auditoryApparatusType"),new XBQualifiedName("CSTAXMLEd6","speaker"),new XBQualifiedName("CSTAXMLEd6","microphone"),new XBQualifiedName("CSTAXMLEd6","hookswitch"),new XBQualifiedName("CSTAXMLEd6","hookswitchID")};
+	protected static System.Object[] particleInfo=new System.Object[]{new XBQualifiedName(_button_information_event.NS_URI,"auditoryApparatus"),new XBQualifiedName(_button_information_event.NS_URI,"auditoryApparatusType"),new XBQualifiedName(_button_information_event.NS_URI,"speaker"),new XBQualifiedName(_button_information_event.NS_URI,"microphone"),new XBQualifiedName(_button_information_event.NS_URI,"hookswitch"),new XBQualifiedName(_button_information_event.NS_URI,"hookswitchID")};
 
 /// <summary>
 /// The two string children can return null and have no isSet method, unlike the other four, which

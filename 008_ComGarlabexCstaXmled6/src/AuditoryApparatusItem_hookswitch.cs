@@ -1,6 +1,7 @@
 namespace Com.Garlabex.Csta.Xmled6
 {
 	using com.garlabex.xbinder.runtime;
+	using static com.garlabex.xbinder.runtime.XBConstants;
 	using System;
 	using System.IO;
 	using System.Xml;
@@ -17,7 +18,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		protected bool hookswitchOnHook;
 		protected bool _set_hookswitchOnHook = false;
 		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "AuditoryApparatus_hookswitch");
-		protected static object[] particleInfo = new object[] {new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "hookswitchSettable"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "hookswitchOnHook")};
+		protected static object[] particleInfo = new object[] {new XBQualifiedName(_button_information_event.NS_URI, "hookswitchSettable"), new XBQualifiedName(_button_information_event.NS_URI, "hookswitchOnHook")};
 
 		public AuditoryApparatusItem_hookswitch() : base()
 		{

@@ -1,6 +1,7 @@
 namespace Com.Garlabex.Csta.Xmled6
 {
 	using com.garlabex.xbinder.runtime;
+	using static com.garlabex.xbinder.runtime.XBConstants;
 	using System;
 	using System.IO;
 	using System.Xml;
@@ -27,7 +28,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// Index order must match the schema sequence, because decodeContent tests particleInfo[0]
 		/// through [4] in turn.
 		/// </summary>
-		protected static object[] particleInfo = new object[] {new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "present"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "gainSettable"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "gainReadable"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "muteSettable"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "muteReadable")};
+		protected static object[] particleInfo = new object[] {new XBQualifiedName(_button_information_event.NS_URI, "present"), new XBQualifiedName(_button_information_event.NS_URI, "gainSettable"), new XBQualifiedName(_button_information_event.NS_URI, "gainReadable"), new XBQualifiedName(_button_information_event.NS_URI, "muteSettable"), new XBQualifiedName(_button_information_event.NS_URI, "muteReadable")};
 
 		public AuditoryApparatusItem_microphone() : base()
 		{

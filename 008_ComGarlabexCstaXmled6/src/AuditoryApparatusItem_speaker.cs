@@ -18,7 +18,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.csta.org/2005/genericxmlinterface2", "AuditoryApparatusItem_speaker");
 		
 		/// <summary>The content particles of AuditoryApparatusItem_speaker. </summary>
-		protected static System.Object[] particleInfo = new System.Object[]{new XBQualifiedName("http://www.csta.org/2005/genericxmlinterface2", "present"), new XBQualifiedName("http://www.csta.org/2005/genericxmlinterface2", "volumeSettable"), new XBQualifiedName("http://www.csta.org/2005/genericxmlinterface2", "volumeReadable"), new XBQualifiedName("http://www.csta.org/2005/genericxmlinterface2", "muteSettable"), new XBQualifiedName("http://www.csta.org/2005/genericxmlinterface2", "muteReadable")};
+		protected static System.Object[] particleInfo = new System.Object[]{new XBQualifiedName(_button_information_event.NS_URI, "present"), new XBQualifiedName(_button_information_event.NS_URI, "volumeSettable"), new XBQualifiedName(_button_information_event.NS_URI, "volumeReadable"), new XBQualifiedName(_button_information_event.NS_URI, "muteSettable"), new XBQualifiedName(_button_information_event.NS_URI, "muteReadable")};
 		
 		/// <summary> Indicates whether or not AuditoryApparatusItem_speaker (including its
 		/// enclosing start and end tags) is empty in an XML document.

@@ -16,7 +16,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.csta.org/2005/genericxmlinterface2", "AuditoryApparatusList");
 		
 		/// <summary>The content particles of AuditoryApparatusList. </summary>
-		protected static System.Object[] particleInfo = new System.Object[]{new XBQualifiedName("http://www.csta.org/2005/genericxmlinterface2", "auditoryApparatusItem")};
+		protected static System.Object[] particleInfo = new System.Object[]{new XBQualifiedName(_button_information_event.NS_URI, "auditoryApparatusItem")};
 		
 		/// <summary> Indicates whether or not AuditoryApparatusList (including its
 		/// enclosing start and end tags) is empty in an XML document.

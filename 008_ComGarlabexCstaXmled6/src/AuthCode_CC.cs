@@ -21,7 +21,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		public XBContext _xbContext = new XBContext();
 		
 		/// <summary>The content particles of AuthCode. </summary>
-		protected static System.Object[] particleInfo = new System.Object[]{new XBQualifiedName("http://www.csta.org/2005/genericxmlinterface2", "authCode")};
+		protected static System.Object[] particleInfo = new System.Object[]{new XBQualifiedName(_accept_call.NS_URI, "authCode")};
 		
 		/// <summary> Indicates whether or not AuthCode (including its enclosing start and 
 		/// end tags) is empty in an XML document.

@@ -27,8 +27,8 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// </summary>
 		protected static System.Object[] particleInfo = 
 			{
-				new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "numberOfRings"),
-				new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateData")
+				new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "numberOfRings"),
+				new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "privateData")
 			};
 		protected bool elementEmpty;
 		/// <summary>

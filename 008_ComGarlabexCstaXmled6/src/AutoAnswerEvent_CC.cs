@@ -23,7 +23,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// </summary>
 		protected static System.Object[] particleInfo = 
 			{
-				new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "AutoAnswerEvent")
+				new com.garlabex.xbinder.runtime.XBQualifiedName(_auto_answer_event.NS_URI, "AutoAnswerEvent")
 			};
 		protected bool elementEmpty;
 		protected AutoAnswerEvent_ELEM autoAnswerEvent;

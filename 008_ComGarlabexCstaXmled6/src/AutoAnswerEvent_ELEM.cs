@@ -26,11 +26,11 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// </summary>
 		protected static System.Object[] particleInfo = 
 			{
-				new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "monitorCrossRefID"),
-				new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "invokingDevice"),
-				new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "autoAnswerOn"),
-				new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "numberOfRings"),
-				new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")
+				new com.garlabex.xbinder.runtime.XBQualifiedName(_agent_busy_event.NS_URI, "monitorCrossRefID"),
+				new com.garlabex.xbinder.runtime.XBQualifiedName(_auto_answer_event.NS_URI, "invokingDevice"),
+				new com.garlabex.xbinder.runtime.XBQualifiedName(_auto_answer_event.NS_URI, "autoAnswerOn"),
+				new com.garlabex.xbinder.runtime.XBQualifiedName(_auto_answer_event.NS_URI, "numberOfRings"),
+				new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "extensions")
 			};
 		protected bool elementEmpty;
 		protected System.String monitorCrossRefID;

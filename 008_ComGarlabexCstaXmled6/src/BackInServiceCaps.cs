@@ -1,8 +1,8 @@
 using System;
 using System.IO;
 using System.Xml;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
+using static com.garlabex.xbinder.runtime.XBConstants;
 
 namespace Com.Garlabex.Csta.Xmled6
 {
@@ -122,8 +122,8 @@ namespace Com.Garlabex.Csta.Xmled6
 
 		protected static Object[] particleInfo =
 			new Object[] {
-				new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "cause"),
-				new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "privateData")
+				new XBQualifiedName(_call_detail_record.NS_URI, "cause"),
+				new XBQualifiedName(_call_detail_record.NS_URI, "privateData")
 			};
 
 

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6
@@ -66,7 +65,7 @@ namespace Com.Garlabex.Csta.Xmled6
 
 		protected static Object[] particleInfo =
 			new Object[] {
-				new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "backInServiceEvent")
+				new XBQualifiedName(_back_in_service_event.NS_URI, "backInServiceEvent")
 			};
 
 		public void decodeDocument(XmlTextReader reader)

@@ -1,8 +1,8 @@
 using System;
 using System.IO;
 using System.Xml;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
+using static com.garlabex.xbinder.runtime.XBConstants;
 
 namespace Com.Garlabex.Csta.Xmled6
 {
@@ -153,10 +153,10 @@ namespace Com.Garlabex.Csta.Xmled6
 
 		protected static Object[] particleInfo =
 			new Object[] {
-				new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "monitorCrossRefID"),
-				new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "device"),
-				new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "cause"),
-				new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "extensions")
+				new XBQualifiedName(_agent_busy_event.NS_URI, "monitorCrossRefID"),
+				new XBQualifiedName(_back_in_service_event.NS_URI, "device"),
+				new XBQualifiedName(_accept_call.NS_URI, "cause"),
+				new XBQualifiedName(_accept_call.NS_URI, "extensions")
 			};
 
 

@@ -1,10 +1,8 @@
 using System;
-using Reprise;
 using System.Xml;
 using System.Runtime.CompilerServices;
 using Com.Garlabex.Csta.Xmled6;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.xbinder.datasupport;
 
 namespace Com.Garlabex.Csta.Xmled6
 {

@@ -34,28 +34,28 @@ namespace Com.Garlabex.Csta.Xmled6 {
         /// </summary>
         protected static Object[] particleInfo = {
             new XBQualifiedName(
-"http://www.ecma-international.org/standards/ecma-323/csta/ed3", "correlatorData"), 	// _call_detail_record_CC.BridgedCaps.correlatorData
+_call_detail_record.NS_URI, "correlatorData"), 	// _call_detail_record_CC.BridgedCaps.correlatorData
             new XBQualifiedName(
-"http://www.ecma-international.org/standards/ecma-323/csta/ed3", "userData"), 	// _call_detail_record_CC.BridgedCaps.userData
+_call_detail_record.NS_URI, "userData"), 	// _call_detail_record_CC.BridgedCaps.userData
             new XBQualifiedName(
-                                  "http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+                                  _call_detail_record.NS_URI, 
                                   "servicesPermitted"), 	// _call_detail_record_CC.BridgedCaps.servicesPermitted
             new XBQualifiedName(
-"http://www.ecma-international.org/standards/ecma-323/csta/ed3", "mediaCallCharacteristics"), 	// _call_detail_record_CC.BridgedCaps.mediaCallCharacteristics
+_call_detail_record.NS_URI, "mediaCallCharacteristics"), 	// _call_detail_record_CC.BridgedCaps.mediaCallCharacteristics
             new XBQualifiedName(
-"http://www.ecma-international.org/standards/ecma-323/csta/ed3", "callCharacteristics"), 	// _call_detail_record_CC.BridgedCaps.callCharacteristics
+_call_detail_record.NS_URI, "callCharacteristics"), 	// _call_detail_record_CC.BridgedCaps.callCharacteristics
             new XBQualifiedName(
-"http://www.ecma-international.org/standards/ecma-323/csta/ed3", "bridgedConnectionInfo"), 	// _call_detail_record_CC.BridgedCaps.bridgedConnectionInfo
+_call_detail_record.NS_URI, "bridgedConnectionInfo"), 	// _call_detail_record_CC.BridgedCaps.bridgedConnectionInfo
             new XBQualifiedName(
-                                  "http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+                                  _call_detail_record.NS_URI, 
                                   "callLinkageData"), 	// _call_detail_record_CC.BridgedCaps.callLinkageData
             new XBQualifiedName(
-                                  "http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+                                  _call_detail_record.NS_URI, 
                                   "languagePreferences"), 	// _call_detail_record_CC.BridgedCaps.languagePreferences
             new XBQualifiedName(
-"http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateData"), 	// _call_detail_record_CC.BridgedCaps.privateData
+_call_detail_record.NS_URI, "privateData"), 	// _call_detail_record_CC.BridgedCaps.privateData
             new XBQualifiedName(
-                                  "http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+                                  _call_detail_record.NS_URI, 
                                   "locationInfoList"), 	// _call_detail_record_CC.BridgedCaps.locationInfoList
 		};
 

@@ -27,7 +27,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 
         protected static Object[] particleInfo = {
             new XBQualifiedName(
-                                  "http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+                                  _bridged_event.NS_URI, 
                                   "bridgedEvent"), 	// _bridged_event_CC.BridgedEvent_ELEM.bridgedEvent
 		};
 

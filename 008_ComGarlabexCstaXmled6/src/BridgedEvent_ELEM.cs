@@ -1,6 +1,5 @@
 namespace Com.Garlabex.Csta.Xmled6
 {
-	using Com.Garlabex.Asn1.Runtime;
 	using System;
 	using System.IO;
 	using System.Xml;

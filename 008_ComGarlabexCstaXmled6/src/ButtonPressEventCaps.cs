@@ -24,9 +24,9 @@ namespace Com.Garlabex.Csta.Xmled6
         /// Positions 0 to 2 follow schema order and are read by index in decodeContent.
         /// </summary>
         protected static System.Object[] particleInfo = new Object[] {
-           new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "buttonLabel"),
-           new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "buttonAssociatedNumber"),
-           new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "privateData")};
+           new XBQualifiedName(_call_detail_record.NS_URI, "buttonLabel"),
+           new XBQualifiedName(_call_detail_record.NS_URI, "buttonAssociatedNumber"),
+           new XBQualifiedName(_call_detail_record.NS_URI, "privateData")};
 
         // buttonLabel
         protected Boolean buttonLabel;

@@ -30,12 +30,12 @@ namespace Com.Garlabex.Csta.Xmled6
         /// Reordering this array would make each check match the wrong element name.
         /// </summary>
         protected static System.Object[] particleInfo = new Object[] {
-           new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "monitorCrossRefID"),
-           new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "device"),
-           new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "button"),
-           new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "buttonLabel"),
-           new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "buttonAssociatedNumber"),
-           new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "extensions")};
+           new XBQualifiedName(_agent_busy_event.NS_URI, "monitorCrossRefID"),
+           new XBQualifiedName(_button_press_event.NS_URI, "device"),
+           new XBQualifiedName(_button_press_event.NS_URI, "button"),
+           new XBQualifiedName(_button_press_event.NS_URI, "buttonLabel"),
+           new XBQualifiedName(_button_press_event.NS_URI, "buttonAssociatedNumber"),
+           new XBQualifiedName(_accept_call.NS_URI, "extensions")};
 
         // monitorCrossRefID
         protected string monitorCrossRefID = null;

@@ -23,7 +23,7 @@ namespace Com.Garlabex.Csta.Xmled6
         }
 
         protected static System.Object[] particleInfo = new Object[] {
-           new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "ButtonPressResponse")};
+           new XBQualifiedName(_button_press.NS_URI, "ButtonPressResponse")};
 
         // ButtonPressResponse
         protected ButtonPressResponse_ELEM buttonPressResponse = null;

@@ -10,7 +10,7 @@ public class CDRInfo : XBComplexType, XBPrintable {
     // An XML Schema QName representing the XML Schema type of this element.
     public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://csta.ecma.org/CSTA/90/body/call-dataServices/cdr", "CDRInfo");
 
-    protected static Object[] particleInfo = {new XBQualifiedName("http://csta.ecma.org/CSTA/90/body/call-dataServices/cdr", "cdrInformationItem")};
+    protected static Object[] particleInfo = {new XBQualifiedName(_call_detail_record.NS_URI, "cdrInformationItem")};
 
     protected bool elementEmpty;
     

@@ -23,35 +23,35 @@ public class CDRInformationItem: com.garlabex.xbinder.runtime.XBComplexType, com
     /// array by position, so the order must not change without changing the decoder to match.
     /// </summary>
     protected static Object[] particleInfo = {
-    	new com.garlabex.xbinder.runtime.XBQualifiedName("urn:schemas-garlabex-com:CSTAXMLEd6", "recordNumber"),
-    	new com.garlabex.xbinder.runtime.XBQualifiedName("urn:schemas-garlabex-com:CSTAXMLEd6", "recordCreationTime"),
-    	new com.garlabex.xbinder.runtime.XBQualifiedName("urn:schemas-garlabex-com:CSTAXMLEd6", "callingDevice"),
-    	new com.garlabex.xbinder.runtime.XBQualifiedName("urn:schemas-garlabex-com:CSTAXMLEd6", "calledDevice"),
-    	new com.garlabex.xbinder.runtime.XBQualifiedName("urn:schemas-garlabex-com:CSTAXMLEd6", "associatedCallingDevice"),
-    	new com.garlabex.xbinder.runtime.XBQualifiedName("urn:schemas-garlabex-com:CSTAXMLEd6", "associatedCalledDevice"),
-    	new com.garlabex.xbinder.runtime.XBQualifiedName("urn:schemas-garlabex-com:CSTAXMLEd6", "networkCallingDevice"),
-    	new com.garlabex.xbinder.runtime.XBQualifiedName("urn:schemas-garlabex-com:CSTAXMLEd6", "networkCalledDevice"),
-    	new com.garlabex.xbinder.runtime.XBQualifiedName("urn:schemas-garlabex-com:CSTAXMLEd6", "callCharacteristics"),
-    	new com.garlabex.xbinder.runtime.XBQualifiedName("urn:schemas-garlabex-com:CSTAXMLEd6", "mediaCallCharacteristics"),
-    	new com.garlabex.xbinder.runtime.XBQualifiedName("urn:schemas-garlabex-com:CSTAXMLEd6", "chargedDevice"),
-    	new com.garlabex.xbinder.runtime.XBQualifiedName("urn:schemas-garlabex-com:CSTAXMLEd6", "recordedCall"),
-    	new com.garlabex.xbinder.runtime.XBQualifiedName("urn:schemas-garlabex-com:CSTAXMLEd6", "nodeNumber"),
-    	new com.garlabex.xbinder.runtime.XBQualifiedName("urn:schemas-garlabex-com:CSTAXMLEd6", "tariffTable"),
-    	new com.garlabex.xbinder.runtime.XBQualifiedName("urn:schemas-garlabex-com:CSTAXMLEd6", "connectionStart"),
-    	new com.garlabex.xbinder.runtime.XBQualifiedName("urn:schemas-garlabex-com:CSTAXMLEd6", "connectionEnd"),
-    	new com.garlabex.xbinder.runtime.XBQualifiedName("urn:schemas-garlabex-com:CSTAXMLEd6", "connectionDuration"),
-    	new com.garlabex.xbinder.runtime.XBQualifiedName("urn:schemas-garlabex-com:CSTAXMLEd6", "accessCode"),
-    	new com.garlabex.xbinder.runtime.XBQualifiedName("urn:schemas-garlabex-com:CSTAXMLEd6", "carrier"),
-    	new com.garlabex.xbinder.runtime.XBQualifiedName("urn:schemas-garlabex-com:CSTAXMLEd6", "selectedRoute"),
-    	new com.garlabex.xbinder.runtime.XBQualifiedName("urn:schemas-garlabex-com:CSTAXMLEd6", "billingID"),
-    	new com.garlabex.xbinder.runtime.XBQualifiedName("urn:schemas-garlabex-com:CSTAXMLEd6", "chargingInfo"),
-    	new com.garlabex.xbinder.runtime.XBQualifiedName("urn:schemas-garlabex-com:CSTAXMLEd6", "supplServiceInfo"),
-    	new com.garlabex.xbinder.runtime.XBQualifiedName("urn:schemas-garlabex-com:CSTAXMLEd6", "reasonForTerm"),
-    	new com.garlabex.xbinder.runtime.XBQualifiedName("urn:schemas-garlabex-com:CSTAXMLEd6", "authCode"),
-    	new com.garlabex.xbinder.runtime.XBQualifiedName("urn:schemas-garlabex-com:CSTAXMLEd6", "accountInfo"),
-    	new com.garlabex.xbinder.runtime.XBQualifiedName("urn:schemas-garlabex-com:CSTAXMLEd6", "deviceCategory"),
-    	new com.garlabex.xbinder.runtime.XBQualifiedName("urn:schemas-garlabex-com:CSTAXMLEd6", "namedDeviceTypes"),
-    	new com.garlabex.xbinder.runtime.XBQualifiedName("urn:schemas-garlabex-com:CSTAXMLEd6", "operatorDevice")
+    	new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "recordNumber"),
+    	new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "recordCreationTime"),
+    	new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "callingDevice"),
+    	new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "calledDevice"),
+    	new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "associatedCallingDevice"),
+    	new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "associatedCalledDevice"),
+    	new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "networkCallingDevice"),
+    	new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "networkCalledDevice"),
+    	new com.garlabex.xbinder.runtime.XBQualifiedName(_agent_busy_event.NS_URI, "callCharacteristics"),
+    	new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "mediaCallCharacteristics"),
+    	new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "chargedDevice"),
+    	new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "recordedCall"),
+    	new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "nodeNumber"),
+    	new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "tariffTable"),
+    	new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "connectionStart"),
+    	new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "connectionEnd"),
+    	new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "connectionDuration"),
+    	new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "accessCode"),
+    	new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "carrier"),
+    	new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "selectedRoute"),
+    	new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "billingID"),
+    	new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "chargingInfo"),
+    	new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "supplServiceInfo"),
+    	new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "reasonForTerm"),
+    	new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "authCode"),
+    	new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "accountInfo"),
+    	new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "deviceCategory"),
+    	new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "namedDeviceTypes"),
+    	new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "operatorDevice")
     };
     /// <summary>
     /// Set by decode before decodeContent runs. It is only meaningful during a decode.
@@ -1743,9 +1743,6 @@ public class CDRInformationItem: com.garlabex.xbinder.runtime.XBComplexType, com
 		encoder.encodeChars (text);
 		encoder.encodeEndElement();
         if (callingDevice != null) {
-            // The element name is local to this type, but the namespace URI and prefix come from
-            // the _accept_call constants. The decoder matches against the URI in particleInfo, so
-            // round-tripping depends on these URIs being equal.
             encoder.encodeStartElement("callingDevice", _accept_call.NS_URI, _accept_call.NS_PREFIX);
             callingDevice.encode(encoder, xbContext, null, false);
             encoder.encodeEndElement();

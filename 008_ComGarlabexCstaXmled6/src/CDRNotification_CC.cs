@@ -232,7 +232,7 @@ namespace Com.Garlabex.Csta.Xmled6
      /// These are the qualified names matched during decode. The index is the one used in decode.
      /// </summary>
      protected static object[] particleInfo = new object[]{ 
-      new XBQualifiedName        ("http://xml.csta.ecma.ch/ns/2003/CstaXmlNs232", 
+      new XBQualifiedName        (_call_detail_records_notification.NS_URI, 
                                   "cDRNotification")}; // 0
      // ENDOFCLASS
    }

@@ -445,11 +445,11 @@ cdrReason = CDRReason.decode(childText, xbContext);
      /// changes which element each step accepts.
      /// </summary>
      protected static object[] particleInfo = new object[]{ 
-      new XBQualifiedName        ("http://xml.csta.ecma.ch/ns/2003/CstaXmlNs232", 
+      new XBQualifiedName        (_call_detail_record.NS_URI, 
                                        "cdrCrossRefID"), // 0
-      new XBQualifiedName        ("http://xml.csta.ecma.ch/ns/2003/CstaXmlNs232", 
+      new XBQualifiedName        (_call_detail_records_notification.NS_URI, 
                                        "cdrReason"), // 1
-      new XBQualifiedName        ("http://xml.csta.ecma.ch/ns/2003/CstaXmlNs232", 
+      new XBQualifiedName        (_accept_call.NS_URI, 
                                        "extensions")}; // 2
      // ENDOFCLASS
    }

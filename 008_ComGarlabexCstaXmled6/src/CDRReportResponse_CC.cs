@@ -19,7 +19,7 @@ namespace Com.Garlabex.Csta.Xmled6
 	    public CDRReportResponse_CC()
 	    {
 	    }
-	    protected static object[] particleInfo = {new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_sess_ctrl_3_csta_xml", "CDRReportResponse")};
+	    protected static object[] particleInfo = {new XBQualifiedName(_call_detail_records_report.NS_URI, "CDRReportResponse")};
 	    public CDRReportResponse_ELEM getCDRReportResponse()
 	    {
 	        if (this.cDRReportResponse == null)

@@ -19,7 +19,7 @@ namespace Com.Garlabex.Csta.Xmled6
 	    {
 	    }
 	    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_sess_ctrl_3_csta_xml", "CDRReportResponse-ELEM");
-	    protected static object[] particleInfo = {new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_sess_ctrl_3_csta_xml", "extensions")};
+	    protected static object[] particleInfo = {new XBQualifiedName(_accept_call.NS_URI, "extensions")};
 	    /// <summary>
 	    /// Throws instead of returning null, so callers should test isSetExtensions first when the
 	    /// element may be absent.

@@ -23,7 +23,7 @@ namespace Com.Garlabex.Csta.Xmled6
 	    {
 	    }
 	    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_sess_ctrl_3_csta_xml", "CDRServList");
-	    protected static object[] particleInfo = {new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_sess_ctrl_3_csta_xml", "cdrNotification"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_sess_ctrl_3_csta_xml", "cdrReport"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_sess_ctrl_3_csta_xml", "sendStoredCDRs"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_sess_ctrl_3_csta_xml", "startCDRTransmission"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_sess_ctrl_3_csta_xml", "stopCDRTransmission")};
+	    protected static object[] particleInfo = {new XBQualifiedName(_call_detail_record.NS_URI, "cdrNotification"), new XBQualifiedName(_call_detail_record.NS_URI, "cdrReport"), new XBQualifiedName(_call_detail_record.NS_URI, "sendStoredCDRs"), new XBQualifiedName(_call_detail_record.NS_URI, "startCDRTransmission"), new XBQualifiedName(_call_detail_record.NS_URI, "stopCDRTransmission")};
 	    public CdrNotificationCaps getCdrNotification()
 	    {
 	        if (this.cdrNotification == null)
@@ -309,8 +309,6 @@ namespace Com.Garlabex.Csta.Xmled6
 	    {
 	        if (this.cdrNotification != null)
 	        {
-	            // The elements are written under the namespace held by _call_detail_record, while
-	            // decoding matches the namespace in particleInfo.
 	            encoder.encodeStartElement("cdrNotification", _call_detail_record.NS_URI, _call_detail_record.NS_PREFIX);
 	            cdrNotification.encode(encoder, xbContext, null, false);
 	            encoder.encodeEndElement();

@@ -45,7 +45,7 @@ public class SetLampModeResponse_CC
 	}
 
 	protected static object[] particleInfo = {
-		new XBQualifiedName("http://www.csta.com/xmled6","setLampModeResponse"),
+		new XBQualifiedName(_csta.NS_URI,"setLampModeResponse"),
 	};
 
  
@@ -175,7 +175,7 @@ public class SetLampModeResponse_ELEM
 	}
 
 	protected static object[] particleInfo = {
-		new XBQualifiedName("http://www.csta.com/xmled6","extensions"),
+		new XBQualifiedName(_accept_call.NS_URI,"extensions"),
 	};
 
  
@@ -371,7 +371,7 @@ public class SetLocationInformation_CC
 	}
 
 	protected static object[] particleInfo = {
-		new XBQualifiedName("http://www.csta.com/xmled6","setLocationInformation"),
+		new XBQualifiedName(_csta.NS_URI,"setLocationInformation"),
 	};
 
  
@@ -510,10 +510,10 @@ public class SetLocationInformation_ELEM
 	}
 
 	protected static object[] particleInfo = {
-		new XBQualifiedName("http://www.csta.com/xmled6","device"),
-		new XBQualifiedName("http://www.csta.com/xmled6","locationInfo"),
-		new XBQualifiedName("http://www.csta.com/xmled6","replaceMode"),
-		new XBQualifiedName("http://www.csta.com/xmled6","extensions"),
+		new XBQualifiedName(_csta.NS_URI,"device"),
+		new XBQualifiedName(_csta.NS_URI,"locationInfo"),
+		new XBQualifiedName(_csta.NS_URI,"replaceMode"),
+		new XBQualifiedName(_accept_call.NS_URI,"extensions"),
 	};
 
  

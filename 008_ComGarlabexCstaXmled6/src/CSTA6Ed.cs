@@ -10,19 +10,19 @@ namespace Com.Garlabex.Csta.Xmled6
 {
     public class ButtonItem : XBComplexType, XBPrintable
     {
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "ButtonItem");
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (_csta.NS_URI, "ButtonItem");
 
 
         protected static  Object [] particleInfo  = new Object []
     {
-        new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6","button"),
-        new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6","buttonLabel"),
-        new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6","buttonLabelSettable"),
-        new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6","buttonFunction"),
-        new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6","buttonAssociatedNumber"),
-        new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6","buttonAssociatedNumberSettable"),
-        new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6","buttonPressIndicator"),
-        new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6","lampList")
+        new XBQualifiedName (_csta.NS_URI,"button"),
+        new XBQualifiedName (_csta.NS_URI,"buttonLabel"),
+        new XBQualifiedName (_csta.NS_URI,"buttonLabelSettable"),
+        new XBQualifiedName (_csta.NS_URI,"buttonFunction"),
+        new XBQualifiedName (_csta.NS_URI,"buttonAssociatedNumber"),
+        new XBQualifiedName (_csta.NS_URI,"buttonAssociatedNumberSettable"),
+        new XBQualifiedName (_csta.NS_URI,"buttonPressIndicator"),
+        new XBQualifiedName (_csta.NS_URI,"lampList")
     };
 
 
@@ -1027,7 +1027,7 @@ namespace Com.Garlabex.Csta.Xmled6
 
         protected static  Object [] particleInfo  = new Object []
     {
-        new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6","ButtonItem")
+        new XBQualifiedName (_csta.NS_URI,"ButtonItem")
     };
 
 
@@ -1323,7 +1323,7 @@ namespace Com.Garlabex.Csta.Xmled6
         /// </summary>
         protected static  Object [] particleInfo  = new Object []
     {
-        new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6","ButtonPress")
+        new XBQualifiedName (_button_press.NS_URI,"ButtonPress")
     };
 
 

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
-using DomInterface = System.Xml.XmlDocument;
 
 namespace Com.Garlabex.Csta.Xmled6
 {
@@ -115,9 +114,6 @@ namespace Com.Garlabex.Csta.Xmled6
 	    protected virtual void encodeContent(XBXmlEncoder encoder, XBContext xbContext) {
 	        // encode 'extensions' element
 	        if (extensions != null) {
-	            // The child element is written under the _accept_call namespace values, while the
-	            // document root is written under _csta; decode accepts only the csta URI from
-	            // nsPrefixNameMap, so both must resolve to the same URI for a round trip.
 	            encoder.encodeStartElement
 	                ("Extensions",
 	                 _accept_call.NS_URI, _accept_call.NS_PREFIX);
@@ -781,9 +777,6 @@ namespace Com.Garlabex.Csta.Xmled6
 	    protected virtual void encodeContent(XBXmlEncoder encoder, XBContext xbContext) {
 	        // encode 'privateData' element
 	        if (_set_privateData) {
-	            // Caps children are written under the _call_detail_record namespace values, while
-	            // decode matches against the csta URI; the two must resolve alike for output to
-	            // decode again.
 	            encoder.encodeStartElement
 	                ("PrivateData",
 	                 _call_detail_record.NS_URI, _call_detail_record.NS_PREFIX);

@@ -256,7 +256,7 @@ namespace Com.Garlabex.Csta.Xmled6
 				System.String _prefix = reader.Prefix;
 
                 // xsi: and xml: attributes are handled by the runtime, not by this type.
-                if (_namespace.CompareTo(Com.Garlabex.Xbinder.CSTA.Namespaces.NS_XSI_URI) == 0 || _namespace.CompareTo(Com.Garlabex.Xbinder.CSTA.Namespaces.NS_XML_URI) == 0)
+                if (_namespace.CompareTo(Namespaces.NS_XSI_URI) == 0 || _namespace.CompareTo(Namespaces.NS_XML_URI) == 0)
 				{
 					continue; // skip xsi: and xml: attributes
 				}
@@ -297,7 +297,7 @@ namespace Com.Garlabex.Csta.Xmled6
 			// ignoreContent writes xsi:nil="true" in place of the child elements.
 			if (ignoreContent)
 			{
-				encoder.encodeAttr("nil", Com.Garlabex.Xbinder.CSTA.Namespaces.NS_XSI_URI,  Com.Garlabex.Xbinder.CSTA.Namespaces.XSI_NS_PREFIX, "true");
+				encoder.encodeAttr("nil", Namespaces.NS_XSI_URI,  Namespaces.XSI_NS_PREFIX, "true");
 			}
 			else
 			{

@@ -8,7 +8,7 @@ namespace Com.Garlabex.Csta.Xmled6
     /// Per-thread request state with signals for replies from the switch; static tables link
     /// contexts to thread, call and invoke identifiers.
     /// </summary>
-    public class CSTAContext
+    public partial class CSTAContext
 	{
         /// <summary>
         /// One lock for each static table. Callers reach the tables and locks through the getters

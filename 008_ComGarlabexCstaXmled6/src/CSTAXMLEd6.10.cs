@@ -3,7 +3,6 @@
 using System;
 using System.Xml;
 using System.Collections.Generic;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6
@@ -33,9 +32,9 @@ namespace Com.Garlabex.Csta.Xmled6
 
     protected static Object[] particleInfo = 
     { 
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "sessionID"), 
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "requestedSessionDuration"), 
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "extensions"), 
+        new XBQualifiedName(_reset_application_session_timer.NS_URI, "sessionID"), 
+        new XBQualifiedName(_reset_application_session_timer.NS_URI, "requestedSessionDuration"), 
+        new XBQualifiedName(_reset_application_session_timer.NS_URI, "extensions"), 
     };
 
     /// Gets/sets the sessionID element value
@@ -623,7 +622,7 @@ namespace Com.Garlabex.Csta.Xmled6
 
     protected static Object[] particleInfo = 
     { 
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "resetApplicationSessionTimerNegResponse"), 
+        new XBQualifiedName(_reset_application_session_timer.NS_URI, "resetApplicationSessionTimerNegResponse"), 
     };
 
     /// Gets/sets the resetApplicationSessionTimerNegResponse element value
@@ -770,8 +769,8 @@ namespace Com.Garlabex.Csta.Xmled6
 
     protected static Object[] particleInfo = 
     { 
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "errorCode"), 
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "extensions"), 
+        new XBQualifiedName(_reset_application_session_timer.NS_URI, "errorCode"), 
+        new XBQualifiedName(_reset_application_session_timer.NS_URI, "extensions"), 
     };
 
     /// Gets/sets the errorCode element value

@@ -33,12 +33,12 @@ namespace Com.Garlabex.Csta.Xmled6
         /// by position, so reordering it changes which element each branch expects.
         /// </summary>
         protected static System.Object[] particleInfo = new System.Object[]{
-            new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "monitorCrossRefID"), 
-            new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "overConnection"), 
-            new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "resource"), 
-            new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "cause"), 
-            new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "servicesPermitted"), 
-            new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "extensions")
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_agent_busy_event.NS_URI, "monitorCrossRefID"), 
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "overConnection"), 
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "resource"), 
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "cause"), 
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_agent_busy_event.NS_URI, "servicesPermitted"), 
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "extensions")
         }
         ;
     
@@ -702,7 +702,7 @@ namespace Com.Garlabex.Csta.Xmled6
         }
 
         protected static System.Object[] particleInfo = new System.Object[]{
-            new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "start")
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "start")
         }
         ;
     
@@ -885,10 +885,10 @@ namespace Com.Garlabex.Csta.Xmled6
 
         public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "Start_ELEM");
         protected static System.Object[] particleInfo = new System.Object[]{
-            new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "overConnection"), 
-            new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "resource"), 
-            new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "text"), 
-            new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "extensions")
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "overConnection"), 
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "resource"), 
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "text"), 
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "extensions")
         }
         ;
     

@@ -5,7 +5,6 @@ namespace Com.Garlabex.Csta.Xmled6
 
 using System;
 using System.Xml;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
 
 /// <summary>
@@ -29,9 +28,9 @@ public class SynthesizeMessage_ELEM : XBComplexType, XBPrintable
 	 /// the optional extensions. Reordering this array changes which child each step matches.
 	 /// </summary>
 	 protected static Object[] particleInfo = {
-		new XBQualifiedName("CSTAXMLEd6.decls.xsd", "TEXT-TO-BE-SYNTHESIZED"),
-		new XBQualifiedName("CSTAXMLEd6.decls.xsd", "Control"),
-		new XBQualifiedName("CSTAXMLEd6.decls.xsd", "extensions")
+		new XBQualifiedName(_csta.NS_URI, "TEXT-TO-BE-SYNTHESIZED"),
+		new XBQualifiedName(_csta.NS_URI, "Control"),
+		new XBQualifiedName(_accept_call.NS_URI, "extensions")
 	};
 
 	public string getTextToBeSynthesized()
@@ -379,7 +378,7 @@ public XBContext _xbContext = new XBContext();
 	
 
 	 protected static Object[] particleInfo = {
-		new XBQualifiedName("CSTAXMLEd6.decls.xsd", "SynthesizeMessageResponse")
+		new XBQualifiedName(_csta.NS_URI, "SynthesizeMessageResponse")
 	};
 
 public SynthesizeMessageResponse_ELEM getSynthesizeMessageResponse()
@@ -524,8 +523,8 @@ public class SynthesizeMessageResponse_ELEM : XBComplexType, XBPrintable
 	
 
 	 protected static Object[] particleInfo = {
-		new XBQualifiedName("CSTAXMLEd6.decls.xsd", "synthesizedMessage"),
-		new XBQualifiedName("CSTAXMLEd6.decls.xsd", "extensions")
+		new XBQualifiedName(_csta.NS_URI, "synthesizedMessage"),
+		new XBQualifiedName(_accept_call.NS_URI, "extensions")
 	};
 
 	public string getSynthesizedMessage()

@@ -26,7 +26,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
     public AgentWorkingAfterCallEvent_CC() {}
 
 
-    protected static Object[] particleInfo = { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "AgentWorkingAfterCallEvent") };
+    protected static Object[] particleInfo = { new XBQualifiedName(_agent_working_after_call_event.NS_URI, "AgentWorkingAfterCallEvent") };
 
     /* getAgentWorkingAfterCallEvent */
     public AgentWorkingAfterCallEvent_ELEM getAgentWorkingAfterCallEvent() {
@@ -195,7 +195,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
      */
     public AgentWorkingAfterCallEvent_ELEM() {}
 
-    protected static Object[] particleInfo = { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "monitorCrossRefID"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "agentDevice"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "agentID"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "acdGroup"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "pendingAgentState"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "cause"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "extensions") };
+    protected static Object[] particleInfo = { new XBQualifiedName(_agent_busy_event.NS_URI, "monitorCrossRefID"), new XBQualifiedName(_agent_working_after_call_event.NS_URI, "agentDevice"), new XBQualifiedName(_agent_working_after_call_event.NS_URI, "agentID"), new XBQualifiedName(_agent_working_after_call_event.NS_URI, "acdGroup"), new XBQualifiedName(_agent_working_after_call_event.NS_URI, "pendingAgentState"), new XBQualifiedName(_accept_call.NS_URI, "cause"), new XBQualifiedName(_accept_call.NS_URI, "extensions") };
 
     /* getMonitorCrossRefID */
     public string getMonitorCrossRefID() {
@@ -925,7 +925,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
     public AlternateCall_CC() {}
 
 
-    protected static Object[] particleInfo = { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "AlternateCall") };
+    protected static Object[] particleInfo = { new XBQualifiedName(_alternate_call.NS_URI, "AlternateCall") };
 
     /* getAlternateCall */
     public AlternateCall_ELEM getAlternateCall() {

@@ -31,7 +31,7 @@ public class CancelCallBack_CC: XBDocumentCodec, XBPrintable
     /// </summary>
     protected static Object[] particleInfo = new Object[1];
     static CancelCallBack_CC() {
-        particleInfo[0] = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "cancelCallBack");
+        particleInfo[0] = new XBQualifiedName(_cancel_call_back.NS_URI, "cancelCallBack");
     }
 
     public CancelCallBack_ELEM getCancelCallBack() {
@@ -198,9 +198,9 @@ public class CancelCallBack_ELEM : XBComplexType, XBPrintable
 
     protected static Object[] particleInfo = new Object[3];
     static CancelCallBack_ELEM() {
-        particleInfo[0] = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "originatingDevice");
-        particleInfo[1] = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "targetDevice");
-        particleInfo[2] = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "extensions");
+        particleInfo[0] = new XBQualifiedName(_cancel_call_back.NS_URI, "originatingDevice");
+        particleInfo[1] = new XBQualifiedName(_cancel_call_back.NS_URI, "targetDevice");
+        particleInfo[2] = new XBQualifiedName(_accept_call.NS_URI, "extensions");
     }
 
     public DeviceID getOriginatingDevice() {
@@ -556,10 +556,10 @@ public class CancelCallBackCaps : XBComplexType, XBPrintable
 
     protected static Object[] particleInfo = new Object[4];
     static CancelCallBackCaps() {
-        particleInfo[0] = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "privateData");
-        particleInfo[1] = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "privateDataInAck");
-        particleInfo[2] = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "ackModelMultiStep");
-        particleInfo[3] = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "supportsClearing");
+        particleInfo[0] = new XBQualifiedName(_call_detail_record.NS_URI, "privateData");
+        particleInfo[1] = new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck");
+        particleInfo[2] = new XBQualifiedName(_call_detail_record.NS_URI, "ackModelMultiStep");
+        particleInfo[3] = new XBQualifiedName(_call_detail_record.NS_URI, "supportsClearing");
     }
 
     /// <summary>

@@ -726,6 +726,11 @@ namespace Com.Garlabex.Csta.Xmled6 {
             XMLResponsesFromPBX_ = value;
         }
 
+        // GenericXMLed6 names the data that follows a snapshot or device list reply this way: a copy of the list.
+        internal void SetSnapshotEvents (List<string> value) { setXMLResponsesFromPBX (new List<string> (value)); }
+
+        internal void SetSFDevicesInfo (List<string> value) { setXMLResponsesFromPBX (new List<string> (value)); }
+
     }
     
     /// <summary>

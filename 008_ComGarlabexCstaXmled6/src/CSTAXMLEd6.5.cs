@@ -29,7 +29,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		}
 
 		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("b1e", "b20");
-		protected static Object[] particleInfo = new Object[]{new XBQualifiedName("b1e", "b24"), new XBQualifiedName("b1e", "b26"), new XBQualifiedName("b1e", "b11"), new XBQualifiedName("b1e", "b35")};
+		protected static Object[] particleInfo = new Object[]{new XBQualifiedName(_call_detail_record.NS_URI, "b24"), new XBQualifiedName(_call_detail_record.NS_URI, "b26"), new XBQualifiedName(_call_detail_record.NS_URI, "b11"), new XBQualifiedName(_call_detail_record.NS_URI, "b35")};
 
 		/// <summary>
 		/// Access method for resource
@@ -417,7 +417,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		{
 		}
 
-		protected static Object[] particleInfo = new Object[]{new XBQualifiedName("b1e", "b27")};
+		protected static Object[] particleInfo = new Object[]{new XBQualifiedName(_csta.NS_URI, "b27")};
 
 		/// <summary>
 		/// Access method for dtmfDetectedEvent

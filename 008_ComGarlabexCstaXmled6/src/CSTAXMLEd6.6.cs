@@ -1,13 +1,7 @@
 namespace Com.Garlabex.Csta.Xmled6
 {
 	using System;
-	using com;
-	using com.garlabex;
-	using com.garlabex.asn1;
-	using com.garlabex.asn1.j.runtime;
-	using com.garlabex.xbinder;
 	using com.garlabex.xbinder.runtime;
-	using com.garlabex.xbinder.utilities;
 	using System.IO;
 	using System.Xml;
 

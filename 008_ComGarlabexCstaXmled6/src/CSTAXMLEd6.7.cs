@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Com.Garlabex.Asn1.Runtime;
 using com.garlabex.xbinder.runtime;
 using System.Xml;
 using System.IO;
@@ -14,7 +13,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 		public  ForwardList() {
 		}
 		public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma.ch/ecma1/STANDARD/ECMA-305:3/2003/scsta.xsd", "ForwardListType");
-		protected static Object[] particleInfo = new Object[] {new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma.ch/ecma1/STANDARD/ECMA-305:3/2003/scsta.xsd", "ForwardListItem")};
+		protected static Object[] particleInfo = new Object[] {new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "ForwardListItem")};
 
 		public IList<ForwardListItem>  getForwardListItem() {
 			// A list is created lazily, so calling this getter makes isSetForwardListItem return
@@ -236,7 +235,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 		public  ForwardListItem() {
 		}
 		public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma.ch/ecma1/STANDARD/ECMA-305:3/2003/scsta.xsd", "ForwardListItemType");
-		protected static Object[] particleInfo = new Object[] {new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma.ch/ecma1/STANDARD/ECMA-305:3/2003/scsta.xsd", "ForwardingType"), new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma.ch/ecma1/STANDARD/ECMA-305:3/2003/scsta.xsd", "ForwardStatus"), new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma.ch/ecma1/STANDARD/ECMA-305:3/2003/scsta.xsd", "ForwardDN"), new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma.ch/ecma1/STANDARD/ECMA-305:3/2003/scsta.xsd", "ForwardDefault"), new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma.ch/ecma1/STANDARD/ECMA-305:3/2003/scsta.xsd", "RingCount"), new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma.ch/ecma1/STANDARD/ECMA-305:3/2003/scsta.xsd", "RingDuration")};
+		protected static Object[] particleInfo = new Object[] {new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "ForwardingType"), new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "ForwardStatus"), new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "ForwardDN"), new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "ForwardDefault"), new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "RingCount"), new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "RingDuration")};
 
 		/// <summary>
 		/// Getters for optional reference fields throw when the field is null; check
@@ -723,7 +722,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 		protected GenerateDigits_ELEM  generateDigits;
 		public  GenerateDigits_CC() {
 		}
-		protected static Object[] particleInfo = new Object[] {new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma.ch/ecma1/STANDARD/ECMA-305:3/2003/scsta.xsd", "GenerateDigits")};
+		protected static Object[] particleInfo = new Object[] {new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "GenerateDigits")};
 
 		public GenerateDigits_ELEM getGenerateDigits() {
 			if (null == this.generateDigits) {

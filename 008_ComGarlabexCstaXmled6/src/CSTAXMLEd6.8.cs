@@ -1,6 +1,5 @@
 using System;
 using System.Xml;
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6
@@ -735,10 +734,10 @@ i_deviceID.encode(encoder, xbContext, null, false); 	encoder.encodeEndElement();
  			_localName = reader.LocalName;
  			_namespaceUri = reader.NamespaceURI;
        		bool _moreToDecode = true;
+ 			if ((_moreToDecode == true) && XBQualifiedName.namesMatch(((XBQualifiedName)particleInfo[0]), _namespaceUri, _localName)) {
  			// The root has to match particleInfo[0]. _moreToDecode is always true here, so a
  			// mismatch always throws XBUnexpectedElementException and never reaches the
  			// occurrences exception.
- 			if ((_moreToDecode == true) && XBQualifiedName.namesMatch(((XBQualifiedName)particleInfo[0]), _namespaceUri, _localName)) {
 			_getMessageWaitingIndicator = new GetMessageWaitingIndicator_ELEM();
 
 

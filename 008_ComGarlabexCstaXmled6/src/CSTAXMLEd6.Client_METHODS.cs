@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using Com.Garlabex.Asn1.Runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6
@@ -190,10 +189,10 @@ public class GetDoNotDisturbResponse_ELEM : XBComplexType, XBPrintable {
   /// to 3 are used directly below.
   /// </summary>
   protected  static object[] particleInfo = {
-    new XBQualifiedName("NS1.407.2005", "doNotDisturbOn"),
-    new XBQualifiedName("NS1.407.2005", "callOrigination"),
-    new XBQualifiedName("NS1.407.2005", "callingDeviceList"),
-    new XBQualifiedName("NS1.407.2005", "extensions"),
+    new XBQualifiedName(_csta.NS_URI, "doNotDisturbOn"),
+    new XBQualifiedName(_csta.NS_URI, "callOrigination"),
+    new XBQualifiedName(_csta.NS_URI, "callingDeviceList"),
+    new XBQualifiedName(_accept_call.NS_URI, "extensions"),
   };
   // Content decoding
   protected virtual bool decodeContent

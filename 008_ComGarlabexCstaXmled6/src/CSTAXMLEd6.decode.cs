@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using System.IO;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
 
 
 namespace Com.Garlabex.Csta.Xmled6 
@@ -164,21 +163,21 @@ namespace Com.Garlabex.Csta.Xmled6
 		
 		/** XML Schema particles info. */
 		protected static System.Object[] particleInfo = {
-			new XBQualifiedName("urn:csta_cstaXMLEd6","callingDevice"),
-			new XBQualifiedName("urn:csta_cstaXMLEd6","accountInfo"),
-			new XBQualifiedName("urn:csta_cstaXMLEd6","authorisatinonCode"),
-			new XBQualifiedName("urn:csta_cstaXMLEd6","correlatorData"),
-			new XBQualifiedName("urn:csta_cstaXMLEd6","servicesPermitted"),
-			new XBQualifiedName("urn:csta_cstaXMLEd6","userData"),
-			new XBQualifiedName("urn:csta_cstaXMLEd6","callQualifyingData"),
-			new XBQualifiedName("urn:csta_cstaXMLEd6","connectionInfo"),
-			new XBQualifiedName("urn:csta_cstaXMLEd6","callLinkageData"),
-			new XBQualifiedName("urn:csta_cstaXMLEd6","callCharacteristics"),
-			new XBQualifiedName("urn:csta_cstaXMLEd6","subjectOfCall"),
-			new XBQualifiedName("urn:csta_cstaXMLEd6","languagePreferences"),
-			new XBQualifiedName("urn:csta_cstaXMLEd6","privateData"),
-			new XBQualifiedName("urn:csta_cstaXMLEd6","genCallInfoForOutdatedConnID"),
-			new XBQualifiedName("urn:csta_cstaXMLEd6","deviceInfo")
+			new XBQualifiedName(_call_detail_record.NS_URI,"callingDevice"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"accountInfo"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"authorisatinonCode"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"correlatorData"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"servicesPermitted"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"userData"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"callQualifyingData"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"connectionInfo"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"callLinkageData"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"callCharacteristics"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"subjectOfCall"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"languagePreferences"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"privateData"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"genCallInfoForOutdatedConnID"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"deviceInfo")
 		};
 		
 		// -------------------------------------

@@ -229,12 +229,12 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// position, so reordering this array changes which element each test matches.
 		/// </summary>
 		protected static Object[] particleInfo = {
-				new XBQualifiedName("urn:csta.ecma.oxygen.com:och:2013:cstaXMLEDTypes", "getCSTAFeatures"),
-				new XBQualifiedName("urn:csta.ecma.oxygen.com:och:2013:cstaXMLEDTypes", "getLogicalDeviceInformation"),
-				new XBQualifiedName("urn:csta.ecma.oxygen.com:och:2013:cstaXMLEDTypes", "getPhysicalDeviceInformation"),
-				new XBQualifiedName("urn:csta.ecma.oxygen.com:och:2013:cstaXMLEDTypes", "getSwitchingFunctionCapabilities"),
-				new XBQualifiedName("urn:csta.ecma.oxygen.com:och:2013:cstaXMLEDTypes", "getSwitchingFunctionDevices"),
-				new XBQualifiedName("urn:csta.ecma.oxygen.com:och:2013:cstaXMLEDTypes", "switchingFunctionDevices")
+				new XBQualifiedName(_call_detail_record.NS_URI, "getCSTAFeatures"),
+				new XBQualifiedName(_call_detail_record.NS_URI, "getLogicalDeviceInformation"),
+				new XBQualifiedName(_call_detail_record.NS_URI, "getPhysicalDeviceInformation"),
+				new XBQualifiedName(_call_detail_record.NS_URI, "getSwitchingFunctionCapabilities"),
+				new XBQualifiedName(_call_detail_record.NS_URI, "getSwitchingFunctionDevices"),
+				new XBQualifiedName(_call_detail_record.NS_URI, "switchingFunctionDevices")
 		};
 
 		protected virtual void validateAttrs(
@@ -667,7 +667,7 @@ namespace Com.Garlabex.Csta.Xmled6
 			
 			
 		protected static Object[] particleInfo = {
-				new XBQualifiedName("urn:csta.ecma.oxygen.com:och:2013:cstaXMLEDTypes", "cause"),
+				new XBQualifiedName(_accept_call.NS_URI, "cause"),
 		};
 
 		  /// <summary>
@@ -836,7 +836,7 @@ namespace Com.Garlabex.Csta.Xmled6
 			
 			
 		protected static Object[] particleInfo = {
-				new XBQualifiedName("urn:csta.ecma.oxygen.com:och:2013:cstaXMLEDTypes", "cdrCrossRefID"),
+				new XBQualifiedName(_call_detail_record.NS_URI, "cdrCrossRefID"),
 		};
 
 		  public virtual void decode(

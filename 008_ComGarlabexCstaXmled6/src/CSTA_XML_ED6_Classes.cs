@@ -317,13 +317,13 @@ public class GetPresenceStateResponse_ELEM : com.garlabex.xbinder.runtime.XBComp
     /// the entries must not be reordered.
     /// </summary>
     protected static Object[] particleInfo = { 
-        new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.csta.com/csta/xmlED6", "presenceState"), 
-        new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.csta.com/csta/xmlED6", "fromTime"), 
-        new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.csta.com/csta/xmlED6", "untilTime"), 
-        new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.csta.com/csta/xmlED6", "place"), 
-        new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.csta.com/csta/xmlED6", "mood"), 
-        new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.csta.com/csta/xmlED6", "namedPresenceState"), 
-        new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.csta.com/csta/xmlED6", "extensions")
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_get_presence_state.NS_URI, "presenceState"), 
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_get_presence_state.NS_URI, "fromTime"), 
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_get_presence_state.NS_URI, "untilTime"), 
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_get_presence_state.NS_URI, "place"), 
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_get_presence_state.NS_URI, "mood"), 
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_get_presence_state.NS_URI, "namedPresenceState"), 
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "extensions")
     };
     
     protected virtual void validateAttrs(bool[] _attrPresenceFlags) {
@@ -677,7 +677,7 @@ public class GetRegistrations_CC : com.garlabex.xbinder.runtime.XBDocumentCodec,
     }
     
     protected static Object[] particleInfo = { 
-        new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.csta.com/csta/xmlED6", "GetRegistrations")
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "GetRegistrations")
     };
     
     
@@ -853,8 +853,8 @@ public class GetRegistrations_ELEM : com.garlabex.xbinder.runtime.XBComplexType,
     /// The order here is the schema sequence order used by the indexes in decodeContent.
     /// </summary>
     protected static Object[] particleInfo = { 
-        new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.csta.com/csta/xmlED6", "requestedRegTypes"), 
-        new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.csta.com/csta/xmlED6", "extensions")
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "requestedRegTypes"), 
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "extensions")
     };
     
     protected virtual void validateAttrs(bool[] _attrPresenceFlags) {

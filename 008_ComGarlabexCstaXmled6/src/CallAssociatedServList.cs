@@ -36,12 +36,12 @@ namespace Com.Garlabex.Csta.Xmled6 {
         /// </summary>
         protected static object[] particleInfo = {
                 new com.garlabex.xbinder.runtime.XBQualifiedName(
-                        "http://www.csta.org/wsdl/call-association-service","AssociateData"), new com.garlabex.xbinder.runtime.XBQualifiedName(
-                        "http://www.csta.org/wsdl/call-association-service","CancelTelephonyTones"), new com.garlabex.xbinder.runtime.XBQualifiedName(
-                        "http://www.csta.org/wsdl/call-association-service","ChangeConnectionInformation"), new com.garlabex.xbinder.runtime.XBQualifiedName(
-                        "http://www.csta.org/wsdl/call-association-service","GenerateDigits"), new com.garlabex.xbinder.runtime.XBQualifiedName(
-                        "http://www.csta.org/wsdl/call-association-service","GenerateTelephonyTones"), new com.garlabex.xbinder.runtime.XBQualifiedName(
-                        "http://www.csta.org/wsdl/call-association-service","SendUserInformation") };
+                        _call_detail_record.NS_URI,"AssociateData"), new com.garlabex.xbinder.runtime.XBQualifiedName(
+                        _call_detail_record.NS_URI,"CancelTelephonyTones"), new com.garlabex.xbinder.runtime.XBQualifiedName(
+                        _call_detail_record.NS_URI,"ChangeConnectionInformation"), new com.garlabex.xbinder.runtime.XBQualifiedName(
+                        _call_detail_record.NS_URI,"GenerateDigits"), new com.garlabex.xbinder.runtime.XBQualifiedName(
+                        _call_detail_record.NS_URI,"GenerateTelephonyTones"), new com.garlabex.xbinder.runtime.XBQualifiedName(
+                        _call_detail_record.NS_URI,"SendUserInformation") };
 
         /// <summary>
         /// Gets the AssociateData property.<p>
@@ -627,9 +627,6 @@ namespace Com.Garlabex.Csta.Xmled6 {
             // AssociateData - Element Encoding
             if (associateData != null)
             {
-                // The child elements use the namespace from _call_detail_record, not the namespace
-                // URI written in particleInfo, so these two must resolve to the same URI for a
-                // round trip to work.
                 encoder.encodeStartElement("AssociateData", 
                     _call_detail_record.NS_URI, 
                     _call_detail_record.NS_PREFIX);

@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using System.Xml.Schema;
 using System.IO;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6
@@ -27,19 +26,19 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// must not be reordered or inserted without also changing decodeContent.
 		/// </summary>
 		protected static Object[] particleInfo = {
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session_control","alerting"), 
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session_control","null"), 
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session_control","failed"), 
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session_control","queued"), 
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session_control","callCharacteristics"), 
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session_control","subjectOfCall"), 
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session_control","languagePreferences"), 
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session_control","privateData"), 
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session_control","targetDeviceInAck"), 
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session_control","privateDataInAck"), 
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session_control","deviceIDOnly"), 
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session_control","moreCallBacksNegAck"), 
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session_control","ackModelMultiStep")
+			new XBQualifiedName(_call_detail_record.NS_URI,"alerting"), 
+			new XBQualifiedName(_call_detail_record.NS_URI,"null"), 
+			new XBQualifiedName(_call_detail_record.NS_URI,"failed"), 
+			new XBQualifiedName(_call_detail_record.NS_URI,"queued"), 
+			new XBQualifiedName(_call_detail_record.NS_URI,"callCharacteristics"), 
+			new XBQualifiedName(_call_detail_record.NS_URI,"subjectOfCall"), 
+			new XBQualifiedName(_call_detail_record.NS_URI,"languagePreferences"), 
+			new XBQualifiedName(_call_detail_record.NS_URI,"privateData"), 
+			new XBQualifiedName(_call_detail_record.NS_URI,"targetDeviceInAck"), 
+			new XBQualifiedName(_call_detail_record.NS_URI,"privateDataInAck"), 
+			new XBQualifiedName(_call_detail_record.NS_URI,"deviceIDOnly"), 
+			new XBQualifiedName(_call_detail_record.NS_URI,"moreCallBacksNegAck"), 
+			new XBQualifiedName(_call_detail_record.NS_URI,"ackModelMultiStep")
 		};
 
 		/// <summary>

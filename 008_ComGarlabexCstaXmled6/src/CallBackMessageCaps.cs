@@ -5,7 +5,7 @@
 using System;
 using System.Xml;
 using System.IO;
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
 namespace Com.Garlabex.Csta.Xmled6
 {
 	/// <summary>
@@ -57,16 +57,16 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// strictly in this order, so any reordering here changes what decodes.
 		/// </summary>
 		protected static Object[] particleInfo = {
-			new XBQualifiedName("http://www.csta.zim/Csta/xmled6/CallBackMessageCaps.xsd", "alerting"),
-			new XBQualifiedName("http://www.csta.zim/Csta/xmled6/CallBackMessageCaps.xsd", "null"),
-			new XBQualifiedName("http://www.csta.zim/Csta/xmled6/CallBackMessageCaps.xsd", "failed"),
-			new XBQualifiedName("http://www.csta.zim/Csta/xmled6/CallBackMessageCaps.xsd", "queued"),
-			new XBQualifiedName("http://www.csta.zim/Csta/xmled6/CallBackMessageCaps.xsd", "privateData"),
-			new XBQualifiedName("http://www.csta.zim/Csta/xmled6/CallBackMessageCaps.xsd", "targetDeviceInAck"),
-			new XBQualifiedName("http://www.csta.zim/Csta/xmled6/CallBackMessageCaps.xsd", "privateDataInAck"),
-			new XBQualifiedName("http://www.csta.zim/Csta/xmled6/CallBackMessageCaps.xsd", "deviceIDOnly"),
-			new XBQualifiedName("http://www.csta.zim/Csta/xmled6/CallBackMessageCaps.xsd", "moreCallBacksNegAck"),
-			new XBQualifiedName("http://www.csta.zim/Csta/xmled6/CallBackMessageCaps.xsd", "ackModelMultiStep")
+			new XBQualifiedName(_call_detail_record.NS_URI, "alerting"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "null"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "failed"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "queued"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "privateData"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "targetDeviceInAck"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "deviceIDOnly"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "moreCallBacksNegAck"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "ackModelMultiStep")
 		};
 
 		public CallBackMessageCaps()

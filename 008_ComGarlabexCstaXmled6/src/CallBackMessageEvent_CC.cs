@@ -2,7 +2,7 @@ using System;
 using System.Xml;
 using System.IO;
 using System.Xml.Schema;
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
 namespace Com.Garlabex.Csta.Xmled6
 {
 	/// <summary>
@@ -17,7 +17,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		protected bool elementEmpty;
 
 		protected static Object[] particleInfo = {
-			new XBQualifiedName("http://www.csta.zim/Csta/xmled6/CallBackMessageCaps.xsd", "callBackMessageEvent")
+			new XBQualifiedName(_call_back_message_event.NS_URI, "callBackMessageEvent")
 		};
 
 		// Element callBackMessageEvent

@@ -27,7 +27,7 @@ public class  CallBackMessageNonCallRelatedResponse_CC : XBDocumentCodec,  XBPri
 
     protected CallBackMessageNonCallRelatedResponse_ELEM callBackMessageNonCallRelatedResponse;
 
-    protected static object[] particleInfo = { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "CallBackMessageNonCallRelatedResponse-ELEM") };
+    protected static object[] particleInfo = { new XBQualifiedName(_call_back_message_non_call_related.NS_URI, "CallBackMessageNonCallRelatedResponse-ELEM") };
 
     /// <summary>
     /// Returns the callBackMessageNonCallRelatedResponse element

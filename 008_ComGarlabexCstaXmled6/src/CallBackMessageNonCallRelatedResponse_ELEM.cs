@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
+using static com.garlabex.xbinder.runtime.XBConstants;
 
 namespace Com.Garlabex.Csta.Xmled6
 {
@@ -20,7 +21,7 @@ public class  CallBackMessageNonCallRelatedResponse_ELEM : XBComplexType,  XBPri
     protected CSTACommonArguments extensions;
     public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "CallBackMessageNonCallRelatedResponse-ELEM");
 
-    protected static object[] particleInfo = { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "extensions") };
+    protected static object[] particleInfo = { new XBQualifiedName(_accept_call.NS_URI, "extensions") };
 
     /// <summary>
     /// Returns the extensions element

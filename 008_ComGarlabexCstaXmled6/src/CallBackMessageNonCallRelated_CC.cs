@@ -2,6 +2,7 @@ using com.garlabex.xbinder.runtime;
 using System;
 using System.Xml;
 using System.IO;
+using static Com.Garlabex.Csta.Xmled6.GeneratedNames;
 
 namespace Com.Garlabex.Csta.Xmled6 {
 /// <summary>

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
+using static com.garlabex.xbinder.runtime.XBConstants;
 
 namespace Com.Garlabex.Csta.Xmled6
 {
@@ -27,7 +28,7 @@ public class  CallBackMessageNonCallRelated_ELEM : XBComplexType,  XBPrintable
     /// Expected child names in schema order; decodeContent reads indexes 0, 1 and 2 in this order,
     /// so reordering the array changes which child is expected where.
     /// </summary>
-    protected static object[] particleInfo = { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "originating-device"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "target-device"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "extensions") };
+    protected static object[] particleInfo = { new XBQualifiedName(_call_back_message_non_call_related.NS_URI, "originating-device"), new XBQualifiedName(_call_back_message_non_call_related.NS_URI, "target-device"), new XBQualifiedName(_accept_call.NS_URI, "extensions") };
 
     /// <summary>
     /// Returns the originatingDevice element

@@ -27,7 +27,7 @@ public class  CallBackMessageResponse_CC : XBDocumentCodec,  XBPrintable
 
     protected CallBackMessageResponse_ELEM callBackMessageResponse;
 
-    protected static object[] particleInfo = { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "CallBackMessageResponse-ELEM") };
+    protected static object[] particleInfo = { new XBQualifiedName(_call_back_message_call_related.NS_URI, "CallBackMessageResponse-ELEM") };
 
     /// <summary>
     /// Returns the callBackMessageResponse element

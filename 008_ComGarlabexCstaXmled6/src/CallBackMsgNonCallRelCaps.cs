@@ -2,10 +2,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
   using System;
   using System.Xml;
   using System.IO;
-  using Com.Garlabex.Xbinder.Runtime;
-  using Com.Garlabex.Asn1.Runtime;
-  using stringx = Com.Garlabex.SS.Util.Text.XString;
-  using arrayx = Com.Garlabex.SS.Util.Array.XArray;
+  using com.garlabex.xbinder.runtime;
 
   /** 
    *  This class is used to encode and decode CallBackMsgNonCallRelCaps in XML.

@@ -2,7 +2,6 @@ namespace Com.Garlabex.Csta.Xmled6 {
 	using System;
 	using System.Xml;
 	using com.garlabex.xbinder.runtime;
-	using xbn = com.garlabex.xbinder.runtime;
 	
 	/// <summary>
 	/// Holds four optional boolean capability flags; each has a paired _set_ flag, so "unset" and
@@ -42,10 +41,10 @@ namespace Com.Garlabex.Csta.Xmled6 {
 		/// as unexpected.
 		/// </summary>
 		protected static object [] particleInfo = new System.Object[] {
-			new XBQualifiedName( "http://www.csta.org/ecma/323/2006/XMLSchema", "privateData" ),
-			new XBQualifiedName( "http://www.csta.org/ecma/323/2006/XMLSchema", "privateDataInAck" ),
-			new XBQualifiedName( "http://www.csta.org/ecma/323/2006/XMLSchema", "additionalReqForbidden" ),
-			new XBQualifiedName( "http://www.csta.org/ecma/323/2006/XMLSchema", "ackModelMultiStep" )
+			new XBQualifiedName( _call_detail_record.NS_URI, "privateData" ),
+			new XBQualifiedName( _call_detail_record.NS_URI, "privateDataInAck" ),
+			new XBQualifiedName( _call_detail_record.NS_URI, "additionalReqForbidden" ),
+			new XBQualifiedName( _call_detail_record.NS_URI, "ackModelMultiStep" )
 		};
 
 		/// <summary>

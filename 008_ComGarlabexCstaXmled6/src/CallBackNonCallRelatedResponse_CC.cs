@@ -46,7 +46,7 @@ public class CallBackNonCallRelatedResponse_CC : XBDocumentCodec, XBPrintable
 
 protected static Object[] particleInfo = {
 
-       new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "callBackNonCallRelatedResponse")
+       new XBQualifiedName(_call_back_non_call_related.NS_URI, "callBackNonCallRelatedResponse")
 
     };
 

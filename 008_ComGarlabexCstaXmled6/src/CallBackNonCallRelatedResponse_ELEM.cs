@@ -46,7 +46,7 @@ public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://ww
 /// </summary>
 protected static Object[] particleInfo = {
 
-       new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")
+       new XBQualifiedName(_accept_call.NS_URI, "extensions")
 
     };
 

@@ -52,11 +52,11 @@ public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://ww
 /// </summary>
 protected static Object[] particleInfo = {
 
-       new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "originatingDevice")
+       new XBQualifiedName(_call_back_non_call_related.NS_URI, "originatingDevice")
 
-      ,new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "targetDevice")
+      ,new XBQualifiedName(_call_back_non_call_related.NS_URI, "targetDevice")
 
-      ,new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")
+      ,new XBQualifiedName(_accept_call.NS_URI, "extensions")
 
     };
 

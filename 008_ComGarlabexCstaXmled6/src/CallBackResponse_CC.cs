@@ -2,7 +2,6 @@ namespace Com.Garlabex.Csta.Xmled6 {
 	using System;
 	using System.Xml;
 	using com.garlabex.xbinder.runtime;
-	using xbn = com.garlabex.xbinder.runtime;
 	
 	/// <summary>
 	/// Document codec for a CallBackResponse root: exactly one such element must be present, and
@@ -24,7 +23,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 		public CallBackResponse_CC () {}
 
 		protected static object [] particleInfo = new System.Object[] {
-			new XBQualifiedName( "http://www.csta.org/ecma/323/2006/XMLSchema", "CallBackResponse" )
+			new XBQualifiedName( _call_back_call_related.NS_URI, "CallBackResponse" )
 		};
 
 		public CallBackResponse_ELEM getCallBackResponse () {

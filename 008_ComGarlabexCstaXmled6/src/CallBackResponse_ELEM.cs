@@ -2,7 +2,6 @@ namespace Com.Garlabex.Csta.Xmled6 {
 	using System;
 	using System.Xml;
 	using com.garlabex.xbinder.runtime;
-	using xbn = com.garlabex.xbinder.runtime;
 	
 	/// <summary>
 	/// Content of a CallBackResponse: an optional TargetDevice followed by optional Extensions, in
@@ -23,8 +22,8 @@ namespace Com.Garlabex.Csta.Xmled6 {
 		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName( "http://www.csta.org/ecma/323/2006/XMLSchema", "CallBackResponse_ELEM" );
 
 		protected static object [] particleInfo = new System.Object[] {
-			new XBQualifiedName( "http://www.csta.org/ecma/323/2006/XMLSchema", "TargetDevice" ),
-			new XBQualifiedName( "http://www.csta.org/ecma/323/2006/XMLSchema", "Extensions" )
+			new XBQualifiedName( _call_back_call_related.NS_URI, "TargetDevice" ),
+			new XBQualifiedName( _accept_call.NS_URI, "Extensions" )
 		};
 
 		/// <summary>

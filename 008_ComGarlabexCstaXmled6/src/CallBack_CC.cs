@@ -26,7 +26,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 
         protected static object[] particleInfo = {
                 new com.garlabex.xbinder.runtime.XBQualifiedName(
-                        "http://www.csta.org/wsdl/call-association-service","callBack")};
+                        _call_back_call_related.NS_URI,"callBack")};
 
         /// <summary>
         /// Gets the callBack element.<p>

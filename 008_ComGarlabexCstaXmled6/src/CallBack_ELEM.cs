@@ -4,7 +4,6 @@ using System.IO;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
 
-using j = com.garlabex.util.XmlJapi;
 
 public class CallBack_ELEM : XBComplexType, XBPrintable{
 

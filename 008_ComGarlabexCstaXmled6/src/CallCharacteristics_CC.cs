@@ -4,7 +4,6 @@ using System.IO;
 using System.Xml;
 
 using com.garlabex.xbinder.runtime;
-using com.garlabex.xbinder.runtime.classinfo;
 
 /// <summary>
 /// Wraps one CallCharacteristics value as a whole XML document, so a caller can decode or encode it
@@ -39,7 +38,7 @@ public class CallCharacteristics_CC:XBDocumentCodec, XBPrintable
     ////////////////////////////////////
 
     protected static object[] particleInfo = { 
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "CallCharacteristics")
+        new XBQualifiedName(_agent_busy_event.NS_URI, "CallCharacteristics")
         , 
     };
     ////////////////////////////////////

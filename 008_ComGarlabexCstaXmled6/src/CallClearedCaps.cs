@@ -5,7 +5,7 @@ using System.IO;
 using System.Xml;
 
 using com.garlabex.xbinder.runtime;
-using com.garlabex.xbinder.runtime.classinfo;
+using static Com.Garlabex.Csta.Xmled6.GeneratedNames;
 
 /// <summary>
 /// Holds nine optional boolean capability flags. Each flag has a twin _set_ field, because a bool
@@ -70,23 +70,23 @@ public class CallClearedCaps:XBComplexType, XBPrintable
     /// matched.
     /// </summary>
     protected static object[] particleInfo = { 
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "CorrelatorData")
+        new XBQualifiedName(_call_detail_record.NS_URI, "CorrelatorData")
         , 
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "UserData")
+        new XBQualifiedName(_call_detail_record.NS_URI, "UserData")
         , 
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "MediaCallCharacteristics")
+        new XBQualifiedName(_call_detail_record.NS_URI, "MediaCallCharacteristics")
         , 
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "CallCharacteristics")
+        new XBQualifiedName(_call_detail_record.NS_URI, "CallCharacteristics")
         , 
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "CallLinkageData")
+        new XBQualifiedName(_call_detail_record.NS_URI, "CallLinkageData")
         , 
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "LanguagePreferences")
+        new XBQualifiedName(_call_detail_record.NS_URI, "LanguagePreferences")
         , 
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "PrivateData")
+        new XBQualifiedName(_call_detail_record.NS_URI, "PrivateData")
         , 
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "CallIDOnly")
+        new XBQualifiedName(_call_detail_record.NS_URI, "CallIDOnly")
         , 
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "LocationInfoList")
+        new XBQualifiedName(_call_detail_record.NS_URI, "LocationInfoList")
         , 
     };
     ////////////////////////////////////
@@ -678,9 +678,6 @@ public class CallClearedCaps:XBComplexType, XBPrintable
             /*  Encode the elements...  */
             
             if (_set_correlatorData) {
-                // The namespace comes from _call_detail_record, but the decoder matches the ed3
-                // names in particleInfo; both sides have to name the same URI for a round trip to
-                // work.
                 encoder.encodeStartElement ("CorrelatorData", _call_detail_record.NS_URI, _call_detail_record.NS_PREFIX);
                     // bool.ToString gives "True" or "False", and ToLower turns these into the
                     // xs:boolean forms "true" and "false". No escaping is needed because those are

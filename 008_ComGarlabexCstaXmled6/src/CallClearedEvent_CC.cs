@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using com.garlabex.xbinder;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6
@@ -24,7 +23,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// Only expected name for the document element. decode matches the reader's current element
 		/// against it by namespace and local name.
 		/// </summary>
-		protected static System.Object[] particleInfo = new System.Object[] {new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "CallClearedEvent")};
+		protected static System.Object[] particleInfo = new System.Object[] {new XBQualifiedName(_call_cleared_event.NS_URI, "CallClearedEvent")};
 
 		/// <summary>
 		/// Throws instead of returning null. Call isSetCallClearedEvent first when the element may

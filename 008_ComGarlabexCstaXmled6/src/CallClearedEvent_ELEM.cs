@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using com.garlabex.xbinder;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6
@@ -44,7 +43,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// Index order matters. decodeContent checks particleInfo[0] to [10] in turn, so reordering
 		/// entries changes which child is expected at each step.
 		/// </summary>
-		protected static System.Object[] particleInfo = new System.Object[] {new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "monitorCrossRefID"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "clearedCall"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "correlatorData"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "userData"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "cause"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "mediaCallCharacteristics"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "callCharacteristics"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "callLinkageData"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "languagePreferences"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "locationInfoList"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")};
+		protected static System.Object[] particleInfo = new System.Object[] {new XBQualifiedName(_agent_busy_event.NS_URI, "monitorCrossRefID"), new XBQualifiedName(_call_cleared_event.NS_URI, "clearedCall"), new XBQualifiedName(_accept_call.NS_URI, "correlatorData"), new XBQualifiedName(_accept_call.NS_URI, "userData"), new XBQualifiedName(_accept_call.NS_URI, "cause"), new XBQualifiedName(_accept_call.NS_URI, "mediaCallCharacteristics"), new XBQualifiedName(_agent_busy_event.NS_URI, "callCharacteristics"), new XBQualifiedName(_agent_busy_event.NS_URI, "callLinkageData"), new XBQualifiedName(_accept_call.NS_URI, "languagePreferences"), new XBQualifiedName(_call_cleared_event.NS_URI, "locationInfoList"), new XBQualifiedName(_accept_call.NS_URI, "extensions")};
 
 		/// <summary>
 		/// Not null-checked, unlike the other required parts. It may return null, and encodeContent
@@ -638,10 +637,10 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// </param>
 		protected virtual void encodeContent(XBXmlEncoder encoder, XBContext xbContext)
 		{
+			encoder.encodeStartElement("monitorCrossRefID", _agent_busy_event.NS_URI, _agent_busy_event.NS_PREFIX);
 			// Writing order must follow particleInfo exactly, or decodeContent on the other side
 			// rejects the output. The namespace constants differ per element, but all of them are
 			// written in the given order.
-			encoder.encodeStartElement("monitorCrossRefID", _agent_busy_event.NS_URI, _agent_busy_event.NS_PREFIX);
 			System.String text = Com.Garlabex.Csta.Xmled6.MonitorCrossRefID.encode(monitorCrossRefID, xbContext);
 			encoder.encodeChars(text);
 			encoder.encodeEndElement();

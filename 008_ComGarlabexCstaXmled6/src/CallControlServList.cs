@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using System.IO;
-using Com.Garlabex.Asn1.Runtime;
 namespace Com.Garlabex.Csta.Xmled6 {
 /// <summary>
 /// Binding for a sequence of 27 optional call-control capability elements. It decodes them from an

@@ -16,7 +16,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// </summary>
 		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://dravoto.com/ecs/v12/csta", "CallLinkageDataList");
 		/// <summary> Particle info.</summary>
-		protected static System.Object[] particleInfo = new System.Object[]{new XBQualifiedName("http://dravoto.com/ecs/v12/csta", "newCallLinkageData"), new XBQualifiedName("http://dravoto.com/ecs/v12/csta", "oldCallLinkageData")};
+		protected static System.Object[] particleInfo = new System.Object[]{new XBQualifiedName(_agent_busy_event.NS_URI, "newCallLinkageData"), new XBQualifiedName(_agent_busy_event.NS_URI, "oldCallLinkageData")};
 		/// <summary> Is the XML element body empty?</summary>
 		protected bool elementEmpty;
 		/// <summary> Gets the value of the 

@@ -4,7 +4,6 @@ using System.Xml;
 using System.Collections;
 using System.Collections.Generic;
 using com.garlabex.xbinder.runtime;
-using XMLNS = System.Xml.Serialization;
 namespace Com.Garlabex.Csta.Xmled6
 {
 
@@ -20,7 +19,7 @@ public class CallLinkageDataListItems : XBComplexType, XBPrintable {
   public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session","CallLinkageDataListItems");
 
   protected static System.Object[] particleInfo = {
-  new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session","CallLinkageData")  };
+  new XBQualifiedName(_csta.NS_URI,"CallLinkageData")  };
 
   public CallLinkageDataListItems() {
   }

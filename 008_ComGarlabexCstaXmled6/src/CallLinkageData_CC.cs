@@ -14,7 +14,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		}
 		public com.garlabex.xbinder.runtime.XBContext _xbContext = new com.garlabex.xbinder.runtime.XBContext();
 		/// <summary> Particle info.</summary>
-		protected static System.Object[] particleInfo = new System.Object[]{new com.garlabex.xbinder.runtime.XBQualifiedName("http://dravoto.com/ecs/v12/csta", "callLinkageData")};
+		protected static System.Object[] particleInfo = new System.Object[]{new com.garlabex.xbinder.runtime.XBQualifiedName(_agent_busy_event.NS_URI, "callLinkageData")};
 		/// <summary> Is the XML element body empty?</summary>
 		protected bool elementEmpty;
 		/// <summary> Gets the value of the 

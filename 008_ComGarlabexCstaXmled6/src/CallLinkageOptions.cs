@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
-using XMLNS = System.Xml.Serialization;
 namespace Com.Garlabex.Csta.Xmled6
 {
 /// <summary>
@@ -20,8 +19,8 @@ public class CallLinkageOptions : XBComplexType, XBPrintable {
   public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session","CallLinkageOptions");
 
   protected static System.Object[] particleInfo = {
-  new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session","CallLinkageFeatureSupported"),
-  new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session","ThreadLinkageFeatureSupported")  };
+  new XBQualifiedName(_csta.NS_URI,"CallLinkageFeatureSupported"),
+  new XBQualifiedName(_csta.NS_URI,"ThreadLinkageFeatureSupported")  };
 
   public CallLinkageOptions() {
   }

@@ -20,8 +20,8 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// Order matters: decodeContent looks for index 0 before index 1, so an external element
 		/// that comes before internal is left unread and then rejected as unexpected.
 		/// </summary>
-		protected static Object[] particleInfo = {new XBQualifiedName("http://colusa:23502/ecma/CSTA/xsd/CSTA/1", "internal"),
-                                new XBQualifiedName("http://colusa:23502/ecma/CSTA/xsd/CSTA/1", "external") };
+		protected static Object[] particleInfo = {new XBQualifiedName(_accept_call.NS_URI, "internal"),
+                                new XBQualifiedName(_accept_call.NS_URI, "external") };
 		protected bool elementEmpty;
 		protected bool internal_;
 		protected bool _set_internal_;

@@ -16,9 +16,9 @@ namespace Com.Garlabex.Csta.Xmled6
 
 		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://colusa:23502/ecma/CSTA/xsd/CSTA/1", "CallState");
 
-		protected static Object[] particleInfo = {new XBQualifiedName("http://colusa:23502/ecma/CSTA/xsd/CSTA/1", "compoundCallState"),
-                                new XBQualifiedName("http://colusa:23502/ecma/CSTA/xsd/CSTA/1", "simpleCallState"),
-                                new XBQualifiedName("http://colusa:23502/ecma/CSTA/xsd/CSTA/1", "unknown") };
+		protected static Object[] particleInfo = {new XBQualifiedName(_agent_busy_event.NS_URI, "compoundCallState"),
+                                new XBQualifiedName(_agent_busy_event.NS_URI, "simpleCallState"),
+                                new XBQualifiedName(_agent_busy_event.NS_URI, "unknown") };
 		public enum Choice : int {
 			None,
 			compoundCallState,

@@ -19,7 +19,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 		/// <summary>
 		/// Expected root name, matched on both namespace and local name during decode.
 		/// </summary>
-		protected static  Object[] particleInfo = new Object[] {new XBQualifiedName("http://www.csta.org/suite7/xmled6.xsd", "calledDevice") };
+		protected static  Object[] particleInfo = new Object[] {new XBQualifiedName(_accept_call.NS_URI, "calledDevice") };
 		public CalledDeviceID getCalledDevice() 
 		{
 			// A null field means unset, so reading an unset element throws instead of returning

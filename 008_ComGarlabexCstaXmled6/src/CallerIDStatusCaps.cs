@@ -20,7 +20,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 		{
 		}
 		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.csta.org/suite7/xmled6.xsd", "CallerIDStatusCaps");
-		protected static  Object[] particleInfo = new Object[] {new XBQualifiedName("http://www.csta.org/suite7/xmled6.xsd", "privateData") };
+		protected static  Object[] particleInfo = new Object[] {new XBQualifiedName(_call_detail_record.NS_URI, "privateData") };
 		/* 
 		   Returns the optional element's value; throws if it has not been set
 		*/

@@ -18,7 +18,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 		/// <summary>
 		/// Expected root name, matched on both namespace and local name.
 		/// </summary>
-		protected static  Object[] particleInfo = new Object[] {new XBQualifiedName("http://www.csta.org/suite7/xmled6.xsd", "callerIDStatusEvent") };
+		protected static  Object[] particleInfo = new Object[] {new XBQualifiedName(_caller_id_status_event.NS_URI, "callerIDStatusEvent") };
 		public CallerIDStatusEvent_ELEM getCallerIDStatusEvent() 
 		{
 			// A null field means unset; reading it throws instead of returning null.

@@ -23,7 +23,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 		/// Indexes 0 to 3 follow the schema order, and decode checks the elements in exactly this
 		/// order.
 		/// </summary>
-		protected static  Object[] particleInfo = new Object[] {new XBQualifiedName("http://www.csta.org/suite7/xmled6.xsd", "monitorCrossRefID"), new XBQualifiedName("http://www.csta.org/suite7/xmled6.xsd", "device"), new XBQualifiedName("http://www.csta.org/suite7/xmled6.xsd", "callerIDProvided"), new XBQualifiedName("http://www.csta.org/suite7/xmled6.xsd", "extensions") };
+		protected static  Object[] particleInfo = new Object[] {new XBQualifiedName(_agent_busy_event.NS_URI, "monitorCrossRefID"), new XBQualifiedName(_caller_id_status_event.NS_URI, "device"), new XBQualifiedName(_caller_id_status_event.NS_URI, "callerIDProvided"), new XBQualifiedName(_accept_call.NS_URI, "extensions") };
 		/* 
 		   Accessor for regular typed element
 		*/

@@ -19,7 +19,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// </summary>
 		public com.garlabex.xbinder.runtime.XBContext _xbContext = new com.garlabex.xbinder.runtime.XBContext();
 		/// <summary> Particle info.</summary>
-		protected static System.Object[] particleInfo = new System.Object[]{new com.garlabex.xbinder.runtime.XBQualifiedName("http://dravoto.com/ecs/v12/csta", "callingDevice")};
+		protected static System.Object[] particleInfo = new System.Object[]{new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "callingDevice")};
 		/// <summary> Is the XML element body empty?</summary>
 		protected bool elementEmpty;
 		/// <summary> Gets the value of the 

@@ -19,10 +19,10 @@ namespace Com.Garlabex.Csta.Xmled6
       /// Order matters: decodeContent reads the flags in this order and uses these indexes, 0 to 3.
       /// </summary>
       protected static Object[] particleInfo = {
-         new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","privateData"),
-         new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","privateDataInAck"),
-         new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","deviceIDOnly"),
-         new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","ackModelMultiStep"),
+         new XBQualifiedName(_call_detail_record.NS_URI,"privateData"),
+         new XBQualifiedName(_call_detail_record.NS_URI,"privateDataInAck"),
+         new XBQualifiedName(_call_detail_record.NS_URI,"deviceIDOnly"),
+         new XBQualifiedName(_call_detail_record.NS_URI,"ackModelMultiStep"),
       };
 
       /** True if this element has no content; i.e., if the element

@@ -13,7 +13,7 @@ namespace Com.Garlabex.Csta.Xmled6
       /// Index 0 is the only particle, the root element name.
       /// </summary>
       protected static Object[] particleInfo = {
-         new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","camponCallResponse"),
+         new XBQualifiedName(_camp_on_call.NS_URI,"camponCallResponse"),
       };
 
       /** True if this element has no content; i.e., if the element

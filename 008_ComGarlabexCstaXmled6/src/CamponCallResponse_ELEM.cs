@@ -19,7 +19,7 @@ namespace Com.Garlabex.Csta.Xmled6
       /// decodeContent uses index 0 for extensions.
       /// </summary>
       protected static Object[] particleInfo = {
-         new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","extensions"),
+         new XBQualifiedName(_accept_call.NS_URI,"extensions"),
       };
 
       /** True if this element has no content; i.e., if the element

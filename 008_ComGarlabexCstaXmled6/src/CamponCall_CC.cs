@@ -19,7 +19,7 @@ namespace Com.Garlabex.Csta.Xmled6
 
   public XBContext _xbContext;
 
-		protected static Object[] particleInfo = {new XBQualifiedName("http://colusa:23502/ecma/CSTA/xsd/CSTA/1", "camponCall")};
+		protected static Object[] particleInfo = {new XBQualifiedName(_camp_on_call.NS_URI, "camponCall")};
 		protected bool elementEmpty;
 		protected CamponCall_ELEM camponCall;
 

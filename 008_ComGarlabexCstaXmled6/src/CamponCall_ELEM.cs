@@ -20,8 +20,8 @@ namespace Com.Garlabex.Csta.Xmled6
       /// for extensions.
       /// </summary>
       protected static Object[] particleInfo = {
-         new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","camponConnection"),
-         new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","extensions"),
+         new XBQualifiedName(_camp_on_call.NS_URI,"camponConnection"),
+         new XBQualifiedName(_accept_call.NS_URI,"extensions"),
       };
 
       /** True if this element has no content; i.e., if the element

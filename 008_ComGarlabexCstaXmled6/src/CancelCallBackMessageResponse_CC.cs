@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6
@@ -21,7 +20,7 @@ namespace Com.Garlabex.Csta.Xmled6
     }
 
     protected static Object[] particleInfo = {
-      new XBQualifiedName("urn:Com:Garlabex:Csta:Xmled6", "cancelCallBackMessageResponse"),
+      new XBQualifiedName(_cancel_call_back_message.NS_URI, "cancelCallBackMessageResponse"),
     } ;
 
     public CancelCallBackMessageResponse_ELEM getCancelCallBackMessageResponse()

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6
@@ -24,9 +23,9 @@ namespace Com.Garlabex.Csta.Xmled6
       new XBQualifiedName("urn:Com:Garlabex:Csta:Xmled6", "cancel_call_back_message");
 
     protected static Object[] particleInfo = {
-      new XBQualifiedName("urn:Com:Garlabex:Csta:Xmled6", "originatingDevice"),
-      new XBQualifiedName("urn:Com:Garlabex:Csta:Xmled6", "targetDevice"),
-      new XBQualifiedName("urn:Com:Garlabex:Csta:Xmled6", "extensions"),
+      new XBQualifiedName(_cancel_call_back_message.NS_URI, "originatingDevice"),
+      new XBQualifiedName(_cancel_call_back_message.NS_URI, "targetDevice"),
+      new XBQualifiedName(_accept_call.NS_URI, "extensions"),
     } ;
 
     public DeviceID getOriginatingDevice()

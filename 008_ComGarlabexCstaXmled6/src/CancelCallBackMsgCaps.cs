@@ -1,9 +1,6 @@
 using System;
 using System.IO;
-using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Asn1.Runtime.Util.AutoBuffer;
-using Com.Garlabex.Asn1.Runtime.Util.Logger;
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
 using System.Xml;
 
 namespace Com.Garlabex.Csta.Xmled6 {
@@ -53,10 +50,10 @@ public class CancelCallBackMsgCaps : XBComplexType, XBPrintable {
 
 	/* List of constants for every field of a complex type */
 	protected static object [] particleInfo = {
-						    new XBQualifiedName ("http://www.ecma-international.org/standards/Ecma-323/csta/ed/6", "privateData"),
-						    new XBQualifiedName ("http://www.ecma-international.org/standards/Ecma-323/csta/ed/6", "privateDataInAck"),
-						    new XBQualifiedName ("http://www.ecma-international.org/standards/Ecma-323/csta/ed/6", "ackModelMultiStep"),
-						    new XBQualifiedName ("http://www.ecma-international.org/standards/Ecma-323/csta/ed/6", "supportsClearing"),
+						    new XBQualifiedName (_call_detail_record.NS_URI, "privateData"),
+						    new XBQualifiedName (_call_detail_record.NS_URI, "privateDataInAck"),
+						    new XBQualifiedName (_call_detail_record.NS_URI, "ackModelMultiStep"),
+						    new XBQualifiedName (_call_detail_record.NS_URI, "supportsClearing"),
     };
 
 	/**

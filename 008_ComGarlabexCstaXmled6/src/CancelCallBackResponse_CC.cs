@@ -1,8 +1,5 @@
 using System.IO;
-using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Asn1.Runtime.Util.AutoBuffer;
-using Com.Garlabex.Asn1.Runtime.Util.Logger;
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
 using System.Xml;
 
 namespace Com.Garlabex.Csta.Xmled6 {
@@ -20,7 +17,7 @@ public class CancelCallBackResponse_CC : XBDocumentCodec, XBPrintable {
 	/// Qualified name of the single root element that this document may contain.
 	/// </summary>
 	protected static object [] particleInfo = {
-						    new XBQualifiedName ("http://www.ecma-international.org/standards/Ecma-323/csta/ed/6", "CancelCallBackResponse"),
+						    new XBQualifiedName (_cancel_call_back.NS_URI, "CancelCallBackResponse"),
 	};
 
 

@@ -1,9 +1,6 @@
 using System;
 using System.IO;
-using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Asn1.Runtime.Util.AutoBuffer;
-using Com.Garlabex.Asn1.Runtime.Util.Logger;
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
 using System.Xml;
 
 namespace Com.Garlabex.Csta.Xmled6 {
@@ -32,7 +29,7 @@ public class CancelCallBackResponse_ELEM : XBComplexType, XBPrintable {
 
 	/* List of constants for every field of a complex type */
 	protected static object [] particleInfo = {
-						    new XBQualifiedName ("http://www.ecma-international.org/standards/Ecma-323/csta/ed/6", "extensions"),
+						    new XBQualifiedName (_accept_call.NS_URI, "extensions"),
     };
 
 	/**

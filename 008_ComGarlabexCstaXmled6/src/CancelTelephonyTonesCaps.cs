@@ -28,9 +28,9 @@ public class CancelTelephonyTonesCaps : XBComplexType, XBPrintable
 /** Re-usable Particle Constants */
     static protected Object[] particleInfo =
     {
-        new XBQualifiedName("http://www.csta.org/Schema/2015/","privateData"),
-        new XBQualifiedName("http://www.csta.org/Schema/2015/","privateDataInAck"),
-        new XBQualifiedName("http://www.csta.org/Schema/2015/","ackModelMultiStep")
+        new XBQualifiedName(_call_detail_record.NS_URI,"privateData"),
+        new XBQualifiedName(_call_detail_record.NS_URI,"privateDataInAck"),
+        new XBQualifiedName(_call_detail_record.NS_URI,"ackModelMultiStep")
     };
 
 /** Getter Methods */

@@ -26,7 +26,7 @@ public class CancelTelephonyTonesResponse_CC : XBDocumentCodec, XBPrintable
 /** Re-usable Particle Constants */
     static protected Object[] particleInfo =
     {
-        new XBQualifiedName("http://www.csta.org/Schema/2015/","cancelTelephonyTonesResponse")
+        new XBQualifiedName(_cancel_telephony_tones.NS_URI,"cancelTelephonyTonesResponse")
     };
 
 /** Getter Methods */

@@ -19,7 +19,7 @@ public class CancelTelephonyTonesResponse_ELEM : XBComplexType, XBPrintable
 /** Re-usable Particle Constants */
     static protected Object[] particleInfo =
     {
-        new XBQualifiedName("http://www.csta.org/Schema/2015/","extensions")
+        new XBQualifiedName(_accept_call.NS_URI,"extensions")
     };
 
 /** Getter Methods */

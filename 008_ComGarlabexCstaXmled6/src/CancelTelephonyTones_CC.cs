@@ -1,8 +1,5 @@
 using System.IO;
-using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Asn1.Runtime.Util.AutoBuffer;
-using Com.Garlabex.Asn1.Runtime.Util.Logger;
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
 using System.Xml;
 
 namespace Com.Garlabex.Csta.Xmled6 {
@@ -20,7 +17,7 @@ public class CancelTelephonyTones_CC : XBDocumentCodec, XBPrintable {
 	/// Qualified name of the one allowed root element.
 	/// </summary>
 	protected static object [] particleInfo = {
-						    new XBQualifiedName ("http://www.ecma-international.org/standards/Ecma-323/csta/ed/6", "CancelTelephonyTones"),
+						    new XBQualifiedName (_cancel_telephony_tones.NS_URI, "CancelTelephonyTones"),
 	};
 
 

@@ -27,8 +27,8 @@ public class CancelTelephonyTones_ELEM : XBComplexType, XBPrintable
 /** Re-usable Particle Constants */
     static protected Object[] particleInfo =
     {
-        new XBQualifiedName("http://www.csta.org/Schema/2015/","connectionToStopTone"),
-        new XBQualifiedName("http://www.csta.org/Schema/2015/","extensions")
+        new XBQualifiedName(_cancel_telephony_tones.NS_URI,"connectionToStopTone"),
+        new XBQualifiedName(_accept_call.NS_URI,"extensions")
     };
 
 /** Getter Methods */

@@ -630,15 +630,15 @@ privateDataInAck = XBSimpleType.parseBoolean(childText);
      /// in step with particleInfo[0..4] used there.
      /// </summary>
      protected static object[] particleInfo = new object[]{ 
-      new XBQualifiedName        ("http://xml.csta.ecma.ch/ns/2003/CstaXmlNs232", 
+      new XBQualifiedName        (_call_detail_record.NS_URI, 
                                        "cdrReasonTimeout"), // 0
-      new XBQualifiedName        ("http://xml.csta.ecma.ch/ns/2003/CstaXmlNs232", 
+      new XBQualifiedName        (_call_detail_record.NS_URI, 
                                        "cdrReasonThresholdReached"), // 1
-      new XBQualifiedName        ("http://xml.csta.ecma.ch/ns/2003/CstaXmlNs232", 
+      new XBQualifiedName        (_call_detail_record.NS_URI, 
                                        "cdrReasonOther"), // 2
-      new XBQualifiedName        ("http://xml.csta.ecma.ch/ns/2003/CstaXmlNs232", 
+      new XBQualifiedName        (_call_detail_record.NS_URI, 
                                        "privateData"), // 3
-      new XBQualifiedName        ("http://xml.csta.ecma.ch/ns/2003/CstaXmlNs232", 
+      new XBQualifiedName        (_call_detail_record.NS_URI, 
                                        "privateDataInAck")}; // 4
      // ENDOFCLASS
    }

@@ -1,5 +1,4 @@
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
 using System;
 using System.Xml;
 using System.IO;
@@ -17,8 +16,8 @@ public class ChangeConnectionInformationCaps : XBComplexType, XBPrintable {
   /// sequence, so privateData has to come before privateDataInAck.
   /// </summary>
   protected static Object[] particleInfo = {
-    new XBQualifiedName("CSTAXMLEd6", "privateData")
-    , new XBQualifiedName("CSTAXMLEd6", "privateDataInAck")
+    new XBQualifiedName(_call_detail_record.NS_URI, "privateData")
+    , new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck")
   };
   protected bool privateData;
 

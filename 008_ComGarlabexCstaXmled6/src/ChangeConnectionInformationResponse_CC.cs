@@ -1,5 +1,4 @@
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
 using System;
 using System.Xml;
 using System.IO;
@@ -14,7 +13,7 @@ XBDocumentCodec, XBPrintable {
   protected bool elementEmpty;
   public XBContext _xbContext = new XBContext();
   protected static Object[] particleInfo = {
-    new XBQualifiedName("CSTAXMLEd6", "changeConnectionInformationResponse")
+    new XBQualifiedName(_change_connection_information.NS_URI, "changeConnectionInformationResponse")
   };
   protected ChangeConnectionInformationResponse_ELEM changeConnectionInformationResponse;
 

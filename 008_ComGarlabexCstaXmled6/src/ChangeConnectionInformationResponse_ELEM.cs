@@ -1,5 +1,4 @@
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
 using System;
 using System.Xml;
 using System.IO;
@@ -12,8 +11,8 @@ public class ChangeConnectionInformationResponse_ELEM : XBComplexType, XBPrintab
   protected bool elementEmpty;
   public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("CSTAXMLEd6", "ChangeConnectionInformationResponse");
   protected static Object[] particleInfo = {
-    new XBQualifiedName("CSTAXMLEd6", "actualConnectionInfo")
-    , new XBQualifiedName("CSTAXMLEd6", "extensions")
+    new XBQualifiedName(_change_connection_information.NS_URI, "actualConnectionInfo")
+    , new XBQualifiedName(_accept_call.NS_URI, "extensions")
   };
   protected ConnectionInformation actualConnectionInfo;
 

@@ -27,8 +27,8 @@ public class ChangeMonitorFilterCaps : XBComplexType, XBPrintable
         new XBQualifiedName ("http://www.csta.org/2004", "ChangeMonitorFilterCaps");
 
     protected static Object[] particleInfo = new Object[] {
-        new XBQualifiedName ("http://www.csta.org/2004", "privateData"),
-        new XBQualifiedName ("http://www.csta.org/2004", "privateDataInAck")
+        new XBQualifiedName (_call_detail_record.NS_URI, "privateData"),
+        new XBQualifiedName (_call_detail_record.NS_URI, "privateDataInAck")
     };
 
 public bool getPrivateData () {

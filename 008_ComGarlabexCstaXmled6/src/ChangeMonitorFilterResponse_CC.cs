@@ -24,7 +24,7 @@ public class ChangeMonitorFilterResponse_CC : XBDocumentCodec, XBPrintable
     public ChangeMonitorFilterResponse_CC () {}
 
     protected static Object[] particleInfo = new Object[] {
-        new XBQualifiedName ("http://www.csta.org/2004", "ChangeMonitorFilterResponse")
+        new XBQualifiedName (_change_monitor_filter.NS_URI, "ChangeMonitorFilterResponse")
     };
 
 public ChangeMonitorFilterResponse_ELEM getChangeMonitorFilterResponse () {

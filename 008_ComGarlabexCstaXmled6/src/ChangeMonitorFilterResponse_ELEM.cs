@@ -26,8 +26,8 @@ public class ChangeMonitorFilterResponse_ELEM : XBComplexType, XBPrintable
         new XBQualifiedName ("http://www.csta.org/2004", "ChangeMonitorFilterResponse");
 
     protected static Object[] particleInfo = new Object[] {
-        new XBQualifiedName ("http://www.csta.org/2004", "actualFilterList"),
-        new XBQualifiedName ("http://www.csta.org/2004", "extensions")
+        new XBQualifiedName (_change_monitor_filter.NS_URI, "actualFilterList"),
+        new XBQualifiedName (_accept_call.NS_URI, "extensions")
     };
 
 public MonitorFilter getActualFilterList () {

@@ -1,5 +1,4 @@
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
 using System;
 using System.Xml;
 using System.IO;
@@ -14,7 +13,7 @@ XBDocumentCodec, XBPrintable {
   protected bool elementEmpty;
   public XBContext _xbContext = new XBContext();
   protected static Object[] particleInfo = {
-    new XBQualifiedName("CSTAXMLEd6", "changeMonitorFilter")
+    new XBQualifiedName(_change_monitor_filter.NS_URI, "changeMonitorFilter")
   };
   protected ChangeMonitorFilter_ELEM changeMonitorFilter;
 

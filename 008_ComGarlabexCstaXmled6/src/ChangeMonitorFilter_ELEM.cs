@@ -27,9 +27,9 @@ public class ChangeMonitorFilter_ELEM : XBComplexType, XBPrintable
     /// in exactly that order.
     /// </summary>
     protected static Object[] particleInfo = new Object[] {
-        new XBQualifiedName ("http://www.csta.org/2004", "monitorCrossRefID"),
-        new XBQualifiedName ("http://www.csta.org/2004", "requestedFilterList"),
-        new XBQualifiedName ("http://www.csta.org/2004", "extensions")
+        new XBQualifiedName (_agent_busy_event.NS_URI, "monitorCrossRefID"),
+        new XBQualifiedName (_change_monitor_filter.NS_URI, "requestedFilterList"),
+        new XBQualifiedName (_accept_call.NS_URI, "extensions")
     };
 
 public String getMonitorCrossRefID () {

@@ -1,5 +1,5 @@
 using System;
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
 using Com.Garlabex.Csta.Xmled6;
 
 

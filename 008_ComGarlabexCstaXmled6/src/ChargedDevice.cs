@@ -1,7 +1,7 @@
 using System;
 using System.IO;
 using System.Xml;
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
 using Com.Garlabex.Csta.Xmled6;
 
 namespace Com.Garlabex.Csta.Xmled6 {
@@ -28,8 +28,8 @@ public class ChargedDevice : XBComplexType, XBPrintable {
    /// Order matters: index 0 is matched to operator_ and index 1 to nonOperator during decoding.
    /// </summary>
    protected static Object[] particleInfo = {
-      new XBQualifiedName ("http://www.csta.org/csta/ver/6", "operator"),
-      new XBQualifiedName ("http://www.csta.org/csta/ver/6", "nonOperator")
+      new XBQualifiedName (_call_detail_record.NS_URI, "operator"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "nonOperator")
    };
 
    public ChargedDevice () {

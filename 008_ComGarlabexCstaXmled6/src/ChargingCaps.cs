@@ -112,19 +112,19 @@ public class ChargingCaps : XBComplexType, XBPrintable
 
 	protected static Object[] particleInfo =
 	{
-		new XBQualifiedName("http://IECTC57.TC.IEC.CH/CSTA/CallControl/XMLSchema", "numberUnitsNumberOfChargingUnits"),
-		new XBQualifiedName("http://IECTC57.TC.IEC.CH/CSTA/CallControl/XMLSchema", "numberUnitsTypeOfUnits"),
-		new XBQualifiedName("http://IECTC57.TC.IEC.CH/CSTA/CallControl/XMLSchema", "numberUnitsNumberOfCurrencyUnits"),
-		new XBQualifiedName("http://IECTC57.TC.IEC.CH/CSTA/CallControl/XMLSchema", "typeOfChargingInfoSubTotal"),
-		new XBQualifiedName("http://IECTC57.TC.IEC.CH/CSTA/CallControl/XMLSchema", "typeOfChargingInfoTotal"),
-		new XBQualifiedName("http://IECTC57.TC.IEC.CH/CSTA/CallControl/XMLSchema", "chargingMultiplierAThousandth"),
-		new XBQualifiedName("http://IECTC57.TC.IEC.CH/CSTA/CallControl/XMLSchema", "chargingMultiplierAHundredth"),
-		new XBQualifiedName("http://IECTC57.TC.IEC.CH/CSTA/CallControl/XMLSchema", "chargingMultiplierATenth"),
-		new XBQualifiedName("http://IECTC57.TC.IEC.CH/CSTA/CallControl/XMLSchema", "chargingMultiplierOne"),
-		new XBQualifiedName("http://IECTC57.TC.IEC.CH/CSTA/CallControl/XMLSchema", "chargingMultiplierTen"),
-		new XBQualifiedName("http://IECTC57.TC.IEC.CH/CSTA/CallControl/XMLSchema", "chargingMultiplierHundred"),
-		new XBQualifiedName("http://IECTC57.TC.IEC.CH/CSTA/CallControl/XMLSchema", "chargingMultiplierThousand"),
-		new XBQualifiedName("http://IECTC57.TC.IEC.CH/CSTA/CallControl/XMLSchema", "privateData")
+		new XBQualifiedName(_call_detail_record.NS_URI, "numberUnitsNumberOfChargingUnits"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "numberUnitsTypeOfUnits"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "numberUnitsNumberOfCurrencyUnits"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "typeOfChargingInfoSubTotal"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "typeOfChargingInfoTotal"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "chargingMultiplierAThousandth"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "chargingMultiplierAHundredth"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "chargingMultiplierATenth"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "chargingMultiplierOne"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "chargingMultiplierTen"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "chargingMultiplierHundred"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "chargingMultiplierThousand"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "privateData")
 	};
 
 	/// Element numberUnitsNumberOfChargingUnits is optional, so must check that

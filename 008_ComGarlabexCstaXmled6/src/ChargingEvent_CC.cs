@@ -18,7 +18,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		public XBContext _xbContext = new XBContext();
 		protected static System.Object[] particleInfo = 
 		{
-			new XBQualifiedName("EDS6XML", "ChargingEvent")
+			new XBQualifiedName(_charging_event.NS_URI, "ChargingEvent")
 
 		}; 
 		public ChargingEvent_ELEM getChargingEvent()

@@ -27,12 +27,12 @@ namespace Com.Garlabex.Csta.Xmled6
 		protected CSTACommonArguments extensions = null;
 		protected static System.Object[] particleInfo = 
 		{
-			new XBQualifiedName("EDS6XML", "monitorCrossRefID"),
-			new XBQualifiedName("EDS6XML", "connection"),
-			new XBQualifiedName("EDS6XML", "chargedDevice"),
-			new XBQualifiedName("EDS6XML", "chargingInfo"),
-			new XBQualifiedName("EDS6XML", "cause"),
-			new XBQualifiedName("EDS6XML", "extensions")
+			new XBQualifiedName(_agent_busy_event.NS_URI, "monitorCrossRefID"),
+			new XBQualifiedName(_charging_event.NS_URI, "connection"),
+			new XBQualifiedName(_charging_event.NS_URI, "chargedDevice"),
+			new XBQualifiedName(_charging_event.NS_URI, "chargingInfo"),
+			new XBQualifiedName(_accept_call.NS_URI, "cause"),
+			new XBQualifiedName(_accept_call.NS_URI, "extensions")
 
 		}; 
 		public System.String getMonitorCrossRefID()

@@ -18,8 +18,8 @@ namespace Com.Garlabex.Csta.Xmled6
 		protected ChargingInfo_typeOfChargingInfo typeOfChargingInfo = null;
 		protected static System.Object[] particleInfo = 
 		{
-			new XBQualifiedName("EDS6XML", "numberUnits"),
-			new XBQualifiedName("EDS6XML", "typeOfChargingInfo")
+			new XBQualifiedName(_call_detail_record.NS_URI, "numberUnits"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "typeOfChargingInfo")
 
 		}; 
 		public NumberUnits getNumberUnits()

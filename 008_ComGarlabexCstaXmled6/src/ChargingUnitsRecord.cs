@@ -1,7 +1,7 @@
 namespace Com.Garlabex.Csta.Xmled6
 {
 	using System;
-	using Com.Garlabex.Xbinder.Runtime;
+	using com.garlabex.xbinder.runtime;
 
 	/// <summary>
 	/// Binds the ChargingUnitsRecord schema type: a required ChargingUnits count followed by an
@@ -17,7 +17,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// Index 0 and 1 are matched in sequence by decodeContent, so the order here must follow
 		/// the element order of the schema.
 		/// </summary>
-		protected static object[] particleInfo = {new XBQualifiedName("http://www.csta.org/csta/ed/6/2009/xml", "ChargingUnits"), new XBQualifiedName("http://www.csta.org/csta/ed/6/2009/xml", "typeOfUnits")};
+		protected static object[] particleInfo = {new XBQualifiedName(_call_detail_record.NS_URI, "ChargingUnits"), new XBQualifiedName(_call_detail_record.NS_URI, "typeOfUnits")};
 
 		protected long chargingUnits;
 

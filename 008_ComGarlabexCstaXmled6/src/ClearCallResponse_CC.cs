@@ -28,7 +28,7 @@ public class ClearCallResponse_CC : XBDocumentCodec,XBPrintable
 	/// <summary>
 	/// Only entry is the qualified name the root element must match, namespace and local name both.
 	/// </summary>
-	protected static System.Object[] particleInfo = { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/schema/ecma-cstaXMLErrorCodes","ClearCallResponse"), };
+	protected static System.Object[] particleInfo = { new XBQualifiedName(_clear_call.NS_URI,"ClearCallResponse"), };
 
 	public ClearCallResponse_ELEM getClearCallResponse()
 	{

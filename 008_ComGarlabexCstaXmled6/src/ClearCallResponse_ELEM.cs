@@ -21,7 +21,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// <summary>
 		/// Only one child name is accepted here. Any other child element causes a decode failure.
 		/// </summary>
-		protected static System.Object[] particleInfo = { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/schema/ecma-cstaXMLErrorCodes","extensions"), };
+		protected static System.Object[] particleInfo = { new XBQualifiedName(_accept_call.NS_URI,"extensions"), };
 
 	public ClearCallResponse_ELEM()
     {

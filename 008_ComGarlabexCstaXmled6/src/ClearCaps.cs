@@ -27,7 +27,7 @@ namespace Com.Garlabex.Csta.Xmled6
         protected bool _set_privateData;
         protected bool privateDataInAck;
         protected bool _set_privateDataInAck;
-		protected static System.Object[] particleInfo = { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/schema/ecma-cstaXMLErrorCodes","resource"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/schema/ecma-cstaXMLErrorCodes","privateData"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/schema/ecma-cstaXMLErrorCodes","privateDataInAck"), };
+		protected static System.Object[] particleInfo = { new XBQualifiedName(_call_detail_record.NS_URI,"resource"), new XBQualifiedName(_call_detail_record.NS_URI,"privateData"), new XBQualifiedName(_call_detail_record.NS_URI,"privateDataInAck"), };
 
 	public ClearCaps()
     {

@@ -6,11 +6,9 @@ using System.Xml;
 using System.Xml.Schema;
 
 
-using com.garlabex.util;
-using com.garlabex.asn1j.runtime;
-using com.garlabex.asn1j;
 
 using com.garlabex.xbinder.runtime;
+using static Com.Garlabex.Csta.Xmled6.GeneratedNames;
 
 
 namespace Com.Garlabex.Csta.Xmled6

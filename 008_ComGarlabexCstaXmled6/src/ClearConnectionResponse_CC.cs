@@ -16,7 +16,7 @@ public class ClearConnectionResponse_CC : XBDocumentCodec, XBPrintable {
 	/// <summary>
 	/// Entry 0 is the only root element name this codec accepts on decode.
 	/// </summary>
-	protected static object[] particleInfo = new object[]{			new XBQualifiedName("urn:ecma-org:XML:CSTA:ED:6","ClearConnectionResponse")	}; //particleInfo
+	protected static object[] particleInfo = new object[]{			new XBQualifiedName(_clear_connection.NS_URI,"ClearConnectionResponse")	}; //particleInfo
 
 
 		//getter and setter for field clearConnectionResponse

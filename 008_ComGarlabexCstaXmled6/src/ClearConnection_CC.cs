@@ -28,7 +28,7 @@ public class ClearConnection_CC : XBDocumentCodec,XBPrintable
 	/// <summary>
 	/// Qualified name the document root has to match exactly.
 	/// </summary>
-	protected static System.Object[] particleInfo = { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/schema/ecma-cstaXMLErrorCodes","ClearConnection"), };
+	protected static System.Object[] particleInfo = { new XBQualifiedName(_clear_connection.NS_URI,"ClearConnection"), };
 
 	public ClearConnection_ELEM getClearConnection()
 	{

@@ -1,6 +1,5 @@
 namespace Com.Garlabex.Csta.Xmled6
 {
-  using D = System.Collections;
   using System.Xml;
   using System.IO;
   using System;

@@ -15,7 +15,7 @@ public class ClearResponse_CC : XBDocumentCodec, XBPrintable {
 	/// <summary>
 	/// Entry 0 is the only root element name this codec accepts on decode.
 	/// </summary>
-	protected static object[] particleInfo = new object[]{			new XBQualifiedName("urn:ecma-org:XML:CSTA:ED:6","ClearResponse")	}; //particleInfo
+	protected static object[] particleInfo = new object[]{			new XBQualifiedName(_clear.NS_URI,"ClearResponse")	}; //particleInfo
 
 
 		//getter and setter for field clearResponse

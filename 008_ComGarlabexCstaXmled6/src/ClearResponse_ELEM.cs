@@ -15,7 +15,7 @@ public class ClearResponse_ELEM : XBComplexType, XBPrintable {
 	readonly
 	XBQualifiedName XSD_TYPE = new XBQualifiedName("urn:ecma-org:XML:CSTA:ED:6", "ClearResponseType");
 
-	protected static object[] particleInfo = new object[]{			new XBQualifiedName("urn:ecma-org:XML:CSTA:ED:6","extensions")	}; //particleInfo
+	protected static object[] particleInfo = new object[]{			new XBQualifiedName(_accept_call.NS_URI,"extensions")	}; //particleInfo
 
 
 

@@ -1,6 +1,6 @@
 namespace Com.Garlabex.Csta.Xmled6
 {
-	using Com.Garlabex.Xbinder.Runtime;
+	using com.garlabex.xbinder.runtime;
 
 	/// <summary>
 	/// Document wrapper whose root must be a single clear element.
@@ -8,7 +8,7 @@ namespace Com.Garlabex.Csta.Xmled6
 	public class Clear_CC : XBDocumentCodec, XBPrintable
 	{
 	public XBContext _xbContext = new XBContext();
-		protected static object[] particleInfo = {new XBQualifiedName("http://www.csta.org/csta/ed/6/2009/xml", "clear")};
+		protected static object[] particleInfo = {new XBQualifiedName(_clear.NS_URI, "clear")};
 
 		protected bool elementEmpty;
 

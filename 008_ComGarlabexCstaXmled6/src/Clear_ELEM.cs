@@ -1,7 +1,7 @@
 namespace Com.Garlabex.Csta.Xmled6
 {
 	using System;
-	using Com.Garlabex.Xbinder.Runtime;
+	using com.garlabex.xbinder.runtime;
 
 	/// <summary>
 	/// Binds clear_Type: a required overConnection, then an optional resource and an optional
@@ -17,7 +17,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// Entries are matched in this order by decodeContent; reordering them changes which
 		/// sequences are accepted.
 		/// </summary>
-		protected static object[] particleInfo = {new XBQualifiedName("http://www.csta.org/csta/ed/6/2009/xml", "overConnection"), new XBQualifiedName("http://www.csta.org/csta/ed/6/2009/xml", "resource"), new XBQualifiedName("http://www.csta.org/csta/ed/6/2009/xml", "extensions")};
+		protected static object[] particleInfo = {new XBQualifiedName(_clear.NS_URI, "overConnection"), new XBQualifiedName(_clear.NS_URI, "resource"), new XBQualifiedName(_accept_call.NS_URI, "extensions")};
 
 		protected ConnectionID overConnection;
 

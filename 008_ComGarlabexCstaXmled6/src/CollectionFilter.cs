@@ -33,9 +33,9 @@ public class CollectionFilter : XBComplexType, XBPrintable {
 	/// <summary>
 	/// The order here matches the order in which decodeContent expects the children.
 	/// </summary>
-	protected static object[] particleInfo = new object[]{			new XBQualifiedName("urn:ecma-org:XML:CSTA:ED:6","horizontalMovement"),
-			new XBQualifiedName("urn:ecma-org:XML:CSTA:ED:6","verticalMovement"),
-			new XBQualifiedName("urn:ecma-org:XML:CSTA:ED:6","civicAddressChange")	}; //particleInfo
+	protected static object[] particleInfo = new object[]{			new XBQualifiedName(_csta.NS_URI,"horizontalMovement"),
+			new XBQualifiedName(_csta.NS_URI,"verticalMovement"),
+			new XBQualifiedName(_csta.NS_URI,"civicAddressChange")	}; //particleInfo
 
 
 

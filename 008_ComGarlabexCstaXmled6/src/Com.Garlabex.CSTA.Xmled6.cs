@@ -21,7 +21,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
         }
 
         protected static Object[] particleInfo = {
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "CDRNotificationResponse" )
+            new XBQualifiedName(_call_detail_records_notification.NS_URI, "CDRNotificationResponse" )
         };
 
         /**
@@ -208,10 +208,10 @@ namespace Com.Garlabex.Csta.Xmled6 {
         public CDRNotificationResponse_ELEM() {
         }
         
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "CDRNotificationResponse");
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_records_notification.NS_URI, "CDRNotificationResponse");
     
         protected static Object[] particleInfo = {
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "extensions" )
+            new XBQualifiedName(_accept_call.NS_URI, "extensions" )
         };
 
         /**
@@ -667,7 +667,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
         }
 
         protected static Object[] particleInfo = {
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "CDRReport" )
+            new XBQualifiedName(_call_detail_records_report.NS_URI, "CDRReport" )
         };
 
         /**
@@ -876,14 +876,14 @@ namespace Com.Garlabex.Csta.Xmled6 {
         public CDRReport_ELEM() {
         }
         
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "CDRReport");
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_records_report.NS_URI, "CDRReport");
     
         protected static Object[] particleInfo = {
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "cdrCrossRefID" ),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "numberOfRecordsSent" ),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "cdrInfo" ),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "lastStoredCDRReportSent" ),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "extensions" )
+            new XBQualifiedName(_call_detail_record.NS_URI, "cdrCrossRefID" ),
+            new XBQualifiedName(_call_detail_records_report.NS_URI, "numberOfRecordsSent" ),
+            new XBQualifiedName(_call_detail_records_report.NS_URI, "cdrInfo" ),
+            new XBQualifiedName(_call_detail_records_report.NS_URI, "lastStoredCDRReportSent" ),
+            new XBQualifiedName(_accept_call.NS_URI, "extensions" )
         };
 
         /// <summary>

@@ -2,10 +2,7 @@ using System;
 using System.IO;
 using System.Xml;
 
-using com.garlabex.asn1j.runtime;
-using com.garlabex.reprise.runtime;
 using com.garlabex.xbinder.runtime;
-using j=com.garlabex.csta.api.CSTAJSbombs;
 
 
 namespace Com.Garlabex.Csta.Xmled6 {

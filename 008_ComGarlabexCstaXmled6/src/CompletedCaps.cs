@@ -23,7 +23,7 @@ namespace Com.Garlabex.Csta.Xmled6
         protected bool privateData;
         protected bool _set_privateData;
 
-        protected static object[] particleInfo = new object[]{new XBQualifiedName("urn:schemas-Objective-Systems-com:TEST_CSTA_XML", "resource"), new XBQualifiedName("urn:schemas-Objective-Systems-com:TEST_CSTA_XML", "cause"), new XBQualifiedName("urn:schemas-Objective-Systems-com:TEST_CSTA_XML", "servicesPermitted"), new XBQualifiedName("urn:schemas-Objective-Systems-com:TEST_CSTA_XML", "privateData")};
+        protected static object[] particleInfo = new object[]{new XBQualifiedName(_call_detail_record.NS_URI, "resource"), new XBQualifiedName(_call_detail_record.NS_URI, "cause"), new XBQualifiedName(_call_detail_record.NS_URI, "servicesPermitted"), new XBQualifiedName(_call_detail_record.NS_URI, "privateData")};
 
         new public bool getResource()
         {

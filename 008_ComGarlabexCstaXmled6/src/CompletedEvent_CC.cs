@@ -15,7 +15,7 @@ namespace Com.Garlabex.Csta.Xmled6
         protected bool elementEmpty;
         protected CompletedEvent_ELEM completedEvent;
 
-        protected static object[] particleInfo = new object[]{new XBQualifiedName("urn:schemas-Objective-Systems-com:TEST_CSTA_XML", "completedEvent")};
+        protected static object[] particleInfo = new object[]{new XBQualifiedName(_completed_event.NS_URI, "completedEvent")};
 
         public CompletedEvent_ELEM getCompletedEvent()
         {

@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using System.IO;
-using Com.Garlabex.Asn1.Runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6
@@ -224,12 +223,12 @@ namespace Com.Garlabex.Csta.Xmled6
         /// that order; reordering entries changes which child names are accepted at each step.
         /// </summary>
         protected static Object[] particleInfo = new Object[] {
-            /* 0 */ new XBQualifiedName("http://www.garlabex.com/CSTA/xsd/2003/", "monitorCrossRefID"), 
-            /* 1 */ new XBQualifiedName("http://www.garlabex.com/CSTA/xsd/2003/", "overConnection"), 
-            /* 2 */ new XBQualifiedName("http://www.garlabex.com/CSTA/xsd/2003/", "resource"), 
-            /* 3 */ new XBQualifiedName("http://www.garlabex.com/CSTA/xsd/2003/", "cause"), 
-            /* 4 */ new XBQualifiedName("http://www.garlabex.com/CSTA/xsd/2003/", "servicesPermitted"), 
-            /* 5 */ new XBQualifiedName("http://www.garlabex.com/CSTA/xsd/2003/", "extensions"), 
+            /* 0 */ new XBQualifiedName(_agent_busy_event.NS_URI, "monitorCrossRefID"), 
+            /* 1 */ new XBQualifiedName(_completed_event.NS_URI, "overConnection"), 
+            /* 2 */ new XBQualifiedName(_completed_event.NS_URI, "resource"), 
+            /* 3 */ new XBQualifiedName(_accept_call.NS_URI, "cause"), 
+            /* 4 */ new XBQualifiedName(_agent_busy_event.NS_URI, "servicesPermitted"), 
+            /* 5 */ new XBQualifiedName(_accept_call.NS_URI, "extensions"), 
         };
 
         protected string monitorCrossRefID;

@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using System.Collections.Generic;
 using System.IO;
-using Com.Garlabex.Asn1.Runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6
@@ -55,7 +54,7 @@ namespace Com.Garlabex.Csta.Xmled6
 
         protected bool elementEmpty;
         protected static Object[] particleInfo = new Object[] {
-            /* 0 */ new XBQualifiedName("http://www.garlabex.com/CSTA/xsd/2003/", "localConnectionState"), 
+            /* 0 */ new XBQualifiedName(_agent_busy_event.NS_URI, "localConnectionState"), 
         };
 
         protected IList<LocalConnectionState> localConnectionState;

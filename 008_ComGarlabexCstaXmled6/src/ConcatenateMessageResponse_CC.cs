@@ -19,7 +19,7 @@ public class ConcatenateMessageResponse_CC : XBDocumentCodec, XBPrintable {
 
    protected static Object[] particleInfo =
       new Object[] {
-         new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "concatenateMessageResponse")
+         new XBQualifiedName(_concatenate_message.NS_URI, "concatenateMessageResponse")
       };
 
    protected bool elementEmpty;

@@ -21,8 +21,8 @@ public class ConcatenateMessageResponse_ELEM : XBComplexType, XBPrintable {
 
    protected static Object[] particleInfo =
       new Object[] {
-         new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "concatenatedMessage"), 
-         new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "extension")
+         new XBQualifiedName(_concatenate_message.NS_URI, "concatenatedMessage"), 
+         new XBQualifiedName(_accept_call.NS_URI, "extension")
       };
 
    protected bool elementEmpty;

@@ -19,7 +19,7 @@ public class ConcatenateMessage_CC : XBDocumentCodec, XBPrintable {
 
    protected static Object[] particleInfo =
       new Object[] {
-         new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "concatenateMessage")
+         new XBQualifiedName(_concatenate_message.NS_URI, "concatenateMessage")
       };
 
    protected bool elementEmpty;

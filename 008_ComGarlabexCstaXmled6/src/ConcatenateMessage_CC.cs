@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using System.IO;
-using Com.Garlabex.Asn1.Runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6
@@ -46,7 +45,7 @@ namespace Com.Garlabex.Csta.Xmled6
 
         protected bool elementEmpty;
         protected static Object[] particleInfo = new Object[] {
-            /* 0 */ new XBQualifiedName("http://www.garlabex.com/CSTA/xsd/2003/", "concatenateMessage"), 
+            /* 0 */ new XBQualifiedName(_concatenate_message.NS_URI, "concatenateMessage"), 
         };
 
         protected ConcatenateMessage_ELEM concatenateMessage;

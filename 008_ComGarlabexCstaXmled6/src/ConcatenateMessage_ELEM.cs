@@ -25,8 +25,8 @@ public class ConcatenateMessage_ELEM : XBComplexType, XBPrintable {
    /// </summary>
    protected static Object[] particleInfo =
       new Object[] {
-         new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "messagesToConcatenate"), 
-         new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "extension")
+         new XBQualifiedName(_concatenate_message.NS_URI, "messagesToConcatenate"), 
+         new XBQualifiedName(_accept_call.NS_URI, "extension")
       };
 
    /// <summary>

@@ -21,8 +21,8 @@ public class ConcatenateMsgCaps : XBComplexType, XBPrintable {
 
    protected static Object[] particleInfo =
       new Object[] {
-         new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "privateData"), 
-         new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "privateDataInAck")
+         new XBQualifiedName(_call_detail_record.NS_URI, "privateData"), 
+         new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck")
       };
 
    protected bool elementEmpty;

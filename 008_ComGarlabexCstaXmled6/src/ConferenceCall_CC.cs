@@ -4,7 +4,6 @@
 using System;
 using System.IO;
 
-using com.garlabex.asn1j.runtime;
 
 using com.garlabex.xbinder.runtime;
 using System.Xml;
@@ -30,7 +29,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 		}
 
     protected static Object[] particleInfo = {
-			new XBQualifiedName("http://www.garlabex.com/CSTA/xsd/6", "conference_call"),
+			new XBQualifiedName(_conference_call.NS_URI, "conference_call"),
 		};
 
 		/// <summary>

@@ -4,9 +4,9 @@
 using System;
 using System.IO;
 
-using com.garlabex.asn1j.runtime;
 
 using com.garlabex.xbinder.runtime;
+using static com.garlabex.xbinder.runtime.XBConstants;
 using System.Xml;
 
 namespace Com.Garlabex.Csta.Xmled6 {
@@ -33,9 +33,9 @@ namespace Com.Garlabex.Csta.Xmled6 {
 		}
 
     protected static Object[] particleInfo = {
-			new XBQualifiedName("http://www.garlabex.com/CSTA/xsd/6", "held_call"),
-			new XBQualifiedName("http://www.garlabex.com/CSTA/xsd/6", "active_call"),
-			new XBQualifiedName("http://www.garlabex.com/CSTA/xsd/6", "extensions"),
+			new XBQualifiedName(_conference_call.NS_URI, "held_call"),
+			new XBQualifiedName(_conference_call.NS_URI, "active_call"),
+			new XBQualifiedName(_accept_call.NS_URI, "extensions"),
 		};
 
 		/// <summary>

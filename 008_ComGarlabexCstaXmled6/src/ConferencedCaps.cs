@@ -3,9 +3,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 using System;
 using System.IO;
 using System.Xml;
-using Com.Garlabex.Xbinder.Runtime;
-using Com.Garlabex.Xbinder;
-using Com.Garlabex.Asn1.Runtime;
+using com.garlabex.xbinder.runtime;
 
 /// <summary>
 /// Class representing type ConferencedCaps

@@ -1,17 +1,4 @@
 namespace Com.Garlabex.Csta.Xmled6 {
-using PERBuffer = Com.Garlabex.Asn1.Runtime.PERBuffer;
-using Flags = Com.Garlabex.Asn1.Runtime.Flags;
-using Asn1Object = Com.Garlabex.Asn1.Runtime.Asn1Object;
-using Asn1BitString = Com.Garlabex.Asn1.Runtime.Asn1BitString;
-using Asn1CharacterString = Com.Garlabex.Asn1.Runtime.Asn1CharacterString;
-using Asn1Exception = Com.Garlabex.Asn1.Runtime.Asn1Exception;
-using Asn1Time = Com.Garlabex.Asn1.Runtime.Asn1Time;
-using Asn1ValueOutOfRangeException = Com.Garlabex.Asn1.Runtime.Asn1ValueOutOfRangeException;
-using Asn1InvalidEnumValueException = Com.Garlabex.Asn1.Runtime.Asn1InvalidEnumValueException;
-using BerConstants = Com.Garlabex.Asn1.Runtime.BerConstants;
-using PerFlags = Com.Garlabex.Asn1.Runtime.PerFlags;
-using Asn1PerEncodingFlags = Com.Garlabex.Asn1.Runtime.Asn1PerEncodingFlags;
-using XBDecodeException = com.garlabex.xbinder.runtime.XBDecodeException;
 using XBUnexpectedElementException = com.garlabex.xbinder.runtime.XBUnexpectedElementException;
 using XBOccurrencesException = com.garlabex.xbinder.runtime.XBOccurrencesException;
 using XBContext = com.garlabex.xbinder.runtime.XBContext;
@@ -21,11 +8,9 @@ using XBxsdQualifiedName = com.garlabex.xbinder.runtime.XBxsdQualifiedName;
 using XBSimpleType = com.garlabex.xbinder.runtime.XBSimpleType;
 using XBException = com.garlabex.xbinder.runtime.XBException;
 using XBComplexType = com.garlabex.xbinder.runtime.XBComplexType;
-using XBxsdQualifiedName2 = com.garlabex.xbinder.runtime.XBxsdQualifiedName2;
 using XBPrintable = com.garlabex.xbinder.runtime.XBPrintable;
 using XBUtil = com.garlabex.xbinder.runtime.XBUtil;
 using XBXmlEncoder = com.garlabex.xbinder.runtime.XBXmlEncoder;
-using XBXmlAttribute = com.garlabex.xbinder.runtime.XBXmlAttribute;
 using System;
 using System.IO;
 using System.Xml;
@@ -71,39 +56,39 @@ public class ConnectionClearedEvent_ELEM : XBComplexType, XBPrintable {
   /// Child element names in schema order; the index of each entry is the position decodeContent
   /// checks it at.
   /// </summary>
-  protected static object[] particleInfo = new object[] { new XBQualifiedName("target_http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+  protected static object[] particleInfo = new object[] { new XBQualifiedName(_agent_busy_event.NS_URI,
   "monitorCrossRefID"),
-    new XBQualifiedName("target_http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+    new XBQualifiedName(_connection_cleared_event.NS_URI,
   "droppedConnection"),
-    new XBQualifiedName("target_http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+    new XBQualifiedName(_connection_cleared_event.NS_URI,
   "releasingDevice"),
-    new XBQualifiedName("target_http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+    new XBQualifiedName(_agent_busy_event.NS_URI,
   "localConnectionInfo"),
-    new XBQualifiedName("target_http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+    new XBQualifiedName(_accept_call.NS_URI,
   "correlatorData"),
-    new XBQualifiedName("target_http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+    new XBQualifiedName(_accept_call.NS_URI,
   "userData"),
-    new XBQualifiedName("target_http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+    new XBQualifiedName(_connection_cleared_event.NS_URI,
   "chargingInfo"),
-    new XBQualifiedName("target_http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+    new XBQualifiedName(_accept_call.NS_URI,
   "cause"),
-    new XBQualifiedName("target_http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+    new XBQualifiedName(_agent_busy_event.NS_URI,
   "servicesPermitted"),
-    new XBQualifiedName("target_http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+    new XBQualifiedName(_accept_call.NS_URI,
   "mediaCallCharacteristics"),
-    new XBQualifiedName("target_http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+    new XBQualifiedName(_agent_busy_event.NS_URI,
   "callCharacteristics"),
-    new XBQualifiedName("target_http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+    new XBQualifiedName(_connection_cleared_event.NS_URI,
   "droppedConnectionInfo"),
-    new XBQualifiedName("target_http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+    new XBQualifiedName(_agent_busy_event.NS_URI,
   "callLinkageData"),
-    new XBQualifiedName("target_http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+    new XBQualifiedName(_accept_call.NS_URI,
   "languagePreferences"),
-    new XBQualifiedName("target_http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+    new XBQualifiedName(_accept_call.NS_URI,
   "deviceHistory"),
-    new XBQualifiedName("target_http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+    new XBQualifiedName(_connection_cleared_event.NS_URI,
   "locationInfoList"),
-    new XBQualifiedName("target_http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+    new XBQualifiedName(_accept_call.NS_URI,
   "extensions") };
 /******************************************************************************/
 /*  monitorCrossRefID Element                                         */

@@ -1,9 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Utils;
-using Com.Garlabex.Asn1.Runtime.XER;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6 {
@@ -24,7 +21,7 @@ public class ConnectionID : XBComplexType, XBPrintable {
 
     public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "ConnectionID");
     protected static Object[] particleInfo = {
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "deviceID")
+      new XBQualifiedName (_accept_call.NS_URI, "deviceID")
     };
 
     /// <summary>

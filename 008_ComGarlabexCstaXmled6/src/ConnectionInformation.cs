@@ -1,9 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Utils;
-using Com.Garlabex.Asn1.Runtime.XER;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6 {
@@ -14,9 +11,9 @@ public class ConnectionInformation : XBComplexType, XBPrintable {
 
     public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "ConnectionInformation");
     protected static Object[] particleInfo = {
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "flowDirection"), 
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "numberOfChannels"), 
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "mediaSessionInfo")
+      new XBQualifiedName (_accept_call.NS_URI, "flowDirection"), 
+      new XBQualifiedName (_accept_call.NS_URI, "numberOfChannels"), 
+      new XBQualifiedName (_accept_call.NS_URI, "mediaSessionInfo")
     };
 
     protected bool elementEmpty;

@@ -3,8 +3,6 @@ using System.Xml;
 namespace Com.Garlabex.Csta.Xmled6
 {
 	using System;
-	using DOMEmitter = com.garlabex.xbinder.runtime.DOMEmitter;
-	using XBBacktrackableReader = com.garlabex.xbinder.runtime.XBBacktrackableReader;
 	using XBComplexType = com.garlabex.xbinder.runtime.XBComplexType;
 	using XBContext = com.garlabex.xbinder.runtime.XBContext;
 	using XBException = com.garlabex.xbinder.runtime.XBException;

@@ -16,7 +16,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 
         protected static Object[] particleInfo = new Object[] {
             new XBQualifiedName (
-                "http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+                _csta.NS_URI,
                 "ConnectionRate")
         };
         

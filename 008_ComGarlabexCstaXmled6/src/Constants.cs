@@ -1,6 +1,6 @@
 namespace Com.Garlabex.Csta.Xmled6
 {
-    public class Constants {
+    public partial class Constants {
         /// <summary>
         /// 5242880 bytes is 5 × 1024 × 1024, that is 5 MB.
         /// </summary>

@@ -228,7 +228,7 @@ namespace Com.Garlabex.Csta.Xmled6
         protected static object[] particleInfo =
         {
             new XBQualifiedName(
-                "http://www.csta.Xmled6.com/messageSchema/1", 
+                _agent_busy_event.NS_URI, 
                 "consultOptions")
         };
         public void decodeDocument (XmlTextReader reader)

@@ -158,7 +158,7 @@ namespace Com.Garlabex.Csta.Xmled6
         protected static object[] particleInfo =
         {
             new com.garlabex.xbinder.runtime.XBQualifiedName(
-                "http://www.csta.Xmled6.com/messageSchema/1", 
+                _consultation_call.NS_URI, 
                 "consultationCallResponse")
         };
         /// <summary>

@@ -1,6 +1,7 @@
 using System;
 using System.Xml;
 using System.IO;
+using static com.garlabex.xbinder.runtime.XBConstants;
 
 namespace Com.Garlabex.Csta.Xmled6
 {
@@ -183,19 +184,19 @@ namespace Com.Garlabex.Csta.Xmled6
         protected static object[] particleInfo =
         {
             new com.garlabex.xbinder.runtime.XBQualifiedName(
-                "http://www.csta.Xmled6.com/messageSchema/1", 
+                _consultation_call.NS_URI, 
                 "initiatedCall"),
              new com.garlabex.xbinder.runtime.XBQualifiedName(
-                "http://www.csta.Xmled6.com/messageSchema/1", 
+                _accept_call.NS_URI, 
                 "mediaCallCharacteristics"),
              new com.garlabex.xbinder.runtime.XBQualifiedName(
-                "http://www.csta.Xmled6.com/messageSchema/1", 
+                _consultation_call.NS_URI, 
                 "initiatedCallInfo"),
              new com.garlabex.xbinder.runtime.XBQualifiedName(
-                "http://www.csta.Xmled6.com/messageSchema/1", 
+                _agent_busy_event.NS_URI, 
                 "callLinkageData"),
              new com.garlabex.xbinder.runtime.XBQualifiedName(
-                "http://www.csta.Xmled6.com/messageSchema/1", 
+                _accept_call.NS_URI, 
                 "extensions")
         };
         /// <summary>

@@ -1,5 +1,6 @@
 using System;
 using com.garlabex.xbinder.runtime;
+using static com.garlabex.xbinder.runtime.XBConstants;
 
 namespace Com.Garlabex.Csta.Xmled6 {
 
@@ -22,8 +23,8 @@ namespace Com.Garlabex.Csta.Xmled6 {
 		public ControlData() {
 		}
 
-    	protected static object[] particleInfo =  {  new XBQualifiedName("http://csta.ecma-international.org/v1", "gender"),
-                                          new XBQualifiedName("http://csta.ecma-international.org/v1", "language")  }
+    	protected static object[] particleInfo =  {  new XBQualifiedName(_accept_call.NS_URI, "gender"),
+                                          new XBQualifiedName(_accept_call.NS_URI, "language")  }
     	;
 	
 		public ControlData_gender getGender() {

@@ -1,5 +1,6 @@
 using System;
 using com.garlabex.xbinder.runtime;
+using static com.garlabex.xbinder.runtime.XBConstants;
 
 namespace Com.Garlabex.Csta.Xmled6 {
 
@@ -28,8 +29,8 @@ namespace Com.Garlabex.Csta.Xmled6 {
     	/// Order matters: decodeContent matches particleInfo[0] to string_ and particleInfo[1] to
     	/// private_.
     	/// </summary>
-    	protected static object[] particleInfo =  {  new XBQualifiedName("http://csta.ecma-international.org/v1", "string_"),
-                                          new XBQualifiedName("http://csta.ecma-international.org/v1", "private_")  }
+    	protected static object[] particleInfo =  {  new XBQualifiedName(_accept_call.NS_URI, "string_"),
+                                          new XBQualifiedName(_accept_call.NS_URI, "private_")  }
     	;
 	
 		/// <summary>

@@ -15,7 +15,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 		/// </summary>
 		public XBContext _xbContext = new XBContext();
 
-    	protected static object[] particleInfo =  { new XBQualifiedName("http://csta.ecma-international.org/v1", "CorrelatorData") }
+    	protected static object[] particleInfo =  { new XBQualifiedName(_accept_call.NS_URI, "CorrelatorData") }
     	;
 	
 		public CorrelatorData getCorrelatorData() {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using com.garlabex.xbinder.runtime;
+using static com.garlabex.xbinder.runtime.XBConstants;
 
 namespace Com.Garlabex.Csta.Xmled6 {
 

@@ -1,6 +1,4 @@
 using System;
-using com.garlabex.csta;
-using com.garlabex.csta.util;
 using com.garlabex.xbinder.runtime;
 using System.Xml;
 

@@ -1,7 +1,5 @@
 using System;
 using System.IO;
-using com.garlabex.csta;
-using com.garlabex.csta.util;
 using com.garlabex.xbinder.runtime;
 using System.Xml;
 

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Text;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1j.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6 {
 /**
@@ -40,7 +39,7 @@ public class DataCollectionResumedCaps : XBComplexType, XBPrintable {
    *  Element codec information
    */
   protected static object[] particleInfo = 
-    new object[]{new XBQualifiedName("http://www.csta.Com/Schema/CSTA-Schema-Cisco-ext","PrivateData"), new XBQualifiedName("http://www.csta.Com/Schema/CSTA-Schema-Cisco-ext","PrivateDataInAck")};
+    new object[]{new XBQualifiedName(_call_detail_record.NS_URI,"PrivateData"), new XBQualifiedName(_call_detail_record.NS_URI,"PrivateDataInAck")};
 
   /**
    *  Property accessors for privateData

@@ -25,7 +25,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// </summary>
 		protected static object[] particleInfo = new object[]
 		{
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "DataCollectionResumedResponse")
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "DataCollectionResumedResponse")
 		};
 
 		/// <summary>

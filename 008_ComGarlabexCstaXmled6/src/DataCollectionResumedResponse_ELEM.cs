@@ -22,7 +22,7 @@ namespace Com.Garlabex.Csta.Xmled6
 
 		protected static object[] particleInfo = new object[]
 		{
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "extensions")
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "extensions")
 		};
 
 		public CSTACommonArguments getExtensions()
@@ -127,8 +127,6 @@ namespace Com.Garlabex.Csta.Xmled6
 		{
 			if (extensions != null)
 			{
-				// This writes the namespace URI and prefix from _accept_call, while decode matches
-				// extensions against the ed6 namespace in particleInfo.
 				encoder.encodeStartElement("extensions", _accept_call.NS_URI, _accept_call.NS_PREFIX);
 				extensions.encode(encoder, xbContext, (com.garlabex.xbinder.runtime.XBQualifiedName)null, false);
 				encoder.encodeEndElement();

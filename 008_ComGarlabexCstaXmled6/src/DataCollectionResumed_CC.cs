@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1j.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6 {
 /**
@@ -33,7 +32,7 @@ public class DataCollectionResumed_CC : XBDocumentCodec, XBPrintable {
 
   // Element decoding information
   protected static object[] particleInfo = 
-      new object[]{ new XBQualifiedName("http://www.csta.Com/Schema/CSTA-Schema-Cisco-ext","DataCollectionResumed")};
+      new object[]{ new XBQualifiedName(_csta.NS_URI,"DataCollectionResumed")};
 
   // Element accessors
   /**

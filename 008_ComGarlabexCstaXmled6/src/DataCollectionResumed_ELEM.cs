@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Text;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1j.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6 {
 /**
@@ -37,7 +36,7 @@ public class DataCollectionResumed_ELEM : XBComplexType, XBPrintable {
    *  Element codec information
    */
   protected static object[] particleInfo = 
-    new object[]{new XBQualifiedName("http://www.csta.Com/Schema/CSTA-Schema-Cisco-ext","DcollCrossRefID"), new XBQualifiedName("http://www.csta.Com/Schema/CSTA-Schema-Cisco-ext","Extensions")};
+    new object[]{new XBQualifiedName(_csta.NS_URI,"DcollCrossRefID"), new XBQualifiedName(_accept_call.NS_URI,"Extensions")};
 
   /**
    *  Property accessors for dcollCrossRefID

@@ -30,13 +30,13 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// </summary>
 		protected static object[] particleInfo = new object[]
 		{
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "dataCollected"),
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "dataCollectionResumed"),
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "dataCollectionSuspended"),
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "resumeDataCollection"),
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "startDataCollection"),
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "stopDataCollection"),
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "suspendDataCollection")
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "dataCollected"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "dataCollectionResumed"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "dataCollectionSuspended"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "resumeDataCollection"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "startDataCollection"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "stopDataCollection"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "suspendDataCollection")
 		};
 
 		/// <summary>
@@ -459,8 +459,6 @@ namespace Com.Garlabex.Csta.Xmled6
 		{
 			if (dataCollected != null)
 			{
-				// This uses the _call_detail_record namespace and prefix, while decode matches the
-				// ed6 namespace in particleInfo.
 				encoder.encodeStartElement("dataCollected", _call_detail_record.NS_URI, _call_detail_record.NS_PREFIX);
 				dataCollected.encode(encoder, xbContext, (com.garlabex.xbinder.runtime.XBQualifiedName)null, false);
 				encoder.encodeEndElement();

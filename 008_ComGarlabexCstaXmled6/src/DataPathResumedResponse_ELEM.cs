@@ -3,7 +3,6 @@ namespace Com.Garlabex.Csta.Xmled6 {
     using System;
     using System.IO;
     using System.Xml;
-    using com.garlabex.asn1j.runtime;
     using com.garlabex.xbinder.runtime;
 
     /// <summary>

@@ -26,7 +26,7 @@ public class DataPathSuspendedResponse_CC : com.garlabex.xbinder.runtime.XBDocum
     /// compared.
     /// </summary>
     protected static Object[] particleInfo = {
-        new com.garlabex.xbinder.runtime.XBQualifiedName("urn:ecma-ch:csta:xmled6", "DataPathSuspendedResponse")
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "DataPathSuspendedResponse")
     };
 
     /// <summary>

@@ -22,7 +22,7 @@ public class DataPathSuspendedResponse_ELEM : com.garlabex.xbinder.runtime.XBCom
     public static readonly new com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName("urn:ecma-ch:csta:xmled6", "DataPathSuspendedResponse_type");
 
     protected static Object[] particleInfo = {
-        new com.garlabex.xbinder.runtime.XBQualifiedName("urn:ecma-ch:csta:xmled6", "extensions")
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "extensions")
     };
 
     public Com.Garlabex.Csta.Xmled6.CSTACommonArguments getExtensions()

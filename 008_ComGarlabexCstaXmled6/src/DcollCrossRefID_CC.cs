@@ -22,7 +22,7 @@ public class DcollCrossRefID_CC : com.garlabex.xbinder.runtime.XBDocumentCodec, 
     }
 
     protected static Object[] particleInfo = {
-        new com.garlabex.xbinder.runtime.XBQualifiedName("urn:ecma-ch:csta:xmled6", "DcollCrossRefID")
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "DcollCrossRefID")
     };
 
     /// <summary>

@@ -29,7 +29,7 @@ public class DeactivateResponse_ELEM : XBComplexType, XBPrintable               
 
     // all possible particles in their schema order
     protected static Object[] particleInfo = {
-        new XBQualifiedName("http://csta.ecma-international.org/xsd", "extensions"), // 0
+        new XBQualifiedName(_accept_call.NS_URI, "extensions"), // 0
     };
 
     // --- End schema type information ---

@@ -22,7 +22,7 @@ public class Deactivate_CC : com.garlabex.xbinder.runtime.XBDocumentCodec, com.g
     }
 
     protected static Object[] particleInfo = {
-        new com.garlabex.xbinder.runtime.XBQualifiedName("urn:ecma-ch:csta:xmled6", "Deactivate")
+        new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "Deactivate")
     };
 
     /// <summary>

@@ -1,5 +1,4 @@
 using System;
-using Com.Garlabex.Asn1.Runtime;
 using com.garlabex.xbinder.runtime;
 using System.Xml;
 using System.IO;
@@ -94,22 +93,22 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// this array without changing those indexes would match the wrong names.
 		/// </summary>
 		protected static object[] particleInfo = {
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "alerting"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "connected"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "failed"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "hold"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "queued"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "correlatorData"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "userData"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "subjectOfCall"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "languagePreferences"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "reason"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "privateData"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "privateDataInAck"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "deviceIDOnly"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "ackModelMultiStep"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "callCharacteristicsinRequest"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "multipleDeviceIDsInNewDestination"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "alerting"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "connected"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "failed"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "hold"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "queued"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "correlatorData"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "userData"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "subjectOfCall"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "languagePreferences"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "reason"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "privateData"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "deviceIDOnly"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "ackModelMultiStep"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "callCharacteristicsinRequest"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "multipleDeviceIDsInNewDestination"),
 		};
 
 		

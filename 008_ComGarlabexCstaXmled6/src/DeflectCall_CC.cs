@@ -25,7 +25,7 @@ public class DeflectCall_CC : XBDocumentCodec, XBPrintable                  // r
 
     // all possible particles in their schema order
     protected static Object[] particleInfo = {
-        new XBQualifiedName("http://csta.ecma-international.org/xsd", "DeflectCall"), 
+        new XBQualifiedName(_csta.NS_URI, "DeflectCall"), 
     };
 
     /** See the <code>getDeflectCall</code> method. */

@@ -48,15 +48,15 @@ public class DeflectCall_ELEM : XBComplexType, XBPrintable                   // 
 
     // all possible particles in their schema order
     protected static Object[] particleInfo = {
-        new XBQualifiedName("http://csta.ecma-international.org/xsd", "callToBeDiverted"), // 0
-        new XBQualifiedName("http://csta.ecma-international.org/xsd", "newDestination"), // 1
-        new XBQualifiedName("http://csta.ecma-international.org/xsd", "correlatorData"), // 2
-        new XBQualifiedName("http://csta.ecma-international.org/xsd", "userData"), // 3
-        new XBQualifiedName("http://csta.ecma-international.org/xsd", "callCharacteristics"), // 4
-        new XBQualifiedName("http://csta.ecma-international.org/xsd", "subjectOfCall"), // 5
-        new XBQualifiedName("http://csta.ecma-international.org/xsd", "languagePreferences"), // 6
-        new XBQualifiedName("http://csta.ecma-international.org/xsd", "reason"), // 7
-        new XBQualifiedName("http://csta.ecma-international.org/xsd", "extensions"), // 8
+        new XBQualifiedName(_csta.NS_URI, "callToBeDiverted"), // 0
+        new XBQualifiedName(_csta.NS_URI, "newDestination"), // 1
+        new XBQualifiedName(_accept_call.NS_URI, "correlatorData"), // 2
+        new XBQualifiedName(_accept_call.NS_URI, "userData"), // 3
+        new XBQualifiedName(_agent_busy_event.NS_URI, "callCharacteristics"), // 4
+        new XBQualifiedName(_accept_call.NS_URI, "subjectOfCall"), // 5
+        new XBQualifiedName(_accept_call.NS_URI, "languagePreferences"), // 6
+        new XBQualifiedName(_accept_call.NS_URI, "reason"), // 7
+        new XBQualifiedName(_accept_call.NS_URI, "extensions"), // 8
     };
 
     // --- End schema type information ---

@@ -56,20 +56,20 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// fields in the same order, so inserting or reordering an entry shifts every later match.
 		/// </summary>
 		protected static Object[] particleInfo = {
-			new XBQualifiedName ("http://www.csta.org/csta/ed/6", "originatingNIDConnection"), 
-			new XBQualifiedName ("http://www.csta.org/csta/ed/6", "userData"), 
-			new XBQualifiedName ("http://www.csta.org/csta/ed/6", "servicesPermitted"), 
-			new XBQualifiedName ("http://www.csta.org/csta/ed/6", "netwCallingDevice"), 
-			new XBQualifiedName ("http://www.csta.org/csta/ed/6", "netwCalledDevice"), 
-			new XBQualifiedName ("http://www.csta.org/csta/ed/6", "mediaCallCharacteristics"), 
-			new XBQualifiedName ("http://www.csta.org/csta/ed/6", "callCharacteristics"), 
-			new XBQualifiedName ("http://www.csta.org/csta/ed/6", "connectionInfo"), 
-			new XBQualifiedName ("http://www.csta.org/csta/ed/6", "subjectOfCall"), 
-			new XBQualifiedName ("http://www.csta.org/csta/ed/6", "messageInfo"), 
-			new XBQualifiedName ("http://www.csta.org/csta/ed/6", "languagePreferences"), 
-			new XBQualifiedName ("http://www.csta.org/csta/ed/6", "deviceHistory"), 
-			new XBQualifiedName ("http://www.csta.org/csta/ed/6", "privateData"), 
-			new XBQualifiedName ("http://www.csta.org/csta/ed/6", "locationInfoList")
+			new XBQualifiedName (_call_detail_record.NS_URI, "originatingNIDConnection"), 
+			new XBQualifiedName (_call_detail_record.NS_URI, "userData"), 
+			new XBQualifiedName (_call_detail_record.NS_URI, "servicesPermitted"), 
+			new XBQualifiedName (_call_detail_record.NS_URI, "netwCallingDevice"), 
+			new XBQualifiedName (_call_detail_record.NS_URI, "netwCalledDevice"), 
+			new XBQualifiedName (_call_detail_record.NS_URI, "mediaCallCharacteristics"), 
+			new XBQualifiedName (_call_detail_record.NS_URI, "callCharacteristics"), 
+			new XBQualifiedName (_call_detail_record.NS_URI, "connectionInfo"), 
+			new XBQualifiedName (_call_detail_record.NS_URI, "subjectOfCall"), 
+			new XBQualifiedName (_call_detail_record.NS_URI, "messageInfo"), 
+			new XBQualifiedName (_call_detail_record.NS_URI, "languagePreferences"), 
+			new XBQualifiedName (_call_detail_record.NS_URI, "deviceHistory"), 
+			new XBQualifiedName (_call_detail_record.NS_URI, "privateData"), 
+			new XBQualifiedName (_call_detail_record.NS_URI, "locationInfoList")
 		};
 		/// <summary>
 		/// Throws XBException rather than returning a default, so callers must check

@@ -3,10 +3,6 @@ namespace Com.Garlabex.Csta.Xmled6
     using System;
     using System.IO;
     using System.Xml;
-    using Com.Garlabex.Asn1.Runtime;
-    using Com.Garlabex.Asn1.Xml.Runtime;
-    using Com.Garlabex.Xml.Runtime;
-    using Com.Garlabex.Debug;
     using com.garlabex.xbinder.runtime;
     
     /// <summary>
@@ -40,32 +36,32 @@ namespace Com.Garlabex.Csta.Xmled6
         /// later particleInfo[n] lookup and makes decoding reject valid input.
         /// </summary>
         protected static object[]                       particleInfo = {
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5", "monitorCrossRefID"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5", "connection"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5", "alertingDevice"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5", "callingDevice"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5", "calledDevice"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5", "lastRedirectionDevice"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5", "originatingNIDConnection"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5", "localConnectionInfo"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5", "correlatorData"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5", "userData"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5", "cause"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5", "servicesPermitted"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5", "networkCallingDevice"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5", "networkCalledDevice"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5", "associatedCallingDevice"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5", "associatedCalledDevice"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5", "mediaCallCharacteristics"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5", "callCharacteristics"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5", "connectionInfo"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5", "callLinkageData"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5", "subjectOfCall"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5", "messageInfo"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5", "languagePreferences"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5", "deviceHistory"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5", "locationInfoList"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5", "extensions")};
+            new XBQualifiedName(_agent_busy_event.NS_URI, "monitorCrossRefID"),
+            new XBQualifiedName(_csta.NS_URI, "connection"),
+            new XBQualifiedName(_csta.NS_URI, "alertingDevice"),
+            new XBQualifiedName(_accept_call.NS_URI, "callingDevice"),
+            new XBQualifiedName(_accept_call.NS_URI, "calledDevice"),
+            new XBQualifiedName(_accept_call.NS_URI, "lastRedirectionDevice"),
+            new XBQualifiedName(_csta.NS_URI, "originatingNIDConnection"),
+            new XBQualifiedName(_agent_busy_event.NS_URI, "localConnectionInfo"),
+            new XBQualifiedName(_accept_call.NS_URI, "correlatorData"),
+            new XBQualifiedName(_accept_call.NS_URI, "userData"),
+            new XBQualifiedName(_accept_call.NS_URI, "cause"),
+            new XBQualifiedName(_agent_busy_event.NS_URI, "servicesPermitted"),
+            new XBQualifiedName(_accept_call.NS_URI, "networkCallingDevice"),
+            new XBQualifiedName(_accept_call.NS_URI, "networkCalledDevice"),
+            new XBQualifiedName(_accept_call.NS_URI, "associatedCallingDevice"),
+            new XBQualifiedName(_accept_call.NS_URI, "associatedCalledDevice"),
+            new XBQualifiedName(_accept_call.NS_URI, "mediaCallCharacteristics"),
+            new XBQualifiedName(_agent_busy_event.NS_URI, "callCharacteristics"),
+            new XBQualifiedName(_csta.NS_URI, "connectionInfo"),
+            new XBQualifiedName(_agent_busy_event.NS_URI, "callLinkageData"),
+            new XBQualifiedName(_accept_call.NS_URI, "subjectOfCall"),
+            new XBQualifiedName(_accept_call.NS_URI, "messageInfo"),
+            new XBQualifiedName(_accept_call.NS_URI, "languagePreferences"),
+            new XBQualifiedName(_accept_call.NS_URI, "deviceHistory"),
+            new XBQualifiedName(_csta.NS_URI, "locationInfoList"),
+            new XBQualifiedName(_accept_call.NS_URI, "extensions")};
     
         /// <summary>
         /// Unlike the other children, this one has no presence check. The getter returns whatever

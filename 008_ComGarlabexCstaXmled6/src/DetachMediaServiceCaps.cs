@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6 {
@@ -64,15 +63,15 @@ namespace Com.Garlabex.Csta.Xmled6 {
 
        // Child element index
     protected static object[] particleInfo = {
-      new XBQualifiedName("CSTAXMLBinding-Ed6.xsd", "alerting"),
-      new XBQualifiedName("CSTAXMLBinding-Ed6.xsd", "connected"),
-      new XBQualifiedName("CSTAXMLBinding-Ed6.xsd", "fail"),
-      new XBQualifiedName("CSTAXMLBinding-Ed6.xsd", "hold"),
-      new XBQualifiedName("CSTAXMLBinding-Ed6.xsd", "queued"),
-      new XBQualifiedName("CSTAXMLBinding-Ed6.xsd", "privateData"),
-      new XBQualifiedName("CSTAXMLBinding-Ed6.xsd", "privateDataInAck"),
-      new XBQualifiedName("CSTAXMLBinding-Ed6.xsd", "deviceIDOnly"),
-      new XBQualifiedName("CSTAXMLBinding-Ed6.xsd", "ackModelMultiStep")
+      new XBQualifiedName(_call_detail_record.NS_URI, "alerting"),
+      new XBQualifiedName(_call_detail_record.NS_URI, "connected"),
+      new XBQualifiedName(_call_detail_record.NS_URI, "fail"),
+      new XBQualifiedName(_call_detail_record.NS_URI, "hold"),
+      new XBQualifiedName(_call_detail_record.NS_URI, "queued"),
+      new XBQualifiedName(_call_detail_record.NS_URI, "privateData"),
+      new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck"),
+      new XBQualifiedName(_call_detail_record.NS_URI, "deviceIDOnly"),
+      new XBQualifiedName(_call_detail_record.NS_URI, "ackModelMultiStep")
     };
 
     /// <summary>

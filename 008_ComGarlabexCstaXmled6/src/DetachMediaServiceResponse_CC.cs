@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6 {
@@ -27,7 +26,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 
 
     // child particle index
-    protected static object[] particleInfo = {new com.garlabex.xbinder.runtime.XBQualifiedName("CSTAXMLBinding-Ed6.xsd", "detachMediaServiceResponse")};
+    protected static object[] particleInfo = {new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "detachMediaServiceResponse")};
     /// <summary>
     /// <p>Get the 'detachMediaServiceResponse' of type 'DetachMediaServiceResponse_ELEM'</p>
     /// </summary>

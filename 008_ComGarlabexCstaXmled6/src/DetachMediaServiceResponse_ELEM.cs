@@ -3,7 +3,6 @@ namespace Com.Garlabex.Csta.Xmled6 {
 	using System;
 	using System.IO;
 	using System.Numerics;
-	using com.garlabex.asn1j.runtime;
 	using com.garlabex.xbinder.runtime;
 	
 	
@@ -28,7 +27,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 		
 		/// <summary>Internal use. Contains information about element's particles </summary>
 		protected static System.Object[] particleInfo = // Particle 1:
-		new System.Object[]{new XBQualifiedName("", "extensions")};
+		new System.Object[]{new XBQualifiedName(_accept_call.NS_URI, "extensions")};
 		
 		// Property extensions (CSTACommonArguments)
 		/// <summary>Property "extensions"</summary>

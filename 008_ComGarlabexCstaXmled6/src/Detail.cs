@@ -5,7 +5,6 @@ namespace Com.Garlabex.Csta.Xmled6 {
 	using System.Numerics;
 	using System.Collections;
 	using System.Collections.Generic;
-	using com.garlabex.asn1j.runtime;
 	using com.garlabex.xbinder.runtime;
 	
 	
@@ -164,9 +163,9 @@ namespace Com.Garlabex.Csta.Xmled6 {
 		/// true if attribute was decoded, false if such attribute was not found or could not be decoded
 		/// </returns>
 		protected virtual bool decodeAttr(System.String name, System.String ns, System.String prefix, System.String text, bool[] _attrPresenceFlags, XBContext xbContext) {
+			this.getAnyAttr().Add(new XBAttribute(name, ns, prefix, text));
 			// Every attribute not filtered out in decode is kept with its name, namespace, prefix
 			// and text, so unknown attributes survive a decode and encode round trip.
-			this.getAnyAttr().Add(new XBAttribute(name, ns, prefix, text));
 			// Returning true reports every attribute as accepted; this type never rejects one.
 			return true;
 		}

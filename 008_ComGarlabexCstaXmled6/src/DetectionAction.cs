@@ -1,7 +1,6 @@
 namespace Com.Garlabex.Csta.Xmled6 {
 	using System;
 	using System.Numerics;
-	using com.garlabex.asn1j.runtime;
 	using com.garlabex.xbinder.runtime;
 	
 	

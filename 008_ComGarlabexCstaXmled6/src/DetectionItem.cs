@@ -3,7 +3,6 @@ namespace Com.Garlabex.Csta.Xmled6 {
 	using System;
 	using System.IO;
 	using System.Numerics;
-	using com.garlabex.asn1j.runtime;
 	using com.garlabex.xbinder.runtime;
 	
 	
@@ -28,9 +27,9 @@ namespace Com.Garlabex.Csta.Xmled6 {
 		
 		/// <summary>Internal use. Contains information about element's particles </summary>
 		protected static System.Object[] particleInfo = // Particle 1:
-		new System.Object[]{new XBQualifiedName("", "destinationCondition"), 
+		new System.Object[]{new XBQualifiedName(_csta.NS_URI, "destinationCondition"), 
 		// Particle 2:
-		new XBQualifiedName("", "detectionAction")};
+		new XBQualifiedName(_csta.NS_URI, "detectionAction")};
 
 		// Property destinationCondition (Com.Garlabex.Csta.Xmled6.DestinationCondition)
 		/// <summary>Property "destinationCondition"</summary>

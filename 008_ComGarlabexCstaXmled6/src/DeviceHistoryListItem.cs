@@ -23,11 +23,11 @@ namespace Com.Garlabex.Csta.Xmled6
 	
 		// Element information table for this type
 		protected static Object[] particleInfo = {
-			new XBQualifiedName("urn:ecma-org:standards:ecma-323:csta:schema:xsd:6",
+			new XBQualifiedName(_accept_call.NS_URI,
 				"oldDeviceID"),
-			new XBQualifiedName("urn:ecma-org:standards:ecma-323:csta:schema:xsd:6", 
+			new XBQualifiedName(_accept_call.NS_URI, 
 				"eventCause"),
-			new XBQualifiedName("urn:ecma-org:standards:ecma-323:csta:schema:xsd:6",
+			new XBQualifiedName(_accept_call.NS_URI,
 				"oldConnectionID")
 		};
 

@@ -2,9 +2,7 @@ using System;
 using System.IO;
 using System.Xml;
 using System.Collections.Generic;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.utils;
 
 namespace Com.Garlabex.Csta.Xmled6
 {

@@ -4,7 +4,6 @@ namespace Com.Garlabex.Csta.Xmled6
 	using System.IO;
 	using System.Xml;
 	using com.garlabex.xbinder.runtime;
-	using Com.Garlabex.Asn1.Runtime;
 
 	/// <summary>
 	/// CSTA XML Edition 6 version (2003)
@@ -109,11 +108,11 @@ namespace Com.Garlabex.Csta.Xmled6
 
 
         protected static object[] particleInfo = {
-		    new XBQualifiedName("http://www.csta.org/csta/ecma-323/xml", "CorrelatorData"),
-		    new XBQualifiedName("http://www.csta.org/csta/ecma-323/xml", "PrivateData"),
-		    new XBQualifiedName("http://www.csta.org/csta/ecma-323/xml", "PrivateDataInAck"),
-		    new XBQualifiedName("http://www.csta.org/csta/ecma-323/xml", "DeviceIDOnly"),
-		    new XBQualifiedName("http://www.csta.org/csta/ecma-323/xml", "AckModelMultiStep")
+		    new XBQualifiedName(_call_detail_record.NS_URI, "CorrelatorData"),
+		    new XBQualifiedName(_call_detail_record.NS_URI, "PrivateData"),
+		    new XBQualifiedName(_call_detail_record.NS_URI, "PrivateDataInAck"),
+		    new XBQualifiedName(_call_detail_record.NS_URI, "DeviceIDOnly"),
+		    new XBQualifiedName(_call_detail_record.NS_URI, "AckModelMultiStep")
 		};
 	    
 		/// <summary>

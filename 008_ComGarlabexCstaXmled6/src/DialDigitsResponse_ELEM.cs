@@ -4,7 +4,6 @@ namespace Com.Garlabex.Csta.Xmled6
 	using System.IO;
 	using System.Xml;
 	using com.garlabex.xbinder.runtime;
-	using Com.Garlabex.Asn1.Runtime;
 
 	/// <summary>
 	/// CSTA XML Edition 6 version (2003)
@@ -34,7 +33,7 @@ namespace Com.Garlabex.Csta.Xmled6
 
 
         protected static object[] particleInfo = {
-		    new XBQualifiedName("http://www.csta.org/csta/ecma-323/xml", "Extensions")
+		    new XBQualifiedName(_accept_call.NS_URI, "Extensions")
 		};
 	    
 		public CSTACommonArguments getExtensions()

@@ -1,9 +1,7 @@
 using System;
 using System.IO;
 using System.Xml;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.utils;
 
 namespace Com.Garlabex.Csta.Xmled6
 {

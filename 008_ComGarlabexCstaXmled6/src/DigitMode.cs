@@ -2,7 +2,6 @@ namespace Com.Garlabex.Csta.Xmled6
 {
 	using System;
 	using com.garlabex.xbinder.runtime;
-	using Com.Garlabex.Asn1.Runtime;
 
 	//@XBinder.ver 3.8
 	

@@ -32,7 +32,7 @@ public class DigitsData : com.garlabex.xbinder.runtime.XBComplexType
 	/// </remarks>
 	protected static object[] particleInfo =
 		new object[]{
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.garlabex.com/csta/xmled6", "DigitsDetected"),			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.garlabex.com/csta/xmled6", "DigitsDuration"),			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.garlabex.com/csta/xmled6", "DigitsPauseDuration")			
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "DigitsDetected"),			new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "DigitsDuration"),			new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "DigitsPauseDuration")			
 		}; 
 	
 	public string getDigitsDetected() 

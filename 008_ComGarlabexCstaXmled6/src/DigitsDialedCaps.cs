@@ -25,14 +25,14 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// writes.
 		/// </summary>
 		protected static object[] particleInfo = {
-			new XBQualifiedName("http://www.xbinder.com/Csta.xsd", "servicesPermitted"), 
-			new XBQualifiedName("http://www.xbinder.com/Csta.xsd", "netwCallingDevice"), 
-			new XBQualifiedName("http://www.xbinder.com/Csta.xsd", "netwCalledDevice"), 
-			new XBQualifiedName("http://www.xbinder.com/Csta.xsd", "diallingConnectionInfo"), 
-			new XBQualifiedName("http://www.xbinder.com/Csta.xsd", "callCharacteristics"), 
-			new XBQualifiedName("http://www.xbinder.com/Csta.xsd", "languagePreferences"), 
-			new XBQualifiedName("http://www.xbinder.com/Csta.xsd", "privateData"), 
-			new XBQualifiedName("http://www.xbinder.com/Csta.xsd", "locationInfoList")
+			new XBQualifiedName(_call_detail_record.NS_URI, "servicesPermitted"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "netwCallingDevice"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "netwCalledDevice"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "diallingConnectionInfo"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "callCharacteristics"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "languagePreferences"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "privateData"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "locationInfoList")
 		};
 
 		protected bool servicesPermitted;

@@ -15,7 +15,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		public XBContext _xbContext = new XBContext();
 
 		protected static object[] particleInfo = {
-			new XBQualifiedName("http://www.xbinder.com/Csta.xsd", "DigitsDialedEvent")
+			new XBQualifiedName(_csta.NS_URI, "DigitsDialedEvent")
 		};
 
 		protected DigitsDialedEvent_ELEM digitsDialedEvent;

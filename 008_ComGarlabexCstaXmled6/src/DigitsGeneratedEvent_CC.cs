@@ -8,7 +8,6 @@ using XBException = com.garlabex.xbinder.runtime.XBException;
 using XBOccurrencesException = com.garlabex.xbinder.runtime.XBOccurrencesException;
 using XBPrintable = com.garlabex.xbinder.runtime.XBPrintable;
 using XBQualifiedName = com.garlabex.xbinder.runtime.XBQualifiedName;
-using XBSimpleType = com.garlabex.xbinder.runtime.XBSimpleType;
 using XBUnexpectedElementException = com.garlabex.xbinder.runtime.XBUnexpectedElementException;
 using XBUtil = com.garlabex.xbinder.runtime.XBUtil;
 using DigitsGeneratedEvent_ELEM = Com.Garlabex.Csta.Xmled6.DigitsGeneratedEvent_ELEM;

@@ -4,9 +4,7 @@ using System.Xml.Schema;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.xlink.runtime;
  
 
 namespace Com.Garlabex.Csta.Xmled6 {
@@ -36,7 +34,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
 			"DigitsPauseDurationList");
 		protected static Object[] particleInfo = new Object[] {
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+			new XBQualifiedName(_csta.NS_URI,
 				"digitsPauseDurationItem")};
 
 

@@ -2,9 +2,7 @@ using System;
 using System.Xml;
 using System.Xml.Schema;
 using System.IO;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.xlink.runtime;
  
 
 namespace Com.Garlabex.Csta.Xmled6 {
@@ -45,11 +43,11 @@ namespace Com.Garlabex.Csta.Xmled6 {
 			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
 			"DigitsReportingCriteria");
 		protected static Object[] particleInfo = new Object[] {
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+			new XBQualifiedName(_csta.NS_URI,
 				"numChars"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+			new XBQualifiedName(_csta.NS_URI,
 				"flushChar"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+			new XBQualifiedName(_csta.NS_URI,
 				"timeout")};
 
 

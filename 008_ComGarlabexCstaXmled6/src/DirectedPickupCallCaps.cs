@@ -1,8 +1,6 @@
 using System;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
-using _Reprise;
-using com.garlabex.asn1.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6 {
 

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6
 {
@@ -25,7 +24,7 @@ namespace Com.Garlabex.Csta.Xmled6
         /// and local name against it.
         /// </summary>
         protected static object[] particleInfo = new object[] {
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/edition-6", "directedPickupCallResponse") /* rootQName */
+            new XBQualifiedName(_csta.NS_URI, "directedPickupCallResponse") /* rootQName */
         };
 
         /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6
 {
@@ -32,10 +31,10 @@ namespace Com.Garlabex.Csta.Xmled6
         /// changes which names are accepted at each step.
         /// </summary>
         protected static object[] particleInfo = new object[] {
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/edition-6", "pickedCall"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/edition-6", "pickedCallInfo"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/edition-6", "callLinkageData"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/edition-6", "extensions")
+            new XBQualifiedName(_csta.NS_URI, "pickedCall"),
+            new XBQualifiedName(_csta.NS_URI, "pickedCallInfo"),
+            new XBQualifiedName(_agent_busy_event.NS_URI, "callLinkageData"),
+            new XBQualifiedName(_accept_call.NS_URI, "extensions")
         };
 
         /// <summary>

@@ -2,9 +2,7 @@ using System;
 using System.Xml;
 using System.Xml.Schema;
 using System.IO;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.xlink.runtime;
  
 
 namespace Com.Garlabex.Csta.Xmled6 {
@@ -31,7 +29,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 		}
 
 		protected static Object[] particleInfo = new Object[] {
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+			new XBQualifiedName(_csta.NS_URI,
 				"directedPickupCall")};
 
 

@@ -1,6 +1,6 @@
 using System;
 using System.Xml;
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6 {
   /// <summary>
@@ -30,19 +30,19 @@ namespace Com.Garlabex.Csta.Xmled6 {
     /// </summary>
     protected static Object[] particleInfo = {
       new XBQualifiedName(
-        "http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+        _csta.NS_URI,
         "callToBePickedUp"),
       new XBQualifiedName(
-        "http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+        _csta.NS_URI,
         "requestingDevice"),
       new XBQualifiedName(
-        "http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+        _accept_call.NS_URI,
         "correlatorData"),
       new XBQualifiedName(
-        "http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+        _accept_call.NS_URI,
         "userData"),
       new XBQualifiedName(
-        "http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+        _accept_call.NS_URI,
         "extensions")
     };
 

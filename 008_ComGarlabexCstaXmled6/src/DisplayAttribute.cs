@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6
 {
@@ -34,10 +33,10 @@ namespace Com.Garlabex.Csta.Xmled6
         /// Indexes 0 to 3 give the child order decodeContent accepts.
         /// </summary>
         protected static object[] particleInfo = new object[] {
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/edition-6", "displayID"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/edition-6", "physicalBaseRowNumber"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/edition-6", "physicalBaseColumnNumber"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/edition-6", "offset")
+            new XBQualifiedName(_csta.NS_URI, "displayID"),
+            new XBQualifiedName(_csta.NS_URI, "physicalBaseRowNumber"),
+            new XBQualifiedName(_csta.NS_URI, "physicalBaseColumnNumber"),
+            new XBQualifiedName(_csta.NS_URI, "offset")
         };
 
         /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using System.IO;
 using Com.Garlabex.Csta.Xmled6;
-using Com.Garlabex.Csta.Xmlgen;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6
@@ -278,18 +277,18 @@ public class DisplayUpdatedEvent_ELEM : XBComplexType,
     }
 
     protected static System.Object[] particleInfo = {
-    new XBQualifiedName("http://www.csta.org/message/terms/csta", "MonitorCrossRefID"),
-    new XBQualifiedName("http://www.csta.org/message/terms/csta", "device"),
-    new XBQualifiedName("http://www.csta.org/message/terms/csta", "displayID"),
-    new XBQualifiedName("http://www.csta.org/message/terms/csta", "logicalRows"),
-    new XBQualifiedName("http://www.csta.org/message/terms/csta", "logicalColumns"),
-    new XBQualifiedName("http://www.csta.org/message/terms/csta", "physicalRows"),
-    new XBQualifiedName("http://www.csta.org/message/terms/csta", "physicalColumns"),
-    new XBQualifiedName("http://www.csta.org/message/terms/csta", "physicalBaseRowNumber"),
-    new XBQualifiedName("http://www.csta.org/message/terms/csta", "physicalBaseColumnNumber"),
-    new XBQualifiedName("http://www.csta.org/message/terms/csta", "characterSet"),
-    new XBQualifiedName("http://www.csta.org/message/terms/csta", "contentsOfDisplay"),
-    new XBQualifiedName("http://www.csta.org/message/terms/csta", "extensions")
+    new XBQualifiedName(_agent_busy_event.NS_URI, "MonitorCrossRefID"),
+    new XBQualifiedName(_csta.NS_URI, "device"),
+    new XBQualifiedName(_csta.NS_URI, "displayID"),
+    new XBQualifiedName(_csta.NS_URI, "logicalRows"),
+    new XBQualifiedName(_csta.NS_URI, "logicalColumns"),
+    new XBQualifiedName(_csta.NS_URI, "physicalRows"),
+    new XBQualifiedName(_csta.NS_URI, "physicalColumns"),
+    new XBQualifiedName(_csta.NS_URI, "physicalBaseRowNumber"),
+    new XBQualifiedName(_csta.NS_URI, "physicalBaseColumnNumber"),
+    new XBQualifiedName(_csta.NS_URI, "characterSet"),
+    new XBQualifiedName(_csta.NS_URI, "contentsOfDisplay"),
+    new XBQualifiedName(_accept_call.NS_URI, "extensions")
     };
 
     /// <summary>

@@ -3,7 +3,6 @@ using System.Xml;
 using System.IO;
 using com.garlabex.xbinder.runtime;
 using Com.Garlabex.Csta.Xmled6;
-using Com.Garlabex.Asn1.Runtime;
 namespace Com.Garlabex.Csta.Xmled6 {
     /// <summary>
     /// Holds sixteen optional boolean flags, each paired with a marker that tells whether it is
@@ -71,22 +70,22 @@ namespace Com.Garlabex.Csta.Xmled6 {
     /// and encodeContent writes in the same order, so all three must change together.
     /// </summary>
     protected static Object[] particleInfo = new Object[] {
-        new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed/6", "callingDevice"),
-        new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed/6", "calledDevice"),
-        new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed/6", "userData"),
-        new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed/6", "servicesPermitted"),
-        new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed/6", "mediaCallCharacteristics"),
-        new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed/6", "callCharacteristics"),
-        new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed/6", "connectionInfo"),
-        new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed/6", "netwCallingDevice"),
-        new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed/6", "netwCalledDevice"),
-        new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed/6", "subjectOfCall"),
-        new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed/6", "messageInfo"),
-        new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed/6", "languagePreferences"),
-        new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed/6", "deviceHistory"),
-        new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed/6", "privateData"),
-        new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed/6", "sendsDivertedToAll"),
-        new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed/6", "locationInfoList")
+        new XBQualifiedName (_call_detail_record.NS_URI, "callingDevice"),
+        new XBQualifiedName (_call_detail_record.NS_URI, "calledDevice"),
+        new XBQualifiedName (_call_detail_record.NS_URI, "userData"),
+        new XBQualifiedName (_call_detail_record.NS_URI, "servicesPermitted"),
+        new XBQualifiedName (_call_detail_record.NS_URI, "mediaCallCharacteristics"),
+        new XBQualifiedName (_call_detail_record.NS_URI, "callCharacteristics"),
+        new XBQualifiedName (_call_detail_record.NS_URI, "connectionInfo"),
+        new XBQualifiedName (_call_detail_record.NS_URI, "netwCallingDevice"),
+        new XBQualifiedName (_call_detail_record.NS_URI, "netwCalledDevice"),
+        new XBQualifiedName (_call_detail_record.NS_URI, "subjectOfCall"),
+        new XBQualifiedName (_call_detail_record.NS_URI, "messageInfo"),
+        new XBQualifiedName (_call_detail_record.NS_URI, "languagePreferences"),
+        new XBQualifiedName (_call_detail_record.NS_URI, "deviceHistory"),
+        new XBQualifiedName (_call_detail_record.NS_URI, "privateData"),
+        new XBQualifiedName (_call_detail_record.NS_URI, "sendsDivertedToAll"),
+        new XBQualifiedName (_call_detail_record.NS_URI, "locationInfoList")
         };
 
     /**

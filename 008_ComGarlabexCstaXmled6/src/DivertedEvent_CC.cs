@@ -20,7 +20,7 @@ public class DivertedEvent_CC : XBDocumentCodec, XBPrintable
     // Qualified name info for the root element namespace and name.
     protected static Object[] particleInfo =
     {
-        new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "divertedEvent")
+        new XBQualifiedName (_csta.NS_URI, "divertedEvent")
     };
 
     /// <summary>

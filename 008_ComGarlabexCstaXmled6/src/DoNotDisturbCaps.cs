@@ -80,11 +80,11 @@ namespace Com.Garlabex.Csta.Xmled6 {
          * A helper table containing information about each particle of this class (for internal usage)
          */
         protected static object[] particleInfo = new object[]{ 
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "callOriginationParameter"), 
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "callOriginationInternal"), 
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "callOriginationExternal"), 
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "callingDeviceList"), 
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "privateData")};
+            new XBQualifiedName(_call_detail_record.NS_URI, "callOriginationParameter"), 
+            new XBQualifiedName(_call_detail_record.NS_URI, "callOriginationInternal"), 
+            new XBQualifiedName(_call_detail_record.NS_URI, "callOriginationExternal"), 
+            new XBQualifiedName(_call_detail_record.NS_URI, "callingDeviceList"), 
+            new XBQualifiedName(_call_detail_record.NS_URI, "privateData")};
 
 
 

@@ -32,7 +32,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
          * A helper table containing information about each particle of this class (for internal usage)
          */
         protected static object[] particleInfo = new object[]{ 
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "doNotDisturbEvent")};
+            new XBQualifiedName(_csta.NS_URI, "doNotDisturbEvent")};
 
 
         //-----------/

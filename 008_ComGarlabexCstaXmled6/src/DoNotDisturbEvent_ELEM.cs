@@ -3,6 +3,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
     using System.Xml;
     using System.IO;
     using com.garlabex.xbinder.runtime;
+    using static com.garlabex.xbinder.runtime.XBConstants;
     
     
     /// <summary>
@@ -474,10 +475,10 @@ namespace Com.Garlabex.Csta.Xmled6 {
             }
         }
 
-        protected virtual void encodeContent(XBXmlEncoder encoder,XBContext xbContext) {
             // The first child is written with a different namespace holder than the other
             // children; its name must resolve to the same namespace that particleInfo[0] expects,
             // or the output will not decode.
+        protected virtual void encodeContent(XBXmlEncoder encoder,XBContext xbContext) {
             encoder.encodeStartElement("monitorCrossRefID",_agent_busy_event.NS_URI,_agent_busy_event.NS_PREFIX);
             String _tmp = Com.Garlabex.Csta.Xmled6.MonitorCrossRefID.encode(monitorCrossRefID, xbContext);
             encoder.encodeChars(_tmp);
@@ -510,10 +511,10 @@ namespace Com.Garlabex.Csta.Xmled6 {
                     encoder.encodeEndElement();
                 }
             }
-            {
                 // As with the first child, the namespace holder differs from the one used for the
                 // other children, so the emitted namespace must match particleInfo[5] for round
                 // trips.
+            {
                 if(extensions != null) {encoder.encodeStartElement("extensions",_accept_call.NS_URI,_accept_call.NS_PREFIX);
                     extensions.encode(encoder,xbContext,null,false);
                     encoder.encodeEndElement();

@@ -3,6 +3,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
     using System.Xml;
     using System.IO;
     using com.garlabex.xbinder.runtime;
+    using static com.garlabex.xbinder.runtime.XBConstants;
     
     
     /// <summary>

@@ -14,13 +14,13 @@ public class DtmfDetectedEvent_ELEM : XBComplexType, XBPrintable {
   /// reordering entries changes which element each step matches.
   /// </summary>
   protected static Object[] particleInfo = {
-    new XBQualifiedName("urn:CSTASchema.xsd", "monitorCrossRefID"),
-    new XBQualifiedName("urn:CSTASchema.xsd", "connection"),
-    new XBQualifiedName("urn:CSTASchema.xsd", "resource"),
-    new XBQualifiedName("urn:CSTASchema.xsd", "dtmfChar"),
-    new XBQualifiedName("urn:CSTASchema.xsd", "cause"),
-    new XBQualifiedName("urn:CSTASchema.xsd", "servicesPermitted"),
-    new XBQualifiedName("urn:CSTASchema.xsd", "extensions")
+    new XBQualifiedName(Com.Garlabex.Csta.Xmled6._agent_busy_event.NS_URI, "monitorCrossRefID"),
+    new XBQualifiedName(Com.Garlabex.Csta.Xmled6._csta.NS_URI, "connection"),
+    new XBQualifiedName(Com.Garlabex.Csta.Xmled6._csta.NS_URI, "resource"),
+    new XBQualifiedName(Com.Garlabex.Csta.Xmled6._csta.NS_URI, "dtmfChar"),
+    new XBQualifiedName(Com.Garlabex.Csta.Xmled6._accept_call.NS_URI, "cause"),
+    new XBQualifiedName(Com.Garlabex.Csta.Xmled6._agent_busy_event.NS_URI, "servicesPermitted"),
+    new XBQualifiedName(Com.Garlabex.Csta.Xmled6._accept_call.NS_URI, "extensions")
   };
 
   // Constructor for class DtmfDetectedEvent_ELEM

@@ -14,10 +14,10 @@ public class EmptiedCaps : XBComplexType, XBPrintable {
   /// left unmatched and, with decodeAllContent set, rejected.
   /// </summary>
   protected static Object[] particleInfo = {
-    new XBQualifiedName("urn:CSTASchema.xsd", "resource"),
-    new XBQualifiedName("urn:CSTASchema.xsd", "cause"),
-    new XBQualifiedName("urn:CSTASchema.xsd", "servicesPermitted"),
-    new XBQualifiedName("urn:CSTASchema.xsd", "privateData")
+    new XBQualifiedName(Com.Garlabex.Csta.Xmled6._call_detail_record.NS_URI, "resource"),
+    new XBQualifiedName(Com.Garlabex.Csta.Xmled6._call_detail_record.NS_URI, "cause"),
+    new XBQualifiedName(Com.Garlabex.Csta.Xmled6._call_detail_record.NS_URI, "servicesPermitted"),
+    new XBQualifiedName(Com.Garlabex.Csta.Xmled6._call_detail_record.NS_URI, "privateData")
   };
 
   // Constructor for class EmptiedCaps

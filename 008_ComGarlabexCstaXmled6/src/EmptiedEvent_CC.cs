@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6 {
@@ -23,7 +22,7 @@ public class EmptiedEvent_CC : XBDocumentCodec, XBPrintable  {
   /**
    * Accessor method for mandatory named element emptiedEvent.
    */
-  protected static Object[] particleInfo = new Object[] { new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "emptiedEvent") };
+  protected static Object[] particleInfo = new Object[] { new XBQualifiedName (_csta.NS_URI, "emptiedEvent") };
 public EmptiedEvent_ELEM getEmptiedEvent () 
 {
 if (emptiedEvent == null)

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6 {
@@ -19,7 +18,7 @@ public class EmptiedEvent_ELEM : XBComplexType, XBPrintable  {
   public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "emptiedEvent");
 
   // Data attributes of emptiedEvent
-  protected static Object[] particleInfo = new Object[] { new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "monitorCrossRefID"), new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "overConnection"), new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "resource"), new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "cause"), new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "servicesPermitted"), new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "extensions") };
+  protected static Object[] particleInfo = new Object[] { new XBQualifiedName (_agent_busy_event.NS_URI, "monitorCrossRefID"), new XBQualifiedName (_csta.NS_URI, "overConnection"), new XBQualifiedName (_csta.NS_URI, "resource"), new XBQualifiedName (_accept_call.NS_URI, "cause"), new XBQualifiedName (_agent_busy_event.NS_URI, "servicesPermitted"), new XBQualifiedName (_accept_call.NS_URI, "extensions") };
   protected string monitorCrossRefID = null;
   protected ConnectionID overConnection = null;
   protected string resource = null;

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6 {
@@ -22,7 +21,7 @@ public class Enqueue_CC : XBDocumentCodec, XBPrintable  {
   /**
    * Accessor method for mandatory named element enqueue.
    */
-  protected static Object[] particleInfo = new Object[] { new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "enqueue") };
+  protected static Object[] particleInfo = new Object[] { new XBQualifiedName (_enqueue.NS_URI, "enqueue") };
 public Enqueue_ELEM getEnqueue () 
 {
 if (enqueue == null)

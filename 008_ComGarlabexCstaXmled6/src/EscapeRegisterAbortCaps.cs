@@ -20,8 +20,8 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// slot 1, so an element out of order is not matched.
 		/// </summary>
 		protected static Object [] particleInfo = {
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "privateData"), 
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "privateDataInAck"), 
+			new XBQualifiedName (_call_detail_record.NS_URI, "privateData"), 
+			new XBQualifiedName (_call_detail_record.NS_URI, "privateDataInAck"), 
 		};
 
 		public static readonly XBQualifiedName

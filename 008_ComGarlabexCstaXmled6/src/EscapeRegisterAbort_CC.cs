@@ -16,7 +16,7 @@ namespace Com.Garlabex.Csta.Xmled6
 
 		protected bool elementEmpty;
 		protected static Object [] particleInfo = {
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "EscapeRegisterAbort"), 
+			new XBQualifiedName (_csta.NS_URI, "EscapeRegisterAbort"), 
 		};
 
 		protected EscapeRegisterAbort_ELEM escapeRegisterAbort;

@@ -16,8 +16,8 @@ namespace Com.Garlabex.Csta.Xmled6
 	{
 		protected bool elementEmpty;
 		protected static Object [] particleInfo = {
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "escapeRegisterID"), 
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "extensions"), 
+			new XBQualifiedName (_csta.NS_URI, "escapeRegisterID"), 
+			new XBQualifiedName (_accept_call.NS_URI, "extensions"), 
 		};
 
 		public static readonly XBQualifiedName

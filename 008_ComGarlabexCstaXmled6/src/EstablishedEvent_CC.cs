@@ -27,7 +27,7 @@ namespace Com.Garlabex.Csta.Xmled6
         {
         new XBQualifiedName
         (
-        "http://www.ecma-international.org/standards/ecma-354/appl_session","EstablishedEvent")
+        _csta.NS_URI,"EstablishedEvent")
         };
         /// <summary>
         /// Gets the value of element <CODE>establishedEvent</CODE>.

@@ -2,8 +2,6 @@ namespace Com.Garlabex.Csta.Xmled6
 {
     using System;
     using System.Xml;
-    using com.garlabex.asn1j.runtime;
-    using com.garlabex.asn1j.runtime.xer;
     using com.garlabex.xbinder.runtime;
 
     /// <summary>
@@ -62,32 +60,32 @@ namespace Com.Garlabex.Csta.Xmled6
         /// </summary>
         protected static Object[] particleInfo = 
 {
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "monitorCrossRefIdentifier"),
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "establishedConnection"),
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "answeringDevice"),
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "callingDevice"),
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "calledDevice"),
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "lastRedirectionDevice"),
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "originatingNIDConnection"),
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "localConnectionInfo"),
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "correlatorData"),
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "userData"),
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "cause"),
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "servicesPermitted"),
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "networkCallingDevice"),
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "networkCalledDevice"),
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "associatedCallingDevice"),
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "associatedCalledDevice"),
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "mediaCallCharacteristics"),
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "callCharacteristics"),
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "establishedConnectionInfo"),
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "callLinkageData"),
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "subjectOfCall"),
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "messageInfo"),
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "languagePreferences"),
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "deviceHistory"),
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "locationInfoList"),
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "extensions")
+    new XBQualifiedName (_agent_busy_event.NS_URI, "monitorCrossRefIdentifier"),
+    new XBQualifiedName (_csta.NS_URI, "establishedConnection"),
+    new XBQualifiedName (_csta.NS_URI, "answeringDevice"),
+    new XBQualifiedName (_accept_call.NS_URI, "callingDevice"),
+    new XBQualifiedName (_accept_call.NS_URI, "calledDevice"),
+    new XBQualifiedName (_accept_call.NS_URI, "lastRedirectionDevice"),
+    new XBQualifiedName (_csta.NS_URI, "originatingNIDConnection"),
+    new XBQualifiedName (_agent_busy_event.NS_URI, "localConnectionInfo"),
+    new XBQualifiedName (_accept_call.NS_URI, "correlatorData"),
+    new XBQualifiedName (_accept_call.NS_URI, "userData"),
+    new XBQualifiedName (_accept_call.NS_URI, "cause"),
+    new XBQualifiedName (_agent_busy_event.NS_URI, "servicesPermitted"),
+    new XBQualifiedName (_accept_call.NS_URI, "networkCallingDevice"),
+    new XBQualifiedName (_accept_call.NS_URI, "networkCalledDevice"),
+    new XBQualifiedName (_accept_call.NS_URI, "associatedCallingDevice"),
+    new XBQualifiedName (_accept_call.NS_URI, "associatedCalledDevice"),
+    new XBQualifiedName (_accept_call.NS_URI, "mediaCallCharacteristics"),
+    new XBQualifiedName (_agent_busy_event.NS_URI, "callCharacteristics"),
+    new XBQualifiedName (_csta.NS_URI, "establishedConnectionInfo"),
+    new XBQualifiedName (_agent_busy_event.NS_URI, "callLinkageData"),
+    new XBQualifiedName (_accept_call.NS_URI, "subjectOfCall"),
+    new XBQualifiedName (_accept_call.NS_URI, "messageInfo"),
+    new XBQualifiedName (_accept_call.NS_URI, "languagePreferences"),
+    new XBQualifiedName (_accept_call.NS_URI, "deviceHistory"),
+    new XBQualifiedName (_csta.NS_URI, "locationInfoList"),
+    new XBQualifiedName (_accept_call.NS_URI, "extensions")
 };
 
 public string getMonitorCrossRefID()
@@ -1273,10 +1271,10 @@ protected virtual void encodeContent(XBXmlEncoder encoder, XBContext xbContext)
     encoder.encodeEndElement(); /* lastRedirectionDevice */
     /* Encode originatinNIDConnection */
     if (originatinNIDConnection != null) {
-        // The element name here is originatingNIDConnection, matching particleInfo[6], while the
-        // field is named originatinNIDConnection.
         encoder.encodeStartElement ("originatingNIDConnection",
             _csta.NS_URI, _csta.NS_PREFIX);
+        // The element name here is originatingNIDConnection, matching particleInfo[6], while the
+        // field is named originatinNIDConnection.
         originatinNIDConnection.encode (encoder, xbContext, null, false);
         encoder.encodeEndElement(); /* originatinNIDConnection */
     }

@@ -3,7 +3,6 @@ namespace Com.Garlabex.Csta.Xmled6{
    using System.Text;
    using System.Xml;
    using System.IO;
-   using com.garlabex.asn1j.runtime;
    using com.garlabex.xbinder.runtime;
 
    /// <summary>
@@ -46,13 +45,13 @@ namespace Com.Garlabex.Csta.Xmled6{
       protected static new Object[] particleInfo = new Object[]
       {
          new XBQualifiedName (
-            "http://www.csta.org/schema/XMLED6",
+            _accept_call.NS_URI,
             "deviceIdentifier"),
          new XBQualifiedName (
-            "http://www.csta.org/schema/XMLED6",
+            _accept_call.NS_URI,
             "notKnown"),
          new XBQualifiedName (
-            "http://www.csta.org/schema/XMLED6",
+            _accept_call.NS_URI,
             "restricted")};
 
       public ExtendedDeviceID () : base ()

@@ -2,7 +2,6 @@ namespace Com.Garlabex.Csta.Xmled6{
    using System;
    using System.Xml;
    using System.IO;
-   using com.garlabex.asn1j.runtime;
    using com.garlabex.xbinder.runtime;
 
 
@@ -23,7 +22,7 @@ namespace Com.Garlabex.Csta.Xmled6{
       protected static new Object[] particleInfo = new Object[]
       {
          new XBQualifiedName (
-            "http://www.csta.org/schema/XMLED6",
+            _accept_call.NS_URI,
             "extensions")};
 
       public Extensions_CC () : base ()

@@ -18,21 +18,21 @@ public class FailedCaps : XBComplexType, XBPrintable
 
   /// <summary>Information about the elements of the complex type</summary>
   protected static Object[] particleInfo = {
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "originatingNIDConnection"),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "userData"),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "servicesPermitted"),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "netwCallingDevice"),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "netwCalledDevice"),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "mediaCallCharacteristics"),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "callCharacteristics"),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "failedConnectionInfo"),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "subjectOfCall"),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "messageInfo"),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "languagePreferences"),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "deviceHistory"),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "privateData"),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "callIDOnly"),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "locationInfoList"),
+    new XBQualifiedName(Com.Garlabex.Csta.Xmled6._call_detail_record.NS_URI, "originatingNIDConnection"),
+    new XBQualifiedName(Com.Garlabex.Csta.Xmled6._call_detail_record.NS_URI, "userData"),
+    new XBQualifiedName(Com.Garlabex.Csta.Xmled6._call_detail_record.NS_URI, "servicesPermitted"),
+    new XBQualifiedName(Com.Garlabex.Csta.Xmled6._call_detail_record.NS_URI, "netwCallingDevice"),
+    new XBQualifiedName(Com.Garlabex.Csta.Xmled6._call_detail_record.NS_URI, "netwCalledDevice"),
+    new XBQualifiedName(Com.Garlabex.Csta.Xmled6._call_detail_record.NS_URI, "mediaCallCharacteristics"),
+    new XBQualifiedName(Com.Garlabex.Csta.Xmled6._call_detail_record.NS_URI, "callCharacteristics"),
+    new XBQualifiedName(Com.Garlabex.Csta.Xmled6._call_detail_record.NS_URI, "failedConnectionInfo"),
+    new XBQualifiedName(Com.Garlabex.Csta.Xmled6._call_detail_record.NS_URI, "subjectOfCall"),
+    new XBQualifiedName(Com.Garlabex.Csta.Xmled6._call_detail_record.NS_URI, "messageInfo"),
+    new XBQualifiedName(Com.Garlabex.Csta.Xmled6._call_detail_record.NS_URI, "languagePreferences"),
+    new XBQualifiedName(Com.Garlabex.Csta.Xmled6._call_detail_record.NS_URI, "deviceHistory"),
+    new XBQualifiedName(Com.Garlabex.Csta.Xmled6._call_detail_record.NS_URI, "privateData"),
+    new XBQualifiedName(Com.Garlabex.Csta.Xmled6._call_detail_record.NS_URI, "callIDOnly"),
+    new XBQualifiedName(Com.Garlabex.Csta.Xmled6._call_detail_record.NS_URI, "locationInfoList"),
   };
 
 

@@ -12,7 +12,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 		public FailedEvent_CC() {}
 
 		protected bool elementEmpty;
-		protected static Object[] particleInfo = {new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "FailedEvent")};
+		protected static Object[] particleInfo = {new XBQualifiedName(_csta.NS_URI, "FailedEvent")};
 		protected FailedEvent_ELEM failedEvent;
 
 		public FailedEvent_ELEM getFailedEvent () {

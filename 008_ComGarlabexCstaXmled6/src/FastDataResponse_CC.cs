@@ -2,8 +2,6 @@ namespace Com.Garlabex.Csta.Xmled6
 {
     using System.Xml;
     using System.IO;
-    using Com.Garlabex.Asn1.Runtime;
-    using Reprise;
     using com.garlabex.xbinder.runtime;
     
     using Com.Garlabex.Csta.Xmled6;

@@ -3,8 +3,6 @@ namespace Com.Garlabex.Csta.Xmled6
     using System;
     using System.Xml;
     using System.IO;
-    using Com.Garlabex.Asn1.Runtime;
-    using Reprise;
     using com.garlabex.xbinder.runtime;
     
     /// <summary>

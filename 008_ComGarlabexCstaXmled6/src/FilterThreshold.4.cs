@@ -1,7 +1,6 @@
 using System;
 using com.garlabex.xbinder.runtime;
 using System.Xml;
-using com.garlabex.asn1.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6
 {
@@ -561,10 +560,10 @@ public partial class FilterThreshold : XBComplexType, XBPrintable
                              "Unexpected element end type for 'snapshotDeviceData'");
             }
 
+            if (readNext && XBQualifiedName.namesMatch(
             // Index 20, acceptCall. Indexes 20 to 44 happen to run in alphabetical order of
             // element name, but the decoder depends only on the particleInfo order. A new child
             // must go where the table puts it.
-            if (readNext && XBQualifiedName.namesMatch(
                 (XBQualifiedName) particleInfo[20], nsURI, name))
             {
                xbContext.decodeSchemaLocationAttrs(reader);

@@ -1,5 +1,4 @@
 namespace Com.Garlabex.Csta.Xmled6 {
-    using com.garlabex.asn1j.runtime;
     using com.garlabex.xbinder.runtime;
     
     

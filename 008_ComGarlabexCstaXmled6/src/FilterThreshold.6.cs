@@ -2,8 +2,6 @@ using System;
 using System.IO;
 using System.Xml;
 
-using com.garlabex.asn1j.runtime;
-using com.garlabex.xbinder;
 using com.garlabex.xbinder.runtime;
 
 

@@ -2,7 +2,6 @@ using Com.Garlabex.Csta.Xmled6;
 
 using System.IO;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1j.runtime;
 
 
 namespace Com.Garlabex.Csta.Xmled6 {

@@ -1,6 +1,4 @@
 using System;
-using com.garlabex.xml;
-using com.garlabex.xml.util;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6

@@ -72,25 +72,25 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// reordering this array or either method breaks round-tripping.
 		/// </summary>
 		protected static Object[] particleInfo = {
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","forwardingTypeBusy"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","forwardingTypeBusyInt"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","forwardingTypeBusyExt"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","forwardingTypeDND"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","forwardingTypeDNDInt"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","forwardingTypeDNDExt"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","forwardingTypeNoAns"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","forwardingTypeNoAnsInt"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","forwardingTypeNoAnsExt"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","forwardingTypeImmediate"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","forwardingTypeImmInt"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","forwardingTypeImmExt"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","forwardTo"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","forwardDefaultTypeAndDN"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","forwardDefaultType"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","forwardDefaultDN"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","ringCount"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","privateData"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","ringDuration")
+			new XBQualifiedName(_call_detail_record.NS_URI,"forwardingTypeBusy"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"forwardingTypeBusyInt"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"forwardingTypeBusyExt"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"forwardingTypeDND"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"forwardingTypeDNDInt"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"forwardingTypeDNDExt"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"forwardingTypeNoAns"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"forwardingTypeNoAnsInt"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"forwardingTypeNoAnsExt"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"forwardingTypeImmediate"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"forwardingTypeImmInt"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"forwardingTypeImmExt"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"forwardTo"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"forwardDefaultTypeAndDN"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"forwardDefaultType"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"forwardDefaultDN"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"ringCount"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"privateData"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"ringDuration")
 		};
 		
 		/// <summary>

@@ -27,7 +27,7 @@ namespace Com.Garlabex.Csta.Xmled6
         /// reader's current element against entry 0.
         /// </summary>
         protected static Object[] particleInfo = new Object[] {
-            new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", 
+            new XBQualifiedName (_csta.NS_URI, 
               "ForwardingEvent")
         };
 

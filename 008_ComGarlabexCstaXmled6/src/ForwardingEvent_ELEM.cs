@@ -31,23 +31,23 @@ namespace Com.Garlabex.Csta.Xmled6
         /// Inserting or reordering an entry shifts every later check.
         /// </summary>
         protected static Object[] particleInfo = new Object[] {
-            new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", 
+            new XBQualifiedName (_agent_busy_event.NS_URI, 
 				  "monitorCrossRefID"),
-            new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", 
+            new XBQualifiedName (_csta.NS_URI, 
 				  "device"),
-            new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", 
+            new XBQualifiedName (_csta.NS_URI, 
 				  "forwardingType"),
-            new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", 
+            new XBQualifiedName (_csta.NS_URI, 
 				  "forwardStatus"),
-            new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", 
+            new XBQualifiedName (_csta.NS_URI, 
 				  "forwardTo"),
-            new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", 
+            new XBQualifiedName (_csta.NS_URI, 
 				  "forwardDefault"),
-            new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", 
+            new XBQualifiedName (_csta.NS_URI, 
 				  "ringCount"),
-            new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", 
+            new XBQualifiedName (_csta.NS_URI, 
 				  "ringDuration"),
-            new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", 
+            new XBQualifiedName (_accept_call.NS_URI, 
 				  "extensions")
         };
 

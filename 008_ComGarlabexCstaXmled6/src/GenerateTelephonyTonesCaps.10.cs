@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 
-using com.garlabex.asn1j.runtime;
 
 using com.garlabex.xbinder.runtime;
 

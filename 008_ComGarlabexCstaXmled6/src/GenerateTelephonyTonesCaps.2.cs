@@ -1494,183 +1494,85 @@ namespace Com.Garlabex.Csta.Xmled6 {
 
 
 		// Element "toneToSendIntrusion":
-		internal bool toneToSendIntrusion;
-		/// <summary>
-		/// Each element is stored as a value field plus a presence field. Code in this assembly can
-		/// write either one directly, so it must set the presence field whenever it stores a value.
-		/// Otherwise the getters will throw or hide the value.
-		/// </summary>
-		internal bool _set_toneToSendIntrusion;
 
 		// Element "toneToSendModemCNG":
-		internal bool toneToSendModemCNG;
-		/// <summary>
-		/// This is the presence flag for toneToSendModemCNG. It defaults to false, so a new
-		/// instance has every element absent.
-		/// </summary>
-		internal bool _set_toneToSendModemCNG;
 
 		// Element "toneToSendPark":
-		internal bool toneToSendPark;
-		/// <summary>
-		/// This is the presence flag for toneToSendPark. It gates every read of the value field
-		/// above it.
-		/// </summary>
-		internal bool _set_toneToSendPark;
 
 		// Element "toneToSendRecordWarning":
-		internal bool toneToSendRecordWarning;
-		/// <summary>
-		/// This is the presence flag for toneToSendRecordWarning. Absent and false are separate
-		/// states, and only this field tells them apart.
-		/// </summary>
-		internal bool _set_toneToSendRecordWarning;
 
 		// Element "toneToSendReorder":
-		internal bool toneToSendReorder;
-		internal bool _set_toneToSendReorder;
 
 		// Element "toneToSendRingback":
-		internal bool toneToSendRingback;
-		internal bool _set_toneToSendRingback;
 
 		// Element "toneToSendSilence":
-		internal bool toneToSendSilence;
-		internal bool _set_toneToSendSilence;
 
 		// Element "toneToSendSitVC":
-		internal bool toneToSendSitVC;
-		internal bool _set_toneToSendSitVC;
 
 		// Element "toneToSendSitIC":
-		internal bool toneToSendSitIC;
-		internal bool _set_toneToSendSitIC;
 
 		// Element "toneToSendSitRO":
-		internal bool toneToSendSitRO;
-		internal bool _set_toneToSendSitRO;
 
 		// Element "toneToSendSitNC":
-		internal bool toneToSendSitNC;
-		internal bool _set_toneToSendSitNC;
 
 		// Element "toneToSendSf0":
-		internal bool toneToSendSf0;
-		/// <summary>
-		/// The numbered elements store presence the same way as the named ones, one flag per value.
-		/// </summary>
-		internal bool _set_toneToSendSf0;
 
 		// Element "toneToSendSf1":
-		internal bool toneToSendSf1;
-		internal bool _set_toneToSendSf1;
 
 		// Element "toneToSendSf2":
-		internal bool toneToSendSf2;
-		internal bool _set_toneToSendSf2;
 
 		// Element "toneToSendSf3":
-		internal bool toneToSendSf3;
-		internal bool _set_toneToSendSf3;
 
 		// Element "toneToSendSf4":
-		internal bool toneToSendSf4;
-		internal bool _set_toneToSendSf4;
 
 		// Element "toneToSendSf5":
-		internal bool toneToSendSf5;
-		internal bool _set_toneToSendSf5;
 
 		// Element "toneToSendSf6":
-		internal bool toneToSendSf6;
-		internal bool _set_toneToSendSf6;
 
 		// Element "toneToSendSf7":
-		internal bool toneToSendSf7;
-		internal bool _set_toneToSendSf7;
 
 		// Element "toneToSendSf8":
-		internal bool toneToSendSf8;
-		internal bool _set_toneToSendSf8;
 
 		// Element "toneToSendSf9":
-		internal bool toneToSendSf9;
-		internal bool _set_toneToSendSf9;
 
 		// Element "toneToSendSf10":
-		internal bool toneToSendSf10;
-		internal bool _set_toneToSendSf10;
 
 		// Element "toneToSendSf11":
-		internal bool toneToSendSf11;
-		internal bool _set_toneToSendSf11;
 
 		// Element "toneToSendSf12":
-		internal bool toneToSendSf12;
-		internal bool _set_toneToSendSf12;
 
 		// Element "toneToSendSf13":
-		internal bool toneToSendSf13;
-		internal bool _set_toneToSendSf13;
 
 		// Element "toneToSendSf14":
-		internal bool toneToSendSf14;
-		internal bool _set_toneToSendSf14;
 
 		// Element "toneToSendSf15":
-		internal bool toneToSendSf15;
-		internal bool _set_toneToSendSf15;
 
 		// Element "toneToSendSf16":
-		internal bool toneToSendSf16;
-		internal bool _set_toneToSendSf16;
 
 		// Element "toneToSendSf17":
-		internal bool toneToSendSf17;
-		internal bool _set_toneToSendSf17;
 
 		// Element "toneToSendSf18":
-		internal bool toneToSendSf18;
-		internal bool _set_toneToSendSf18;
 
 		// Element "toneToSendSf19":
-		internal bool toneToSendSf19;
-		internal bool _set_toneToSendSf19;
 
 		// Element "toneToSendSf20":
-		internal bool toneToSendSf20;
-		internal bool _set_toneToSendSf20;
 
 		// Element "toneToSendSf21":
-		internal bool toneToSendSf21;
-		internal bool _set_toneToSendSf21;
 
 		// Element "toneToSendSf22":
-		internal bool toneToSendSf22;
-		internal bool _set_toneToSendSf22;
 
 		// Element "toneToSendSf23":
-		internal bool toneToSendSf23;
-		internal bool _set_toneToSendSf23;
 
 		// Element "toneToSendSf24":
-		internal bool toneToSendSf24;
-		internal bool _set_toneToSendSf24;
 
 		// Element "toneToSendSf25":
-		internal bool toneToSendSf25;
-		internal bool _set_toneToSendSf25;
 
 		// Element "toneToSendSf26":
-		internal bool toneToSendSf26;
-		internal bool _set_toneToSendSf26;
 
 		// Element "toneToSendSf27":
-		internal bool toneToSendSf27;
 		/// <summary>
 		/// This is the presence flag for Sf27. It is written only by code with internal access,
 		/// since no public setter for it exists in this class.
 		/// </summary>
-		internal bool _set_toneToSendSf27;
 	} // End of class GenerateTelephonyTonesCaps
 } // End of namespace Com.Garlabex.Csta.Xmled6

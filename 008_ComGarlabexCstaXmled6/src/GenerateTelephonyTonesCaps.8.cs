@@ -1,6 +1,3 @@
-using com.itu.asn1;
-using com.garlabex.asn1j.runtime;
-using r;
 using System;
 using System.IO;
 using System.Xml;

@@ -121,7 +121,7 @@ namespace Com.Garlabex.Csta.Xmled6
                 // The offset skips the four-digit prefix so the decoder starts at the XML. A reply
                 // shorter than four bytes is read from byte 0.
                 int offset = (isValid) ? 4 : 0;
-				string resp = System.Text.UTF8Encoding.UTF8.GetString(sessionState.ReadBuffer, offset, sessionState.TotalLength);
+				string resp = System.Text.UTF8Encoding.UTF8.GetString(sessionState.ReadBuffer, offset, sessionState.TotalLength - offset);
 				response.XMLResponseFromPBX = resp;
 				DecipherStartSession(response);
 				// The buffer is grown and the session marked started only after a positive
@@ -3110,6 +3110,29 @@ namespace Com.Garlabex.Csta.Xmled6
 				response.StatusCode = -1;
 				response.StatusMessage = "PBX NACK for request.";
 			}
+		}// End method
+
+		/// <summary>
+		/// Decodes the system status the switch or the user agent answered with (RequestSystemStatusResponse):
+		/// StatusCode 0 when it decodes, -1 with the message when it does not or is a CSTAErrorCode.
+		/// </summary>
+		internal void SystemStatus(CSTAResponseInfo response)
+		{
+			DecipherNegativeResponse(response);
+			if(response.StatusCode == -1) return;
+			XmlTextReader xmlInStream = new XmlTextReader(new StringReader(response.XMLResponseFromPBX));
+			try
+			{
+				new RequestSystemStatusResponse_CC().decodeDocument(xmlInStream);
+				response.StatusCode = 0;
+			}
+			catch(Exception e)
+			{
+				if(!(e is XBException) && !(e is XmlException)) throw;
+				response.StatusCode = -1;
+				response.StatusMessage = e.Message;
+			}
+			xmlInStream.Close();
 		}// End method
 
 		/// <summary>

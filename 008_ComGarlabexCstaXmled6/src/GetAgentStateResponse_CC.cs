@@ -1,4 +1,3 @@
-using Com.Garlabex.Asn1.Runtime;
 using Com.Garlabex.Csta.Xmled6;
 using com.garlabex.xbinder.runtime;
 using System;

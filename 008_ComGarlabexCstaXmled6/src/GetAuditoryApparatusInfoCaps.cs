@@ -36,64 +36,64 @@ namespace Com.Garlabex.Csta.Xmled6 {
         /// </summary>
         protected static object[] particleInfo = new object[] {
             new XBQualifiedName(
-                "http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+                _call_detail_record.NS_URI,
                 "auditoryApparatus"),
             new XBQualifiedName(
-                "http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+                _call_detail_record.NS_URI,
                 "privateData"),
             new XBQualifiedName(
-                "http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+                _call_detail_record.NS_URI,
                 "auditoryApparatusTypeSpeakerphone"),
             new XBQualifiedName(
-                "http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+                _call_detail_record.NS_URI,
                 "auditoryApparatusTypeHandset"),
             new XBQualifiedName(
-                "http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+                _call_detail_record.NS_URI,
                 "auditoryApparatusTypeHeadset"),
             new XBQualifiedName(
-                "http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+                _call_detail_record.NS_URI,
                 "auditoryApparatusTypeSpeakerOnlyPhone"),
             new XBQualifiedName(
-                "http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+                _call_detail_record.NS_URI,
                 "auditoryApparatusTypeother"),
             new XBQualifiedName(
-                "http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+                _call_detail_record.NS_URI,
                 "speakerPresent"),
             new XBQualifiedName(
-                "http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+                _call_detail_record.NS_URI,
                 "speakerVolumeSettable"),
             new XBQualifiedName(
-                "http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+                _call_detail_record.NS_URI,
                 "speakerVolumeReadable"),
             new XBQualifiedName(
-                "http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+                _call_detail_record.NS_URI,
                 "speakerMuteSettable"),
             new XBQualifiedName(
-                "http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+                _call_detail_record.NS_URI,
                 "speakerMuteReadable"),
             new XBQualifiedName(
-                "http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+                _call_detail_record.NS_URI,
                 "microphonePresent"),
             new XBQualifiedName(
-                "http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+                _call_detail_record.NS_URI,
                 "microphoneGainSettable"),
             new XBQualifiedName(
-                "http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+                _call_detail_record.NS_URI,
                 "microphoneGainReadable"),
             new XBQualifiedName(
-                "http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+                _call_detail_record.NS_URI,
                 "microphoneMuteSettable"),
             new XBQualifiedName(
-                "http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+                _call_detail_record.NS_URI,
                 "microphoneMuteReadable"),
             new XBQualifiedName(
-                "http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+                _call_detail_record.NS_URI,
                 "hookswitchSettable"),
             new XBQualifiedName(
-                "http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+                _call_detail_record.NS_URI,
                 "hookswitchOnHook"),
             new XBQualifiedName(
-                "http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+                _call_detail_record.NS_URI,
                 "privateDataInAck")
         };
 

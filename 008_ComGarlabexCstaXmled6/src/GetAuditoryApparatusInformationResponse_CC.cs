@@ -18,7 +18,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
     
     
     protected static object[] particleInfo = {
-                    new XBQualifiedName( "http://www.csta.org/schema/3/CSTAXMLEd6" , "getAuditoryApparatusInformationResponse"  ),                          } ;
+                    new XBQualifiedName( _csta.NS_URI , "getAuditoryApparatusInformationResponse"  ),                          } ;
     /// <summary>
     /// Throws when nothing has been decoded or set; check
     /// isSet_getAuditoryApparatusInformationResponse first.

@@ -21,8 +21,8 @@ namespace Com.Garlabex.Csta.Xmled6 {
     /// Schema order used by decodeContent: 0 auditoryApparatusList, 1 extensions.
     /// </summary>
     protected static object[] particleInfo = {
-      new XBQualifiedName( "http://www.csta.org/schema/3/CSTAXMLEd6" , "auditoryApparatusList" ) ,
-    new XBQualifiedName( "http://www.csta.org/schema/3/CSTAXMLEd6" , "extensions" ) ,
+      new XBQualifiedName( _csta.NS_URI , "auditoryApparatusList" ) ,
+    new XBQualifiedName( _accept_call.NS_URI , "extensions" ) ,
 } ;
     
     public AuditoryApparatusList getAuditoryApparatusList( )  

@@ -22,7 +22,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
     /// it by namespace and local name.
     /// </summary>
     protected static object[] particleInfo = {
-                    new XBQualifiedName( "http://www.csta.org/schema/3/CSTAXMLEd6" , "getAuditoryApparatusInformation"  ),                          } ;
+                    new XBQualifiedName( _csta.NS_URI , "getAuditoryApparatusInformation"  ),                          } ;
     /// <summary>
     /// Throws rather than returning null, so call isSet_getAuditoryApparatusInformation first when
     /// the root may be absent.

@@ -29,9 +29,9 @@ namespace Com.Garlabex.Csta.Xmled6 {
     /// 2 extensions.
     /// </summary>
     protected static object[] particleInfo = {
-      new XBQualifiedName( "http://www.csta.org/schema/3/CSTAXMLEd6" , "device" ) ,
-    new XBQualifiedName( "http://www.csta.org/schema/3/CSTAXMLEd6" , "auditorityApparatus" ) ,
-    new XBQualifiedName( "http://www.csta.org/schema/3/CSTAXMLEd6" , "extensions" ) ,
+      new XBQualifiedName( _csta.NS_URI , "device" ) ,
+    new XBQualifiedName( _csta.NS_URI , "auditorityApparatus" ) ,
+    new XBQualifiedName( _accept_call.NS_URI , "extensions" ) ,
 } ;
     
     public DeviceID getDevice( )  

@@ -5,7 +5,6 @@ using System.Xml;
 using System.IO;
 using com.garlabex.xbinder.runtime;
 
-using UInt = System.UInt32;
 
 namespace Com.Garlabex.Csta.Xmled6
 {
@@ -39,9 +38,9 @@ namespace Com.Garlabex.Csta.Xmled6
 
         protected static System.Object[] particleInfo =
         {
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "privateData"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "numberOfRingsInAck"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "privateDataInAck")
+            new XBQualifiedName(_call_detail_record.NS_URI, "privateData"),
+            new XBQualifiedName(_call_detail_record.NS_URI, "numberOfRingsInAck"),
+            new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck")
         };
 
         /// <summary>Returns the value of <see "privateData Element"/></summary>

@@ -5,7 +5,6 @@ using System.Xml;
 using System.IO;
 using com.garlabex.xbinder.runtime;
 
-using UInt = System.UInt32;
 
 namespace Com.Garlabex.Csta.Xmled6
 {
@@ -24,7 +23,7 @@ namespace Com.Garlabex.Csta.Xmled6
 
         protected static System.Object[] particleInfo =
         {
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "getAutoAnswerResponse")
+            new XBQualifiedName(_csta.NS_URI, "getAutoAnswerResponse")
         };
 
         /// <summary>Returns the value of <see "_getAutoAnswerResponse Element"/></summary>

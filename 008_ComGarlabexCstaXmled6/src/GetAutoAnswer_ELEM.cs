@@ -5,7 +5,6 @@ using System.Xml;
 using System.IO;
 using com.garlabex.xbinder.runtime;
 
-using UInt = System.UInt32;
 
 namespace Com.Garlabex.Csta.Xmled6
 {
@@ -31,8 +30,8 @@ namespace Com.Garlabex.Csta.Xmled6
 
         protected static System.Object[] particleInfo =
         {
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "device"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "extensions")
+            new XBQualifiedName(_csta.NS_URI, "device"),
+            new XBQualifiedName(_accept_call.NS_URI, "extensions")
         };
 
         /// <summary>Returns the value of <see "device Element"/></summary>

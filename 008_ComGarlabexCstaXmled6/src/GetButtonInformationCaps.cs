@@ -1,8 +1,6 @@
 namespace Com.Garlabex.Csta.Xmled6
 {
 	using System;
-	using com.garlabex.asn1j.runtime;
-	using com.garlabex.asn1j.runtime.rules;
 	using com.garlabex.xbinder.runtime;
 	using System.IO;
 	using System.Xml;
@@ -28,7 +26,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// wrong fields.
 		/// </summary>
 		protected static object[] particleInfo  = 
-		{new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "button"), new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateData"), new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "buttonLabelInAck"), new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "buttonLabelSettableInAck"), new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "buttonFunctionInAck"), new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "buttonAssociatedNumberInAck"), new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "buttonAssociatedNumberSettableInAck"), new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "listOfLampsInAck"), new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateDataInAck")}; 
+		{new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "button"), new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "privateData"), new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "buttonLabelInAck"), new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "buttonLabelSettableInAck"), new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "buttonFunctionInAck"), new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "buttonAssociatedNumberInAck"), new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "buttonAssociatedNumberSettableInAck"), new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "listOfLampsInAck"), new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck")}; 
 		protected bool button;
 		protected bool _set_button;
 		protected bool privateData;

@@ -1,8 +1,6 @@
 namespace Com.Garlabex.Csta.Xmled6
 {
 	using System;
-	using com.garlabex.asn1j.runtime;
-	using com.garlabex.asn1j.runtime.rules;
 	using com.garlabex.xbinder.runtime;
 	using System.IO;
 	using System.Xml;
@@ -22,7 +20,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		public com.garlabex.xbinder.runtime.XBContext _xbContext  = new com.garlabex.xbinder.runtime.XBContext();
 	
 		protected static object[] particleInfo  = 
-		{new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "getButtonInformationResponse")}; 
+		{new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "getButtonInformationResponse")}; 
 		protected GetButtonInformationResponse_ELEM _getButtonInformationResponse;
 
 		public GetButtonInformationResponse_CC()

@@ -21,9 +21,9 @@ namespace Com.Garlabex.Csta.Xmled6 {
     /// The order of these names is the order in which decodeContent expects the child elements.
     /// </summary>
     protected static Object[] particleInfo = {
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "device"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "button"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "extensions")
+      new XBQualifiedName(_csta.NS_URI, "device"),
+      new XBQualifiedName(_csta.NS_URI, "button"),
+      new XBQualifiedName(_accept_call.NS_URI, "extensions")
     };
 
 

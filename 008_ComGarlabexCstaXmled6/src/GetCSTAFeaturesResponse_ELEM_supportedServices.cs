@@ -6,8 +6,6 @@ namespace Com.Garlabex.Csta.Xmled6
   using System;
   using System.Xml;
   using com.garlabex.xbinder.runtime;
-  using com.garlabex.asn1.runtime_fd;
-  using com.garlabex.utils;
 
   /// <summary>
   /// Holds up to sixteen optional service lists, each kept in its own field, where null means

@@ -22,7 +22,7 @@ public class GetCallBackResponse_CC : XBDocumentCodec, XBPrintable
     // methods for 'getCallBackResponse' element
 
     protected static Object [] particleInfo = {
-        new XBQualifiedName("http://www.ecma-international.org/standards/csta/version3/xmls", "getCallBackResponse")
+        new XBQualifiedName(_csta.NS_URI, "getCallBackResponse")
     };
 
     /// <summary>

@@ -24,8 +24,8 @@ public class GetCallBackResponse_ELEM : XBComplexType, XBPrintable
     // methods for 'callBackList' element
 
     protected static Object [] particleInfo = {
-        new XBQualifiedName ("http://www.ecma-international.org/standards/csta/version3/xmls", "callBackList"),
-        new XBQualifiedName ("http://www.ecma-international.org/standards/csta/version3/xmls", "extensions")
+        new XBQualifiedName (_csta.NS_URI, "callBackList"),
+        new XBQualifiedName (_accept_call.NS_URI, "extensions")
     };
 
 
@@ -219,8 +219,6 @@ public class GetCallBackResponse_ELEM : XBComplexType, XBPrintable
             encoder.encodeEndElement ();
         }
         if (null != extensions) {
-            // Uses the _accept_call namespace constants while decoding matches extensions in the
-            // CSTA namespace; both must resolve to the same URI for a round trip to work.
             encoder.encodeStartElement ("extensions", 
                 _accept_call.NS_URI, 
                 _accept_call.NS_PREFIX

@@ -3,7 +3,6 @@ using System.IO;
 using System.Xml;
 using System.Xml.Serialization;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6
 {
@@ -185,9 +184,9 @@ namespace Com.Garlabex.Csta.Xmled6
 			encoder.encodeEndElement();
 			if (extensions != null)
 			{
+				encoder.encodeStartElement(j.fl(-378884906), _accept_call.NS_URI, _accept_call.NS_PREFIX);
 				// The extensions element is written in another namespace than the boolean; decode
 				// matches it against particleInfo, so both must name the same namespace.
-				encoder.encodeStartElement(j.fl(-378884906), _accept_call.NS_URI, _accept_call.NS_PREFIX);
 				extensions.encode(encoder, xbContext, null, false);
 				encoder.encodeEndElement();
 			}

@@ -22,7 +22,7 @@ public class GetCallerIDStatus_CC : XBDocumentCodec, XBPrintable
     // methods for 'getCallerIDStatus' element
 
     protected static Object [] particleInfo = {
-        new XBQualifiedName("http://www.ecma-international.org/standards/csta/version3/xmls", "getCallerIDStatus")
+        new XBQualifiedName(_csta.NS_URI, "getCallerIDStatus")
     };
 
     /// <summary>

@@ -24,8 +24,8 @@ public class GetCallerIDStatus_ELEM : XBComplexType, XBPrintable
     // methods for 'device' element
 
     protected static Object [] particleInfo = {
-        new XBQualifiedName ("http://www.ecma-international.org/standards/csta/version3/xmls", "device"),
-        new XBQualifiedName ("http://www.ecma-international.org/standards/csta/version3/xmls", "extensions")
+        new XBQualifiedName (_csta.NS_URI, "device"),
+        new XBQualifiedName (_accept_call.NS_URI, "extensions")
     };
 
 
@@ -231,8 +231,6 @@ public class GetCallerIDStatus_ELEM : XBComplexType, XBPrintable
 
         encoder.encodeEndElement ();
         if (null != extensions) {
-            // Uses the _accept_call namespace constants while decoding matches extensions in the
-            // CSTA namespace; both must resolve to the same URI for a round trip to work.
             encoder.encodeStartElement ("extensions", 
                 _accept_call.NS_URI, 
                 _accept_call.NS_PREFIX

@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using System.IO;
-using Com.Garlabex.Asn1.Runtime;
 using Com.Garlabex.Csta.Xmled6;
 using com.garlabex.xbinder.runtime;
 
@@ -22,22 +21,22 @@ namespace Com.Garlabex.Csta.Xmled6
 		
 		protected static Object[] particleInfo = 
 { new XBQualifiedName (
-					"http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+					_call_detail_record.NS_URI, 
 					"displayID"),
 	new XBQualifiedName (
-					"http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+					_call_detail_record.NS_URI, 
 					"privateData"),
 	new XBQualifiedName (
-					"http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+					_call_detail_record.NS_URI, 
 					"characterSetASCII"),
 	new XBQualifiedName (
-					"http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+					_call_detail_record.NS_URI, 
 					"characterSetUnicode"),
 	new XBQualifiedName (
-					"http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+					_call_detail_record.NS_URI, 
 					"characterSetProprietary"),
 	new XBQualifiedName (
-					"http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+					_call_detail_record.NS_URI, 
 					"privateDataInAck")
 };
 

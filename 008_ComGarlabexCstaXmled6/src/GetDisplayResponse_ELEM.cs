@@ -2,7 +2,6 @@ using com.garlabex.xbinder.runtime;
 using System;
 using System.IO;
 using System.Xml;
-using j = XBJavaHelper.RPLStringEx;
 
 namespace Com.Garlabex.Csta.Xmled6
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using System.IO;
-using Com.Garlabex.Asn1.Runtime;
 using Com.Garlabex.Csta.Xmled6;
 using com.garlabex.xbinder.runtime;
 
@@ -20,7 +19,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		
 		protected static Object[] particleInfo = 
 {
-	new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "getDisplay")
+	new XBQualifiedName (_csta.NS_URI, "getDisplay")
 };
 
 		protected GetDisplay_ELEM _getDisplay;

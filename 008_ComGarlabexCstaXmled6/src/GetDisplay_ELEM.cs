@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using System.IO;
-using Com.Garlabex.Asn1.Runtime;
 using Com.Garlabex.Csta.Xmled6;
 using com.garlabex.xbinder.runtime;
 
@@ -22,13 +21,13 @@ namespace Com.Garlabex.Csta.Xmled6
 		
 		protected static Object[] particleInfo = 
 { new XBQualifiedName (
-					"http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+					_csta.NS_URI, 
 					"device"),
 	new XBQualifiedName (
-					"http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+					_csta.NS_URI, 
 					"display"),
 	new XBQualifiedName (
-					"http://www.ecma-international.org/standards/ecma-323/csta/ed3", 
+					_accept_call.NS_URI, 
 					"extensions")
 };
 

@@ -43,12 +43,12 @@ public class GetDoNotDisturbCaps : XBComplexType, XBPrintable {
 	/// block matches.
 	/// </summary>
 	protected static object[] particleInfo = new object[] {
-		new XBQualifiedName("http://www.csta.ecma-international.org/8th/documents", "privateData"),
-		new XBQualifiedName("http://www.csta.ecma-international.org/8th/documents", "callOriginParameterInAck"),
-		new XBQualifiedName("http://www.csta.ecma-international.org/8th/documents", "callOriginInternInAck"),
-		new XBQualifiedName("http://www.csta.ecma-international.org/8th/documents", "callOriginExternInAck"),
-		new XBQualifiedName("http://www.csta.ecma-international.org/8th/documents", "callingDeviceListInAck"),
-		new XBQualifiedName("http://www.csta.ecma-international.org/8th/documents", "privateDataInAck")
+		new XBQualifiedName(_call_detail_record.NS_URI, "privateData"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "callOriginParameterInAck"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "callOriginInternInAck"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "callOriginExternInAck"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "callingDeviceListInAck"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck")
 	};
 
 	// Accessor methods for property privateData

@@ -22,7 +22,7 @@ public class GetDoNotDisturbResponse_CC : XBDocumentCodec, XBPrintable {
 	}
 
 	protected static object[] particleInfo = new object[] {
-		new XBQualifiedName("http://www.csta.ecma-international.org/8th/documents", "getDoNotDisturbResponse")
+		new XBQualifiedName(_csta.NS_URI, "getDoNotDisturbResponse")
 	};
 
 	// Accessor methods for property getDoNotDisturbResponse

@@ -3,7 +3,6 @@ using System.IO;
 using System.Xml;
 using System.Collections;
 using System.Collections.Generic;
-using Com.Garlabex.Asn1.Runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6
@@ -80,7 +79,7 @@ public class GetDoNotDisturbResponse_ELEM_callingDeviceList : XBComplexType, XBP
   }
 
   protected  static object[] particleInfo = {
-    new XBQualifiedName("NS1.407.2005", "callingDevice"),
+    new XBQualifiedName(_csta.NS_URI, "callingDevice"),
   };
   // Content decoding
   protected virtual bool decodeContent

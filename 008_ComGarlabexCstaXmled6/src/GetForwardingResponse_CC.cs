@@ -3,7 +3,6 @@ namespace Com.Garlabex.Csta.Xmled6
 using System;
 using System.Xml;
 using System.IO;
-using Com.Garlabex.Asn1.Runtime;
 using com.garlabex.xbinder.runtime;
 
 

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using Com.Garlabex.Asn1.Runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6
@@ -70,7 +69,7 @@ public class GetForwarding_CC : XBDocumentCodec, XBPrintable {
   }
 
   protected static object[] particleInfo = {
-    new XBQualifiedName("NS1.407.2005", "getForwarding"),
+    new XBQualifiedName(_csta.NS_URI, "getForwarding"),
   };
   public virtual void decode
     (XmlTextReader reader, XBContext xbContext)

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using Com.Garlabex.Asn1.Runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6
@@ -121,8 +120,8 @@ public class GetForwarding_ELEM : XBComplexType, XBPrintable {
   /// The order here is the order decodeContent expects. device must come before extensions.
   /// </summary>
   protected  static object[] particleInfo = {
-    new XBQualifiedName("NS1.407.2005", "device"),
-    new XBQualifiedName("NS1.407.2005", "extensions"),
+    new XBQualifiedName(_csta.NS_URI, "device"),
+    new XBQualifiedName(_accept_call.NS_URI, "extensions"),
   };
   // Content decoding
   protected virtual bool decodeContent

@@ -23,7 +23,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
     /// Element names in schema order; decodeContent checks them at indexes 0, 1 and 2 in that
     /// order, so reordering this array changes which element fills which field.
     /// </summary>
-    protected static Object [] particleInfo = {new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "hookSwitch"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateData"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateDataInAck")};
+    protected static Object [] particleInfo = {new XBQualifiedName(_call_detail_record.NS_URI, "hookSwitch"), new XBQualifiedName(_call_detail_record.NS_URI, "privateData"), new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck")};
     
     /// <summary>
     /// Set by decode from the start tag; when true, decodeContent reads no children and leaves

@@ -12,7 +12,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
     
     protected GetHookswitchStatusResponse_ELEM _getHookswitchStatusResponse;
     
-    protected static Object [] particleInfo = {new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "getHookswitchStatusResponse")};
+    protected static Object [] particleInfo = {new XBQualifiedName(_csta.NS_URI, "getHookswitchStatusResponse")};
     
     /// <summary>
     /// Shared by decodeDocument and encodeDocument so schemaLocation attributes read on decode can

@@ -18,7 +18,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
     protected virtual void encodeAttrs(XBXmlEncoder encoder, XBContext xbContext) {
     }
     
-    protected static Object [] particleInfo = {new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "hookswitchStatusList"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")};
+    protected static Object [] particleInfo = {new XBQualifiedName(_csta.NS_URI, "hookswitchStatusList"), new XBQualifiedName(_accept_call.NS_URI, "extensions")};
     
     protected bool elementEmpty = false;
     

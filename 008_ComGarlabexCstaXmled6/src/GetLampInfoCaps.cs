@@ -57,12 +57,12 @@ namespace Com.Garlabex.Csta.Xmled6 {
 
     /** Child element information */
     protected static Object[] particleInfo = new Object[] {
-      new XBQualifiedName ("Xmled_tables",  "Lamp"),
-      new XBQualifiedName ("Xmled_tables",  "PrivateData"),
-      new XBQualifiedName ("Xmled_tables",  "LampLabelInAck"),
-      new XBQualifiedName ("Xmled_tables",  "ButtonInAck"),
-      new XBQualifiedName ("Xmled_tables",  "LampColorInAck"),
-      new XBQualifiedName ("Xmled_tables",  "PrivateDataInAck")};
+      new XBQualifiedName (_call_detail_record.NS_URI,  "Lamp"),
+      new XBQualifiedName (_call_detail_record.NS_URI,  "PrivateData"),
+      new XBQualifiedName (_call_detail_record.NS_URI,  "LampLabelInAck"),
+      new XBQualifiedName (_call_detail_record.NS_URI,  "ButtonInAck"),
+      new XBQualifiedName (_call_detail_record.NS_URI,  "LampColorInAck"),
+      new XBQualifiedName (_call_detail_record.NS_URI,  "PrivateDataInAck")};
 
     /** Get accessor for Lamp */
     public bool getLamp() {

@@ -1,6 +1,5 @@
 using System;
 using System.Xml;
-using Com.Garlabex.Csta.Xmled4_Gen;
 using System.IO;
 
 #pragma warning disable 219
@@ -31,7 +30,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
     /// Qualified name the root element must match on decode; namespace and local name are both
     /// compared.
     /// </summary>
-    protected static Object[] particleInfo = new Object[] { new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.csta.csta.org/schemas/transfer/2005", "getLampInformationResponse") };
+    protected static Object[] particleInfo = new Object[] { new com.garlabex.xbinder.runtime.XBQualifiedName (_csta.NS_URI, "getLampInformationResponse") };
 
     /// <summary>
     /// Throws rather than returning null, so callers must check isSet_getLampInformationResponse

@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using System.Xml;
-using Com.Garlabex.Csta.Xmled4_Gen;
 
 #pragma warning disable 219
 namespace Com.Garlabex.Csta.Xmled6 {
@@ -25,7 +24,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
     //                    Methods          
     //***********************************************
 
-    protected static Object[] particleInfo = new Object[] { new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.csta.csta.org/schemas/transfer/2005", "lampList"), new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.csta.csta.org/schemas/transfer/2005", "extensions") };
+    protected static Object[] particleInfo = new Object[] { new com.garlabex.xbinder.runtime.XBQualifiedName (_csta.NS_URI, "lampList"), new com.garlabex.xbinder.runtime.XBQualifiedName (_accept_call.NS_URI, "extensions") };
 
     public GetLampInformationResponse_ELEM () {
     }

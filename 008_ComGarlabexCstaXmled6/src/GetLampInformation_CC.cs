@@ -14,7 +14,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 
     /** Element declaration information */
     protected static Object[] particleInfo = new Object[] {
-      new XBQualifiedName ("Xmled_tables",  "GetLampInformation")};
+      new XBQualifiedName (_csta.NS_URI,  "GetLampInformation")};
 
     /** Property accessor methods */
 

@@ -19,9 +19,9 @@ namespace Com.Garlabex.Csta.Xmled6 {
 
     /** Child element information */
     protected static Object[] particleInfo = new Object[] {
-      new XBQualifiedName ("Xmled_tables",  "Device"),
-      new XBQualifiedName ("Xmled_tables",  "Lamp"),
-      new XBQualifiedName ("Xmled_tables",  "Extensions")};
+      new XBQualifiedName (_csta.NS_URI,  "Device"),
+      new XBQualifiedName (_csta.NS_URI,  "Lamp"),
+      new XBQualifiedName (_accept_call.NS_URI,  "Extensions")};
 
     /** Property accessor methods */
 

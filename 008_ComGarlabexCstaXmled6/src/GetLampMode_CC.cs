@@ -1,6 +1,5 @@
 using System;
 using System.Xml;
-using Com.Garlabex.Csta.Xmled4_Gen;
 using System.IO;
 
 #pragma warning disable 219
@@ -30,7 +29,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
     /// <summary>
     /// Qualified name the root element must match on decode.
     /// </summary>
-    protected static Object[] particleInfo = new Object[] { new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.csta.csta.org/schemas/transfer/2005", "getLampMode") };
+    protected static Object[] particleInfo = new Object[] { new com.garlabex.xbinder.runtime.XBQualifiedName (_csta.NS_URI, "getLampMode") };
 
     /// <summary>
     /// Throws when unset instead of returning null; check isSet_getLampMode first.

@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using System.Xml;
-using Com.Garlabex.Csta.Xmled4_Gen;
 
 #pragma warning disable 219
 namespace Com.Garlabex.Csta.Xmled6 {
@@ -32,7 +31,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
     //                    Methods          
     //***********************************************
 
-    protected static Object[] particleInfo = new Object[] { new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.csta.csta.org/schemas/transfer/2005", "device"), new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.csta.csta.org/schemas/transfer/2005", "lamp"), new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.csta.csta.org/schemas/transfer/2005", "extensions") };
+    protected static Object[] particleInfo = new Object[] { new com.garlabex.xbinder.runtime.XBQualifiedName (_csta.NS_URI, "device"), new com.garlabex.xbinder.runtime.XBQualifiedName (_csta.NS_URI, "lamp"), new com.garlabex.xbinder.runtime.XBQualifiedName (_accept_call.NS_URI, "extensions") };
 
     public GetLampMode_ELEM () {
     }

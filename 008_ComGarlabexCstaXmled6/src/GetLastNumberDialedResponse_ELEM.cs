@@ -38,8 +38,8 @@ namespace Com.Garlabex.Csta.Xmled6 {
     /// by the XBinder framework at code creation time.
     /// </summary>
     protected static object[] particleInfo = { 
-        new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3","numberDialed"),
-        new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3","extensions")
+        new XBQualifiedName (_csta.NS_URI,"numberDialed"),
+        new XBQualifiedName (_accept_call.NS_URI,"extensions")
     }
     ;
     // child element particles

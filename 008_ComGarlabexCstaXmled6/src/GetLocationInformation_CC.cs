@@ -32,7 +32,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
     /// by the XBinder framework at code creation time.
     /// </summary>
     protected static object[] particleInfo = { 
-        new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3","getLocationInformation")
+        new XBQualifiedName (_csta.NS_URI,"getLocationInformation")
     }
     ;
 

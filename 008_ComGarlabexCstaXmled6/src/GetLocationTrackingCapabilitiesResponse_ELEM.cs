@@ -1,4 +1,3 @@
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 
 using System;
@@ -79,33 +78,33 @@ public class GetLocationTrackingCapabilitiesResponse_ELEM : XBComplexType, XBPri
 	/// positionally from 0 to 26, so inserting or moving an entry shifts every later index.
 	/// </summary>
 	protected static Object[] particleInfo = {
-	new XBQualifiedName( "http://www.ecma-international.org/standards/ecma-323/csta/ed6", "collectionTypeDefault" ),
-	new XBQualifiedName( "http://www.ecma-international.org/standards/ecma-323/csta/ed6", "collectionTypePeriodic" ),
-	new XBQualifiedName( "http://www.ecma-international.org/standards/ecma-323/csta/ed6", "collectionTypeUpdatesOnly" ),
-	new XBQualifiedName( "http://www.ecma-international.org/standards/ecma-323/csta/ed6", "collectionTypePeriodicWithUpdates" ),
-	new XBQualifiedName( "http://www.ecma-international.org/standards/ecma-323/csta/ed6", "collectionIntervalDefault" ),
-	new XBQualifiedName( "http://www.ecma-international.org/standards/ecma-323/csta/ed6", "collectionIntervalMin" ),
-	new XBQualifiedName( "http://www.ecma-international.org/standards/ecma-323/csta/ed6", "collectionIntervalMax" ),
-	new XBQualifiedName( "http://www.ecma-international.org/standards/ecma-323/csta/ed6", "maxCollectionsDefault" ),
-	new XBQualifiedName( "http://www.ecma-international.org/standards/ecma-323/csta/ed6", "maxCollectionsMin" ),
-	new XBQualifiedName( "http://www.ecma-international.org/standards/ecma-323/csta/ed6", "maxCollectionsMax" ),
-	new XBQualifiedName( "http://www.ecma-international.org/standards/ecma-323/csta/ed6", "collectionfilterDefault" ),
-	new XBQualifiedName( "http://www.ecma-international.org/standards/ecma-323/csta/ed6", "collectionFilterHorizontal" ),
-	new XBQualifiedName( "http://www.ecma-international.org/standards/ecma-323/csta/ed6", "collectionFilterVertical" ),
-	new XBQualifiedName( "http://www.ecma-international.org/standards/ecma-323/csta/ed6", "collectionFilterCivicAddress" ),
-	new XBQualifiedName( "http://www.ecma-international.org/standards/ecma-323/csta/ed6", "reportingTypeDefault" ),
-	new XBQualifiedName( "http://www.ecma-international.org/standards/ecma-323/csta/ed6", "reportingTypeImmediate" ),
-	new XBQualifiedName( "http://www.ecma-international.org/standards/ecma-323/csta/ed6", "reportingTypePeriodic" ),
-	new XBQualifiedName( "http://www.ecma-international.org/standards/ecma-323/csta/ed6", "reportingTypeCount" ),
-	new XBQualifiedName( "http://www.ecma-international.org/standards/ecma-323/csta/ed6", "reportingIntervalDefault" ),
-	new XBQualifiedName( "http://www.ecma-international.org/standards/ecma-323/csta/ed6", "reportingIntervalMin" ),
-	new XBQualifiedName( "http://www.ecma-international.org/standards/ecma-323/csta/ed6", "reportingIntervalMax" ),
-	new XBQualifiedName( "http://www.ecma-international.org/standards/ecma-323/csta/ed6", "reportingCountDefault" ),
-	new XBQualifiedName( "http://www.ecma-international.org/standards/ecma-323/csta/ed6", "reportingCountMin" ),
-	new XBQualifiedName( "http://www.ecma-international.org/standards/ecma-323/csta/ed6", "reportingCountMax" ),
-	new XBQualifiedName( "http://www.ecma-international.org/standards/ecma-323/csta/ed6", "supportsSuspendingTracking" ),
-	new XBQualifiedName( "http://www.ecma-international.org/standards/ecma-323/csta/ed6", "supportsResumingTracking" ),
-	new XBQualifiedName( "http://www.ecma-international.org/standards/ecma-323/csta/ed6", "extensions" )
+	new XBQualifiedName( _csta.NS_URI, "collectionTypeDefault" ),
+	new XBQualifiedName( _csta.NS_URI, "collectionTypePeriodic" ),
+	new XBQualifiedName( _csta.NS_URI, "collectionTypeUpdatesOnly" ),
+	new XBQualifiedName( _csta.NS_URI, "collectionTypePeriodicWithUpdates" ),
+	new XBQualifiedName( _csta.NS_URI, "collectionIntervalDefault" ),
+	new XBQualifiedName( _csta.NS_URI, "collectionIntervalMin" ),
+	new XBQualifiedName( _csta.NS_URI, "collectionIntervalMax" ),
+	new XBQualifiedName( _csta.NS_URI, "maxCollectionsDefault" ),
+	new XBQualifiedName( _csta.NS_URI, "maxCollectionsMin" ),
+	new XBQualifiedName( _csta.NS_URI, "maxCollectionsMax" ),
+	new XBQualifiedName( _csta.NS_URI, "collectionfilterDefault" ),
+	new XBQualifiedName( _csta.NS_URI, "collectionFilterHorizontal" ),
+	new XBQualifiedName( _csta.NS_URI, "collectionFilterVertical" ),
+	new XBQualifiedName( _csta.NS_URI, "collectionFilterCivicAddress" ),
+	new XBQualifiedName( _csta.NS_URI, "reportingTypeDefault" ),
+	new XBQualifiedName( _csta.NS_URI, "reportingTypeImmediate" ),
+	new XBQualifiedName( _csta.NS_URI, "reportingTypePeriodic" ),
+	new XBQualifiedName( _csta.NS_URI, "reportingTypeCount" ),
+	new XBQualifiedName( _csta.NS_URI, "reportingIntervalDefault" ),
+	new XBQualifiedName( _csta.NS_URI, "reportingIntervalMin" ),
+	new XBQualifiedName( _csta.NS_URI, "reportingIntervalMax" ),
+	new XBQualifiedName( _csta.NS_URI, "reportingCountDefault" ),
+	new XBQualifiedName( _csta.NS_URI, "reportingCountMin" ),
+	new XBQualifiedName( _csta.NS_URI, "reportingCountMax" ),
+	new XBQualifiedName( _csta.NS_URI, "supportsSuspendingTracking" ),
+	new XBQualifiedName( _csta.NS_URI, "supportsResumingTracking" ),
+	new XBQualifiedName( _accept_call.NS_URI, "extensions" )
 	};
 
 	/// <summary>
@@ -1414,10 +1413,10 @@ public class GetLocationTrackingCapabilitiesResponse_ELEM : XBComplexType, XBPri
 		encoder.encodeCharsNoEscaping(supportsResumingTrackingStr);
 		encoder.encodeEndElement();
 		if(extensions != null) {
+			encoder.encodeStartElement("extensions", _accept_call.NS_URI, _accept_call.NS_PREFIX);
 			// The extensions element is written under the _accept_call namespace, while every
 			// other child uses _csta, so changing either namespace constant changes the element
 			// name a reader must match against particleInfo[26].
-			encoder.encodeStartElement("extensions", _accept_call.NS_URI, _accept_call.NS_PREFIX);
 			extensions.encode(encoder, xbContext, null, false);
 			encoder.encodeEndElement();
 		}

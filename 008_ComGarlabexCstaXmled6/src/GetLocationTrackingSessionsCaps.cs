@@ -1,5 +1,6 @@
 namespace Com.Garlabex.Csta.Xmled6 {
 using com.garlabex.xbinder.runtime;
+using static com.garlabex.xbinder.runtime.XBConstants;
 using System.Xml;
 using System.IO;
 
@@ -17,8 +18,8 @@ public class GetLocationTrackingSessionsCaps: XBComplexType,XBPrintable {
    public static readonly XBQualifiedName XSD_TYPE=
     new XBQualifiedName("http://www.csta.org/csp/schema/4_3/Xmled", "GetLocationTrackingSessionsCaps");
   
-  protected static object[] particleInfo={new XBQualifiedName("http://www.csta.org/csp/schema/4_3/Xmled", 
-   "privateData"), new XBQualifiedName("http://www.csta.org/csp/schema/4_3/Xmled", 
+  protected static object[] particleInfo={new XBQualifiedName(_call_detail_record.NS_URI, 
+   "privateData"), new XBQualifiedName(_call_detail_record.NS_URI, 
    "privateDataInAck")
   };
 

@@ -12,7 +12,7 @@ public class GetLocationTrackingSessionsResponse_CC: XBDocumentCodec,XBPrintable
 
   protected GetLocationTrackingSessionsResponse_ELEM 	 _getLocationTrackingSessionsResponse;
 
-  protected static object[] particleInfo={new XBQualifiedName("http://www.csta.org/csp/schema/4_3/Xmled", 
+  protected static object[] particleInfo={new XBQualifiedName(_csta.NS_URI, 
    "getLocationTrackingSessionsResponse")
   };
   public XBContext _xbContext=new XBContext();

@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using System.IO;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6 {
@@ -77,7 +76,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
     /// schema sequence order.
     /// </summary>
     protected static object[] particleInfo = {
-      new XBQualifiedName ("GetLocationTrackingSessionsResponse", "crossRefIDorRegistrationData"), new XBQualifiedName ("GetLocationTrackingSessionsResponse", "extensions"), 
+      new XBQualifiedName (_csta.NS_URI, "crossRefIDorRegistrationData"), new XBQualifiedName (_accept_call.NS_URI, "extensions"), 
     };
 
 

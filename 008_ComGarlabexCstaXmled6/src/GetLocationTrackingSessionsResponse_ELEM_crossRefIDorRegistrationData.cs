@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using System.IO;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6 {
@@ -104,8 +103,8 @@ namespace Com.Garlabex.Csta.Xmled6 {
     }
 
     protected static object[] particleInfo = {
-      new XBQualifiedName ("GetLocationTrackingSessionsResponse", "serviceCrossRefID"), 
-      new XBQualifiedName ("GetLocationTrackingSessionsResponse", "locationSessionInfoList"), 
+      new XBQualifiedName (_csta.NS_URI, "serviceCrossRefID"), 
+      new XBQualifiedName (_csta.NS_URI, "locationSessionInfoList"), 
     };
 
 

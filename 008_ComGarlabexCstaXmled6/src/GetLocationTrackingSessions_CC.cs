@@ -12,7 +12,7 @@ public class GetLocationTrackingSessions_CC: XBDocumentCodec,XBPrintable {
 
   protected GetLocationTrackingSessions_ELEM 	 _getLocationTrackingSessions;
 
-  protected static object[] particleInfo={new XBQualifiedName("http://www.csta.org/csp/schema/4_3/Xmled", 
+  protected static object[] particleInfo={new XBQualifiedName(_csta.NS_URI, 
    "getLocationTrackingSessions")
   };
   public XBContext _xbContext=new XBContext();

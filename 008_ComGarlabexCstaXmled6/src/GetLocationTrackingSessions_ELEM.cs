@@ -1,5 +1,6 @@
 namespace Com.Garlabex.Csta.Xmled6 {
 using com.garlabex.xbinder.runtime;
+using static com.garlabex.xbinder.runtime.XBConstants;
 using System.Xml;
 using System.IO;
 
@@ -15,7 +16,7 @@ public class GetLocationTrackingSessions_ELEM: XBComplexType,XBPrintable {
    public static readonly XBQualifiedName XSD_TYPE=
     new XBQualifiedName("http://www.csta.org/csp/schema/4_3/Xmled", "GetLocationTrackingSessions");
   
-  protected static object[] particleInfo={new XBQualifiedName("http://www.csta.org/csp/schema/4_3/Xmled", 
+  protected static object[] particleInfo={new XBQualifiedName(_accept_call.NS_URI, 
    "extensions")
   };
 

@@ -49,7 +49,7 @@ namespace Com.Garlabex.Csta.Xmled6
 			}
 		}
 
-		protected static System.Object[] particleInfo = new System.Object[] { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "getLogicalDeviceInformationResponse") };
+		protected static System.Object[] particleInfo = new System.Object[] { new XBQualifiedName(_csta.NS_URI, "getLogicalDeviceInformationResponse") };
 
 		public void  decodeDocument(System.Xml.XmlTextReader reader)
 		{

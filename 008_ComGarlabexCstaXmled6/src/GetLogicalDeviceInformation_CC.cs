@@ -1,6 +1,5 @@
 using System.Xml;
 using System.IO;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6 {
@@ -44,7 +43,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 
 
     protected static object[] particleInfo = {
-      new XBQualifiedName ("GetLogicalDeviceInformation", "GetLogicalDeviceInformation"), 
+      new XBQualifiedName (_csta.NS_URI, "GetLogicalDeviceInformation"), 
     };
 
 

@@ -14,8 +14,8 @@ public class GetLogicalDeviceInformation_ELEM : XBComplexType, XBPrintable {
     public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://csta.ecma-international.org/Csta_v2.2.0_Schema/","GetLogicalDeviceInformationType");
 
     protected static object[] particleInfo = new object[] {
-        new XBQualifiedName("http://csta.ecma-international.org/Csta_v2.2.0_Schema/","device"),
-        new XBQualifiedName("http://csta.ecma-international.org/Csta_v2.2.0_Schema/","extensions")
+        new XBQualifiedName(_csta.NS_URI,"device"),
+        new XBQualifiedName(_accept_call.NS_URI,"extensions")
     };
 
     public DeviceID getDevice() {

@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using System.IO;
-using Com.Garlabex.Asn1.Runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6 {
@@ -19,7 +18,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
                 /// revisits an earlier one.
                 /// </summary>
                 protected static object[] particleInfo =
-                { new XBQualifiedName("http://www.csta.xml/2003/09/CSTA", "privateData") ,new XBQualifiedName("http://www.csta.xml/2003/09/CSTA", "deviceForMsgInAck") ,new XBQualifiedName("http://www.csta.xml/2003/09/CSTA", "lampIsPresentInAck") ,new XBQualifiedName("http://www.csta.xml/2003/09/CSTA", "privateDataInAck")
+                { new XBQualifiedName(_call_detail_record.NS_URI, "privateData") ,new XBQualifiedName(_call_detail_record.NS_URI, "deviceForMsgInAck") ,new XBQualifiedName(_call_detail_record.NS_URI, "lampIsPresentInAck") ,new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck")
                  } ;
 
                 protected bool elementEmpty;

@@ -1,6 +1,5 @@
 using System.Xml;
 using System.IO;
-using Com.Garlabex.Asn1.Runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6 {
@@ -12,7 +11,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
         public class GetMessageWaitingIndicatorResponse_CC : XBDocumentCodec, XBPrintable {
 
                 protected static object[] particleInfo =
-                { new XBQualifiedName("http://www.csta.xml/2003/09/CSTA", "GetMessageWaitingIndicatorResponse")
+                { new XBQualifiedName(_csta.NS_URI, "GetMessageWaitingIndicatorResponse")
                  } ;
 
                 protected bool elementEmpty;

@@ -1,8 +1,6 @@
 using System;
 using System.Xml;
 using System.IO;
-using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Asn1.Util;
 using com.garlabex.xbinder.runtime;
 namespace Com.Garlabex.Csta.Xmled6
 {
@@ -22,7 +20,7 @@ namespace Com.Garlabex.Csta.Xmled6
         /// messageWaitingOn, 1 deviceForMessage, 2 lampIsPresent, 3 extensions), so reordering this
         /// array changes which element each step accepts.
         /// </summary>
-        protected static Object[] particleInfo = { new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "messageWaitingOn"), new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "deviceForMessage"), new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "lampIsPresent"), new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "extensions") };
+        protected static Object[] particleInfo = { new XBQualifiedName (_csta.NS_URI, "messageWaitingOn"), new XBQualifiedName (_csta.NS_URI, "deviceForMessage"), new XBQualifiedName (_csta.NS_URI, "lampIsPresent"), new XBQualifiedName (_accept_call.NS_URI, "extensions") };
         /// <summary>
         /// A plain bool with no presence flag, because the element is required; a new instance
         /// encodes it as false until set.

@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using System.IO;
-using Com.Garlabex.Asn1.Runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6 {
@@ -23,7 +22,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
                 /// position, so reordering it changes which child is expected first.
                 /// </summary>
                 protected static object[] particleInfo =
-                { new XBQualifiedName("http://www.csta.xml/2003/09/CSTA", "device") ,new XBQualifiedName("http://www.csta.xml/2003/09/CSTA", "extensions")
+                { new XBQualifiedName(_csta.NS_URI, "device") ,new XBQualifiedName(_accept_call.NS_URI, "extensions")
                  } ;
 
                 /// <summary>

@@ -1,8 +1,6 @@
 using System;
 using System.Xml;
 using System.IO;
-using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Asn1.Util;
 using com.garlabex.xbinder.runtime;
 namespace Com.Garlabex.Csta.Xmled6
 {
@@ -18,7 +16,7 @@ namespace Com.Garlabex.Csta.Xmled6
 
         protected bool elementEmpty;
         protected GetMicrophoneGain_ELEM _getMicrophoneGain;
-        protected static Object[] particleInfo = { new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "getMicrophoneGain") };
+        protected static Object[] particleInfo = { new XBQualifiedName (_csta.NS_URI, "getMicrophoneGain") };
 
         public GetMicrophoneGain_ELEM get_getMicrophoneGain()
         {

@@ -1,8 +1,6 @@
 using System;
 using System.Xml;
 using System.IO;
-using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Asn1.Util;
 using com.garlabex.xbinder.runtime;
 namespace Com.Garlabex.Csta.Xmled6
 {
@@ -20,7 +18,7 @@ namespace Com.Garlabex.Csta.Xmled6
         /// Child names in schema order; decodeContent indexes them as 0 device, 1
         /// auditoryApparatus, 2 extensions.
         /// </summary>
-        protected static Object[] particleInfo = { new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "device"), new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "auditoryApparatus"), new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "extensions") };
+        protected static Object[] particleInfo = { new XBQualifiedName (_csta.NS_URI, "device"), new XBQualifiedName (_csta.NS_URI, "auditoryApparatus"), new XBQualifiedName (_accept_call.NS_URI, "extensions") };
         protected DeviceID device;
 
         public DeviceID getDevice()

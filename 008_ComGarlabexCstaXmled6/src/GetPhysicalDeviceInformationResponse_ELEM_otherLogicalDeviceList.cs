@@ -3,7 +3,6 @@ namespace Com.Garlabex.Csta.Xmled6
 	using System;
 	using System.IO;
 	using System.Collections;
-	using com.garlabex.asn1j.runtime;
 	using com.garlabex.xbinder.runtime;
 	using System.Xml;
 	using System.Collections.Generic;
@@ -64,7 +63,7 @@ namespace Com.Garlabex.Csta.Xmled6
 
 		protected static Object[] particleInfo = new object[]
 			{
-				new XBQualifiedName( "http://www.ecma-international.org/standards/ecma-323/csta/ed6", "deviceID")
+				new XBQualifiedName( _csta.NS_URI, "deviceID")
 			};
 
 		// Validates attribute values

@@ -5,7 +5,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
         public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName("anonymous_type_ActiveMqI98p1vKnAgywHaizOeug=", "http://csta.ecma-international.org/Ed6.xml");
         
         ///<summary>Information about particle elements</summary>
-        protected static object[] particleInfo = {new com.garlabex.xbinder.runtime.XBQualifiedName("anonymous_type_ActiveMqI98p1vKnAgywHaizOeug=", "Device"), new com.garlabex.xbinder.runtime.XBQualifiedName("anonymous_type_ActiveMqI98p1vKnAgywHaizOeug=", "extensions")};
+        protected static object[] particleInfo = {new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "Device"), new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "extensions")};
         
         ///<summary>For decoding - true if the element read is empty ('&lt;.../&gt;')</summary>
         protected bool elementEmpty = false;
@@ -215,9 +215,6 @@ namespace Com.Garlabex.Csta.Xmled6 {
             // Extensions is written only when set. Omitting it yields valid output because the
             // decoder treats it as optional.
             if (extensions != null) {
-                // This element is written under the _accept_call namespace, while Device uses
-                // _csta. This must agree with the namespace that particleInfo entry 1 is matched
-                // against during decoding.
                 encoder.encodeStartElement("extensions", _accept_call.NS_URI, _accept_call.NS_PREFIX);
                 // Encode value
                 extensions.encode(encoder, xbContext, null, false);

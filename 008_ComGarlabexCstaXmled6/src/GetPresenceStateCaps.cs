@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using System.IO;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
 namespace Com.Garlabex.Csta.Xmled6
 {
 	/// <summary>
@@ -31,13 +30,13 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// flag.
 		/// </summary>
 		protected static Object[] particleInfo = {
-		 new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "PrivateData")
-		,new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "FromTimeInAck")
-		,new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "UntilTimeInAck")
-		,new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "PlaceInAck")
-		,new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "MoodInAck")
-		,new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "NamedPresenceStateInAck")
-		,new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "PrivateDataInAck")
+		 new XBQualifiedName(_call_detail_record.NS_URI, "PrivateData")
+		,new XBQualifiedName(_call_detail_record.NS_URI, "FromTimeInAck")
+		,new XBQualifiedName(_call_detail_record.NS_URI, "UntilTimeInAck")
+		,new XBQualifiedName(_call_detail_record.NS_URI, "PlaceInAck")
+		,new XBQualifiedName(_call_detail_record.NS_URI, "MoodInAck")
+		,new XBQualifiedName(_call_detail_record.NS_URI, "NamedPresenceStateInAck")
+		,new XBQualifiedName(_call_detail_record.NS_URI, "PrivateDataInAck")
 		};
 
 

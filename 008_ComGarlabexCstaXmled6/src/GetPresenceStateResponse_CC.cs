@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using System.IO;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
 namespace Com.Garlabex.Csta.Xmled6
 {
 	/// <summary>
@@ -14,7 +13,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		protected bool elementEmpty = false;
 
 		protected static Object[] particleInfo = {
-		 new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "getPresenceStateResponse")
+		 new XBQualifiedName(_get_presence_state.NS_URI, "getPresenceStateResponse")
 		};
 
 

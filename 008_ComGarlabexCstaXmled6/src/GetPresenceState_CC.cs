@@ -2,7 +2,6 @@ namespace Com.Garlabex.Csta.Xmled6
 {
 	using System;
 	using System.IO;
-	using com.garlabex.asn1j.runtime;
 	using com.garlabex.xbinder.runtime;
 	using System.Xml;
 
@@ -52,7 +51,7 @@ namespace Com.Garlabex.Csta.Xmled6
 
 		protected static Object[] particleInfo = new object[]
 			{
-				new XBQualifiedName( "http://www.ecma-international.org/standards/ecma-323/csta/ed6", "getPresenceState")
+				new XBQualifiedName( _get_presence_state.NS_URI, "getPresenceState")
 			};
 		//////////////////////////////////////////////////////////
 		// Element Accessor Methods for "" in namespace ""

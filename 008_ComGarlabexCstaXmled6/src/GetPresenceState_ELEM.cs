@@ -2,7 +2,6 @@ namespace Com.Garlabex.Csta.Xmled6
 {
 	using System;
 	using System.IO;
-	using com.garlabex.asn1j.runtime;
 	using com.garlabex.xbinder.runtime;
 	using System.Xml;
 
@@ -87,8 +86,8 @@ namespace Com.Garlabex.Csta.Xmled6
 
 		protected static Object[] particleInfo = new object[]
 			{
-				new XBQualifiedName( "http://www.ecma-international.org/standards/ecma-323/csta/ed6", "device")
-				,new XBQualifiedName( "http://www.ecma-international.org/standards/ecma-323/csta/ed6", "extensions")
+				new XBQualifiedName( _get_presence_state.NS_URI, "device")
+				,new XBQualifiedName( _accept_call.NS_URI, "extensions")
 			};
 
 		// Validates attribute values

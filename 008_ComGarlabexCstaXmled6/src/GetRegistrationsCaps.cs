@@ -26,10 +26,10 @@ public class GetRegistrationsCaps : XBComplexType, XBPrintable {
   /// four field blocks in decodeContent.
   /// </summary>
   protected static object[] particleInfo = {
-    new XBQualifiedName ("http://www.csta.org/csta/ed6/wsdl", "requestedRegTypes"),
-    new XBQualifiedName ("http://www.csta.org/csta/ed6/wsdl", "privateData"),
-    new XBQualifiedName ("http://www.csta.org/csta/ed6/wsdl", "privateDataInAck"),
-    new XBQualifiedName ("http://www.csta.org/csta/ed6/wsdl", "segmentedResponseProvided")
+    new XBQualifiedName (_call_detail_record.NS_URI, "requestedRegTypes"),
+    new XBQualifiedName (_call_detail_record.NS_URI, "privateData"),
+    new XBQualifiedName (_call_detail_record.NS_URI, "privateDataInAck"),
+    new XBQualifiedName (_call_detail_record.NS_URI, "segmentedResponseProvided")
   };
 
   /// <summary>

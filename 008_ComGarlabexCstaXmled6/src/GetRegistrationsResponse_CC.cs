@@ -15,7 +15,7 @@ public class GetRegistrationsResponse_CC : XBDocumentCodec, XBPrintable
   protected GetRegistrationsResponse_ELEM _getRegistrationsResponse; 
 
   protected static object[] particleInfo = {
-    new XBQualifiedName ("http://www.csta.org/csta/ed6/wsdl", "getRegistrationsResponse")
+    new XBQualifiedName (_csta.NS_URI, "getRegistrationsResponse")
   };
 
   public GetRegistrationsResponse_ELEM get_getRegistrationsResponse() {

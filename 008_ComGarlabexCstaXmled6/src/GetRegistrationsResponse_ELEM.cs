@@ -15,8 +15,8 @@ public class GetRegistrationsResponse_ELEM : XBComplexType, XBPrintable {
   public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.csta.org/csta/ed6/wsdl", "GetRegistrationsResponse");
 
   protected static object[] particleInfo = {
-    new XBQualifiedName ("http://www.csta.org/csta/ed6/wsdl", "crossRefIDorRegistrationData"),
-    new XBQualifiedName ("http://www.csta.org/csta/ed6/wsdl", "extensions")
+    new XBQualifiedName (_csta.NS_URI, "crossRefIDorRegistrationData"),
+    new XBQualifiedName (_accept_call.NS_URI, "extensions")
   };
 
   public GetRegistrationsResponse_ELEM_crossRefIDorRegistrationData 

@@ -1,8 +1,7 @@
 using System;
 using System.Xml;
 using System.IO;
-using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6 {
   /// <summary>
@@ -53,13 +52,13 @@ namespace Com.Garlabex.Csta.Xmled6 {
       // the local names of the various particles.
       //
       protected static Object[] particleInfo = new Object[] {
-      new XBQualifiedName ("http://www.csta.po.org/XMLschema/CSTA/ECMA269/Ed6/2005","Ringer"),
-      new XBQualifiedName ("http://www.csta.po.org/XMLschema/CSTA/ECMA269/Ed6/2005","PrivateData"),
-      new XBQualifiedName ("http://www.csta.po.org/XMLschema/CSTA/ECMA269/Ed6/2005","RingCountInAck"),
-      new XBQualifiedName ("http://www.csta.po.org/XMLschema/CSTA/ECMA269/Ed6/2005","RingPatternInAck"),
-      new XBQualifiedName ("http://www.csta.po.org/XMLschema/CSTA/ECMA269/Ed6/2005","RingVolumeInAck"),
-      new XBQualifiedName ("http://www.csta.po.org/XMLschema/CSTA/ECMA269/Ed6/2005","RingVolumeAbsInAck"),
-      new XBQualifiedName ("http://www.csta.po.org/XMLschema/CSTA/ECMA269/Ed6/2005","PrivateDataInAck"),
+      new XBQualifiedName (_call_detail_record.NS_URI,"Ringer"),
+      new XBQualifiedName (_call_detail_record.NS_URI,"PrivateData"),
+      new XBQualifiedName (_call_detail_record.NS_URI,"RingCountInAck"),
+      new XBQualifiedName (_call_detail_record.NS_URI,"RingPatternInAck"),
+      new XBQualifiedName (_call_detail_record.NS_URI,"RingVolumeInAck"),
+      new XBQualifiedName (_call_detail_record.NS_URI,"RingVolumeAbsInAck"),
+      new XBQualifiedName (_call_detail_record.NS_URI,"PrivateDataInAck"),
     };
 
     /// <summary>

@@ -1,8 +1,7 @@
 using System;
 using System.Xml;
 using System.IO;
-using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6 {
   /// <summary>
@@ -18,7 +17,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
     // the local names of the various particles.
     //
     protected static Object[] particleInfo = new Object[] {
-      new XBQualifiedName ("http://www.csta.po.org/XMLschema/CSTA/ECMA269/Ed6/2005","GetRingerStatusResponse")
+      new XBQualifiedName (_csta.NS_URI,"GetRingerStatusResponse")
     };
   
 

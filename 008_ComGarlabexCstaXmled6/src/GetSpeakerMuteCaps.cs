@@ -26,9 +26,9 @@ public class GetSpeakerMuteCaps : XBComplexType, XBPrintable {
 	}
 	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://csta.ecma-international.org/", "GetSpeakerMuteCaps");
 	protected static Object[] particleInfo = new Object[] {
-		new XBQualifiedName("http://csta.ecma-international.org/", "auditoryApparatus"),
-		new XBQualifiedName("http://csta.ecma-international.org/", "privateDataInAck"),
-		new XBQualifiedName("http://csta.ecma-international.org/", "privateData")
+		new XBQualifiedName(_call_detail_record.NS_URI, "auditoryApparatus"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "privateData")
 	};
 	public bool getAuditoryApparatus() {
 		// Reading an unset property throws instead of returning false. This keeps "absent"

@@ -20,7 +20,7 @@ public class GetSpeakerMuteResponse_CC : XBDocumentCodec, XBPrintable {
 		;
 	}
 	protected static Object[] particleInfo = new Object[] {
-		new XBQualifiedName("http://csta.ecma-international.org/", "getSpeakerMuteResponse")
+		new XBQualifiedName(_csta.NS_URI, "getSpeakerMuteResponse")
 	};
 	public GetSpeakerMuteResponse_ELEM get_getSpeakerMuteResponse() {
 		if (_getSpeakerMuteResponse == null) throw new XBException("Member 'getSpeakerMuteResponse' is not set");

@@ -17,8 +17,8 @@ public class GetSpeakerMuteResponse_ELEM : XBComplexType, XBPrintable {
 	}
 	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://csta.ecma-international.org/", "GetSpeakerMuteResponse");
 	protected static Object[] particleInfo = new Object[] {
-		new XBQualifiedName("http://csta.ecma-international.org/", "speakerMuteList"),
-		new XBQualifiedName("http://csta.ecma-international.org/", "extensions")
+		new XBQualifiedName(_csta.NS_URI, "speakerMuteList"),
+		new XBQualifiedName(_accept_call.NS_URI, "extensions")
 	};
 	public SpeakerMuteList getSpeakerMuteList() {
 		if (speakerMuteList == null) throw new XBException("Member 'speakerMuteList' is not set");

@@ -309,7 +309,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		static GetSpeakerVolumeResponse_ELEM()
 		{
 			XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_proto/csta/third_party_cc/csta3_2ed6", "GetSpeakerVolumeResponse_ELEM");
-			particleInfo = new object[]{new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_proto/csta/third_party_cc/csta3_2ed6", "SpeakerVolumeList"), new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_proto/csta/third_party_cc/csta3_2ed6", "extensions")};
+			particleInfo = new object[]{new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "SpeakerVolumeList"), new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "extensions")};
 
 		}
 	}

@@ -19,7 +19,7 @@ public class GetSpeakerVolume_CC : XBDocumentCodec, XBPrintable {
 		;
 	}
 	protected static Object[] particleInfo = new Object[] {
-		new XBQualifiedName("http://csta.ecma-international.org/", "getSpeakerVolume")
+		new XBQualifiedName(_csta.NS_URI, "getSpeakerVolume")
 	};
 	public GetSpeakerVolume_ELEM get_getSpeakerVolume() {
 		if (_getSpeakerVolume == null) throw new XBException("Member 'getSpeakerVolume' is not set");

@@ -3,7 +3,6 @@ namespace Com.Garlabex.Csta.Xmled6 {
   using System.Xml;
   using System.Runtime.CompilerServices;
   using System.CodeDom.Compiler;
-  using Com.Garlabex.Asn1.Runtime;
 
   using com.garlabex.xbinder.runtime;
 

@@ -22,7 +22,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		protected static Object[] particleInfo = {
 			new XBQualifiedName
 			(
-			"http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+			_csta.NS_URI,
 			"getSwitchingFunctionCaps"
 			),
 		};

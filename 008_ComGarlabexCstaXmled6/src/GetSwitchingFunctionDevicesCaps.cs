@@ -25,49 +25,49 @@ namespace Com.Garlabex.Csta.Xmled6
         /// from 0 to 21, so an entry cannot be inserted or moved without renumbering every decode
         /// block.
         /// </summary>
-        protected static object[] particleInfo = new object[] { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+        protected static object[] particleInfo = new object[] { new XBQualifiedName(_call_detail_record.NS_URI,
                                                                 "requestedDeviceID"),
-                                                new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+                                                new XBQualifiedName(_call_detail_record.NS_URI,
                                                                 "requestedDeviceCategoryACD"),
-                                                new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+                                                new XBQualifiedName(_call_detail_record.NS_URI,
                                                                 "requestedDeviceCategoryACDGroup"),
-                                                new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+                                                new XBQualifiedName(_call_detail_record.NS_URI,
                                                                 "requestedDeviceCategoryHuntGroup"),
-                                                new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+                                                new XBQualifiedName(_call_detail_record.NS_URI,
                                                                 "requestedDeviceCategoryPickGroup"),
-                                                new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+                                                new XBQualifiedName(_call_detail_record.NS_URI,
                                                                 "requestedDeviceCategoryUserGroup"),
-                                                new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+                                                new XBQualifiedName(_call_detail_record.NS_URI,
                                                                 "requestedDeviceCategoryOtherGroup"),
-                                                new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+                                                new XBQualifiedName(_call_detail_record.NS_URI,
                                                                 "requestedDeviceCategoryNetwInterface"),
-                                                new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+                                                new XBQualifiedName(_call_detail_record.NS_URI,
                                                                 "requestedDeviceCategoryPark"),
-                                                new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+                                                new XBQualifiedName(_call_detail_record.NS_URI,
                                                                 "requestedDeviceCategoryRouteingDevice"),
-                                                new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+                                                new XBQualifiedName(_call_detail_record.NS_URI,
                                                                 "requestedDeviceCategoryStation"),
-                                                new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+                                                new XBQualifiedName(_call_detail_record.NS_URI,
                                                                 "requestedDeviceCategoryVoiceUnit"),
-                                                new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+                                                new XBQualifiedName(_call_detail_record.NS_URI,
                                                                 "requestedDeviceCategoryGenericIV"),
-                                                new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+                                                new XBQualifiedName(_call_detail_record.NS_URI,
                                                                 "requestedDeviceCategoryListenerIV"),
-                                                new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+                                                new XBQualifiedName(_call_detail_record.NS_URI,
                                                                 "requestedDeviceCategoryVDTMFIV"),
-                                                new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+                                                new XBQualifiedName(_call_detail_record.NS_URI,
                                                                 "requestedDeviceCategoryPromptIV"),
-                                                new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+                                                new XBQualifiedName(_call_detail_record.NS_URI,
                                                                 "requestedDeviceCategoryPromptQueueIV"),
-                                                new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+                                                new XBQualifiedName(_call_detail_record.NS_URI,
                                                                 "requestedDeviceCategoryMessageIV"),
-                                                new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+                                                new XBQualifiedName(_call_detail_record.NS_URI,
                                                                 "requestedDeviceCategoryConference"),
-                                                new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+                                                new XBQualifiedName(_call_detail_record.NS_URI,
                                                                 "requestedDeviceCategoryOther"),
-                                                new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+                                                new XBQualifiedName(_call_detail_record.NS_URI,
                                                                 "privateData"),
-                                                new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+                                                new XBQualifiedName(_call_detail_record.NS_URI,
                                                                 "privateDataInAck") };
         protected bool requestedDeviceID;
         /// <summary>
@@ -1825,9 +1825,6 @@ namespace Com.Garlabex.Csta.Xmled6
             // instance with nothing set encodes as an element with no content.
             if (_set_requestedDeviceID)
             {
-                // Each child is written with the namespace URI and prefix taken from
-                // _call_detail_record, not from the particleInfo names used when decoding.
-                // Encoding and decoding only agree while those two namespaces are the same.
                 encoder.encodeStartElement("requestedDeviceID", _call_detail_record.NS_URI, _call_detail_record.NS_PREFIX);
                 // bool.ToString() gives "True" or "False", and lowercasing turns them into the XML
                 // Schema boolean lexical forms "true" and "false". The result can only be one of

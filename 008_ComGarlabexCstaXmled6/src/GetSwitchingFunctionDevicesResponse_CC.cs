@@ -23,7 +23,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
       }
 
       protected static Object[] particleInfo
-         = new Object[1] { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/phase3", "getSwitchingFunctionDevicesResponse") };
+         = new Object[1] { new XBQualifiedName(_csta.NS_URI, "getSwitchingFunctionDevicesResponse") };
 
       /// <summary>
       /// Throws rather than returning null, so callers should check

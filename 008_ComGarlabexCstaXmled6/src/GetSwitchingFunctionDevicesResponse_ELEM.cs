@@ -38,8 +38,8 @@ namespace Com.Garlabex.Csta.Xmled6 {
       /// index 0 is serviceCrossRefID and index 1 is extensions.
       /// </summary>
       protected static Object[] particleInfo = new Object[2] {
-         new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/phase3","serviceCrossRefID"),
-         new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/phase3","extensions")
+         new XBQualifiedName(_csta.NS_URI,"serviceCrossRefID"),
+         new XBQualifiedName(_accept_call.NS_URI,"extensions")
       } ;
 
       /// <summary>

@@ -1,5 +1,4 @@
 using System;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
 using System.Xml;
 using System.IO;
@@ -45,7 +44,7 @@ public class GetSwitchingFunctionDevices_CC : XBDocumentCodec, XBPrintable
     /// current local name and namespace against entry 0 and rejects anything else.
     /// </summary>
     protected static object[] particleInfo = new object[]{
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "getSwitchingFunctionDevices")
+        new XBQualifiedName(_csta.NS_URI, "getSwitchingFunctionDevices")
     };
 
     /**<remarks>

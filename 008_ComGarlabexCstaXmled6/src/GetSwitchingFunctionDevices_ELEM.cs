@@ -1,5 +1,4 @@
 using System;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
 using System.Xml;
 using System.IO;
@@ -64,9 +63,9 @@ public class GetSwitchingFunctionDevices_ELEM : XBComplexType, XBPrintable
     /// only in the order device ID, category, extensions.
     /// </summary>
     protected static object[] particleInfo = new object[]{
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "requestedDeviceID"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "requestedDeviceCategory"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "extensions")
+        new XBQualifiedName(_csta.NS_URI, "requestedDeviceID"),
+        new XBQualifiedName(_csta.NS_URI, "requestedDeviceCategory"),
+        new XBQualifiedName(_accept_call.NS_URI, "extensions")
     };
 
     /**<remarks>

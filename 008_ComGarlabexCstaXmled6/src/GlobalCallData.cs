@@ -50,9 +50,9 @@ namespace Com.Garlabex.Csta.Xmled6 {
       /// sub-domain name, 1 is the linkage ID, and 2 is the timestamp.
       /// </summary>
       protected static Object[] particleInfo = new Object[3] {
-         new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/phase3","globalCallSwitchingSubDomainName"),
-         new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/phase3","globalCallLinkageID"),
-         new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/phase3","callLinkageIDTimestamp")
+         new XBQualifiedName(_agent_busy_event.NS_URI,"globalCallSwitchingSubDomainName"),
+         new XBQualifiedName(_agent_busy_event.NS_URI,"globalCallLinkageID"),
+         new XBQualifiedName(_agent_busy_event.NS_URI,"callLinkageIDTimestamp")
       } ;
 
       public String getGlobalCallSwitchingSubDomainName() {

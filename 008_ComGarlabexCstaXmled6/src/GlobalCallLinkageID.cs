@@ -2,8 +2,7 @@ namespace  Com.Garlabex.Csta.Xmled6 {
 using System;
 using System.IO;
 using System.Xml;
-using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
 
 /// <summary>
 /// Holds one of two string forms of a call-linkage identifier, and which one is held is tracked by
@@ -32,7 +31,7 @@ public class GlobalCallLinkageID : XBComplexType, XBPrintable
   /// The element names are kept in schema order. decodeContent matches index 0 and 1 against the
   /// incoming element name, so reordering this array changes which field gets filled.
   /// </summary>
-  protected static Object [] particleInfo = {new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "subDomainCallLinkageID"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "globallyUniqueCallLinkageID")};
+  protected static Object [] particleInfo = {new XBQualifiedName(_agent_busy_event.NS_URI, "subDomainCallLinkageID"), new XBQualifiedName(_agent_busy_event.NS_URI, "globallyUniqueCallLinkageID")};
 
   // Element declaration (simple type)
   protected String subDomainCallLinkageID;

@@ -2,8 +2,7 @@ namespace  Com.Garlabex.Csta.Xmled6 {
 using System;
 using System.IO;
 using System.Xml;
-using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
 
 /// <summary>
 /// Six optional boolean flags. Each flag has its own _set_ marker, so "absent" stays distinct from
@@ -17,7 +16,7 @@ public class GroupDeviceAttributes : XBComplexType, XBPrintable
   /// Schema order matters here. decodeContent accepts the flags only in this sequence, each at most
   /// once.
   /// </summary>
-  protected static Object [] particleInfo = {new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "acd"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "hunt"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "pick"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "user"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "agent"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "other")};
+  protected static Object [] particleInfo = {new XBQualifiedName(_call_detail_record.NS_URI, "acd"), new XBQualifiedName(_call_detail_record.NS_URI, "hunt"), new XBQualifiedName(_call_detail_record.NS_URI, "pick"), new XBQualifiedName(_call_detail_record.NS_URI, "user"), new XBQualifiedName(_call_detail_record.NS_URI, "agent"), new XBQualifiedName(_call_detail_record.NS_URI, "other")};
 
   // Element declaration (simple type)
   protected bool acd;

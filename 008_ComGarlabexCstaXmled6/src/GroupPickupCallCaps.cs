@@ -67,21 +67,21 @@ public class GroupPickupCallCaps : XBComplexType, XBPrintable
 
   // Info about particles
   protected static Object[] particleInfo = {
-    new XBQualifiedName ("CSTAXMLEd6","alerting"),
-    new XBQualifiedName ("CSTAXMLEd6","connected"),
-    new XBQualifiedName ("CSTAXMLEd6","hold"),
-    new XBQualifiedName ("CSTAXMLEd6","queued"),
-    new XBQualifiedName ("CSTAXMLEd6","pickGroup"),
-    new XBQualifiedName ("CSTAXMLEd6","correlatorData"),
-    new XBQualifiedName ("CSTAXMLEd6","userData"),
-    new XBQualifiedName ("CSTAXMLEd6","privateData"),
-    new XBQualifiedName ("CSTAXMLEd6","pickedCallInAck"),
-    new XBQualifiedName ("CSTAXMLEd6","pickedCallInfoInAck"),
-    new XBQualifiedName ("CSTAXMLEd6","privateDataInAck"),
-    new XBQualifiedName ("CSTAXMLEd6","supportsPrompting"),
-    new XBQualifiedName ("CSTAXMLEd6","promptingMode"),
-    new XBQualifiedName ("CSTAXMLEd6","supportsOfferedModeOfAlerting"),
-    new XBQualifiedName ("CSTAXMLEd6","ackModelMultiStep")
+    new XBQualifiedName (_call_detail_record.NS_URI,"alerting"),
+    new XBQualifiedName (_call_detail_record.NS_URI,"connected"),
+    new XBQualifiedName (_call_detail_record.NS_URI,"hold"),
+    new XBQualifiedName (_call_detail_record.NS_URI,"queued"),
+    new XBQualifiedName (_call_detail_record.NS_URI,"pickGroup"),
+    new XBQualifiedName (_call_detail_record.NS_URI,"correlatorData"),
+    new XBQualifiedName (_call_detail_record.NS_URI,"userData"),
+    new XBQualifiedName (_call_detail_record.NS_URI,"privateData"),
+    new XBQualifiedName (_call_detail_record.NS_URI,"pickedCallInAck"),
+    new XBQualifiedName (_call_detail_record.NS_URI,"pickedCallInfoInAck"),
+    new XBQualifiedName (_call_detail_record.NS_URI,"privateDataInAck"),
+    new XBQualifiedName (_call_detail_record.NS_URI,"supportsPrompting"),
+    new XBQualifiedName (_call_detail_record.NS_URI,"promptingMode"),
+    new XBQualifiedName (_call_detail_record.NS_URI,"supportsOfferedModeOfAlerting"),
+    new XBQualifiedName (_call_detail_record.NS_URI,"ackModelMultiStep")
   };
 
     /// <summary>

@@ -12,7 +12,7 @@ namespace Com.Garlabex.Csta.Xmled6
     /// </summary>
     protected bool elementEmpty;
     
-    protected Csta.Xmled6.GroupPickupCallResponse_ELEM groupPickupCallResponse;
+    protected Com.Garlabex.Csta.Xmled6.GroupPickupCallResponse_ELEM groupPickupCallResponse;
     public XBContext _xbContext = new XBContext();
 
     public GroupPickupCallResponse_CC() {
@@ -23,7 +23,7 @@ namespace Com.Garlabex.Csta.Xmled6
     /// reader's current element against it.
     /// </summary>
     protected static object[] particleInfo = {
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "groupPickupCallResponse")
+      new XBQualifiedName(Com.Garlabex.Csta.Xmled6._csta.NS_URI, "groupPickupCallResponse")
     };
     
     /// <summary>

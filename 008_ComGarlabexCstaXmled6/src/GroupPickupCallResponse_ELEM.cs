@@ -30,10 +30,10 @@ namespace Com.Garlabex.Csta.Xmled6
     /// only in this sequence.
     /// </summary>
     protected static object[] particleInfo = {
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "pickedCall"), 
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "pickedCallInfo"), 
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "callLinkageData"), 
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")
+      new XBQualifiedName(Com.Garlabex.Csta.Xmled6._csta.NS_URI, "pickedCall"), 
+      new XBQualifiedName(Com.Garlabex.Csta.Xmled6._csta.NS_URI, "pickedCallInfo"), 
+      new XBQualifiedName(Com.Garlabex.Csta.Xmled6._agent_busy_event.NS_URI, "callLinkageData"), 
+      new XBQualifiedName(Com.Garlabex.Csta.Xmled6._accept_call.NS_URI, "extensions")
     };
     
     /// <summary>

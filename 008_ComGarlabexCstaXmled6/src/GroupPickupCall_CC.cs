@@ -24,7 +24,7 @@ namespace Com.Garlabex.Csta.Xmled6
         /// namespace and local name against entry 0.
         /// </summary>
         protected static Object[] particleInfo = new Object[] {
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed_3", "GroupPickupCall")
+            new XBQualifiedName(_csta.NS_URI, "GroupPickupCall")
         };
 
         /// <summary>

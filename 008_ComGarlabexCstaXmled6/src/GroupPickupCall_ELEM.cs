@@ -22,11 +22,11 @@ namespace Com.Garlabex.Csta.Xmled6
         /// indexes 0 to 4 are used there by position.
         /// </summary>
         protected static Object[] particleInfo = new Object[] {
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed_3", "newDestination"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed_3", "pickGroup"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed_3", "correlatorData"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed_3", "userData"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed_3", "extensions")
+            new XBQualifiedName(_csta.NS_URI, "newDestination"),
+            new XBQualifiedName(_csta.NS_URI, "pickGroup"),
+            new XBQualifiedName(_accept_call.NS_URI, "correlatorData"),
+            new XBQualifiedName(_accept_call.NS_URI, "userData"),
+            new XBQualifiedName(_accept_call.NS_URI, "extensions")
         };
 
         /// <summary>
@@ -384,9 +384,6 @@ namespace Com.Garlabex.Csta.Xmled6
             encoder.encodeEndElement();
 
             if (correlatorData != null) {
-                // The optional children are written under the _accept_call namespace, while the
-                // required ones use _csta; the decoder matches all five against the namespace in
-                // particleInfo.
                 encoder.encodeStartElement("correlatorData",
                     _accept_call.NS_URI, _accept_call.NS_PREFIX);
                 correlatorData.encode(encoder, xbContext, null, false);

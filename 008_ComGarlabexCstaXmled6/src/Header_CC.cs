@@ -11,14 +11,14 @@ namespace Com.Garlabex.Csta.Xmled6
     /// </summary>
     protected bool elementEmpty;
     
-    protected Csta.Xmled6.Header header;
+    protected Com.Garlabex.Csta.Xmled6.Header header;
     public XBContext _xbContext = new XBContext();
 
     public Header_CC() {
     }
     
     protected static object[] particleInfo = {
-      new XBQualifiedName("http://schemas.xmlsoap.org/soap/envelope/", "Header")
+      new XBQualifiedName(Com.Garlabex.Csta.Xmled6._my_envelope.NS_URI, "Header")
     };
     
     /// <summary>
@@ -85,7 +85,7 @@ namespace Com.Garlabex.Csta.Xmled6
         // method.
         bool state = true;
         if (state && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[0], decodeTempStr3, decodeTempStr)) {
-          header = new Csta.Xmled6.Header();
+          header = new Com.Garlabex.Csta.Xmled6.Header();
           xbContext.decodeSchemaLocationAttrs(reader);
           header.decode(reader, xbContext, false, false);
           state = XMLStreamHelper.moveToContentElement(reader);
@@ -106,8 +106,6 @@ namespace Com.Garlabex.Csta.Xmled6
       // Fails before any output when header is unset, so no unbalanced start element is emitted.
       if (null == header)
         throw new XBException("required element 'header' not set");
-      // The element namespace comes from _my_envelope, while decode matches the soap envelope URI
-      // in particleInfo; the two must agree for output to decode again.
       encoder.encodeStartElement("Header", Com.Garlabex.Csta.Xmled6._my_envelope.NS_URI, Com.Garlabex.Csta.Xmled6._my_envelope.NS_PREFIX);
       xbContext.encodeSchemaLocationAttrs(encoder);
       header.encode(encoder, xbContext, null, false);

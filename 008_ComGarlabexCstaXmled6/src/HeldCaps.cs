@@ -44,15 +44,15 @@ namespace Com.Garlabex.Csta.Xmled6 {
     /// matches them by index 0 to 8, so moving an entry changes which field gets which element.
     /// </summary>
     protected static object[] particleInfo = new object[] {
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","correlatorData"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","servicesPermitted"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","mediaCallCharacteristics"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","callCharacteristics"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","heldConnectionInfo"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","callLinkageData"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","languagePreferences"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","privateData"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","locationInfoList")
+      new XBQualifiedName(_call_detail_record.NS_URI,"correlatorData"),
+      new XBQualifiedName(_call_detail_record.NS_URI,"servicesPermitted"),
+      new XBQualifiedName(_call_detail_record.NS_URI,"mediaCallCharacteristics"),
+      new XBQualifiedName(_call_detail_record.NS_URI,"callCharacteristics"),
+      new XBQualifiedName(_call_detail_record.NS_URI,"heldConnectionInfo"),
+      new XBQualifiedName(_call_detail_record.NS_URI,"callLinkageData"),
+      new XBQualifiedName(_call_detail_record.NS_URI,"languagePreferences"),
+      new XBQualifiedName(_call_detail_record.NS_URI,"privateData"),
+      new XBQualifiedName(_call_detail_record.NS_URI,"locationInfoList")
     };
 
     /// <summary>

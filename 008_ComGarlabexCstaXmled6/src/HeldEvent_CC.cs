@@ -22,7 +22,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
     public HeldEvent_CC () {
     }
     protected static object[] particleInfo = new object[] {
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","heldEvent")
+      new XBQualifiedName(_csta.NS_URI,"heldEvent")
     };
     public HeldEvent_ELEM getHeldEvent () {
       if (heldEvent == null) {

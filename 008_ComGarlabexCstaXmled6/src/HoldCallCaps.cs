@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
-using com;
 namespace Com.Garlabex.Csta.Xmled6
 {
     /// <summary>
@@ -30,7 +29,7 @@ namespace Com.Garlabex.Csta.Xmled6
         /// Schema order of the flags. Decode accepts each one at most once and only in this
         /// sequence.
         /// </summary>
-        protected static System.Object[] particleInfo = {new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "connectionReservation"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "privateData"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "privateDataInAck"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "deviceIDOnly"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "ackModelMultiStep")};
+        protected static System.Object[] particleInfo = {new XBQualifiedName(_call_detail_record.NS_URI, "connectionReservation"), new XBQualifiedName(_call_detail_record.NS_URI, "privateData"), new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck"), new XBQualifiedName(_call_detail_record.NS_URI, "deviceIDOnly"), new XBQualifiedName(_call_detail_record.NS_URI, "ackModelMultiStep")};
 
         public bool getConnectionReservation()
         {

@@ -20,7 +20,7 @@ namespace Com.Garlabex.Csta.Xmled6
         /// Qualified name the root element must match during decode. Both namespace and local name
         /// are compared.
         /// </summary>
-        protected static System.Object[] particleInfo = {new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "holdCall")};
+        protected static System.Object[] particleInfo = {new XBQualifiedName(_csta.NS_URI, "holdCall")};
 
         public HoldCall_ELEM getHoldCall()
         {

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
-using com;
 namespace Com.Garlabex.Csta.Xmled6
 {
     /// <summary>
@@ -24,7 +23,7 @@ namespace Com.Garlabex.Csta.Xmled6
         /// Element names in schema order. decodeContent checks the children against these entries
         /// in exactly this order.
         /// </summary>
-        protected static System.Object[] particleInfo = {new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "callToBeHeld"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "connectionReservation"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "extensions")};
+        protected static System.Object[] particleInfo = {new XBQualifiedName(_csta.NS_URI, "callToBeHeld"), new XBQualifiedName(_csta.NS_URI, "connectionReservation"), new XBQualifiedName(_accept_call.NS_URI, "extensions")};
 
         public ConnectionID getCallToBeHeld()
         {

@@ -1,15 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using Com.Garlabex.Xsd.Runtime;
-using Com.Garlabex.Xsd.Csta.Core;
-using Com.Garlabex.Xsd.Csta.Unicode;
-using Com.Garlabex.Xsd.Csta.Unicode.Core;
-using Com.Garlabex.Xsd.Wsa;
-using Aldator.Excom.Voip.Xsd.Common;
-using Aldator.Excom.Voip.Xsd.JTapi;
-using Aldator.Excom.Voip.Xsd.ConfParam;
-using Com.Garlabex.Csta.Xml;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6 {
@@ -45,7 +36,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 
     protected static object[] particleInfo = 
       new object[] {
-      new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.garlabex.com/csta/xmled6",
+      new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI,
         "privateData")};
       
 

@@ -1,14 +1,5 @@
 using System.IO;
 using System.Xml;
-using Com.Garlabex.Xsd.Runtime;
-using Com.Garlabex.Xsd.Csta.Core;
-using Com.Garlabex.Xsd.Csta.Unicode;
-using Com.Garlabex.Xsd.Csta.Unicode.Core;
-using Com.Garlabex.Xsd.Wsa;
-using Aldator.Excom.Voip.Xsd.Common;
-using Aldator.Excom.Voip.Xsd.JTapi;
-using Aldator.Excom.Voip.Xsd.ConfParam;
-using Com.Garlabex.Csta.Xml;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6 {
@@ -40,7 +31,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
     /// </summary>
     protected static object[] particleInfo = 
       new object[] {
-      new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.garlabex.com/csta/xmled6",
+      new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI,
         "HookswitchEvent")};
       
 

@@ -3,7 +3,6 @@ using System.IO;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
 using Com.Garlabex.Csta.Xmled6;
-using Com.Garlabex.Csta.Xmled6.Enumerated;
 
 namespace Com.Garlabex.Csta.Xmled6 {
 /// <summary>
@@ -55,11 +54,11 @@ public class HookswitchEvent_ELEM : XBComplexType, XBPrintable
 /* Sequence particle info */
 
 protected static Object[] particleInfo = {
-new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "monitorCrossRefID"),
-new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "device"),
-new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "hookswitch"),
-new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "hookswitchOnHook"),
-new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "extensions")
+new XBQualifiedName(_agent_busy_event.NS_URI, "monitorCrossRefID"),
+new XBQualifiedName(_csta.NS_URI, "device"),
+new XBQualifiedName(_csta.NS_URI, "hookswitch"),
+new XBQualifiedName(_csta.NS_URI, "hookswitchOnHook"),
+new XBQualifiedName(_accept_call.NS_URI, "extensions")
             };
 
 

@@ -3,7 +3,6 @@ using System.IO;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
 using Com.Garlabex.Csta.Xmled6;
-using Com.Garlabex.Csta.Xmled6.Enumerated;
 
 namespace Com.Garlabex.Csta.Xmled6 {
 /// <summary>
@@ -39,8 +38,8 @@ public class HookswitchStatusItem : XBComplexType, XBPrintable
 /* Sequence particle info */
 
 protected static Object[] particleInfo = {
-new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "hookswitch"),
-new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "hookswitchOnHook"),
+new XBQualifiedName(_csta.NS_URI, "hookswitch"),
+new XBQualifiedName(_csta.NS_URI, "hookswitchOnHook"),
             };
 
 

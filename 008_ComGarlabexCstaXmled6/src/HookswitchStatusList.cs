@@ -5,7 +5,6 @@ using System.Collections;
 using System.Collections.Generic;
 using com.garlabex.xbinder.runtime;
 using Com.Garlabex.Csta.Xmled6;
-using Com.Garlabex.Csta.Xmled6.Enumerated;
 
 namespace Com.Garlabex.Csta.Xmled6 {
 /// <summary>
@@ -39,7 +38,7 @@ public class HookswitchStatusList : XBComplexType, XBPrintable
 /* Sequence particle info */
 
 protected static Object[] particleInfo = {
-new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "hookswitchStatusItem")
+new XBQualifiedName(_csta.NS_URI, "hookswitchStatusItem")
 
             };
 

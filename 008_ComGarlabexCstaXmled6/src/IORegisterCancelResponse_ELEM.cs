@@ -13,7 +13,7 @@ public class IORegisterCancelResponse_ELEM : XBComplexType, XBPrintable
 	public static readonly XBQualifiedName XSD_TYPE =
 	new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "IORegisterCancelResponse");
 	protected static Object[] particleInfo = {
-	new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3" , "extensions"),
+	new XBQualifiedName(_accept_call.NS_URI , "extensions"),
 	};
 	protected CSTACommonArguments extensions;
 	public CSTACommonArguments getExtensions() {

@@ -19,8 +19,8 @@ public class IORegisterCancel_ELEM : XBComplexType, XBPrintable
 	/// sequence follows this array.
 	/// </summary>
 	protected static Object[] particleInfo = {
-	new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3" , "ioRegisterRequestID"),
-	new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3" , "extensions"),
+	new XBQualifiedName(_csta.NS_URI , "ioRegisterRequestID"),
+	new XBQualifiedName(_accept_call.NS_URI , "extensions"),
 	};
 	public String getIoRegisterRequestID() {
 		return ioRegisterRequestID;

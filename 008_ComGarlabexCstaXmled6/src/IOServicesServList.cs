@@ -1,6 +1,6 @@
 using System;
 using System.IO;
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6 {
 
@@ -28,19 +28,19 @@ public class IOServicesServList: XBComplexType, XBPrintable {
   /// position.
   /// </summary>
   protected static object[] particleInfo = new object[] {
-    new XBQualifiedName ("http://www.csta.info/Schemas/tbXML", "tbXML" ),
-    new XBQualifiedName ("http://www.csta.info/Schemas/tbXML", "tbXML" ),
-    new XBQualifiedName ("http://www.csta.info/Schemas/tbXML", "tbXML" ),
-    new XBQualifiedName ("http://www.csta.info/Schemas/tbXML", "tbXML" ),
-    new XBQualifiedName ("http://www.csta.info/Schemas/tbXML", "tbXML" ),
-    new XBQualifiedName ("http://www.csta.info/Schemas/tbXML", "tbXML" ),
-    new XBQualifiedName ("http://www.csta.info/Schemas/tbXML", "tbXML" ),
-    new XBQualifiedName ("http://www.csta.info/Schemas/tbXML", "tbXML" ),
-    new XBQualifiedName ("http://www.csta.info/Schemas/tbXML", "tbXML" ),
-    new XBQualifiedName ("http://www.csta.info/Schemas/tbXML", "tbXML" ),
-    new XBQualifiedName ("http://www.csta.info/Schemas/tbXML", "tbXML" ),
-    new XBQualifiedName ("http://www.csta.info/Schemas/tbXML", "tbXML" ),
-    new XBQualifiedName ("http://www.csta.info/Schemas/tbXML", "tbXML" )
+    new XBQualifiedName (_call_detail_record.NS_URI, "tbXML" ),
+    new XBQualifiedName (_call_detail_record.NS_URI, "tbXML" ),
+    new XBQualifiedName (_call_detail_record.NS_URI, "tbXML" ),
+    new XBQualifiedName (_call_detail_record.NS_URI, "tbXML" ),
+    new XBQualifiedName (_call_detail_record.NS_URI, "tbXML" ),
+    new XBQualifiedName (_call_detail_record.NS_URI, "tbXML" ),
+    new XBQualifiedName (_call_detail_record.NS_URI, "tbXML" ),
+    new XBQualifiedName (_call_detail_record.NS_URI, "tbXML" ),
+    new XBQualifiedName (_call_detail_record.NS_URI, "tbXML" ),
+    new XBQualifiedName (_call_detail_record.NS_URI, "tbXML" ),
+    new XBQualifiedName (_call_detail_record.NS_URI, "tbXML" ),
+    new XBQualifiedName (_call_detail_record.NS_URI, "tbXML" ),
+    new XBQualifiedName (_call_detail_record.NS_URI, "tbXML" )
   };
 
   protected IoRegisterCaps ioRegister ;

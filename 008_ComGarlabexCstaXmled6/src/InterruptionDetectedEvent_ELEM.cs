@@ -23,7 +23,7 @@ namespace Com.Garlabex.Csta.Xmled6
         /// Expected child names, indexed in the same order decodeContent checks them. Reordering
         /// this array changes which element each decode step matches.
         /// </summary>
-        protected static object[] particleInfo = new object[]{new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "monitorCrossRefID"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "overConnection"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "resource"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "cause"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "servicesPermitted"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")};
+        protected static object[] particleInfo = new object[]{new XBQualifiedName(_agent_busy_event.NS_URI, "monitorCrossRefID"), new XBQualifiedName(_csta.NS_URI, "overConnection"), new XBQualifiedName(_csta.NS_URI, "resource"), new XBQualifiedName(_accept_call.NS_URI, "cause"), new XBQualifiedName(_agent_busy_event.NS_URI, "servicesPermitted"), new XBQualifiedName(_accept_call.NS_URI, "extensions")};
         protected string monitorCrossRefID;
         protected ConnectionID overConnection;
         protected string resource;

@@ -49,16 +49,16 @@ public class IntrudeCallCaps : XBComplexType, XBPrintable
     /// </summary>
     protected static Object[] particleInfo = 
               {
-                    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","participationTypeSilent"),
-                    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","participationTypeActive"),
-                    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","userData"),
-                    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","privateData"),
-                    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","conferencedCallInfoInAck"),
-                    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","privateDataInAck"),
-                    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","deviceIDOnly"),
-                    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","supportsConference"),
-                    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","supportsAlternate"),
-                    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","ackModelMultiStep")
+                    new XBQualifiedName(_call_detail_record.NS_URI,"participationTypeSilent"),
+                    new XBQualifiedName(_call_detail_record.NS_URI,"participationTypeActive"),
+                    new XBQualifiedName(_call_detail_record.NS_URI,"userData"),
+                    new XBQualifiedName(_call_detail_record.NS_URI,"privateData"),
+                    new XBQualifiedName(_call_detail_record.NS_URI,"conferencedCallInfoInAck"),
+                    new XBQualifiedName(_call_detail_record.NS_URI,"privateDataInAck"),
+                    new XBQualifiedName(_call_detail_record.NS_URI,"deviceIDOnly"),
+                    new XBQualifiedName(_call_detail_record.NS_URI,"supportsConference"),
+                    new XBQualifiedName(_call_detail_record.NS_URI,"supportsAlternate"),
+                    new XBQualifiedName(_call_detail_record.NS_URI,"ackModelMultiStep")
               };
 
 	/// <summary>

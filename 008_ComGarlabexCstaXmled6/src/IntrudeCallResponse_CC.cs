@@ -19,7 +19,7 @@ public class IntrudeCallResponse_CC : XBDocumentCodec, XBPrintable
 
     protected static Object[] particleInfo = 
               {
-                    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","intrudeCallResponse")
+                    new XBQualifiedName(_csta.NS_URI,"intrudeCallResponse")
               };
 
 	/// <summary>

@@ -10,7 +10,7 @@ namespace Com.Garlabex.Csta.Xmled6
     /// </summary>
     public class IntrudeCall_CC : XBDocumentCodec, XBPrintable
     {
-        protected static object[] particleInfo = new object[]{new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "intrudeCall")};
+        protected static object[] particleInfo = new object[]{new XBQualifiedName(_csta.NS_URI, "intrudeCall")};
 
         protected bool elementEmpty;
         public XBContext _xbContext = new XBContext();

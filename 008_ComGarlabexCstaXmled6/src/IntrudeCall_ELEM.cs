@@ -22,7 +22,7 @@ namespace Com.Garlabex.Csta.Xmled6
         /// <summary>
         /// Expected child names, indexed in the order decodeContent checks them.
         /// </summary>
-        protected static object[] particleInfo = new object[]{new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "intrude"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "participationType"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "userData"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")};
+        protected static object[] particleInfo = new object[]{new XBQualifiedName(_csta.NS_URI, "intrude"), new XBQualifiedName(_csta.NS_URI, "participationType"), new XBQualifiedName(_accept_call.NS_URI, "userData"), new XBQualifiedName(_accept_call.NS_URI, "extensions")};
 
         protected bool elementEmpty;
         protected ConnectionID intrude;

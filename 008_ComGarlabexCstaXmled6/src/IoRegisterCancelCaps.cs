@@ -22,8 +22,8 @@ public class IoRegisterCancelCaps : XBComplexType, XBPrintable
 	protected bool privateDataInAck;
 	protected bool _set_privateDataInAck=false;
 	protected static Object[] particleInfo = {
-	new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3" , "privateData"),
-	new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3" , "privateDataInAck"),
+	new XBQualifiedName(_call_detail_record.NS_URI , "privateData"),
+	new XBQualifiedName(_call_detail_record.NS_URI , "privateDataInAck"),
 	};
 
 	/// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using System.IO;
-using Com.Garlabex.Asn1.Runtime;
 using Com.Garlabex.Csta.Xmled6;
 using com.garlabex.xbinder.runtime;
 
@@ -30,7 +29,7 @@ namespace Com.Garlabex.Csta.Xmled6
     /// against it.
     /// </summary>
     protected static System.Object[] particleInfo = { new XBQualifiedName(
-"urn:csta:message:xsd:2005:06:cstamessage", "joinCallResponse") };
+_csta.NS_URI, "joinCallResponse") };
 
 
     public JoinCallResponse_ELEM getJoinCallResponse()

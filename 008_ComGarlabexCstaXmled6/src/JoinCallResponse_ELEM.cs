@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using System.IO;
-using Com.Garlabex.Asn1.Runtime;
 using Com.Garlabex.Csta.Xmled6;
 using com.garlabex.xbinder.runtime;
 
@@ -21,10 +20,10 @@ namespace Com.Garlabex.Csta.Xmled6
     /// children in that order.
     /// </summary>
     protected static System.Object[] particleInfo = { new com.garlabex.xbinder.runtime.XBQualifiedName(
-    "urn:csta:message:xsd:2005:06:cstamessage", "conferencedCall"), new com.garlabex.xbinder.runtime.XBQualifiedName(
-    "urn:csta:message:xsd:2005:06:cstamessage", "conferencedCallInfo"), new com.garlabex.xbinder.runtime.XBQualifiedName(
-    "urn:csta:message:xsd:2005:06:cstamessage", "callLinkageDataList"), new com.garlabex.xbinder.runtime.XBQualifiedName(
-    "urn:csta:message:xsd:2005:06:cstamessage", "extensions") };
+    _csta.NS_URI, "conferencedCall"), new com.garlabex.xbinder.runtime.XBQualifiedName(
+    _csta.NS_URI, "conferencedCallInfo"), new com.garlabex.xbinder.runtime.XBQualifiedName(
+    _csta.NS_URI, "callLinkageDataList"), new com.garlabex.xbinder.runtime.XBQualifiedName(
+    _accept_call.NS_URI, "extensions") };
 
     protected ConnectionID conferencedCall;
 

@@ -1,6 +1,6 @@
 using System;
 using System.IO;
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6 {
 
@@ -15,7 +15,7 @@ public class JoinCall_CC: XBDocumentCodec, XBPrintable {
   public XBContext _xbContext = new XBContext ();
 
   protected static object[] particleInfo = new object[] {
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed4", "JoinCall" )
+    new XBQualifiedName (_csta.NS_URI, "JoinCall" )
   };
 
   protected JoinCall_ELEM joinCall ;

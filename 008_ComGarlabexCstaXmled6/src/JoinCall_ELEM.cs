@@ -68,15 +68,15 @@ namespace Com.Garlabex.Csta.Xmled6 {
 		/// this order must stay in step with the schema sequence and with those indexes.
 		/// </summary>
 		protected static object[] particleInfo = { 
-			new XBQualifiedName ("http://www.csta.ecma.org/schema/2005/CSTAXSD", "activeCall"),
-			new XBQualifiedName ("http://www.csta.ecma.org/schema/2005/CSTAXSD", "joiningDevice"),
-			new XBQualifiedName ("http://www.csta.ecma.org/schema/2005/CSTAXSD", "autoOriginate"),
-			new XBQualifiedName ("http://www.csta.ecma.org/schema/2005/CSTAXSD", "participationType"),
-			new XBQualifiedName ("http://www.csta.ecma.org/schema/2005/CSTAXSD", "accountCode"),
-			new XBQualifiedName ("http://www.csta.ecma.org/schema/2005/CSTAXSD", "authCode"),
-			new XBQualifiedName ("http://www.csta.ecma.org/schema/2005/CSTAXSD", "correlatorData"),
-			new XBQualifiedName ("http://www.csta.ecma.org/schema/2005/CSTAXSD", "userData"),
-			new XBQualifiedName ("http://www.csta.ecma.org/schema/2005/CSTAXSD", "extensions"),
+			new XBQualifiedName (_csta.NS_URI, "activeCall"),
+			new XBQualifiedName (_csta.NS_URI, "joiningDevice"),
+			new XBQualifiedName (_csta.NS_URI, "autoOriginate"),
+			new XBQualifiedName (_csta.NS_URI, "participationType"),
+			new XBQualifiedName (_accept_call.NS_URI, "accountCode"),
+			new XBQualifiedName (_accept_call.NS_URI, "authCode"),
+			new XBQualifiedName (_accept_call.NS_URI, "correlatorData"),
+			new XBQualifiedName (_accept_call.NS_URI, "userData"),
+			new XBQualifiedName (_accept_call.NS_URI, "extensions"),
 		};
 
 

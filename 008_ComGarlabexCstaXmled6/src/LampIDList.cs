@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using System.IO;
 using System.Collections;
-using Com.Garlabex.Asn1.Runtime;
 using Com.Garlabex.Csta.Xmled6;
 using com.garlabex.xbinder.runtime;
 
@@ -18,7 +17,7 @@ namespace Com.Garlabex.Csta.Xmled6
     public static readonly XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName(
     "urn:csta:message:xsd:2005:06:cstamessage", "LampIDList"); 
     protected static System.Object[] particleInfo = { new com.garlabex.xbinder.runtime.XBQualifiedName(
-    "urn:csta:message:xsd:2005:06:cstamessage", "lampID") };
+    _csta.NS_URI, "lampID") };
 
     /// <summary>
     /// Null means unset, while an empty list means set but empty. Both encode to no child elements.

@@ -23,7 +23,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 		/// Child element names in schema order; decodeContent indexes these by position, so the
 		/// order here must match the order the elements are read.
 		/// </summary>
-		protected static object[] particleInfo = new object[] { new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.csta.org/2006-11/xsd/cstaCommon-ed3", "lamp"), new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.csta.org/2006-11/xsd/cstaCommon-ed3", "lampLabel"), new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.csta.org/2006-11/xsd/cstaCommon-ed3", "button"), new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.csta.org/2006-11/xsd/cstaCommon-ed3", "lampColor") };
+		protected static object[] particleInfo = new object[] { new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "lamp"), new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "lampLabel"), new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "button"), new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "lampColor") };
 		public string getLamp() {
 			return lamp;
 		}

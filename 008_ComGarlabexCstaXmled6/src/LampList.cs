@@ -11,7 +11,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 		public LampList() {
 		}
 		public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.csta.org/2006-11/xsd/cstaCommon-ed3", "LampList");
-		protected static object[] particleInfo = new object[] { new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.csta.org/2006-11/xsd/cstaCommon-ed3", "lampItem") };
+		protected static object[] particleInfo = new object[] { new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "lampItem") };
 		/// <summary>
 		/// Creates the list on first access, so calling this alone makes isSetLampItem return true.
 		/// </summary>

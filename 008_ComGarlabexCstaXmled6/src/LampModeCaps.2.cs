@@ -615,7 +615,7 @@ public partial class LampModeCaps : com.garlabex.xbinder.runtime.XBComplexType,
     /// by XSD_TYPE. When adding, removing or renaming an element, keep this list and the matching
     /// accessors in step.
     /// </summary>
-    protected static object[] particleInfo = { new com.garlabex.xbinder.runtime.XBQualifiedName(
+    protected object[] particleInfo = { new com.garlabex.xbinder.runtime.XBQualifiedName(
             "urn:ecma-org:XMLSchema-CSTA-v6-1", "lampModeBrokenFlutter"), new com.garlabex.xbinder.runtime.XBQualifiedName(
             "urn:ecma-org:XMLSchema-CSTA-v6-1", "lampModeFlutter"), new com.garlabex.xbinder.runtime.XBQualifiedName(
             "urn:ecma-org:XMLSchema-CSTA-v6-1", "lampModeOff"), new com.garlabex.xbinder.runtime.XBQualifiedName(

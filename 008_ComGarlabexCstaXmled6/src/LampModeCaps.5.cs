@@ -1,7 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using Reprise;
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6

@@ -1,4 +1,3 @@
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 
 

@@ -1,5 +1,4 @@
 using Com.Garlabex.Csta.Xmled6;
-using Com.Garlabex.Asn1.Runtime;
 
 namespace Com.Garlabex.Csta.Xmled6 {
 	/// <summary>

@@ -17,7 +17,7 @@ public class LampModeEvent_CC : XBDocumentCodec, XBPrintable
   //////////////////////////////////
   /// <summary>Particle meta-information</summary>
   protected static Object[] particleInfo = new Object[] {
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "lampModeEvent")
+    new XBQualifiedName(_csta.NS_URI, "lampModeEvent")
   };
   protected bool elementEmpty;
   protected LampModeEvent_ELEM lampModeEvent;

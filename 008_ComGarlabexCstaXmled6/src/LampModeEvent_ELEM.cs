@@ -21,14 +21,14 @@ public class LampModeEvent_ELEM : XBComplexType, XBPrintable
 
   /// <summary>Particle meta-information</summary>
   protected static Object[] particleInfo = new Object[] {
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "monitorCrossRefID"),
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "device"),
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "lamp"),
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "lampLabel"),
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "lampMode"),
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "lampBrightness"),
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "lampColor"),
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "extensions")
+    new XBQualifiedName (_agent_busy_event.NS_URI, "monitorCrossRefID"),
+    new XBQualifiedName (_csta.NS_URI, "device"),
+    new XBQualifiedName (_csta.NS_URI, "lamp"),
+    new XBQualifiedName (_csta.NS_URI, "lampLabel"),
+    new XBQualifiedName (_csta.NS_URI, "lampMode"),
+    new XBQualifiedName (_csta.NS_URI, "lampBrightness"),
+    new XBQualifiedName (_csta.NS_URI, "lampColor"),
+    new XBQualifiedName (_accept_call.NS_URI, "extensions")
   };
 
   //////////////////////////////////

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Xml;
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6
@@ -28,7 +27,7 @@ public class LocationInfoList : XBComplexType, XBPrintable {
       "LocationInfoList");
   
   protected static object[] particleInfo =  {
-    new XBQualifiedName ("http://www.garlabex.com/csta/xmlbind/schema",
+    new XBQualifiedName (_agent_busy_event.NS_URI,
       "locationInfoEntry"),
     };
 

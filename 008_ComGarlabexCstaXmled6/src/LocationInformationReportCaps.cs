@@ -1,6 +1,5 @@
 using System;
 using System.Xml;
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 
 #pragma warning disable 219
@@ -35,9 +34,9 @@ namespace Com.Garlabex.Csta.Xmled6 {
     /// must stay in the order the elements may appear.
     /// </summary>
     protected static Object[] particleInfo = {
-    new XBQualifiedName("http://www.csta.org/csta/xmled8-3/Csta", "locationInfoList"),
-    new XBQualifiedName("http://www.csta.org/csta/xmled8-3/Csta", "privateData"),
-    new XBQualifiedName("http://www.csta.org/csta/xmled8-3/Csta", "privateDataInAck")
+    new XBQualifiedName(_call_detail_record.NS_URI, "locationInfoList"),
+    new XBQualifiedName(_call_detail_record.NS_URI, "privateData"),
+    new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck")
     };
 
   public bool getLocationInfoList () {

@@ -1,6 +1,5 @@
 using System;
 using System.Xml;
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 
 #pragma warning disable 219
@@ -29,7 +28,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
   }
 
     protected static Object[] particleInfo = {
-    new XBQualifiedName("http://www.csta.org/csta/xmled8-3/Csta", "locationInformationReportResponse")
+    new XBQualifiedName(_csta.NS_URI, "locationInformationReportResponse")
     };
 
   public LocationInformationReportResponse_ELEM getLocationInformationReportResponse () {

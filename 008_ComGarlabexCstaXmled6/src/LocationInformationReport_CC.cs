@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6
@@ -22,7 +21,7 @@ public class LocationInformationReport_CC : XBDocumentCodec, XBPrintable {
   public LocationInformationReport_CC(){
   }
   protected static object[] particleInfo =  {
-    new XBQualifiedName ("http://www.garlabex.com/csta/xmlbind/schema",
+    new XBQualifiedName (_csta.NS_URI,
       "LocationInformationReport"),
     };
 

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6
@@ -29,13 +28,13 @@ public class LocationInformationReport_ELEM : XBComplexType, XBPrintable {
       "LocationInformationReport");
   
   protected static object[] particleInfo =  {
-    new XBQualifiedName ("http://www.garlabex.com/csta/xmlbind/schema",
+    new XBQualifiedName (_accept_call.NS_URI,
       "locCrossRefId"),
-    new XBQualifiedName ("http://www.garlabex.com/csta/xmlbind/schema",
+    new XBQualifiedName (_csta.NS_URI,
       "device"),
-    new XBQualifiedName ("http://www.garlabex.com/csta/xmlbind/schema",
+    new XBQualifiedName (_csta.NS_URI,
       "locationInfoList"),
-    new XBQualifiedName ("http://www.garlabex.com/csta/xmlbind/schema",
+    new XBQualifiedName (_accept_call.NS_URI,
       "extensions"),
     };
 

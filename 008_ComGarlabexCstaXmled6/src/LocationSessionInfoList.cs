@@ -4,8 +4,6 @@ using System.Xml.Schema;
 using System.IO;
 using System.Collections;
 using System.Collections.Generic;
-using java = System.Xml;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6 {

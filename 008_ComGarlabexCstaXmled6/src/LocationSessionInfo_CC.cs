@@ -2,9 +2,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
     using System;
     using System.Xml;
 
-    using Com.Garlabex.Asn1.Runtime;
 
-    using com.garlabex.Reprise;
     using com.garlabex.xbinder.runtime;
 
     /// <summary>

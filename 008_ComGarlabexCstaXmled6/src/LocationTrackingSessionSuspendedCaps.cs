@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
 
 
@@ -24,7 +23,7 @@ namespace Com.Garlabex.Csta.Xmled6
         public static readonly XBQualifiedName XSD_TYPE =
                  new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6/priv1", "LocationTrackingSessionSuspendedCaps");
 
-        protected static Object[] particleInfo = { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6/priv1", "locReason"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6/priv1", "locationInfoList"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6/priv1", "privateData"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6/priv1", "privateDataInAck") };
+        protected static Object[] particleInfo = { new XBQualifiedName(_call_detail_record.NS_URI, "locReason"), new XBQualifiedName(_call_detail_record.NS_URI, "locationInfoList"), new XBQualifiedName(_call_detail_record.NS_URI, "privateData"), new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck") };
 
         /// <summary>
         /// This value is meaningful only while _set_locReason is true.

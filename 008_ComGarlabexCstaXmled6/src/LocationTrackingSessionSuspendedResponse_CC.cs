@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
 
 
@@ -24,7 +23,7 @@ namespace Com.Garlabex.Csta.Xmled6
         /// </summary>
         protected bool elementEmpty;
 
-        protected static Object[] particleInfo = { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6/priv1", "LocationTrackingSessionSuspendedResponse") };
+        protected static Object[] particleInfo = { new XBQualifiedName(_csta.NS_URI, "LocationTrackingSessionSuspendedResponse") };
 
         protected LocationTrackingSessionSuspendedResponse_ELEM locationTrackingSessionSuspendedResponse;
 

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
 
 
@@ -29,7 +28,7 @@ namespace Com.Garlabex.Csta.Xmled6
         /// These are the expected child names in schema order. decodeContent reads this array by
         /// position, so reordering the entries changes which element each decode step matches.
         /// </summary>
-        protected static Object[] particleInfo = { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6/priv1", "locCrossRefId"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6/priv1", "locReason"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6/priv1", "extensions"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6/priv1", "locationInfoList") };
+        protected static Object[] particleInfo = { new XBQualifiedName(_accept_call.NS_URI, "locCrossRefId"), new XBQualifiedName(_accept_call.NS_URI, "locReason"), new XBQualifiedName(_accept_call.NS_URI, "extensions"), new XBQualifiedName(_csta.NS_URI, "locationInfoList") };
 
         protected String locCrossRefId;
 

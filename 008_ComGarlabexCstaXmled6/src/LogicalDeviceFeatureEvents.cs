@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using System.IO;
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6 {
@@ -55,21 +54,21 @@ public class LogicalDeviceFeatureEvents : XBComplexType, XBPrintable {
     /// each entry is tied to its decode block, so entries must not be moved or removed alone.
     /// </summary>
     protected static object[] particleInfo = {
-        new XBQualifiedName("un:csta:ecma-323:xsd:ns-global-3", "agent-busy-event"),
-        new XBQualifiedName("un:csta:ecma-323:xsd:ns-global-3", "agent-logged-on"),
-        new XBQualifiedName("un:csta:ecma-323:xsd:ns-global-3", "agent-logged-off"),
-        new XBQualifiedName("un:csta:ecma-323:xsd:ns-global-3", "agent-not-ready-event"),
-        new XBQualifiedName("un:csta:ecma-323:xsd:ns-global-3", "agent-ready-event"),
-        new XBQualifiedName("un:csta:ecma-323:xsd:ns-global-3", "agent-working-after-call"),
-        new XBQualifiedName("un:csta:ecma-323:xsd:ns-global-3", "auto-answer"),
-        new XBQualifiedName("un:csta:ecma-323:xsd:ns-global-3", "auto-work-mode"),
-        new XBQualifiedName("un:csta:ecma-323:xsd:ns-global-3", "call-back"),
-        new XBQualifiedName("un:csta:ecma-323:xsd:ns-global-3", "call-back-message"),
-        new XBQualifiedName("un:csta:ecma-323:xsd:ns-global-3", "calleridstatus"),
-        new XBQualifiedName("un:csta:ecma-323:xsd:ns-global-3", "do-not-disturb"),
-        new XBQualifiedName("un:csta:ecma-323:xsd:ns-global-3", "forwarding"),
-        new XBQualifiedName("un:csta:ecma-323:xsd:ns-global-3", "presence-state"),
-        new XBQualifiedName("un:csta:ecma-323:xsd:ns-global-3", "routeing-mode") };
+        new XBQualifiedName(_agent_busy_event.NS_URI, "agent-busy-event"),
+        new XBQualifiedName(_agent_busy_event.NS_URI, "agent-logged-on"),
+        new XBQualifiedName(_agent_busy_event.NS_URI, "agent-logged-off"),
+        new XBQualifiedName(_agent_busy_event.NS_URI, "agent-not-ready-event"),
+        new XBQualifiedName(_agent_busy_event.NS_URI, "agent-ready-event"),
+        new XBQualifiedName(_agent_busy_event.NS_URI, "agent-working-after-call"),
+        new XBQualifiedName(_agent_busy_event.NS_URI, "auto-answer"),
+        new XBQualifiedName(_agent_busy_event.NS_URI, "auto-work-mode"),
+        new XBQualifiedName(_agent_busy_event.NS_URI, "call-back"),
+        new XBQualifiedName(_agent_busy_event.NS_URI, "call-back-message"),
+        new XBQualifiedName(_agent_busy_event.NS_URI, "calleridstatus"),
+        new XBQualifiedName(_agent_busy_event.NS_URI, "do-not-disturb"),
+        new XBQualifiedName(_agent_busy_event.NS_URI, "forwarding"),
+        new XBQualifiedName(_agent_busy_event.NS_URI, "presence-state"),
+        new XBQualifiedName(_agent_busy_event.NS_URI, "routeing-mode") };
 
   public LogicalDeviceFeatureEvents() { 
   }

@@ -1,7 +1,6 @@
 namespace Com.Garlabex.Csta.Xmled6 {
     using System;
     using System.Xml;
-    using com.garlabex.asn1.runtime;
     using com.garlabex.xbinder.runtime;
     
     
@@ -52,21 +51,21 @@ namespace Com.Garlabex.Csta.Xmled6 {
         /// order.
         /// </summary>
         protected static object[] particleInfo = new object[] {
-                new XBQualifiedName("2017/ECMA-323/XMLSchema/2002", "AgentBusy"),
-                new XBQualifiedName("2017/ECMA-323/XMLSchema/2002", "AgentLoggedOff"),
-                new XBQualifiedName("2017/ECMA-323/XMLSchema/2002", "AgentLoggedOn"),
-                new XBQualifiedName("2017/ECMA-323/XMLSchema/2002", "AgentNotReady"),
-                new XBQualifiedName("2017/ECMA-323/XMLSchema/2002", "AgentReady"),
-                new XBQualifiedName("2017/ECMA-323/XMLSchema/2002", "AgentWorkingAfterCall"),
-                new XBQualifiedName("2017/ECMA-323/XMLSchema/2002", "AutoAnswer"),
-                new XBQualifiedName("2017/ECMA-323/XMLSchema/2002", "AutoWorkMode"),
-                new XBQualifiedName("2017/ECMA-323/XMLSchema/2002", "CallBack"),
-                new XBQualifiedName("2017/ECMA-323/XMLSchema/2002", "CallBackMessage"),
-                new XBQualifiedName("2017/ECMA-323/XMLSchema/2002", "CallerIDStatus"),
-                new XBQualifiedName("2017/ECMA-323/XMLSchema/2002", "DoNotDisturb"),
-                new XBQualifiedName("2017/ECMA-323/XMLSchema/2002", "Forwarding"),
-                new XBQualifiedName("2017/ECMA-323/XMLSchema/2002", "PresenceState"),
-                new XBQualifiedName("2017/ECMA-323/XMLSchema/2002", "RouteingMode")};
+                new XBQualifiedName(_call_detail_record.NS_URI, "AgentBusy"),
+                new XBQualifiedName(_call_detail_record.NS_URI, "AgentLoggedOff"),
+                new XBQualifiedName(_call_detail_record.NS_URI, "AgentLoggedOn"),
+                new XBQualifiedName(_call_detail_record.NS_URI, "AgentNotReady"),
+                new XBQualifiedName(_call_detail_record.NS_URI, "AgentReady"),
+                new XBQualifiedName(_call_detail_record.NS_URI, "AgentWorkingAfterCall"),
+                new XBQualifiedName(_call_detail_record.NS_URI, "AutoAnswer"),
+                new XBQualifiedName(_call_detail_record.NS_URI, "AutoWorkMode"),
+                new XBQualifiedName(_call_detail_record.NS_URI, "CallBack"),
+                new XBQualifiedName(_call_detail_record.NS_URI, "CallBackMessage"),
+                new XBQualifiedName(_call_detail_record.NS_URI, "CallerIDStatus"),
+                new XBQualifiedName(_call_detail_record.NS_URI, "DoNotDisturb"),
+                new XBQualifiedName(_call_detail_record.NS_URI, "Forwarding"),
+                new XBQualifiedName(_call_detail_record.NS_URI, "PresenceState"),
+                new XBQualifiedName(_call_detail_record.NS_URI, "RouteingMode")};
         
         /// <summary>
         /// Throws XBException instead of returning null when AgentBusy is unset. Call

@@ -1,5 +1,6 @@
 using System;
 using com.garlabex.xbinder.runtime;
+using static com.garlabex.xbinder.runtime.XBConstants;
 using Com.Garlabex.Csta.Xmled6;
 using System.IO;
 using System.Xml;
@@ -31,28 +32,28 @@ namespace Com.Garlabex.Csta.Xmled6 {
          * Content particles.
          */
         protected static System.Object[] particleInfo = new System.Object[] {
-            new XBQualifiedName ("http://csta.ecma-international.org/XMLSchema", "callBackNonCallRel"),
-            new XBQualifiedName ("http://csta.ecma-international.org/XMLSchema", "callBackMsgNonCallRel"),
-            new XBQualifiedName ("http://csta.ecma-international.org/XMLSchema", "cancelCallBack"),
-            new XBQualifiedName ("http://csta.ecma-international.org/XMLSchema", "cancelCallBackMsg"),
-            new XBQualifiedName ("http://csta.ecma-international.org/XMLSchema", "get_getAgentState"),
-            new XBQualifiedName ("http://csta.ecma-international.org/XMLSchema", "get_getAutoAnswer"),
-            new XBQualifiedName ("http://csta.ecma-international.org/XMLSchema", "get_getAutoWorkMode"),
-            new XBQualifiedName ("http://csta.ecma-international.org/XMLSchema", "get_getCallBack"),
-            new XBQualifiedName ("http://csta.ecma-international.org/XMLSchema", "get_getCallerIDStatus"),
-            new XBQualifiedName ("http://csta.ecma-international.org/XMLSchema", "get_getDoNotDisturb"),
-            new XBQualifiedName ("http://csta.ecma-international.org/XMLSchema", "get_getForwarding"),
-            new XBQualifiedName ("http://csta.ecma-international.org/XMLSchema", "get_getLastNumberDialed"),
-            new XBQualifiedName ("http://csta.ecma-international.org/XMLSchema", "get_getPresenceState"),
-            new XBQualifiedName ("http://csta.ecma-international.org/XMLSchema", "get_getRouteingMode"),
-            new XBQualifiedName ("http://csta.ecma-international.org/XMLSchema", "get_setAgentState"),
-            new XBQualifiedName ("http://csta.ecma-international.org/XMLSchema", "get_setAutoAnswer"),
-            new XBQualifiedName ("http://csta.ecma-international.org/XMLSchema", "get_setAutoWorkMode"),
-            new XBQualifiedName ("http://csta.ecma-international.org/XMLSchema", "get_setCallerIDStatus"),
-            new XBQualifiedName ("http://csta.ecma-international.org/XMLSchema", "get_setDoNotDisturb"),
-            new XBQualifiedName ("http://csta.ecma-international.org/XMLSchema", "get_setForwarding"),
-            new XBQualifiedName ("http://csta.ecma-international.org/XMLSchema", "get_setPresenceState"),
-            new XBQualifiedName ("http://csta.ecma-international.org/XMLSchema", "get_setRouteingMode")
+            new XBQualifiedName (_call_detail_record.NS_URI, "callBackNonCallRel"),
+            new XBQualifiedName (_call_detail_record.NS_URI, "callBackMsgNonCallRel"),
+            new XBQualifiedName (_call_detail_record.NS_URI, "cancelCallBack"),
+            new XBQualifiedName (_call_detail_record.NS_URI, "cancelCallBackMsg"),
+            new XBQualifiedName (_call_detail_record.NS_URI, "get_getAgentState"),
+            new XBQualifiedName (_call_detail_record.NS_URI, "get_getAutoAnswer"),
+            new XBQualifiedName (_call_detail_record.NS_URI, "get_getAutoWorkMode"),
+            new XBQualifiedName (_call_detail_record.NS_URI, "get_getCallBack"),
+            new XBQualifiedName (_call_detail_record.NS_URI, "get_getCallerIDStatus"),
+            new XBQualifiedName (_call_detail_record.NS_URI, "get_getDoNotDisturb"),
+            new XBQualifiedName (_call_detail_record.NS_URI, "get_getForwarding"),
+            new XBQualifiedName (_call_detail_record.NS_URI, "get_getLastNumberDialed"),
+            new XBQualifiedName (_call_detail_record.NS_URI, "get_getPresenceState"),
+            new XBQualifiedName (_call_detail_record.NS_URI, "get_getRouteingMode"),
+            new XBQualifiedName (_call_detail_record.NS_URI, "get_setAgentState"),
+            new XBQualifiedName (_call_detail_record.NS_URI, "get_setAutoAnswer"),
+            new XBQualifiedName (_call_detail_record.NS_URI, "get_setAutoWorkMode"),
+            new XBQualifiedName (_call_detail_record.NS_URI, "get_setCallerIDStatus"),
+            new XBQualifiedName (_call_detail_record.NS_URI, "get_setDoNotDisturb"),
+            new XBQualifiedName (_call_detail_record.NS_URI, "get_setForwarding"),
+            new XBQualifiedName (_call_detail_record.NS_URI, "get_setPresenceState"),
+            new XBQualifiedName (_call_detail_record.NS_URI, "get_setRouteingMode")
         };
 
         /**
@@ -1182,11 +1183,11 @@ namespace Com.Garlabex.Csta.Xmled6 {
                     string tempLocalName = null;
                     string tempNsURI = null;
                     tempLocalName = reader.LocalName;
-                    tempNsURI = reader.NamespaceURI;
                     // Each test below compares the current element against one entry of
                     // particleInfo by index, so the position of a name in that array and the order
                     // of these blocks must stay in step; reordering one without the other makes
                     // valid input fail to match and be reported as unexpected.
+                    tempNsURI = reader.NamespaceURI;
                     if(hasContent && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[0], tempNsURI, tempLocalName)){
                         // A new child object is created only when its element is present, which is
                         // what makes the matching isSet method report true after decoding; a child
@@ -1487,9 +1488,9 @@ namespace Com.Garlabex.Csta.Xmled6 {
                 encoder.encodeStartElement("cancelCallBackMsg", _call_detail_record.NS_URI, _call_detail_record.NS_PREFIX);
                 cancelCallBackMsg.encode(encoder, xbContext, null, false);
                 encoder.encodeEndElement();
-            }
             // The element written here is "get_getAgentState", matching particleInfo[4], not the
             // field name; the remaining children follow the same naming.
+            }
             if (_getAgentState != null) {
                 encoder.encodeStartElement("get_getAgentState", _call_detail_record.NS_URI, _call_detail_record.NS_PREFIX);
                 _getAgentState.encode(encoder, xbContext, null, false);

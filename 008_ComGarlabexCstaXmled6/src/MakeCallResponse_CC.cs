@@ -16,7 +16,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
     /// namespace and local name, or decode throws XBUnexpectedElementException.
     /// </summary>
     protected static object[] particleInfo = {
-      new XBQualifiedName("urn:ecma-org:on-line-int:xmled6", "MakeCallResponse")};
+      new XBQualifiedName(_csta.NS_URI, "MakeCallResponse")};
 
     /// <summary>
     /// This flag is never read in this class. The element class keeps its own empty-element flag

@@ -23,11 +23,11 @@ namespace Com.Garlabex.Csta.Xmled6 {
     /// none may be out of order.
     /// </summary>
     protected static object[] particleInfo = {
-      new XBQualifiedName("urn:ecma-org:on-line-int:xmled6", "callingDevice"), 
-      new XBQualifiedName("urn:ecma-org:on-line-int:xmled6", "mediaCallCharacteristics"), 
-      new XBQualifiedName("urn:ecma-org:on-line-int:xmled6", "initiatedCallInfo"), 
-      new XBQualifiedName("urn:ecma-org:on-line-int:xmled6", "callLinkageData"), 
-      new XBQualifiedName("urn:ecma-org:on-line-int:xmled6", "extensions")};
+      new XBQualifiedName(_csta.NS_URI, "callingDevice"), 
+      new XBQualifiedName(_accept_call.NS_URI, "mediaCallCharacteristics"), 
+      new XBQualifiedName(_csta.NS_URI, "initiatedCallInfo"), 
+      new XBQualifiedName(_agent_busy_event.NS_URI, "callLinkageData"), 
+      new XBQualifiedName(_accept_call.NS_URI, "extensions")};
 
     /// <summary>
     /// This is set by decode from the reader before the content is read. When it is true,

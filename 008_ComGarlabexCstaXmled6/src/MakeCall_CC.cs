@@ -23,7 +23,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// <summary>
 		/// Element's particle info (name, namespace, type).
 		/// </summary>
-		protected static Object[] particleInfo = {new XBQualifiedName ("", "MakeCall")};
+		protected static Object[] particleInfo = {new XBQualifiedName (_csta.NS_URI, "MakeCall")};
 
 		/// <summary>
 		/// Indicates whether the element was passed in as empty when
@@ -214,8 +214,6 @@ namespace Com.Garlabex.Csta.Xmled6
 			if (makeCall == null) {
 				throw new XBException ("MakeCall not set");
 			}
-			// The element is always written in the _csta namespace with its prefix, while decoding
-			// matches against particleInfo.
 			encoder.encodeStartElement ("MakeCall", _csta.NS_URI, _csta.NS_PREFIX);
 			xbContext.encodeSchemaLocationAttrs (encoder);
 			

@@ -10,7 +10,7 @@ public class MakeConnectionResponse_CC:  XBDocumentCodec, XBPrintable
 {
 	protected bool elementEmpty;
 protected static object[] particleInfo = {
-	new XBQualifiedName("csta.xsd", "makeConnectionResponse")};
+	new XBQualifiedName(_csta.NS_URI, "makeConnectionResponse")};
 
 protected MakeConnectionResponse_ELEM makeConnectionResponse;
 

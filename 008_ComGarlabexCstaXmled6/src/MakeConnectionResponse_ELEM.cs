@@ -16,11 +16,11 @@ public class MakeConnectionResponse_ELEM:  XBComplexType, XBPrintable
 /// that decodeContent checks.
 /// </summary>
 protected static object[] particleInfo = {
-	new XBQualifiedName("csta.xsd", "initiatingDevice"), 
-	new XBQualifiedName("csta.xsd", "mediaCallCharacteristics"), 
-	new XBQualifiedName("csta.xsd", "initiatedCallInfo"), 
-	new XBQualifiedName("csta.xsd", "callLinkageData"), 
-	new XBQualifiedName("csta.xsd", "extensions")};
+	new XBQualifiedName(_csta.NS_URI, "initiatingDevice"), 
+	new XBQualifiedName(_accept_call.NS_URI, "mediaCallCharacteristics"), 
+	new XBQualifiedName(_csta.NS_URI, "initiatedCallInfo"), 
+	new XBQualifiedName(_agent_busy_event.NS_URI, "callLinkageData"), 
+	new XBQualifiedName(_accept_call.NS_URI, "extensions")};
 
 protected ConnectionID initiatingDevice;
 

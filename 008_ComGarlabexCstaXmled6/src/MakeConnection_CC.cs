@@ -16,7 +16,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
     /// XBUnexpectedElementException.
     /// </summary>
     protected static object[] particleInfo = {
-      new XBQualifiedName("urn:ecma-org:on-line-int:xmled6", "MakeConnection")};
+      new XBQualifiedName(_csta.NS_URI, "MakeConnection")};
 
     /// <summary>
     /// This flag is never read in this class. Empty-element handling belongs to

@@ -48,21 +48,21 @@ namespace Com.Garlabex.Csta.Xmled6
     /// them. Index 0 is the required initiatingDevice, and indexes 1 to 14 are optional.
     /// </summary>
     protected static object[] particleInfo = new object[] {
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "initiatingDevice"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "accountCode"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "authCode"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "autoOriginate"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "correlatorData"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "callCharacteristics"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "mediaCallCharacteristics"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "connectionInfo"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "subjectOfCall"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "languagePreferences"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "reason"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "maxDevices"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "startTime"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "duration"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "extensions")
+      new XBQualifiedName(_csta.NS_URI, "initiatingDevice"),
+      new XBQualifiedName(_accept_call.NS_URI, "accountCode"),
+      new XBQualifiedName(_accept_call.NS_URI, "authCode"),
+      new XBQualifiedName(_csta.NS_URI, "autoOriginate"),
+      new XBQualifiedName(_accept_call.NS_URI, "correlatorData"),
+      new XBQualifiedName(_agent_busy_event.NS_URI, "callCharacteristics"),
+      new XBQualifiedName(_accept_call.NS_URI, "mediaCallCharacteristics"),
+      new XBQualifiedName(_csta.NS_URI, "connectionInfo"),
+      new XBQualifiedName(_accept_call.NS_URI, "subjectOfCall"),
+      new XBQualifiedName(_accept_call.NS_URI, "languagePreferences"),
+      new XBQualifiedName(_accept_call.NS_URI, "reason"),
+      new XBQualifiedName(_csta.NS_URI, "maxDevices"),
+      new XBQualifiedName(_csta.NS_URI, "startTime"),
+      new XBQualifiedName(_csta.NS_URI, "duration"),
+      new XBQualifiedName(_accept_call.NS_URI, "extensions")
     };
 
     /// <summary>

@@ -23,17 +23,17 @@ namespace Com.Garlabex.Csta.Xmled6 {
     /// child is optional and may appear at most once, in order.
     /// </summary>
     protected static object[] particleInfo = {
-      new XBQualifiedName("urn:ecma-org:on-line-int:xmled6", "callingDevice"), 
-      new XBQualifiedName("urn:ecma-org:on-line-int:xmled6", "calledDirectoryNumber"), 
-      new XBQualifiedName("urn:ecma-org:on-line-int:xmled6", "callCharacteristics"), 
-      new XBQualifiedName("urn:ecma-org:on-line-int:xmled6", "alertingDevice"), 
-      new XBQualifiedName("urn:ecma-org:on-line-int:xmled6", "callingDevicePublicUnknown"), 
-      new XBQualifiedName("urn:ecma-org:on-line-int:xmled6", "calledDevicePublicUnknown"), 
-      new XBQualifiedName("urn:ecma-org:on-line-int:xmled6", "locallyAssociatedSDSInfo"), 
-      new XBQualifiedName("urn:ecma-org:on-line-int:xmled6", "callType"), 
-      new XBQualifiedName("urn:ecma-org:on-line-int:xmled6", "mediaCallCharacteristics"), 
-      new XBQualifiedName("urn:ecma-org:on-line-int:xmled6", "callLinkageData"), 
-      new XBQualifiedName("urn:ecma-org:on-line-int:xmled6", "extensions")};
+      new XBQualifiedName(_csta.NS_URI, "callingDevice"), 
+      new XBQualifiedName(_csta.NS_URI, "calledDirectoryNumber"), 
+      new XBQualifiedName(_csta.NS_URI, "callCharacteristics"), 
+      new XBQualifiedName(_csta.NS_URI, "alertingDevice"), 
+      new XBQualifiedName(_third_party.NS_URI, "callingDevicePublicUnknown"), 
+      new XBQualifiedName(_third_party.NS_URI, "calledDevicePublicUnknown"), 
+      new XBQualifiedName(_third_party.NS_URI, "locallyAssociatedSDSInfo"), 
+      new XBQualifiedName(_third_party.NS_URI, "callType"), 
+      new XBQualifiedName(_accept_call.NS_URI, "mediaCallCharacteristics"), 
+      new XBQualifiedName(_csta.NS_URI, "callLinkageData"), 
+      new XBQualifiedName(_accept_call.NS_URI, "extensions")};
 
     /// <summary>
     /// This is set by decode before the content is read. When it is true, there is no content, and

@@ -1,7 +1,5 @@
 using System.IO;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
-using com.garlabex.csta.asn;
 using Com.Garlabex.Csta.Xmled6;
 
 namespace Com.Garlabex.Csta.Xmled6
@@ -22,7 +20,7 @@ namespace Com.Garlabex.Csta.Xmled6
 
 		/*Particle descriptors for the content model */
 		protected static object[] particleInfo = new object[] {
-			new XBQualifiedName("http://www.csta.ecma.ch/csta/ed6", 
+			new XBQualifiedName(_csta.NS_URI, 
 				"makePredictiveCallResponse")
 		};
 

@@ -1,8 +1,6 @@
 using System;
 using System.IO;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
-using com.garlabex.csta.asn;
 using Com.Garlabex.Csta.Xmled6;
 
 namespace Com.Garlabex.Csta.Xmled6
@@ -31,13 +29,13 @@ namespace Com.Garlabex.Csta.Xmled6
 
 	/*Particle descriptors for the content model */
 	protected static object[] particleInfo = new object[] {
-	new XBQualifiedName("http://www.csta.ecma.ch/csta/ed6", 
+	new XBQualifiedName(_csta.NS_URI, 
 	"initiatedCall"),
-	new XBQualifiedName("http://www.csta.ecma.ch/csta/ed6", 
+	new XBQualifiedName(_csta.NS_URI, 
 	"initiatedCallInfo"),
-	new XBQualifiedName("http://www.csta.ecma.ch/csta/ed6", 
+	new XBQualifiedName(_agent_busy_event.NS_URI, 
 	"callLinkageData"),
-	new XBQualifiedName("http://www.csta.ecma.ch/csta/ed6", 
+	new XBQualifiedName(_accept_call.NS_URI, 
 	"extensions")
 	};
 

@@ -10,7 +10,7 @@ public class MakePredictiveCall_CC:  XBDocumentCodec, XBPrintable
 {
 	protected bool elementEmpty;
 protected static object[] particleInfo = {
-	new XBQualifiedName("csta.xsd", "makePredictiveCall")};
+	new XBQualifiedName(_csta.NS_URI, "makePredictiveCall")};
 
 protected MakePredictiveCall_ELEM makePredictiveCall;
 

@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using System.IO;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.codec;
 
 namespace Com.Garlabex.Csta.Xmled6 {
 /// <summary>
@@ -29,17 +28,17 @@ public class MaxLengthParametersContinued : XBComplexType, XBPrintable {
 	/// reordering it changes which element each field accepts.
 	/// </summary>
 	protected static Object[] particleInfo = {	
-		new XBQualifiedName ("http://xmlns.garlabex.com/CSTA/xmled6",
+		new XBQualifiedName (_call_detail_record.NS_URI,
 			"MonitorCrossRefID"),
-	 	new XBQualifiedName ("http://xmlns.garlabex.com/CSTA/xmled6",
+	 	new XBQualifiedName (_call_detail_record.NS_URI,
 			"CallQualifyingData"),
-	 	new XBQualifiedName ("http://xmlns.garlabex.com/CSTA/xmled6",
+	 	new XBQualifiedName (_call_detail_record.NS_URI,
 			"SubDomainCallLinkageData"),
-	 	new XBQualifiedName ("http://xmlns.garlabex.com/CSTA/xmled6",
+	 	new XBQualifiedName (_call_detail_record.NS_URI,
 			"SubDomainThreadID"),
-	 	new XBQualifiedName ("http://xmlns.garlabex.com/CSTA/xmled6",
+	 	new XBQualifiedName (_call_detail_record.NS_URI,
 			"IOData"),
-	 	new XBQualifiedName ("http://xmlns.garlabex.com/CSTA/xmled6",
+	 	new XBQualifiedName (_call_detail_record.NS_URI,
 			"MessageInfo")
 	};
 

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
-using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
 using System.Xml;
 
 namespace Com.Garlabex.Csta.Xmled6 {
@@ -23,13 +22,13 @@ public class MediaAttachedCaps : XBComplexType, XBPrintable {
 
   /* Element information for content decoding/encoding/printing/freeing */
   protected static Object[] particleInfo = {
-    new XBQualifiedName ("uri:com.avaya.csta", "MediaServiceVersion"),
-    new XBQualifiedName ("uri:com.avaya.csta", "MediaServiceInstanceID"),
-    new XBQualifiedName ("uri:com.avaya.csta", "MediaStreamID"),
-    new XBQualifiedName ("uri:com.avaya.csta", "MediaCallCharacteristics"),
-    new XBQualifiedName ("uri:com.avaya.csta", "CallCharacteristics"),
-    new XBQualifiedName ("uri:com.avaya.csta", "MediaConnectionInfo"),
-    new XBQualifiedName ("uri:com.avaya.csta", "PrivateData")
+    new XBQualifiedName (_call_detail_record.NS_URI, "MediaServiceVersion"),
+    new XBQualifiedName (_call_detail_record.NS_URI, "MediaServiceInstanceID"),
+    new XBQualifiedName (_call_detail_record.NS_URI, "MediaStreamID"),
+    new XBQualifiedName (_call_detail_record.NS_URI, "MediaCallCharacteristics"),
+    new XBQualifiedName (_call_detail_record.NS_URI, "CallCharacteristics"),
+    new XBQualifiedName (_call_detail_record.NS_URI, "MediaConnectionInfo"),
+    new XBQualifiedName (_call_detail_record.NS_URI, "PrivateData")
   };
 
   protected bool mediaServiceVersion;

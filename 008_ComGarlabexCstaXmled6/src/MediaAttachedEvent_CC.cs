@@ -1,7 +1,6 @@
 using System;
 using System.IO;
-using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
 using System.Xml;
 
 namespace Com.Garlabex.Csta.Xmled6 {
@@ -12,7 +11,7 @@ public class MediaAttachedEvent_CC : XBDocumentCodec, XBPrintable {
 
   /* Element information for content decoding/encoding/printing/freeing */
   protected static Object[] particleInfo = {
-    new XBQualifiedName ("uri:com.avaya.csta", "MediaAttachedEvent")
+    new XBQualifiedName (_csta.NS_URI, "MediaAttachedEvent")
   };
 
   /// <summary>Flag indicating an empty element</summary>

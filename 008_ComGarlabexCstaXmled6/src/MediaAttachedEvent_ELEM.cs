@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using Com.Garlabex.Asn1.Runtime;
 using com.garlabex.xbinder.runtime;
 using System.Xml;
 namespace Com.Garlabex.Csta.Xmled6
@@ -56,7 +55,7 @@ namespace Com.Garlabex.Csta.Xmled6
                 /// 0 to 11, so reordering or inserting entries shifts which element each step
                 /// matches.
                 /// </summary>
-                protected static Object[] particleInfo = new Object[]{new XBQualifiedName("agent_busy_event_ELEM", "monitorCrossRefID"), new XBQualifiedName("agent_busy_event_ELEM", "mediaConnection"), new XBQualifiedName("agent_busy_event_ELEM", "mediaDevice"), new XBQualifiedName("agent_busy_event_ELEM", "mediaServiceType"), new XBQualifiedName("agent_busy_event_ELEM", "mediaServiceVersion"), new XBQualifiedName("agent_busy_event_ELEM", "mediaServiceInstanceID"), new XBQualifiedName("agent_busy_event_ELEM", "mediaStreamID"), new XBQualifiedName("agent_busy_event_ELEM", "mediaCallCharacteristics"), new XBQualifiedName("agent_busy_event_ELEM", "callCharacteristics"), new XBQualifiedName("agent_busy_event_ELEM", "localConnectionInfo"), new XBQualifiedName("agent_busy_event_ELEM", "mediaConnectionInfo"), new XBQualifiedName("agent_busy_event_ELEM", "extensions")};
+                protected static Object[] particleInfo = new Object[]{new XBQualifiedName(_agent_busy_event.NS_URI, "monitorCrossRefID"), new XBQualifiedName(_csta.NS_URI, "mediaConnection"), new XBQualifiedName(_csta.NS_URI, "mediaDevice"), new XBQualifiedName(_csta.NS_URI, "mediaServiceType"), new XBQualifiedName(_csta.NS_URI, "mediaServiceVersion"), new XBQualifiedName(_csta.NS_URI, "mediaServiceInstanceID"), new XBQualifiedName(_csta.NS_URI, "mediaStreamID"), new XBQualifiedName(_accept_call.NS_URI, "mediaCallCharacteristics"), new XBQualifiedName(_agent_busy_event.NS_URI, "callCharacteristics"), new XBQualifiedName(_agent_busy_event.NS_URI, "localConnectionInfo"), new XBQualifiedName(_csta.NS_URI, "mediaConnectionInfo"), new XBQualifiedName(_accept_call.NS_URI, "extensions")};
                 
                 /// <summary>
                 /// Unlike the other elements, there is no null check and no isSet method here. An

@@ -13,7 +13,6 @@ namespace Com.Garlabex.Csta.Xmled6
     using XBUtil = com.garlabex.xbinder.runtime.XBUtil;
     using XBXmlEncoder = com.garlabex.xbinder.runtime.XBXmlEncoder;
     using XMLStreamHelper = com.garlabex.xbinder.runtime.XMLStreamHelper;
-    using j = com.garlabex.xbinder.runtime.j;
 
     ///<summary>
     ///<para>This class represents the media attachment services that this

@@ -23,12 +23,12 @@ namespace Com.Garlabex.Csta.Xmled6 {
         /// array by position, so reordering it changes which child each step matches.
         /// </summary>
         protected static object[] particleInfo = new object[] {
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv6", "mediaClass"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv6", "connectionRate"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv6", "bitRate"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv6", "delayTolerance"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv6", "switchingSubDomainCCIEType"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv6", "switchingSubDomainInformationElements")
+            new XBQualifiedName(_accept_call.NS_URI, "mediaClass"),
+            new XBQualifiedName(_accept_call.NS_URI, "connectionRate"),
+            new XBQualifiedName(_accept_call.NS_URI, "bitRate"),
+            new XBQualifiedName(_accept_call.NS_URI, "delayTolerance"),
+            new XBQualifiedName(_accept_call.NS_URI, "switchingSubDomainCCIEType"),
+            new XBQualifiedName(_accept_call.NS_URI, "switchingSubDomainInformationElements")
             };
         /// <summary>
         /// Lower bound for connectionRate, checked on both decode and encode, so a negative rate

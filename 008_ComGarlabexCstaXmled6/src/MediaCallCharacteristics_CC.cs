@@ -14,7 +14,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
         protected bool elementEmpty ;
         protected MediaCallCharacteristics mediaCallCharacteristics;
         protected static object[] particleInfo = new object[] {
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv6", "MediaCallCharacteristics")
+            new XBQualifiedName(_accept_call.NS_URI, "MediaCallCharacteristics")
             };
         /// <summary>
         /// Context shared by decodeDocument and encodeDocument; it carries schema-location

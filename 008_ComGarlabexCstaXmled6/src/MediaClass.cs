@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
 using Com.Garlabex.Csta.Xmled6;
 namespace Com.Garlabex.Csta.Xmled6 {
 /// <summary>
@@ -49,18 +48,18 @@ public class MediaClass : com.garlabex.xbinder.runtime.XBComplexType, XBPrintabl
 	/// decodeContent, which casts each one to XBQualifiedName by position.
 	/// </summary>
 	protected static Object[] particleInfo = {
-		new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","voice"),
-		new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","data"),
-		new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","image"),
-		new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","audio"),
-		new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","other"),
-		new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","notKnown"),
-		new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","chat"),
-		new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","email"),
-		new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","message"),
-		new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","im"),
-		new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","sms"),
-		new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","mms")
+		new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI,"voice"),
+		new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI,"data"),
+		new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI,"image"),
+		new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI,"audio"),
+		new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI,"other"),
+		new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI,"notKnown"),
+		new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI,"chat"),
+		new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI,"email"),
+		new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI,"message"),
+		new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI,"im"),
+		new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI,"sms"),
+		new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI,"mms")
 	};
 	/// <summary>
 	/// Throws if the field was never set or was cleared, so callers should test isSetVoice first

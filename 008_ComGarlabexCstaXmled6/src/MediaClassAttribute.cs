@@ -1,6 +1,5 @@
 using System;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
 using System.Text;
 namespace Com.Garlabex.Csta.Xmled6 {
 /// <summary>

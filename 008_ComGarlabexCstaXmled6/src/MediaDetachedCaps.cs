@@ -62,13 +62,13 @@ namespace Com.Garlabex.Csta.Xmled6
         /// </summary>
         protected static object[] particleInfo = 
             new object[] { 
-                new com.garlabex.xbinder.runtime.XBQualifiedName("urn:csta:schema:xsd:csta-11", "mediaServiceVersion"), 
-                new com.garlabex.xbinder.runtime.XBQualifiedName("urn:csta:schema:xsd:csta-11", "mediaServiceInstanceID"), 
-                new com.garlabex.xbinder.runtime.XBQualifiedName("urn:csta:schema:xsd:csta-11", "mediaStreamID"), 
-                new com.garlabex.xbinder.runtime.XBQualifiedName("urn:csta:schema:xsd:csta-11", "mediaCallCharacteristics"), 
-                new com.garlabex.xbinder.runtime.XBQualifiedName("urn:csta:schema:xsd:csta-11", "callCharacteristics"), 
-                new com.garlabex.xbinder.runtime.XBQualifiedName("urn:csta:schema:xsd:csta-11", "mediaConnectionInfo"), 
-                new com.garlabex.xbinder.runtime.XBQualifiedName("urn:csta:schema:xsd:csta-11", "privateData")};
+                new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "mediaServiceVersion"), 
+                new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "mediaServiceInstanceID"), 
+                new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "mediaStreamID"), 
+                new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "mediaCallCharacteristics"), 
+                new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "callCharacteristics"), 
+                new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "mediaConnectionInfo"), 
+                new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "privateData")};
 
         /// <summary>
         /// Accessor method for the 'mediaServiceVersion' element.

@@ -41,7 +41,7 @@ namespace Com.Garlabex.Csta.Xmled6
         }
         protected static object[] particleInfo = 
             new object[] { 
-                new com.garlabex.xbinder.runtime.XBQualifiedName("urn:csta:schema:xsd:csta-11", "mediaDetachedEvent")};
+                new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "mediaDetachedEvent")};
         public MediaDetachedEvent_ELEM getMediaDetachedEvent() {
             // Throws instead of returning null, so use isSetMediaDetachedEvent() to test for
             // presence.

@@ -75,7 +75,7 @@ public class MediaServList : XBComplexType, XBPrintable {
 	/// Element names in schema order. decodeContent matches index 0 (attach) before index 1
 	/// (detach), so a detach element that comes before attach is not accepted.
 	/// </summary>
-	protected static System.Object[] particleInfo = {new XBQualifiedName("http://www.csta.org/csta/ecma-323/2005/CstaMessageXML.xsd","attachMediaService"),new XBQualifiedName("http://www.csta.org/csta/ecma-323/2005/CstaMessageXML.xsd","detachMediaService")};
+	protected static System.Object[] particleInfo = {new XBQualifiedName(_call_detail_record.NS_URI,"attachMediaService"),new XBQualifiedName(_call_detail_record.NS_URI,"detachMediaService")};
 
 	protected virtual void  validateAttrs (bool[]_attrPresenceFlags) {
 	}

@@ -44,7 +44,7 @@ public class MessageIDList : XBComplexType, XBPrintable {
 	}
 	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.csta.org/csta/ecma-323/2005/CstaMessageXML.xsd","MessageIDList");
 
-	protected static System.Object[] particleInfo = {new XBQualifiedName("http://www.csta.org/csta/ecma-323/2005/CstaMessageXML.xsd","messageIDItem")};
+	protected static System.Object[] particleInfo = {new XBQualifiedName(_concatenate_message.NS_URI,"messageIDItem")};
 
 	protected virtual void  validateAttrs (bool[]_attrPresenceFlags) {
 	}

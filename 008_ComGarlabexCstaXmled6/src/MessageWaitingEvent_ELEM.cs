@@ -32,7 +32,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// <summary>
 		/// List of element and attribute infos for the particles in the content model.
 		/// </summary>
-		protected static System.Object[] particleInfo = { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "monitorCrossRefID"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "targetDevice"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "deviceForMessage"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "messageWaitingOn"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "extensions") };
+		protected static System.Object[] particleInfo = { new XBQualifiedName(_agent_busy_event.NS_URI, "monitorCrossRefID"), new XBQualifiedName(_csta.NS_URI, "targetDevice"), new XBQualifiedName(_csta.NS_URI, "deviceForMessage"), new XBQualifiedName(_csta.NS_URI, "messageWaitingOn"), new XBQualifiedName(_accept_call.NS_URI, "extensions") };
 
 		/// <summary>
 		/// Get the value of member <i>monitorCrossRefID</i>.

@@ -50,7 +50,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// <summary>
 		/// List of element and attribute infos for the particles in the content model.
 		/// </summary>
-		protected static System.Object[] particleInfo = { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "micGainAbs"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "micGainInc") };
+		protected static System.Object[] particleInfo = { new XBQualifiedName(_button_information_event.NS_URI, "micGainAbs"), new XBQualifiedName(_button_information_event.NS_URI, "micGainInc") };
 
 		/// <summary>
 		/// Get the value of member <i>micGainAbs</i>.

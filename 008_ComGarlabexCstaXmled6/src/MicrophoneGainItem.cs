@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using Com.Garlabex.Asn1.Runtime;
 using com.garlabex.xbinder.runtime;
 
 
@@ -33,8 +32,8 @@ public class MicrophoneGainItem : XBComplexType, XBPrintable
                = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "MicrophoneGainItem");
 
     protected static object[] particleInfo = new object[] {
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "AuditoryApparatus"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "MicGainAbs")
+        new XBQualifiedName(_csta.NS_URI, "AuditoryApparatus"),
+        new XBQualifiedName(_csta.NS_URI, "MicGainAbs")
     };
 
     public string getAuditoryApparatus() {   return auditoryApparatus;   }

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Collections;
 using System.Xml;
-using Com.Garlabex.Asn1.Runtime;
 using com.garlabex.xbinder.runtime;
 
 using System.Collections.Generic;
@@ -30,7 +29,7 @@ public class MicrophoneGainList : XBComplexType, XBPrintable
                = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "MicrophoneGainList");
 
     protected static object[] particleInfo = new object[] {
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "MicrophoneGainItem")
+        new XBQualifiedName(_csta.NS_URI, "MicrophoneGainItem")
     };
 
     /// <summary>

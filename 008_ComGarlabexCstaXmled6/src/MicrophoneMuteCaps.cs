@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using Com.Garlabex.Asn1.Runtime;
 using com.garlabex.xbinder.runtime;
 
 
@@ -28,7 +27,7 @@ public class MicrophoneMuteCaps : XBComplexType, XBPrintable
                = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "MicrophoneMuteCaps");
 
     protected static object[] particleInfo = new object[] {
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "PrivateData")
+        new XBQualifiedName(_call_detail_record.NS_URI, "PrivateData")
     };
 
     /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using Com.Garlabex.Asn1.Runtime;
 using com.garlabex.xbinder.runtime;
 
 
@@ -23,7 +22,7 @@ public class MicrophoneMuteEvent_CC : XBDocumentCodec, XBPrintable
     protected MicrophoneMuteEvent_ELEM microphoneMuteEvent;
 
     protected static object[] particleInfo = new object[] {
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "MicrophoneMuteEvent")
+        new XBQualifiedName(_csta.NS_URI, "MicrophoneMuteEvent")
     };
 
     /// <summary>

@@ -24,7 +24,7 @@ using System.IO;
 		/// Indexes are positional: decodeContent matches particleInfo[0] to [4] against children in
 		/// this exact order, so reordering the array changes which element each step expects.
 		/// </summary>
-		protected static object[] particleInfo =  new object[]{new XBQualifiedName("http://www.csta.org/Schemas/CSTA-XML-Ed6.xsd", "monitorCrossRefID"), new XBQualifiedName("http://www.csta.org/Schemas/CSTA-XML-Ed6.xsd", "invokingDevice"), new XBQualifiedName("http://www.csta.org/Schemas/CSTA-XML-Ed6.xsd", "auditoryApparatus"), new XBQualifiedName("http://www.csta.org/Schemas/CSTA-XML-Ed6.xsd", "microphoneMuteOn"), new XBQualifiedName("http://www.csta.org/Schemas/CSTA-XML-Ed6.xsd", "extensions")};
+		protected static object[] particleInfo =  new object[]{new XBQualifiedName(_agent_busy_event.NS_URI, "monitorCrossRefID"), new XBQualifiedName(_csta.NS_URI, "invokingDevice"), new XBQualifiedName(_csta.NS_URI, "auditoryApparatus"), new XBQualifiedName(_csta.NS_URI, "microphoneMuteOn"), new XBQualifiedName(_accept_call.NS_URI, "extensions")};
 		protected string monitorCrossRefID;
 		public	string getMonitorCrossRefID()  {
 			return this.monitorCrossRefID;

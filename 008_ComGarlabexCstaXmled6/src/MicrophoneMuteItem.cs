@@ -20,7 +20,7 @@ using System.IO;
 		/// particleInfo[0] and [1] are matched in order by decodeContent, so the array order is
 		/// also the required element order.
 		/// </summary>
-		protected static object[] particleInfo =  new object[]{new XBQualifiedName("http://www.csta.org/Schemas/CSTA-XML-Ed6.xsd", "auditoryApparatus"), new XBQualifiedName("http://www.csta.org/Schemas/CSTA-XML-Ed6.xsd", "microphoneMuteOn")};
+		protected static object[] particleInfo =  new object[]{new XBQualifiedName(_csta.NS_URI, "auditoryApparatus"), new XBQualifiedName(_csta.NS_URI, "microphoneMuteOn")};
 		protected string auditoryApparatus;
 		
 		public	string getAuditoryApparatus()  {

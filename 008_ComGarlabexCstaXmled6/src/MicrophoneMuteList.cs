@@ -17,7 +17,7 @@ using System.Collections.Generic;
 
 		protected bool elementEmpty = false;
 		public static readonly XBQualifiedName XSD_TYPE  = new XBQualifiedName("http://www.csta.org/Schemas/CSTA-XML-Ed6.xsd", "MicrophoneMuteList_ELEMType");
-		protected static object[] particleInfo =  new object[]{new XBQualifiedName("http://www.csta.org/Schemas/CSTA-XML-Ed6.xsd", "microphoneMuteItem")};
+		protected static object[] particleInfo =  new object[]{new XBQualifiedName(_csta.NS_URI, "microphoneMuteItem")};
 		protected IList<MicrophoneMuteItem> microphoneMuteItem;
 		
 		/// <summary>

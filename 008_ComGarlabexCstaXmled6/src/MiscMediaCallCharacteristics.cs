@@ -21,7 +21,7 @@ public class MiscMediaCallCharacteristics : XBComplexType, XBPrintable
 	 */
 	protected static Object[] particleInfo
 		= new Object[] {
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "SupportAdjustment")
+			new XBQualifiedName (_csta.NS_URI, "SupportAdjustment")
 		};
 
 	/**

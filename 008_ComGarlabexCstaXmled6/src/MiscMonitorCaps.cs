@@ -21,11 +21,11 @@ public class MiscMonitorCaps : XBComplexType, XBPrintable
 	 */
 	protected static Object[] particleInfo
 		= new Object[] {
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "GroupInclusivModel"),
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "GroupExclusiveModel"),
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "MonitorPhysicalElement"),
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ACDDeviceInclusiv"),
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ACDDeviceExclusiv")
+			new XBQualifiedName (_call_detail_record.NS_URI, "GroupInclusivModel"),
+			new XBQualifiedName (_call_detail_record.NS_URI, "GroupExclusiveModel"),
+			new XBQualifiedName (_call_detail_record.NS_URI, "MonitorPhysicalElement"),
+			new XBQualifiedName (_call_detail_record.NS_URI, "ACDDeviceInclusiv"),
+			new XBQualifiedName (_call_detail_record.NS_URI, "ACDDeviceExclusiv")
 		};
 
 	/**

@@ -3,10 +3,6 @@ namespace Com.Garlabex.Csta.Xmled6
 using System;
 using System.IO;
 using System.Xml;
-using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Xml;
-using Com.Garlabex.Xml.Schema;
-using Com.Garlabex.Xml.Schema.Builtin;
 using com.garlabex.xbinder.runtime;
 
 
@@ -14,7 +10,7 @@ public class RecognizedEvent_CC : XBDocumentCodec, XBPrintable
 {
 	protected static Object[] particleInfo = 
 	{
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "recognizedEvent")
+		new XBQualifiedName(_csta.NS_URI, "recognizedEvent")
 	};
 
 	public XBContext _xbContext = new XBContext();
@@ -156,14 +152,14 @@ public class RecognizedEvent_ELEM : XBComplexType, XBPrintable
      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "RecognizedEvent_ELEM");
 	protected static Object[] particleInfo = 
 	{
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "monitorCrossRefID"),
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "overConnection"),
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "resource"),
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "result"),
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "text"),
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "cause"),
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "servicesPermitted"),
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "extensions")
+		new XBQualifiedName(_agent_busy_event.NS_URI, "monitorCrossRefID"),
+		new XBQualifiedName(_csta.NS_URI, "overConnection"),
+		new XBQualifiedName(_csta.NS_URI, "resource"),
+		new XBQualifiedName(_csta.NS_URI, "result"),
+		new XBQualifiedName(_csta.NS_URI, "text"),
+		new XBQualifiedName(_accept_call.NS_URI, "cause"),
+		new XBQualifiedName(_agent_busy_event.NS_URI, "servicesPermitted"),
+		new XBQualifiedName(_accept_call.NS_URI, "extensions")
 	};
 
 protected bool elementEmpty;
@@ -816,7 +812,7 @@ public class ReconnectCall_CC : XBDocumentCodec, XBPrintable
 {
 	protected static Object[] particleInfo = 
 	{
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "reconnectCall")
+		new XBQualifiedName(_csta.NS_URI, "reconnectCall")
 	};
 
 	public XBContext _xbContext = new XBContext();

@@ -31,7 +31,7 @@ public class MonitorCrossRefID_CC : XBDocumentCodec, XBPrintable
 	 * This array contains the qualified names of child elements required by the element's type.
 	 */
 	protected static Object[] particleInfo = {
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "MonitorCrossRefID")
+		new XBQualifiedName (_agent_busy_event.NS_URI, "MonitorCrossRefID")
 		};
 
 	/**

@@ -3,6 +3,7 @@ using System.IO;
 using System.Xml;
 
 using com.garlabex.xbinder.runtime;
+using static com.garlabex.xbinder.runtime.XBConstants;
 
 namespace Com.Garlabex.Csta.Xmled6 {
 

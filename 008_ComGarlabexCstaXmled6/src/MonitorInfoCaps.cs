@@ -26,8 +26,8 @@ namespace Com.Garlabex.Csta.Xmled6
         /// Indexes 0 and 1 give the fixed order: segmentID before privateData.
         /// </summary>
         protected static Object[] particleInfo = {
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/schema/CSTAXMLErrata6-v5", "segmentID"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/schema/CSTAXMLErrata6-v5", "privateData")
+            new XBQualifiedName(_call_detail_record.NS_URI, "segmentID"),
+            new XBQualifiedName(_call_detail_record.NS_URI, "privateData")
         };
 
 
@@ -190,8 +190,6 @@ namespace Com.Garlabex.Csta.Xmled6
         protected virtual void encodeContent(XBXmlEncoder encoder, XBContext xbContext)
         {
             if (_set_segmentID) {
-                // Both children are written with the _call_detail_record namespace constants,
-                // while decoding matches them against the namespace held in particleInfo.
                 encoder.encodeStartElement("segmentID", _call_detail_record.NS_URI, _call_detail_record.NS_PREFIX);
                 // Lower-cased so the output is "true"/"false", which parseBoolean reads back.
                 String _textValue = segmentID.ToString().ToLower();

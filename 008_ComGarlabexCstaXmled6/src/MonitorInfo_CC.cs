@@ -23,7 +23,7 @@ namespace Com.Garlabex.Csta.Xmled6
         /// Index 0 is the only expected root name, matched on both namespace and local name.
         /// </summary>
         protected static Object[] particleInfo = {
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/schema/CSTAXMLErrata6-v5", "MonitorInfo")
+            new XBQualifiedName(_csta.NS_URI, "MonitorInfo")
         };
 
 

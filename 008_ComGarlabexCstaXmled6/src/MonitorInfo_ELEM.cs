@@ -33,11 +33,11 @@ namespace Com.Garlabex.Csta.Xmled6
         /// reordering breaks decoding.
         /// </summary>
         protected static Object[] particleInfo = {
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/schema/CSTAXMLErrata6-v5", "serviceCrossRefID"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/schema/CSTAXMLErrata6-v5", "segmentID"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/schema/CSTAXMLErrata6-v5", "lastSegment"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/schema/CSTAXMLErrata6-v5", "monitorList"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/schema/CSTAXMLErrata6-v5", "extensions")
+            new XBQualifiedName(_csta.NS_URI, "serviceCrossRefID"),
+            new XBQualifiedName(_csta.NS_URI, "segmentID"),
+            new XBQualifiedName(_csta.NS_URI, "lastSegment"),
+            new XBQualifiedName(_csta.NS_URI, "monitorList"),
+            new XBQualifiedName(_accept_call.NS_URI, "extensions")
         };
 
 

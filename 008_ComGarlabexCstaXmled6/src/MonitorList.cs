@@ -19,7 +19,7 @@ public class MonitorList : XBComplexType, XBPrintable {
 	protected System.Collections.Generic.IList<MonitorListEntry> monitorListEntry;
 
 	protected static Object[] particleInfo = {
-		new XBQualifiedName("urr:ecma-351:2ed7:xmled6", "monitorListEntry"), 
+		new XBQualifiedName(_agent_busy_event.NS_URI, "monitorListEntry"), 
 	};
 
 	/// <summary>

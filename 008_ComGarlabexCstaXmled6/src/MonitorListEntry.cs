@@ -21,8 +21,8 @@ public class MonitorListEntry : XBComplexType, XBPrintable {
 	protected DeviceID monitorObject;
 
 	protected static Object[] particleInfo = {
-		new XBQualifiedName("urr:ecma-351:2ed7:xmled6", "monitorCrossRefID"), 
-		new XBQualifiedName("urr:ecma-351:2ed7:xmled6", "monitorObject"), 
+		new XBQualifiedName(_agent_busy_event.NS_URI, "monitorCrossRefID"), 
+		new XBQualifiedName(_agent_busy_event.NS_URI, "monitorObject"), 
 	};
 
 	/// <summary>

@@ -11,7 +11,7 @@ public XBContext _xbContext = new XBContext();
 public MonitorStartResponse_CC () {}protected  new bool elementEmpty;
    protected MonitorStartResponse_ELEM monitorStartResponse ;
 protected static object[] particleInfo = {
-new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/xml/schema", "http://www.iso.org/9506-1/ms/ED-1:MonitorStartResponse")};
+new XBQualifiedName(_csta.NS_URI, "MonitorStartResponse")};
 /// <summary>Gets the value of MonitorStartResponse.</summary>
  public MonitorStartResponse_ELEM getMonitorStartResponse () 
  {          
@@ -122,7 +122,7 @@ monitorStartResponse = value; }}
      throw new XBException ("MonitorStartResponse is not set");
      }
      encoder.encodeStartElement (
-        "http://www.iso.org/9506-1/ms/ED-1:MonitorStartResponse",
+        "MonitorStartResponse",
         _csta.NS_URI, _csta.NS_PREFIX);
 
      // Schema-location attributes are written on the root start tag, so this must come after
@@ -150,7 +150,7 @@ monitorStartResponse = value; }}
 	   // An unset root is printed as an empty pair of braces rather than raising an error.
 	   if (monitorStartResponse != null) {
 	      monitorStartResponse.print (_out, 
-	         "Particle class MonitorStartResponse_CC.MonitorStartResponse_list requires at least 1 sub-element(s)", 
+	         "monitorStartResponse", 
 	         _level);
 	   }
       _level--;

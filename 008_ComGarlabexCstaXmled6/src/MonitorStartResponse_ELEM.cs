@@ -25,7 +25,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 
 
 protected static object[] particleInfo = {
-new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/xml/schema", "http://www.iso.org/9506-1/ms/ED-1:MonitorCrossRefID"),new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/xml/schema", "http://www.iso.org/9506-1/ms/ED-1:ActualMonitorFilter"),new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/xml/schema", "http://www.iso.org/9506-1/ms/ED-1:ActualMonitorMediaClass"),new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/xml/schema", "http://www.iso.org/9506-1/ms/ED-1:MonitorExistingCalls"),new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/xml/schema", "http://www.ecma-international.org/standards/ecma-323/csta/ed5:extensions")};
+new XBQualifiedName(_csta.NS_URI, "MonitorCrossRefID"),new XBQualifiedName(_csta.NS_URI, "ActualMonitorFilter"),new XBQualifiedName(_csta.NS_URI, "ActualMonitorMediaClass"),new XBQualifiedName(_csta.NS_URI, "MonitorExistingCalls"),new XBQualifiedName(_csta.NS_URI, "extensions")};
 /// <summary>Gets the value of MonitorCrossRefID.</summary>
  public string getMonitorCrossRefID () 
  {          
@@ -243,7 +243,7 @@ extensions = value; }}
             else
             {
                throw new XBOccurrencesException (0, 
-                  "http://www.iso.org/9506-1/ms/ED-1:MonitorCrossRefID");
+                  "MonitorCrossRefID");
             }
          }
          // Optional children are skipped when their names do not match, leaving localName and
@@ -329,7 +329,7 @@ extensions = value; }}
    protected virtual void encodeContent ( XBXmlEncoder encoder, 
       XBContext xbContext)
    {encoder.encodeStartElement (
-        "http://www.iso.org/9506-1/ms/ED-1:MonitorCrossRefID",
+        "MonitorCrossRefID",
         _agent_busy_event.NS_URI, _agent_busy_event.NS_PREFIX);
 
                   string _s2 = Com.Garlabex.Csta.Xmled6.MonitorCrossRefID.encode (monitorCrossRefID, xbContext);
@@ -341,7 +341,7 @@ extensions = value; }}
    if (actualMonitorFilter != null)
      {
      encoder.encodeStartElement (
-        "http://www.iso.org/9506-1/ms/ED-1:ActualMonitorFilter",
+        "ActualMonitorFilter",
         _csta.NS_URI, _csta.NS_PREFIX);
                   actualMonitorFilter.encode (encoder, xbContext, null, false);
 
@@ -350,7 +350,7 @@ extensions = value; }}
    if (actualMonitorMediaClass != null)
      {
      encoder.encodeStartElement (
-        "http://www.iso.org/9506-1/ms/ED-1:ActualMonitorMediaClass",
+        "ActualMonitorMediaClass",
         _csta.NS_URI, _csta.NS_PREFIX);
                   actualMonitorMediaClass.encode (encoder, xbContext, null, false);
 
@@ -360,7 +360,7 @@ extensions = value; }}
    if (_set_monitorExistingCalls == true)
      {
      encoder.encodeStartElement (
-        "http://www.iso.org/9506-1/ms/ED-1:MonitorExistingCalls",
+        "MonitorExistingCalls",
         _csta.NS_URI, _csta.NS_PREFIX);
                   // Boolean.ToString gives "True" or "False"; lowering it yields the XML Schema
                   // forms "true" and "false", which need no escaping.
@@ -373,7 +373,7 @@ extensions = value; }}
    if (extensions != null)
      {
      encoder.encodeStartElement (
-        "http://www.ecma-international.org/standards/ecma-323/csta/ed5:extensions",
+        "extensions",
         _accept_call.NS_URI, _accept_call.NS_PREFIX);
 
                   extensions.encode (encoder, xbContext, null, false);
@@ -453,25 +453,25 @@ extensions = value; }}
    public virtual void printContent (TextWriter _out, int _level)
    { 
       XBUtil.indent (_out, _level);
-      _out.Write ("http://www.iso.org/9506-1/ms/ED-1:MonitorCrossRefID");
+      _out.Write ("MonitorCrossRefID");
       _out.Write (" = ");
       _out.WriteLine (monitorCrossRefID);
                   if (actualMonitorFilter != null)
 	   {
 	      actualMonitorFilter.print (_out, 
-	         "http://www.iso.org/9506-1/ms/ED-1:ActualMonitorFilter", 
+	         "ActualMonitorFilter", 
 	         _level);
 	   }
                         if (actualMonitorMediaClass != null)
 	   {
 	      actualMonitorMediaClass.print (_out, 
-	         "http://www.iso.org/9506-1/ms/ED-1:ActualMonitorMediaClass", 
+	         "ActualMonitorMediaClass", 
 	         _level);
 	   }
                         if (_set_monitorExistingCalls == true)
 	   {
       XBUtil.indent (_out, _level);
-      _out.Write ("http://www.iso.org/9506-1/ms/ED-1:MonitorExistingCalls");
+      _out.Write ("MonitorExistingCalls");
       _out.Write (" = ");
       // Printed in .NET form, "True" or "False", unlike the lower-case encoded form.
       _out.WriteLine (monitorExistingCalls);
@@ -479,7 +479,7 @@ extensions = value; }}
                         if (extensions != null)
 	   {
 	      extensions.print (_out, 
-	         "http://www.ecma-international.org/standards/ecma-323/csta/ed5:extensions", 
+	         "extensions", 
 	         _level);
 	   }
 

@@ -53,10 +53,10 @@ namespace Com.Garlabex.Csta.Xmled6 {
     /// the indexes must match the order of the fields.
     /// </summary>
     protected static object[] particleInfo = new object[] {
-      (com.garlabex.xbinder.runtime.XBQualifiedName) new com.garlabex.xbinder.runtime.XBQualifiedName ("jhjciugoMfmeldkEklpgf", "niMihdfkkjlChilcego"),
-      (com.garlabex.xbinder.runtime.XBQualifiedName) new com.garlabex.xbinder.runtime.XBQualifiedName ("jhjciugoMfmeldkEklpgf", "wImihdfkkjlCidstlchId"),
-      (com.garlabex.xbinder.runtime.XBQualifiedName) new com.garlabex.xbinder.runtime.XBQualifiedName ("jhjciugoMfmeldkEklpgf", "jhjciugoMfwjhmfHoohgicuIhhEkwhfpflko"),
-      (com.garlabex.xbinder.runtime.XBQualifiedName) new com.garlabex.xbinder.runtime.XBQualifiedName ("jhjciugoMfmeldkEklpgf", "jhjciugoMfwjhmfHoohgicuCaestjldIfmcildgJcjg"),
+      (com.garlabex.xbinder.runtime.XBQualifiedName) new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "niMihdfkkjlChilcego"),
+      (com.garlabex.xbinder.runtime.XBQualifiedName) new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "wImihdfkkjlCidstlchId"),
+      (com.garlabex.xbinder.runtime.XBQualifiedName) new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "jhjciugoMfwjhmfHoohgicuIhhEkwhfpflko"),
+      (com.garlabex.xbinder.runtime.XBQualifiedName) new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "jhjciugoMfwjhmfHoohgicuCaestjldIfmcildgJcjg"),
     };
 
     /* ---------------------------------------------------------------------- */

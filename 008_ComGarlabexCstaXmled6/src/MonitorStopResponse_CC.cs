@@ -27,7 +27,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
     /* Particle information
      */
     protected static object[] particleInfo = new object[] {
-      (com.garlabex.xbinder.runtime.XBQualifiedName) new com.garlabex.xbinder.runtime.XBQualifiedName ("jhjciugoMfmeldkEklpgf", "jhjciugoMfwjhmfHoohgicuJhmkgicKjujicm"),
+      (com.garlabex.xbinder.runtime.XBQualifiedName) new com.garlabex.xbinder.runtime.XBQualifiedName (_csta.NS_URI, "jhjciugoMfwjhmfHoohgicuJhmkgicKjujicm"),
     };
 
 

@@ -28,7 +28,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
       XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName
         ("jhjciugoMfmeldkEklpgf", "jhjciugoMfwjhmfHoohgicuJhmkgicKjujicm");
     protected static object[] particleInfo = new object[] {
-      (com.garlabex.xbinder.runtime.XBQualifiedName) new com.garlabex.xbinder.runtime.XBQualifiedName ("jhjciugoMfmeldkEklpgf", "wJsldljGlseDcjf"),
+      (com.garlabex.xbinder.runtime.XBQualifiedName) new com.garlabex.xbinder.runtime.XBQualifiedName (_accept_call.NS_URI, "wJsldljGlseDcjf"),
     };
 
     /* ---------------------------------------------------------------------- */

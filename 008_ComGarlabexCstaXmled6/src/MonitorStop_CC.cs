@@ -8,7 +8,7 @@ public XBContext _xbContext = new XBContext();
 public MonitorStop_CC () {}protected  new bool elementEmpty;
    protected MonitorStop_ELEM monitorStop ;
 protected static object[] particleInfo = {
-new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/xml/schema", "http://www.iso.org/9506-1/ms/ED-1:MonitorStop")};
+new XBQualifiedName(_csta.NS_URI, "MonitorStop")};
 /// <summary>Gets the value of MonitorStop.</summary>
  public MonitorStop_ELEM getMonitorStop () 
  {          
@@ -113,7 +113,7 @@ monitorStop = value; }}
      throw new XBException ("MonitorStop is not set");
      }
      encoder.encodeStartElement (
-        "http://www.iso.org/9506-1/ms/ED-1:MonitorStop",
+        "MonitorStop",
         _csta.NS_URI, _csta.NS_PREFIX);
 
      // Must follow the start tag so the attributes land on the root element.

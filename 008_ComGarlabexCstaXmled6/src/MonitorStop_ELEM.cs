@@ -16,7 +16,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 
 
 protected static object[] particleInfo = {
-new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/xml/schema", "http://www.iso.org/9506-1/ms/ED-1:MonitorCrossRefID"),new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/xml/schema", "http://www.ecma-international.org/standards/ecma-323/csta/ed5:extensions")};
+new XBQualifiedName(_csta.NS_URI, "MonitorCrossRefID"),new XBQualifiedName(_csta.NS_URI, "extensions")};
 /// <summary>Gets the value of MonitorCrossRefID.</summary>
  public string getMonitorCrossRefID () 
  {          
@@ -129,7 +129,7 @@ extensions = value; }}
             else
             {
                throw new XBOccurrencesException (0, 
-                  "http://www.iso.org/9506-1/ms/ED-1:MonitorCrossRefID");
+                  "MonitorCrossRefID");
             }
          }
          // The optional extensions element is accepted only right after MonitorCrossRefID.
@@ -167,7 +167,7 @@ extensions = value; }}
    protected virtual void encodeContent ( XBXmlEncoder encoder, 
       XBContext xbContext)
    {encoder.encodeStartElement (
-        "http://www.iso.org/9506-1/ms/ED-1:MonitorCrossRefID",
+        "MonitorCrossRefID",
         _agent_busy_event.NS_URI, _agent_busy_event.NS_PREFIX);
 
                   string _s2 = Com.Garlabex.Csta.Xmled6.MonitorCrossRefID.encode (monitorCrossRefID, xbContext);
@@ -179,7 +179,7 @@ extensions = value; }}
    if (extensions != null)
      {
      encoder.encodeStartElement (
-        "http://www.ecma-international.org/standards/ecma-323/csta/ed5:extensions",
+        "extensions",
         _accept_call.NS_URI, _accept_call.NS_PREFIX);
 
                   extensions.encode (encoder, xbContext, null, false);
@@ -257,14 +257,14 @@ extensions = value; }}
    public virtual void printContent (TextWriter _out, int _level)
    { 
       XBUtil.indent (_out, _level);
-      _out.Write ("http://www.iso.org/9506-1/ms/ED-1:MonitorCrossRefID");
+      _out.Write ("MonitorCrossRefID");
       _out.Write (" = ");
       // Written even when null, because this child is required and has no presence flag.
       _out.WriteLine (monitorCrossRefID);
                   if (extensions != null)
 	   {
 	      extensions.print (_out, 
-	         "http://www.ecma-international.org/standards/ecma-323/csta/ed5:extensions", 
+	         "extensions", 
 	         _level);
 	   }
 

@@ -28,11 +28,11 @@ public class MonitoringServList : XBComplexType, XBPrintable {
 	/// must match the order the decoder tests them in.
 	/// </summary>
 	protected static Object[] particleInfo = {
-		new XBQualifiedName("urr:ecma-351:2ed7:xmled6", "changeMonitorFilter"), 
-		new XBQualifiedName("urr:ecma-351:2ed7:xmled6", "monitorStart"), 
-		new XBQualifiedName("urr:ecma-351:2ed7:xmled6", "monitorStop"), 
-		new XBQualifiedName("urr:ecma-351:2ed7:xmled6", "getMonitors"), 
-		new XBQualifiedName("urr:ecma-351:2ed7:xmled6", "monitorInfo"), 
+		new XBQualifiedName(_call_detail_record.NS_URI, "changeMonitorFilter"), 
+		new XBQualifiedName(_call_detail_record.NS_URI, "monitorStart"), 
+		new XBQualifiedName(_call_detail_record.NS_URI, "monitorStop"), 
+		new XBQualifiedName(_call_detail_record.NS_URI, "getMonitors"), 
+		new XBQualifiedName(_call_detail_record.NS_URI, "monitorInfo"), 
 	};
 
 	/// <summary>

@@ -21,7 +21,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 
 	protected static readonly Object[] particleInfo = 
 	{
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","NetworkCalledDevice")
+		new XBQualifiedName(_accept_call.NS_URI,"NetworkCalledDevice")
 	};
 	/// <summary>
 	/// Throws rather than returning null, so check isSetNetworkCalledDevice first when the element

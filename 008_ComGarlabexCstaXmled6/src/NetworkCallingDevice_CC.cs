@@ -21,7 +21,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 
 	protected static readonly Object[] particleInfo = 
 	{
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","NetworkCallingDevice")
+		new XBQualifiedName(_accept_call.NS_URI,"NetworkCallingDevice")
 	};
 	/// <summary>
 	/// Throws rather than returning null, so check isSetNetworkCallingDevice first when the element

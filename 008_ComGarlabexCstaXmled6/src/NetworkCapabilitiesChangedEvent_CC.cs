@@ -21,7 +21,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 
 	protected static readonly Object[] particleInfo = 
 	{
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","NetworkCapabilitiesChangedEvent")
+		new XBQualifiedName(_csta.NS_URI,"NetworkCapabilitiesChangedEvent")
 	};
 	/// <summary>
 	/// Throws rather than returning null, so check isSetNetworkCapabilitiesChangedEvent first when

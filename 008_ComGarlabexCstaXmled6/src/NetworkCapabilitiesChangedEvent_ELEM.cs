@@ -44,24 +44,24 @@ namespace Com.Garlabex.Csta.Xmled6 {
 		/// this array positionally from 0 to 17 and tests each particle once in that order.
 		/// </summary>
 		protected static Object[] particleInfo = {
-			new XBQualifiedName("http://www.garlabex.com/CSTAXMLEd6", "monitorCrossRefID"),
-			new XBQualifiedName("http://www.garlabex.com/CSTAXMLEd6", "outboundConnection"),
-			new XBQualifiedName("http://www.garlabex.com/CSTAXMLEd6", "networkInterfaceUsed"),
-			new XBQualifiedName("http://www.garlabex.com/CSTAXMLEd6", "calledDevice"),
-			new XBQualifiedName("http://www.garlabex.com/CSTAXMLEd6", "progressIndicator"),
-			new XBQualifiedName("http://www.garlabex.com/CSTAXMLEd6", "localConnectionInfo"),
-			new XBQualifiedName("http://www.garlabex.com/CSTAXMLEd6", "correlatorData"),
-			new XBQualifiedName("http://www.garlabex.com/CSTAXMLEd6", "userData"),
-			new XBQualifiedName("http://www.garlabex.com/CSTAXMLEd6", "networkCapability"),
-			new XBQualifiedName("http://www.garlabex.com/CSTAXMLEd6", "cause"),
-			new XBQualifiedName("http://www.garlabex.com/CSTAXMLEd6", "servicesPermitted"),
-			new XBQualifiedName("http://www.garlabex.com/CSTAXMLEd6", "mediaCallCharacteristics"),
-			new XBQualifiedName("http://www.garlabex.com/CSTAXMLEd6", "callCharacteristics"),
-			new XBQualifiedName("http://www.garlabex.com/CSTAXMLEd6", "outboundConnectionInfo"),
-			new XBQualifiedName("http://www.garlabex.com/CSTAXMLEd6", "callLinkageData"),
-			new XBQualifiedName("http://www.garlabex.com/CSTAXMLEd6", "languagePreferences"),
-			new XBQualifiedName("http://www.garlabex.com/CSTAXMLEd6", "locationInfoList"),
-			new XBQualifiedName("http://www.garlabex.com/CSTAXMLEd6", "extensions")
+			new XBQualifiedName(Com.Garlabex.Csta.Xmled6._agent_busy_event.NS_URI, "monitorCrossRefID"),
+			new XBQualifiedName(Com.Garlabex.Csta.Xmled6._csta.NS_URI, "outboundConnection"),
+			new XBQualifiedName(Com.Garlabex.Csta.Xmled6._csta.NS_URI, "networkInterfaceUsed"),
+			new XBQualifiedName(Com.Garlabex.Csta.Xmled6._accept_call.NS_URI, "calledDevice"),
+			new XBQualifiedName(Com.Garlabex.Csta.Xmled6._csta.NS_URI, "progressIndicator"),
+			new XBQualifiedName(Com.Garlabex.Csta.Xmled6._agent_busy_event.NS_URI, "localConnectionInfo"),
+			new XBQualifiedName(Com.Garlabex.Csta.Xmled6._accept_call.NS_URI, "correlatorData"),
+			new XBQualifiedName(Com.Garlabex.Csta.Xmled6._accept_call.NS_URI, "userData"),
+			new XBQualifiedName(Com.Garlabex.Csta.Xmled6._csta.NS_URI, "networkCapability"),
+			new XBQualifiedName(Com.Garlabex.Csta.Xmled6._accept_call.NS_URI, "cause"),
+			new XBQualifiedName(Com.Garlabex.Csta.Xmled6._agent_busy_event.NS_URI, "servicesPermitted"),
+			new XBQualifiedName(Com.Garlabex.Csta.Xmled6._accept_call.NS_URI, "mediaCallCharacteristics"),
+			new XBQualifiedName(Com.Garlabex.Csta.Xmled6._agent_busy_event.NS_URI, "callCharacteristics"),
+			new XBQualifiedName(Com.Garlabex.Csta.Xmled6._csta.NS_URI, "outboundConnectionInfo"),
+			new XBQualifiedName(Com.Garlabex.Csta.Xmled6._agent_busy_event.NS_URI, "callLinkageData"),
+			new XBQualifiedName(Com.Garlabex.Csta.Xmled6._accept_call.NS_URI, "languagePreferences"),
+			new XBQualifiedName(Com.Garlabex.Csta.Xmled6._csta.NS_URI, "locationInfoList"),
+			new XBQualifiedName(Com.Garlabex.Csta.Xmled6._accept_call.NS_URI, "extensions")
 		};
 
 

@@ -15,7 +15,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		protected NetworkCapability_eventsProvided eventsProvided;
 		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("urn:ecma-csta/ed:8", "networkCapability");
 		
-		protected static System.Object[] particleInfo = new System.Object[]{new XBQualifiedName("urn:ecma-csta/ed:8", "networkType"), new XBQualifiedName("urn:ecma-csta/ed:8", "eventsProvided")};
+		protected static System.Object[] particleInfo = new System.Object[]{new XBQualifiedName(_agent_busy_event.NS_URI, "networkType"), new XBQualifiedName(_agent_busy_event.NS_URI, "eventsProvided")};
 		
 		/// <summary>
 		/// This throws while unset, including after a nilled decode. Use isSetNetworkType to test

@@ -7,7 +7,6 @@
 // </summary>
 //
 
-using j = com.garlabex.asn1j.runtime.Asn1JavaToCSharpUtil;
 
 namespace Com.Garlabex.Csta.Xmled6
 {

@@ -1,7 +1,5 @@
 namespace Com.Garlabex.Csta.Xmled6
 {
-  using min;
-  using minxs;
   using System;
   using com.garlabex.xbinder.runtime;
 

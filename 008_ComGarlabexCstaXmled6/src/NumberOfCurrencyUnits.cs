@@ -382,7 +382,7 @@ new XBQualifiedName (_call_detail_record.NS_URI, "currency-type"),new XBQualifie
 		// A nil element carries only the xsi:nil attribute and no children.
 		if (ignoreContent) {
 			encoder.encodeAttr ("nil", XmlSchema.InstanceNamespace,
-					XmlSchema.InstancePrefix, "true");
+					XBConstants.XSI_PREFIX, "true");
 			return;
 		}
 

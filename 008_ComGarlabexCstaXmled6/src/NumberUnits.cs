@@ -305,7 +305,7 @@ new XBQualifiedName (_call_detail_record.NS_URI, "number-of-charge-units"),new X
 
 		if (ignoreContent) {
 			encoder.encodeAttr ("nil", XmlSchema.InstanceNamespace,
-					XmlSchema.InstancePrefix, "true");
+					XBConstants.XSI_PREFIX, "true");
 			return;
 		}
 

@@ -1,5 +1,4 @@
 namespace Com.Garlabex.Csta.Xmled6 {
-	using Com.Garlabex.Csta;
 	using System;
 	using System.IO;
 	using System.Xml;

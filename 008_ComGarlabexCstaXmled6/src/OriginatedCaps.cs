@@ -5,6 +5,7 @@ namespace Com.Garlabex.Csta.Xmled6
     using System.Xml;
     
     using com.garlabex.xbinder.runtime;
+    using static com.garlabex.xbinder.runtime.XBConstants;
 	
     /// <summary>Definition of "OriginatedCaps" schema type.</summary>
     public class OriginatedCaps : XBComplexType, XBPrintable
@@ -27,7 +28,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		
         // Qualified names of the content elements, in the order they are decoded.
         protected static System.Object[] particleInfo = new System.Object[]{
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "originatingDevice"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "servicesPermitted"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "netwCallingDevice"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "netwCalledDevice"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "mediaCallCharacteristics"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "callCharacteristics"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "originatedConnectionInfo"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "subjectOfCall"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "messageInfo"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "languagePreferences"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "privateData"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "locationInfoList")};
+			new XBQualifiedName(_call_detail_record.NS_URI, "originatingDevice"), new XBQualifiedName(_call_detail_record.NS_URI, "servicesPermitted"), new XBQualifiedName(_call_detail_record.NS_URI, "netwCallingDevice"), new XBQualifiedName(_call_detail_record.NS_URI, "netwCalledDevice"), new XBQualifiedName(_call_detail_record.NS_URI, "mediaCallCharacteristics"), new XBQualifiedName(_call_detail_record.NS_URI, "callCharacteristics"), new XBQualifiedName(_call_detail_record.NS_URI, "originatedConnectionInfo"), new XBQualifiedName(_call_detail_record.NS_URI, "subjectOfCall"), new XBQualifiedName(_call_detail_record.NS_URI, "messageInfo"), new XBQualifiedName(_call_detail_record.NS_URI, "languagePreferences"), new XBQualifiedName(_call_detail_record.NS_URI, "privateData"), new XBQualifiedName(_call_detail_record.NS_URI, "locationInfoList")};
 		
         /// <summary>
         /// Each of the twelve values is paired with a _set_ flag. The value means nothing unless

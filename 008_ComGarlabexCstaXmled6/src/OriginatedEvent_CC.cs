@@ -21,7 +21,7 @@ namespace Com.Garlabex.Csta.Xmled6{
         /// against; encode writes the same local name "private" with the _csta namespace.
         /// </summary>
         protected static object[] particleInfo = {
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/3/schema/ecma-csta-phase-3.xsd","private")
+            new XBQualifiedName(_csta.NS_URI,"private")
         }; 
         
 

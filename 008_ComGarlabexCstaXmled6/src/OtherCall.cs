@@ -29,10 +29,10 @@ public static readonly XBQualifiedName XSD_TYPE =
 /// array changes which element each step accepts.
 /// </summary>
 protected static Object[] particleInfo = {
-    new XBQualifiedName("http://www.csta.xmled6.csta.or.jp", "deviceID"),
-    new XBQualifiedName("http://www.csta.xmled6.csta.or.jp", "connectionID"),
-    new XBQualifiedName("http://www.csta.xmled6.csta.or.jp", "localConnectionState"),
-    new XBQualifiedName("http://www.csta.xmled6.csta.or.jp", "connectionInfo")
+    new XBQualifiedName(_csta.NS_URI, "deviceID"),
+    new XBQualifiedName(_csta.NS_URI, "connectionID"),
+    new XBQualifiedName(_csta.NS_URI, "localConnectionState"),
+    new XBQualifiedName(_csta.NS_URI, "connectionInfo")
 };
 protected DeviceID deviceID;
 

@@ -20,8 +20,8 @@ public static readonly XBQualifiedName XSD_TYPE =
     new XBQualifiedName("http://www.csta.xmled6.csta.or.jp", "OutOfServiceCaps");
 
 protected static Object[] particleInfo = {
-    new XBQualifiedName("http://www.csta.xmled6.csta.or.jp", "cause"),
-    new XBQualifiedName("http://www.csta.xmled6.csta.or.jp", "privateData")
+    new XBQualifiedName(_call_detail_record.NS_URI, "cause"),
+    new XBQualifiedName(_call_detail_record.NS_URI, "privateData")
 };
 protected bool cause;
 /// <summary>

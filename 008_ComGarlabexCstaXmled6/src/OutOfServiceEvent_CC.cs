@@ -19,7 +19,7 @@ public OutOfServiceEvent_CC() {
 }
 
 protected static Object[] particleInfo = {
-    new XBQualifiedName("http://www.csta.xmled6.csta.or.jp", "OutOfServiceEvent")
+    new XBQualifiedName(_csta.NS_URI, "OutOfServiceEvent")
 };
 protected OutOfServiceEvent_ELEM outOfServiceEvent;
 

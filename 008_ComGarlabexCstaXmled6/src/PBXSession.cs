@@ -23,7 +23,7 @@ using com.garlabex.xbinder.runtime;
     /// Shared receive path for all sessions: every asynchronous read ends in ProcessDataReceived,
     /// which finds the session by socket handle and picks the decoder for its encoding.
     /// </summary>
-    public static class PBXSessionHelper
+    public static partial class PBXSessionHelper
     {
         /// <summary>
         /// Stays null until setMessageList assigns it; callers must check for null before use.
@@ -129,7 +129,10 @@ using com.garlabex.xbinder.runtime;
             {
                 if(Session.MessageEncoding == Constants.Encoding.XML)
                 {
-                    ProcessDataReceivedXML(Session, state, sock, ar);
+                    if(Session.GetCommunicationType() == Constants.CommunicationTypes.SIPXML)
+                        ProcessDataReceivedSIPXML(Session, state, sock, ar);
+                    else
+                        ProcessDataReceivedXML(Session, state, sock, ar);
                 }
             }
             catch(System.Exception e)
@@ -213,10 +216,8 @@ using com.garlabex.xbinder.runtime;
                 // while we haven't read enough bytes to retrieve the length value
                 if(state.TotalLength < 4)
                 {
-                    // Asks for the rest of the header at offset TotalLength. The value passed to
-                    // SetReadOffset is computed from this read alone, so the size requested is
-                    // right only when the header arrived in at most two pieces.
-                    state.SetReadOffset(4 - recvd);
+                    // Asks for the rest of the header at offset TotalLength.
+                    state.SetReadOffset(4 - state.TotalLength);
 
                     // request more bytes
                     sock.BeginReceive(
@@ -330,8 +331,8 @@ using com.garlabex.xbinder.runtime;
         }
 
         /// <summary>
-        /// Line-oriented variant that reads one byte at a time until CR LF, then acts on the line's
-        /// keyword. It is not called from ProcessDataReceived.
+        /// Line-oriented variant for SIP XML sessions that reads one byte at a time until CR LF, then
+        /// acts on the line's keyword.
         /// </summary>
         private static void ProcessDataReceivedSIPXML(PBXSession Session, SocketState state, Socket sock, IAsyncResult ar)
         {

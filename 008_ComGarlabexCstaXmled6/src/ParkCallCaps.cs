@@ -81,16 +81,16 @@ public class ParkCallCaps : XBComplexType, XBPrintable
     /// each index fills.
     /// </summary>
     protected static Object[] particleInfo =  {
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2", "hold"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2", "connected"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2", "correlatorData"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2", "subjectOfCall"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2", "languagePreferences"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2", "privateData"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2", "parkedToInAck"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2", "privateDataInAck"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2", "deviceIDOnly"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2", "ackModelMultiStep")
+        new XBQualifiedName(_call_detail_record.NS_URI, "hold"),
+        new XBQualifiedName(_call_detail_record.NS_URI, "connected"),
+        new XBQualifiedName(_call_detail_record.NS_URI, "correlatorData"),
+        new XBQualifiedName(_call_detail_record.NS_URI, "subjectOfCall"),
+        new XBQualifiedName(_call_detail_record.NS_URI, "languagePreferences"),
+        new XBQualifiedName(_call_detail_record.NS_URI, "privateData"),
+        new XBQualifiedName(_call_detail_record.NS_URI, "parkedToInAck"),
+        new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck"),
+        new XBQualifiedName(_call_detail_record.NS_URI, "deviceIDOnly"),
+        new XBQualifiedName(_call_detail_record.NS_URI, "ackModelMultiStep")
     };
 
 

@@ -31,7 +31,7 @@ public class ParkCallResponse_CC : XBDocumentCodec, XBPrintable
     }
 
     protected static Object[] particleInfo =  {
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv2", "ParkCallResponse")
+        new XBQualifiedName(_csta.NS_URI, "ParkCallResponse")
     };
 
 

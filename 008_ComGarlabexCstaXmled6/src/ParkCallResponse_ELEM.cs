@@ -3,8 +3,6 @@ using System.IO;
 using System.Xml;
 using Com.Garlabex.Csta.Xmled6;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
-using com.garlabex.interop;
 
 
 namespace Com.Garlabex.Csta.Xmled6
@@ -28,9 +26,9 @@ namespace Com.Garlabex.Csta.Xmled6
         /// position, so the order here must match the order of the checks there.
         /// </summary>
         protected static object[] particleInfo = new object[] {
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "parkedTo"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "callLinkageData"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions"),
+            new XBQualifiedName(_csta.NS_URI, "parkedTo"),
+            new XBQualifiedName(_agent_busy_event.NS_URI, "callLinkageData"),
+            new XBQualifiedName(_accept_call.NS_URI, "extensions"),
         };
 
         protected ConnectionID parkedTo;

@@ -3,8 +3,6 @@ using System.IO;
 using System.Xml;
 using Com.Garlabex.Csta.Xmled6;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
-using com.garlabex.interop;
 
 
 namespace Com.Garlabex.Csta.Xmled6
@@ -23,8 +21,8 @@ namespace Com.Garlabex.Csta.Xmled6
         /// Positional name table for decodeContent; keep it in the same order as the checks there.
         /// </summary>
         protected static object[] particleInfo = new object[] {
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "cause"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateData"),
+            new XBQualifiedName(_call_detail_record.NS_URI, "cause"),
+            new XBQualifiedName(_call_detail_record.NS_URI, "privateData"),
         };
 
         protected bool cause;

@@ -3,8 +3,6 @@ using System.IO;
 using System.Xml;
 using Com.Garlabex.Csta.Xmled6;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
-using com.garlabex.interop;
 
 
 namespace Com.Garlabex.Csta.Xmled6
@@ -16,7 +14,7 @@ namespace Com.Garlabex.Csta.Xmled6
     public class PartiallyInServiceEvent_CC : XBDocumentCodec, XBPrintable 
     {
         protected static object[] particleInfo = new object[] {
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "PartiallyInServiceEvent"),
+            new XBQualifiedName(_csta.NS_URI, "PartiallyInServiceEvent"),
         };
 
         protected bool elementEmpty;

@@ -28,8 +28,8 @@ namespace Com.Garlabex.Csta.Xmled6 {
         public Period() {}
 
         protected static object[] particleInfo = {
-            new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/xml/schema", "absolutePosition"),
-            new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/xml/schema", "relativePosition")
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "absolutePosition"),
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "relativePosition")
         };
 
         public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = 

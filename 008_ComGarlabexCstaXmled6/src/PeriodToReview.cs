@@ -3,9 +3,7 @@ namespace Com.Garlabex.Csta.Xmled6
 using System;
 using System.IO;
 using System.Xml;
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.xbinder.util;
 
 /** @localelement       PeriodToReview_startOfMessage (Empty)
 * @localelement       PeriodToReview_lengthOfReview (Int64)

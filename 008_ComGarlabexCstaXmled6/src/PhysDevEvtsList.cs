@@ -46,17 +46,17 @@ namespace Com.Garlabex.Csta.Xmled6 {
         /// or moved must be reflected there.
         /// </summary>
         protected static object[] particleInfo = new object[] {
-                new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ButtonInformation"), 
-                new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ButtonPress"), 
-                new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "DisplayUpdated"), 
-                new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "Hookswitch"), 
-                new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "LampMode"), 
-                new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "MessageWaiting"), 
-                new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "MicrophoneGain"), 
-                new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "MicrophoneMute"), 
-                new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "RingerStatus"), 
-                new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "SpeakerMute"), 
-                new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "SpeakerVolume")};
+                new XBQualifiedName(_call_detail_record.NS_URI, "ButtonInformation"), 
+                new XBQualifiedName(_call_detail_record.NS_URI, "ButtonPress"), 
+                new XBQualifiedName(_call_detail_record.NS_URI, "DisplayUpdated"), 
+                new XBQualifiedName(_call_detail_record.NS_URI, "Hookswitch"), 
+                new XBQualifiedName(_call_detail_record.NS_URI, "LampMode"), 
+                new XBQualifiedName(_call_detail_record.NS_URI, "MessageWaiting"), 
+                new XBQualifiedName(_call_detail_record.NS_URI, "MicrophoneGain"), 
+                new XBQualifiedName(_call_detail_record.NS_URI, "MicrophoneMute"), 
+                new XBQualifiedName(_call_detail_record.NS_URI, "RingerStatus"), 
+                new XBQualifiedName(_call_detail_record.NS_URI, "SpeakerMute"), 
+                new XBQualifiedName(_call_detail_record.NS_URI, "SpeakerVolume")};
         
         /// <summary>
         /// This throws instead of returning null when the member is unset, although the member is

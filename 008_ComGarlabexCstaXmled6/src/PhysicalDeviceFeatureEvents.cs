@@ -2,7 +2,6 @@ namespace Com.Garlabex.Csta.Xmled6
 {
   using System;
   using System.IO;
-  using com.garlabex.asn1.runtime;
   using com.garlabex.xbinder.runtime;
   using System.Xml;
 

@@ -1,7 +1,6 @@
 namespace Com.Garlabex.Csta.Xmled6
 {
   using System;
-  using com.garlabex.asn1.runtime;
   using com.garlabex.xbinder.runtime;
 
   /// <summary>

@@ -18,16 +18,16 @@ namespace Com.Garlabex.Csta.Xmled6 {
 
     // Element declarations
 		protected static object[] particleInfo = {
-			new XBQualifiedName("urn:ecma-org:csta:xmled/v6", "monitorCrossRefID"),
-			new XBQualifiedName("urn:ecma-org:csta:xmled/v6", "connection"),
-			new XBQualifiedName("urn:ecma-org:csta:xmled/v6", "message"),
-			new XBQualifiedName("urn:ecma-org:csta:xmled/v6", "resource"),
-			new XBQualifiedName("urn:ecma-org:csta:xmled/v6", "length"),
-			new XBQualifiedName("urn:ecma-org:csta:xmled/v6", "currentPosition"),
-			new XBQualifiedName("urn:ecma-org:csta:xmled/v6", "speed"),
-			new XBQualifiedName("urn:ecma-org:csta:xmled/v6", "cause"),
-			new XBQualifiedName("urn:ecma-org:csta:xmled/v6", "servicesPermitted"),
-			new XBQualifiedName("urn:ecma-org:csta:xmled/v6", "extensions")
+			new XBQualifiedName(_agent_busy_event.NS_URI, "monitorCrossRefID"),
+			new XBQualifiedName(_csta.NS_URI, "connection"),
+			new XBQualifiedName(_csta.NS_URI, "message"),
+			new XBQualifiedName(_csta.NS_URI, "resource"),
+			new XBQualifiedName(_csta.NS_URI, "length"),
+			new XBQualifiedName(_csta.NS_URI, "currentPosition"),
+			new XBQualifiedName(_csta.NS_URI, "speed"),
+			new XBQualifiedName(_accept_call.NS_URI, "cause"),
+			new XBQualifiedName(_agent_busy_event.NS_URI, "servicesPermitted"),
+			new XBQualifiedName(_accept_call.NS_URI, "extensions")
     };
 
 

@@ -20,7 +20,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		{
 		}
 	
-		protected static object[] particleInfo = new object[] { new XBQualifiedName("CSTAXMLEd6", "PlayMessageResponse") };
+		protected static object[] particleInfo = new object[] { new XBQualifiedName(_csta.NS_URI, "PlayMessageResponse") };
 
 		public PlayMessageResponse_ELEM getPlayMessageResponse()
 		{

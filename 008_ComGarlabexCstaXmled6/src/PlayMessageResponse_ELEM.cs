@@ -22,7 +22,7 @@ namespace Com.Garlabex.Csta.Xmled6
 	
 		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("CSTAXMLEd6", "PlayMessageResponse-Type");
 	
-		protected static object[] particleInfo = new object[] { new XBQualifiedName("CSTAXMLEd6", "extensions") };
+		protected static object[] particleInfo = new object[] { new XBQualifiedName(_accept_call.NS_URI, "extensions") };
 
 		public CSTACommonArguments getExtensions()
 		{

@@ -12,7 +12,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 
     // Element declarations
 		protected static object[] particleInfo = {
-			new XBQualifiedName("urn:ecma-org:csta:xmled/v6", "PlayMessage")
+			new XBQualifiedName(_csta.NS_URI, "PlayMessage")
     };
 
 		protected PlayMessage_ELEM playMessage; 

@@ -42,7 +42,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// Indexes must match the order checked in decodeContent: 0 message, 1 connection, 2
 		/// duration, 3 termination, 4 extensions.
 		/// </summary>
-		protected static object[] particleInfo = new object[] { new XBQualifiedName("CSTAXMLEd6", "messageToBePlayed"), new XBQualifiedName("CSTAXMLEd6", "overConnection"), new XBQualifiedName("CSTAXMLEd6", "duration"), new XBQualifiedName("CSTAXMLEd6", "termination"), new XBQualifiedName("CSTAXMLEd6", "extensions") };
+		protected static object[] particleInfo = new object[] { new XBQualifiedName(_csta.NS_URI, "messageToBePlayed"), new XBQualifiedName(_csta.NS_URI, "overConnection"), new XBQualifiedName(_csta.NS_URI, "duration"), new XBQualifiedName(_csta.NS_URI, "termination"), new XBQualifiedName(_accept_call.NS_URI, "extensions") };
 
 		public string getMessageToBePlayed()
 		{

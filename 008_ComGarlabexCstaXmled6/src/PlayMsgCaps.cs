@@ -45,15 +45,15 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// particleInfo[0] through [8] as duration through multipleMsgsSimultaneously.
 		/// </summary>
 		protected	static object[] particleInfo = {
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma.ch/standards/Tc32_tg13_toolkit/XMLinCSTA/schema", "duration"),
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma.ch/standards/Tc32_tg13_toolkit/XMLinCSTA/schema", "terminationParameter"),
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma.ch/standards/Tc32_tg13_toolkit/XMLinCSTA/schema", "terminationDurationExceeded"),
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma.ch/standards/Tc32_tg13_toolkit/XMLinCSTA/schema", "terminationDTMFDigitDetected"),
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma.ch/standards/Tc32_tg13_toolkit/XMLinCSTA/schema", "terminationEndOfSpeechDetected"),
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma.ch/standards/Tc32_tg13_toolkit/XMLinCSTA/schema", "terminationSpeech"),
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma.ch/standards/Tc32_tg13_toolkit/XMLinCSTA/schema", "privateData"),
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma.ch/standards/Tc32_tg13_toolkit/XMLinCSTA/schema", "privateDataInAck"),
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma.ch/standards/Tc32_tg13_toolkit/XMLinCSTA/schema", "multipleMsgsSimultaneously")
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "duration"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "terminationParameter"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "terminationDurationExceeded"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "terminationDTMFDigitDetected"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "terminationEndOfSpeechDetected"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "terminationSpeech"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "privateData"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "multipleMsgsSimultaneously")
 ,
 		};
 

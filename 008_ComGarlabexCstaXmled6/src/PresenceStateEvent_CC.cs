@@ -1,4 +1,3 @@
-using com.garlabex.util;
 using com.garlabex.xbinder.runtime;
 using System;
 using System.IO;

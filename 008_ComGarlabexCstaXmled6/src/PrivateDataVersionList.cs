@@ -30,7 +30,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
         /// XBQualifiedName when the loop tests names.
         /// </summary>
         protected static object[] particleInfo = {
-                new XBQualifiedName("http://www.csta.org/csta/namespace/full", "PrivateDataVersion")};
+                new XBQualifiedName(_csta.NS_URI, "PrivateDataVersion")};
         
         /// <summary>
         /// Creates an empty list on first access, so calling this getter makes

@@ -26,7 +26,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
         public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.csta.org/csta/namespace/full", "PrivateDataVersionSelectionCaps");
         
         protected static object[] particleInfo = {
-                new XBQualifiedName("http://www.csta.org/csta/namespace/full", "PrivateDataInAck")};
+                new XBQualifiedName(_call_detail_record.NS_URI, "PrivateDataInAck")};
         
         /// <summary>
         /// Throws when the flag was never set, instead of returning the default false.

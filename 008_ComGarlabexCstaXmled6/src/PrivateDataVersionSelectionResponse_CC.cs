@@ -23,7 +23,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
         }
         
         protected static object[] particleInfo = {
-                new XBQualifiedName("http://www.csta.org/csta/namespace/full", "PrivateDataVersionSelectionResponse")};
+                new XBQualifiedName(_csta.NS_URI, "PrivateDataVersionSelectionResponse")};
         
         /// <summary>
         /// Throws instead of returning null. Check isSetPrivateDataVersionSelectionResponse first

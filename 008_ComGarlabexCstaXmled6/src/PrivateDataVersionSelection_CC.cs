@@ -24,7 +24,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
         }
         
         protected static object[] particleInfo = {
-                new XBQualifiedName("http://www.csta.org/csta/namespace/full", "PrivateDataVersionSelection")};
+                new XBQualifiedName(_csta.NS_URI, "PrivateDataVersionSelection")};
         
         /// <summary>
         /// Throws rather than returning null when nothing has been decoded or set. Use

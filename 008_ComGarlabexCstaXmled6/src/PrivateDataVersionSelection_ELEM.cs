@@ -24,7 +24,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
         public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.csta.org/csta/namespace/full", "PrivateDataVersionSelection");
         
         protected static object[] particleInfo = {
-                new XBQualifiedName("http://www.csta.org/csta/namespace/full", "PrivateDataVersionSelectionArgument")};
+                new XBQualifiedName(_csta.NS_URI, "PrivateDataVersionSelectionArgument")};
         
         public int getPrivateDataVersionSelectionArgument() {
             return this.privateDataVersionSelectionArgument;

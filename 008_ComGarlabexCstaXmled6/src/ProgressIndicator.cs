@@ -27,7 +27,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// Expected child names, indexed in document order: [0] progressLocation, [1]
 		/// progressDescription.
 		/// </summary>
-		protected static object[] particleInfo = {new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "progressLocation"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "progressDescription")};
+		protected static object[] particleInfo = {new XBQualifiedName(_agent_busy_event.NS_URI, "progressLocation"), new XBQualifiedName(_agent_busy_event.NS_URI, "progressDescription")};
 
 		public ProgressIndicator_progressLocation getProgressLocation() 
 		{

@@ -13,7 +13,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		protected bool elementEmpty;
 		protected QueryVoiceAttributeResponse_ELEM queryVoiceAttributeResponse;
 		public XBContext _xbContext = new XBContext ();
-		protected static object[] particleInfo = {new XBQualifiedName("http://www.csta.org/csta/xmlschemas/csta6", "QueryVoiceAttributeResponse")};
+		protected static object[] particleInfo = {new XBQualifiedName(_csta.NS_URI, "QueryVoiceAttributeResponse")};
 		public QueryVoiceAttributeResponse_ELEM getQueryVoiceAttributeResponse () {
 			if (queryVoiceAttributeResponse == null)
 				throw new XBException ("Element QueryVoiceAttributeResponse in QueryVoiceAttributeResponse.CC not present");

@@ -15,7 +15,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.csta.org/csta/xmlschemas/csta6", "QueryVoiceAttributeResponsePDU");
 		protected AttributeInfo attribute;
 		protected CSTACommonArguments extensions;
-		protected static object[] particleInfo = {new XBQualifiedName("http://www.csta.org/csta/xmlschemas/csta6", "attribute"), new XBQualifiedName("http://www.csta.org/csta/xmlschemas/csta6", "extensions")};
+		protected static object[] particleInfo = {new XBQualifiedName(_csta.NS_URI, "attribute"), new XBQualifiedName(_accept_call.NS_URI, "extensions")};
 		public AttributeInfo getAttribute () {
 			if (attribute == null)
 				throw new XBException ("Element attribute in QueryVoiceAttributeResponse_ELEM not present");

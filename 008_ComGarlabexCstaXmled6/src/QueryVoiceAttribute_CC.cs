@@ -13,7 +13,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		protected bool elementEmpty;
 		protected QueryVoiceAttribute_ELEM queryVoiceAttribute;
 		public XBContext _xbContext = new XBContext ();
-		protected static object[] particleInfo = {new XBQualifiedName("http://www.csta.org/csta/xmlschemas/csta6", "QueryVoiceAttribute")};
+		protected static object[] particleInfo = {new XBQualifiedName(_csta.NS_URI, "QueryVoiceAttribute")};
 		public QueryVoiceAttribute_ELEM getQueryVoiceAttribute () {
 			if (queryVoiceAttribute == null)
 				throw new XBException ("Element QueryVoiceAttribute in QueryVoiceAttribute.CC not present");

@@ -25,7 +25,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		protected AttributeToQuery attributeToQuery;
 		protected ConnectionID connection;
 		protected CSTACommonArguments extensions;
-		protected static object[] particleInfo = {new XBQualifiedName("http://www.csta.org/csta/xmlschemas/csta6", "messageToQuery"), new XBQualifiedName("http://www.csta.org/csta/xmlschemas/csta6", "resource"), new XBQualifiedName("http://www.csta.org/csta/xmlschemas/csta6", "attributeToQuery"), new XBQualifiedName("http://www.csta.org/csta/xmlschemas/csta6", "connection"), new XBQualifiedName("http://www.csta.org/csta/xmlschemas/csta6", "extensions")};
+		protected static object[] particleInfo = {new XBQualifiedName(_csta.NS_URI, "messageToQuery"), new XBQualifiedName(_csta.NS_URI, "resource"), new XBQualifiedName(_csta.NS_URI, "attributeToQuery"), new XBQualifiedName(_csta.NS_URI, "connection"), new XBQualifiedName(_accept_call.NS_URI, "extensions")};
 		public string getMessageToQuery () {
 			if (!_set_messageToQuery)
 				throw new XBException ("Element messageToQuery in QueryVoiceAttribute_ELEM not present");

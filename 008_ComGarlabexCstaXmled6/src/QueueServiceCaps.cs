@@ -208,11 +208,11 @@ namespace Com.Garlabex.Csta.Xmled6
         /// sequence.
         /// </summary>
         protected static object[] particleInfo = new object[] {
-            new XBQualifiedName("http://csta.ecma.ch/xmled6/2006/10", "message"),
-            new XBQualifiedName("http://csta.ecma.ch/xmled6/2006/10", "resource"),
-            new XBQualifiedName("http://csta.ecma.ch/xmled6/2006/10", "text"),
-            new XBQualifiedName("http://csta.ecma.ch/xmled6/2006/10", "privateData"),
-            new XBQualifiedName("http://csta.ecma.ch/xmled6/2006/10", "privateDataInAck")
+            new XBQualifiedName(_call_detail_record.NS_URI, "message"),
+            new XBQualifiedName(_call_detail_record.NS_URI, "resource"),
+            new XBQualifiedName(_call_detail_record.NS_URI, "text"),
+            new XBQualifiedName(_call_detail_record.NS_URI, "privateData"),
+            new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck")
         };
 
 

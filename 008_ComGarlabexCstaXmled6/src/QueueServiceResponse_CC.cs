@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Xml;
 using System.Xml.Schema;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6
@@ -16,7 +15,7 @@ namespace Com.Garlabex.Csta.Xmled6
   protected    bool            elementEmpty;
 
   protected static   Object[]  particleInfo = {
-   new XBQualifiedName ("urn:ecma-org:csta:xmled6","QueueServiceResponse")
+   new XBQualifiedName (_csta.NS_URI,"QueueServiceResponse")
    };
 
   protected  QueueServiceResponse_ELEM    queueServiceResponse;

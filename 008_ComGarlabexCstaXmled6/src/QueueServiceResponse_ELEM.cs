@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Xml;
 using System.Xml.Schema;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6
@@ -18,7 +17,7 @@ namespace Com.Garlabex.Csta.Xmled6
     XBQualifiedName ("urn:ecma-org:csta:xmled6","QueueServiceResponse");
 
   protected static   Object[]  particleInfo = {
-   new XBQualifiedName ("urn:ecma-org:csta:xmled6","extensions")
+   new XBQualifiedName (_accept_call.NS_URI,"extensions")
    };
 
   /// <summary>

@@ -21,7 +21,7 @@ namespace Com.Garlabex.Csta.Xmled6
         /// element.
         /// </summary>
         protected static object[] particleInfo = new object[] {
-            new XBQualifiedName("http://csta.ecma.ch/xmled6/2006/10", "QueueService")
+            new XBQualifiedName(_csta.NS_URI, "QueueService")
         };
 
         public QueueService_CC() {

@@ -191,11 +191,11 @@ namespace Com.Garlabex.Csta.Xmled6
         /// to 4.
         /// </summary>
         protected static object[] particleInfo = new object[] {
-            new XBQualifiedName("http://csta.ecma.ch/xmled6/2006/10", "overConnection"),
-            new XBQualifiedName("http://csta.ecma.ch/xmled6/2006/10", "message"),
-            new XBQualifiedName("http://csta.ecma.ch/xmled6/2006/10", "resource"),
-            new XBQualifiedName("http://csta.ecma.ch/xmled6/2006/10", "text"),
-            new XBQualifiedName("http://csta.ecma.ch/xmled6/2006/10", "extensions")
+            new XBQualifiedName(_csta.NS_URI, "overConnection"),
+            new XBQualifiedName(_csta.NS_URI, "message"),
+            new XBQualifiedName(_csta.NS_URI, "resource"),
+            new XBQualifiedName(_csta.NS_URI, "text"),
+            new XBQualifiedName(_accept_call.NS_URI, "extensions")
         };
 
 

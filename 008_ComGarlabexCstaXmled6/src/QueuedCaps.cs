@@ -58,21 +58,21 @@ namespace Com.Garlabex.Csta.Xmled6 {
 		/// reordered or removed without changing those indices.
 		/// </summary>
 		protected static Object[] particleInfo = {
-			new XBQualifiedName("http://www.ecma-international.org/standards/stc/ecma323/csta/xml/ed6", "NumberQueued"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/stc/ecma323/csta/xml/ed6", "CallsInFront"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/stc/ecma323/csta/xml/ed6", "UserData"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/stc/ecma323/csta/xml/ed6", "ServicesPermitted"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/stc/ecma323/csta/xml/ed6", "NetwCallingDevice"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/stc/ecma323/csta/xml/ed6", "NetwCalledDevice"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/stc/ecma323/csta/xml/ed6", "MediaCallCharacteristics"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/stc/ecma323/csta/xml/ed6", "CallCharacteristics"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/stc/ecma323/csta/xml/ed6", "QueuedConnectionInfo"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/stc/ecma323/csta/xml/ed6", "SubjectOfCall"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/stc/ecma323/csta/xml/ed6", "MessageInfo"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/stc/ecma323/csta/xml/ed6", "LanguagePreferences"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/stc/ecma323/csta/xml/ed6", "DeviceHistory"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/stc/ecma323/csta/xml/ed6", "PrivateData"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/stc/ecma323/csta/xml/ed6", "LocationInfoList")
+			new XBQualifiedName(_call_detail_record.NS_URI, "NumberQueued"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "CallsInFront"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "UserData"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "ServicesPermitted"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "NetwCallingDevice"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "NetwCalledDevice"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "MediaCallCharacteristics"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "CallCharacteristics"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "QueuedConnectionInfo"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "SubjectOfCall"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "MessageInfo"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "LanguagePreferences"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "DeviceHistory"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "PrivateData"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "LocationInfoList")
 		};
 
 		/// <summary>

@@ -2,7 +2,6 @@ namespace Com.Garlabex.Csta.Xmled6
 {
   #region imports
 
-  using com.garlabex.asn1.runtime;
   using com.garlabex.xbinder.runtime;
   using System;
   using System.IO;
@@ -59,7 +58,7 @@ public class QueuedEvent_CC : XBDocumentCodec, XBPrintable {
   /// <summary>
   /// Expected root name, checked in decode; held as an array indexed by particle position.
   /// </summary>
-  protected static System.Object[] particleInfo = new System.Object[] { new com.garlabex.xbinder.runtime.XBQualifiedName ("CSTAEvent", "QueuedEvent") };
+  protected static System.Object[] particleInfo = new System.Object[] { new com.garlabex.xbinder.runtime.XBQualifiedName (_csta.NS_URI, "QueuedEvent") };
 
   #endregion static
 

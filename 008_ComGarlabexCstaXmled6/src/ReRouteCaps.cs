@@ -48,9 +48,9 @@ public class ReRouteCaps : XBComplexType, XBPrintable {
 
     // Particle information
     protected static object[] particleInfo = {
-          new XBQualifiedName("http://www.csta.org/csta/version/3.0", "replyTimeout"),
-          new XBQualifiedName("http://www.csta.org/csta/version/3.0", "correlatorData"),
-          new XBQualifiedName("http://www.csta.org/csta/version/3.0", "privateData"),
+          new XBQualifiedName(_call_detail_record.NS_URI, "replyTimeout"),
+          new XBQualifiedName(_call_detail_record.NS_URI, "correlatorData"),
+          new XBQualifiedName(_call_detail_record.NS_URI, "privateData"),
     };
 
     /** <summary>Default constructor method.</summary> 

@@ -53,12 +53,12 @@ public class ReRoute_ELEM : XBComplexType, XBPrintable {
 
     // Particle information
     protected static object[] particleInfo = {
-          new XBQualifiedName("http://www.csta.org/csta/version/3.0", "crossRefIdentifier"),
-          new XBQualifiedName("http://www.csta.org/csta/version/3.0", "routeRegisterReqID"),
-          new XBQualifiedName("http://www.csta.org/csta/version/3.0", "replyTimeout"),
-          new XBQualifiedName("http://www.csta.org/csta/version/3.0", "correlatorData"),
-          new XBQualifiedName("http://www.csta.org/csta/version/3.0", "callLinkageData"),
-          new XBQualifiedName("http://www.csta.org/csta/version/3.0", "extensions"),
+          new XBQualifiedName(_accept_call.NS_URI, "crossRefIdentifier"),
+          new XBQualifiedName(_accept_call.NS_URI, "routeRegisterReqID"),
+          new XBQualifiedName(_csta.NS_URI, "replyTimeout"),
+          new XBQualifiedName(_accept_call.NS_URI, "correlatorData"),
+          new XBQualifiedName(_agent_busy_event.NS_URI, "callLinkageData"),
+          new XBQualifiedName(_accept_call.NS_URI, "extensions"),
     };
 
     /** <summary>Default constructor method.</summary> 

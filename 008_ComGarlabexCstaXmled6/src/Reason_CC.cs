@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Xml;
 using System.Xml.Schema;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6
@@ -15,7 +14,7 @@ namespace Com.Garlabex.Csta.Xmled6
   protected bool elementEmpty;
 
   protected  static   Object[]  particleInfo = {
-   new XBQualifiedName ("urn:ecma-org:csta:xmled6","reason")
+   new XBQualifiedName (_accept_call.NS_URI,"reason")
    };
 
   protected EventCause reason;

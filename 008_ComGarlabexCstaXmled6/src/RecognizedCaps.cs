@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Xml;
 using System.Xml.Schema;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6
@@ -18,10 +17,10 @@ namespace Com.Garlabex.Csta.Xmled6
     XBQualifiedName ("urn:ecma-org:csta:xmled6","RecognizedCaps");
 
   protected static   Object[]  particleInfo = {
-   new XBQualifiedName ("urn:ecma-org:csta:xmled6","resource"),
-   new XBQualifiedName ("urn:ecma-org:csta:xmled6","cause"),
-   new XBQualifiedName ("urn:ecma-org:csta:xmled6","servicesPermitted"),
-   new XBQualifiedName ("urn:ecma-org:csta:xmled6","privateData")
+   new XBQualifiedName (_call_detail_record.NS_URI,"resource"),
+   new XBQualifiedName (_call_detail_record.NS_URI,"cause"),
+   new XBQualifiedName (_call_detail_record.NS_URI,"servicesPermitted"),
+   new XBQualifiedName (_call_detail_record.NS_URI,"privateData")
    };
 
   /// <summary>

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
+using static com.garlabex.xbinder.runtime.XBConstants;
 
 namespace Com.Garlabex.Csta.Xmled6
 {
@@ -55,15 +56,15 @@ public class ReconnectCallCaps : XBComplexType, XBPrintable
 	/// accepted.
 	/// </summary>
 	protected static object[] particleInfo = {
-		new XBQualifiedName("http://www.avaya.com/csta", "alerting"), 
-		new XBQualifiedName("http://www.avaya.com/csta", "connected"), 
-		new XBQualifiedName("http://www.avaya.com/csta", "fail"), 
-		new XBQualifiedName("http://www.avaya.com/csta", "initiated"), 
-		new XBQualifiedName("http://www.avaya.com/csta", "queued"), 
-		new XBQualifiedName("http://www.avaya.com/csta", "privateData"), 
-		new XBQualifiedName("http://www.avaya.com/csta", "privateDataInAck"), 
-		new XBQualifiedName("http://www.avaya.com/csta", "deviceIDOnly"), 
-		new XBQualifiedName("http://www.avaya.com/csta", "ackModelMultiStep") 
+		new XBQualifiedName(_call_detail_record.NS_URI, "alerting"), 
+		new XBQualifiedName(_call_detail_record.NS_URI, "connected"), 
+		new XBQualifiedName(_call_detail_record.NS_URI, "fail"), 
+		new XBQualifiedName(_call_detail_record.NS_URI, "initiated"), 
+		new XBQualifiedName(_call_detail_record.NS_URI, "queued"), 
+		new XBQualifiedName(_call_detail_record.NS_URI, "privateData"), 
+		new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck"), 
+		new XBQualifiedName(_call_detail_record.NS_URI, "deviceIDOnly"), 
+		new XBQualifiedName(_call_detail_record.NS_URI, "ackModelMultiStep") 
 	};
     /// <summary>
     /// Throws rather than returning false when the flag is unset, so callers must check

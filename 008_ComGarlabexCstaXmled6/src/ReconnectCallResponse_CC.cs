@@ -29,7 +29,7 @@ public class ReconnectCallResponse_CC : XBDocumentCodec, XBPrintable
 	public XBContext _xbContext = new XBContext();
 		
 	protected static object[] particleInfo = {
-		new XBQualifiedName("http://www.avaya.com/csta", "ReconnectCallResponse")
+		new XBQualifiedName(_csta.NS_URI, "ReconnectCallResponse")
 	};
 
     

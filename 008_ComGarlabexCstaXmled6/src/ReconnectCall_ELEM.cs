@@ -25,9 +25,9 @@ public class ReconnectCall_ELEM : XBComplexType, XBPrintable {
 	 * Element declarations
 	 */
 	protected static Object[] particleInfo = {
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "ActiveCall"),
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "HeldCall"),
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "extensions")
+		new XBQualifiedName(_csta.NS_URI, "ActiveCall"),
+		new XBQualifiedName(_csta.NS_URI, "HeldCall"),
+		new XBQualifiedName(_accept_call.NS_URI, "extensions")
 	};
 	protected bool elementEmpty;
 	protected ConnectionID activeCall;

@@ -1,7 +1,7 @@
 using System;
 using System.IO;
 using System.Xml;
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6 {
 /// <summary>
@@ -23,7 +23,7 @@ public class RecordMessageResponse_CC: XBDocumentCodec, XBPrintable {
   public RecordMessageResponse_CC() {}
 
   protected static Object [] particleInfo = {
-    new XBQualifiedName("http://www.csta.org/callrec",
+    new XBQualifiedName(_csta.NS_URI,
       "recordMessageResponse"),
   };
 

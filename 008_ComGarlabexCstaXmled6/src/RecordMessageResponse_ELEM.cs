@@ -1,7 +1,7 @@
 using System;
 using System.IO;
 using System.Xml;
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6 {
 /// <summary>
@@ -29,9 +29,9 @@ public class RecordMessageResponse_ELEM : XBComplexType, XBPrintable {
   /// Child element names in schema order, matched by index in decodeContent.
   /// </summary>
   protected static Object [] particleInfo = {
-    new XBQualifiedName("http://www.csta.org/callrec",
+    new XBQualifiedName(_csta.NS_URI,
       "resultingMessage"),
-    new XBQualifiedName("http://www.csta.org/callrec",
+    new XBQualifiedName(_accept_call.NS_URI,
       "extensions"),
   };
 

@@ -1,7 +1,7 @@
 using System;
 using System.IO;
 using System.Xml;
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6 {
 /// <summary>
@@ -42,19 +42,19 @@ public class RecordMessage_ELEM : XBComplexType, XBPrintable {
   /// changes which element each step accepts.
   /// </summary>
   protected static Object [] particleInfo = {
-    new XBQualifiedName("http://www.csta.org/callrec",
+    new XBQualifiedName(_csta.NS_URI,
       "callToBeRecorded"),
-    new XBQualifiedName("http://www.csta.org/callrec",
+    new XBQualifiedName(_csta.NS_URI,
       "resource"),
-    new XBQualifiedName("http://www.csta.org/callrec",
+    new XBQualifiedName(_csta.NS_URI,
       "samplingRate"),
-    new XBQualifiedName("http://www.csta.org/callrec",
+    new XBQualifiedName(_csta.NS_URI,
       "encodingAlgorithm"),
-    new XBQualifiedName("http://www.csta.org/callrec",
+    new XBQualifiedName(_csta.NS_URI,
       "maxDuration"),
-    new XBQualifiedName("http://www.csta.org/callrec",
+    new XBQualifiedName(_csta.NS_URI,
       "termination"),
-    new XBQualifiedName("http://www.csta.org/callrec",
+    new XBQualifiedName(_accept_call.NS_URI,
       "extensions"),
   };
 

@@ -4,6 +4,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
     using System.Xml;
     using System.Xml.Schema;
     using com.garlabex.xbinder.runtime;
+    using static com.garlabex.xbinder.runtime.XBConstants;
 
     /// <summary>
     /// Holds fourteen optional boolean capability flags of the recordMsgCapsType schema type. Each
@@ -82,20 +83,20 @@ namespace Com.Garlabex.Csta.Xmled6 {
 
         /// <summary> Information array: names and qualified types of particles.</summary>
         protected static object[] particleInfo = new object[] {
-            new XBQualifiedName ("http://www.csta.org/2005/csta-xml-ed6", "resource"),
-            new XBQualifiedName ("http://www.csta.org/2005/csta-xml-ed6", "samplingRate"),
-            new XBQualifiedName ("http://www.csta.org/2005/csta-xml-ed6", "encodingAlgorithmADPCM6K"),
-            new XBQualifiedName ("http://www.csta.org/2005/csta-xml-ed6", "encodingAlgorithmADPCM8K"),
-            new XBQualifiedName ("http://www.csta.org/2005/csta-xml-ed6", "encodingAlgorithmMuLawPCM6K"),
-            new XBQualifiedName ("http://www.csta.org/2005/csta-xml-ed6", "encodingAlgorithmALawPCM6K"),
-            new XBQualifiedName ("http://www.csta.org/2005/csta-xml-ed6", "maxDuration"),
-            new XBQualifiedName ("http://www.csta.org/2005/csta-xml-ed6", "terminationParameter"),
-            new XBQualifiedName ("http://www.csta.org/2005/csta-xml-ed6", "terminationDurationExceeded"),
-            new XBQualifiedName ("http://www.csta.org/2005/csta-xml-ed6", "terminationDTMFDigitDetected"),
-            new XBQualifiedName ("http://www.csta.org/2005/csta-xml-ed6", "terminationEndOfDataDetected"),
-            new XBQualifiedName ("http://www.csta.org/2005/csta-xml-ed6", "terminationSpeechDetected"),
-            new XBQualifiedName ("http://www.csta.org/2005/csta-xml-ed6", "privateData"),
-            new XBQualifiedName ("http://www.csta.org/2005/csta-xml-ed6", "privateDataInAck")
+            new XBQualifiedName (_call_detail_record.NS_URI, "resource"),
+            new XBQualifiedName (_call_detail_record.NS_URI, "samplingRate"),
+            new XBQualifiedName (_call_detail_record.NS_URI, "encodingAlgorithmADPCM6K"),
+            new XBQualifiedName (_call_detail_record.NS_URI, "encodingAlgorithmADPCM8K"),
+            new XBQualifiedName (_call_detail_record.NS_URI, "encodingAlgorithmMuLawPCM6K"),
+            new XBQualifiedName (_call_detail_record.NS_URI, "encodingAlgorithmALawPCM6K"),
+            new XBQualifiedName (_call_detail_record.NS_URI, "maxDuration"),
+            new XBQualifiedName (_call_detail_record.NS_URI, "terminationParameter"),
+            new XBQualifiedName (_call_detail_record.NS_URI, "terminationDurationExceeded"),
+            new XBQualifiedName (_call_detail_record.NS_URI, "terminationDTMFDigitDetected"),
+            new XBQualifiedName (_call_detail_record.NS_URI, "terminationEndOfDataDetected"),
+            new XBQualifiedName (_call_detail_record.NS_URI, "terminationSpeechDetected"),
+            new XBQualifiedName (_call_detail_record.NS_URI, "privateData"),
+            new XBQualifiedName (_call_detail_record.NS_URI, "privateDataInAck")
          };
 
         /// <summary> Get the value of particle resource.</summary>
@@ -670,10 +671,10 @@ namespace Com.Garlabex.Csta.Xmled6 {
                             _localName = reader.LocalName;
                             _namespaceUri = reader.NamespaceURI;
                         }
-                    }
                     // An element that comes earlier in particleInfo but appears after this one no
                     // longer matches any branch. It stays current and is reported as unexpected at
                     // the end.
+                    }
                     if (moreContent && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[1], 
                                                                   _namespaceUri, 
                                                                   _localName)) {

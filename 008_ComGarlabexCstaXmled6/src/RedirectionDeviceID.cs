@@ -34,11 +34,11 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// values 1 to 5.
 		/// </summary>
 		protected static Object[] particleInfo = {
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "numberDialed"), 
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "notKnown"), 
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "notRequired"), 
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "notSpecified"), 
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "restricted"), 
+			new XBQualifiedName(_accept_call.NS_URI, "numberDialed"), 
+			new XBQualifiedName(_accept_call.NS_URI, "notKnown"), 
+			new XBQualifiedName(_accept_call.NS_URI, "notRequired"), 
+			new XBQualifiedName(_accept_call.NS_URI, "notSpecified"), 
+			new XBQualifiedName(_accept_call.NS_URI, "restricted"), 
 		};
 		protected DeviceID numberDialed;
 		protected Empty notKnown;

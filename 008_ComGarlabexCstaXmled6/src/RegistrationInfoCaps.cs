@@ -1,5 +1,4 @@
 using System;
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 namespace Com.Garlabex.Csta.Xmled6 {
 	[Serializable()]
@@ -117,8 +116,8 @@ namespace Com.Garlabex.Csta.Xmled6 {
 		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed/6", "RegistrationInfoCaps");
 
 		protected static object [] particleInfo = {
-		 new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed/6","segmentID"),
-		 new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed/6","privateData")
+		 new XBQualifiedName(_call_detail_record.NS_URI,"segmentID"),
+		 new XBQualifiedName(_call_detail_record.NS_URI,"privateData")
 		};
 		#endregion
 		/// <summary>

@@ -13,7 +13,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		public XBContext _xbContext = new XBContext();
 		protected bool elementEmpty;
 		protected static Object[] particleInfo = {
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "registrationInfo"), 
+			new XBQualifiedName(_csta.NS_URI, "registrationInfo"), 
 		};
 		protected RegistrationInfo_ELEM registrationInfo;
 		

@@ -1,5 +1,4 @@
 using System;
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6
@@ -269,11 +268,11 @@ namespace Com.Garlabex.Csta.Xmled6
         /// serviceCrossRefID, 1 segmentID, 2 lastSegment, 3 registrationList, 4 extensions.
         /// </summary>
         protected static object [] particleInfo = {
-	 new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed/6","serviceCrossRefID"),
-	 new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed/6","segmentID"),
-	 new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed/6","lastSegment"),
-	 new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed/6","registrationList"),
-	 new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed/6","extensions")
+	 new XBQualifiedName(_csta.NS_URI,"serviceCrossRefID"),
+	 new XBQualifiedName(_csta.NS_URI,"segmentID"),
+	 new XBQualifiedName(_csta.NS_URI,"lastSegment"),
+	 new XBQualifiedName(_csta.NS_URI,"registrationList"),
+	 new XBQualifiedName(_accept_call.NS_URI,"extensions")
       };
         #endregion
 

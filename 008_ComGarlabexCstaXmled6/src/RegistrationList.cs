@@ -1,5 +1,4 @@
 using System;
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 namespace Com.Garlabex.Csta.Xmled6 {
 	[Serializable()]
@@ -55,7 +54,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed/6", "RegistrationList");
 
 		protected static object [] particleInfo = {
-				 new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed/6","registrationListEntry")
+				 new XBQualifiedName(_agent_busy_event.NS_URI,"registrationListEntry")
 		};
 		#endregion
 		/// <summary>

@@ -18,9 +18,9 @@ public class RegistrationListEntry : com.garlabex.xbinder.runtime.XBComplexType,
 /// </summary>
 protected static object[] particleInfo =
 {
-new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.csta.org/csta/ecma-323/XMLSchema/6", "RegistrationType"), 
-new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.csta.org/csta/ecma-323/XMLSchema/6", "RegistrationID"), 
-new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.csta.org/csta/ecma-323/XMLSchema/6", "RegistrationObject")};
+new com.garlabex.xbinder.runtime.XBQualifiedName (Com.Garlabex.Csta.Xmled6._agent_busy_event.NS_URI, "RegistrationType"), 
+new com.garlabex.xbinder.runtime.XBQualifiedName (Com.Garlabex.Csta.Xmled6._agent_busy_event.NS_URI, "RegistrationID"), 
+new com.garlabex.xbinder.runtime.XBQualifiedName (Com.Garlabex.Csta.Xmled6._agent_busy_event.NS_URI, "RegistrationObject")};
 
 public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.csta.org/csta/ecma-323/XMLSchema/6", "RegistrationListEntry-cstatype");
 

@@ -13,7 +13,7 @@ public class RegistrationTypeList : com.garlabex.xbinder.runtime.XBComplexType, 
 {
 protected static object[] particleInfo =
 {
-new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.csta.org/csta/ecma-323/XMLSchema/6", "RegistrationType")};
+new com.garlabex.xbinder.runtime.XBQualifiedName (Com.Garlabex.Csta.Xmled6._agent_busy_event.NS_URI, "RegistrationType")};
 
 public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.csta.org/csta/ecma-323/XMLSchema/6", "RegistrationTypeList");
 

@@ -26,13 +26,13 @@ namespace Com.Garlabex.Csta.Xmled6
         /// Qualified names for XML child nodes of <code>RepositionCaps</code>.
         /// </summary>
         protected static Object[] particleInfo = new Object[] {
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "msgToReposition"), 
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "resource"), 
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "periodOfRepositionStartOfMsg"), 
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "periodOfRepositionEndOfMsg"), 
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "periodOfRepositionRelativePointer"), 
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "privateData"), 
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "privateDataInAck")
+            new XBQualifiedName(_call_detail_record.NS_URI, "msgToReposition"), 
+            new XBQualifiedName(_call_detail_record.NS_URI, "resource"), 
+            new XBQualifiedName(_call_detail_record.NS_URI, "periodOfRepositionStartOfMsg"), 
+            new XBQualifiedName(_call_detail_record.NS_URI, "periodOfRepositionEndOfMsg"), 
+            new XBQualifiedName(_call_detail_record.NS_URI, "periodOfRepositionRelativePointer"), 
+            new XBQualifiedName(_call_detail_record.NS_URI, "privateData"), 
+            new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck")
         };
 
         // element 'msgToReposition' value

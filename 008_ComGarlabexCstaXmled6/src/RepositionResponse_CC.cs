@@ -25,7 +25,7 @@ namespace Com.Garlabex.Csta.Xmled6
         /// Qualified names for XML child nodes of <code>ANY</code>.
         /// </summary>
         protected static Object[] particleInfo = new Object[] {
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "repositionResponse")
+            new XBQualifiedName(_csta.NS_URI, "repositionResponse")
         };
 
         protected RepositionResponse_ELEM repositionResponse;

@@ -25,7 +25,7 @@ namespace Com.Garlabex.Csta.Xmled6
         /// Qualified names for XML child nodes of <code>repositionResponse</code>.
         /// </summary>
         protected static Object[] particleInfo = new Object[] {
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "extensions")
+            new XBQualifiedName(_accept_call.NS_URI, "extensions")
         };
 
         // element 'extensions' value

@@ -14,7 +14,7 @@ com.garlabex.xbinder.runtime.XBPrintable
 {
 protected static object[] particleInfo =
 {
-new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.csta.org/csta/ecma-323/XMLSchema/6", "Reposition")};
+new com.garlabex.xbinder.runtime.XBQualifiedName (_csta.NS_URI, "Reposition")};
 
 protected bool elementEmpty;
 protected Reposition_ELEM reposition;

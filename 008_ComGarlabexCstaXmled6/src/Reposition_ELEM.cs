@@ -2,7 +2,7 @@ using System;
 using System.IO;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
+using static com.garlabex.xbinder.runtime.XBConstants;
 namespace Com.Garlabex.Csta.Xmled6
 {
 	public class Reposition_ELEM : XBComplexType, XBPrintable
@@ -25,11 +25,11 @@ namespace Com.Garlabex.Csta.Xmled6
 		 public static new readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("_anonymous", "Reposition_ELEM");
 		 protected static new object[] particleInfo =
 		 {
-			 new XBQualifiedName("_anonymous", "Connection"),
-			 new XBQualifiedName("_anonymous", "MessageToReposition"),
-			 new XBQualifiedName("_anonymous", "Resource"),
-			 new XBQualifiedName("_anonymous", "PeriodOfReposition"),
-			 new XBQualifiedName("_anonymous", "Extensions"),
+			 new XBQualifiedName(_csta.NS_URI, "Connection"),
+			 new XBQualifiedName(_csta.NS_URI, "MessageToReposition"),
+			 new XBQualifiedName(_csta.NS_URI, "Resource"),
+			 new XBQualifiedName(_csta.NS_URI, "PeriodOfReposition"),
+			 new XBQualifiedName(_accept_call.NS_URI, "Extensions"),
 		 };
 		 public ConnectionID getConnection()
 		 {

@@ -1,8 +1,6 @@
 namespace Com.Garlabex.Csta.Xmled6 {
     using System;
     using System.IO;
-    using com.garlabex.reprise;
-    using com.garlabex.asn1j.runtime;
     using com.garlabex.xbinder.runtime;
     using System.Xml;
 
@@ -19,31 +17,31 @@ namespace Com.Garlabex.Csta.Xmled6 {
 
         /// <summary> Sequence information for inner objects.</summary>
         protected static object[] particleInfo = {
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+            new XBQualifiedName(_call_detail_record.NS_URI,
                                 "privateDataInReq"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+            new XBQualifiedName(_call_detail_record.NS_URI,
                                 "systemStatusInitializing"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+            new XBQualifiedName(_call_detail_record.NS_URI,
                                 "systemStatusEnabled"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+            new XBQualifiedName(_call_detail_record.NS_URI,
                                 "systemStatusNormal"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+            new XBQualifiedName(_call_detail_record.NS_URI,
                                 "systemStatusMessageLost"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+            new XBQualifiedName(_call_detail_record.NS_URI,
                                 "systemStatusDisabled"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+            new XBQualifiedName(_call_detail_record.NS_URI,
                                 "systemStatusPartiallyDisabled"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+            new XBQualifiedName(_call_detail_record.NS_URI,
                                 "systemStatusOverloadImminent"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+            new XBQualifiedName(_call_detail_record.NS_URI,
                                 "systemStatusOverloadReached"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+            new XBQualifiedName(_call_detail_record.NS_URI,
                                 "systemStatusOverloadRelieved"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+            new XBQualifiedName(_call_detail_record.NS_URI,
                                 "privateDataInAck"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+            new XBQualifiedName(_call_detail_record.NS_URI,
                                 "switchingFunctionSupportsSending"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+            new XBQualifiedName(_call_detail_record.NS_URI,
                                 "switchingFunctionSupportsReceiving"),
         };
 

@@ -20,7 +20,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 		/// The only root element accepted; decode matches both namespace and local name against
 		/// this entry.
 		/// </summary>
-		protected static object[] particleInfo = new object[] {new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+		protected static object[] particleInfo = new object[] {new XBQualifiedName(_csta.NS_URI,
 		                                    "requestSystemStatus")};
 	
 		/// <summary>

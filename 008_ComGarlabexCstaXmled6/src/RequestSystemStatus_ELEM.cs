@@ -29,9 +29,9 @@ namespace Com.Garlabex.Csta.Xmled6 {
 		/// Index 0 is sysStatRegisterID and index 1 is extensions; decodeContent relies on this
 		/// order.
 		/// </summary>
-		protected static object[] particleInfo = new object[] {new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+		protected static object[] particleInfo = new object[] {new XBQualifiedName(_accept_call.NS_URI,
 		                                    "sysStatRegisterID"),
-		                                    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+		                                    new XBQualifiedName(_accept_call.NS_URI,
 		                                    "extensions")};
 	
 		public string getSysStatRegisterID() {

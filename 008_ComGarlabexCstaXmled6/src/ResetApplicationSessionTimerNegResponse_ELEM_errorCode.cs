@@ -3,7 +3,6 @@ namespace Com.Garlabex.Csta.Xmled6
 using System;
 using System.IO;
 using Com.Garlabex.Csta.Xmled6;
-using Com.Garlabex.Asn1.Runtime;
 using com.garlabex.xbinder.runtime;
 using System.Xml;
 

@@ -2,7 +2,6 @@ namespace Com.Garlabex.Csta.Xmled6
 {
 using System;
 using Com.Garlabex.Csta.Xmled6;
-using Com.Garlabex.Asn1.Runtime;
 using com.garlabex.xbinder.runtime;
 
 /// <summary>

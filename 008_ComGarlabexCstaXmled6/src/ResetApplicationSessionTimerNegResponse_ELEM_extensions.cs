@@ -5,7 +5,6 @@ using System.IO;
 using System.Collections;
 using System.Collections.Generic;
 using Com.Garlabex.Csta.Xmled6;
-using Com.Garlabex.Asn1.Runtime;
 using com.garlabex.xbinder.runtime;
 using System.Xml;
 

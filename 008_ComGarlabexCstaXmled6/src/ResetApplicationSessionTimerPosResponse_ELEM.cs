@@ -1,9 +1,8 @@
 using System;
 using System.IO;
 using System.Xml;
-using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Soft.Util;
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
+using static com.garlabex.xbinder.runtime.XBConstants;
 
 namespace Com.Garlabex.Csta.Xmled6 {
 /// <summary>
@@ -48,8 +47,8 @@ public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName
      * particle in its order of appearance within the model group.
      */
 protected static Object[] particleInfo = {
-        new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta", "actual-session-duration"),
-        new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta", "extensions"),
+        new XBQualifiedName (_reset_application_session_timer.NS_URI, "actual-session-duration"),
+        new XBQualifiedName (_reset_application_session_timer.NS_URI, "extensions"),
         };
 
 /*--- actualSessionDuration (primitive) accessor methods */

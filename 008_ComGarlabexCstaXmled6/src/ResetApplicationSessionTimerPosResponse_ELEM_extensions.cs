@@ -1,11 +1,10 @@
 using System;
 using System.IO;
 using System.Xml;
-using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Soft.Util;
 using System.Collections;
 using System.Collections.Generic;
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
+using static com.garlabex.xbinder.runtime.XBConstants;
 
 namespace Com.Garlabex.Csta.Xmled6 {
 /// <summary>

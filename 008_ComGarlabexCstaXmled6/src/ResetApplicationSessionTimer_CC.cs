@@ -30,7 +30,7 @@ public class ResetApplicationSessionTimer_CC : XBDocumentCodec, XBPrintable {
 
     // Particle information
     protected static object[] particleInfo = {
-          new XBQualifiedName("http://www.csta.org/csta/version/3.0", "resetApplicationSessionTimer"),
+          new XBQualifiedName(_reset_application_session_timer.NS_URI, "resetApplicationSessionTimer"),
     };
 
     /// <summary>

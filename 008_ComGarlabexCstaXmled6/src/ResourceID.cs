@@ -1,7 +1,5 @@
 using System;
-using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Soft.Util;
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6
 {

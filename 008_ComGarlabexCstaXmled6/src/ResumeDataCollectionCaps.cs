@@ -1,8 +1,6 @@
 using System;
 using System.IO;
 
-using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Util;
 
 using com.garlabex.xbinder.runtime;
 using Com.Garlabex.Csta.Xmled6;
@@ -34,8 +32,8 @@ public class ResumeDataCollectionCaps : com.garlabex.xbinder.runtime.XBComplexTy
    * Describes the contents of the complextype.
    */
   protected static object[] particleInfo = {
-    new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "privateData"),
-    new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "privateDataInAck")
+    new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "privateData"),
+    new com.garlabex.xbinder.runtime.XBQualifiedName (_call_detail_record.NS_URI, "privateDataInAck")
   };
 
 

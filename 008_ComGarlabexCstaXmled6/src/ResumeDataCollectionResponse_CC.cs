@@ -1,8 +1,6 @@
 using System;
 using System.IO;
 
-using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Util;
 
 using com.garlabex.xbinder.runtime;
 using Com.Garlabex.Csta.Xmled6;
@@ -32,7 +30,7 @@ public class ResumeDataCollectionResponse_CC : com.garlabex.xbinder.runtime.XBDo
    * Describes the contents of the complextype.
    */
   protected static object[] particleInfo = {
-    new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "ResumeDataCollectionResponse")
+    new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "ResumeDataCollectionResponse")
   };
 
 

@@ -1,8 +1,6 @@
 using System;
 using System.IO;
 
-using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Util;
 
 using com.garlabex.xbinder.runtime;
 using Com.Garlabex.Csta.Xmled6;
@@ -32,7 +30,7 @@ public class ResumeDataCollection_CC : com.garlabex.xbinder.runtime.XBDocumentCo
    * Describes the contents of the complextype.
    */
   protected static object[] particleInfo = {
-    new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "ResumeDataCollection")
+    new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "ResumeDataCollection")
   };
 
 

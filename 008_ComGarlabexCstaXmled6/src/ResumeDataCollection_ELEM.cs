@@ -1,8 +1,6 @@
 using System;
 using System.IO;
 
-using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Util;
 
 using com.garlabex.xbinder.runtime;
 using Com.Garlabex.Csta.Xmled6;
@@ -29,8 +27,8 @@ public class ResumeDataCollection_ELEM : com.garlabex.xbinder.runtime.XBComplexT
    * Describes the contents of the complextype.
    */
   protected static object[] particleInfo = {
-    new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "dcollCrossRefID"),
-    new com.garlabex.xbinder.runtime.XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "extensions")
+    new com.garlabex.xbinder.runtime.XBQualifiedName (_csta.NS_URI, "dcollCrossRefID"),
+    new com.garlabex.xbinder.runtime.XBQualifiedName (_accept_call.NS_URI, "extensions")
   };
 
 

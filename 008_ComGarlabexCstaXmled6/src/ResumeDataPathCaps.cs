@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Xml;
 using System.Xml.Schema;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
 using Com.Garlabex.Csta.Xmled6;
 
@@ -11,7 +10,6 @@ using System;
 using System.IO;
 using System.Xml;
 using System.Xml.Schema;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
 
 
@@ -31,11 +29,11 @@ public class ResumeDataPathCaps :  XBComplexType, XBPrintable {
   /** Particle definitions 
     */
   protected static System.Object [] particleInfo = new System.Object [] {
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-354/appl_session", "privateData")
+    new XBQualifiedName (_call_detail_record.NS_URI, "privateData")
     , 
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-354/appl_session", "privateDataInAck")
+    new XBQualifiedName (_call_detail_record.NS_URI, "privateDataInAck")
     , 
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-354/appl_session", "sendsDataPathResumed")
+    new XBQualifiedName (_call_detail_record.NS_URI, "sendsDataPathResumed")
   } ;
 
   

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Xml;
 using System.Xml.Schema;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
 using Com.Garlabex.Csta.Xmled6;
 
@@ -11,7 +10,6 @@ using System;
 using System.IO;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1j.runtime;
 
 
 /// <summary> Definition for XML element "ResumeDataPath" in namespace
@@ -31,7 +29,7 @@ public class ResumeDataPath_CC : XBDocumentCodec, XBPrintable {
   } /* ResumeDataPath_CC() */
 
   protected static System.Object [] particleInfo = new System.Object [] {
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-354/appl_session", "ResumeDataPath")
+    new XBQualifiedName (_csta.NS_URI, "ResumeDataPath")
   } ;
 
   /// <summary>

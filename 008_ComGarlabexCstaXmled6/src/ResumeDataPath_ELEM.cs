@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Xml;
 using System.Xml.Schema;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
 using Com.Garlabex.Csta.Xmled6;
 
@@ -11,7 +10,6 @@ using System;
 using System.IO;
 using System.Xml;
 using System.Xml.Schema;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
 
 
@@ -32,11 +30,11 @@ public class ResumeDataPath_ELEM :  XBComplexType, XBPrintable {
   /** Particle definitions 
     */
   protected static System.Object [] particleInfo = new System.Object [] {
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-354/appl_session", "IoCrossRefID")
+    new XBQualifiedName (_csta.NS_URI, "IoCrossRefID")
     , 
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-354/appl_session", "ioRegisterRequestID")
+    new XBQualifiedName (_csta.NS_URI, "ioRegisterRequestID")
     , 
-    new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-354/appl_session", "extensions")
+    new XBQualifiedName (_accept_call.NS_URI, "extensions")
   } ;
 
   

@@ -1,9 +1,7 @@
 using System;
 using System.IO;
 using System.Xml;
-using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Soft.Util;
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
 namespace Com.Garlabex.Csta.Xmled6 {
 /// <summary>
 /// Document-level codec for a CSTA resume request. Its single child is the resume element; decode
@@ -21,7 +19,7 @@ public Resume_CC ()
 
     /** Particle information for this element. */
     protected static Object[] particleInfo = {
-        new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta", "resume"),
+        new XBQualifiedName (_csta.NS_URI, "resume"),
         };
     public XBContext _xbContext = new XBContext ();
 

@@ -48,10 +48,10 @@ namespace Com.Garlabex.Csta.Xmled6
 
         // Particle information for decode/encode
         protected static Object[] particleInfo = new Object[] {
-    new XBQualifiedName("urn:com:garlabex:csta:xmled6:2003", "privateData"),
-    new XBQualifiedName("urn:com:garlabex:csta:xmled6:2003", "privateDataInAck"),
-    new XBQualifiedName("urn:com:garlabex:csta:xmled6:2003", "deviceIDOnly"),
-    new XBQualifiedName("urn:com:garlabex:csta:xmled6:2003", "ackModelMultiStep"),
+    new XBQualifiedName(_call_detail_record.NS_URI, "privateData"),
+    new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck"),
+    new XBQualifiedName(_call_detail_record.NS_URI, "deviceIDOnly"),
+    new XBQualifiedName(_call_detail_record.NS_URI, "ackModelMultiStep"),
             };
 
         // Attribute accessors

@@ -29,7 +29,7 @@ namespace Com.Garlabex.Csta.Xmled6
 
         // Particle information for decode/encode
         protected static Object[] particleInfo = new Object[] {
-    new XBQualifiedName("urn:com:garlabex:csta:xmled6:2003", "retrieveCallResponse"),
+    new XBQualifiedName(_csta.NS_URI, "retrieveCallResponse"),
             };
 
         // Methods to get/set Element: Retrieve Call Response

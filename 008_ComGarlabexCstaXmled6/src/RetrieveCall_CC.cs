@@ -4,7 +4,6 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Xml.Serialization.Configuration;
 using System.IO;
-using Com.Garlabex.Asn1.Runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6
@@ -15,7 +14,7 @@ namespace Com.Garlabex.Csta.Xmled6
 /// </summary>
 public  class RetrieveCall_CC : XBDocumentCodec, XBPrintable {
 	
-	protected static Object[] particleInfo = new Object[] {new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed7", "RetrieveCall")
+	protected static Object[] particleInfo = new Object[] {new XBQualifiedName(_csta.NS_URI, "RetrieveCall")
 		};
 	
 	protected bool	elementEmpty;

@@ -4,7 +4,6 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Xml.Serialization.Configuration;
 using System.IO;
-using Com.Garlabex.Asn1.Runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6
@@ -20,8 +19,8 @@ public  class RetrieveCall_ELEM : XBComplexType, XBPrintable {
 	
 	public static readonly XBQualifiedName			 XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed7", "RetrieveCall.ELEM");
 	
-	protected static Object[] particleInfo = new Object[] {new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed7", "callToBeRetrieved"),
-new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed7", "extensions")
+	protected static Object[] particleInfo = new Object[] {new XBQualifiedName(_csta.NS_URI, "callToBeRetrieved"),
+new XBQualifiedName(_accept_call.NS_URI, "extensions")
 		};
 	
 	protected bool	elementEmpty;

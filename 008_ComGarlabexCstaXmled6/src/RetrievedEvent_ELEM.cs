@@ -57,20 +57,20 @@ namespace Com.Garlabex.Csta.Xmled6
         /// </summary>
         protected static Object[] particleInfo = 
         {
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "monitorCrossRefID"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "retrievedConnection"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "retrievingDevice"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "localConnectionInfo"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "correlatorData"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "cause"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "servicesPermitted"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "mediaCallCharacteristics"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "callCharacteristics"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "retrievedConnectionInfo"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "callLinkageData"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "languagePreferences"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "locationInfoList"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "extensions")
+            new XBQualifiedName(_agent_busy_event.NS_URI, "monitorCrossRefID"),
+            new XBQualifiedName(_csta.NS_URI, "retrievedConnection"),
+            new XBQualifiedName(_csta.NS_URI, "retrievingDevice"),
+            new XBQualifiedName(_agent_busy_event.NS_URI, "localConnectionInfo"),
+            new XBQualifiedName(_accept_call.NS_URI, "correlatorData"),
+            new XBQualifiedName(_accept_call.NS_URI, "cause"),
+            new XBQualifiedName(_agent_busy_event.NS_URI, "servicesPermitted"),
+            new XBQualifiedName(_accept_call.NS_URI, "mediaCallCharacteristics"),
+            new XBQualifiedName(_agent_busy_event.NS_URI, "callCharacteristics"),
+            new XBQualifiedName(_csta.NS_URI, "retrievedConnectionInfo"),
+            new XBQualifiedName(_agent_busy_event.NS_URI, "callLinkageData"),
+            new XBQualifiedName(_accept_call.NS_URI, "languagePreferences"),
+            new XBQualifiedName(_csta.NS_URI, "locationInfoList"),
+            new XBQualifiedName(_accept_call.NS_URI, "extensions")
         };
         
         // Element accessors

@@ -46,13 +46,13 @@ namespace Com.Garlabex.Csta.Xmled6 {
 
 		/* Element information; used during decoding */
 		protected static Object[] particleInfo =  {
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5b","message"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5b","resource"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5b","length"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5b","currentPosition"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5b","cause"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5b","servicesPermitted"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5b","privateData")
+			new XBQualifiedName(_call_detail_record.NS_URI,"message"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"resource"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"length"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"currentPosition"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"cause"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"servicesPermitted"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"privateData")
 		};
 
 		/* Accessor methods */

@@ -1,7 +1,6 @@
 using System.Xml;
 using System;
 using System.IO;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
 namespace Com.Garlabex.Csta.Xmled6
 {
@@ -50,15 +49,15 @@ public class ReviewEvent_ELEM:XBComplexType, XBPrintable
   /// and the reader only moves forward.
   /// </summary>
   protected static Object[] particleInfo = new Object[] {
-    new XBQualifiedName ("CSTAXMLNS", "monitorCrossRefID"),
-    new XBQualifiedName ("CSTAXMLNS", "connection"),
-    new XBQualifiedName ("CSTAXMLNS", "message"),
-    new XBQualifiedName ("CSTAXMLNS", "resource"),
-    new XBQualifiedName ("CSTAXMLNS", "length"),
-    new XBQualifiedName ("CSTAXMLNS", "currentPosition"),
-    new XBQualifiedName ("CSTAXMLNS", "cause"),
-    new XBQualifiedName ("CSTAXMLNS", "servicesPermitted"),
-    new XBQualifiedName ("CSTAXMLNS", "extensions"),
+    new XBQualifiedName (_agent_busy_event.NS_URI, "monitorCrossRefID"),
+    new XBQualifiedName (_csta.NS_URI, "connection"),
+    new XBQualifiedName (_csta.NS_URI, "message"),
+    new XBQualifiedName (_csta.NS_URI, "resource"),
+    new XBQualifiedName (_csta.NS_URI, "length"),
+    new XBQualifiedName (_csta.NS_URI, "currentPosition"),
+    new XBQualifiedName (_accept_call.NS_URI, "cause"),
+    new XBQualifiedName (_agent_busy_event.NS_URI, "servicesPermitted"),
+    new XBQualifiedName (_accept_call.NS_URI, "extensions"),
   };
   
   public String getMonitorCrossRefID () {

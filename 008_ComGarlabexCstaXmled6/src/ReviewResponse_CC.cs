@@ -26,7 +26,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 
 		/* Element information; used during decoding */
 		protected static Object[] particleInfo =  {
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5b","reviewResponse")
+			new XBQualifiedName(_csta.NS_URI,"reviewResponse")
 		};
 
 		/* Accessor methods */

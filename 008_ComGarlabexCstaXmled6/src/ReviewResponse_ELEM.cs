@@ -32,7 +32,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 
 		/* Element information; used during decoding */
 		protected static Object[] particleInfo =  {
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5b","extensions")
+			new XBQualifiedName(_accept_call.NS_URI,"extensions")
 		};
 
 		/* Accessor methods */

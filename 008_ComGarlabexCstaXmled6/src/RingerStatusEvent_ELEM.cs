@@ -2,9 +2,6 @@ using System;
 using System.Xml;
 using System.IO;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
-using com.garlabex.xbinder.runtime.xsd;
-using com.garlabex.utils; 
 
 namespace Com.Garlabex.Csta.Xmled6
 {

@@ -2,7 +2,6 @@ using System;
 using com.garlabex.xbinder.runtime;
 using System.Xml;
 using System.IO;
-using com.garlabex.xbinder.runtime.util;
 
 namespace Com.Garlabex.Csta.Xmled6
 {
@@ -26,12 +25,12 @@ namespace Com.Garlabex.Csta.Xmled6
     /// Inserting an entry would shift every lookup after it.
     /// </summary>
     protected static Object[] particleInfo = {
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","ringer"),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","ringMode"),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","ringCount"),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","ringDuration"),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","ringPattern"),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","ringVolAbs"),
+    new XBQualifiedName(_csta.NS_URI,"ringer"),
+    new XBQualifiedName(_csta.NS_URI,"ringMode"),
+    new XBQualifiedName(_csta.NS_URI,"ringCount"),
+    new XBQualifiedName(_csta.NS_URI,"ringDuration"),
+    new XBQualifiedName(_csta.NS_URI,"ringPattern"),
+    new XBQualifiedName(_csta.NS_URI,"ringVolAbs"),
     };
     /// <summary>
     /// There is no isSet flag for ringer. A null value still reaches RingerID.encode and

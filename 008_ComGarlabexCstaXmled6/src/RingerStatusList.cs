@@ -2,7 +2,6 @@ using System;
 using com.garlabex.xbinder.runtime;
 using System.Xml;
 using System.IO;
-using com.garlabex.xbinder.runtime.util;
 using System.Collections;
 using System.Collections.Generic;
 
@@ -22,7 +21,7 @@ namespace Com.Garlabex.Csta.Xmled6
     protected bool elementEmpty;
 
     protected static Object[] particleInfo = {
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","ringerStatusItem"),
+    new XBQualifiedName(_csta.NS_URI,"ringerStatusItem"),
     };
     protected IList<RingerStatusItem> ringerStatusItem;
 

@@ -17,11 +17,11 @@ public RouteEndCaps() {}
 public static readonly XBQualifiedName XSD_TYPE =
 new XBQualifiedName("http://www.csta.org/schema/2006/CSTA","");
         protected static Object[] particleInfo = {
-        new XBQualifiedName ("http://www.csta.org/schema/2006/CSTA","errorValue"),
-        new XBQualifiedName ("http://www.csta.org/schema/2006/CSTA","correlatorData"),
-        new XBQualifiedName ("http://www.csta.org/schema/2006/CSTA","privateData"),
-        new XBQualifiedName ("http://www.csta.org/schema/2006/CSTA","supportsSending"),
-        new XBQualifiedName ("http://www.csta.org/schema/2006/CSTA","supportsReceiving"),
+        new XBQualifiedName (_call_detail_record.NS_URI,"errorValue"),
+        new XBQualifiedName (_call_detail_record.NS_URI,"correlatorData"),
+        new XBQualifiedName (_call_detail_record.NS_URI,"privateData"),
+        new XBQualifiedName (_call_detail_record.NS_URI,"supportsSending"),
+        new XBQualifiedName (_call_detail_record.NS_URI,"supportsReceiving"),
         };
         /// <summary>
         /// When true, decodeContent reads no children. An empty element is valid here because every

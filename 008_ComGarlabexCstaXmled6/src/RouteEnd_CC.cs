@@ -2,7 +2,6 @@ using System;
 using com.garlabex.xbinder.runtime;
 using System.Xml;
 using System.IO;
-using com.garlabex.xbinder.runtime.util;
 
 namespace Com.Garlabex.Csta.Xmled6
 {
@@ -18,7 +17,7 @@ namespace Com.Garlabex.Csta.Xmled6
     public XBContext _xbContext = new XBContext();
 
     protected static Object[] particleInfo = {
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","routeEnd"),
+    new XBQualifiedName(_csta.NS_URI,"routeEnd"),
     };
     protected bool elementEmpty;
 

@@ -21,11 +21,11 @@ new XBQualifiedName("http://www.csta.org/schema/2006/CSTA","");
         /// through 4 one after another, so reordering this array changes which input is accepted.
         /// </summary>
         protected static Object[] particleInfo = {
-        new XBQualifiedName ("http://www.csta.org/schema/2006/CSTA","crossRefIdentifier"),
-        new XBQualifiedName ("http://www.csta.org/schema/2006/CSTA","RouteRegisterReqID"),
-        new XBQualifiedName ("http://www.csta.org/schema/2006/CSTA","errorValue"),
-        new XBQualifiedName ("http://www.csta.org/schema/2006/CSTA","correlatorData"),
-        new XBQualifiedName ("http://www.csta.org/schema/2006/CSTA","extensions"),
+        new XBQualifiedName (_accept_call.NS_URI,"crossRefIdentifier"),
+        new XBQualifiedName (_accept_call.NS_URI,"RouteRegisterReqID"),
+        new XBQualifiedName (_csta.NS_URI,"errorValue"),
+        new XBQualifiedName (_accept_call.NS_URI,"correlatorData"),
+        new XBQualifiedName (_accept_call.NS_URI,"extensions"),
         };
         /// <summary>
         /// Set by decode when the start tag is self-closing. decodeContent then reads no children

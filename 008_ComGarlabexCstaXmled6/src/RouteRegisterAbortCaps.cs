@@ -1,7 +1,8 @@
 using System;
 using System.IO;
 using System.Xml;
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
+using static com.garlabex.xbinder.runtime.XBConstants;
 
 namespace Com.Garlabex.Csta.Xmled6
 {
@@ -21,7 +22,7 @@ namespace Com.Garlabex.Csta.Xmled6
         protected Boolean      privateData; 
         protected bool          _set_privateData;
         protected static Object[]   particleInfo = new Object[] {
-            new XBQualifiedName("urn:ecma-ch:csta:schema:XMLscheme_edition6:defs", "privateData"),
+            new XBQualifiedName(_call_detail_record.NS_URI, "privateData"),
         };
 
         public RouteRegisterAbortCaps()        {

@@ -1,7 +1,8 @@
 using System;
 using System.IO;
 using System.Xml;
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
+using static com.garlabex.xbinder.runtime.XBConstants;
 
 namespace Com.Garlabex.Csta.Xmled6
 {
@@ -25,8 +26,8 @@ namespace Com.Garlabex.Csta.Xmled6
         /// extensions.
         /// </summary>
         protected static Object[]   particleInfo = new Object[] {
-            new XBQualifiedName("urn:ecma-ch:csta:schema:XMLscheme_edition6:defs", "routeRegisterReqID"),
-            new XBQualifiedName("urn:ecma-ch:csta:schema:XMLscheme_edition6:defs", "extensions"),
+            new XBQualifiedName(_accept_call.NS_URI, "routeRegisterReqID"),
+            new XBQualifiedName(_accept_call.NS_URI, "extensions"),
         };
 
         public RouteRegisterAbort_ELEM()        {

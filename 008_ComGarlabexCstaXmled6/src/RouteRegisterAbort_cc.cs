@@ -1,7 +1,7 @@
 using System;
 using System.IO;
 using System.Xml;
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6
 {
@@ -14,7 +14,7 @@ namespace Com.Garlabex.Csta.Xmled6
         protected bool          elementEmpty;
         protected RouteRegisterAbort_ELEM      routeRegisterAbort;
         protected static Object[]   particleInfo = new Object[] {
-            new XBQualifiedName("urn:ecma-ch:csta:schema:XMLscheme_edition6:defs", "routeRegisterAbort"),
+            new XBQualifiedName(_csta.NS_URI, "routeRegisterAbort"),
         };
         /// <summary>
         /// One context per codec instance, shared by decodeDocument and encodeDocument, so

@@ -3,7 +3,8 @@ namespace Com.Garlabex.Csta.Xmled6
   using System;
   using System.Xml;
   using System.IO;
-  using Com.Garlabex.Xbinder.Runtime;
+  using com.garlabex.xbinder.runtime;
+  using static com.garlabex.xbinder.runtime.XBConstants;
 
   /// <summary>
   /// Capability flags, both optional; each bool is paired with a _set_ flag because a plain bool

@@ -3,7 +3,7 @@ namespace Com.Garlabex.Csta.Xmled6
   using System;
   using System.Xml;
   using System.IO;
-  using Com.Garlabex.Xbinder.Runtime;
+  using com.garlabex.xbinder.runtime;
 
   /// <summary>
   /// Document codec for the cancel request: it holds at most one RouteRegisterCancel_ELEM, which

@@ -3,10 +3,8 @@ namespace Com.Garlabex.Csta.Xmled6
 	using System;
 	using System.Xml;
 	
-	using CstaTypes;
-	using CstaApplicationConstants;
-	using Com.Garlabex.Asn1.Runtime;
 	using com.garlabex.xbinder.runtime;
+	using static com.garlabex.xbinder.runtime.XBConstants;
 	
 	/// <summary>
 	/// Each optional boolean child element is paired with a _set_ flag that records presence

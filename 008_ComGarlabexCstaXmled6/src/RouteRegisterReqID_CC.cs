@@ -20,7 +20,7 @@ namespace Com.Garlabex.Csta.Xmled6
   	    /// Single expected particle: decode matches the current element against this qualified name
   	    /// only.
   	    /// </summary>
-  	    protected static Object [] particleInfo = { new XBQualifiedName ( "http://www.ecma-international.org/standards/ecma-323/csta/ed6", "RouteRegisterReqID") };
+  	    protected static Object [] particleInfo = { new XBQualifiedName ( _accept_call.NS_URI, "RouteRegisterReqID") };
 
   	    /// <summary>
   	    /// Context used by decodeDocument and encodeDocument; it carries schema-location attributes

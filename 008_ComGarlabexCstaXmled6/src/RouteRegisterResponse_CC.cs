@@ -16,7 +16,7 @@ namespace Com.Garlabex.Csta.Xmled6
   	    protected bool elementEmpty;
   	    protected RouteRegisterResponse_ELEM routeRegisterResponse;
 
-  	    protected static Object [] particleInfo = { new XBQualifiedName ( "http://www.ecma-international.org/standards/ecma-323/csta/ed6", "RouteRegisterResponse") };
+  	    protected static Object [] particleInfo = { new XBQualifiedName ( _csta.NS_URI, "RouteRegisterResponse") };
 
   	    public XBContext _xbContext = new XBContext();
 

@@ -23,7 +23,7 @@ namespace Com.Garlabex.Csta.Xmled6
   	    /// Child element names in schema order: identifier, media class, extensions; decodeContent
   	    /// depends on index order.
   	    /// </summary>
-  	    protected static Object [] particleInfo = { new XBQualifiedName ( "http://www.ecma-international.org/standards/ecma-323/csta/ed6", "RouteRegisterReqID"),  new XBQualifiedName ( "http://www.ecma-international.org/standards/ecma-323/csta/ed6", "ActualRouteingMediaClass"),  new XBQualifiedName ( "http://www.ecma-international.org/standards/ecma-323/csta/ed6", "extensions") };
+  	    protected static Object [] particleInfo = { new XBQualifiedName ( _accept_call.NS_URI, "RouteRegisterReqID"),  new XBQualifiedName ( _csta.NS_URI, "ActualRouteingMediaClass"),  new XBQualifiedName ( _accept_call.NS_URI, "extensions") };
 
   	    protected String routeRegisterReqID;
 	    protected MediaClass actualRouteingMediaClass;

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
-using org.xml.sax;
 namespace Com.Garlabex.Csta.Xmled6
 {
 

@@ -1,7 +1,8 @@
 using System;
 using System.IO;
 using System.Xml;
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
+using static com.garlabex.xbinder.runtime.XBConstants;
 
 namespace Com.Garlabex.Csta.Xmled6
 {
@@ -27,9 +28,9 @@ namespace Com.Garlabex.Csta.Xmled6
         /// entries must match the checks there.
         /// </summary>
         protected static Object[]   particleInfo = new Object[] {
-            new XBQualifiedName("urn:ecma-ch:csta:schema:XMLscheme_edition6:defs", "routeingDevice"),
-            new XBQualifiedName("urn:ecma-ch:csta:schema:XMLscheme_edition6:defs", "requestedRouteingMediaClass"),
-            new XBQualifiedName("urn:ecma-ch:csta:schema:XMLscheme_edition6:defs", "extensions"),
+            new XBQualifiedName(_csta.NS_URI, "routeingDevice"),
+            new XBQualifiedName(_csta.NS_URI, "requestedRouteingMediaClass"),
+            new XBQualifiedName(_accept_call.NS_URI, "extensions"),
         };
 
         public RouteRegister_ELEM()        {

@@ -1,6 +1,5 @@
 using System;
 using System.Xml;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
 using System.IO;
 
@@ -57,13 +56,13 @@ namespace Com.Garlabex.Csta.Xmled6
     /// its output decodes back.
     /// </summary>
     protected static System.Object[] particleInfo = {
-      new XBQualifiedName ("MgR4fQ==", "MgR1xA=="),
-      new XBQualifiedName ("MgR4fQ==", "MgR1tw=="),
-      new XBQualifiedName ("MgR4fQ==", "MgR1pA=="),
-      new XBQualifiedName ("MgR4fQ==", "MgR1lg=="),
-      new XBQualifiedName ("MgR4fQ==", "MgR1iA=="),
-      new XBQualifiedName ("MgR4fQ==", "MgR0yg=="),
-      new XBQualifiedName ("MgR4fQ==", "MgR0cw==")
+      new XBQualifiedName (_call_detail_record.NS_URI, "MgR1xA=="),
+      new XBQualifiedName (_call_detail_record.NS_URI, "MgR1tw=="),
+      new XBQualifiedName (_call_detail_record.NS_URI, "MgR1pA=="),
+      new XBQualifiedName (_call_detail_record.NS_URI, "MgR1lg=="),
+      new XBQualifiedName (_call_detail_record.NS_URI, "MgR1iA=="),
+      new XBQualifiedName (_call_detail_record.NS_URI, "MgR0yg=="),
+      new XBQualifiedName (_call_detail_record.NS_URI, "MgR0cw==")
     };
 
     /// <summary>

@@ -16,7 +16,7 @@ namespace Com.Garlabex.Csta.Xmled6
   	    protected bool elementEmpty;
   	    protected RouteReject_ELEM routeReject;
 
-  	    protected static Object [] particleInfo = { new XBQualifiedName ( "http://www.ecma-international.org/standards/ecma-323/csta/ed6", "RouteReject") };
+  	    protected static Object [] particleInfo = { new XBQualifiedName ( _csta.NS_URI, "RouteReject") };
 
   	    public XBContext _xbContext = new XBContext();
 

@@ -22,7 +22,7 @@ namespace Com.Garlabex.Csta.Xmled6
   	    /// <summary>
   	    /// Only one child is expected: RouteingCrossRefID.
   	    /// </summary>
-  	    protected static Object [] particleInfo = { new XBQualifiedName ( "http://www.ecma-international.org/standards/ecma-323/csta/ed6", "RouteingCrossRefID") };
+  	    protected static Object [] particleInfo = { new XBQualifiedName ( _accept_call.NS_URI, "RouteingCrossRefID") };
 
   	    protected String routeingCrossRefID;
 

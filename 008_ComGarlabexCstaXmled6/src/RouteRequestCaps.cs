@@ -28,25 +28,25 @@ namespace Com.Garlabex.Csta.Xmled6 {
 		/// changes which field each decode step fills.
 		/// </summary>
 		protected static Object[] particleInfo = {
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "callingDevice"),
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "routeingDevice"),
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "routeSelAlgorithmACD"),
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "routeSelAlgorithmEmergency"),
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "routeSelAlgorithmLeastCost"),
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "routeSelAlgorithmNormal"),
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "routeSelAlgorithmUserDefined"),
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "priority"),
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "replyTimeout"),
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "correlatorData"),
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "mediaCallCharacteristics"),
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "callCharacteristics"),
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "routedCallInfo"),
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "subjectOfCall"),
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "messageInformation"),
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "languagePreferences"),
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "deviceHistory"),
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "privateData"),
-			new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "nonCallRelatedRouteing")};
+			new XBQualifiedName (_call_detail_record.NS_URI, "callingDevice"),
+			new XBQualifiedName (_call_detail_record.NS_URI, "routeingDevice"),
+			new XBQualifiedName (_call_detail_record.NS_URI, "routeSelAlgorithmACD"),
+			new XBQualifiedName (_call_detail_record.NS_URI, "routeSelAlgorithmEmergency"),
+			new XBQualifiedName (_call_detail_record.NS_URI, "routeSelAlgorithmLeastCost"),
+			new XBQualifiedName (_call_detail_record.NS_URI, "routeSelAlgorithmNormal"),
+			new XBQualifiedName (_call_detail_record.NS_URI, "routeSelAlgorithmUserDefined"),
+			new XBQualifiedName (_call_detail_record.NS_URI, "priority"),
+			new XBQualifiedName (_call_detail_record.NS_URI, "replyTimeout"),
+			new XBQualifiedName (_call_detail_record.NS_URI, "correlatorData"),
+			new XBQualifiedName (_call_detail_record.NS_URI, "mediaCallCharacteristics"),
+			new XBQualifiedName (_call_detail_record.NS_URI, "callCharacteristics"),
+			new XBQualifiedName (_call_detail_record.NS_URI, "routedCallInfo"),
+			new XBQualifiedName (_call_detail_record.NS_URI, "subjectOfCall"),
+			new XBQualifiedName (_call_detail_record.NS_URI, "messageInformation"),
+			new XBQualifiedName (_call_detail_record.NS_URI, "languagePreferences"),
+			new XBQualifiedName (_call_detail_record.NS_URI, "deviceHistory"),
+			new XBQualifiedName (_call_detail_record.NS_URI, "privateData"),
+			new XBQualifiedName (_call_detail_record.NS_URI, "nonCallRelatedRouteing")};
 
 	// callingDevice: Boolean (optional)
 

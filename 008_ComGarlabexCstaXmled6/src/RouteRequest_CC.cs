@@ -1,6 +1,5 @@
 using System;
 using System.Xml;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
 using System.IO;
 
@@ -23,7 +22,7 @@ namespace Com.Garlabex.Csta.Xmled6
     protected RouteRequest_ELEM routeRequest;
 
     protected static System.Object[] particleInfo = {
-      new XBQualifiedName ("MgR4fQ==", "MgR18A==")
+      new XBQualifiedName (_csta.NS_URI, "MgR18A==")
     };
 
     public RouteRequest_ELEM getRouteRequest()

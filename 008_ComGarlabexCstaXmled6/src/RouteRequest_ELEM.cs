@@ -1,8 +1,8 @@
 using System;
 using System.Xml;
 using System.IO;
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
+using static Com.Garlabex.Csta.Xmled6.GeneratedNames;
 namespace Com.Garlabex.Csta.Xmled6 {
 public partial class RouteRequest_ELEM : XBComplexType, XBPrintable {
   protected bool elementEmpty;

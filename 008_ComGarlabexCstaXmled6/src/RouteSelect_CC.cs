@@ -1,8 +1,6 @@
 using System;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.util;
-using com.garlabex.asn1.runtime;
 using Com.Garlabex.Csta.Xmled6;
 
 namespace Com.Garlabex.Csta.Xmled6
@@ -15,7 +13,7 @@ public class RouteSelect_CC : XBDocumentCodec, XBPrintable {
 	protected bool elementEmpty = false;
 	public XBContext _xbContext = new XBContext();
 	protected static Object [] particleInfo = {
-	new XBQualifiedName ("http://www.csta.org/CSTAXML.xsd", "RouteSelect")};
+	new XBQualifiedName (_csta.NS_URI, "RouteSelect")};
 	protected RouteSelect_ELEM routeSelect = null;
 
 	public RouteSelect_CC () 
@@ -160,14 +158,14 @@ public class RouteSelect_ELEM : XBComplexType, XBPrintable {
 	protected bool elementEmpty = false;
 	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.csta.org/CSTAXML.xsd", "RouteSelectType");
 	protected static Object [] particleInfo = {
-	new XBQualifiedName ("http://www.csta.org/CSTAXML.xsd", "crossRefIdentifier"), 
-	new XBQualifiedName ("http://www.csta.org/CSTAXML.xsd", "routeRegisterReqID"), 
-	new XBQualifiedName ("http://www.csta.org/CSTAXML.xsd", "routeSelected"), 
-	new XBQualifiedName ("http://www.csta.org/CSTAXML.xsd", "alternateRoutes"), 
-	new XBQualifiedName ("http://www.csta.org/CSTAXML.xsd", "remainRetries"), 
-	new XBQualifiedName ("http://www.csta.org/CSTAXML.xsd", "routeUsedReq"), 
-	new XBQualifiedName ("http://www.csta.org/CSTAXML.xsd", "correlatorData"), 
-	new XBQualifiedName ("http://www.csta.org/CSTAXML.xsd", "extensions")};
+	new XBQualifiedName (_accept_call.NS_URI, "crossRefIdentifier"), 
+	new XBQualifiedName (_accept_call.NS_URI, "routeRegisterReqID"), 
+	new XBQualifiedName (_csta.NS_URI, "routeSelected"), 
+	new XBQualifiedName (_csta.NS_URI, "alternateRoutes"), 
+	new XBQualifiedName (_csta.NS_URI, "remainRetries"), 
+	new XBQualifiedName (_csta.NS_URI, "routeUsedReq"), 
+	new XBQualifiedName (_accept_call.NS_URI, "correlatorData"), 
+	new XBQualifiedName (_accept_call.NS_URI, "extensions")};
 	protected String crossRefIdentifier = null;
 	protected String routeRegisterReqID = null;
 	protected bool _set_routeRegisterReqID = false;

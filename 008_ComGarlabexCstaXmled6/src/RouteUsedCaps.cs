@@ -32,10 +32,10 @@ public class RouteUsedCaps : XBComplexType, XBPrintable
 /// this array changes which element each branch accepts.
 /// </summary>
 protected static object[] particleInfo = {
-new XBQualifiedName ("http://schemas.ecma-international.org/ECMA323/csta/ed6", "callingDevice"),
-new XBQualifiedName ("http://schemas.ecma-international.org/ECMA323/csta/ed6", "domain"),
-new XBQualifiedName ("http://schemas.ecma-international.org/ECMA323/csta/ed6", "correlatorData"),
-new XBQualifiedName ("http://schemas.ecma-international.org/ECMA323/csta/ed6", "privateData")
+new XBQualifiedName (_call_detail_record.NS_URI, "callingDevice"),
+new XBQualifiedName (_call_detail_record.NS_URI, "domain"),
+new XBQualifiedName (_call_detail_record.NS_URI, "correlatorData"),
+new XBQualifiedName (_call_detail_record.NS_URI, "privateData")
 };
 
     /// <summary>

@@ -36,14 +36,14 @@ public class RouteUsed_ELEM : XBComplexType, XBPrintable {
 	/// array by position, so the order must stay in step with the decode steps.
 	/// </summary>
 	protected static Object[] particleInfo={
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","CrossRefIdentifier"),
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","RouteRegisterReqID"),
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","RouteUsed"),
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","CallingDevice"),
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","Domain"),
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","CorrelatorData"),
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","CallLinkageData"),
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","extensions")
+		new XBQualifiedName(_accept_call.NS_URI,"CrossRefIdentifier"),
+		new XBQualifiedName(_accept_call.NS_URI,"RouteRegisterReqID"),
+		new XBQualifiedName(_csta.NS_URI,"RouteUsed"),
+		new XBQualifiedName(_accept_call.NS_URI,"CallingDevice"),
+		new XBQualifiedName(_csta.NS_URI,"Domain"),
+		new XBQualifiedName(_accept_call.NS_URI,"CorrelatorData"),
+		new XBQualifiedName(_agent_busy_event.NS_URI,"CallLinkageData"),
+		new XBQualifiedName(_accept_call.NS_URI,"extensions")
 	};
 
 	public String getCrossRefIdentifier()
@@ -551,10 +551,6 @@ public class RouteUsed_ELEM : XBComplexType, XBPrintable {
 		if (this.routeUsed == null)
 			throw new XBException("Missing required element: routeUsed");
 
-		// RouteUsed and Domain are written in the _csta namespace, and CallLinkageData in the
-		// _agent_busy_event namespace, while the other children use _accept_call. Decoding matches
-		// every child against the ed3 names in particleInfo, so these namespace URIs must resolve
-		// to the same value for a round trip to succeed.
 		encoder.encodeStartElement("RouteUsed",
 			_csta.NS_URI,
 			_csta.NS_PREFIX);

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
-using org.xml.sax;
 namespace Com.Garlabex.Csta.Xmled6
 {
 
@@ -197,9 +196,6 @@ public class RouteingServList : XBComplexType, XBPrintable
 		// back the same way.
 		if (this.routeRegister != null)
 		{
-			// These elements are written with the namespace and prefix of _call_detail_record, not
-			// the XSD_TYPE namespace; a change to either constant changes what decodeContent will
-			// match.
 			encoder.encodeStartElement(@"RouteRegister", _call_detail_record.NS_URI, _call_detail_record.NS_PREFIX);
 			this.routeRegister.encode(encoder, xbContext, null, false);
 			encoder.encodeEndElement();

@@ -54,10 +54,10 @@ namespace Com.Garlabex.Csta.Xmled6 {
         /// matches children in exactly that order.
         /// </summary>
         protected static object[] particleInfo = new object[] {
-                new com.garlabex.xbinder.runtime.XBQualifiedName("urn:ecma-ch:csta:ws:6", "octetStringFromSF"), 
-                new com.garlabex.xbinder.runtime.XBQualifiedName("urn:ecma-ch:csta:ws:6", "otherTypeFromSF"), 
-                new com.garlabex.xbinder.runtime.XBQualifiedName("urn:ecma-ch:csta:ws:6", "octetStringToSF"), 
-                new com.garlabex.xbinder.runtime.XBQualifiedName("urn:ecma-ch:csta:ws:6", "otherTypeToSF")};
+                new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "octetStringFromSF"), 
+                new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "otherTypeFromSF"), 
+                new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "octetStringToSF"), 
+                new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "otherTypeToSF")};
         
         /// <summary>
         /// <para>Get the value of the octetStringFromSF element.</para>

@@ -45,8 +45,8 @@ namespace Com.Garlabex.Csta.Xmled6 {
         protected SecurityInfo_private private_;
         
         protected static object[] particleInfo = new object[] {
-                new com.garlabex.xbinder.runtime.XBQualifiedName("urn:ecma-ch:csta:ws:6", "string"), 
-                new com.garlabex.xbinder.runtime.XBQualifiedName("urn:ecma-ch:csta:ws:6", "private")};
+                new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "string"), 
+                new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "private")};
         
         /// <summary>
         /// <para>Get the value of the string element.</para>

@@ -22,7 +22,7 @@ public class SendBroadcastData_CC: XBDocumentCodec, XBPrintable
 
 	protected static Object[] particleInfo = new Object[]
 	{
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "SendBroadcastData"),
+		new XBQualifiedName(_csta.NS_URI, "SendBroadcastData"),
 	};
 
 	public SendBroadcastData_ELEM getSendBroadcastData()

@@ -28,10 +28,10 @@ public class SendBroadcastData_ELEM: XBComplexType, XBPrintable
 
 	protected static Object[] particleInfo = new Object[]
 	{
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "ioData"),
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "dataPathType"),
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "displayAttributes"),
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "extensions"),
+		new XBQualifiedName(_csta.NS_URI, "ioData"),
+		new XBQualifiedName(_csta.NS_URI, "dataPathType"),
+		new XBQualifiedName(_csta.NS_URI, "displayAttributes"),
+		new XBQualifiedName(_accept_call.NS_URI, "extensions"),
 	};
 
 	/// <summary>

@@ -16,7 +16,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 
 		public SendDataResponse_CC() {
 		}
-		protected static Object[] particleInfo =  new Object[] { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "sendDataResponse") };
+		protected static Object[] particleInfo =  new Object[] { new XBQualifiedName(_csta.NS_URI, "sendDataResponse") };
 		
 		public SendDataResponse_ELEM getSendDataResponse() {
 			if (sendDataResponse == null) {

@@ -18,7 +18,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 		}
 
 		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","SendDataResponse_ELEM");
-		protected static Object[] particleInfo =  new Object[] { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "extensions") };
+		protected static Object[] particleInfo =  new Object[] { new XBQualifiedName(_accept_call.NS_URI, "extensions") };
 		
 		/// <summary>
 		/// The getter and property throw when extensions is absent; use isSetExtensions to test for

@@ -20,7 +20,7 @@ public class SendMessageResponse_CC : XBDocumentCodec, XBPrintable {
                           sendMessageResponse;
 
     protected static Object[] particleInfo = {
-        new XBQualifiedName ("https://www.ecma-international.org/standards/ecma-323/csta/ed6/priv1","SendMessageResponse")
+        new XBQualifiedName (_csta.NS_URI,"SendMessageResponse")
     };
 
     public SendMessageResponse_ELEM getSendMessageResponse () {

@@ -30,10 +30,10 @@ public class SendMessageResponse_ELEM : XBComplexType, XBPrintable {
     /// position.
     /// </summary>
     protected static Object[] particleInfo = {
-        new XBQualifiedName ("https://www.ecma-international.org/standards/ecma-323/csta/ed6/priv1","connectionList"),
-        new XBQualifiedName ("https://www.ecma-international.org/standards/ecma-323/csta/ed6/priv1","mediaCallCharacteristics"),
-        new XBQualifiedName ("https://www.ecma-international.org/standards/ecma-323/csta/ed6/priv1","listOfCallLinkageData"),
-        new XBQualifiedName ("https://www.ecma-international.org/standards/ecma-323/csta/ed6/priv1","extensions")
+        new XBQualifiedName (_csta.NS_URI,"connectionList"),
+        new XBQualifiedName (_accept_call.NS_URI,"mediaCallCharacteristics"),
+        new XBQualifiedName (_csta.NS_URI,"listOfCallLinkageData"),
+        new XBQualifiedName (_accept_call.NS_URI,"extensions")
     };
 
     public ConnectionListItems getConnectionList () {

@@ -15,7 +15,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 
 		public SendMessage_CC() {
 		}
-		protected static Object[] particleInfo =  new Object[] { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "sendMessage") };
+		protected static Object[] particleInfo =  new Object[] { new XBQualifiedName(_csta.NS_URI, "sendMessage") };
 		
 		public SendMessage_ELEM getSendMessage() {
 			if (sendMessage == null) {

@@ -20,7 +20,7 @@ public class SendMulticastData_CC : XBDocumentCodec, XBPrintable {
                           sendMulticastData;
 
     protected static Object[] particleInfo = {
-        new XBQualifiedName ("https://www.ecma-international.org/standards/ecma-323/csta/ed6/priv1","SendMulticastData")
+        new XBQualifiedName (_csta.NS_URI,"SendMulticastData")
     };
 
     public SendMulticastData_ELEM getSendMulticastData () {

@@ -33,10 +33,10 @@ public class SendMulticastData_ELEM
     /// reordering it changes which element each step expects.
     /// </summary>
     protected static Object[] particleInfo = {
-        new XBQualifiedName("urn:ecma:schema:csta:xmled6", "ioCrossRefIDList"),
-        new XBQualifiedName("urn:ecma:schema:csta:xmled6", "ioData"),
-        new XBQualifiedName("urn:ecma:schema:csta:xmled6", "displayAttributes"),
-        new XBQualifiedName("urn:ecma:schema:csta:xmled6", "extensions"),
+        new XBQualifiedName(_csta.NS_URI, "ioCrossRefIDList"),
+        new XBQualifiedName(_csta.NS_URI, "ioData"),
+        new XBQualifiedName(_csta.NS_URI, "displayAttributes"),
+        new XBQualifiedName(_accept_call.NS_URI, "extensions"),
     };
 
     /// <summary>

@@ -27,7 +27,7 @@ public class SendMulticastData_ELEM_ioCrossRefIDList
         "SendMulticastData_ELEM_ioCrossRefIDList");
 
     protected static Object[] particleInfo = {
-        new XBQualifiedName("urn:ecma:schema:csta:xmled6", "ioCrossRefID"),
+        new XBQualifiedName(_csta.NS_URI, "ioCrossRefID"),
     };
 
     /// <summary>

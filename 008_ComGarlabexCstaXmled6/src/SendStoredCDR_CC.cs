@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using Com.Garlabex.Csta.Xmled6;
-using Com.Garlabex.Csta;
 
 namespace Com.Garlabex.Csta.Xmled6
 {

@@ -40,10 +40,10 @@ namespace Com.Garlabex.Csta.Xmled6
         /// unexpected rather than read.
         /// </summary>
         protected static Object[] particleInfo = {
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateData"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateDataInAck"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "deviceIDOnly"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ackModelMultiStep")
+            new XBQualifiedName(_call_detail_record.NS_URI, "privateData"),
+            new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck"),
+            new XBQualifiedName(_call_detail_record.NS_URI, "deviceIDOnly"),
+            new XBQualifiedName(_call_detail_record.NS_URI, "ackModelMultiStep")
         };
 
         /// <summary>

@@ -21,7 +21,7 @@ namespace Com.Garlabex.Csta.Xmled6
         public XBContext _xbContext = new XBContext();
 
         protected static Object[] particleInfo = {
-                new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "SendUserInformationResponse")
+                new XBQualifiedName(_csta.NS_URI, "SendUserInformationResponse")
             };
 
         public SendUserInformationResponse_ELEM getSendUserInformationResponse()

@@ -22,7 +22,7 @@ namespace Com.Garlabex.Csta.Xmled6
             new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "SendUserInformationResponse_ELEM");
 
         protected static Object[] particleInfo = {
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")
+            new XBQualifiedName(_accept_call.NS_URI, "extensions")
         };
 
         /// <summary>

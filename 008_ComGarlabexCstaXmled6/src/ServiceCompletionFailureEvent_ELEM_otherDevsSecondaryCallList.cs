@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Xml;
 using System.IO;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6
  {
@@ -16,7 +15,7 @@ namespace Com.Garlabex.Csta.Xmled6
     /// </summary>
     protected bool elementEmpty;
     public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "ServiceCompletionFailureEvent_ELEM_otherDevsSecondaryCallList");
-    protected static object[] particleInfo = new object[]{new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "otherDevsSecondaryCall")};
+    protected static object[] particleInfo = new object[]{new XBQualifiedName(_csta.NS_URI, "otherDevsSecondaryCall")};
     protected IList<OtherCall> otherDevsSecondaryCall;
     /// <summary>
     /// Creates an empty list on first use, so isSetOtherDevsSecondaryCall returns true after this

@@ -1,5 +1,4 @@
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6
  {

@@ -1,6 +1,5 @@
 using System;
 using System.Xml;
-using Reprise;
 
 namespace Com.Garlabex.Csta.Xmled6
 {

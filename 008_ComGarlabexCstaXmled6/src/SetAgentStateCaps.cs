@@ -3,9 +3,8 @@ namespace Com.Garlabex.Csta.Xmled6
 using System;
 using System.IO;
 using System.Xml;
-using com.garlabex.asn1.runtime;
-using com.garlabex.gds;
 using com.garlabex.xbinder.runtime;
+using static Com.Garlabex.Csta.Xmled6.GeneratedNames;
 
 //
 // Represents the SetAgentStateCaps complex type

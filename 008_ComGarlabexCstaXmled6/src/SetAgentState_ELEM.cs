@@ -25,12 +25,12 @@ namespace Com.Garlabex.Csta.Xmled6
     /// </summary>
     protected static object[] particleInfo =
     {
-      new XBQualifiedName ("http://www.garlabex.com/csta/xmled6.xsd", "device")
-      ,new XBQualifiedName ("http://www.garlabex.com/csta/xmled6.xsd", "requestedAgentState")
-      ,new XBQualifiedName ("http://www.garlabex.com/csta/xmled6.xsd", "agentID")
-      ,new XBQualifiedName ("http://www.garlabex.com/csta/xmled6.xsd", "password")
-      ,new XBQualifiedName ("http://www.garlabex.com/csta/xmled6.xsd", "group")
-      ,new XBQualifiedName ("http://www.garlabex.com/csta/xmled6.xsd", "extensions")
+      new XBQualifiedName (_csta.NS_URI, "device")
+      ,new XBQualifiedName (_csta.NS_URI, "requestedAgentState")
+      ,new XBQualifiedName (_csta.NS_URI, "agentID")
+      ,new XBQualifiedName (_csta.NS_URI, "password")
+      ,new XBQualifiedName (_csta.NS_URI, "group")
+      ,new XBQualifiedName (_accept_call.NS_URI, "extensions")
     };
 
     protected DeviceID device;

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.util;
 namespace Com.Garlabex.Csta.Xmled6 {
 /// <summary>
 /// Binding for the SetButtonInformationCaps type: five optional boolean flags, each with its own
@@ -18,11 +17,11 @@ public class SetButtonInformationCaps : XBComplexType, XBPrintable {
     /// to 4, so reordering this array changes which field each element fills.
     /// </summary>
     protected static object[] particleInfo = {
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","buttonLabel"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","buttonAssociatedNumber"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","privateData"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","privateDataInAck"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","ackModelMultiStep")
+        new XBQualifiedName(_call_detail_record.NS_URI,"buttonLabel"),
+        new XBQualifiedName(_call_detail_record.NS_URI,"buttonAssociatedNumber"),
+        new XBQualifiedName(_call_detail_record.NS_URI,"privateData"),
+        new XBQualifiedName(_call_detail_record.NS_URI,"privateDataInAck"),
+        new XBQualifiedName(_call_detail_record.NS_URI,"ackModelMultiStep")
     };
 
     protected bool buttonLabel;

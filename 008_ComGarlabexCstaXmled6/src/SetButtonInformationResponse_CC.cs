@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.util;
 namespace Com.Garlabex.Csta.Xmled6 {
 /// <summary>
 /// Document-level codec for a SetButtonInformationResponse root element, which must appear exactly
@@ -12,7 +11,7 @@ public class SetButtonInformationResponse_CC : XBDocumentCodec, XBPrintable {
 
     protected bool elementEmpty;
     protected static object[] particleInfo = {
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","SetButtonInformationResponse")
+        new XBQualifiedName(_csta.NS_URI,"SetButtonInformationResponse")
     };
 
     /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.util;
 namespace Com.Garlabex.Csta.Xmled6 {
 /// <summary>
 /// Binding for the SetButtonInformationResponse element; its only content is an optional extensions
@@ -14,7 +13,7 @@ public class SetButtonInformationResponse_ELEM : XBComplexType, XBPrintable {
 
     protected bool elementEmpty;
     protected static object[] particleInfo = {
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","extensions")
+        new XBQualifiedName(_accept_call.NS_URI,"extensions")
     };
 
     protected CSTACommonArguments extensions;

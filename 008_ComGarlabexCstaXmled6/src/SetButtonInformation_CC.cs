@@ -3,12 +3,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
     using System;
     using System.Xml;
     using System.IO;
-    using Com.Garlabex.Csta;
     using Com.Garlabex.Csta.Xmled6;
-    using Com.Garlabex.Asn1.Runtime;
-    using Com.Garlabex.Asn1.Runtime.arrays;
-    using Com.Garlabex.Utils;
-    using Com.Garlabex.Xml;
     using com.garlabex.xbinder.runtime;
 
     /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.util;
 namespace Com.Garlabex.Csta.Xmled6 {
 /// <summary>
 /// Document-level codec for a single SetCallerIDStatus root element; it mirrors
@@ -12,7 +11,7 @@ public class SetCallerIDStatus_CC : XBDocumentCodec, XBPrintable {
 
     protected bool elementEmpty;
     protected static object[] particleInfo = {
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3","SetCallerIDStatus")
+        new XBQualifiedName(_csta.NS_URI,"SetCallerIDStatus")
     };
 
     protected SetCallerIDStatus_ELEM _setCallerIDStatus;

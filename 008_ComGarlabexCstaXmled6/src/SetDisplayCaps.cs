@@ -3,7 +3,6 @@ namespace Com.Garlabex.Csta.Xmled6
 using System;
 using System.IO;
 using System.Xml;
-using Com.Garlabex.Asn1.Runtime;
 using com.garlabex.xbinder.runtime;
 
 
@@ -28,13 +27,13 @@ public class SetDisplayCaps
 	/// reordering this array changes which field each element fills.
 	/// </summary>
 	protected static object[] particleInfo = {
-		new XBQualifiedName("urn:ecma-org:csta:standard", "physBaseRowNumber"),
-		new XBQualifiedName("urn:ecma-org:csta:standard", "physColumnRowNumber"),
-		new XBQualifiedName("urn:ecma-org:csta:standard", "offset"),
-		new XBQualifiedName("urn:ecma-org:csta:standard", "privateData"),
-		new XBQualifiedName("urn:ecma-org:csta:standard", "privateDataInAck"),
-		new XBQualifiedName("urn:ecma-org:csta:standard", "supportsModifyingPosition"),
-		new XBQualifiedName("urn:ecma-org:csta:standard", "ackModelMultiStep")
+		new XBQualifiedName(_call_detail_record.NS_URI, "physBaseRowNumber"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "physColumnRowNumber"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "offset"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "privateData"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "supportsModifyingPosition"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "ackModelMultiStep")
 	};
 
     /// <summary>

@@ -2,7 +2,6 @@ namespace Com.Garlabex.Csta.Xmled6
 {
 using System.IO;
 using System.Xml;
-using Com.Garlabex.Asn1.Runtime;
 using com.garlabex.xbinder.runtime;
 
 
@@ -16,7 +15,7 @@ public class SetDisplayResponse_CC
 
     protected bool elementEmpty;
 	protected static object[] particleInfo = {
-		new XBQualifiedName("urn:ecma-org:csta:standard", "SetDisplayResponse")
+		new XBQualifiedName(_csta.NS_URI, "SetDisplayResponse")
 	};
 
     protected SetDisplayResponse_ELEM _setDisplayResponse;

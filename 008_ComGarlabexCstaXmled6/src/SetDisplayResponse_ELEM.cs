@@ -3,7 +3,6 @@ namespace Com.Garlabex.Csta.Xmled6
 using System;
 using System.IO;
 using System.Xml;
-using Com.Garlabex.Asn1.Runtime;
 using com.garlabex.xbinder.runtime;
 
 
@@ -23,7 +22,7 @@ public class SetDisplayResponse_ELEM
 		new XBQualifiedName("urn:ecma-org:csta:standard", "SetDisplayResponseType");
 
 	protected static object[] particleInfo = {
-		new XBQualifiedName("urn:ecma-org:csta:standard", "extensions")
+		new XBQualifiedName(_accept_call.NS_URI, "extensions")
 	};
 
     /// <summary>

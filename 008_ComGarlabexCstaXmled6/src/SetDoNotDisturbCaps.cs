@@ -69,9 +69,9 @@ public class SetDoNotDisturbCaps : XBComplexType, XBPrintable {
     /// reordering this array changes which field each element is parsed into.
     /// </summary>
     protected static object[] particleInfo = new object[] {
-    new XBQualifiedName("urn:ecma-org:xmlns:2005:csta", "callOriginationInternal"), new XBQualifiedName("urn:ecma-org:xmlns:2005:csta", "callOriginationExternal"),
-    new XBQualifiedName("urn:ecma-org:xmlns:2005:csta", "callingDeviceList"), new XBQualifiedName("urn:ecma-org:xmlns:2005:csta", "privateData"),
-    new XBQualifiedName("urn:ecma-org:xmlns:2005:csta", "privateDataInAck"), new XBQualifiedName("urn:ecma-org:xmlns:2005:csta", "ackModelMultiStep")
+    new XBQualifiedName(_call_detail_record.NS_URI, "callOriginationInternal"), new XBQualifiedName(_call_detail_record.NS_URI, "callOriginationExternal"),
+    new XBQualifiedName(_call_detail_record.NS_URI, "callingDeviceList"), new XBQualifiedName(_call_detail_record.NS_URI, "privateData"),
+    new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck"), new XBQualifiedName(_call_detail_record.NS_URI, "ackModelMultiStep")
     };
 
 

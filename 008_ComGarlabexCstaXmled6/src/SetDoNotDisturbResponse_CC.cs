@@ -38,7 +38,7 @@ public class SetDoNotDisturbResponse_CC : XBDocumentCodec, XBPrintable {
     /// Name of the only root element this codec accepts.
     /// </summary>
     protected static object[] particleInfo = new object[] {
-    new XBQualifiedName("urn:ecma-org:xmlns:2005:csta", "setDoNotDisturbResponse")};
+    new XBQualifiedName(_csta.NS_URI, "setDoNotDisturbResponse")};
 
     /**
      * Returns variable representing element setDoNotDisturbResponse

@@ -30,7 +30,7 @@ public class SetDoNotDisturbResponse_ELEM : XBComplexType, XBPrintable {
     /// The only child this type allows: an optional extensions element.
     /// </summary>
     protected static object[] particleInfo = new object[] {
-    new XBQualifiedName("urn:ecma-org:xmlns:2005:csta", "extensions")};
+    new XBQualifiedName(_accept_call.NS_URI, "extensions")};
 
 
     /**

@@ -5,7 +5,6 @@ namespace Com.Garlabex.Csta.Xmled6
 	using System.Xml;
 	using com.garlabex.xbinder.runtime;
 
-	using _csta = Com.Garlabex.Csta.Xmled6.CSTA;
 
 	/// <summary>
 	/// Document-level codec whose root must be a single setDoNotDisturb element; nothing may follow
@@ -16,7 +15,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		protected bool elementEmpty;
 
 		protected static object[] particleInfo = {
-			new XBQualifiedName ("urn:schemas-garlabex-com:TPG:CSTA", "setDoNotDisturb")			};
+			new XBQualifiedName (_csta.NS_URI, "setDoNotDisturb")			};
 
 		protected SetDoNotDisturb_ELEM _setDoNotDisturb;
 		public XBContext _xbContext = new XBContext ();

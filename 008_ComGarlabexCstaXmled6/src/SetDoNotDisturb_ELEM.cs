@@ -5,8 +5,6 @@ namespace Com.Garlabex.Csta.Xmled6
 	using System.Xml;
 	using com.garlabex.xbinder.runtime;
 
-	using _csta = Com.Garlabex.Csta.Xmled6.CSTA;
-	using _accept_call = Com.Garlabex.Csta.Xmled6.AcceptCall_ELEM;
 
 	/// <summary>
 	/// Content model of setDoNotDisturb: device and doNotDisturbOn are required, then optional
@@ -29,7 +27,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// Index order here matches the decode order in decodeContent; reordering entries changes
 		/// which element each step expects.
 		/// </summary>
-		protected static object[] particleInfo = {					new XBQualifiedName ("urn:schemas-garlabex-com:TPG:CSTA", "device"),					new XBQualifiedName ("urn:schemas-garlabex-com:TPG:CSTA", "doNotDisturbOn"),					new XBQualifiedName ("urn:schemas-garlabex-com:TPG:CSTA", "callOrigination"),					new XBQualifiedName ("urn:schemas-garlabex-com:TPG:CSTA", "callingDeviceList"),					new XBQualifiedName ("urn:schemas-garlabex-com:TPG:CSTA", "extensions")			};
+		protected static object[] particleInfo = {					new XBQualifiedName (_csta.NS_URI, "device"),					new XBQualifiedName (_csta.NS_URI, "doNotDisturbOn"),					new XBQualifiedName (_csta.NS_URI, "callOrigination"),					new XBQualifiedName (_csta.NS_URI, "callingDeviceList"),					new XBQualifiedName (_accept_call.NS_URI, "extensions")			};
 		
 		public DeviceID getDevice ()
 		{

@@ -6,7 +6,6 @@ namespace Com.Garlabex.Csta.Xmled6
 	using System.Collections.Generic;
 	using com.garlabex.xbinder.runtime;
 
-	using _csta = Com.Garlabex.Csta.Xmled6.CSTA;
 
 	/// <summary>
 	/// Wrapper holding zero or more callingDevice entries.
@@ -21,7 +20,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		protected IList<DeviceID> callingDevice;
 
 		protected static object[] particleInfo = {
-			new XBQualifiedName ("urn:schemas-garlabex-com:TPG:CSTA", "callingDevice")			};
+			new XBQualifiedName (_csta.NS_URI, "callingDevice")			};
 		
 		/// <summary>
 		/// Lazily creates an empty list, so calling the getter makes isSetCallingDevice return

@@ -3,7 +3,6 @@ using System;
 using System.IO;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
 
 /// <summary>
 /// Document-level codec wrapping a single SetForwarding_ELEM root. Decoding replaces the held

@@ -3,7 +3,6 @@ using System;
 using System.IO;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
 
 /// <summary>
 /// Content of the set-forwarding request: device, optional forwarding type, required activate flag,

@@ -35,8 +35,8 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// </summary>
 		protected static object[] particleInfo = 
       {
-			new XBQualifiedName("http://www.ecma.ch/standard/ecma-323/csta/ed3","privateData"),
-			new XBQualifiedName("http://www.ecma.ch/standard/ecma-323/csta/ed3","ackModelMultiStep")
+			new XBQualifiedName(_call_detail_record.NS_URI,"privateData"),
+			new XBQualifiedName(_call_detail_record.NS_URI,"ackModelMultiStep")
       };
 
 		// getProperty methods

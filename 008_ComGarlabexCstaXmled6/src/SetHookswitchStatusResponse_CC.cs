@@ -26,7 +26,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		protected static object[] particleInfo = 
 			{
 				new XBQualifiedName(
-					"http://www.ecma.ch/standard/ecma-323/csta/ed3",
+					_csta.NS_URI,
 					"setHookswitchStatusResponse"
 				)
 			};

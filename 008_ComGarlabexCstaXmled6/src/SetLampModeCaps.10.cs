@@ -3,7 +3,6 @@ namespace Com.Garlabex.Csta.Xmled6 {
    using System.Xml;
    using System.IO;
    using com.garlabex.xbinder.runtime;
-   using com.garlabex.xbinder.types;
 
    public partial class SetLampModeCaps : XBComplexType, XBPrintable {
       

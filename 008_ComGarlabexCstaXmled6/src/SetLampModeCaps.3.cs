@@ -1,6 +1,4 @@
 using Com.Garlabex.Csta.Xmled6;
-using com.garlabex.asn1.j;
-using j = com.garlabex.asn1.j.RT;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6 {

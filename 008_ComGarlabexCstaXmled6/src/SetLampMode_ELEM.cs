@@ -138,12 +138,12 @@ public class SetLampMode_ELEM : XBComplexType, XBPrintable {
     /// device through 5 for extensions.
     /// </summary>
     static protected object[] particleInfo = {
-        new XBQualifiedName("urn:csta-standard:xmlns:dev-elem6.2", "device"),
-                            new XBQualifiedName("urn:csta-standard:xmlns:dev-elem6.2", "lamp"),
-                            new XBQualifiedName("urn:csta-standard:xmlns:dev-elem6.2", "lampMode"),
-                            new XBQualifiedName("urn:csta-standard:xmlns:dev-elem6.2", "lampBrightness"),
-                            new XBQualifiedName("urn:csta-standard:xmlns:dev-elem6.2", "lampColor"),
-                            new XBQualifiedName("urn:csta-standard:xmlns:dev-elem6.2", "extensions")
+        new XBQualifiedName(_csta.NS_URI, "device"),
+                            new XBQualifiedName(_csta.NS_URI, "lamp"),
+                            new XBQualifiedName(_csta.NS_URI, "lampMode"),
+                            new XBQualifiedName(_csta.NS_URI, "lampBrightness"),
+                            new XBQualifiedName(_csta.NS_URI, "lampColor"),
+                            new XBQualifiedName(_accept_call.NS_URI, "extensions")
     };
 
 

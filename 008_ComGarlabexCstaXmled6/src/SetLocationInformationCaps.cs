@@ -68,10 +68,10 @@ namespace Com.Garlabex.Csta.Xmled6
 		/** Particle information */
 		protected static Object[] particleInfo =
 		{
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/schema", "locationInfo"),
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/schema", "replaceMode"),
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/schema", "privateData"),
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/schema", "privateDataInAck"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "locationInfo"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "replaceMode"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "privateData"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck"),
 		};
 
 		/// <summary>

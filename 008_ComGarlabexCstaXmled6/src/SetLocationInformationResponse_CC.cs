@@ -56,7 +56,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		/** Particle information */
 		protected static Object[] particleInfo =
 		{
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/schema", "setLocationInformationResponse"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "setLocationInformationResponse"),
 		};
 
 		/// <summary>

@@ -45,7 +45,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		/** Particle information */
 		protected static Object[] particleInfo =
 		{
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/schema", "extensions"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "extensions"),
 		};
 
 		/// <summary>

@@ -1,9 +1,7 @@
 using System;
 using System.Xml;
 using System.IO;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
-using Reprise;
 
 
 namespace Com.Garlabex.Csta.Xmled6 {
@@ -316,10 +314,10 @@ public class SetMessageWaitingIndicatorCaps : XBComplexType, XBPrintable {
         com.garlabex.xbinder.runtime.XBContext xbContext) {
 
         if (_set_deviceForMsg) {
-            // These children are written in a namespace different from the one particleInfo uses
-            // for matching on decode. Changing either side can break round-tripping.
             encoder.encodeStartElement(j.fl(-379012809), _call_detail_record.NS_URI, _call_detail_record.NS_PREFIX);
             // Lower-cased so the output is a valid xs:boolean literal, "true" or "false", rather
+            // These children are written in a namespace different from the one particleInfo uses
+            // for matching on decode. Changing either side can break round-tripping.
             // than .NET's "True" or "False".
             String deviceForMsg = this.deviceForMsg.ToString().ToLower();
             encoder.encodeCharsNoEscaping(deviceForMsg);

@@ -1,9 +1,7 @@
 using System;
 using System.Xml;
 using System.IO;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
-using Reprise;
 
 
 namespace Com.Garlabex.Csta.Xmled6 {

@@ -21,7 +21,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// current element with entry 0.
 		/// </summary>
 		protected static System.Object[] particleInfo =
-			{new XBQualifiedName("NS0=&|-", "extensions"),
+			{new XBQualifiedName(_accept_call.NS_URI, "extensions"),
 		};
 
 		/// <summary>

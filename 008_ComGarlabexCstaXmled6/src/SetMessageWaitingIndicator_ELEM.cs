@@ -1,9 +1,7 @@
 using System;
 using System.Xml;
 using System.IO;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
-using Reprise;
 
 
 namespace Com.Garlabex.Csta.Xmled6 {
@@ -303,11 +301,11 @@ public class SetMessageWaitingIndicator_ELEM : XBComplexType, XBPrintable {
             encoder.encodeEndElement();
         }
         if (extensions != null) {
+            encoder.encodeStartElement(j.fl(-378884906), _accept_call.NS_URI, _accept_call.NS_PREFIX);
+            extensions.encode(encoder, xbContext, null, false);
             // The extensions element is written with a different namespace and prefix from the
             // other children. Keep it that way, or the name will no longer match particleInfo[3]
             // on decode.
-            encoder.encodeStartElement(j.fl(-378884906), _accept_call.NS_URI, _accept_call.NS_PREFIX);
-            extensions.encode(encoder, xbContext, null, false);
             encoder.encodeEndElement();
         }
     }

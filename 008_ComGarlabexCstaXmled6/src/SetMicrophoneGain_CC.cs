@@ -80,7 +80,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// Particle information array
 		/// </summary>
 		protected static System.Object[] particleInfo =
-		{new XBQualifiedName("NS0=&|-", "SetMicrophoneGain__"),
+		{new XBQualifiedName(_csta.NS_URI, "SetMicrophoneGain__"),
 		};
 
 		protected SetMicrophoneGain_ELEM _setMicrophoneGain = null;

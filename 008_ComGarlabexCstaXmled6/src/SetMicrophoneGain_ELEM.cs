@@ -21,10 +21,10 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// for each.
 		/// </summary>
 		protected static System.Object[] particleInfo =
-			{new XBQualifiedName("NS0=&|-", "device"),
-			new XBQualifiedName("NS0=&|-", "auditoryApparatus"),
-			new XBQualifiedName("NS0=&|-", "microphoneGain"),
-			new XBQualifiedName("NS0=&|-", "extensions"),
+			{new XBQualifiedName(_csta.NS_URI, "device"),
+			new XBQualifiedName(_csta.NS_URI, "auditoryApparatus"),
+			new XBQualifiedName(_csta.NS_URI, "microphoneGain"),
+			new XBQualifiedName(_accept_call.NS_URI, "extensions"),
 		};
 
 		/// <summary>

@@ -2,6 +2,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 	using System;
 	using System.Xml;
 	using com.garlabex.xbinder.runtime;
+using static Com.Garlabex.Csta.Xmled6.GeneratedNames;
 
 	/// <summary>
 	/// Capability flags for the set-microphone-mute request. All three are optional booleans, each
@@ -33,7 +34,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 		/// <summary>
 		/// Order matches the schema sequence and the indexes used in decodeContent.
 		/// </summary>
-		protected static Object[] particleInfo = new Object[]{new XBQualifiedName("urn:ecma-org:csta", "privateData"), new XBQualifiedName("urn:ecma-org:csta", "privateDataInAck"), new XBQualifiedName("urn:ecma-org:csta", "ackModelMultiStep")};
+		protected static Object[] particleInfo = new Object[]{new XBQualifiedName(_call_detail_record.NS_URI, "privateData"), new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck"), new XBQualifiedName(_call_detail_record.NS_URI, "ackModelMultiStep")};
 
 
 		/// <summary>Gets the value of the <c>privateData</c> element.</summary>

@@ -20,7 +20,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 		public SetMicrophoneMuteResponse_CC() {
 		}
 
-		protected static Object[] particleInfo = new Object[]{new XBQualifiedName("urn:ecma-org:csta", "SetMicrophoneMuteResponse")};
+		protected static Object[] particleInfo = new Object[]{new XBQualifiedName(_csta.NS_URI, "SetMicrophoneMuteResponse")};
 
 
 		/// <summary>Gets the value of the <c>_setMicrophoneMuteResponse</c> element.</summary>

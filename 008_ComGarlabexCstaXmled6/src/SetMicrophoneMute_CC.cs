@@ -1,12 +1,8 @@
 namespace Com.Garlabex.Csta.Xmled6 {
-  using Com.Garlabex.Csta.Xml.Xmled6;
   using System;
   using System.IO;
   using System.Xml;
-  using Com.Garlabex.Utils;
-  using Com.Garlabex.Asn1.Runtime;
-  using Com.Garlabex.Asn1.Runtime.Xer;
-  using Com.Garlabex.XBinder.Runtime;
+  using com.garlabex.xbinder.runtime;
 
 
   /// <summary>

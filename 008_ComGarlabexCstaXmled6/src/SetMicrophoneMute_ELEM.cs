@@ -2,6 +2,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 	using System;
 	using System.Xml;
 	using com.garlabex.xbinder.runtime;
+using static Com.Garlabex.Csta.Xmled6.GeneratedNames;
 
 	/// <summary>
 	/// Data binding for the SetMicrophoneMuteType content model: device, then auditoryApparatus,
@@ -34,7 +35,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 		/// Order matches the schema sequence and the indexes used in decodeContent; reordering
 		/// entries breaks matching.
 		/// </summary>
-		protected static Object[] particleInfo = new Object[]{new XBQualifiedName("urn:ecma-org:csta", "device"), new XBQualifiedName("urn:ecma-org:csta", "auditoryApparatus"), new XBQualifiedName("urn:ecma-org:csta", "microphoneMuteOn"), new XBQualifiedName("urn:ecma-org:csta", "extensions")};
+		protected static Object[] particleInfo = new Object[]{new XBQualifiedName(_csta.NS_URI, "device"), new XBQualifiedName(_csta.NS_URI, "auditoryApparatus"), new XBQualifiedName(_csta.NS_URI, "microphoneMuteOn"), new XBQualifiedName(_accept_call.NS_URI, "extensions")};
 
 
 		/// <summary>Gets the value of the <c>device</c> element.</summary>

@@ -23,7 +23,7 @@ namespace Com.Garlabex.Csta.Xmled6
 
 		protected static object[] particleInfo =
 		{
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "extensions")
 		};
 
 		// property getter/setters for element 'extensions', minoccurs==0

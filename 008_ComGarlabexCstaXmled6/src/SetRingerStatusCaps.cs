@@ -1,7 +1,6 @@
 using System.Xml;
 using System.IO;
 using System.Resources;
-using Com.Garlabex.Asn1.Runtime;
 using com.garlabex.xbinder.runtime;
 namespace  Com.Garlabex.Csta.Xmled6 {
     /// <summary>
@@ -55,13 +54,13 @@ namespace  Com.Garlabex.Csta.Xmled6 {
         /// which element name each branch accepts.
         /// </summary>
         protected static object[] particleInfo = new object[] {
-                new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5", "ringerModeRinging"),
-                new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5", "ringerModeNotRinging"),
-                new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5", "ringVolumeAbs"),
-                new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5", "ringVolumeInc"),
-                new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5", "privateData"),
-                new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5", "privateDataInAck"),
-                new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5", "ackModelMultiStep")
+                new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "ringerModeRinging"),
+                new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "ringerModeNotRinging"),
+                new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "ringVolumeAbs"),
+                new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "ringVolumeInc"),
+                new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "privateData"),
+                new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck"),
+                new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "ackModelMultiStep")
         };
 
         /// <summary>
@@ -566,9 +565,9 @@ namespace  Com.Garlabex.Csta.Xmled6 {
          */
         public virtual void decode(XmlTextReader reader, com.garlabex.xbinder.runtime.XBContext xbContext, bool isNilled, bool hasDefault) {
             
+            decodeNamespaces(reader);
             // decodeNamespaces must run before the reader moves to the attributes, while it is
             // still on the start element.
-            decodeNamespaces(reader);
             
             // This is checked before the attribute loop, because MoveToFirstAttribute moves the
             // reader off the element node.

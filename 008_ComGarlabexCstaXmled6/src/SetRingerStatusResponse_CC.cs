@@ -2,7 +2,6 @@ using System.Xml;
 using System.IO;
 using System.Resources;
 using System.Reflection;
-using Com.Garlabex.Asn1.Runtime;
 using com.garlabex.xbinder.runtime;
 namespace  Com.Garlabex.Csta.Xmled6 {
     /// <summary>
@@ -30,7 +29,7 @@ namespace  Com.Garlabex.Csta.Xmled6 {
 
 
         protected static object[] particleInfo = new object[] {
-                new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5", "setRingerStatusResponse")
+                new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "setRingerStatusResponse")
         };
 
         public SetRingerStatusResponse_ELEM get_setRingerStatusResponse() {

@@ -1,7 +1,6 @@
 using System.Xml;
 using System.IO;
 using System.Resources;
-using Com.Garlabex.Asn1.Runtime;
 using com.garlabex.xbinder.runtime;
 namespace  Com.Garlabex.Csta.Xmled6 {
     /// <summary>
@@ -21,7 +20,7 @@ namespace  Com.Garlabex.Csta.Xmled6 {
 	public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5", "SetRingerStatusResponse_ELEM");
 
         protected static object[] particleInfo = new object[] {
-                new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5", "extensions")
+                new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "extensions")
         };
 
         /// <summary>

@@ -33,7 +33,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		protected static object [] particleInfo =
 		{
 			new com.garlabex.xbinder.runtime.XBQualifiedName
-				( "http://www.ecma-international.org/standards/ecma-323/csta/ed3", "setRingerStatus")
+				( _csta.NS_URI, "setRingerStatus")
 		};
 
 

@@ -27,12 +27,12 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// </summary>
 		protected static object[] particleInfo =
 		{
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "device"),
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ringer"),
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ringMode"),
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ringPattern"),
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "ringVolume"),
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "device"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "ringer"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "ringMode"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "ringPattern"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "ringVolume"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "extensions")
 		};
 
 		// property getter/setters for element 'device', minoccurs==1

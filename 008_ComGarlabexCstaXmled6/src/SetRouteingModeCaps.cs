@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6
 {
@@ -34,9 +33,9 @@ namespace Com.Garlabex.Csta.Xmled6
     public static readonly XBQualifiedName XSD_TYPE = 
       new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/xml/schema", "SetRouteingModeCaps");
 		protected static object[] particleInfo = {
-			new XBQualifiedName ( "http://www.ecma-international.org/standards/ecma-323/xml/schema", "privateData" ),
-			new XBQualifiedName ( "http://www.ecma-international.org/standards/ecma-323/xml/schema", "privateDataInAck" ),
-			new XBQualifiedName ( "http://www.ecma-international.org/standards/ecma-323/xml/schema", "ackModelMultiStep" )
+			new XBQualifiedName ( _call_detail_record.NS_URI, "privateData" ),
+			new XBQualifiedName ( _call_detail_record.NS_URI, "privateDataInAck" ),
+			new XBQualifiedName ( _call_detail_record.NS_URI, "ackModelMultiStep" )
 		};
 
      /* Property methods */

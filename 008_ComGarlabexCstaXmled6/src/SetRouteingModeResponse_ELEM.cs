@@ -16,7 +16,7 @@ namespace Com.Garlabex.Csta.Xmled6
         public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
             "SetRouteingModeResponse");
         protected static Object[] particleInfo = new Object[] {
-            new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "extensions")
+            new XBQualifiedName (_accept_call.NS_URI, "extensions")
         };
 
         /// <summary>

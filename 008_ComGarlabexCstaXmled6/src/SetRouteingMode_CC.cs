@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6
 {
@@ -20,7 +19,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		public XBContext _xbContext = new XBContext();
 
 		protected static object[] particleInfo = {
-			new XBQualifiedName ( "http://www.ecma-international.org/standards/ecma-323/xml/schema", "setRouteingMode" )
+			new XBQualifiedName ( _csta.NS_URI, "setRouteingMode" )
 		};
 
 		/**

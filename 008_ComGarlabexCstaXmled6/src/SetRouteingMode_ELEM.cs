@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6
 {
@@ -27,9 +26,9 @@ namespace Com.Garlabex.Csta.Xmled6
     public static readonly XBQualifiedName XSD_TYPE = 
       new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/xml/schema", "SetRouteingMode");
 		protected static object[] particleInfo = {
-			new XBQualifiedName ( "http://www.ecma-international.org/standards/ecma-323/xml/schema", "device" ),
-			new XBQualifiedName ( "http://www.ecma-international.org/standards/ecma-323/xml/schema", "routeingMode" ),
-			new XBQualifiedName ( "http://www.ecma-international.org/standards/ecma-323/xml/schema", "extensions" )
+			new XBQualifiedName ( _csta.NS_URI, "device" ),
+			new XBQualifiedName ( _csta.NS_URI, "routeingMode" ),
+			new XBQualifiedName ( _accept_call.NS_URI, "extensions" )
 		};
 
      /* Property methods */

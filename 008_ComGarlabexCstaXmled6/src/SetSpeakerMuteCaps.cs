@@ -20,9 +20,9 @@ public class SetSpeakerMuteCaps : XBComplexType, XBPrintable {
   /// </summary>
   protected static Object[] particleInfo =
   {
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "privateData"),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "privateDataInAck"),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "ackModelMultiStep")
+    new XBQualifiedName(_call_detail_record.NS_URI, "privateData"),
+    new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck"),
+    new XBQualifiedName(_call_detail_record.NS_URI, "ackModelMultiStep")
   };
    protected bool privateData;
 

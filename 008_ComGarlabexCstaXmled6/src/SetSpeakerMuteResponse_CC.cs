@@ -15,7 +15,7 @@ public class SetSpeakerMuteResponse_CC : XBDocumentCodec, XBPrintable {
   protected SetSpeakerMuteResponse_ELEM _setSpeakerMuteResponse;
   protected static Object[] particleInfo =
   {
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+    new XBQualifiedName(_csta.NS_URI,
       "setSpeakerMuteResponse")
   };
   /// <summary>

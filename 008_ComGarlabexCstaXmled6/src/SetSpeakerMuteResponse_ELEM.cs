@@ -15,7 +15,7 @@ public class SetSpeakerMuteResponse_ELEM : XBComplexType, XBPrintable {
   protected bool elementEmpty;
   protected static Object[] particleInfo =
   {
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "extensions")
+    new XBQualifiedName(_accept_call.NS_URI, "extensions")
   };
    /// <summary>
    /// null means absent; the getter and property throw, and encoding omits the element.

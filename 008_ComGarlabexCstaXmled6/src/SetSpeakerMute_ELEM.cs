@@ -27,10 +27,10 @@ namespace Com.Garlabex.Csta.Xmled6
         public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
             "SetSpeakerMute");
         protected static Object[] particleInfo = new Object[] {
-            new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "device"),
-            new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "auditoryApparatus"),
-            new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "speakerMuteOn"),
-            new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "extensions")
+            new XBQualifiedName (_csta.NS_URI, "device"),
+            new XBQualifiedName (_csta.NS_URI, "auditoryApparatus"),
+            new XBQualifiedName (_csta.NS_URI, "speakerMuteOn"),
+            new XBQualifiedName (_accept_call.NS_URI, "extensions")
         };
 
         public DeviceID getDevice () {

@@ -15,7 +15,7 @@ public class SetSpeakerVolume_CC : XBDocumentCodec, XBPrintable {
   protected SetSpeakerVolume_ELEM _setSpeakerVolume;
   protected static Object[] particleInfo =
   {
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+    new XBQualifiedName(_csta.NS_URI,
       "setSpeakerVolume")
   };
   public XBContext _xbContext = new XBContext ();

@@ -23,13 +23,13 @@ public class SetSpeakerVolume_ELEM : XBComplexType, XBPrintable {
     //    type: csta_LocalExtensions_ELEM
     // referencing: CSTACommonArguments [global]
     protected static Object[] particleInfo = {
-        new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+        new XBQualifiedName (_csta.NS_URI,
                              "device"),
-        new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+        new XBQualifiedName (_csta.NS_URI,
                              "auditoryApparatus"),
-        new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+        new XBQualifiedName (_csta.NS_URI,
                              "speakerVolume"),
-        new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+        new XBQualifiedName (_accept_call.NS_URI,
                              "extensions") };
     protected bool elementEmpty;
     protected DeviceID device;

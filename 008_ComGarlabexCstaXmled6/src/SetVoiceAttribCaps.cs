@@ -70,27 +70,27 @@ namespace Com.Garlabex.Csta.Xmled6 {
 		/// which field each index fills, and changes the element order that decoding accepts.
 		/// </summary>
 		protected static object[] particleInfo = {
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session","message"),
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session","resource"),
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session","currentSpeed"),
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session","currentVolumeAbs"),
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session","currentVolumeInc"),
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session","currentGain"),
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session","grammars"),
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session","language"),
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session","mode"),
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session","retainAudio"),
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session","silenceTimeout"),
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session","maxTimeout"),
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session","babbleTimeout"),
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session","endSilence"),
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session","rejectionThreshold"),
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session","autoInterruptable"),
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session","innerXML"),
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session","interdigitTimeout"),
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session","preflush"),
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session","privateData"),
-			new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session","privateDataInAck")
+			new com.garlabex.xbinder.runtime.XBQualifiedName(Com.Garlabex.Csta.Xmled6._call_detail_record.NS_URI,"message"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(Com.Garlabex.Csta.Xmled6._call_detail_record.NS_URI,"resource"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(Com.Garlabex.Csta.Xmled6._call_detail_record.NS_URI,"currentSpeed"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(Com.Garlabex.Csta.Xmled6._call_detail_record.NS_URI,"currentVolumeAbs"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(Com.Garlabex.Csta.Xmled6._call_detail_record.NS_URI,"currentVolumeInc"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(Com.Garlabex.Csta.Xmled6._call_detail_record.NS_URI,"currentGain"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(Com.Garlabex.Csta.Xmled6._call_detail_record.NS_URI,"grammars"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(Com.Garlabex.Csta.Xmled6._call_detail_record.NS_URI,"language"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(Com.Garlabex.Csta.Xmled6._call_detail_record.NS_URI,"mode"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(Com.Garlabex.Csta.Xmled6._call_detail_record.NS_URI,"retainAudio"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(Com.Garlabex.Csta.Xmled6._call_detail_record.NS_URI,"silenceTimeout"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(Com.Garlabex.Csta.Xmled6._call_detail_record.NS_URI,"maxTimeout"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(Com.Garlabex.Csta.Xmled6._call_detail_record.NS_URI,"babbleTimeout"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(Com.Garlabex.Csta.Xmled6._call_detail_record.NS_URI,"endSilence"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(Com.Garlabex.Csta.Xmled6._call_detail_record.NS_URI,"rejectionThreshold"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(Com.Garlabex.Csta.Xmled6._call_detail_record.NS_URI,"autoInterruptable"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(Com.Garlabex.Csta.Xmled6._call_detail_record.NS_URI,"innerXML"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(Com.Garlabex.Csta.Xmled6._call_detail_record.NS_URI,"interdigitTimeout"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(Com.Garlabex.Csta.Xmled6._call_detail_record.NS_URI,"preflush"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(Com.Garlabex.Csta.Xmled6._call_detail_record.NS_URI,"privateData"),
+			new com.garlabex.xbinder.runtime.XBQualifiedName(Com.Garlabex.Csta.Xmled6._call_detail_record.NS_URI,"privateDataInAck")
 		};
 
 

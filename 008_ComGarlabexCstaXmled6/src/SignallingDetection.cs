@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using System.IO;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
 namespace Com.Garlabex.Csta.Xmled6 {
 ///<summary>
 ///XBinder Generated Class.
@@ -23,7 +22,7 @@ public class SignallingDetection : XBComplexType, XBPrintable
 	/// Order matters: decodeContent checks the children in this order, so index 0 must be
 	/// signallingCondition and index 1 signallingConditionsAction.
 	/// </summary>
-	protected static object[] particleInfo = {new XBQualifiedName("c:p:t:system:CSTAXMLEd6", "signallingCondition"), new XBQualifiedName("c:p:t:system:CSTAXMLEd6", "signallingConditionsAction")};
+	protected static object[] particleInfo = {new XBQualifiedName(_csta.NS_URI, "signallingCondition"), new XBQualifiedName(_csta.NS_URI, "signallingConditionsAction")};
 	/// <summary>
 	/// Both members are reference-typed, so null is the only "not set" state here; the getter
 	/// throws rather than return null.

@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using System.IO;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
 namespace Com.Garlabex.Csta.Xmled6 {
 ///<summary>
 ///XBinder Generated Class.
@@ -29,7 +28,7 @@ public class SilenceTimeoutExpiredCaps : XBComplexType, XBPrintable
 	/// The four optional children are matched in this order only; an element that is out of order
 	/// is not matched and is rejected as unexpected.
 	/// </summary>
-	protected static object[] particleInfo = {new XBQualifiedName("c:p:t:system:CSTAXMLEd6", "resource"), new XBQualifiedName("c:p:t:system:CSTAXMLEd6", "cause"), new XBQualifiedName("c:p:t:system:CSTAXMLEd6", "servicesPermitted"), new XBQualifiedName("c:p:t:system:CSTAXMLEd6", "privateData")};
+	protected static object[] particleInfo = {new XBQualifiedName(_call_detail_record.NS_URI, "resource"), new XBQualifiedName(_call_detail_record.NS_URI, "cause"), new XBQualifiedName(_call_detail_record.NS_URI, "servicesPermitted"), new XBQualifiedName(_call_detail_record.NS_URI, "privateData")};
 	/// <summary>
 	/// Throws when the flag is clear, even though the field still holds a bool, so an absent flag
 	/// never reads back as false.

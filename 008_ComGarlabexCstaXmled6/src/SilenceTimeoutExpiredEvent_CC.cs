@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using System.IO;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
 namespace Com.Garlabex.Csta.Xmled6 {
 ///<summary>
 ///XBinder Generated Class.
@@ -23,7 +22,7 @@ public class SilenceTimeoutExpiredEvent_CC : XBDocumentCodec, XBPrintable
 	/// <summary>
 	/// The only accepted root element; any other root name throws XBUnexpectedElementException.
 	/// </summary>
-	protected static object[] particleInfo = {new XBQualifiedName("c:p:t:system:CSTAXMLEd6", "SilenceTimeoutExpiredEvent")};
+	protected static object[] particleInfo = {new XBQualifiedName(_csta.NS_URI, "SilenceTimeoutExpiredEvent")};
 	public SilenceTimeoutExpiredEvent_ELEM getSilenceTimeoutExpiredEvent()
 	  {
 	if ((Object) silenceTimeoutExpiredEvent == null)

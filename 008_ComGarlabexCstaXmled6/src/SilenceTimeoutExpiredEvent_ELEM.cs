@@ -67,12 +67,12 @@ public SilenceTimeoutExpiredEvent_ELEM() {}
 /// </summary>
 protected static Object[] particleInfo = 
   {
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "monitorCrossRefID"),     // 0
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "overConnection"),        // 1
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "resource"),        // 2
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "cause"),        // 3
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "servicesPermitted"),        // 4
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "extensions"),     // 5
+      new XBQualifiedName(_agent_busy_event.NS_URI, "monitorCrossRefID"),     // 0
+      new XBQualifiedName(_csta.NS_URI, "overConnection"),        // 1
+      new XBQualifiedName(_csta.NS_URI, "resource"),        // 2
+      new XBQualifiedName(_accept_call.NS_URI, "cause"),        // 3
+      new XBQualifiedName(_agent_busy_event.NS_URI, "servicesPermitted"),        // 4
+      new XBQualifiedName(_accept_call.NS_URI, "extensions"),     // 5
   };
 
 

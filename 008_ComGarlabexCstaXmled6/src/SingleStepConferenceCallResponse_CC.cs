@@ -18,7 +18,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
         
         protected SingleStepConferenceCallResponse_ELEM singleStepConferenceCallResponse;
         
-        protected static System.Object[] particleInfo = new System.Object[]{new com.garlabex.xbinder.runtime.XBQualifiedName("", "SingleStepConferenceCallResponse")};
+        protected static System.Object[] particleInfo = new System.Object[]{new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "SingleStepConferenceCallResponse")};
         public SingleStepConferenceCallResponse_CC() {
         }
         

@@ -27,7 +27,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 		/// which child each step matches.
 		/// </summary>
 		protected static Object [] particleInfo = new Object[]  {
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","conferencedCall"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","conferencedCallInfo"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","callLinkageDataList"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6","extensions") };
+			new XBQualifiedName(_csta.NS_URI,"conferencedCall"), new XBQualifiedName(_csta.NS_URI,"conferencedCallInfo"), new XBQualifiedName(_csta.NS_URI,"callLinkageDataList"), new XBQualifiedName(_accept_call.NS_URI,"extensions") };
 
 		/// <summary>
 		/// Getters and properties throw instead of returning null. Test with the isSet methods

@@ -38,7 +38,7 @@ public XBContext _xbContext = new XBContext();
 public SingleStepConferenceCall_CC() {}
     protected static Object[] particleInfo = 
       {
-          new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "SingleStepConferenceCall"),    // 0
+          new XBQualifiedName(_csta.NS_URI, "SingleStepConferenceCall"),    // 0
       };
 
 /**

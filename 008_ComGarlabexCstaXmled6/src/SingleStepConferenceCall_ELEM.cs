@@ -41,7 +41,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
         /// Expected child element names, in the order the schema sequence requires. decodeContent
         /// reads them by index 0 to 9, so any reordering here must be matched there.
         /// </summary>
-        protected static System.Object[] particleInfo = new System.Object[]{new com.garlabex.xbinder.runtime.XBQualifiedName("", "activeCall"), new com.garlabex.xbinder.runtime.XBQualifiedName("", "deviceToJoin"), new com.garlabex.xbinder.runtime.XBQualifiedName("", "participationType"), new com.garlabex.xbinder.runtime.XBQualifiedName("", "accountCode"), new com.garlabex.xbinder.runtime.XBQualifiedName("", "authCode"), new com.garlabex.xbinder.runtime.XBQualifiedName("", "correlatorData"), new com.garlabex.xbinder.runtime.XBQualifiedName("", "userData"), new com.garlabex.xbinder.runtime.XBQualifiedName("", "subjectOfCall"), new com.garlabex.xbinder.runtime.XBQualifiedName("", "languagePreferences"), new com.garlabex.xbinder.runtime.XBQualifiedName("", "extensions")};
+        protected static System.Object[] particleInfo = new System.Object[]{new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "activeCall"), new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "deviceToJoin"), new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "participationType"), new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "accountCode"), new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "authCode"), new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "correlatorData"), new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "userData"), new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "subjectOfCall"), new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "languagePreferences"), new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "extensions")};
         public SingleStepConferenceCall_ELEM() {
         }
         
@@ -576,9 +576,6 @@ namespace Com.Garlabex.Csta.Xmled6 {
             encoder.encodeChars(xbCmt8);
             encoder.encodeEndElement();
             if (accountCode != null) {
-                // From accountCode on, elements are written under the _accept_call namespace
-                // constants rather than _csta, while decodeContent matches names with an empty
-                // namespace. Keep the two in step when changing either side.
                 encoder.encodeStartElement("accountCode", _accept_call.NS_URI, _accept_call.NS_PREFIX);
                 xbCmt8 = AccountInfo.encode(accountCode, xbContext);
                 // The codec output is written without escaping, so AccountInfo.encode must return

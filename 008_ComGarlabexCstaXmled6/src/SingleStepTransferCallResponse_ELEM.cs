@@ -3,7 +3,6 @@ using System.Xml;
 using System.IO;
 
 using com.garlabex.xbinder.runtime;
-using com.garlabex.xbinder.xbkit;
 
 namespace Com.Garlabex.Csta.Xmled6 {
 

@@ -2,7 +2,8 @@ namespace Com.Garlabex.Csta.Xmled6 {
 
 using System;
 using System.Xml;
-using Com.Garlabex.XBinder.Runtime;
+using com.garlabex.xbinder.runtime;
+using static com.garlabex.xbinder.runtime.XBConstants;
 
 /// <summary>
 /// One capability record with seventeen optional boolean flags. Each flag has a companion _set_
@@ -77,23 +78,23 @@ public class SingleStepTransferCaps : XBComplexType, XBPrintable {
   /// those indexes would pair elements with the wrong flags.
   /// </summary>
   protected static Object[] particleInfo = new Object[] {
-      new XBQualifiedName("http://obj.com/csta/computed/query/fw/xml/cstaxmlxsd/6_0/CSTAXMLXSD6", "accountCode"),
-      new XBQualifiedName("http://obj.com/csta/computed/query/fw/xml/cstaxmlxsd/6_0/CSTAXMLXSD6", "authCode"),
-      new XBQualifiedName("http://obj.com/csta/computed/query/fw/xml/cstaxmlxsd/6_0/CSTAXMLXSD6", "correlatorData"),
-      new XBQualifiedName("http://obj.com/csta/computed/query/fw/xml/cstaxmlxsd/6_0/CSTAXMLXSD6", "userData"),
-      new XBQualifiedName("http://obj.com/csta/computed/query/fw/xml/cstaxmlxsd/6_0/CSTAXMLXSD6", "subjectOfCall"),
-      new XBQualifiedName("http://obj.com/csta/computed/query/fw/xml/cstaxmlxsd/6_0/CSTAXMLXSD6", "languagePreferences"),
-      new XBQualifiedName("http://obj.com/csta/computed/query/fw/xml/cstaxmlxsd/6_0/CSTAXMLXSD6", "reason"),
-      new XBQualifiedName("http://obj.com/csta/computed/query/fw/xml/cstaxmlxsd/6_0/CSTAXMLXSD6", "privateData"),
-      new XBQualifiedName("http://obj.com/csta/computed/query/fw/xml/cstaxmlxsd/6_0/CSTAXMLXSD6", "connectionParameterInAck"),
-      new XBQualifiedName("http://obj.com/csta/computed/query/fw/xml/cstaxmlxsd/6_0/CSTAXMLXSD6", "endpointDeviceID"),
-      new XBQualifiedName("http://obj.com/csta/computed/query/fw/xml/cstaxmlxsd/6_0/CSTAXMLXSD6", "resultionConnectionInformation"),
-      new XBQualifiedName("http://obj.com/csta/computed/query/fw/xml/cstaxmlxsd/6_0/CSTAXMLXSD6", "transferredCollInfoInAck"),
-      new XBQualifiedName("http://obj.com/csta/computed/query/fw/xml/cstaxmlxsd/6_0/CSTAXMLXSD6", "privateDataInAck"),
-      new XBQualifiedName("http://obj.com/csta/computed/query/fw/xml/cstaxmlxsd/6_0/CSTAXMLXSD6", "deviceIDOnly"),
-      new XBQualifiedName("http://obj.com/csta/computed/query/fw/xml/cstaxmlxsd/6_0/CSTAXMLXSD6", "multipleDevices"),
-      new XBQualifiedName("http://obj.com/csta/computed/query/fw/xml/cstaxmlxsd/6_0/CSTAXMLXSD6", "ackModelMultiStep"),
-      new XBQualifiedName("http://obj.com/csta/computed/query/fw/xml/cstaxmlxsd/6_0/CSTAXMLXSD6", "callCharacteristicsinRequest"),
+      new XBQualifiedName(_call_detail_record.NS_URI, "accountCode"),
+      new XBQualifiedName(_call_detail_record.NS_URI, "authCode"),
+      new XBQualifiedName(_call_detail_record.NS_URI, "correlatorData"),
+      new XBQualifiedName(_call_detail_record.NS_URI, "userData"),
+      new XBQualifiedName(_call_detail_record.NS_URI, "subjectOfCall"),
+      new XBQualifiedName(_call_detail_record.NS_URI, "languagePreferences"),
+      new XBQualifiedName(_call_detail_record.NS_URI, "reason"),
+      new XBQualifiedName(_call_detail_record.NS_URI, "privateData"),
+      new XBQualifiedName(_call_detail_record.NS_URI, "connectionParameterInAck"),
+      new XBQualifiedName(_call_detail_record.NS_URI, "endpointDeviceID"),
+      new XBQualifiedName(_call_detail_record.NS_URI, "resultionConnectionInformation"),
+      new XBQualifiedName(_call_detail_record.NS_URI, "transferredCollInfoInAck"),
+      new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck"),
+      new XBQualifiedName(_call_detail_record.NS_URI, "deviceIDOnly"),
+      new XBQualifiedName(_call_detail_record.NS_URI, "multipleDevices"),
+      new XBQualifiedName(_call_detail_record.NS_URI, "ackModelMultiStep"),
+      new XBQualifiedName(_call_detail_record.NS_URI, "callCharacteristicsinRequest"),
   };
 
   // Member accessors

@@ -1,8 +1,7 @@
 using System;
 using System.IO;
 using System.Xml;
-using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
 
  
 namespace Com.Garlabex.Csta.Xmled6
@@ -30,25 +29,25 @@ namespace Com.Garlabex.Csta.Xmled6
   /// methods with it, or encoded output will no longer decode.
   /// </summary>
   protected static object[] particleInfo = new object[] {
-    new XBQualifiedName ("_NS_csta_common", "privateData"),
-    new XBQualifiedName ("_NS_csta_common", "locaConnectionStateInAck"),
-    new XBQualifiedName ("_NS_csta_common", "mediaServiceInfoListInAck"),
-    new XBQualifiedName ("_NS_csta_common", "mediaServiceVersionInAck"),
-    new XBQualifiedName ("_NS_csta_common", "mediaServiceInstanceInAck"),
-    new XBQualifiedName ("_NS_csta_common", "mediaStreamID"),
-    new XBQualifiedName ("_NS_csta_common", "connectionInformation"),
-    new XBQualifiedName ("_NS_csta_common", "mediaCallCharacteristicsInAck"),
-    new XBQualifiedName ("_NS_csta_common", "callCharacteristicsInAck"),
-    new XBQualifiedName ("_NS_csta_common", "callingDeviceInAck"),
-    new XBQualifiedName ("_NS_csta_common", "calledDeviceInAck"),
-    new XBQualifiedName ("_NS_csta_common", "subjectOfCallInAck"),
-    new XBQualifiedName ("_NS_csta_common", "messageInfoInAck"),
-    new XBQualifiedName ("_NS_csta_common", "languagePreferencesInAck"),
-    new XBQualifiedName ("_NS_csta_common", "deviceHistoryInAck"),
-    new XBQualifiedName ("_NS_csta_common", "privateDataInAck"),
-    new XBQualifiedName ("_NS_csta_common", "callIDOnly"),
-    new XBQualifiedName ("_NS_csta_common", "reportsWithSnapsCallData"),
-    new XBQualifiedName ("_NS_csta_common", "locationInfoList")
+    new XBQualifiedName (_call_detail_record.NS_URI, "privateData"),
+    new XBQualifiedName (_call_detail_record.NS_URI, "locaConnectionStateInAck"),
+    new XBQualifiedName (_call_detail_record.NS_URI, "mediaServiceInfoListInAck"),
+    new XBQualifiedName (_call_detail_record.NS_URI, "mediaServiceVersionInAck"),
+    new XBQualifiedName (_call_detail_record.NS_URI, "mediaServiceInstanceInAck"),
+    new XBQualifiedName (_call_detail_record.NS_URI, "mediaStreamID"),
+    new XBQualifiedName (_call_detail_record.NS_URI, "connectionInformation"),
+    new XBQualifiedName (_call_detail_record.NS_URI, "mediaCallCharacteristicsInAck"),
+    new XBQualifiedName (_call_detail_record.NS_URI, "callCharacteristicsInAck"),
+    new XBQualifiedName (_call_detail_record.NS_URI, "callingDeviceInAck"),
+    new XBQualifiedName (_call_detail_record.NS_URI, "calledDeviceInAck"),
+    new XBQualifiedName (_call_detail_record.NS_URI, "subjectOfCallInAck"),
+    new XBQualifiedName (_call_detail_record.NS_URI, "messageInfoInAck"),
+    new XBQualifiedName (_call_detail_record.NS_URI, "languagePreferencesInAck"),
+    new XBQualifiedName (_call_detail_record.NS_URI, "deviceHistoryInAck"),
+    new XBQualifiedName (_call_detail_record.NS_URI, "privateDataInAck"),
+    new XBQualifiedName (_call_detail_record.NS_URI, "callIDOnly"),
+    new XBQualifiedName (_call_detail_record.NS_URI, "reportsWithSnapsCallData"),
+    new XBQualifiedName (_call_detail_record.NS_URI, "locationInfoList")
   };
 
   /// <summary>

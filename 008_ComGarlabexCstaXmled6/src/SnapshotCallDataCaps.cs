@@ -3,8 +3,6 @@ namespace Com.Garlabex.Csta.Xmled6
 	using System;
 	using System.IO;
 	using System.Xml;
-	using Com.Garlabex.Asn1.Runtime;
-	using Com.Garlabex.Asn1.Runtime.Types;
 	using com.garlabex.xbinder.runtime;
 	
 	/// <summary>

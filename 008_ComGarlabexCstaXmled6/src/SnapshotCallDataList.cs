@@ -4,8 +4,6 @@ namespace Com.Garlabex.Csta.Xmled6
 	using System.Collections.Generic;
 	using System.IO;
 	using System.Xml;
-	using Com.Garlabex.Asn1.Runtime;
-	using Com.Garlabex.Asn1.Runtime.Types;
 	using com.garlabex.xbinder.runtime;
 	
 	/// <summary>

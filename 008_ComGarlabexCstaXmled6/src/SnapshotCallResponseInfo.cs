@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using System.Xml.Schema;
 using System.IO;
-using Com.Garlabex.Asn1.Runtime;
 using Com.Garlabex.Csta.Xmled6;
 using com.garlabex.xbinder.runtime;
 
@@ -27,12 +26,12 @@ public class SnapshotCallResponseInfo : XBComplexType, XBPrintable
     /// content.
     /// </summary>
     protected static Object[] particleInfo = new Object[] { new XBQualifiedName
-            ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "deviceOnCall"), new XBQualifiedName
-                ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "callIdentifier"), new XBQualifiedName
-                    ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "localConnectionInfo"), new XBQualifiedName
-                        ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "servicesPermitted"), new XBQualifiedName
-                            ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "mediaServiceInfoList"), new XBQualifiedName
-                                ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "locationInfo"), 
+            (_agent_busy_event.NS_URI, "deviceOnCall"), new XBQualifiedName
+                (_agent_busy_event.NS_URI, "callIdentifier"), new XBQualifiedName
+                    (_agent_busy_event.NS_URI, "localConnectionInfo"), new XBQualifiedName
+                        (_agent_busy_event.NS_URI, "servicesPermitted"), new XBQualifiedName
+                            (_agent_busy_event.NS_URI, "mediaServiceInfoList"), new XBQualifiedName
+                                (_agent_busy_event.NS_URI, "locationInfo"), 
     };
             
     protected bool elementEmpty;
@@ -405,10 +404,10 @@ public class SnapshotCallResponseInfo : XBComplexType, XBPrintable
         if (deviceOnCall == null) {
             throw new XBException ("Current value of 'DeviceOnCall' is not set");
         }
+        encoder.encodeStartElement ("deviceOnCall", _agent_busy_event.NS_URI, _agent_busy_event.NS_PREFIX);
         // Children use the namespace constants of _agent_busy_event, not _csta as the other
         // classes do. The qualified names in particleInfo must still match what this writes for a
         // round trip to work.
-        encoder.encodeStartElement ("deviceOnCall", _agent_busy_event.NS_URI, _agent_busy_event.NS_PREFIX);
         deviceOnCall.encode (encoder, xbContext, null, false);
         encoder.encodeEndElement();
 

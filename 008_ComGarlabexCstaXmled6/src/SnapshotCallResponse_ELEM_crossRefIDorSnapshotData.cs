@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using System.Xml.Schema;
 using System.IO;
-using Com.Garlabex.Asn1.Runtime;
 using Com.Garlabex.Csta.Xmled6;
 using com.garlabex.xbinder.runtime;
 
@@ -41,9 +40,9 @@ public class SnapshotCallResponse_ELEM_crossRefIDorSnapshotData : XBComplexType,
     /// </summary>
     protected static Object[] particleInfo = new Object[] {
         new XBQualifiedName
-        ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "serviceCrossRefID"), 
+        (_csta.NS_URI, "serviceCrossRefID"), 
             new XBQualifiedName
-            ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "snapshotData"), };
+            (_csta.NS_URI, "snapshotData"), };
             
     /// <summary>
     /// Selects which of the two fields is meaningful; the unselected field may still hold an old

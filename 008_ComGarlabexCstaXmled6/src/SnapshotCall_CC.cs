@@ -1,9 +1,7 @@
 using System;
 using System.Xml;
-using com.garlabex.xbinder;
 using com.garlabex.xbinder.runtime;
 using System.IO;
-using Com.Garlabex.Asn1.Runtime;
 
 namespace Com.Garlabex.Csta.Xmled6
 {
@@ -23,7 +21,7 @@ namespace Com.Garlabex.Csta.Xmled6
         public XBContext _xbContext = new XBContext();
 
         protected static Object[] particleInfo = {
-            new XBQualifiedName("http://www.csta.org/csta/messages-services/value-added/call-processing/v4","SnapshotCall")
+            new XBQualifiedName(_csta.NS_URI,"SnapshotCall")
         };
 
         public SnapshotCall_CC()

@@ -1,9 +1,7 @@
 using System;
 using System.Xml;
-using com.garlabex.xbinder;
 using com.garlabex.xbinder.runtime;
 using System.IO;
-using Com.Garlabex.Asn1.Runtime;
 
 namespace Com.Garlabex.Csta.Xmled6
 {
@@ -28,9 +26,9 @@ namespace Com.Garlabex.Csta.Xmled6
         /// positions, so reordering breaks decoding.
         /// </summary>
         protected static Object[] particleInfo = {
-            new XBQualifiedName("http://www.csta.org/csta/messages-services/value-added/call-processing/v4","SnapshotObject"),
+            new XBQualifiedName(_csta.NS_URI,"SnapshotObject"),
 
-            new XBQualifiedName("http://www.csta.org/csta/messages-services/value-added/call-processing/v4","extensions")
+            new XBQualifiedName(_accept_call.NS_URI,"extensions")
         };
 
         public SnapshotCall_ELEM()

@@ -1,6 +1,5 @@
 using System;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
 
 
 
@@ -33,29 +32,29 @@ namespace Com.Garlabex.Csta.Xmled6
 		
 		protected static Object[] particleInfo = {
 			// Particle #0
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5", "PrivateData"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "PrivateData"),
 			// Particle #1
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5", "LocalCallStateCompoundCallState"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "LocalCallStateCompoundCallState"),
 			// Particle #2
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5", "LocalCallStateSimpleCallState"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "LocalCallStateSimpleCallState"),
 			// Particle #3
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5", "LocalCallStateUnknown"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "LocalCallStateUnknown"),
 			// Particle #4
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5", "MediaServiceInfoListInAck"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "MediaServiceInfoListInAck"),
 			// Particle #5
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5", "MediaServiceVersionInAck"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "MediaServiceVersionInAck"),
 			// Particle #6
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5", "MediaServiceInstanceInAck"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "MediaServiceInstanceInAck"),
 			// Particle #7
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5", "MediaStreamID"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "MediaStreamID"),
 			// Particle #8
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5", "ConnectionInformation"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "ConnectionInformation"),
 			// Particle #9
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5", "MediaCallCharacteristicsInAck"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "MediaCallCharacteristicsInAck"),
 			// Particle #10
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5", "PrivateDataInAck"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "PrivateDataInAck"),
 			// Particle #11
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed5", "ReportsWithSnapsDeviceData")
+			new XBQualifiedName(_call_detail_record.NS_URI, "ReportsWithSnapsDeviceData")
 		};
 
 

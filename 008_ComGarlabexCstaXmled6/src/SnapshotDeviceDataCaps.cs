@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6
@@ -569,29 +568,29 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// in encodeContent. Reordering the array changes which element each index matches.
 		/// </summary>
 		protected static Object[] particleInfo = {
-			new XBQualifiedName ("http://www.csta.org/schema/ecma-323/csta/common/2005/08/26",
+			new XBQualifiedName (_call_detail_record.NS_URI,
 					     "Segment"),
-			new XBQualifiedName ("http://www.csta.org/schema/ecma-323/csta/common/2005/08/26",
+			new XBQualifiedName (_call_detail_record.NS_URI,
 					     "CompoundCallState"),
-			new XBQualifiedName ("http://www.csta.org/schema/ecma-323/csta/common/2005/08/26",
+			new XBQualifiedName (_call_detail_record.NS_URI,
 					     "SimpleCallState"),
-			new XBQualifiedName ("http://www.csta.org/schema/ecma-323/csta/common/2005/08/26",
+			new XBQualifiedName (_call_detail_record.NS_URI,
 					     "Unknown"),
-			new XBQualifiedName ("http://www.csta.org/schema/ecma-323/csta/common/2005/08/26",
+			new XBQualifiedName (_call_detail_record.NS_URI,
 					     "MediaServiceInformationList"),
-			new XBQualifiedName ("http://www.csta.org/schema/ecma-323/csta/common/2005/08/26",
+			new XBQualifiedName (_call_detail_record.NS_URI,
 					     "MediaServiceVersion"),
-			new XBQualifiedName ("http://www.csta.org/schema/ecma-323/csta/common/2005/08/26",
+			new XBQualifiedName (_call_detail_record.NS_URI,
 					     "MediaServiceInstance"),
-			new XBQualifiedName ("http://www.csta.org/schema/ecma-323/csta/common/2005/08/26",
+			new XBQualifiedName (_call_detail_record.NS_URI,
 					     "MediaStreamID"),
-			new XBQualifiedName ("http://www.csta.org/schema/ecma-323/csta/common/2005/08/26",
+			new XBQualifiedName (_call_detail_record.NS_URI,
 					     "ConnectionInformation"),
-			new XBQualifiedName ("http://www.csta.org/schema/ecma-323/csta/common/2005/08/26",
+			new XBQualifiedName (_call_detail_record.NS_URI,
 					     "MediaCallCharacteristics"),
-			new XBQualifiedName ("http://www.csta.org/schema/ecma-323/csta/common/2005/08/26",
+			new XBQualifiedName (_call_detail_record.NS_URI,
 					     "EndpointDeviceID"),
-			new XBQualifiedName ("http://www.csta.org/schema/ecma-323/csta/common/2005/08/26",
+			new XBQualifiedName (_call_detail_record.NS_URI,
 					     "PrivateData")
 		}; //// end of particleInfo
 

@@ -6,8 +6,7 @@ using System;
 using System.IO;
 using System.Collections;
 using System.Collections.Generic;
-using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
 using System.Xml;
 using System.Xml.Schema;
 
@@ -31,7 +30,7 @@ public class SnapshotDeviceDataList : XBComplexType, XBPrintable {
 
 	// List of particles
 	protected static Object[] particleInfo = {
-		new XBQualifiedName("urn:ecma-international:csta:wsdl:XMLSchema", "snapshotDeviceResponseInfo"),
+		new XBQualifiedName(_agent_busy_event.NS_URI, "snapshotDeviceResponseInfo"),
 	};
 
 

@@ -1,12 +1,10 @@
 namespace  Com.Garlabex.Csta.Xmled6
 {
 	using System.Xml;
-	using XBConstants = com.garlabex.xbinder.runtime.XBConstants;
 	using XBContext = com.garlabex.xbinder.runtime.XBContext;
 	using XBException = com.garlabex.xbinder.runtime.XBException;
 	using XBPrintable = com.garlabex.xbinder.runtime.XBPrintable;
 	using XBQualifiedName = com.garlabex.xbinder.runtime.XBQualifiedName;
-	using XBSimpleType = com.garlabex.xbinder.runtime.XBSimpleType;
 	using XBUnexpectedElementException = com.garlabex.xbinder.runtime.XBUnexpectedElementException;
 	using XBUtil = com.garlabex.xbinder.runtime.XBUtil;
 	using XBXmlEncoder = com.garlabex.xbinder.runtime.XBXmlEncoder;
@@ -34,7 +32,7 @@ namespace  Com.Garlabex.Csta.Xmled6
 		{
 		}
 		
-		protected static object[] particleInfo = new object[]{new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "SnapshotDeviceData")};
+		protected static object[] particleInfo = new object[]{new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "SnapshotDeviceData")};
 		
 		/// <summary> Gets the <b><i>SnapshotDeviceData</i></b> field as type {@link SnapshotDeviceData_ELEM}</summary>
 		public SnapshotDeviceData_ELEM getSnapshotDeviceData()

@@ -43,7 +43,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// Qualified names of the child elements in schema order. decodeContent indexes this array
 		/// by position, so reordering it breaks decoding.
 		/// </summary>
-		protected static object[] particleInfo = new object[]{new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "serviceCrossRefID"), new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "segmentID"), new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "lastSegment"), new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "snapshotData"), new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")};
+		protected static object[] particleInfo = new object[]{new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "serviceCrossRefID"), new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "segmentID"), new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "lastSegment"), new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "snapshotData"), new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "extensions")};
 		
 		/// <summary> Gets the value of the <code>serviceCrossRefID</code> element.</summary>
 		public string getServiceCrossRefID()

@@ -5,8 +5,7 @@
 using System;
 using System.IO;
 using System.Collections.Generic;
-using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
 using System.Xml;
 using System.Xml.Schema;
 
@@ -25,7 +24,7 @@ public class SnapshotDeviceResponse_CC : XBDocumentCodec, XBPrintable {
 	// List of particles in the complex type referenced by this doc element
 	//
 	protected static Object[] particleInfo = {
-		new XBQualifiedName("urn:ecma-international:csta:wsdl:XMLSchema", "snapshotDeviceResponse"),
+		new XBQualifiedName(_csta.NS_URI, "snapshotDeviceResponse"),
 	};
 
 

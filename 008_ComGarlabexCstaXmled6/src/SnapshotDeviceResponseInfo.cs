@@ -17,13 +17,13 @@ namespace Com.Garlabex.Csta.Xmled6 {
         /// 0 to 6, so reordering or inserting here changes which field each element lands in.
         /// </summary>
         protected static object[] particleInfo = {
-            new XBQualifiedName ("", "connectionIdentifier"),
-            new XBQualifiedName ("", "endpointDevice"),
-            new XBQualifiedName ("", "localCallState"),
-            new XBQualifiedName ("", "servicesPermitted"),
-            new XBQualifiedName ("", "mediaServiceInfoList"),
-            new XBQualifiedName ("", "mediaCallCharacteristics"),
-            new XBQualifiedName ("", "callLinkageData")
+            new XBQualifiedName (_agent_busy_event.NS_URI, "connectionIdentifier"),
+            new XBQualifiedName (_agent_busy_event.NS_URI, "endpointDevice"),
+            new XBQualifiedName (_agent_busy_event.NS_URI, "localCallState"),
+            new XBQualifiedName (_agent_busy_event.NS_URI, "servicesPermitted"),
+            new XBQualifiedName (_agent_busy_event.NS_URI, "mediaServiceInfoList"),
+            new XBQualifiedName (_accept_call.NS_URI, "mediaCallCharacteristics"),
+            new XBQualifiedName (_agent_busy_event.NS_URI, "callLinkageData")
         };
 
         /// <summary>

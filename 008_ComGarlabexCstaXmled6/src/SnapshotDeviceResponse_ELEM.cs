@@ -5,8 +5,7 @@
 using System;
 using System.IO;
 using System.Collections.Generic;
-using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
 using System.Xml;
 using System.Xml.Schema;
 
@@ -26,8 +25,8 @@ public class SnapshotDeviceResponse_ELEM : XBComplexType, XBPrintable {
 
 	// List of particles
 	protected static Object[] particleInfo = {
-		new XBQualifiedName("urn:ecma-international:csta:wsdl:XMLSchema", "crossRefIDorSnapshotData"),
-		new XBQualifiedName("urn:ecma-international:csta:wsdl:XMLSchema", "extensions"),
+		new XBQualifiedName(_csta.NS_URI, "crossRefIDorSnapshotData"),
+		new XBQualifiedName(_accept_call.NS_URI, "extensions"),
 	};
 
 

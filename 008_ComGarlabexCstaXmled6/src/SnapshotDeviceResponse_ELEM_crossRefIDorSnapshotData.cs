@@ -5,8 +5,7 @@
 using System;
 using System.IO;
 using System.Collections.Generic;
-using Com.Garlabex.Asn1.Runtime;
-using Com.Garlabex.Xbinder.Runtime;
+using com.garlabex.xbinder.runtime;
 using System.Xml;
 using System.Xml.Schema;
 
@@ -35,8 +34,8 @@ public class SnapshotDeviceResponse_ELEM_crossRefIDorSnapshotData : XBComplexTyp
 
 	// List of particles
 	protected static Object[] particleInfo = {
-		new XBQualifiedName("urn:ecma-international:csta:wsdl:XMLSchema", "serviceCrossRefID"),
-		new XBQualifiedName("urn:ecma-international:csta:wsdl:XMLSchema", "snapshotData"),
+		new XBQualifiedName(_csta.NS_URI, "serviceCrossRefID"),
+		new XBQualifiedName(_csta.NS_URI, "snapshotData"),
 	};
 
 

@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using System.Xml.Schema;
 using System.IO;
-using Com.Garlabex.Asn1.Runtime;
 using Com.Garlabex.Csta.Xmled6;
 using com.garlabex.xbinder.runtime;
 
@@ -18,7 +17,7 @@ public class SnapshotDevice_CC : XBDocumentCodec, XBPrintable
 {
 
     protected static Object[] particleInfo = new Object[] { new XBQualifiedName
-            ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "snapshotDevice"), 
+            (_csta.NS_URI, "snapshotDevice"), 
     };
             
     protected bool elementEmpty;

@@ -17,10 +17,10 @@ namespace Com.Garlabex.Csta.Xmled6 {
         /// change together.
         /// </summary>
         protected static object[] particleInfo = {
-            new XBQualifiedName ("", "snapshotCall"),
-            new XBQualifiedName ("", "snapshotDevice"),
-            new XBQualifiedName ("", "snapshotCallData"),
-            new XBQualifiedName ("", "snapshotDeviceData")
+            new XBQualifiedName (_call_detail_record.NS_URI, "snapshotCall"),
+            new XBQualifiedName (_call_detail_record.NS_URI, "snapshotDevice"),
+            new XBQualifiedName (_call_detail_record.NS_URI, "snapshotCallData"),
+            new XBQualifiedName (_call_detail_record.NS_URI, "snapshotDeviceData")
         };
 
         /// <summary>

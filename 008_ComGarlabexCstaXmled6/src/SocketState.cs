@@ -7,7 +7,7 @@ namespace Com.Garlabex.Csta.Xmled6
     /// <summary>
     /// Provides info about state of the open socket.
     /// </summary>
-    public class SocketState
+    public partial class SocketState
     {
         private bool blocking = false;
 

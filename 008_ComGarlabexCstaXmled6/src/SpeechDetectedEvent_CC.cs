@@ -31,7 +31,7 @@ namespace Com.Garlabex.Csta.Xmled6
         /// against it.
         /// </summary>
         protected static Object[] particleInfo = new Object[] {
-         new com.garlabex.xbinder.runtime.XBQualifiedName( "http://www.ecma-international.org/standards/ecma-323/csta/ed6", "SpeechDetectedEvent") };
+         new com.garlabex.xbinder.runtime.XBQualifiedName( _csta.NS_URI, "SpeechDetectedEvent") };
 
         //--------------------------------------------------------------
         //  Methods

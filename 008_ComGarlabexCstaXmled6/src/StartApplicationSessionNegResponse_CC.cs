@@ -2,9 +2,7 @@ using System;
 using System.IO;
 using System.Xml;
 using System.Xml.Serialization;
-using Com.Garlabex.Asn1.Runtime;
 using Com.Garlabex.Csta.Xmled6;
-using Com.Garlabex.Asn1.Runtime.Xml;
 using com.garlabex.xbinder.runtime;
 namespace Com.Garlabex.Csta.Xmled6 {
 /// <summary>

@@ -24,7 +24,7 @@ public class StartApplicationSession_CC : XBDocumentCodec, XBPrintable {
 	/// namespace against entry 0.
 	/// </summary>
 	protected static object[] particleInfo = {
-		new XBQualifiedName ("urn:cstatls",
+		new XBQualifiedName (_start_application_session.NS_URI,
 		"startApplicationSession")
 	};
 	

@@ -34,10 +34,10 @@ public class StartApplicationSession_ELEM : XBComplexType, XBPrintable {
 	/// which names match at each step.
 	/// </summary>
 	protected static object[] particleInfo = {
-		new XBQualifiedName ("urn:cstatls" ,"applicationInfo"),
-		new XBQualifiedName ("urn:cstatls" ,"requestedProtocolVersions"),
-		new XBQualifiedName ("urn:cstatls" ,"requestedSessionDuration"),
-		new XBQualifiedName ("urn:cstatls" ,"extensions")
+		new XBQualifiedName (Com.Garlabex.Csta.Xmled6._start_application_session.NS_URI ,"applicationInfo"),
+		new XBQualifiedName (Com.Garlabex.Csta.Xmled6._start_application_session.NS_URI ,"requestedProtocolVersions"),
+		new XBQualifiedName (Com.Garlabex.Csta.Xmled6._start_application_session.NS_URI ,"requestedSessionDuration"),
+		new XBQualifiedName (Com.Garlabex.Csta.Xmled6._start_application_session.NS_URI ,"extensions")
 	};
 	
 	public StartApplicationSession_ELEM_applicationInfo getApplicationInfo () {

@@ -22,8 +22,8 @@ public class StartApplicationSession_ELEM_applicationInfo : XBComplexType, XBPri
 	public readonly static XBQualifiedName XSD_TYPE = new 
 		com.garlabex.xbinder.runtime.XBQualifiedName ("urn:cstatls", "applicationInfoType");
 	protected static object[] particleInfo = {
-		new XBQualifiedName ("urn:cstatls" ,"applicationID"),
-		new XBQualifiedName ("urn:cstatls" ,"applicationSpecificInfo")
+		new XBQualifiedName (Com.Garlabex.Csta.Xmled6._start_application_session.NS_URI ,"applicationID"),
+		new XBQualifiedName (Com.Garlabex.Csta.Xmled6._start_application_session.NS_URI ,"applicationSpecificInfo")
 	};
 	
 	/// <summary>

@@ -4,9 +4,7 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Collections;
 using System.Collections.Generic;
-using Com.Garlabex.Asn1.Runtime;
 using Com.Garlabex.Csta.Xmled6;
-using Com.Garlabex.Asn1.Runtime.Xml;
 using com.garlabex.xbinder.runtime;
 namespace Com.Garlabex.Csta.Xmled6 {
 /// <summary>

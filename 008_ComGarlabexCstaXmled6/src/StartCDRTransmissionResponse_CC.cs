@@ -1,5 +1,6 @@
 using System.Xml;
 using com.garlabex.xbinder.runtime;
+using static Com.Garlabex.Csta.Xmled6.GeneratedNames;
 
 namespace Com.Garlabex.Csta.Xmled6 {
 	/// <summary>

@@ -22,7 +22,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// </summary>
 		public XBContext _xbContext = new XBContext();
 
-		protected static System.Object[] particleInfo = new System.Object[]{new XBQualifiedName("http://www.csta.org/csta/ed4/xml", "StartCDRTransmission")};
+		protected static System.Object[] particleInfo = new System.Object[]{new XBQualifiedName(_csta.NS_URI, "StartCDRTransmission")};
 		
 		public StartCDRTransmission_ELEM getStartCDRTransmission()
 		{

@@ -17,7 +17,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		
 		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.csta.org/csta/ed4/xml", "StartCDRTransmission.Type");
 		
-		protected static System.Object[] particleInfo = new System.Object[]{new XBQualifiedName("http://www.csta.org/csta/ed4/xml", "TransferMode"), new XBQualifiedName("http://www.csta.org/csta/ed4/xml", "Extensions")};
+		protected static System.Object[] particleInfo = new System.Object[]{new XBQualifiedName(_csta.NS_URI, "TransferMode"), new XBQualifiedName(_accept_call.NS_URI, "Extensions")};
 		
 		public CDRTransferMode getTransferMode()
 		{

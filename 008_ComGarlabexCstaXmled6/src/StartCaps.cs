@@ -35,7 +35,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// Holds the expected child names in schema order. decodeContent indexes this array by
 		/// position, so reordering it changes which element maps to which field.
 		/// </summary>
-		protected static System.Object[] particleInfo = new System.Object[]{new XBQualifiedName("http://www.csta.org/csta/ed4/xml", "Resource"), new XBQualifiedName("http://www.csta.org/csta/ed4/xml", "Text"), new XBQualifiedName("http://www.csta.org/csta/ed4/xml", "PrivateData"), new XBQualifiedName("http://www.csta.org/csta/ed4/xml", "PrivateDataInAck")};
+		protected static System.Object[] particleInfo = new System.Object[]{new XBQualifiedName(_call_detail_record.NS_URI, "Resource"), new XBQualifiedName(_call_detail_record.NS_URI, "Text"), new XBQualifiedName(_call_detail_record.NS_URI, "PrivateData"), new XBQualifiedName(_call_detail_record.NS_URI, "PrivateDataInAck")};
 		
 		/// <summary>
 		/// Throws instead of returning false when the element is absent. Callers that may meet a

@@ -41,15 +41,15 @@ public class StartDataCollectionCaps : XBComplexType, XBPrintable {
     /// this array changes which documents are accepted.
     /// </summary>
     protected static Object[] particleInfo = new Object[] {
-        new XBQualifiedName("object_al_3_4.xsd", "ObjectDevice"),
-        new XBQualifiedName("object_al_3_4.xsd", "ObjectCall"),
-        new XBQualifiedName("object_al_3_4.xsd", "DataCollectionTypeDigits"),
-        new XBQualifiedName("object_al_3_4.xsd", "DataCollectionTypeTones"),
-        new XBQualifiedName("object_al_3_4.xsd", "DigitsReportingCriteriaNumChars"),
-        new XBQualifiedName("object_al_3_4.xsd", "DigitsReportingCriteriaFlushChar"),
-        new XBQualifiedName("object_al_3_4.xsd", "DigitsReportingCriteriaTimeout"),
-        new XBQualifiedName("object_al_3_4.xsd", "PrivateData"),
-        new XBQualifiedName("object_al_3_4.xsd", "PrivateDataInAck")
+        new XBQualifiedName(_call_detail_record.NS_URI, "ObjectDevice"),
+        new XBQualifiedName(_call_detail_record.NS_URI, "ObjectCall"),
+        new XBQualifiedName(_call_detail_record.NS_URI, "DataCollectionTypeDigits"),
+        new XBQualifiedName(_call_detail_record.NS_URI, "DataCollectionTypeTones"),
+        new XBQualifiedName(_call_detail_record.NS_URI, "DigitsReportingCriteriaNumChars"),
+        new XBQualifiedName(_call_detail_record.NS_URI, "DigitsReportingCriteriaFlushChar"),
+        new XBQualifiedName(_call_detail_record.NS_URI, "DigitsReportingCriteriaTimeout"),
+        new XBQualifiedName(_call_detail_record.NS_URI, "PrivateData"),
+        new XBQualifiedName(_call_detail_record.NS_URI, "PrivateDataInAck")
     };
 
     /// <summary>

@@ -22,7 +22,7 @@ public class StartDataCollectionResponse_CC : XBDocumentCodec, XBPrintable {
     }
 
     protected static Object[] particleInfo = new Object[] {
-        new XBQualifiedName("object_al_3_4.xsd", "StartDataCollectionResponse")
+        new XBQualifiedName(_csta.NS_URI, "StartDataCollectionResponse")
     };
 
     public StartDataCollectionResponse_ELEM getStartDataCollectionResponse () {

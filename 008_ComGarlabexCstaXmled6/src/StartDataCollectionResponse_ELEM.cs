@@ -28,7 +28,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// <P> 
 		/// </para>
 		/// </summary>
-		protected static System.Object[] particleInfo= new System.Object[]{new XBQualifiedName("http://www.csta.org/Schema/Csta-r6:XSD_csta_r6", "dcollCrossRefID"), new XBQualifiedName("http://www.csta.org/Schema/Csta-r6:XSD_csta_r6", "extensions")};
+		protected static System.Object[] particleInfo= new System.Object[]{new XBQualifiedName(_csta.NS_URI, "dcollCrossRefID"), new XBQualifiedName(_accept_call.NS_URI, "extensions")};
 		/// <summary>
 		/// Set by decode from the reader before any child is read, so decodeContent skips the
 		/// look-ahead when the element was written as an empty tag.

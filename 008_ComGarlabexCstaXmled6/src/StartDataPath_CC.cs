@@ -20,7 +20,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// <P> 
 		/// </para>
 		/// </summary>
-		protected static System.Object[] particleInfo= new System.Object[]{new XBQualifiedName("http://www.csta.org/Schema/Csta-r6:XSD_csta_r6", "startDataPath")};
+		protected static System.Object[] particleInfo= new System.Object[]{new XBQualifiedName(_csta.NS_URI, "startDataPath")};
 		/// <summary>
 		/// One context per document instance, shared by decodeDocument and encodeDocument so
 		/// schema-location attributes read on decode can be written back on encode.

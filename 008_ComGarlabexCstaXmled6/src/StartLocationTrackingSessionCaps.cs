@@ -1,9 +1,7 @@
 using System;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
-using Com.Garlabex.Asn1.Runtime;
 using System.IO;
-using Com.Garlabex.Reprise.Runtime;
 
 
 namespace Com.Garlabex.Csta.Xmled6 {
@@ -29,17 +27,17 @@ namespace Com.Garlabex.Csta.Xmled6 {
       /// Reordering entries here without changing both methods breaks round-tripping.
       /// </summary>
       protected static Object[] particleInfo = { 
-         new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "collectionType"),
-         new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "collectionInterval"),
-         new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "maxCollections"),
-         new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "collectionFilter"),
-         new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "reportingType"),
-         new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "reportingInterval"),
-         new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "reportingCount"),
-         new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "privateData"),
-         new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "pIDFProfileOption1inAck"),
-         new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "pIDFProfileOption2inAck"),
-         new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "privateDataInAck")
+         new XBQualifiedName (_call_detail_record.NS_URI, "collectionType"),
+         new XBQualifiedName (_call_detail_record.NS_URI, "collectionInterval"),
+         new XBQualifiedName (_call_detail_record.NS_URI, "maxCollections"),
+         new XBQualifiedName (_call_detail_record.NS_URI, "collectionFilter"),
+         new XBQualifiedName (_call_detail_record.NS_URI, "reportingType"),
+         new XBQualifiedName (_call_detail_record.NS_URI, "reportingInterval"),
+         new XBQualifiedName (_call_detail_record.NS_URI, "reportingCount"),
+         new XBQualifiedName (_call_detail_record.NS_URI, "privateData"),
+         new XBQualifiedName (_call_detail_record.NS_URI, "pIDFProfileOption1inAck"),
+         new XBQualifiedName (_call_detail_record.NS_URI, "pIDFProfileOption2inAck"),
+         new XBQualifiedName (_call_detail_record.NS_URI, "privateDataInAck")
       };
 
     /// <summary>

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
+using static com.garlabex.xbinder.runtime.XBConstants;
 using Com.Garlabex.Csta.Xmled6;
 
 namespace Com.Garlabex.Csta.Xmled6 {
@@ -195,15 +196,15 @@ public class StartLocationTrackingSession_ELEM : XBComplexType, XBPrintable {
     public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("urn:ecma-international:csta:2006", "StartLocationTrackingSession_ELEM");
 
     protected static object[] particleInfo = new object[] {
-        new XBQualifiedName("urn:ecma-international:csta:2006", "locDevice"),
-        new XBQualifiedName("urn:ecma-international:csta:2006", "collectionType"),
-        new XBQualifiedName("urn:ecma-international:csta:2006", "collectionInterval"),
-        new XBQualifiedName("urn:ecma-international:csta:2006", "maxCollections"),
-        new XBQualifiedName("urn:ecma-international:csta:2006", "collectionFilter"),
-        new XBQualifiedName("urn:ecma-international:csta:2006", "reportingType"),
-        new XBQualifiedName("urn:ecma-international:csta:2006", "reportingInterval"),
-        new XBQualifiedName("urn:ecma-international:csta:2006", "reportingCount"),
-        new XBQualifiedName("urn:ecma-international:csta:2006", "extensions"),
+        new XBQualifiedName(_csta.NS_URI, "locDevice"),
+        new XBQualifiedName(_csta.NS_URI, "collectionType"),
+        new XBQualifiedName(_csta.NS_URI, "collectionInterval"),
+        new XBQualifiedName(_csta.NS_URI, "maxCollections"),
+        new XBQualifiedName(_csta.NS_URI, "collectionFilter"),
+        new XBQualifiedName(_csta.NS_URI, "reportingType"),
+        new XBQualifiedName(_csta.NS_URI, "reportingInterval"),
+        new XBQualifiedName(_csta.NS_URI, "reportingCount"),
+        new XBQualifiedName(_accept_call.NS_URI, "extensions"),
     };
 
     protected virtual void validateAttrs(bool[] _attrPresenceFlags) {
@@ -418,9 +419,6 @@ public class StartLocationTrackingSession_ELEM : XBComplexType, XBPrintable {
             encoder.encodeEndElement();
         }
         if (extensions != null) {
-            // extensions is written with the _accept_call namespace and prefix, not _csta.
-            // decodeContent matches it against particleInfo[8], which uses the
-            // urn:ecma-international:csta:2006 namespace.
             encoder.encodeStartElement("extensions", _accept_call.NS_URI, _accept_call.NS_PREFIX);
             extensions.encode(encoder, xbContext, null, false);
             encoder.encodeEndElement();

@@ -3,9 +3,6 @@ using System.Xml;
 using System.IO;
 using System.Xml.Serialization;
 using com.garlabex.xbinder.runtime;
-using asn1.runtime;
-using asn1.types;
-using asn1.codec;
 using Com.Garlabex.Csta.Xmled6;
 
 namespace Com.Garlabex.Csta.Xmled6
@@ -21,7 +18,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		public XBContext _xbContext = new XBContext();
 
 		protected static object[] particleInfo = new object[]{
-			new XBQualifiedName("csta", "startResponse")
+			new XBQualifiedName(_csta.NS_URI, "startResponse")
 		};
 		public StartResponse_CC() {
 		}

@@ -3,9 +3,6 @@ using System.Xml;
 using System.IO;
 using System.Xml.Serialization;
 using com.garlabex.xbinder.runtime;
-using asn1.runtime;
-using asn1.types;
-using asn1.codec;
 using Com.Garlabex.Csta.Xmled6;
 
 namespace Com.Garlabex.Csta.Xmled6
@@ -19,7 +16,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		protected CSTACommonArguments extensions;
 
 		protected static object[] particleInfo = new object[]{
-			new XBQualifiedName("csta", "extensions")
+			new XBQualifiedName(_accept_call.NS_URI, "extensions")
 		};
 		public StartResponse_ELEM() {
 		}

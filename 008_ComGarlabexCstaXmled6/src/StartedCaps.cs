@@ -26,10 +26,10 @@ public class StartedCaps : XBComplexType, XBPrintable
 
     // Particle class to QName mapping
     protected static object[] particleInfo = {
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "resource"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "cause"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "servicesPermitted"),
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "privateData"),
+        new XBQualifiedName(_call_detail_record.NS_URI, "resource"),
+        new XBQualifiedName(_call_detail_record.NS_URI, "cause"),
+        new XBQualifiedName(_call_detail_record.NS_URI, "servicesPermitted"),
+        new XBQualifiedName(_call_detail_record.NS_URI, "privateData"),
     };
 
     /// <summary>

@@ -24,7 +24,7 @@ public class StartedEvent_CC : XBDocumentCodec, XBPrintable
 
     // Particle class to QName mapping
     protected static object[] particleInfo = {
-        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "startedEvent"),
+        new XBQualifiedName(_csta.NS_URI, "startedEvent"),
     };
 
 

@@ -2,8 +2,7 @@ using System;
 using System.IO;
 using System.Xml;
 using Microsoft.Win32;
-using Com.Garlabex.Xbinder.Runtime;
-using Com.Garlabex.Csta.Asn1ed6;
+using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6 {
 /**
@@ -28,15 +27,15 @@ public class StatusFilterList : XBComplexType, XBPrintable
 
     /** The <tt>XBParticleInfo</tt> array */
     protected static object[] particleInfo = new object[] {
-        new XBQualifiedName ("CSTA-XML", "initializing"),
-        new XBQualifiedName ("CSTA-XML", "enabled"),
-        new XBQualifiedName ("CSTA-XML", "normal"),
-        new XBQualifiedName ("CSTA-XML", "messageLost"),
-        new XBQualifiedName ("CSTA-XML", "disabled"),
-        new XBQualifiedName ("CSTA-XML", "partiallyDisabled"),
-        new XBQualifiedName ("CSTA-XML", "overloadImminent"),
-        new XBQualifiedName ("CSTA-XML", "overloadReached"),
-        new XBQualifiedName ("CSTA-XML", "overloadRelieved")
+        new XBQualifiedName (_change_system_status_filter.NS_URI, "initializing"),
+        new XBQualifiedName (_change_system_status_filter.NS_URI, "enabled"),
+        new XBQualifiedName (_change_system_status_filter.NS_URI, "normal"),
+        new XBQualifiedName (_change_system_status_filter.NS_URI, "messageLost"),
+        new XBQualifiedName (_change_system_status_filter.NS_URI, "disabled"),
+        new XBQualifiedName (_change_system_status_filter.NS_URI, "partiallyDisabled"),
+        new XBQualifiedName (_change_system_status_filter.NS_URI, "overloadImminent"),
+        new XBQualifiedName (_change_system_status_filter.NS_URI, "overloadReached"),
+        new XBQualifiedName (_change_system_status_filter.NS_URI, "overloadRelieved")
     };
 
     /**
@@ -682,9 +681,9 @@ public class StatusFilterList : XBComplexType, XBPrintable
                     this._set_initializing = true;
                     // Move to next element
                     gotContent = XMLStreamHelper.moveToContentElement (reader);
+                    if (gotContent)
                     // At the end of content the old name and namespace are left in place, but
                     // gotContent is false, so no later check can match them.
-                    if (gotContent)
                     {
                         elementName = reader.LocalName;
                         elemNs = reader.NamespaceURI;

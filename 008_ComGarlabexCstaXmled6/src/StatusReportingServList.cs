@@ -36,11 +36,11 @@ public class StatusReportingServList : XBComplexType, XBPrintable
   /// child that comes out of order is left unread and, with decodeAllContent, is rejected as
   /// unexpected.
   /// </summary>
-  protected static Object[] particleInfo = { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+  protected static Object[] particleInfo = { new XBQualifiedName(_csta.NS_URI,
                 "MonitoringServices"),
- new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+ new XBQualifiedName(_csta.NS_URI,
                 "SnapshotServices"),
- new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+ new XBQualifiedName(_csta.NS_URI,
                 "SystemServices") };
 
 

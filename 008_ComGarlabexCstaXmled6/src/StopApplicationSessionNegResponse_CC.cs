@@ -31,7 +31,7 @@ namespace Com.Garlabex.Csta.Xmled6
         //
         protected static System.Object[] particleInfo =
             new System.Object [] {
-                new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed7", "StopApplicationSessionNegResponse")
+                new XBQualifiedName (_stop_application_session.NS_URI, "StopApplicationSessionNegResponse")
             };
 
 

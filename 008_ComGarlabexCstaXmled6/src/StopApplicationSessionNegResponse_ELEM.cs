@@ -27,8 +27,8 @@ namespace Com.Garlabex.Csta.Xmled6
         //
         protected static System.Object[] particleInfo =
             new System.Object [] {
-                new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed7", "errorCode"),
-                new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed7", "extensions")
+                new XBQualifiedName (_stop_application_session.NS_URI, "errorCode"),
+                new XBQualifiedName (_stop_application_session.NS_URI, "extensions")
             };
 
 

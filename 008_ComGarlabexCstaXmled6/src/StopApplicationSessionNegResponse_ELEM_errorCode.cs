@@ -41,8 +41,8 @@ namespace Com.Garlabex.Csta.Xmled6
         //
         protected static System.Object[] particleInfo =
             new System.Object [] {
-                new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed7", "definedError"),
-                new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed7", "applError")
+                new XBQualifiedName (_stop_application_session.NS_URI, "definedError"),
+                new XBQualifiedName (_stop_application_session.NS_URI, "applError")
             };
 
 

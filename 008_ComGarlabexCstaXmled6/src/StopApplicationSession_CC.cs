@@ -21,7 +21,7 @@ public class StopApplicationSession_CC : XBDocumentCodec, XBPrintable
   /// The root name starts with a lower-case letter, unlike Stop in Stop_CC; the match is on the
   /// exact name.
   /// </summary>
-  protected static Object[] particleInfo = { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+  protected static Object[] particleInfo = { new XBQualifiedName(_stop_application_session.NS_URI,
                 "stopApplicationSession")};
 
 

@@ -1,6 +1,6 @@
 namespace Com.Garlabex.Csta.Xmled6
 {
-    using Com.Garlabex.Xbinder.Runtime;
+    using com.garlabex.xbinder.runtime;
     using System.IO;
 
     public class StopCDRTransmissionCaps : XBComplexType, XBPrintable

@@ -2,8 +2,6 @@ using System.IO;
 using System.Xml;
 using System.Xml.XPath;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
-using com.garlabex.asn1.util;
 namespace Com.Garlabex.Csta.Xmled6
 {
   /// <summary>
@@ -28,7 +26,7 @@ namespace Com.Garlabex.Csta.Xmled6
 
     protected static object[] particleInfo = {
       new XBQualifiedName(
-        "http://www.csta.ecma.ch/csta/transport/ed6/local", 
+        _csta.NS_URI, 
         "StopCDRTransmission"
       )
     };

@@ -3,8 +3,6 @@ using System.IO;
 using System.Xml;
 using System.Xml.XPath;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
-using com.garlabex.asn1.util;
 namespace Com.Garlabex.Csta.Xmled6
 {
   /// <summary>
@@ -35,15 +33,15 @@ namespace Com.Garlabex.Csta.Xmled6
 
     protected static object[] particleInfo = {
       new XBQualifiedName(
-        "http://www.csta.ecma.ch/csta/transport/ed6/local", 
+        _call_detail_record.NS_URI, 
         "cdrCrossRefID"
       ), 
       new XBQualifiedName(
-        "http://www.csta.ecma.ch/csta/transport/ed6/local", 
+        _csta.NS_URI, 
         "cdrTermReason"
       ), 
       new XBQualifiedName(
-        "http://www.csta.ecma.ch/csta/transport/ed6/local", 
+        _accept_call.NS_URI, 
         "extensions"
       )
     };

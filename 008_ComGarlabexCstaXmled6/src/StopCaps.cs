@@ -3,8 +3,6 @@ using System.IO;
 using System.Xml;
 using System.Xml.XPath;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
-using com.garlabex.asn1.util;
 namespace Com.Garlabex.Csta.Xmled6
 {
   /// <summary>
@@ -41,19 +39,19 @@ namespace Com.Garlabex.Csta.Xmled6
     /// </summary>
     protected static object[] particleInfo = {
       new XBQualifiedName(
-        "http://www.csta.ecma.ch/csta/transport/ed6/local", 
+        _call_detail_record.NS_URI, 
         "MsgToBeStopped"
       ), 
       new XBQualifiedName(
-        "http://www.csta.ecma.ch/csta/transport/ed6/local", 
+        _call_detail_record.NS_URI, 
         "resource"
       ), 
       new XBQualifiedName(
-        "http://www.csta.ecma.ch/csta/transport/ed6/local", 
+        _call_detail_record.NS_URI, 
         "PrivateData"
       ), 
       new XBQualifiedName(
-        "http://www.csta.ecma.ch/csta/transport/ed6/local", 
+        _call_detail_record.NS_URI, 
         "PrivateDataInAck"
       )
     };

@@ -23,7 +23,7 @@ public class StopDataCollectionResponse_ELEM
 	/// these by index.
 	/// </summary>
 	protected static Object[] particleInfo = new Object[] {
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed5","extensions") };
+		new XBQualifiedName (_accept_call.NS_URI,"extensions") };
 
 	protected bool			elementEmpty;
 	protected CSTACommonArguments		extensions;

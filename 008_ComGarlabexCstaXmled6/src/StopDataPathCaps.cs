@@ -19,7 +19,7 @@ public class StopDataPathCaps
 		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed5", "StopDataPathCaps-type");
 
 	protected static Object[] particleInfo = new Object[] {
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed5","privateData"), new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed5","privateDataInAck") };
+		new XBQualifiedName (_call_detail_record.NS_URI,"privateData"), new XBQualifiedName (_call_detail_record.NS_URI,"privateDataInAck") };
 
 	protected bool			elementEmpty;
 

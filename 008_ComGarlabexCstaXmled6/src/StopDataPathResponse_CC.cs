@@ -5,7 +5,6 @@ namespace Com.Garlabex.Csta.Xmled6 {
     using System.IO;
     using System.Xml;
     using com.garlabex.xbinder.runtime;
-    using com.garlabex.xbinder.runtime.schema;
     
 	/**
 	 * -------------------------------------------------------------
@@ -31,7 +30,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 		/// Qualified name the root element must carry on decode; index 0 is the only particle.
 		/// </summary>
 		protected static Object[] particleInfo = {
-			new XBQualifiedName ("http://xbinder.com/schemas/csta-schema.xsd", "StopDataPathResponse")
+			new XBQualifiedName (_csta.NS_URI, "StopDataPathResponse")
 		};
 		/// <summary>
 		/// Throws rather than returning null, so call isSetStopDataPathResponse first when the

@@ -5,7 +5,6 @@ namespace Com.Garlabex.Csta.Xmled6 {
     using System.IO;
     using System.Xml;
     using com.garlabex.xbinder.runtime;
-    using com.garlabex.xbinder.runtime.schema;
 
     /**
 	 * ---------------------------------------------------------------
@@ -35,7 +34,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 		/// Expected name of the one optional child, matched in order during decode.
 		/// </summary>
 		protected static Object[] particleInfo = { 
-		new XBQualifiedName ("http://xbinder.com/schemas/csta-schema.xsd", "Extensions")
+		new XBQualifiedName (_accept_call.NS_URI, "Extensions")
 		};
 
 		public CSTACommonArguments getExtensions () {

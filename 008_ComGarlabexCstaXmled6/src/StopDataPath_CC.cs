@@ -17,7 +17,7 @@ public class StopDataPath_CC
 
 
 	protected static Object[] particleInfo = new Object[] {
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed5", "stopDataPath") };
+		new XBQualifiedName (_csta.NS_URI, "stopDataPath") };
 
 	protected bool			elementEmpty;
 

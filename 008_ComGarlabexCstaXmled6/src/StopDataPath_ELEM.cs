@@ -19,7 +19,7 @@ public class StopDataPath_ELEM
 		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed5", "StopDataPath-type");
 
 	protected static Object[] particleInfo = new Object[] {
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed5","ioCrossRefID"), new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed5","ioRegisterRequestID"), new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed5","extensions") };
+		new XBQualifiedName (_csta.NS_URI,"ioCrossRefID"), new XBQualifiedName (_csta.NS_URI,"ioRegisterRequestID"), new XBQualifiedName (_accept_call.NS_URI,"extensions") };
 
 	protected bool			elementEmpty;
 

@@ -2,7 +2,6 @@ namespace Com.Garlabex.Csta.Xmled6 {
     using System;
     using System.IO;
     using System.Xml;
-    using Com.Garlabex.Asn1.Runtime;
     using com.garlabex.xbinder.runtime;
     
     /// <summary>

@@ -5,7 +5,6 @@ namespace Com.Garlabex.Csta.Xmled6 {
     using System.IO;
     using System.Xml;
     using com.garlabex.xbinder.runtime;
-    using com.garlabex.xbinder.runtime.schema;
     
 	/**
 	 * -------------------------------------------------------------
@@ -28,7 +27,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 		/// Only this root name is accepted by decode.
 		/// </summary>
 		protected static Object[] particleInfo = {
-			new XBQualifiedName ("http://xbinder.com/schemas/csta-schema.xsd", "StopEvent")
+			new XBQualifiedName (_csta.NS_URI, "StopEvent")
 		};
 		/// <summary>
 		/// Throws when unset; use isStopEvent's check, isSetStopEvent, for an optional read.

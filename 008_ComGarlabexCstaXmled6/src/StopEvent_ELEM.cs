@@ -5,7 +5,6 @@ namespace Com.Garlabex.Csta.Xmled6 {
     using System.IO;
     using System.Xml;
     using com.garlabex.xbinder.runtime;
-    using com.garlabex.xbinder.runtime.schema;
         /**
 	 * ---------------------------------------------------------------
 	 * StopEvent

@@ -39,7 +39,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 		protected bool _set_privateDataInAck = false;
 
 		// Information for first particle in type
-		protected static Object[] particleInfo = { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "reason"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "privateData"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "privateDataInAck") };
+		protected static Object[] particleInfo = { new XBQualifiedName(_call_detail_record.NS_URI, "reason"), new XBQualifiedName(_call_detail_record.NS_URI, "privateData"), new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck") };
 	
 		//================== accessor methods for fields ===================//
 		public Boolean getReason() {

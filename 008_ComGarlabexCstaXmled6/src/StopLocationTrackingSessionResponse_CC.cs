@@ -35,7 +35,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 		public XBContext _xbContext = new XBContext();
 
 		// Information for first particle in type
-		protected static Object[] particleInfo = { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "StopLocationTrackingSessionResponse") };
+		protected static Object[] particleInfo = { new XBQualifiedName(_csta.NS_URI, "StopLocationTrackingSessionResponse") };
 	
 		//================== accessor methods for fields ===================//
 		public StopLocationTrackingSessionResponse_ELEM getStopLocationTrackingSessionResponse() {

@@ -2,7 +2,6 @@ namespace Com.Garlabex.Csta.Xmled6 {
     using System;
     using System.IO;
     using System.Xml;
-    using Com.Garlabex.Asn1.Runtime;
     using com.garlabex.xbinder.runtime;
     
     /// <summary>
@@ -116,8 +115,6 @@ namespace Com.Garlabex.Csta.Xmled6 {
             if ((this.stopLocationTrackingSession == null)) {
                 throw new com.garlabex.xbinder.runtime.XBException(j.fl(-378840051));
             }
-            // The root is written in the _csta namespace with the schema-location attributes
-            // captured by decode, followed by the child, which is encoded with no declared type.
             encoder.encodeStartElement(j.fl(-378949249), global::Com.Garlabex.Csta.Xmled6._csta.NS_URI, global::Com.Garlabex.Csta.Xmled6._csta.NS_PREFIX);
             xbContext.encodeSchemaLocationAttrs(encoder);
             this.stopLocationTrackingSession.encode(encoder, xbContext, null, false);

@@ -43,7 +43,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 		protected CSTACommonArguments extensions;
 
 		// Information for first particle in type
-		protected static Object[] particleInfo = { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "locCrossRefId"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "reason"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "extensions") };
+		protected static Object[] particleInfo = { new XBQualifiedName(_accept_call.NS_URI, "locCrossRefId"), new XBQualifiedName(_accept_call.NS_URI, "reason"), new XBQualifiedName(_accept_call.NS_URI, "extensions") };
 	
 		//================== accessor methods for fields ===================//
 		public String getLocCrossRefId() {

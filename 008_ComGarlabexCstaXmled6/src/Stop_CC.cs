@@ -24,7 +24,7 @@ public class Stop_CC : XBDocumentCodec, XBPrintable
   {
   }
 
-  protected static Object[] particleInfo = { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+  protected static Object[] particleInfo = { new XBQualifiedName(_csta.NS_URI,
                 "Stop")};
 
 

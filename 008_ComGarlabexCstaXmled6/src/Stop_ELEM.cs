@@ -36,13 +36,13 @@ public class Stop_ELEM : XBComplexType, XBPrintable
     new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
                         "Stop");
 
-  protected static Object[] particleInfo = { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+  protected static Object[] particleInfo = { new XBQualifiedName(_csta.NS_URI,
                 "connection"),
- new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+ new XBQualifiedName(_csta.NS_URI,
                 "messageToBeStopped"),
- new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+ new XBQualifiedName(_csta.NS_URI,
                 "resource"),
- new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3",
+ new XBQualifiedName(_accept_call.NS_URI,
                 "extensions") };
 
 

@@ -1,7 +1,6 @@
 using System.Xml;
 using System.IO;
-using Com.Garlabex.Xbinder.Runtime;
-using Com.Garlabex.Asn1.Runtime;
+using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6 {
 /// <summary>

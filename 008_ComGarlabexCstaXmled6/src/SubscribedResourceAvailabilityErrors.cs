@@ -1,5 +1,4 @@
-using Com.Garlabex.Xbinder.Runtime;
-using Com.Garlabex.Asn1.Runtime;
+using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6 {
 /// <summary>

@@ -47,16 +47,16 @@ public class SupplServiceInfo : XBComplexType, XBPrintable {
    /// each entry is tied to the matching block in decodeContent.
    /// </summary>
    protected static object [] particleInfo = new object [] {
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "NormalCall"),
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "ConsultationCall"),
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "TransferCall"),
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "CallCompletion"),
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "CallForwarding"),
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "CallDiversion"),
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "Conferencing"),
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "Intrusion"),
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "UserUserInfo"),
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "Other")
+      new XBQualifiedName (_call_detail_record.NS_URI, "NormalCall"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "ConsultationCall"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "TransferCall"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "CallCompletion"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "CallForwarding"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "CallDiversion"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "Conferencing"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "Intrusion"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "UserUserInfo"),
+      new XBQualifiedName (_call_detail_record.NS_URI, "Other")
    };
   public void setNormalCall(bool value) {
     normalCall = value;

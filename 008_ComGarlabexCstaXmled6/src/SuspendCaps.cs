@@ -30,10 +30,10 @@ public class SuspendCaps : XBComplexType, XBPrintable {
     /// Schema order of the four flags; decodeContent matches against these by index.
     /// </summary>
     protected static Object[] particleInfo = {
-        new XBQualifiedName ( "", "message" ),
-        new XBQualifiedName ( "", "resource" ),
-        new XBQualifiedName ( "", "privateData" ),
-        new XBQualifiedName ( "", "privateDataInAck" ) };
+        new XBQualifiedName ( _call_detail_record.NS_URI, "message" ),
+        new XBQualifiedName ( _call_detail_record.NS_URI, "resource" ),
+        new XBQualifiedName ( _call_detail_record.NS_URI, "privateData" ),
+        new XBQualifiedName ( _call_detail_record.NS_URI, "privateDataInAck" ) };
 
     public bool getMessage ()
     {

@@ -20,7 +20,7 @@ public class SuspendDataCollection_CC : XBDocumentCodec, XBPrintable {
 
 
     protected static Object[] particleInfo = {
-        new XBQualifiedName ( "", "suspendDataCollection" ) };
+        new XBQualifiedName ( _csta.NS_URI, "suspendDataCollection" ) };
 
     public SuspendDataCollection_ELEM getSuspendDataCollection ()
     {

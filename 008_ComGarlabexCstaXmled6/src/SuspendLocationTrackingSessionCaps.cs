@@ -13,8 +13,8 @@ namespace Com.Garlabex.Csta.Xmled6
     public class SuspendLocationTrackingSessionCaps : XBComplexType, XBPrintable{
         public    static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("", "SuspendLocationTrackingSessionCaps");    
         protected static Object[] particleInfo = { 
-            new XBQualifiedName("", "privateData"),
-            new XBQualifiedName("", "privateDataInAck")
+            new XBQualifiedName(_call_detail_record.NS_URI, "privateData"),
+            new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck")
         };       
         protected bool               elementEmpty;
         protected bool               privateData;

@@ -11,7 +11,7 @@ namespace Com.Garlabex.Csta.Xmled6
     /// </summary>
     public class SuspendLocationTrackingSessionResponse_CC : XBDocumentCodec, XBPrintable {
         protected static Object[] particleInfo = {
-            new XBQualifiedName("", "SuspendLocationTrackingSessionResponse")
+            new XBQualifiedName(_csta.NS_URI, "SuspendLocationTrackingSessionResponse")
         };
         protected bool           elementEmpty;
         protected SuspendLocationTrackingSessionResponse_ELEM suspendLocationTrackingSessionResponse;

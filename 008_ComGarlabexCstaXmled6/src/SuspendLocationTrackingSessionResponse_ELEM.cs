@@ -16,7 +16,7 @@ namespace Com.Garlabex.Csta.Xmled6
         /// decodeContent.
         /// </summary>
         protected static Object[] particleInfo = { 
-            new XBQualifiedName("", "extensions")
+            new XBQualifiedName(_accept_call.NS_URI, "extensions")
         };       
         protected bool               elementEmpty;
         protected CSTACommonArguments extensions;

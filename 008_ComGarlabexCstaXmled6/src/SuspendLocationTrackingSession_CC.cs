@@ -16,7 +16,7 @@ namespace Com.Garlabex.Csta.Xmled6
         /// entry, and any other name is rejected.
         /// </summary>
         protected static Object[] particleInfo = {
-            new XBQualifiedName("", "SuspendLocationTrackingSession")
+            new XBQualifiedName(_csta.NS_URI, "SuspendLocationTrackingSession")
         };
         protected bool           elementEmpty;
         protected SuspendLocationTrackingSession_ELEM suspendLocationTrackingSession;

@@ -17,8 +17,8 @@ namespace Com.Garlabex.Csta.Xmled6
         /// extensions at index 1.
         /// </summary>
         protected static Object[] particleInfo = { 
-            new XBQualifiedName("", "locCrossRefId"),
-            new XBQualifiedName("", "extensions")
+            new XBQualifiedName(_accept_call.NS_URI, "locCrossRefId"),
+            new XBQualifiedName(_accept_call.NS_URI, "extensions")
         };       
         protected bool               elementEmpty;
         /// <summary>

@@ -1,11 +1,9 @@
-using j = com.garlabex.xbinder.runtime.IdMap_fl;
 
 namespace Com.Garlabex.Csta.Xmled6
 {
 	using System;
 	using System.IO;
 	using System.Xml;
-	using com.garlabex.asn1.runtime;
 	using com.garlabex.xbinder.runtime;
 
 	/// <summary>

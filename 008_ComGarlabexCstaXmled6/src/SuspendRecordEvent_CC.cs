@@ -1,10 +1,8 @@
-using j = com.garlabex.xbinder.runtime.IdMap_fl;
 
 namespace Com.Garlabex.Csta.Xmled6
 {
 	using System.IO;
 	using System.Xml;
-	using com.garlabex.asn1.runtime;
 	using com.garlabex.xbinder.runtime;
 	
 	/// <summary>

@@ -16,7 +16,7 @@ public class Suspend_CC  : XBDocumentCodec, XBPrintable {
   }
 
    protected static object [] particleInfo = new object [] {
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "Suspend")
+      new XBQualifiedName (_csta.NS_URI, "Suspend")
    };
   public Suspend_ELEM getSuspend () {
     if (suspend == null) {

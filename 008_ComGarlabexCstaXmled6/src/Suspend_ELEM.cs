@@ -37,10 +37,10 @@ public class Suspend_ELEM : XBComplexType, XBPrintable {
     /// reordering this array changes which element each slot accepts.
     /// </summary>
     protected static Object[] particleInfo = {
-        new XBQualifiedName ( "", "connection" ),
-        new XBQualifiedName ( "", "message" ),
-        new XBQualifiedName ( "", "resource" ),
-        new XBQualifiedName ( "", "extensions" ) };
+        new XBQualifiedName ( _csta.NS_URI, "connection" ),
+        new XBQualifiedName ( _csta.NS_URI, "message" ),
+        new XBQualifiedName ( _csta.NS_URI, "resource" ),
+        new XBQualifiedName ( _accept_call.NS_URI, "extensions" ) };
 
     /// <summary>
     /// Throws rather than returning null when the required connection was never set or decoded.

@@ -26,8 +26,8 @@ namespace Com.Garlabex.Csta.Xmled6
             new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "SwFunctionCapsChanged_Caps");
 
 		protected static XBQualifiedName[] particleInfo = {
-				new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateData"), 
-				new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateDataInAck")};
+				new XBQualifiedName(_call_detail_record.NS_URI, "privateData"), 
+				new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck")};
 
 
 		

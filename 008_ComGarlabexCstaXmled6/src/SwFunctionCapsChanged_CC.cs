@@ -15,7 +15,7 @@ namespace Com.Garlabex.Csta.Xmled6
 
 
 	protected static XBQualifiedName[] particleInfo = {
-				new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "SwFunctionCapsChanged")};
+				new XBQualifiedName(_csta.NS_URI, "SwFunctionCapsChanged")};
 
         public SwFunctionCapsChanged_ELEM getSwFunctionCapsChanged()
         {

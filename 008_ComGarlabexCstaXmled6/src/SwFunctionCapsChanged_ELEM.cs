@@ -24,8 +24,8 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// Order matches the schema sequence; decodeContent indexes entries 0 and 1 by position.
 		/// </summary>
 		protected static XBQualifiedName[] particleInfo = {
-				new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "sysStatRegisterID"), 
-				new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")};
+				new XBQualifiedName(_accept_call.NS_URI, "sysStatRegisterID"), 
+				new XBQualifiedName(_accept_call.NS_URI, "extensions")};
 
 
 		

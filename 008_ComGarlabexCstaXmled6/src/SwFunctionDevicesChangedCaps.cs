@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using System.IO;
-using Com.Garlabex.Asn1.Runtime;
 using com.garlabex.xbinder.runtime;
 namespace Com.Garlabex.Csta.Xmled6
 {
@@ -25,8 +24,8 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// </tt></dt>
 		///</dl></summary>
 		protected static object[] particleInfo = new object[] {
-			new XBQualifiedName ( "http://www.ecma-international.org/standards/ecma-323/csta/ed6", "privateData" ),
-			new XBQualifiedName ( "http://www.ecma-international.org/standards/ecma-323/csta/ed6", "privateDataInAck" )
+			new XBQualifiedName ( _call_detail_record.NS_URI, "privateData" ),
+			new XBQualifiedName ( _call_detail_record.NS_URI, "privateDataInAck" )
 		};
 		
 		///<summary>

@@ -21,7 +21,7 @@ using com.garlabex.xbinder.runtime;
         /// Slot 0 holds the only name accepted as the root element; decode compares the reader's
         /// current namespace and local name against it.
         /// </summary>
-        protected static object[] particleInfo = new object[] { new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+        protected static object[] particleInfo = new object[] { new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI,
             "SwFunctionDevicesChangedResponse") };
 
         public SwFunctionDevicesChangedResponse_CC()

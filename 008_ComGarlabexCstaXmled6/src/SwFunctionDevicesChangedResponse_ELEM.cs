@@ -19,7 +19,7 @@ using com.garlabex.xbinder.runtime;
         /// <summary>
         /// Slot 0 is the only child name recognised, used by decodeContent.
         /// </summary>
-        protected static object[] particleInfo = new object[] { new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "extensions") };
+        protected static object[] particleInfo = new object[] { new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "extensions") };
         protected CSTACommonArguments extensions;
 
         public SwFunctionDevicesChangedResponse_ELEM()

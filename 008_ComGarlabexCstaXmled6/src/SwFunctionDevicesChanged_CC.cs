@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using System.IO;
-using Com.Garlabex.Asn1.Runtime;
 using com.garlabex.xbinder.runtime;
 namespace Com.Garlabex.Csta.Xmled6
 {
@@ -19,7 +18,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// </tt></dt>
 		///<dt>[1] Occurrence Range: <tt>[1..1]</tt></dt></dl></summary>
 		protected static object[] particleInfo = new object[] {
-			new XBQualifiedName ( "http://www.ecma-international.org/standards/ecma-323/csta/ed6", "SwFunctionDevicesChanged" )
+			new XBQualifiedName ( _csta.NS_URI, "SwFunctionDevicesChanged" )
 		};
 		
 		///<summary>

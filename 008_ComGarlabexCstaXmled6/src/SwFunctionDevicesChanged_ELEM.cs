@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using System.IO;
-using Com.Garlabex.Asn1.Runtime;
 using com.garlabex.xbinder.runtime;
 namespace Com.Garlabex.Csta.Xmled6
 {
@@ -34,8 +33,8 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// </tt></dt>
 		///</dl></summary>
 		protected static object[] particleInfo = new object[] {
-			new XBQualifiedName ( "http://www.ecma-international.org/standards/ecma-323/csta/ed6", "sysStatRegisterID" ),
-			new XBQualifiedName ( "http://www.ecma-international.org/standards/ecma-323/csta/ed6", "extensions" )
+			new XBQualifiedName ( _accept_call.NS_URI, "sysStatRegisterID" ),
+			new XBQualifiedName ( _accept_call.NS_URI, "extensions" )
 		};
 		
 		///<summary>

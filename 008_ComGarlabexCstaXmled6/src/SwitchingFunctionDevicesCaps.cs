@@ -36,13 +36,13 @@ namespace Com.Garlabex.Csta.Xmled6 {
 		/// these breaks decoding of valid input.
 		/// </summary>
 		protected static System.Object[] particleInfo = new System.Object[] {
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "segmentID"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "deviceListDeviceCategory"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "deviceListNamedDeviceTypes"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "deviceListDeviceAttributes"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "deviceListDeviceModelName"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "deviceListNidGroup"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "privateData")
+			new XBQualifiedName(_call_detail_record.NS_URI, "segmentID"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "deviceListDeviceCategory"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "deviceListNamedDeviceTypes"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "deviceListDeviceAttributes"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "deviceListDeviceModelName"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "deviceListNidGroup"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "privateData")
 		};
 		
 		public SwitchingFunctionDevicesCaps():base()

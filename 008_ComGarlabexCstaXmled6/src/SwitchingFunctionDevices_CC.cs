@@ -16,7 +16,7 @@ using com.garlabex.xbinder.runtime;
         /// <summary>
         /// Slot 0 holds the only accepted root name; note the lower-case first letter.
         /// </summary>
-        protected static object[] particleInfo = new object[] { new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+        protected static object[] particleInfo = new object[] { new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI,
             "switchingFunctionDevices") };
 
         public SwitchingFunctionDevices_CC()

@@ -16,7 +16,7 @@ using com.garlabex.xbinder.runtime;
         /// Slots 0 to 4 match the child order that decodeContent checks in sequence; reordering
         /// breaks decoding.
         /// </summary>
-        protected static object[] particleInfo = new object[] { new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "serviceCrossRefID"), new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "segmentID"), new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "lastSegment"), new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "deviceList"), new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "extensions") };
+        protected static object[] particleInfo = new object[] { new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "serviceCrossRefID"), new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "segmentID"), new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "lastSegment"), new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "deviceList"), new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "extensions") };
         protected string serviceCrossRefID;
         protected long segmentID;
         /// <summary>

@@ -37,7 +37,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 		}
 		
 		protected static System.Object[] particleInfo = new System.Object[] {
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "synthesizeMessage")
+			new XBQualifiedName(_csta.NS_URI, "synthesizeMessage")
 		};
 		
 		public SynthesizeMessage_ELEM getSynthesizeMessage()

@@ -10,7 +10,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 
 		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "complexType");
 		protected static object[] particleInfo =
-			new object[] { new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "Extensions") };
+			new object[] { new XBQualifiedName(_accept_call.NS_URI, "Extensions") };
 
 		/// <summary>
 		/// Throws rather than returning null, although decoding and encoding both treat Extensions

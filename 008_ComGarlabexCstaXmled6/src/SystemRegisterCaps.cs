@@ -2,7 +2,6 @@ namespace Com.Garlabex.Csta.Xmled6 {
 	
 	using System;
 	using System.Xml;
-	using com.garlabex.asn1.runtime;
 	using com.garlabex.xbinder.runtime;
 	
 	/// <summary>
@@ -60,23 +59,23 @@ namespace Com.Garlabex.Csta.Xmled6 {
 		/// strictly by these indices, 0 through 16.
 		/// </summary>
 		protected static Object[] particleInfo = new Object[] {
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "requestTypesSystemStatus"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "requestTypesRequestSystemStatus"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "requestTypesSwitchingFunctionCapsChanged"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "requestTypesSwitchingFuncionDevicesChanged"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "statusFilterInitializing"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "statusFilterEnabled"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "statusFilterNormal"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "statusFilterMessageLost"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "statusFilterDisabled"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "statusFilterPartiallyDisabled"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "statusFilterOverloadImminent"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "statusFilterOverloadReached"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "statusFilterOverloadRelieved"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "privateDataOctetString"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "privateData"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "privateDataOctetStringInAck"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "privateDataInAck")
+			new XBQualifiedName(_call_detail_record.NS_URI, "requestTypesSystemStatus"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "requestTypesRequestSystemStatus"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "requestTypesSwitchingFunctionCapsChanged"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "requestTypesSwitchingFuncionDevicesChanged"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "statusFilterInitializing"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "statusFilterEnabled"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "statusFilterNormal"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "statusFilterMessageLost"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "statusFilterDisabled"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "statusFilterPartiallyDisabled"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "statusFilterOverloadImminent"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "statusFilterOverloadReached"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "statusFilterOverloadRelieved"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "privateDataOctetString"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "privateData"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "privateDataOctetStringInAck"),
+			new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck")
 		};
 		
 		

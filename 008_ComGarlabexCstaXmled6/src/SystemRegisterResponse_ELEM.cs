@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using Com.Garlabex.Asn1.Runtime;
 
 using Com.Garlabex.Csta.Xmled6;
 
@@ -21,9 +20,9 @@ namespace  Com.Garlabex.Csta.Xmled6 {
         protected StatusFilter actualStatusFilter;
         protected CSTACommonArguments extensions;
         protected static object[] particleInfo = {
-            new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "sysStatRegisterID"),
-            new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "actualStatusFilter"),
-            new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "extensions")
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "sysStatRegisterID"),
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "actualStatusFilter"),
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "extensions")
         };
         
         public SystemRegisterResponse_ELEM() {

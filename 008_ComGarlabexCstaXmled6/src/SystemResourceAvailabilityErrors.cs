@@ -1,5 +1,4 @@
 using System;
-using Com.Garlabex.Asn1.Runtime;
 
 using Com.Garlabex.Csta.Xmled6;
 

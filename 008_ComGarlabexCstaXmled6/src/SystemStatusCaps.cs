@@ -75,19 +75,19 @@ public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("urn:csta:
 /// index of each entry must also match the field it fills in decodeContent.
 /// </summary>
 protected static Object[] particleInfo = {
-    new XBQualifiedName("urn:csta:ecma-323:xsd:cstaEvents-6","systemStatusInitializing"),
-    new XBQualifiedName("urn:csta:ecma-323:xsd:cstaEvents-6","systemStatusEnabled"),
-    new XBQualifiedName("urn:csta:ecma-323:xsd:cstaEvents-6","systemStatusNormal"),
-    new XBQualifiedName("urn:csta:ecma-323:xsd:cstaEvents-6","systemStatusMessageLost"),
-    new XBQualifiedName("urn:csta:ecma-323:xsd:cstaEvents-6","systemStatusDisabled"),
-    new XBQualifiedName("urn:csta:ecma-323:xsd:cstaEvents-6","systemStatusPartiallyDisabled"),
-    new XBQualifiedName("urn:csta:ecma-323:xsd:cstaEvents-6","systemStatusOverloadImminent"),
-    new XBQualifiedName("urn:csta:ecma-323:xsd:cstaEvents-6","systemStatusOverloadReached"),
-    new XBQualifiedName("urn:csta:ecma-323:xsd:cstaEvents-6","systemStatusOverloadRelieved"),
-    new XBQualifiedName("urn:csta:ecma-323:xsd:cstaEvents-6","privateData"),
-    new XBQualifiedName("urn:csta:ecma-323:xsd:cstaEvents-6","privateDataInAck"),
-    new XBQualifiedName("urn:csta:ecma-323:xsd:cstaEvents-6","switchingFunctionSupportsSending"),
-    new XBQualifiedName("urn:csta:ecma-323:xsd:cstaEvents-6","switchingFunctionSupportsReceiving")
+    new XBQualifiedName(_call_detail_record.NS_URI,"systemStatusInitializing"),
+    new XBQualifiedName(_call_detail_record.NS_URI,"systemStatusEnabled"),
+    new XBQualifiedName(_call_detail_record.NS_URI,"systemStatusNormal"),
+    new XBQualifiedName(_call_detail_record.NS_URI,"systemStatusMessageLost"),
+    new XBQualifiedName(_call_detail_record.NS_URI,"systemStatusDisabled"),
+    new XBQualifiedName(_call_detail_record.NS_URI,"systemStatusPartiallyDisabled"),
+    new XBQualifiedName(_call_detail_record.NS_URI,"systemStatusOverloadImminent"),
+    new XBQualifiedName(_call_detail_record.NS_URI,"systemStatusOverloadReached"),
+    new XBQualifiedName(_call_detail_record.NS_URI,"systemStatusOverloadRelieved"),
+    new XBQualifiedName(_call_detail_record.NS_URI,"privateData"),
+    new XBQualifiedName(_call_detail_record.NS_URI,"privateDataInAck"),
+    new XBQualifiedName(_call_detail_record.NS_URI,"switchingFunctionSupportsSending"),
+    new XBQualifiedName(_call_detail_record.NS_URI,"switchingFunctionSupportsReceiving")
 };
 
     /// <summary>

@@ -110,9 +110,9 @@ namespace Com.Garlabex.Csta.Xmled6
 
 
 		protected static object[] particleInfo  = {
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+			new XBQualifiedName(_call_detail_record.NS_URI,
 				"privateData"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+			new XBQualifiedName(_call_detail_record.NS_URI,
 				"privateDataInAck")
 		};
 

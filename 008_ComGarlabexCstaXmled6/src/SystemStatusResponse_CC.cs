@@ -50,7 +50,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// </summary>
 		public XBContext _xbContext = new XBContext();
 		protected static object[] particleInfo  = {
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+			new XBQualifiedName(_csta.NS_URI,
 				"systemStatusResponse")
 		};
 

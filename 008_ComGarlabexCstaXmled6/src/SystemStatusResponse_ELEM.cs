@@ -50,7 +50,7 @@ namespace Com.Garlabex.Csta.Xmled6
 
 
 		protected static object[] particleInfo  = {
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+			new XBQualifiedName(_accept_call.NS_URI,
 				"extensions")
 		};
 

@@ -3,7 +3,6 @@ using System.Xml;
 using System.IO;
 
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6
 {
@@ -286,16 +285,16 @@ public class SystemStatusServList : XBComplexType, XBPrintable
     /// reordering it changes which element each step matches.
     /// </summary>
     protected static object[] particleInfo = {
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session_3","changeSystemStatusFilter"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session_3","systemRegister"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session_3","systemStatusRegisterAbort"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session_3","systemStatusRegisterCancel"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session_3","requestSystemStatus"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session_3","systemStatus"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session_3","swFunctionCapsChanged"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session_3","swFunctionDevicesChanged"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session_3","getRegistrations"),
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session_3","registrationInfo"),
+            new XBQualifiedName(_call_detail_record.NS_URI,"changeSystemStatusFilter"),
+            new XBQualifiedName(_call_detail_record.NS_URI,"systemRegister"),
+            new XBQualifiedName(_call_detail_record.NS_URI,"systemStatusRegisterAbort"),
+            new XBQualifiedName(_call_detail_record.NS_URI,"systemStatusRegisterCancel"),
+            new XBQualifiedName(_call_detail_record.NS_URI,"requestSystemStatus"),
+            new XBQualifiedName(_call_detail_record.NS_URI,"systemStatus"),
+            new XBQualifiedName(_call_detail_record.NS_URI,"swFunctionCapsChanged"),
+            new XBQualifiedName(_call_detail_record.NS_URI,"swFunctionDevicesChanged"),
+            new XBQualifiedName(_call_detail_record.NS_URI,"getRegistrations"),
+            new XBQualifiedName(_call_detail_record.NS_URI,"registrationInfo"),
             };
     /// <summary>
     /// Left empty because this type declares no attributes.

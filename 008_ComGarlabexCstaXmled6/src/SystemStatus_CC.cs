@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using Com.Garlabex.Asn1.Runtime;
 
 using Com.Garlabex.Csta.Xmled6;
 
@@ -16,7 +15,7 @@ namespace  Com.Garlabex.Csta.Xmled6 {
          protected SystemStatus_ELEM systemStatus;
         public com.garlabex.xbinder.runtime.XBContext _xbContext = new com.garlabex.xbinder.runtime.XBContext();
         protected static object[] particleInfo = {
-            new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "systemStatus")
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "systemStatus")
         };
         
 

@@ -144,9 +144,9 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// changes which element each step matches.
 		/// </summary>
 		protected static object[] particleInfo = {
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "sysStatRegisterID"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "systemStatus"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "extensions")
+			new XBQualifiedName(_accept_call.NS_URI, "sysStatRegisterID"),
+			new XBQualifiedName(_csta.NS_URI, "systemStatus"),
+			new XBQualifiedName(_accept_call.NS_URI, "extensions")
 		};
 
 		protected virtual bool decodeContent(System.Xml.XmlTextReader reader, XBContext xbContext, bool decodeAllContent)

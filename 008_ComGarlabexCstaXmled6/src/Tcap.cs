@@ -3,6 +3,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
     using System.Xml;
     using System.IO;
     using com.garlabex.xbinder.runtime;
+using static Com.Garlabex.Csta.Xmled6.GeneratedNames;
     
     public partial class SetAutoWorkMode_ELEM : XBComplexType, XBPrintable {
         

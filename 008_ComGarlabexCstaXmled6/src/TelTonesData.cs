@@ -24,10 +24,10 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// </summary>
 		protected static object[] particleInfo =
 		{
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed4", "toneDetected"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed4", "toneFrequency"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed4", "toneDuration"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed4", "tonePauseDuration")
+			new XBQualifiedName(_csta.NS_URI, "toneDetected"),
+			new XBQualifiedName(_csta.NS_URI, "toneFrequency"),
+			new XBQualifiedName(_csta.NS_URI, "toneDuration"),
+			new XBQualifiedName(_csta.NS_URI, "tonePauseDuration")
 		};
 
 		/// <summary>

@@ -1,4 +1,3 @@
-using com.garlabex.asn1j.runtime;
 using Com.Garlabex.Csta.Xmled6;
 
 namespace Com.Garlabex.Csta.Xmled6 {

@@ -1,6 +1,5 @@
 namespace Com.Garlabex.Csta.Xmled6 {
     using System;
-    using com.garlabex.asn1j.runtime;
     using com.garlabex.xbinder.runtime;
 
     public partial class TelephonyTonesGeneratedCaps : XBComplexType, XBPrintable {

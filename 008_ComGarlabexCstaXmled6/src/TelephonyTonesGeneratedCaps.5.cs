@@ -1,5 +1,3 @@
-using com.garlabex.asn1j.runtime;
-using com.garlabex.asn1j.runtime.xer;
 using com.garlabex.xbinder.runtime;
 using System;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6 {

@@ -4,7 +4,7 @@ namespace Com.Garlabex.Csta.Xmled6
 {
 	public class TelephonyTonesGeneratedEvent_CC : com.garlabex.xbinder.runtime.XBDocumentCodec, com.garlabex.xbinder.runtime.XBPrintable
 	{
-		protected static System.Object[] particleInfo = new System.Object[]{new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "telephonyTonesGeneratedEvent")};
+		protected static System.Object[] particleInfo = new System.Object[]{new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "telephonyTonesGeneratedEvent")};
 		
 		protected bool elementEmpty;
 		protected TelephonyTonesGeneratedEvent_ELEM telephonyTonesGeneratedEvent;

@@ -31,10 +31,10 @@ namespace Com.Garlabex.Csta.Xmled6
 		protected bool _set_speechDetected;
 		protected static object[] particleInfo =
 		{
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed4", "durationExceeded"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed4", "dTMFDigitDetected"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed4", "endOfMessageDetected"),
-			new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed4", "speechDetected")
+			new XBQualifiedName(_accept_call.NS_URI, "durationExceeded"),
+			new XBQualifiedName(_accept_call.NS_URI, "dTMFDigitDetected"),
+			new XBQualifiedName(_accept_call.NS_URI, "endOfMessageDetected"),
+			new XBQualifiedName(_accept_call.NS_URI, "speechDetected")
 		};
 
 		public bool getDurationExceeded()

@@ -3,7 +3,7 @@ namespace Com.Garlabex.Csta.Xmled6
    using System;
    using System.Xml ;
    using com.garlabex.xbinder.runtime ;
-   using Com.Garlabex.Asn1.Runtime;
+   using static com.garlabex.xbinder.runtime.XBConstants;
 
 
 /// <summary>
@@ -56,19 +56,19 @@ public class TransferCallCaps : XBComplexType, XBPrintable {
   /// entry without updating both would make encoded output fail to decode.
   /// </summary>
   protected static Object[] particleInfo  = {
-    new XBQualifiedName ("http://csta.ecma-international.org/XMLSchema:TransferCallCaps", "ActiveCallConnected"),
-    new XBQualifiedName ("http://csta.ecma-international.org/XMLSchema:TransferCallCaps", "ActiveCallHold"),
-    new XBQualifiedName ("http://csta.ecma-international.org/XMLSchema:TransferCallCaps", "HeldCallConnected"),
-    new XBQualifiedName ("http://csta.ecma-international.org/XMLSchema:TransferCallCaps", "HeldCallHold"),
-    new XBQualifiedName ("http://csta.ecma-international.org/XMLSchema:TransferCallCaps", "PrivateData"),
-    new XBQualifiedName ("http://csta.ecma-international.org/XMLSchema:TransferCallCaps", "ConnectionsParameterInAck"),
-    new XBQualifiedName ("http://csta.ecma-international.org/XMLSchema:TransferCallCaps", "EndpointDeviceID"),
-    new XBQualifiedName ("http://csta.ecma-international.org/XMLSchema:TransferCallCaps", "ResultingConnectionInformation"),
-    new XBQualifiedName ("http://csta.ecma-international.org/XMLSchema:TransferCallCaps", "TransferredCallInfoInAck"),
-    new XBQualifiedName ("http://csta.ecma-international.org/XMLSchema:TransferCallCaps", "PrivateDataInAck"),
-    new XBQualifiedName ("http://csta.ecma-international.org/XMLSchema:TransferCallCaps", "DeviceIDOnly"),
-    new XBQualifiedName ("http://csta.ecma-international.org/XMLSchema:TransferCallCaps", "MultipleDevices"),
-    new XBQualifiedName ("http://csta.ecma-international.org/XMLSchema:TransferCallCaps", "AckModelMultiStep") 
+    new XBQualifiedName (_call_detail_record.NS_URI, "ActiveCallConnected"),
+    new XBQualifiedName (_call_detail_record.NS_URI, "ActiveCallHold"),
+    new XBQualifiedName (_call_detail_record.NS_URI, "HeldCallConnected"),
+    new XBQualifiedName (_call_detail_record.NS_URI, "HeldCallHold"),
+    new XBQualifiedName (_call_detail_record.NS_URI, "PrivateData"),
+    new XBQualifiedName (_call_detail_record.NS_URI, "ConnectionsParameterInAck"),
+    new XBQualifiedName (_call_detail_record.NS_URI, "EndpointDeviceID"),
+    new XBQualifiedName (_call_detail_record.NS_URI, "ResultingConnectionInformation"),
+    new XBQualifiedName (_call_detail_record.NS_URI, "TransferredCallInfoInAck"),
+    new XBQualifiedName (_call_detail_record.NS_URI, "PrivateDataInAck"),
+    new XBQualifiedName (_call_detail_record.NS_URI, "DeviceIDOnly"),
+    new XBQualifiedName (_call_detail_record.NS_URI, "MultipleDevices"),
+    new XBQualifiedName (_call_detail_record.NS_URI, "AckModelMultiStep") 
   };
 
   /// <summary>

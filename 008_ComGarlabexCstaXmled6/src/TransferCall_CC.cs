@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using System.IO;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6
 {
@@ -29,7 +28,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// against entry 0.
 		/// </summary>
 		protected static Object[] particleInfo = {
-			new XBQualifiedName ("http://www.csta.org/CSTA/XMLED/V6_X", "transferCall")
+			new XBQualifiedName (_csta.NS_URI, "transferCall")
 		};
 	
 	

@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using System.IO;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6
 {
@@ -37,9 +36,9 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// sequence heldCall, activeCall, extensions.
 		/// </summary>
 		protected static Object[] particleInfo = {
-			new XBQualifiedName ("http://www.csta.org/CSTA/XMLED/V6_X", "heldCall"),
-			new XBQualifiedName ("http://www.csta.org/CSTA/XMLED/V6_X", "activeCall"),
-			new XBQualifiedName ("http://www.csta.org/CSTA/XMLED/V6_X", "extensions")
+			new XBQualifiedName (_csta.NS_URI, "heldCall"),
+			new XBQualifiedName (_csta.NS_URI, "activeCall"),
+			new XBQualifiedName (_accept_call.NS_URI, "extensions")
 		};
 	
 	

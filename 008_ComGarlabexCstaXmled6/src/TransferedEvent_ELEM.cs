@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using com.garlabex.xbinder.runtime;
 using System.Xml;
-using Com.Garlabex.Asn1.Runtime;
 namespace Com.Garlabex.Csta.Xmled6{
 /// <summary>
 /// Generated binding for one XML element type. Members marked required are enforced by

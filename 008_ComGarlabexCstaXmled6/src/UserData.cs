@@ -81,7 +81,7 @@ namespace Com.Garlabex.Csta.Xmled6
         /// Index 0 is the "string" element and index 1 the "private" element; decodeContent relies
         /// on this order.
         /// </summary>
-        protected static Object[] particleInfo = new object[] {new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "string"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "private")};
+        protected static Object[] particleInfo = new object[] {new XBQualifiedName(_accept_call.NS_URI, "string"), new XBQualifiedName(_accept_call.NS_URI, "private")};
 
         /// <summary>
         /// Required method for accessing the optional element &quot;UserDataType.string&quot;.

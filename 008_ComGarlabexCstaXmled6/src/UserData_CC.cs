@@ -50,7 +50,7 @@ namespace Com.Garlabex.Csta.Xmled6
         /// &lt;xsd:element name="UserData" type="UserDataType"/&gt;
         /// </code>
         /// </remarks>
-        protected static Object[] particleInfo = new object[] {new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "UserData")};
+        protected static Object[] particleInfo = new object[] {new XBQualifiedName(_accept_call.NS_URI, "UserData")};
 
         /// <summary>
         /// One shared context per codec; decode clears its schema-location attributes before each

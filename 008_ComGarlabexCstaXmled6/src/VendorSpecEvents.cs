@@ -38,7 +38,7 @@ namespace Com.Garlabex.Csta.Xmled6
         /// <summary>
         /// Holds the one optional element "private" looked up by decodeContent.
         /// </summary>
-        protected static Object[] particleInfo = new object[] {new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "private")};
+        protected static Object[] particleInfo = new object[] {new XBQualifiedName(_agent_busy_event.NS_URI, "private")};
         
         /// <summary>
         /// Required method for accessing the optional element &quot;VendorSpecEvents.private&quot;.

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using Com.Garlabex.Asn1.Runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6
@@ -21,7 +20,7 @@ public class VendorSpecificEvtsList : XBComplexType, XBPrintable
 
 	/* Implement the method required by XBindable interface */
 	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "VendorSpecificEvtsList_Type");
-	protected static object[] particleInfo = new object [] {new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "PrivateEvent") };
+	protected static object[] particleInfo = new object [] {new XBQualifiedName (_call_detail_record.NS_URI, "PrivateEvent") };
 
 	/* Accessor methods for each element */
 

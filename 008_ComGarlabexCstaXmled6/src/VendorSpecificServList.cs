@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using Com.Garlabex.Asn1.Runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6
@@ -29,7 +28,7 @@ public class VendorSpecificServList : XBComplexType, XBPrintable
 	/// The index of each name here is the order decodeContent tests children in; reordering the
 	/// array changes which element each step matches.
 	/// </summary>
-	protected static object[] particleInfo = new object [] {new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "EscapeRegister"), new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "EscapeRegisterCancel"), new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "EscapeRegisterAbort"), new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "Escape"), new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "PrivateDataVersionSelection") };
+	protected static object[] particleInfo = new object [] {new XBQualifiedName (_call_detail_record.NS_URI, "EscapeRegister"), new XBQualifiedName (_call_detail_record.NS_URI, "EscapeRegisterCancel"), new XBQualifiedName (_call_detail_record.NS_URI, "EscapeRegisterAbort"), new XBQualifiedName (_call_detail_record.NS_URI, "Escape"), new XBQualifiedName (_call_detail_record.NS_URI, "PrivateDataVersionSelection") };
 
 	/* Accessor methods for each element */
 

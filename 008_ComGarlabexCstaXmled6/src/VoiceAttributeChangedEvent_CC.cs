@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using Com.Garlabex.Csta.Xmled6;
-using com.garlabex.asn1.runtime;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
 
@@ -23,7 +22,7 @@ namespace Com.Garlabex.Csta.Xmled6
 
 		protected static object[] particleInfo =
 		{
-			new XBQualifiedName ("", "VoiceAttributeChangedEvent")
+			new XBQualifiedName (_csta.NS_URI, "VoiceAttributeChangedEvent")
 		};
 
 		// One of the following members must be present.

@@ -83,10 +83,10 @@ namespace Com.Garlabex.Csta.Xmled6 {
 		/// the encoder to invoke child elements' encode(), decode(), or print() methods.
 		/// </summary>
         protected static Object[] particleInfo = new Object[] {
-                new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "resource"),
-                new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "cause"),
-                new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "servicesPermitted"),
-                new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "privateData"),
+                new XBQualifiedName(_call_detail_record.NS_URI, "resource"),
+                new XBQualifiedName(_call_detail_record.NS_URI, "cause"),
+                new XBQualifiedName(_call_detail_record.NS_URI, "servicesPermitted"),
+                new XBQualifiedName(_call_detail_record.NS_URI, "privateData"),
         };
     
 		/// <summary>

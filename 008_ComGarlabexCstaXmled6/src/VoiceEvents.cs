@@ -3,7 +3,6 @@ using System.IO;
 using System.Xml;
 
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1j.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6 
 {

@@ -1,9 +1,9 @@
-using Com.Garlabex.Asn1.Runtime;
 using Com.Garlabex.Csta.Xmled6;
 using System;
 using System.IO;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
+using static com.garlabex.xbinder.runtime.XBConstants;
 
 namespace Com.Garlabex.Csta.Xmled6
 {
@@ -20,7 +20,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// one branch per field in the same order. encodeContent and printContent follow the same
 		/// order. Reordering any of them separately breaks round-tripping.
 		/// </summary>
-		protected static System.Object[] particleInfo = new System.Object[]{new XBQualifiedName("dummy1.xsd", "bookmarkReached"), new XBQualifiedName("dummy1.xsd", "completed"), new XBQualifiedName("dummy1.xsd", "dtmfDetected"), new XBQualifiedName("dummy1.xsd", "emptied"), new XBQualifiedName("dummy1.xsd", "interruptionDetected"), new XBQualifiedName("dummy1.xsd", "notRecognized"), new XBQualifiedName("dummy1.xsd", "play"), new XBQualifiedName("dummy1.xsd", "recognized"), new XBQualifiedName("dummy1.xsd", "record"), new XBQualifiedName("dummy1.xsd", "reviewEvent"), new XBQualifiedName("dummy1.xsd", "started"), new XBQualifiedName("dummy1.xsd", "silenceTimeoutExpired"), new XBQualifiedName("dummy1.xsd", "speechDetected"), new XBQualifiedName("dummy1.xsd", "stopEvent"), new XBQualifiedName("dummy1.xsd", "suspendPlay"), new XBQualifiedName("dummy1.xsd", "suspendRecord"), new XBQualifiedName("dummy1.xsd", "voiceAttribChanged"), new XBQualifiedName("dummy1.xsd", "voiceErrorOccurred")}
+		protected static System.Object[] particleInfo = new System.Object[]{new XBQualifiedName(_call_detail_record.NS_URI, "bookmarkReached"), new XBQualifiedName(_call_detail_record.NS_URI, "completed"), new XBQualifiedName(_call_detail_record.NS_URI, "dtmfDetected"), new XBQualifiedName(_call_detail_record.NS_URI, "emptied"), new XBQualifiedName(_call_detail_record.NS_URI, "interruptionDetected"), new XBQualifiedName(_call_detail_record.NS_URI, "notRecognized"), new XBQualifiedName(_call_detail_record.NS_URI, "play"), new XBQualifiedName(_call_detail_record.NS_URI, "recognized"), new XBQualifiedName(_call_detail_record.NS_URI, "record"), new XBQualifiedName(_call_detail_record.NS_URI, "reviewEvent"), new XBQualifiedName(_call_detail_record.NS_URI, "started"), new XBQualifiedName(_call_detail_record.NS_URI, "silenceTimeoutExpired"), new XBQualifiedName(_call_detail_record.NS_URI, "speechDetected"), new XBQualifiedName(_call_detail_record.NS_URI, "stopEvent"), new XBQualifiedName(_call_detail_record.NS_URI, "suspendPlay"), new XBQualifiedName(_call_detail_record.NS_URI, "suspendRecord"), new XBQualifiedName(_call_detail_record.NS_URI, "voiceAttribChanged"), new XBQualifiedName(_call_detail_record.NS_URI, "voiceErrorOccurred")}
 		;
 		
 		/// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6
@@ -25,23 +24,23 @@ public class VoiceServList : XBComplexType, XBPrintable {
     //** End Attributes **
     
 	protected static Object[] particleInfo = new Object[] {
-	new XBQualifiedName("CSTAXMLEd6", "activate"),
-	new XBQualifiedName("CSTAXMLEd6", "clear"),
-	new XBQualifiedName("CSTAXMLEd6", "deactivate"),
-	new XBQualifiedName("CSTAXMLEd6", "concatenateMsg"),
-	new XBQualifiedName("CSTAXMLEd6", "deleteMsg"),
-	new XBQualifiedName("CSTAXMLEd6", "queueService"),
-	new XBQualifiedName("CSTAXMLEd6", "playMsg"),
-	new XBQualifiedName("CSTAXMLEd6", "queryVoiceAttrib"),
-	new XBQualifiedName("CSTAXMLEd6", "recordMsg"),
-	new XBQualifiedName("CSTAXMLEd6", "reposition"),
-	new XBQualifiedName("CSTAXMLEd6", "resume"),
-	new XBQualifiedName("CSTAXMLEd6", "review"),
-	new XBQualifiedName("CSTAXMLEd6", "start"),
-	new XBQualifiedName("CSTAXMLEd6", "setVoiceAttrib"),
-	new XBQualifiedName("CSTAXMLEd6", "stop"),
-	new XBQualifiedName("CSTAXMLEd6", "suspend"),
-	new XBQualifiedName("CSTAXMLEd6", "synthesizeMsg")
+	new XBQualifiedName(_call_detail_record.NS_URI, "activate"),
+	new XBQualifiedName(_call_detail_record.NS_URI, "clear"),
+	new XBQualifiedName(_call_detail_record.NS_URI, "deactivate"),
+	new XBQualifiedName(_call_detail_record.NS_URI, "concatenateMsg"),
+	new XBQualifiedName(_call_detail_record.NS_URI, "deleteMsg"),
+	new XBQualifiedName(_call_detail_record.NS_URI, "queueService"),
+	new XBQualifiedName(_call_detail_record.NS_URI, "playMsg"),
+	new XBQualifiedName(_call_detail_record.NS_URI, "queryVoiceAttrib"),
+	new XBQualifiedName(_call_detail_record.NS_URI, "recordMsg"),
+	new XBQualifiedName(_call_detail_record.NS_URI, "reposition"),
+	new XBQualifiedName(_call_detail_record.NS_URI, "resume"),
+	new XBQualifiedName(_call_detail_record.NS_URI, "review"),
+	new XBQualifiedName(_call_detail_record.NS_URI, "start"),
+	new XBQualifiedName(_call_detail_record.NS_URI, "setVoiceAttrib"),
+	new XBQualifiedName(_call_detail_record.NS_URI, "stop"),
+	new XBQualifiedName(_call_detail_record.NS_URI, "suspend"),
+	new XBQualifiedName(_call_detail_record.NS_URI, "synthesizeMsg")
 	};
 	
     /// <summary>

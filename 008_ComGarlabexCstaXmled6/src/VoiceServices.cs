@@ -1,8 +1,5 @@
 using System;
 using System.Xml;
-using com.garlabex.asn1.runtime;
-using com.garlabex.asn1.util.xml;
-using com.garlabex.xbinder.util;
 using com.garlabex.xbinder.runtime;
 
 

@@ -1,4 +1,3 @@
-using Com.Garlabex.Asn1.Runtime;
 
 namespace Com.Garlabex.Csta.Xmled6 {
 /// <summary>

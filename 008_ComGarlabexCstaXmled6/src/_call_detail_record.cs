@@ -1,11 +1,10 @@
-using Com.Garlabex.Asn1.Runtime;
 
 namespace Com.Garlabex.Csta.Xmled6 {
 /// <summary>
 /// Uses the shared layout: three namespace bindings, a default namespace equal to NS_URI, and one
 /// double format.
 /// </summary>
-public class _call_detail_record {
+public partial class _call_detail_record {
   /// <summary>
   /// The empty prefix on the second entry binds NS_URI as the default namespace. The first and
   /// third entries keep their prefixes.

@@ -21,11 +21,11 @@ public class TransAndConfSetup : XBComplexType, XBPrintable {
 	/// position, so the order must stay in step with the matching blocks.
 	/// </summary>
 	protected static Object[] particleInfo = {
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "consultationCall"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "holdCallMakeCall"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "alternateCall"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "twoCallsInHold"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "twoCallsInConnected")
+		new XBQualifiedName (_call_detail_record.NS_URI, "consultationCall"),
+		new XBQualifiedName (_call_detail_record.NS_URI, "holdCallMakeCall"),
+		new XBQualifiedName (_call_detail_record.NS_URI, "alternateCall"),
+		new XBQualifiedName (_call_detail_record.NS_URI, "twoCallsInHold"),
+		new XBQualifiedName (_call_detail_record.NS_URI, "twoCallsInConnected")
 	};
 
 	// public static instance
@@ -741,9 +741,9 @@ public class TimeStampMode : XBComplexType, XBPrintable {
 	protected bool elementEmpty;
 
 	protected static Object[] particleInfo = {
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "allEvents"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "allAcks"),
-		new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "allServReqs")
+		new XBQualifiedName (_call_detail_record.NS_URI, "allEvents"),
+		new XBQualifiedName (_call_detail_record.NS_URI, "allAcks"),
+		new XBQualifiedName (_call_detail_record.NS_URI, "allServReqs")
 	};
 
 	// public static instance

@@ -39,7 +39,7 @@ public class MessageInfo : com.garlabex.xbinder.runtime.XBComplexType, com.garla
 
   public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "MessageInfo");
   protected static object[] particleInfo = {
-    new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "messageInfoItem")
+    new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "messageInfoItem")
   };
 
   protected virtual void validateAttrs(bool[] _attrPresenceFlags)
@@ -282,7 +282,7 @@ public class MessageInfo_CC : com.garlabex.xbinder.runtime.XBDocumentCodec, com.
   }
 
   protected static object[] particleInfo = {
-    new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "messageInfo")
+    new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "messageInfo")
   };
 
   /// <summary>
@@ -504,9 +504,9 @@ public class MessageInfoItem : com.garlabex.xbinder.runtime.XBComplexType, com.g
 
   public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "MessageInfoItem");
   protected static object[] particleInfo = {
-    new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "contentTypeAndSubtype"),
-    new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "contents"),
-    new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "contentsLength")
+    new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "contentTypeAndSubtype"),
+    new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "contents"),
+    new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "contentsLength")
   };
 
   protected virtual void validateAttrs(bool[] _attrPresenceFlags)

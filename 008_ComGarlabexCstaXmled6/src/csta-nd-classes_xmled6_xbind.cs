@@ -32,9 +32,9 @@ public class LocationTrackingSessionResumedCaps
     /// compares against entries 0, 1 and 2.
     /// </summary>
     protected static Object[] particleInfo = {
-          new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "LocReason"),
-          new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "privateData"),
-          new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "privateDataInAck")
+          new XBQualifiedName(_call_detail_record.NS_URI, "LocReason"),
+          new XBQualifiedName(_call_detail_record.NS_URI, "privateData"),
+          new XBQualifiedName(_call_detail_record.NS_URI, "privateDataInAck")
         };
 
     /// <summary>
@@ -406,7 +406,7 @@ public class LocationTrackingSessionResumedResponse_CC
     }
 
     protected static Object[] particleInfo = {
-          new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "LocationTrackingSessionResumedResponse")
+          new XBQualifiedName(_csta.NS_URI, "LocationTrackingSessionResumedResponse")
         };
 
     public LocationTrackingSessionResumedResponse_ELEM getLocationTrackingSessionResumedResponse ()
@@ -547,10 +547,10 @@ public class LocationTrackingSessionResumedResponse_ELEM
     }
 
     public static readonly XBQualifiedName XSD_TYPE
-         = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "LocationTrackingSessionResumedResponse");
+         = new XBQualifiedName(_csta.NS_URI, "LocationTrackingSessionResumedResponse");
 
     protected static Object[] particleInfo = {
-          new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "extensions")
+          new XBQualifiedName(_accept_call.NS_URI, "extensions")
         };
 
     /// <summary>
@@ -750,7 +750,7 @@ public class LocationTrackingSessionSuspended_CC
     }
 
     protected static Object[] particleInfo = {
-          new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "LocationTrackingSessionSuspended")
+          new XBQualifiedName(_csta.NS_URI, "LocationTrackingSessionSuspended")
         };
 
     public LocationTrackingSessionSuspended_ELEM getLocationTrackingSessionSuspended ()

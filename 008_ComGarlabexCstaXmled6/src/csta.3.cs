@@ -15,7 +15,7 @@ namespace Com.Garlabex.Csta.Xmled6
     }/*RequestSystemStatusResponse_CC*/
 
     protected static Object[] particleInfo = {
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "RequestSystemStatusResponse")
+      new XBQualifiedName(_csta.NS_URI, "RequestSystemStatusResponse")
     };
     public RequestSystemStatusResponse_ELEM getRequestSystemStatusResponse()
     {
@@ -165,8 +165,8 @@ namespace Com.Garlabex.Csta.Xmled6
                                  "RequestSystemStatusResponse_ELEM");
 
     protected static Object[] particleInfo = {
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "SystemStatus"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "extensions")
+      new XBQualifiedName(_csta.NS_URI, "SystemStatus"),
+      new XBQualifiedName(_accept_call.NS_URI, "extensions")
     };
     /// <summary>
     /// This throws when the element is unset; isSetSystemStatus tests without the exception.
@@ -460,10 +460,10 @@ namespace Com.Garlabex.Csta.Xmled6
                                  "RequestTypes");
 
     protected static Object[] particleInfo = {
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "SystemStatus"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "RequestSystemStatus"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "SwitchingFunctionCapsChanged"),
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "SwitchingFunctionDevicesChanged")
+      new XBQualifiedName(_csta.NS_URI, "SystemStatus"),
+      new XBQualifiedName(_csta.NS_URI, "RequestSystemStatus"),
+      new XBQualifiedName(_csta.NS_URI, "SwitchingFunctionCapsChanged"),
+      new XBQualifiedName(_csta.NS_URI, "SwitchingFunctionDevicesChanged")
     };
     /// <summary>
     /// This throws until a value has been set, either by decode or by one of the setters with a
@@ -859,7 +859,7 @@ namespace Com.Garlabex.Csta.Xmled6
     }/*ReRoute_CC*/
 
     protected static Object[] particleInfo = {
-      new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "ReRoute")
+      new XBQualifiedName(_csta.NS_URI, "ReRoute")
     };
     public ReRoute_ELEM getReRoute()
     {

@@ -5,7 +5,6 @@ namespace Com.Garlabex.Csta.Xmled6
 	using System.Collections.Generic;
 	using System.IO;
 	using System.Xml;
-	using com.garlabex.asn1.runtime;
 	using com.garlabex.xbinder.runtime;
 
 	// Complex type

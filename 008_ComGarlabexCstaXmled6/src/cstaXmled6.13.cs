@@ -1,6 +1,5 @@
 using System;
 using System.Xml;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6
@@ -33,7 +32,7 @@ public class SetDisplay_CC : XBDocumentCodec, XBPrintable{
    /// </summary>
    protected static object[] particleInfo = {
       new XBQualifiedName(
-         "http://www.etsi.org/3403/3/2009/05/CSTA-Phase3-Protocol.xsd",
+         _csta.NS_URI,
          "setDisplay")};
 
    /// <summary>
@@ -230,28 +229,28 @@ public class SetDisplay_ELEM : XBComplexType, XBPrintable{
    /// </summary>
    protected static object[] particleInfo = {
       new XBQualifiedName(
-         "http://www.etsi.org/3403/3/2009/05/CSTA-Phase3-Protocol.xsd",
+         _csta.NS_URI,
          "device"),
       new XBQualifiedName(
-         "http://www.etsi.org/3403/3/2009/05/CSTA-Phase3-Protocol.xsd",
+         _csta.NS_URI,
          "display"),
       new XBQualifiedName(
-         "http://www.etsi.org/3403/3/2009/05/CSTA-Phase3-Protocol.xsd",
+         _csta.NS_URI,
          "physicalBaseRowNumber"),
       new XBQualifiedName(
-         "http://www.etsi.org/3403/3/2009/05/CSTA-Phase3-Protocol.xsd",
+         _csta.NS_URI,
          "physicalBaseColumnNumber"),
       new XBQualifiedName(
-         "http://www.etsi.org/3403/3/2009/05/CSTA-Phase3-Protocol.xsd",
+         _csta.NS_URI,
          "contentsOfDisplay"),
       new XBQualifiedName(
-         "http://www.etsi.org/3403/3/2009/05/CSTA-Phase3-Protocol.xsd",
+         _csta.NS_URI,
          "offset"),
       new XBQualifiedName(
-         "http://www.etsi.org/3403/3/2009/05/CSTA-Phase3-Protocol.xsd",
+         _csta.NS_URI,
          "characterSet"),
       new XBQualifiedName(
-         "http://www.etsi.org/3403/3/2009/05/CSTA-Phase3-Protocol.xsd",
+         _accept_call.NS_URI,
          "extensions")};
 
    public DeviceID getDevice() {

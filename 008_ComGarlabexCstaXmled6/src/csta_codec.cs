@@ -1,5 +1,6 @@
 using System;
 using com.garlabex.xbinder.runtime;
+using static com.garlabex.xbinder.runtime.XBConstants;
 using System.Xml;
 
 namespace Com.Garlabex.Csta.Xmled6

@@ -4,7 +4,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Schema;
-using com.garlabex.asn1.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6
@@ -19,8 +18,8 @@ namespace Com.Garlabex.Csta.Xmled6
         protected bool elementEmpty;
 
         protected static Object[] particleInfo = {
-            new XBQualifiedName ("urn:ecma-ch:csta:stdec:csta-xml-attachment-data:7", "auditoryApparatus"),
-            new XBQualifiedName ("urn:ecma-ch:csta:stdec:csta-xml-attachment-data:7", "speakerMuteOn")
+            new XBQualifiedName (_csta.NS_URI, "auditoryApparatus"),
+            new XBQualifiedName (_csta.NS_URI, "speakerMuteOn")
         };
 
         protected String auditoryApparatus;
@@ -263,7 +262,7 @@ namespace Com.Garlabex.Csta.Xmled6
         protected bool elementEmpty;
 
         protected static Object[] particleInfo = {
-            new XBQualifiedName ("urn:ecma-ch:csta:stdec:csta-xml-attachment-data:7", "speakerMuteItem")
+            new XBQualifiedName (_csta.NS_URI, "speakerMuteItem")
         };
 
         /// <summary>
@@ -466,9 +465,9 @@ namespace Com.Garlabex.Csta.Xmled6
         protected bool elementEmpty;
 
         protected static Object[] particleInfo = {
-            new XBQualifiedName ("urn:ecma-ch:csta:stdec:csta-xml-attachment-data:7", "speakerVolumeAbs"),
-            new XBQualifiedName ("urn:ecma-ch:csta:stdec:csta-xml-attachment-data:7", "speakerVolumeInc"),
-            new XBQualifiedName ("urn:ecma-ch:csta:stdec:csta-xml-attachment-data:7", "privateData")
+            new XBQualifiedName (_call_detail_record.NS_URI, "speakerVolumeAbs"),
+            new XBQualifiedName (_call_detail_record.NS_URI, "speakerVolumeInc"),
+            new XBQualifiedName (_call_detail_record.NS_URI, "privateData")
         };
 
         protected bool speakerVolumeAbs;
@@ -795,7 +794,7 @@ namespace Com.Garlabex.Csta.Xmled6
         protected bool elementEmpty;
 
         protected static Object[] particleInfo = {
-            new XBQualifiedName ("urn:ecma-ch:csta:stdec:csta-xml-attachment-data:7", "SpeakerVolumeEvent")
+            new XBQualifiedName (_csta.NS_URI, "SpeakerVolumeEvent")
         };
 
         protected SpeakerVolumeEvent_ELEM speakerVolumeEvent;

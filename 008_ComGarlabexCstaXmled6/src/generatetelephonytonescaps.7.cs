@@ -1,6 +1,5 @@
 using System;
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6 {
 // Types

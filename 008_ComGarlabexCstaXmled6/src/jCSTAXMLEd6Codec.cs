@@ -19,7 +19,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
     {
     }
 
-      protected static Object[] particleInfo = { new XBQualifiedName("http://www.ecma-international.org/standards/Ecma-323/csta/ed3", "CallBackEvent")
+      protected static Object[] particleInfo = { new XBQualifiedName(_call_back_event.NS_URI, "CallBackEvent")
          
       };
     public  CallBackEvent_ELEM getCallBackEvent() {
@@ -174,13 +174,13 @@ namespace Com.Garlabex.Csta.Xmled6 {
     }
 
   public static readonly XBQualifiedName XSD_TYPE = 
-    new XBQualifiedName("http://www.ecma-international.org/standards/Ecma-323/csta/ed3", "CallBackEvent");
+    new XBQualifiedName(_call_back_event.NS_URI, "CallBackEvent");
 
-      protected static Object[] particleInfo = { new XBQualifiedName("http://www.ecma-international.org/standards/Ecma-323/csta/ed3", "MonitorCrossRefID"),
-           new XBQualifiedName("http://www.ecma-international.org/standards/Ecma-323/csta/ed3", "OriginatingDevice"),
-           new XBQualifiedName("http://www.ecma-international.org/standards/Ecma-323/csta/ed3", "TargetDevice"),
-           new XBQualifiedName("http://www.ecma-international.org/standards/Ecma-323/csta/ed3", "CallBackSetCanceled"),
-           new XBQualifiedName("http://www.ecma-international.org/standards/Ecma-323/csta/ed3", "Extensions")
+      protected static Object[] particleInfo = { new XBQualifiedName(_agent_busy_event.NS_URI, "MonitorCrossRefID"),
+           new XBQualifiedName(_call_back_event.NS_URI, "OriginatingDevice"),
+           new XBQualifiedName(_call_back_event.NS_URI, "TargetDevice"),
+           new XBQualifiedName(_call_back_event.NS_URI, "CallBackSetCanceled"),
+           new XBQualifiedName(_accept_call.NS_URI, "Extensions")
          
       };
     public  String getMonitorCrossRefID() {
@@ -670,7 +670,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
   public static readonly XBQualifiedName XSD_TYPE = 
     new XBQualifiedName("http://www.ecma-international.org/standards/Ecma-323/csta/ed3", "CallBackEventCaps");
 
-      protected static Object[] particleInfo = { new XBQualifiedName("http://www.ecma-international.org/standards/Ecma-323/csta/ed3", "PrivateData")
+      protected static Object[] particleInfo = { new XBQualifiedName(_call_detail_record.NS_URI, "PrivateData")
          
       };
     public  bool getPrivateData() {
@@ -918,7 +918,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
   public static readonly XBQualifiedName XSD_TYPE = 
     new XBQualifiedName("http://www.ecma-international.org/standards/Ecma-323/csta/ed3", "CallBackList");
 
-      protected static Object[] particleInfo = { new XBQualifiedName("http://www.ecma-international.org/standards/Ecma-323/csta/ed3", "CallBackListItem")
+      protected static Object[] particleInfo = { new XBQualifiedName(_csta.NS_URI, "CallBackListItem")
          
       };
     public  IList<CallBackListItem> getCallBackListItem() {

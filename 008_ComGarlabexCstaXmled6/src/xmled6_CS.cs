@@ -28,7 +28,7 @@ public class ReconnectCallResponse_ELEM : XBComplexType, XBPrintable
     /// Expected child names in schema order; decodeContent matches children against these entries
     /// by index.
     /// </summary>
-    protected static System.Object[] particleInfo = {new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "extensions")};
+    protected static System.Object[] particleInfo = {new XBQualifiedName(_accept_call.NS_URI, "extensions")};
 
     /// <summary>
     /// Reading an unset field throws instead of returning null; call isSetExtensions first when the
@@ -286,7 +286,7 @@ public class RecordCaps : XBComplexType, XBPrintable
     /// Child names in the order the schema fixes; decodeContent checks them in exactly this
     /// sequence, so a child out of order is not matched.
     /// </summary>
-    protected static System.Object[] particleInfo = {new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "message"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "resource"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "length"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "currentPosition"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "speed"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "cause"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "servicesPermitted"), new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "privateData")};
+    protected static System.Object[] particleInfo = {new XBQualifiedName(_call_detail_record.NS_URI, "message"), new XBQualifiedName(_call_detail_record.NS_URI, "resource"), new XBQualifiedName(_call_detail_record.NS_URI, "length"), new XBQualifiedName(_call_detail_record.NS_URI, "currentPosition"), new XBQualifiedName(_call_detail_record.NS_URI, "speed"), new XBQualifiedName(_call_detail_record.NS_URI, "cause"), new XBQualifiedName(_call_detail_record.NS_URI, "servicesPermitted"), new XBQualifiedName(_call_detail_record.NS_URI, "privateData")};
 
     /// <summary>
     /// Throws when the flag is unset, so a missing element never reads as false.
@@ -1016,7 +1016,7 @@ protected RecordEvent_ELEM recordEvent;
     /// </summary>
     public XBContext _xbContext = new XBContext ();
 
-    protected static System.Object[] particleInfo = {new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "RecordEvent")};
+    protected static System.Object[] particleInfo = {new XBQualifiedName(_csta.NS_URI, "RecordEvent")};
 
     /// <summary>
     /// Throws when no RecordEvent has been decoded or set.

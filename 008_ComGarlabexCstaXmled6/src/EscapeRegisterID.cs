@@ -1,0 +1,27 @@
+using System;
+
+using com.garlabex.xbinder.runtime;
+
+namespace Com.Garlabex.Csta.Xmled6
+{
+    /// <summary>
+    /// Simple string type EscapeRegisterID (missing, written in the shape of AgentID): values pass through
+    /// unchanged both ways.
+    /// </summary>
+    public class EscapeRegisterID
+    {
+        private EscapeRegisterID()
+        {
+        }
+
+        public static String encode(String value, XBContext xbContext)
+        {
+            return value;
+        }
+
+        public static String decode(String text, XBContext xbContext)
+        {
+            return text;
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using com.garlabex.xbinder.runtime;
+
+namespace Com.Garlabex.Csta.Xmled6
+{
+	/// <summary>
+	/// Names the generated classes read from Resources (missing holder): xsi/xmlns/xml names have their standard values,
+	/// the CSTA namespace is _csta.NS_URI, other names are hidden strings and give the placeholder "s_" + name.
+	/// </summary>
+	public static class Resources
+	{
+		public const int EXPECTED_PARTICLE_DISP = 1;
+		public const string TARGET_NILLED = "s_TARGET_NILLED";
+	}
+}

@@ -1,0 +1,15 @@
+using System;
+using com.garlabex.xbinder.runtime;
+
+namespace Com.Garlabex.Csta.Xmled6
+{
+	/// <summary>
+	/// Names the generated classes read from XBDatatypes (missing holder): xsi/xmlns/xml names have their standard values,
+	/// the CSTA namespace is _csta.NS_URI, other names are hidden strings and give the placeholder "s_" + name.
+	/// </summary>
+	public static class XBDatatypes
+	{
+		public const string xmlnsNamespace = "http://www.w3.org/2000/xmlns/";
+		public const string xsiNamespace = "http://www.w3.org/2001/XMLSchema-instance";
+	}
+}

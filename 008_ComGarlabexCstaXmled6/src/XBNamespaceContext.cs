@@ -1,0 +1,15 @@
+using System;
+using com.garlabex.xbinder.runtime;
+
+namespace Com.Garlabex.Csta.Xmled6
+{
+	/// <summary>
+	/// Names the generated classes read from XBNamespaceContext (missing holder): xsi/xmlns/xml names have their standard values,
+	/// the CSTA namespace is _csta.NS_URI, other names are hidden strings and give the placeholder "s_" + name.
+	/// </summary>
+	public static class XBNamespaceContext
+	{
+		public const string NS_XML = "http://www.w3.org/XML/1998/namespace";
+		public const string NS_XSI = "http://www.w3.org/2001/XMLSchema-instance";
+	}
+}

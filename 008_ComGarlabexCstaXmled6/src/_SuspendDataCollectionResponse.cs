@@ -1,0 +1,15 @@
+using System;
+using com.garlabex.xbinder.runtime;
+
+namespace Com.Garlabex.Csta.Xmled6
+{
+	/// <summary>
+	/// Names the generated classes read from _SuspendDataCollectionResponse (missing holder): xsi/xmlns/xml names have their standard values,
+	/// the CSTA namespace is _csta.NS_URI, other names are hidden strings and give the placeholder "s_" + name.
+	/// </summary>
+	public static class _SuspendDataCollectionResponse
+	{
+		public const string LOCAL_NAME = "s_LOCAL_NAME";
+		public static readonly string NS_URI = _csta.NS_URI;
+	}
+}

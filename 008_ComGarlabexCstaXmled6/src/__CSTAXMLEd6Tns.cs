@@ -1,0 +1,14 @@
+using System;
+using com.garlabex.xbinder.runtime;
+
+namespace Com.Garlabex.Csta.Xmled6
+{
+	/// <summary>
+	/// Names the generated classes read from __CSTAXMLEd6Tns (missing holder): xsi/xmlns/xml names have their standard values,
+	/// the CSTA namespace is _csta.NS_URI, other names are hidden strings and give the placeholder "s_" + name.
+	/// </summary>
+	public static class __CSTAXMLEd6Tns
+	{
+		public static string XmlIn(params object[] args) { return j.of(args); }
+	}
+}

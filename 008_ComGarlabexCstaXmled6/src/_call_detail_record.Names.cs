@@ -1,0 +1,119 @@
+using System;
+using com.garlabex.xbinder.runtime;
+
+namespace Com.Garlabex.Csta.Xmled6
+{
+	/// <summary>
+	/// Names the generated classes read from _call_detail_record that its file does not hold: xsi/xmlns names have their standard
+	/// values, the CSTA namespace is _csta.NS_URI, other names are hidden strings and give the placeholder "s_" + name.
+	/// </summary>
+	public partial class _call_detail_record
+	{
+		public static class ACK_MODEL_MULTI_STEP
+		{
+			public const string FIELD_NAME = "s_ACK_MODEL_MULTI_STEP_FIELD_NAME";
+		}
+		public static class CONNECTION_MODE_CONSULT_CONFERENCE
+		{
+			public const string FIELD_NAME = "s_CONNECTION_MODE_CONSULT_CONFERENCE_FIELD_NAME";
+		}
+		public static class CONNECTION_MODE_CONSULT_CONFERENCE_HOLD
+		{
+			public const string FIELD_NAME = "s_CONNECTION_MODE_CONSULT_CONFERENCE_HOLD_FIELD_NAME";
+		}
+		public static class CONNECTION_MODE_DEFLECT
+		{
+			public const string FIELD_NAME = "s_CONNECTION_MODE_DEFLECT_FIELD_NAME";
+		}
+		public static class CONNECTION_MODE_DIRECT
+		{
+			public const string FIELD_NAME = "s_CONNECTION_MODE_DIRECT_FIELD_NAME";
+		}
+		public static class CONNECTION_MODE_DIRECTED_PICKUP
+		{
+			public const string FIELD_NAME = "s_CONNECTION_MODE_DIRECTED_PICKUP_FIELD_NAME";
+		}
+		public static class CONNECTION_MODE_JOIN
+		{
+			public const string FIELD_NAME = "s_CONNECTION_MODE_JOIN_FIELD_NAME";
+		}
+		public static class CONNECTION_MODE_SINGLE_STEP_CONFERENCE
+		{
+			public const string FIELD_NAME = "s_CONNECTION_MODE_SINGLE_STEP_CONFERENCE_FIELD_NAME";
+		}
+		public static class CONNECTION_MODE_SINGLE_STEP_CONFERENCE_HOLD
+		{
+			public const string FIELD_NAME = "s_CONNECTION_MODE_SINGLE_STEP_CONFERENCE_HOLD_FIELD_NAME";
+		}
+		public static class CONNECTION_MODE_SINGLE_STEP_TRANSFER
+		{
+			public const string FIELD_NAME = "s_CONNECTION_MODE_SINGLE_STEP_TRANSFER_FIELD_NAME";
+		}
+		public static class CONNECTION_MODE_TRANSFER
+		{
+			public const string FIELD_NAME = "s_CONNECTION_MODE_TRANSFER_FIELD_NAME";
+		}
+		public static class DEVICE_ID_ONLY
+		{
+			public const string FIELD_NAME = "s_DEVICE_ID_ONLY_FIELD_NAME";
+		}
+		public static class MEDIA_CONNECTION_INFO_IN_ACK
+		{
+			public const string FIELD_NAME = "s_MEDIA_CONNECTION_INFO_IN_ACK_FIELD_NAME";
+		}
+		public static class MEDIA_SERVICE_INSTANCE_ID
+		{
+			public const string FIELD_NAME = "s_MEDIA_SERVICE_INSTANCE_ID_FIELD_NAME";
+		}
+		public static class MEDIA_SERVICE_INSTANCE_ID_IN_ACK
+		{
+			public const string FIELD_NAME = "s_MEDIA_SERVICE_INSTANCE_ID_IN_ACK_FIELD_NAME";
+		}
+		public static class MEDIA_SERVICE_VERSION
+		{
+			public const string FIELD_NAME = "s_MEDIA_SERVICE_VERSION_FIELD_NAME";
+		}
+		public static class PRIVATE_DATA
+		{
+			public const string FIELD_NAME = "s_PRIVATE_DATA_FIELD_NAME";
+		}
+		public static class PRIVATE_DATA_IN_ACK
+		{
+			public const string FIELD_NAME = "s_PRIVATE_DATA_IN_ACK_FIELD_NAME";
+		}
+		public static class REQUESTED_CONNECTION_STATE
+		{
+			public const string FIELD_NAME = "s_REQUESTED_CONNECTION_STATE_FIELD_NAME";
+		}
+		public static class SCHEMA_COMPLEX_TYPE
+		{
+			public const string FIELD_NAME = "s_SCHEMA_COMPLEX_TYPE_FIELD_NAME";
+			public static readonly string NS_URI = j.fl(-378884792);
+		}
+		public static class SCHEMA_DATA_TYPE
+		{
+			public static readonly string NS_URI = j.fl(-378884792);
+		}
+		public static class STR
+		{
+			public static string get(params object[] args) { return j.of(args); }
+		}
+		public const string TRUE = "true";
+		public const string XBQNAME_8184491859214531381L = "s_XBQNAME_8184491859214531381L";
+		public const string XBQNAME_8184491859214533365L = "s_XBQNAME_8184491859214533365L";
+		public const string XBXSD_0_6 = "s_XBXSD_0_6";
+		public const string XMLNSNS = "http://www.w3.org/2000/xmlns/";
+		public const string XMLSCHEMAINSTANCE_PREFIX = "xsi";
+		public const string XSINS = "http://www.w3.org/2001/XMLSchema-instance";
+		public static class XSI_NIL
+		{
+			public const string FIELD_NAME = "s_XSI_NIL_FIELD_NAME";
+			public static readonly string NS_URI = j.fl(-378884792);
+			public const string PREFERRED_PREFIX = "s_XSI_NIL_PREFERRED_PREFIX";
+		}
+		public const string XSI_PREFIX = "xsi";
+		public const string XSI_URI = "http://www.w3.org/2001/XMLSchema-instance";
+		public const string ackModelMultiStep = "s_ackModelMultiStep";
+		public const string privateData = "s_privateData";
+	}
+}

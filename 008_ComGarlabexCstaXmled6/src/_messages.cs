@@ -1,0 +1,15 @@
+using System;
+using com.garlabex.xbinder.runtime;
+
+namespace Com.Garlabex.Csta.Xmled6
+{
+	/// <summary>
+	/// Namespace settings of the messages schema fragment (missing holder, written in the shape of _csta): NS_URI and
+	/// NS_PREFIX are those of _csta; other names are hidden strings and give the placeholder "s_" + name.
+	/// </summary>
+	public static class _messages
+	{
+		public const string ELEM_NOT_SET = "s_ELEM_NOT_SET";
+		public static string message(params object[] args) { return j.of(args); }
+	}
+}

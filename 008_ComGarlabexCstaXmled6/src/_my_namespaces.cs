@@ -1,0 +1,15 @@
+using System;
+using com.garlabex.xbinder.runtime;
+
+namespace Com.Garlabex.Csta.Xmled6
+{
+	/// <summary>
+	/// Namespace settings of the my_namespaces schema fragment (missing holder, written in the shape of _csta): NS_URI and
+	/// NS_PREFIX are those of _csta; other names are hidden strings and give the placeholder "s_" + name.
+	/// </summary>
+	public static class _my_namespaces
+	{
+		public static readonly string URI_0 = _csta.NS_URI;
+		public static readonly string URI_1 = _csta.NS_URI;
+	}
+}

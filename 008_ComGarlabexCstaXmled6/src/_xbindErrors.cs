@@ -1,0 +1,14 @@
+using System;
+using com.garlabex.xbinder.runtime;
+
+namespace Com.Garlabex.Csta.Xmled6
+{
+	/// <summary>
+	/// Namespace settings of the xbindErrors schema fragment (missing holder, written in the shape of _csta): NS_URI and
+	/// NS_PREFIX are those of _csta; other names are hidden strings and give the placeholder "s_" + name.
+	/// </summary>
+	public static class _xbindErrors
+	{
+		public const string NO_VALUE_FOR_ELEMENT_MEMBER = "s_NO_VALUE_FOR_ELEMENT_MEMBER";
+	}
+}

@@ -1,0 +1,95 @@
+using System.Collections.Generic;
+using System.Text;
+using System.Runtime.Serialization;
+using System.Threading;
+using Com.Garlabex.Csta.Xmled6;
+using PbxStandIn;
+using Xunit;
+
+namespace Xmled6.Tests
+{
+    public class SessionTests
+    {
+        // GenericXMLed6 behind its licence check: the fields its constructor sets after the check.
+        internal static T Behind<T>(string host, int port, Constants.CommunicationTypes type) where T : GenericXMLed6
+        {
+            var g = (T)FormatterServices.GetUninitializedObject(typeof(T));
+            var s = new PBXSession(host, port);
+            s.CSTAVersion = Constants.CSTAVersions.ECMA186;
+            s.CSTARelease = Constants.CSTAReleases.ECMA186;
+            s.EncodingType = Constants.Encoding.XML;
+            s.CommunicationType = type;
+            s.Model = Constants.PBXModels.GenericXML;
+            typeof(GenericXMLed6).GetField("sessionObject", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(g, s);
+            typeof(GenericXMLed6).GetField("threadContext", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(g, CSTAContext.GetCSTAContext());
+            return g;
+        }
+
+        [Fact]
+        public void SessionRunsRequestsMonitorCdrAndStop()
+        {
+            using (var server = PbxServer.Start("xmled6"))
+            {
+                var g = Behind<GenericXMLed6>("127.0.0.1", server.Port, Constants.CommunicationTypes.RawXML);
+                var unsolicited = new List<string>();
+                g.SessionObject.XMLClientCallback = (s, xml) => { lock (unsolicited) unsolicited.Add(xml); };
+                var r = g.StartSession("app");
+                Assert.True(r.StatusCode == 0, r.StatusMessage);
+                Assert.NotNull(g.SessionObject.SessionId);
+                r = g.MakeCall("100", "200");
+                Assert.True(r.StatusCode == 0, r.StatusMessage);
+                r = g.MonitorStart("100");
+                Assert.True(r.StatusCode == 0, r.StatusMessage);
+                Assert.True(CSTAContext.MonitorCrossRefIDsByDevice.ContainsKey("100"));
+                r = g.MonitorStopAtDevice("100");
+                Assert.True(r.StatusCode == 0, r.StatusMessage);
+                Assert.False(CSTAContext.MonitorCrossRefIDsByDevice.ContainsKey("100"));
+                r = g.StartCDRTransmission(CDRTransferMode.transferAtEndOfCall);
+                Assert.True(r.StatusCode == 0, r.StatusMessage);
+                r = g.RequestSystemStatus();
+                Assert.True(r.StatusCode == 0, r.StatusMessage);
+                for (int i = 0; i < 100 && unsolicited.Count < 2; i++) Thread.Sleep(20);
+                Assert.Equal(2, unsolicited.Count);
+                r = g.StopSession();
+                Assert.True(r.StatusCode == 0, r.StatusMessage);
+                Assert.False(g.SessionObject.Connected);
+            }
+        }
+
+        [Fact]
+        public void LicenceCheckRefusesTheClient()
+        {
+            Assert.Throws<Reprise.LicenseException>(() => new GenericXMLed6("127.0.0.1", 1));
+            Assert.Throws<Reprise.LicenseException>(() => new uaXMLed6("127.0.0.1", 1));
+        }
+
+        [Fact]
+        public void UserAgentInvitesAndSaysBye()
+        {
+            using (var server = PbxServer.Start("sipxmled6"))
+            {
+                var ua = Behind<uaXMLed6>("127.0.0.1", server.Port, Constants.CommunicationTypes.SIPXML);
+                var r = ua.Invite(new uaSIPInvite { InviteTarget = "sip:pbx@127.0.0.1", From = "<sip:app@127.0.0.1>", CallId = "c1" });
+                Assert.True(r.StatusCode == 0, r.StatusMessage);
+                Assert.True(ua.SessionObject.SIPSessionStarted);
+                ua.Bye();
+                Assert.False(ua.SessionObject.Connected);
+                for (int i = 0; i < 100 && server.Received.Count < 2; i++) Thread.Sleep(20);
+                Assert.StartsWith("BYE ", Encoding.UTF8.GetString(server.Received[1]));
+            }
+        }
+
+        [Fact]
+        public void InviteAnsweredWithoutStatusBodyFails()
+        {
+            using (var server = PbxServer.Start("sip"))
+            {
+                var ua = Behind<uaXMLed6>("127.0.0.1", server.Port, Constants.CommunicationTypes.SIPXML);
+                var r = ua.Invite(new uaSIPInvite { CallId = "c2" });
+                Assert.Equal(-1, r.StatusCode);
+                Assert.False(ua.SessionObject.SIPSessionStarted);
+                ua.SessionObject.Close(null);
+            }
+        }
+    }
+}
