@@ -18,11 +18,6 @@ namespace Com.Garlabex.Asn1.Runtime
 			mHandlers.Remove(handler);
 		}
 
-		public virtual int HandlerCount
-		{
-			get { return mHandlers.Count; }
-		}
-
 		public virtual void StartElement(string name, int index = -1)
 		{
 			foreach (Asn1NamedEventHandler h in mHandlers) h.StartElement(name, index);

@@ -42,11 +42,6 @@ namespace Com.Garlabex.Asn1.Runtime
 			foreach (Asn1Type t in mValue) t.Encode(outs, false);
 		}
 
-		public virtual int Count
-		{
-			get { return mValue.Count; }
-		}
-
 		public override void Print(TextWriter outs, string varName, int level)
 		{
 			foreach (Asn1Type t in mValue) t.Print(outs, varName, level);

@@ -75,15 +75,6 @@ namespace Com.Garlabex.Asn1.Runtime
 			return (mClass << 24) ^ (mForm << 16) ^ mIDCode;
 		}
 
-		/// <summary>Number of octets of the identifier when encoded in BER.</summary>
-		public virtual int GetIdentifierLength()
-		{
-			if (mIDCode < 31) return 1;
-			int n = 1;
-			for (int v = mIDCode; v > 0; v >>= 7) n++;
-			return n;
-		}
-
 		public override string ToString()
 		{
 			string cls = mClass == UNIV ? "UNIVERSAL" : mClass == APPL ? "APPLICATION" : mClass == CTXT ? "CONTEXT" : "PRIVATE";
