@@ -1,7 +1,5 @@
 using System;
 
-using com.garlabex.utils;
-using com.garlabex.asn1.runtime;
 
 namespace Com.Garlabex.Csta.Xmled5
 {

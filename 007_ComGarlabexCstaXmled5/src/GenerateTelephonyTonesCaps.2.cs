@@ -1,3 +1,4 @@
+using Get_interface = Com.Garlabex.Csta.Xmled5.j;
 using Com.Garlabex.Csta.Xmled5;
 using com.garlabex.xbinder.runtime;
 

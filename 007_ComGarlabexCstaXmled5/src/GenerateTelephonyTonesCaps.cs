@@ -1,3 +1,4 @@
+using _Builder = Com.Garlabex.Csta.Xmled5.j;
 namespace Com.Garlabex.Csta.Xmled5
 {
 

@@ -1,7 +1,4 @@
 using com.garlabex.xbinder.runtime;
-using com.garlabex.xbinder.jruntime;
-using com.garlabex.xbinder.encoding;
-using com.garlabex.asn1j.runtime;
 
 namespace Com.Garlabex.Csta.Xmled5 {
 public partial class LampModeCaps

@@ -1,4 +1,3 @@
-using Reprise;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled5

@@ -3,8 +3,6 @@ using System;
 using Reprise;
 
 using com.garlabex.xbinder.runtime;
-using com.garlabex.asn1.runtime;
-using com.garlabex.xbinder.xbind;
 
 namespace Com.Garlabex.Csta.Xmled5
 {

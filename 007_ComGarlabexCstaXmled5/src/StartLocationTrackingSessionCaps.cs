@@ -3,7 +3,6 @@
 using System;
 using System.Xml;
 using System.Numerics;
-using com.garlabex.asn1j.runtime;
 using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled5

@@ -4,8 +4,6 @@ namespace Com.Garlabex.Csta.Xmled5
   using System.IO;
   using System.Xml;
   using com.garlabex.xbinder.runtime;
-  using _csta = Com.Garlabex.Csta.Xmled5._csta;
-  using _accept_call = Com.Garlabex.Csta.Xmled5._accept_call;
 
   public class StartLocationTrackingSession_ELEM : XBComplexType, XBPrintable 
   {

@@ -17,6 +17,8 @@ namespace com.garlabex.xbinder.runtime
         public const string xsiUri = XSI_NS_URI;
         public const string xmlUri = XML_NS_URI;
         // names used bare by files that import this class with using static
+        public const string XsiPrefix = XSI_PREFIX;
+        public const string XsiNilValue = XSI_TRUE;
         public const string NS_PREFIX_XSI = XSI_PREFIX;
         public const string NS_SCHEMA_INSTANCE_PREFIX = XSI_PREFIX;
         public const string XSD_URI = XSD_NS_URI;

@@ -1,0 +1,10 @@
+namespace Com.Garlabex.Csta.Xmled5
+{
+  /// <summary>Capabilities of the location service SuspendLocationTrackingSession.</summary>
+  public class SuspendLocationTrackingSessionCaps : LocationCaps
+  {
+    public SuspendLocationTrackingSessionCaps () : base ("privateData privateDataInAck")
+    {
+    }
+  }
+}
