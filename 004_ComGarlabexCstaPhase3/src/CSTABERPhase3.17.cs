@@ -98,6 +98,9 @@ namespace Com.Garlabex.Csta.Phase3
                     session = PBXSession.SessionCollection[clientSocket.Handle];
                 }
             }
+            // The last read of a closed socket: its handle number may already key a newer session's socket.
+            if (session != null && session.GetSocket() != clientSocket)
+                return;
             if (session == null)
             {
                 throw new PBXSessionException(Csta.Phase3.Properties.Resources.PBX_003);

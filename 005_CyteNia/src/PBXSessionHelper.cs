@@ -84,6 +84,9 @@ namespace CyteNia
                     session = PBXSession.getSessionsMap()[clientSocket.Handle];
                 }
             }
+            // The last read of a closed socket: its handle number may already key a newer session's socket.
+            if (session != null && session.ConnectSocket != clientSocket)
+                return;
             if (session == null)
             {
                 throw new PBXSessionException( "(Client socket could not locate corresponding PBXSession)" );

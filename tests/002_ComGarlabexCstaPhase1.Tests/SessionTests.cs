@@ -80,7 +80,7 @@ public class SessionTests
 
             Assert.Null(api.ReleaseACSEAssociation());
             Assert.False(api.SessionObject.Connected);
-            Thread.Sleep(200);
+            for (int i = 0; i < 100 && server.Received.Last()[0] != 0x62; i++) Thread.Sleep(50);   // the release reaches the server in its own time
             Assert.Equal(0x62, server.Received.Last()[0]);
         }
     }
