@@ -50,8 +50,8 @@ namespace Com.Garlabex.Csta.Phase3
 		/// whose request carried its invoke id (ResponseFromPBX, then its wait handle is set); an invoke
 		/// goes to the session's callback (an ACSE PDU, such as a release response, to none): CDR notifications and reports to CDRCallback (and to the
 		/// context that started the CDR transmission), system status to SystemStatusCallback, event
-		/// reports and the rest to ClientCallback, except a private-data linked reply, which goes to the
-		/// context that asked for it. Then the next read is posted, before or after the
+		/// reports and the rest to ClientCallback, except a private-data linked reply or snapshot data,
+		/// which go to the context that asked for them. Then the next read is posted, before or after the
 		/// callback as CallbackInvocationMechanism says.
 		/// </summary>
 		internal static void Dispatch(PBXSession session, SocketState state)
@@ -83,7 +83,7 @@ namespace Com.Garlabex.Csta.Phase3
 						}
 						else if (opcode == (long)Phase3Opcodes.Opcodes.systemStatus_CODE)
 							callback = session.SystemStatusCallback;
-						else if (opcode != (long)Phase3Opcodes.Opcodes.escape_CODE || !HandOnLinkedReply(invoke, pdu))
+						else if (opcode == (long)Phase3Opcodes.Opcodes.escape_CODE ? !HandOnLinkedReply(invoke, pdu) : !HandOnSnapshotData(opcode, invoke, pdu))
 							callback = session.ClientCallback;
 						break;
 					case CSTA_ROSE_PDU._RETURNRESULT:
@@ -153,6 +153,55 @@ namespace Com.Garlabex.Csta.Phase3
 				if (reply.lastSegment != null && reply.lastSegment.mValue)
 				{
 					CSTAContext.ResponseSender.Remove(key);
+					waiting.GetWHResponse().Set();
+				}
+			}
+			return true;
+		}
+
+		/// <summary>
+		/// Snapshot data (snapshotDeviceData, snapshotCallData) go to the context whose SnapshotDevice or
+		/// SnapshotCall recorded the cross reference of its result (SnapDeviceCrossRefID, SnapCallCrossRefID)
+		/// under the snapshot lock it holds until then; the last segment wakes it. False if it is no such data.
+		/// </summary>
+		static bool HandOnSnapshotData(long opcode, CSTA_ROSE_PDU_invoke invoke, byte[] pdu)
+		{
+			bool device = opcode == (long)Phase3Opcodes.Opcodes.snapshotDeviceData_CODE;
+			if (!device && opcode != (long)Phase3Opcodes.Opcodes.snapshotCallData_CODE || invoke.argument == null) return false;
+			cce_ServiceCrossRefID crossRefID;
+			Asn1Boolean lastSegment;
+			try
+			{
+				Asn1BerDecodeBuffer buffer = new Asn1BerDecodeBuffer(invoke.argument.mValue);
+				if (device)
+				{
+					SnapshotDeviceDataArgument data = new SnapshotDeviceDataArgument();
+					data.Decode(buffer);
+					crossRefID = data.serviceCrossRefID;
+					lastSegment = data.lastSegment;
+				}
+				else
+				{
+					SnapshotCallDataArgument data = new SnapshotCallDataArgument();
+					data.Decode(buffer);
+					crossRefID = data.serviceCrossRefID;
+					lastSegment = data.lastSegment;
+				}
+			}
+			catch (Asn1Exception)
+			{
+				return false;
+			}
+			string key = crossRefID.ToString();
+			lock (device ? CSTAContext.GetSnapshotDeviceLock() : CSTAContext.GetSnapshotCallLock())
+			{
+				var table = device ? CSTAContext.SnapDeviceCrossRefID : CSTAContext.SnapCallCrossRefID;
+				CSTAContext waiting;
+				if (!table.TryGetValue(key, out waiting)) return false;
+				waiting.ResponsesFromPBX.Add(pdu);
+				if (lastSegment.mValue)
+				{
+					table.Remove(key);
 					waiting.GetWHResponse().Set();
 				}
 			}

@@ -31,7 +31,7 @@ public AgentNotReadyEvent_ELEM () {
 /** XML Schema Type */
 public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (CyteNia.Constants.TARGET_NAMESPACE, "AgentNotReadyEvent_ELEM");
 /** XBinder Particle Info */
-protected static Object[] particleInfo={new XBQualifiedName(CyteNia.Constants.TARGET_NAMESPACE, "monitorCrossRefID"), new XBQualifiedName(CyteNia.Constants.TARGET_NAMESPACE, "agentDevice"), new XBQualifiedName(CyteNia.Constants.TARGET_NAMESPACE, "agentID"), new XBQualifiedName(CyteNia.Constants.TARGET_NAMESPACE, "acdGroup"), new XBQualifiedName(CyteNia.Constants.TARGET_NAMESPACE, "cause"), new XBQualifiedName(CyteNia.Constants.TARGET_NAMESPACE, "extensions")};/** Accessors and Modifiers */
+protected static Object[] particleInfo={new XBQualifiedName(_call_detail_record.NS_URI, "monitorCrossRefID"), new XBQualifiedName(_call_detail_record.NS_URI, "agentDevice"), new XBQualifiedName(_call_detail_record.NS_URI, "agentID"), new XBQualifiedName(_call_detail_record.NS_URI, "acdGroup"), new XBQualifiedName(_call_detail_record.NS_URI, "cause"), new XBQualifiedName(_call_detail_record.NS_URI, "extensions")};/** Accessors and Modifiers */
 	/// <summary>
 	/// Returns the field as is, with no "not set" check, because monitorCrossRefID is required and
 	/// has no presence flag.

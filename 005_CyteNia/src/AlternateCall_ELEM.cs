@@ -41,19 +41,19 @@ public class AlternateCall_ELEM : XBComplexType,
     protected static Object [] particleInfo = 
     {
         new XBQualifiedName(
-            "http://csta.ecma-international.org/xmlns/3rd/standards-367/2022/CSTAXMLEd3",
+            _call_detail_record.NS_URI,
             "heldCall"),
         new XBQualifiedName(
-            "http://csta.ecma-international.org/xmlns/3rd/standards-367/2022/CSTAXMLEd3",
+            _call_detail_record.NS_URI,
             "activeCall"),
         new XBQualifiedName(
-            "http://csta.ecma-international.org/xmlns/3rd/standards-367/2022/CSTAXMLEd3",
+            _call_detail_record.NS_URI,
             "connectionReservation"),
         new XBQualifiedName(
-            "http://csta.ecma-international.org/xmlns/3rd/standards-367/2022/CSTAXMLEd3",
+            _call_detail_record.NS_URI,
             "consultOptions"),
         new XBQualifiedName(
-            "http://csta.ecma-international.org/xmlns/3rd/standards-367/2022/CSTAXMLEd3",
+            _call_detail_record.NS_URI,
             "extensions")
     };
 

@@ -27,12 +27,12 @@ namespace  CyteNia
 
     // Element Information
     protected static Object[] particleInfo = new Object[]{
-      new XBQualifiedName(@"http://www.csta.core", @"monitorCrossRefID"),
-      new XBQualifiedName(@"http://www.csta.core", @"device"),
-      new XBQualifiedName(@"http://www.csta.core", @"button"),
-      new XBQualifiedName(@"http://www.csta.core", @"buttonLabel"),
-      new XBQualifiedName(@"http://www.csta.core", @"buttonAssociatedNumber"),
-      new XBQualifiedName(@"http://www.csta.core", @"extensions")};
+      new XBQualifiedName(_call_detail_record.NS_URI, @"monitorCrossRefID"),
+      new XBQualifiedName(_call_detail_record.NS_URI, @"device"),
+      new XBQualifiedName(_call_detail_record.NS_URI, @"button"),
+      new XBQualifiedName(_call_detail_record.NS_URI, @"buttonLabel"),
+      new XBQualifiedName(_call_detail_record.NS_URI, @"buttonAssociatedNumber"),
+      new XBQualifiedName(_call_detail_record.NS_URI, @"extensions")};
 
     // Element Accessors
 

@@ -24,7 +24,7 @@ namespace  CyteNia
 
     // Element Information
     protected static Object[] particleInfo = new Object[]{
-      new XBQualifiedName(@"http://www.csta.core", @"ButtonPressResponse")};
+      new XBQualifiedName(_button_press.NS_URI, @"ButtonPressResponse")};
 
     // Element Accessors
 

@@ -444,7 +444,7 @@ namespace CyteNia {
 		public XBContext _xbContext = new com.garlabex.xbinder.runtime.XBContext();
 		public ApplicationSessionTerminated_CC() {}
 		protected static Object[] particleInfo = new Object[] {
-			new com.garlabex.xbinder.runtime.XBQualifiedName(j.fl(279008690), j.fl(279006440))
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_application_session_terminated.NS_URI, j.fl(279006440))
 		};
 
 		public CyteNia.ApplicationSessionTerminated_ELEM getApplicationSessionTerminated() { 
@@ -562,9 +562,9 @@ namespace CyteNia {
 		public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName(j.fl(279008690), j.fl(279006561));
 
 		protected static Object[] particleInfo = new Object[] {
-			new com.garlabex.xbinder.runtime.XBQualifiedName(j.fl(279008690), j.fl(279006473)), 
-			new com.garlabex.xbinder.runtime.XBQualifiedName(j.fl(279008690), j.fl(279006489)), 
-			new com.garlabex.xbinder.runtime.XBQualifiedName(j.fl(279008690), j.fl(279009064))
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_application_session_terminated.NS_URI, j.fl(279006473)), 
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_application_session_terminated.NS_URI, j.fl(279006489)), 
+			new com.garlabex.xbinder.runtime.XBQualifiedName(_application_session_terminated.NS_URI, j.fl(279009064))
 		};
 
 		public String getSessionID() { 

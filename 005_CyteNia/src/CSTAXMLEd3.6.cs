@@ -818,7 +818,7 @@ namespace CyteNia {
         /// </summary>
         /// <remarks>Generated</remarks>
         protected static object[] particleInfo = new object[] {
-                new com.garlabex.xbinder.runtime.XBQualifiedName(@"http://www.ecma-international.org/standards/Ecma-323/csta/ed3", "directedPickupCall")};
+                new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "directedPickupCall")};
         
         /// <summary>
         /// Document element directedPickupCall

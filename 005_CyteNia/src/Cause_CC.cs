@@ -17,7 +17,7 @@ namespace CyteNia {
 		}
 
 		protected static object [] particleInfo = new object [] {
-			new XBQualifiedName ( "#csta" , "cause" ) , 
+			new XBQualifiedName ( _accept_call . NS_URI , "cause" ) , 
 		};
 
 		public EventCause getCause () {

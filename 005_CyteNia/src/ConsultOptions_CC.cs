@@ -19,7 +19,7 @@ public class ConsultOptions_CC : com.garlabex.xbinder.runtime.XBDocumentCodec,co
 
   static protected Object[] particleInfo = {
     new XBQualifiedName(///xsdname
-"///symGrpStrBegin/file:///symGrpStrEnd/cv/CSTAv3Final.xsd///symGrpStrBegin/file:///symGrpStrEnd/", "consultOptions")};
+_agent_busy_event.NS_URI, "consultOptions")};
 
 
   public ConsultOptions getConsultOptions() {

@@ -20,7 +20,7 @@ public class ConsultationCallResponse_CC : com.garlabex.xbinder.runtime.XBDocume
 
   static protected Object[] particleInfo = {
     new XBQualifiedName(///xsdname
-"///symGrpStrBegin/file:///symGrpStrEnd/cv/CSTAv3Final.xsd///symGrpStrBegin/file:///symGrpStrEnd/", "ConsultationCallResponse")};
+_consultation_call.NS_URI, "ConsultationCallResponse")};
 
 
   /// <summary>

@@ -29,13 +29,13 @@ public class ConsultationCallResponse_ELEM : XBComplexType, XBPrintable
 
   static protected Object[] particleInfo = {
     new XBQualifiedName(///xsdname
-"///symGrpStrBegin/file:///symGrpStrEnd/cv/CSTAv3Final.xsd///symGrpStrBegin/file:///symGrpStrEnd/", "initiatedCall"),
+_call_detail_record.NS_URI, "initiatedCall"),
     new XBQualifiedName(///xsdname
-"///symGrpStrBegin/file:///symGrpStrEnd/cv/CSTAv3Final.xsd///symGrpStrBegin/file:///symGrpStrEnd/", "mediaCallCharacteristics"),
+_call_detail_record.NS_URI, "mediaCallCharacteristics"),
     new XBQualifiedName(///xsdname
-"///symGrpStrBegin/file:///symGrpStrEnd/cv/CSTAv3Final.xsd///symGrpStrBegin/file:///symGrpStrEnd/", "initiatedCallInfo"),
+_call_detail_record.NS_URI, "initiatedCallInfo"),
     new XBQualifiedName(///xsdname
-"///symGrpStrBegin/file:///symGrpStrEnd/cv/CSTAv3Final.xsd///symGrpStrBegin/file:///symGrpStrEnd/", "extensions")};
+_call_detail_record.NS_URI, "extensions")};
 
 
   public ConnectionID getInitiatedCall() {

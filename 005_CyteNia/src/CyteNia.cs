@@ -964,7 +964,7 @@ public class AgentBusyEvent_CC
 	protected bool elementEmpty = false;
 
 	protected static Object[] particleInfo = new Object[] {
-		new XBQualifiedName(_call_detail_record.NS_URI, "AgentBusyEvent"),
+		new XBQualifiedName(_call_detail_record.NS_URI, CyteNia.j.fl(279010894)),
 		};
 
 	protected AgentBusyEvent_ELEM agentBusyEvent;

@@ -21,8 +21,7 @@ public class DeflectCallResponse_CC : XBDocumentCodec, XBPrintable {
     /// Holds the one qualified name the root element is matched against on decode.
     /// </summary>
     protected static Object[] particleInfo = new Object[] { 
-        new XBQualifiedName (@"urn:ecma-csta:1.2.250.1.59.3.1:moss
-age", @"deflectCallResponse") };
+        new XBQualifiedName (_csta.NS_URI, @"deflectCallResponse") };
 
     public
     DeflectCallResponse_ELEM getDeflectCallResponse () {

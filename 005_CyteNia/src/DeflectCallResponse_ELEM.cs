@@ -15,8 +15,7 @@ public class DeflectCallResponse_ELEM : XBComplexType, XBPrintable {
 age", @"deflectCallResponse");
 
     protected static Object[] particleInfo = new Object[] { 
-        new XBQualifiedName (@"urn:ecma-csta:1.2.250.1.59.3.1:moss
-age", @"extensions") };
+        new XBQualifiedName (_accept_call.NS_URI, @"extensions") };
 
 	
     public

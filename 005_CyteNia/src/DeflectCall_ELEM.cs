@@ -57,14 +57,14 @@ namespace CyteNia
         /// strictly in this sequence, so a child out of order is reported as unexpected.
         /// </summary>
         protected static Object[] particleInfo = new Object[] {
-            new XBQualifiedName("http://ecma-international.org/standards/ecma-323/csta/ed3", "callToBeDiverted"),
-            new XBQualifiedName("http://ecma-international.org/standards/ecma-323/csta/ed3", "newDestination"),
-            new XBQualifiedName("http://ecma-international.org/standards/ecma-323/csta/ed3", "correlatorData"),
-            new XBQualifiedName("http://ecma-international.org/standards/ecma-323/csta/ed3", "userData"),
-            new XBQualifiedName("http://ecma-international.org/standards/ecma-323/csta/ed3", "subjectOfCall"),
-            new XBQualifiedName("http://ecma-international.org/standards/ecma-323/csta/ed3", "languagePreferences"),
-            new XBQualifiedName("http://ecma-international.org/standards/ecma-323/csta/ed3", "reason"),
-            new XBQualifiedName("http://ecma-international.org/standards/ecma-323/csta/ed3", "extensions")
+            new XBQualifiedName(Csta.NS_URI, "callToBeDiverted"),
+            new XBQualifiedName(Csta.NS_URI, "newDestination"),
+            new XBQualifiedName(AcceptCall.NS_URI, "correlatorData"),
+            new XBQualifiedName(AcceptCall.NS_URI, "userData"),
+            new XBQualifiedName(AcceptCall.NS_URI, "subjectOfCall"),
+            new XBQualifiedName(AcceptCall.NS_URI, "languagePreferences"),
+            new XBQualifiedName(AcceptCall.NS_URI, "reason"),
+            new XBQualifiedName(AcceptCall.NS_URI, "extensions")
         };
 
 

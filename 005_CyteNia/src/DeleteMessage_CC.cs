@@ -18,8 +18,7 @@ public class DeleteMessage_CC : XBDocumentCodec, XBPrintable {
     }
 
     protected static Object[] particleInfo = new Object[] { 
-        new XBQualifiedName (@"urn:ecma-csta:1.2.250.1.59.3.1:moss
-age", @"deleteMessage") };
+        new XBQualifiedName (_csta.NS_URI, @"deleteMessage") };
 
     public
     DeleteMessage_ELEM getDeleteMessage () {

@@ -17,10 +17,8 @@ public class DeleteMessage_ELEM : XBComplexType, XBPrintable {
 age", @"deleteMessage");
 
     protected static Object[] particleInfo = new Object[] { 
-        new XBQualifiedName (@"urn:ecma-csta:1.2.250.1.59.3.1:moss
-age", @"messageToBeDeleted"),
-        new XBQualifiedName (@"urn:ecma-csta:1.2.250.1.59.3.1:moss
-age", @"extensions") };
+        new XBQualifiedName (_csta.NS_URI, @"messageToBeDeleted"),
+        new XBQualifiedName (_accept_call.NS_URI, @"extensions") };
 
 	
     /// <summary>

@@ -16,7 +16,7 @@ public class DivertedEvent_CC : XBDocumentCodec, XBPrintable {
   
   public XBContext _xbContext = new XBContext();
   protected static object[] particleInfo = new object [] {
-    new XBQualifiedName(_csta.NS_URI, j.fl(279008748)),
+    new XBQualifiedName(_csta.NS_URI, "divertedEvent"),
   };
 
 

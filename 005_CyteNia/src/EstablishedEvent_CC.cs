@@ -8,7 +8,7 @@ namespace CyteNia
 	public class EstablishedEvent_CC : XBDocumentCodec, XBPrintable {
 		public XBContext _xbContext = new XBContext();
 		protected bool elementEmpty;
-		protected static object[] particleInfo = new object[] { new XBQualifiedName ((string)_csta.ElementNames[100], (string)_csta.NS_URI) };
+		protected static object[] particleInfo = new object[] { new XBQualifiedName ((string)_csta.NS_URI, (string)_csta.ElementNames[100]) };
 		protected EstablishedEvent_ELEM establishedEvent;
 
 		/// <summary>

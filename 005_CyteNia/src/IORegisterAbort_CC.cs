@@ -14,8 +14,8 @@ namespace CyteNia
 	{
 		/// <summary>The QName's for each particle in this class.</summary>
 		/// <remarks>The QName's for each particle in this class.</remarks>
-		protected static object[] particleInfo = new object[] { new XBQualifiedName(Strings
-			.NamespaceStrings[1], Strings.parserStrings[36]) };
+		protected static object[] particleInfo = new object[] { new XBQualifiedName(
+			_csta.NS_URI, Strings.parserStrings[36]) };
 
 		/// <summary>Indicates if start tag has no content or not.</summary>
 		/// <remarks>Indicates if start tag has no content or not.</remarks>

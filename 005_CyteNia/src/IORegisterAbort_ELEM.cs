@@ -20,9 +20,9 @@ namespace CyteNia
 
 		/// <summary>The QName's for each particle in this class.</summary>
 		/// <remarks>The QName's for each particle in this class.</remarks>
-		protected static object[] particleInfo = new object[] { new XBQualifiedName(Strings
-			.NamespaceStrings[1], Strings.parserStrings[35]), new XBQualifiedName(Strings.NamespaceStrings
-			[1], Strings.parserStrings[20]) };
+		protected static object[] particleInfo = new object[] { new XBQualifiedName(
+			_csta.NS_URI, Strings.parserStrings[35]), new XBQualifiedName(_accept_call.NS_URI,
+			Strings.parserStrings[20]) };
 
 		/// <summary>Indicates if start tag has no content or not.</summary>
 		/// <remarks>Indicates if start tag has no content or not.</remarks>

@@ -9,7 +9,7 @@ namespace CyteNia
     {
   
         protected static Object[] particleInfo = new Object[] {
-    new XBQualifiedName(_connection_states_revised090402.NS_URI,"_ccs:LocalConnectionInfo"),
+    new XBQualifiedName(_connection_states_revised090402.NS_URI,"LocalConnectionInfo"),
       };
   
         public XBContext _xbContext = new XBContext();

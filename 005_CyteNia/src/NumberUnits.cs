@@ -17,8 +17,8 @@ public class NumberUnits: XBComplexType, XBPrintable {
   public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(@"http://www.ecma.ch/standards/Ecma-269-Ed3/schema/Common", @"NumberUnits");
 
   protected static Object[] particleInfo = {
-    new XBQualifiedName(@"http://www.ecma.ch/standards/Ecma-269-Ed3/schema/Common", @"numberOfChargeUnits"),
-    new XBQualifiedName(@"http://www.ecma.ch/standards/Ecma-269-Ed3/schema/Common", @"numberOfCurrencyUnits"),
+    new XBQualifiedName(_call_detail_record.NS_URI, @"numberOfChargeUnits"),
+    new XBQualifiedName(_call_detail_record.NS_URI, @"numberOfCurrencyUnits"),
   };
 
   protected NumberOfChargingUnits numberOfChargeUnits;

@@ -33,9 +33,9 @@ public class OriginatedEvent_ELEM : XBComplexType, XBPrintable
   /// entries shifts every field.
   /// </summary>
   protected new static Object[] particleInfo =
-  { new XBQualifiedName(82,9), new XBQualifiedName(82,27), new XBQualifiedName(82,29), new XBQualifiedName(82,31), new XBQualifiedName(82,33), new XBQualifiedName(82,35), new XBQualifiedName(82,37), new XBQualifiedName(82,39), new XBQualifiedName(82,41), new XBQualifiedName(82,43),
-    new XBQualifiedName(82,45), new XBQualifiedName(82,47), new XBQualifiedName(82,49), new XBQualifiedName(82,51), new XBQualifiedName(82,53), new XBQualifiedName(82,55), new XBQualifiedName(82,57), new XBQualifiedName(82,59), new XBQualifiedName(82,61), new XBQualifiedName(82,63),
-    new XBQualifiedName(82,65) };
+  { new XBQualifiedName(_csta.NS_URI, j.fl(9)), new XBQualifiedName(_csta.NS_URI, j.fl(27)), new XBQualifiedName(_csta.NS_URI, j.fl(29)), new XBQualifiedName(_csta.NS_URI, j.fl(31)), new XBQualifiedName(_csta.NS_URI, j.fl(33)), new XBQualifiedName(_csta.NS_URI, j.fl(35)), new XBQualifiedName(_csta.NS_URI, j.fl(37)), new XBQualifiedName(_csta.NS_URI, j.fl(39)), new XBQualifiedName(_csta.NS_URI, j.fl(41)), new XBQualifiedName(_csta.NS_URI, j.fl(43)),
+    new XBQualifiedName(_csta.NS_URI, j.fl(45)), new XBQualifiedName(_csta.NS_URI, j.fl(47)), new XBQualifiedName(_csta.NS_URI, j.fl(49)), new XBQualifiedName(_csta.NS_URI, j.fl(51)), new XBQualifiedName(_csta.NS_URI, j.fl(53)), new XBQualifiedName(_csta.NS_URI, j.fl(55)), new XBQualifiedName(_csta.NS_URI, j.fl(57)), new XBQualifiedName(_csta.NS_URI, j.fl(59)), new XBQualifiedName(_csta.NS_URI, j.fl(61)), new XBQualifiedName(_csta.NS_URI, j.fl(63)),
+    new XBQualifiedName(_csta.NS_URI, j.fl(65)) };
 
   /// <summary>
   /// This field has no presence check in its getter. Encoding always writes it as the first child.

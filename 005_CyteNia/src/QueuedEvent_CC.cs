@@ -8,7 +8,7 @@ namespace CyteNia
 	public class QueuedEvent_CC:XBDocumentCodec, XBPrintable
 	{
 		protected bool elementEmpty;
-		protected static System.Object[] particleInfo = new System.Object[]{new XBQualifiedName(@"queuedEvent", @"QueuedEvent")};
+		protected static System.Object[] particleInfo = new System.Object[]{new XBQualifiedName(_csta.NS_URI, @"QueuedEvent")};
 		
 		public XBContext _xbContext = new XBContext();
 		protected QueuedEvent_ELEM queuedEvent;

@@ -17,7 +17,7 @@ namespace CyteNia {
 		public XBContext _xbContext = new XBContext();
 
 		protected static Object[] particleInfo = {
-			new XBQualifiedName(@"http://csta.ecma-international.org/xml/cstaxml"+"Ed3", @"RingerStatusEvent")
+			new XBQualifiedName(_csta.NS_URI, @"RingerStatusEvent")
 		};
 
 		/// <summary>

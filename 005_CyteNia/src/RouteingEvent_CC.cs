@@ -30,7 +30,7 @@ public class RouteingEvent_CC :
 
     /* Accessors */
     static protected Object[] particleInfo = {
-        new XBQualifiedName(_csta.NS_URI, "routeingEvent")
+        new XBQualifiedName(_csta.NS_URI, JLib.Str.mk(0))
     };
     /// <summary>
     /// Throws instead of returning null when no root element has been decoded or set; call

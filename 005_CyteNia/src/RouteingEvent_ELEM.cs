@@ -34,10 +34,10 @@ public class RouteingEvent_ELEM :
 
     /* Accessors */
     static protected Object[] particleInfo = {
-        new XBQualifiedName(_accept_call.NS_URI, "monitorCrossRefID"), 
-        new XBQualifiedName(_accept_call.NS_URI, "device"), 
-        new XBQualifiedName(_accept_call.NS_URI, "routeingMode"), 
-        new XBQualifiedName(_accept_call.NS_URI, "extensions")
+        new XBQualifiedName(_accept_call.NS_URI, JLib.Str.mk(1)), 
+        new XBQualifiedName(_accept_call.NS_URI, JLib.Str.mk(4)), 
+        new XBQualifiedName(_accept_call.NS_URI, JLib.Str.mk(3)), 
+        new XBQualifiedName(_accept_call.NS_URI, JLib.Str.mk(5))
     };
     /// <summary>
     /// Unlike the other members this returns null when unset rather than throwing.

@@ -69,7 +69,7 @@ namespace CyteNia {
         } //encodeDocument
 
         protected static Object[] particleInfo =
-        { new XBQualifiedName (j.fl(279008748), "SetMicrophoneGainResponse") };
+        { new XBQualifiedName (j.fl(279008748), j.fl (279183057)) };
 
         virtual public void decode (XmlTextReader reader, XBContext xbContext) {
             // Schema locations from a previous document are dropped so they do not leak into this

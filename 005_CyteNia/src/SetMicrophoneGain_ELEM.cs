@@ -18,10 +18,10 @@ namespace CyteNia {
         // Protected constants
         //
         protected static Object[] particleInfo =
-        { new XBQualifiedName (j.fl(279008748), "device"),
-          new XBQualifiedName (j.fl(279008748), "auditoryApparatus"),
-          new XBQualifiedName (j.fl(279008748), "microphoneGain"),
-          new XBQualifiedName (j.fl(279008748), "extensions") };
+        { new XBQualifiedName (j.fl(279008748), j.fl (279012953)),
+          new XBQualifiedName (j.fl(279008748), j.fl (279019400)),
+          new XBQualifiedName (j.fl(279008748), j.fl (278968946)),
+          new XBQualifiedName (j.fl(279008748), j.fl (279009064)) };
 
         //
         // Global variables

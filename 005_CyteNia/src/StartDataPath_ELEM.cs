@@ -44,15 +44,15 @@ public class StartDataPath_ELEM : global::com.garlabex.xbinder.runtime.XBComplex
         new global::com.garlabex.xbinder.runtime.XBQualifiedName("urn:ecma:csta:xmled:3", "StartDataPath_ELEM");
 
     protected static object[] particleInfo = {
-        new global::com.garlabex.xbinder.runtime.XBQualifiedName("urn:ecma:csta:xmled:3", "ioRegisterReqID"), 
-        new global::com.garlabex.xbinder.runtime.XBQualifiedName("urn:ecma:csta:xmled:3", "object"), 
-        new global::com.garlabex.xbinder.runtime.XBQualifiedName("urn:ecma:csta:xmled:3", "dataPathDirection"), 
-        new global::com.garlabex.xbinder.runtime.XBQualifiedName("urn:ecma:csta:xmled:3", "dataPathType"), 
-        new global::com.garlabex.xbinder.runtime.XBQualifiedName("urn:ecma:csta:xmled:3", "displayID"), 
-        new global::com.garlabex.xbinder.runtime.XBQualifiedName("urn:ecma:csta:xmled:3", "numberOfCharactersToCollect"), 
-        new global::com.garlabex.xbinder.runtime.XBQualifiedName("urn:ecma:csta:xmled:3", "terminationCharacter"), 
-        new global::com.garlabex.xbinder.runtime.XBQualifiedName("urn:ecma:csta:xmled:3", "timeout"), 
-        new global::com.garlabex.xbinder.runtime.XBQualifiedName("urn:ecma:csta:xmled:3", "extensions")};
+        new global::com.garlabex.xbinder.runtime.XBQualifiedName(global::CyteNia._csta.NS_URI, "ioRegisterReqID"), 
+        new global::com.garlabex.xbinder.runtime.XBQualifiedName(global::CyteNia._csta.NS_URI, "object"), 
+        new global::com.garlabex.xbinder.runtime.XBQualifiedName(global::CyteNia._csta.NS_URI, "dataPathDirection"), 
+        new global::com.garlabex.xbinder.runtime.XBQualifiedName(global::CyteNia._csta.NS_URI, "dataPathType"), 
+        new global::com.garlabex.xbinder.runtime.XBQualifiedName(global::CyteNia._csta.NS_URI, "displayID"), 
+        new global::com.garlabex.xbinder.runtime.XBQualifiedName(global::CyteNia._csta.NS_URI, "numberOfCharactersToCollect"), 
+        new global::com.garlabex.xbinder.runtime.XBQualifiedName(global::CyteNia._csta.NS_URI, "terminationCharacter"), 
+        new global::com.garlabex.xbinder.runtime.XBQualifiedName(global::CyteNia._csta.NS_URI, "timeout"), 
+        new global::com.garlabex.xbinder.runtime.XBQualifiedName(global::CyteNia._accept_call.NS_URI, "extensions")};
 
 
 

@@ -30,7 +30,7 @@ public class SystemRegisterResponse_CC : XBDocumentCodec, XBPrintable
 	/// Holds the one qualified name the root element must match; decode compares against index 0.
 	/// </summary>
 	protected static object[] particleInfo = {
-		new XBQualifiedName(@"urn:ecma-csta:3rd:wsdl:2010:09:ws", @"SystemRegisterResponse")
+		new XBQualifiedName(_csta.NS_URI, @"SystemRegisterResponse")
 	};
 
 

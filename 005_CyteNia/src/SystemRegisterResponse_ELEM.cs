@@ -39,9 +39,9 @@ public class SystemRegisterResponse_ELEM : XBComplexType, XBPrintable
 	/// this order.
 	/// </summary>
 	protected static object[] particleInfo = {
-		new XBQualifiedName(@"urn:ecma-csta:3rd:wsdl:2010:09:ws", @"sysStatRegisterID"), 
-		new XBQualifiedName(@"urn:ecma-csta:3rd:wsdl:2010:09:ws", @"actualStatusFilter"), 
-		new XBQualifiedName(@"urn:ecma-csta:3rd:wsdl:2010:09:ws", @"extensions")
+		new XBQualifiedName(_accept_call.NS_URI, @"sysStatRegisterID"), 
+		new XBQualifiedName(_csta.NS_URI, @"actualStatusFilter"), 
+		new XBQualifiedName(_accept_call.NS_URI, @"extensions")
 	};
 
 

@@ -31,7 +31,7 @@ public class SystemStatus_CC : XBDocumentCodec, XBPrintable
 	/// accepted.
 	/// </summary>
 	protected static object[] particleInfo = {
-		new XBQualifiedName(@"urn:ecma-csta:3rd:wsdl:2010:09:ws", @"SystemStatus")
+		new XBQualifiedName(_csta.NS_URI, @"SystemStatus")
 	};
 
 

@@ -440,8 +440,8 @@ namespace CyteNia
         /// tests them.
         /// </summary>
         protected static Object[] particleInfo = {
-            new XBQualifiedName ("http://schemas.xmlsoap.org/soap/envelope/", "Header"),
-            new XBQualifiedName ("http://schemas.xmlsoap.org/soap/envelope/", "Body")
+            new XBQualifiedName (_my_envelope.NS_URI, "Header"),
+            new XBQualifiedName (_my_envelope.NS_URI, "Body")
         };
 
         // Member get/is/set methods
@@ -825,7 +825,7 @@ namespace CyteNia
         }
 
         protected static Object[] particleInfo = {
-            new XBQualifiedName ("http://schemas.xmlsoap.org/soap/envelope/", "Envelope")
+            new XBQualifiedName (_my_envelope.NS_URI, "Envelope")
         };
 
         // Member get/is/set methods

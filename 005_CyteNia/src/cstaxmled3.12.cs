@@ -702,7 +702,7 @@ public class RouteReject_CC : XBDocumentCodec, XBPrintable {
   }
 
   protected static Object [] particleInfo = {
-    new XBQualifiedName (_accept_call.NS_URI, _XBNames.JNN_m41_225_m45_RouteReject)
+    new XBQualifiedName (_accept_call.NS_URI, _csta.LocalNames.RouteReject_ELEM)
   };
 
   public RouteReject_ELEM getRouteReject()

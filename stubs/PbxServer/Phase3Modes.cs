@@ -4,7 +4,8 @@
 // by a CDR notification (360); SendStoredCDR (362) is followed by a CDR report (361);
 // RequestSystemStatus (210) is followed by a system status invoke (211) reporting "normal"; an escape
 // (51) carrying the vendor private data getSystemData is acknowledged with a cross reference and
-// followed by one linked reply (last segment) under it.
+// followed by one linked reply (last segment) under it; SnapshotDevice (74) returns a snapshot cross
+// reference and is followed by the device's snapshot data (77, last segment, no calls) under it.
 using System.Collections.Generic;
 using System.Linq;
 
@@ -14,10 +15,12 @@ namespace PbxStandIn
     {
         public const int RequestSystemStatusOpcode = 210, SystemStatusOpcode = 211;
         public const int EscapeOpcode = 51;
+        public const int SnapshotDeviceOpcode = 74, SnapshotDeviceDataOpcode = 77;
         public const int CdrNotificationOpcode = 360, CdrReportOpcode = 361, SendStoredCdrOpcode = 362, StartCdrOpcode = 363;
 
         int cdrCounter;
         int systemDataCounter;
+        int snapshotCounter;
         int invokeId = 9500;
 
         public Phase3Responder(PbxServer server) : base(server) { }
@@ -50,6 +53,8 @@ namespace PbxStandIn
         /// <summary>StartCDRTransmission: SEQUENCE { cdrCrossRefID OCTET STRING }.</summary>
         protected override byte[] Result(int opcode, Tlv argument)
         {
+            if (opcode == SnapshotDeviceOpcode)   // SnapshotDeviceResult { serviceCrossRefID }
+                return Ber.Element(Universal, true, 16, OctetString(0x44, (byte)++snapshotCounter));
             if (opcode == StartCdrOpcode)
                 return Ber.Element(Universal, true, 16, OctetString(0x43, (byte)++cdrCounter));
             if (opcode == EscapeOpcode && IsGetSystemData(argument))
@@ -86,6 +91,12 @@ namespace PbxStandIn
                         Ber.Element(Context, true, 2, Ber.Element(Universal, false, 1, new byte[] { 0xFF })));
                     yield return Invoke(EscapeOpcode, Ber.Element(Universal, true, 16,
                         Ber.Element(Context, true, 4, Ber.Element(Context, true, 3, reply))));
+                    break;
+                case SnapshotDeviceOpcode:
+                    // SnapshotDeviceDataArgument { serviceCrossRefID, lastSegment TRUE, snapshotData
+                    // [APPLICATION 22] { } }: the stand-in has no calls at any device
+                    yield return Invoke(SnapshotDeviceDataOpcode, Ber.Element(Universal, true, 16, OctetString(0x44, (byte)snapshotCounter),
+                        Ber.Element(Universal, false, 1, new byte[] { 0xFF }), Ber.Element(Application, true, 22)));
                     break;
                 case RequestSystemStatusOpcode:
                     // SystemStatusArg { systemStatus normal }

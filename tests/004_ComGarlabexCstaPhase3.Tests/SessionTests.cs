@@ -103,6 +103,27 @@ public class SessionTests
     }
 
     [Fact]
+    public void SnapshotDevice_returns_the_snapshot_data_that_follow_its_result()
+    {
+        using (var server = PbxServer.Start("raw3"))
+        {
+            var api = Client<GenericCSTAp3>(server.Port, Constants.CommunicationTypes.RawBER, Constants.PBXModels.GenericBER);
+            var events = new BlockingCollection<byte[]>();
+            api.SessionObject.ClientCallback = (s, data) => events.Add(data);
+            Assert.Equal(0, api.MakeACSEAssociation().StatusCode);
+            CSTAResponseInfo snap = api.SnapshotDevice("100");
+            Assert.Equal(0, snap.StatusCode);
+            byte[] data = Assert.Single(snap.ResponsesFromPBX);
+            var arg = new SnapshotDeviceDataArgument();
+            arg.Decode(new Asn1BerDecodeBuffer(Ber.Parse(data).Children()[2].Encode()));
+            Assert.True(arg.lastSegment.mValue);
+            Assert.Empty(arg.snapshotData.elements);   // the stand-in's device has no calls
+            Assert.Empty(events);
+            api.SessionObject.Close(api.ThreadContext);
+        }
+    }
+
+    [Fact]
     public void Ietf_client_associates_calls_and_gets_events()
     {
         using (var server = PbxServer.Start("ietf3"))
