@@ -21,7 +21,7 @@ namespace Com.Garlabex.Csta.Xmled6
 
 
 	    protected static  Object[] particleInfo = {
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "AcceptCall")};
+		new XBQualifiedName(_accept_call.NS_URI, "acceptCall")};
 
 
 

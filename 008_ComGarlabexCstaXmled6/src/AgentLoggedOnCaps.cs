@@ -42,7 +42,7 @@ namespace Com.Garlabex.Csta.Xmled6
         /// Element names in schema order. decodeContent tests them in this exact order, one pass
         /// only, so reordering entries changes which elements are accepted.
         /// </summary>
-        protected static object[] particleInfo = new object[] {  new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed/6", "agentID"),   new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed/6", "acdGroup"),   new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed/6", "agentPassword"),   new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed/6", "cause"),   new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed/6", "privateData") };
+        protected static object[] particleInfo = new object[] {  new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "agentID"),   new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "acdGroup"),   new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "agentPassword"),   new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "cause"),   new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, "privateData") };
 
         /// <summary> An accessor method for the <code>agentID</code> element. </summary> 
         public bool getAgentID()

@@ -22,7 +22,7 @@ namespace Com.Garlabex.Csta.Xmled6
         protected  bool elementEmpty;
         protected  AgentLoggedOnEvent_ELEM agentLoggedOnEvent;
 
-        protected static object[] particleInfo = new object[] {  new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed/6", "agentLoggedOnEvent") };
+        protected static object[] particleInfo = new object[] {  new com.garlabex.xbinder.runtime.XBQualifiedName(_agent_logged_on_event.NS_URI, "agentLoggedOnEvent") };
 
         /// <summary> An accessor method for the <code>agentLoggedOnEvent</code> element. </summary> 
         public AgentLoggedOnEvent_ELEM getAgentLoggedOnEvent()

@@ -13,7 +13,7 @@ protected bool elementEmpty;
 /// The element names, in the order the schema requires. decodeContent reads them by index 0 to 6,
 /// so the order and positions must match the sequence of reads there.
 /// </summary>
-protected static System.Object[] particleInfo = new System.Object[] {new XBQualifiedName(null, "monitorCrossRefID"), new XBQualifiedName(null, "agentDevice"), new XBQualifiedName(null, "agentID"), new XBQualifiedName(null, "acdGroup"), new XBQualifiedName(null, "agentPassword"), new XBQualifiedName(null, "cause"), new XBQualifiedName(null, "extensions")};
+protected static System.Object[] particleInfo = new System.Object[] {new XBQualifiedName(_agent_busy_event.NS_URI, "monitorCrossRefID"), new XBQualifiedName(_agent_logged_on_event.NS_URI, "agentDevice"), new XBQualifiedName(_agent_logged_on_event.NS_URI, "agentID"), new XBQualifiedName(_agent_logged_on_event.NS_URI, "acdGroup"), new XBQualifiedName(_agent_logged_on_event.NS_URI, "agentPassword"), new XBQualifiedName(_accept_call.NS_URI, "cause"), new XBQualifiedName(_accept_call.NS_URI, "extensions")};
 protected System.String monitorCrossRefID;
 public  System.String getMonitorCrossRefID(){
 return monitorCrossRefID;

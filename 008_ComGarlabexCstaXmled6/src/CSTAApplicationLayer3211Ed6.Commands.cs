@@ -15,7 +15,7 @@ namespace Com.Garlabex.Csta.Xmled6
 	         new XBQualifiedName (nsPrefixNameMap.getNsURI("csta"), "ResumeDataPathResponseType");
 	    
 	    protected static object[] particleInfo = {
-	        new XBQualifiedName(nsPrefixNameMap.getNsURI("csta"), "Extensions"), 
+	        new XBQualifiedName(_accept_call.NS_URI, "Extensions"), 
 	    };
 	   
 	
@@ -222,7 +222,7 @@ namespace Com.Garlabex.Csta.Xmled6
 	    protected ResumeLocationTrackingSession_ELEM resumeLocationTrackingSession;
 	
 	    protected static object[] particleInfo = {
-	        new XBQualifiedName(nsPrefixNameMap.getNsURI("csta"), "ResumeLocationTrackingSession"), 
+	        new XBQualifiedName(_csta.NS_URI, "ResumeLocationTrackingSession"), 
 	    };
 	
 	    public ResumeLocationTrackingSession_CC() {}
@@ -371,8 +371,8 @@ namespace Com.Garlabex.Csta.Xmled6
 	         new XBQualifiedName (nsPrefixNameMap.getNsURI("csta"), "ResumeLocationTrackingSessionType");
 	    
 	    protected static object[] particleInfo = {
-	        new XBQualifiedName(nsPrefixNameMap.getNsURI("csta"), "LocCrossRefId"), 
-	        new XBQualifiedName(nsPrefixNameMap.getNsURI("csta"), "Extensions"), 
+	        new XBQualifiedName(_accept_call.NS_URI, "LocCrossRefId"), 
+	        new XBQualifiedName(_accept_call.NS_URI, "Extensions"), 
 	    };
 	   
 	
@@ -621,8 +621,8 @@ namespace Com.Garlabex.Csta.Xmled6
 	         new XBQualifiedName (nsPrefixNameMap.getNsURI("csta"), "ResumeLocationTrackingSessionCapsType");
 	    
 	    protected static object[] particleInfo = {
-	        new XBQualifiedName(nsPrefixNameMap.getNsURI("csta"), "PrivateData"), 
-	        new XBQualifiedName(nsPrefixNameMap.getNsURI("csta"), "PrivateDataInAck"), 
+	        new XBQualifiedName(_call_detail_record.NS_URI, "PrivateData"), 
+	        new XBQualifiedName(_call_detail_record.NS_URI, "PrivateDataInAck"), 
 	    };
 	   
 	
@@ -893,7 +893,7 @@ namespace Com.Garlabex.Csta.Xmled6
 	    protected ResumeLocationTrackingSessionResponse_ELEM resumeLocationTrackingSessionResponse;
 	
 	    protected static object[] particleInfo = {
-	        new XBQualifiedName(nsPrefixNameMap.getNsURI("csta"), "ResumeLocationTrackingSessionResponse"), 
+	        new XBQualifiedName(_csta.NS_URI, "ResumeLocationTrackingSessionResponse"), 
 	    };
 	
 	    public ResumeLocationTrackingSessionResponse_CC() {}

@@ -11,9 +11,9 @@ namespace Com.Garlabex.Csta.Xmled6 {
         protected CSTACommonArguments extensions;
         public readonly static XBQualifiedName XSD_TYPE = new XBQualifiedName(Hex.Decode ("fe7f2fb8"), Hex.Decode ("fe7e49fc"));
         protected static  Object[] particleInfo = {
-            new XBQualifiedName (Hex.Decode ("fe7f2fb8"), Hex.Decode ("fe7f2fbe")),
-            new XBQualifiedName (Hex.Decode ("fe7f2fb8"), Hex.Decode ("fe7f4484")),
-            new XBQualifiedName (Hex.Decode ("fe7f2fb8"), Hex.Decode ("fe7f3d78"))
+            new XBQualifiedName (_csta.NS_URI, Hex.Decode ("fe7f2fbe")),
+            new XBQualifiedName (_csta.NS_URI, Hex.Decode ("fe7f4484")),
+            new XBQualifiedName (_accept_call.NS_URI, Hex.Decode ("fe7f3d78"))
         };
         public DeviceID getDevice () {
             if (device == null) {
@@ -281,9 +281,9 @@ namespace Com.Garlabex.Csta.Xmled6 {
         protected bool _set_ackModelMultiStep;
         public readonly static XBQualifiedName XSD_TYPE = new XBQualifiedName(Hex.Decode ("fe7f2fb8"), Hex.Decode ("fe7e49cf"));
         protected static  Object[] particleInfo = {
-            new XBQualifiedName (Hex.Decode ("fe7f2fb8"), Hex.Decode ("fe7f2f3c")),
-            new XBQualifiedName (Hex.Decode ("fe7f2fb8"), Hex.Decode ("fe7f2f52")),
-            new XBQualifiedName (Hex.Decode ("fe7f2fb8"), Hex.Decode ("fe7f4030"))
+            new XBQualifiedName (_call_detail_record.NS_URI, Hex.Decode ("fe7f2f3c")),
+            new XBQualifiedName (_call_detail_record.NS_URI, Hex.Decode ("fe7f2f52")),
+            new XBQualifiedName (_call_detail_record.NS_URI, Hex.Decode ("fe7f4030"))
         };
         public bool getPrivateData () {
             // Reading an absent value throws rather than returning false, so a stored false is
@@ -551,7 +551,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
         protected SetCallerIDStatusResponse_ELEM _setCallerIDStatusResponse;
         public XBContext _xbContext = new XBContext () ;
         protected static  Object[] particleInfo = {
-            new XBQualifiedName (Hex.Decode ("fe7f2fb8"), Hex.Decode ("fe7f2f9b"))
+            new XBQualifiedName (_csta.NS_URI, Hex.Decode ("fe7f2f9b"))
         };
         public SetCallerIDStatusResponse_ELEM get_setCallerIDStatusResponse () {
             if (_setCallerIDStatusResponse == null) {
@@ -659,7 +659,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
         protected CSTACommonArguments extensions;
         public readonly static XBQualifiedName XSD_TYPE = new XBQualifiedName(Hex.Decode ("fe7f2fb8"), Hex.Decode ("fe7e4793"));
         protected static  Object[] particleInfo = {
-            new XBQualifiedName (Hex.Decode ("fe7f2fb8"), Hex.Decode ("fe7f3d78"))
+            new XBQualifiedName (_accept_call.NS_URI, Hex.Decode ("fe7f3d78"))
         };
         public CSTACommonArguments getExtensions () {
             if (extensions == null) {

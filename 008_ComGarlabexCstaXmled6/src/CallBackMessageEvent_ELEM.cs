@@ -20,16 +20,16 @@ public class CallBackMessageEvent_ELEM : XBComplexType, XBPrintable {
   /// </summary>
   protected static object[] particleInfo =
     new object[] {
-    new XBQualifiedName (tmp3_++, 
-                         tmp4_++), // monitorCrossRefID
-    new XBQualifiedName (tmp5_++, 
-                         tmp6_++), // originatingDevice
-    new XBQualifiedName (tmp7_++, 
-                         tmp8_++), // targetDevice
-    new XBQualifiedName (tmp9_++, 
-                         tmp10_++), // callBackMsgSetCanceled
-    new XBQualifiedName (tmp11_++, 
-                         tmp12_++), // extensions
+    new XBQualifiedName (_agent_busy_event.NS_URI, 
+                         tmp23_++), // monitorCrossRefID
+    new XBQualifiedName (_call_back_message_event.NS_URI, 
+                         tmp25_++), // originatingDevice
+    new XBQualifiedName (_call_back_message_event.NS_URI, 
+                         tmp27_++), // targetDevice
+    new XBQualifiedName (_call_back_message_event.NS_URI, 
+                         tmp28_++), // callBackMsgSetCanceled
+    new XBQualifiedName (_accept_call.NS_URI, 
+                         tmp29_++), // extensions
   };
 
   /// <summary>

@@ -12,8 +12,8 @@ namespace Com.Garlabex.Csta.Xmled6 {
 public class CallBackMessageNonCallRelated_CC : XBDocumentCodec, XBPrintable {
   protected static object[] particleInfo =
     new object[] {
-    new XBQualifiedName (tmp64_++, 
-                         tmp65_++), // callBackMessageNonCallRelated
+    new XBQualifiedName (_call_back_message_non_call_related.NS_URI, 
+                         tmp70_++), // callBackMessageNonCallRelated
   };
 
   protected bool elementEmpty;

@@ -35,7 +35,7 @@ protected Boolean elementEmpty;
         protected 
 static object[] particleInfo = {
             new XBQualifiedName
-                ("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+                (_call_back_message_call_related.NS_URI,
                  "callBackMessage"),
         };
 

@@ -40,10 +40,10 @@ public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName
         protected 
 static object[] particleInfo = {
             new XBQualifiedName
-                ("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+                (_call_back_message_call_related.NS_URI,
                  "callbackmessage-call-related-connection"),
             new XBQualifiedName
-                ("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+                (_accept_call.NS_URI,
                  "extensions"),
         };
 

@@ -18,7 +18,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
         public com.garlabex.xbinder.runtime.XBContext _xbContext = new com.garlabex.xbinder.runtime.XBContext();
         // Start of Particle definitions
         protected static object[] particleInfo = new object[] {
-            new com.garlabex.xbinder.runtime.XBQualifiedName(protect.ex, protect.fb),//changeConnectionInformation
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_change_connection_information.NS_URI, protect.fb),//changeConnectionInformation
         };
         // End of Particle definitions
         public ChangeConnectionInformation_CC() {

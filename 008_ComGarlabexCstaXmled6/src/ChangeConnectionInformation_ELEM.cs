@@ -21,9 +21,9 @@ namespace Com.Garlabex.Csta.Xmled6 {
         protected CSTACommonArguments extensions;
         // Start of Particle definitions
         protected static object[] particleInfo = new object[] {
-            new com.garlabex.xbinder.runtime.XBQualifiedName(protect.ex, protect.ge),
-            new com.garlabex.xbinder.runtime.XBQualifiedName(protect.ex, protect.gg),
-            new com.garlabex.xbinder.runtime.XBQualifiedName(protect.ex, protect.r),
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_change_connection_information.NS_URI, protect.ge),
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_change_connection_information.NS_URI, protect.gg),
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, protect.r),
         };
         // End of Particle definitions
         public ChangeConnectionInformation_ELEM() {

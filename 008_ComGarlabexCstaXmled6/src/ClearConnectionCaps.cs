@@ -456,31 +456,31 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// together.
 		/// </summary>
 		protected static object[] particleInfo = new Object[] {
-  new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+  new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI,
 		 _elementNames[382]), // alerting
-  new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+  new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI,
 		 _elementNames[384]), // connected
-  new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+  new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI,
 		 _elementNames[386]), // fail
-  new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+  new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI,
 		 _elementNames[388]), // queued
-  new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+  new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI,
 		 _elementNames[390]), // initiated
-  new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+  new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI,
 		 _elementNames[392]), // hold
-  new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+  new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI,
 		 _elementNames[394]), // correlatorData
-  new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+  new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI,
 		 _elementNames[396]), // userData
-  new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+  new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI,
 		 _elementNames[398]), // reason
-  new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+  new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI,
 		 _elementNames[400]), // privateData
-  new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+  new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI,
 		 _elementNames[402]), // privateDataInAck
-  new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+  new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI,
 		 _elementNames[404]), // deviceIDOnly
-  new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+  new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI,
 		 _elementNames[406])  // ackModelMultiStep
 		};
 

@@ -33,13 +33,13 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// Element names in schema order; decodeContent indexes this array 0 to 3, so reordering it
 		/// changes which child each step expects.
 		/// </summary>
-		protected static object[] particleInfo = { new com.garlabex.xbinder.runtime.XBQualifiedName(@"http://www.csta.org",
+		protected static object[] particleInfo = { new com.garlabex.xbinder.runtime.XBQualifiedName(_agent_busy_event.NS_URI,
  				@"monitorCrossRefID"), 
- 			new com.garlabex.xbinder.runtime.XBQualifiedName(@"http://www.csta.org",
+ 			new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI,
  				@"device"), 
- 			new com.garlabex.xbinder.runtime.XBQualifiedName(@"http://www.csta.org",
+ 			new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI,
  				@"cause"), 
- 			new com.garlabex.xbinder.runtime.XBQualifiedName(@"http://www.csta.org",
+ 			new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI,
  				@"extensions")};
 
 		public string getMonitorCrossRefID()

@@ -22,7 +22,7 @@ namespace Com.Garlabex.Csta.Xmled6
 
 		public readonly static com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName(@"http://www.csta.org", @"DeviceHistory");
 
-		protected static object[] particleInfo = { new com.garlabex.xbinder.runtime.XBQualifiedName(@"http://www.csta.org",
+		protected static object[] particleInfo = { new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI,
  				@"deviceHistoryListItem")};
 
 		/// <summary>

@@ -23,7 +23,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		public DeviceHistory_CC()
 		{
 		}
-		protected static object[] particleInfo = { new com.garlabex.xbinder.runtime.XBQualifiedName(@"http://www.csta.org",
+		protected static object[] particleInfo = { new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI,
  				@"deviceHistory")};
 
 		public DeviceHistory getDeviceHistory()

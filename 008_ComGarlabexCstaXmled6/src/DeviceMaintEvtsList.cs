@@ -258,10 +258,10 @@ namespace Com.Garlabex.Csta.Xmled6
 
         #region Components
         protected static Object[] particleInfo = {
-            new XBQualifiedName(XMLStreamHelper.ED_NS, "BackInService"), 
-			new XBQualifiedName(XMLStreamHelper.ED_NS, "DeviceCapsChanged"), 
-			new XBQualifiedName(XMLStreamHelper.ED_NS, "OutOfService"), 
-			new XBQualifiedName(XMLStreamHelper.ED_NS, "PartiallyInService"), 
+            new XBQualifiedName(_call_detail_record.NS_URI, "BackInService"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "DeviceCapsChanged"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "OutOfService"), 
+			new XBQualifiedName(_call_detail_record.NS_URI, "PartiallyInService"), 
 		};
 		#endregion
 

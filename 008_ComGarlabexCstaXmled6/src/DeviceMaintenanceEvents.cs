@@ -289,10 +289,10 @@ namespace Com.Garlabex.Csta.Xmled6
 
         #region Components
         protected static Object[] particleInfo = {
-            new XBQualifiedName(XMLStreamHelper.ED_NS, "BackInService"), 
-			new XBQualifiedName(XMLStreamHelper.ED_NS, "DeviceCapabilityChanged"), 
-			new XBQualifiedName(XMLStreamHelper.ED_NS, "OutOfService"), 
-			new XBQualifiedName(XMLStreamHelper.ED_NS, "PartiallyInService"), 
+            new XBQualifiedName(_agent_busy_event.NS_URI, "BackInService"), 
+			new XBQualifiedName(_agent_busy_event.NS_URI, "DeviceCapabilityChanged"), 
+			new XBQualifiedName(_agent_busy_event.NS_URI, "OutOfService"), 
+			new XBQualifiedName(_agent_busy_event.NS_URI, "PartiallyInService"), 
 		};
 		#endregion
 

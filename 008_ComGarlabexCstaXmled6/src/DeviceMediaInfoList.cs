@@ -28,7 +28,7 @@ namespace Com.Garlabex.Csta.Xmled6
 
 #region Get/Set Methods
         protected static object[] particleInfo = new object[]{
-                new com.garlabex.xbinder.runtime.XBQualifiedName (@"http://www.ecma-international.org/standards/ecma-323/csta/ed6", @"deviceMediaInfo")
+                new com.garlabex.xbinder.runtime.XBQualifiedName (_agent_busy_event.NS_URI, @"deviceMediaInfo")
         };
 
 #region deviceMediaInfo

@@ -35,8 +35,8 @@ namespace Com.Garlabex.Csta.Xmled6
 
 #region Get/Set Methods
         protected static object[] particleInfo = new object[]{
-                new com.garlabex.xbinder.runtime.XBQualifiedName (@"http://www.ecma-international.org/standards/ecma-323/csta/ed6", @"mediaStreamID"),
-                new com.garlabex.xbinder.runtime.XBQualifiedName (@"http://www.ecma-international.org/standards/ecma-323/csta/ed6", @"connectionInformation")
+                new com.garlabex.xbinder.runtime.XBQualifiedName (_agent_busy_event.NS_URI, @"mediaStreamID"),
+                new com.garlabex.xbinder.runtime.XBQualifiedName (_agent_busy_event.NS_URI, @"connectionInformation")
         };
 
 #region mediaStreamID

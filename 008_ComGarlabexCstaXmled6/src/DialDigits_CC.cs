@@ -27,7 +27,7 @@ namespace Com.Garlabex.Csta.Xmled6
 
 #region Get/Set Methods
         protected static object[] particleInfo = new object[]{
-                new com.garlabex.xbinder.runtime.XBQualifiedName (@"http://www.ecma-international.org/standards/ecma-323/csta/ed6", @"dialDigits")
+                new com.garlabex.xbinder.runtime.XBQualifiedName (_csta.NS_URI, @"dialDigits")
         };
 
 #region dialDigits

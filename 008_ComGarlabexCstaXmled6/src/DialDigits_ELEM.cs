@@ -37,10 +37,10 @@ namespace Com.Garlabex.Csta.Xmled6
 
 #region Get/Set Methods
         protected static object[] particleInfo = new object[]{
-                new com.garlabex.xbinder.runtime.XBQualifiedName (@"http://www.ecma-international.org/standards/ecma-323/csta/ed6", @"diallingConnection"),
-                new com.garlabex.xbinder.runtime.XBQualifiedName (@"http://www.ecma-international.org/standards/ecma-323/csta/ed6", @"diallingSequence"),
-                new com.garlabex.xbinder.runtime.XBQualifiedName (@"http://www.ecma-international.org/standards/ecma-323/csta/ed6", @"correlatorData"),
-                new com.garlabex.xbinder.runtime.XBQualifiedName (@"http://www.ecma-international.org/standards/ecma-323/csta/ed6", @"extensions")
+                new com.garlabex.xbinder.runtime.XBQualifiedName (_csta.NS_URI, @"diallingConnection"),
+                new com.garlabex.xbinder.runtime.XBQualifiedName (_csta.NS_URI, @"diallingSequence"),
+                new com.garlabex.xbinder.runtime.XBQualifiedName (_accept_call.NS_URI, @"correlatorData"),
+                new com.garlabex.xbinder.runtime.XBQualifiedName (_accept_call.NS_URI, @"extensions")
         };
 
 #region diallingConnection

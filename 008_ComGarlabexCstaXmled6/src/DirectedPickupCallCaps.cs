@@ -62,21 +62,21 @@ public class DirectedPickupCallCaps : XBComplexType, XBPrintable {
   /// </summary>
   protected static Object[] particleInfo =
 {
-      new XBQualifiedName(_Schemas._38, _Schemas._27),
-      new XBQualifiedName(_Schemas._38, _Schemas._26),
-      new XBQualifiedName(_Schemas._38, _Schemas._29),
-      new XBQualifiedName(_Schemas._38, _Schemas._37),
-      new XBQualifiedName(_Schemas._38, _Schemas._12),
-      new XBQualifiedName(_Schemas._38, _Schemas._11),
-      new XBQualifiedName(_Schemas._38, _Schemas._9),
-      new XBQualifiedName(_Schemas._38, _Schemas._30),
-      new XBQualifiedName(_Schemas._38, _Schemas._31),
-      new XBQualifiedName(_Schemas._38, _Schemas._10),
-      new XBQualifiedName(_Schemas._38, _Schemas._3),
-      new XBQualifiedName(_Schemas._38, "supportsOfferedModeOfAlerting"),
-      new XBQualifiedName(_Schemas._38, _Schemas._33),
-      new XBQualifiedName(_Schemas._38, _Schemas._34),
-      new XBQualifiedName(_Schemas._38, _Schemas._1)
+      new XBQualifiedName(_call_detail_record.NS_URI, _Schemas._27),
+      new XBQualifiedName(_call_detail_record.NS_URI, _Schemas._26),
+      new XBQualifiedName(_call_detail_record.NS_URI, _Schemas._29),
+      new XBQualifiedName(_call_detail_record.NS_URI, _Schemas._37),
+      new XBQualifiedName(_call_detail_record.NS_URI, _Schemas._12),
+      new XBQualifiedName(_call_detail_record.NS_URI, _Schemas._11),
+      new XBQualifiedName(_call_detail_record.NS_URI, _Schemas._9),
+      new XBQualifiedName(_call_detail_record.NS_URI, _Schemas._30),
+      new XBQualifiedName(_call_detail_record.NS_URI, _Schemas._31),
+      new XBQualifiedName(_call_detail_record.NS_URI, _Schemas._10),
+      new XBQualifiedName(_call_detail_record.NS_URI, _Schemas._3),
+      new XBQualifiedName(_call_detail_record.NS_URI, "supportsOfferedModeOfAlerting"),
+      new XBQualifiedName(_call_detail_record.NS_URI, _Schemas._33),
+      new XBQualifiedName(_call_detail_record.NS_URI, _Schemas._34),
+      new XBQualifiedName(_call_detail_record.NS_URI, _Schemas._1)
 };
  
   /// <summary>

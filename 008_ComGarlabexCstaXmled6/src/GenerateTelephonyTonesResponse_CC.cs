@@ -16,7 +16,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		// Particle info within a choice:
 		//  (:csta:GenerateTelephonyTonesResponse)
 
-		protected static System.Object[] particleInfo = { new com.garlabex.xbinder.runtime.XBQualifiedName (@"http://www.ecma-international.org/standards/ecma-323/csta/ed6", @"GenerateTelephonyTonesResponse") };
+		protected static System.Object[] particleInfo = { new com.garlabex.xbinder.runtime.XBQualifiedName (_csta.NS_URI, @"GenerateTelephonyTonesResponse") };
 
 		// Field for the following element:
 		//  (:csta:GenerateTelephonyTonesResponse :csta:GenerateTelephonyTonesResponse)

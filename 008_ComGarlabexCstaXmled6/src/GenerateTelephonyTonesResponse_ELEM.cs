@@ -13,7 +13,7 @@ namespace Com.Garlabex.Csta.Xmled6
 
 		protected System.Boolean elementEmpty;
 
-		protected static System.Object[] particleInfo = { new com.garlabex.xbinder.runtime.XBQualifiedName (@"http://www.ecma-international.org/standards/ecma-323/csta/ed6", @"extensions") };
+		protected static System.Object[] particleInfo = { new com.garlabex.xbinder.runtime.XBQualifiedName (_accept_call.NS_URI, @"extensions") };
 
 		protected CSTACommonArguments extensions;
 

@@ -30,11 +30,11 @@ public class GetLampModeResponse_ELEM : com.garlabex.xbinder.runtime.XBComplexTy
   /// </summary>
   protected static object[] particleInfo = new object [] {
           new com.garlabex.xbinder.runtime.XBQualifiedName
-          (((string) "http://www.ecma-international.org/standards/ecma-323/csta/ed3"), ((string) "lampModeList")),
+          (_csta.NS_URI, ((string) "lampModeList")),
           new com.garlabex.xbinder.runtime.XBQualifiedName
-          (((string) "http://www.ecma-international.org/standards/ecma-323/csta/ed3"), ((string) "lamp")),
+          (_csta.NS_URI, ((string) "lamp")),
           new com.garlabex.xbinder.runtime.XBQualifiedName
-          (((string) "http://www.ecma-international.org/standards/ecma-323/csta/ed3"), ((string) "extensions"))
+          (_accept_call.NS_URI, ((string) "extensions"))
   };
   /// <summary>
   /// Set by decode when the element has no content, so decodeContent skips reading children and

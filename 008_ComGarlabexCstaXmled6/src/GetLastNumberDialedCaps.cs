@@ -28,9 +28,9 @@ public class GetLastNumberDialedCaps : com.garlabex.xbinder.runtime.XBComplexTyp
   /// </summary>
   protected static object[] particleInfo = new object [] {
           new com.garlabex.xbinder.runtime.XBQualifiedName
-          (((string) "http://www.ecma-international.org/standards/ecma-323/csta/ed3"), ((string) "privateData")),
+          (_call_detail_record.NS_URI, ((string) "privateData")),
           new com.garlabex.xbinder.runtime.XBQualifiedName
-          (((string) "http://www.ecma-international.org/standards/ecma-323/csta/ed3"), ((string) "privateDataInAck"))
+          (_call_detail_record.NS_URI, ((string) "privateDataInAck"))
   };
   protected bool elementEmpty = false;
   /* <element name="privateData" type="boolean" minOccurs="0"/>	  */

@@ -20,7 +20,7 @@ public class GetLastNumberDialed_CC : com.garlabex.xbinder.runtime.XBDocumentCod
   /// </summary>
   protected static object[] particleInfo = new object [] {
           new com.garlabex.xbinder.runtime.XBQualifiedName
-          (((string) "http://www.ecma-international.org/standards/ecma-323/csta/ed3"), ((string) "getLastNumberDialed"))
+          (_csta.NS_URI, ((string) "getLastNumberDialed"))
   };
   protected GetLastNumberDialed_ELEM _getLastNumberDialed;
   public GetLastNumberDialed_ELEM get_getLastNumberDialed () {

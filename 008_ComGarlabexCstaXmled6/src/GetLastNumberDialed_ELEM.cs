@@ -27,9 +27,9 @@ public class GetLastNumberDialed_ELEM : com.garlabex.xbinder.runtime.XBComplexTy
   /// </summary>
   protected static object[] particleInfo = new object [] {
           new com.garlabex.xbinder.runtime.XBQualifiedName
-          (((string) "http://www.ecma-international.org/standards/ecma-323/csta/ed3"), ((string) "device")),
+          (_csta.NS_URI, ((string) "device")),
           new com.garlabex.xbinder.runtime.XBQualifiedName
-          (((string) "http://www.ecma-international.org/standards/ecma-323/csta/ed3"), ((string) "extensions"))
+          (_accept_call.NS_URI, ((string) "extensions"))
   };
   /// <summary>
   /// Set by decode for an element with no content, which then fails because device is required.

@@ -27,9 +27,9 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// Particle information constants for the ComplexType.
 		/// </summary>
 		protected static System.Object[] particleInfo = {
-								new XBQualifiedName(Mdep20064.e0, Mdep10064.e2),
-								new XBQualifiedName(Mdep20064.e0, Mdep10064.e15),
-								new XBQualifiedName(Mdep20064.e0, Mdep10064.e16)};
+								new XBQualifiedName(_call_detail_record.NS_URI, Mdep10064.e2),
+								new XBQualifiedName(_call_detail_record.NS_URI, Mdep10064.e15),
+								new XBQualifiedName(_call_detail_record.NS_URI, Mdep10064.e16)};
 		
 		/// <summary>
 		/// All three members are optional booleans. The _set_ flags track presence, because a bool

@@ -27,7 +27,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// Particle information constants for the ComplexType.
 		/// </summary>
 		protected static System.Object[] particleInfo = {
-								new XBQualifiedName(Mdep20064.e0, Mdep10064.e19)};
+								new XBQualifiedName(_csta.NS_URI, Mdep10064.e19)};
 		
 		/// <summary>
 		/// The XBContext for the class.

@@ -27,9 +27,9 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// Particle information constants for the ComplexType.
 		/// </summary>
 		protected static System.Object[] particleInfo = {
-								new XBQualifiedName(Mdep20064.e0, Mdep10064.e3),
-								new XBQualifiedName(Mdep20064.e0, Mdep10064.e2),
-								new XBQualifiedName(Mdep20064.e0, Mdep10064.e0)};
+								new XBQualifiedName(_csta.NS_URI, Mdep10064.e3),
+								new XBQualifiedName(_csta.NS_URI, Mdep10064.e2),
+								new XBQualifiedName(_accept_call.NS_URI, Mdep10064.e0)};
 		
 		/// <summary>
 		/// Required first child. encodeContent throws when this is null, and decodeContent rejects

@@ -41,15 +41,15 @@ namespace Com.Garlabex.Csta.Xmled6
         public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed6", @"GetPhysicalDeviceInformationCaps");
         // Static info for include_all particles
         protected static object[] particleInfo = new object[] {
-            new XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed6",@"privateDataInReq"),				
-            new XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed6",@"namedDeviceTypesInAck"),				
-            new XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed6",@"otherLogicalDeviceListInAck"),				
-            new XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed6",@"deviceModelNameInAck"),				
-            new XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed6",@"maxDisplaysInAck"),				
-            new XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed6",@"maxButtonsInAck"),				
-            new XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed6",@"maxLampsInAck"),				
-            new XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed6",@"maxRingPatternsInAck"),				
-            new XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed6",@"privateDataInAck")
+            new XBQualifiedName(_call_detail_record.NS_URI,@"privateDataInReq"),				
+            new XBQualifiedName(_call_detail_record.NS_URI,@"namedDeviceTypesInAck"),				
+            new XBQualifiedName(_call_detail_record.NS_URI,@"otherLogicalDeviceListInAck"),				
+            new XBQualifiedName(_call_detail_record.NS_URI,@"deviceModelNameInAck"),				
+            new XBQualifiedName(_call_detail_record.NS_URI,@"maxDisplaysInAck"),				
+            new XBQualifiedName(_call_detail_record.NS_URI,@"maxButtonsInAck"),				
+            new XBQualifiedName(_call_detail_record.NS_URI,@"maxLampsInAck"),				
+            new XBQualifiedName(_call_detail_record.NS_URI,@"maxRingPatternsInAck"),				
+            new XBQualifiedName(_call_detail_record.NS_URI,@"privateDataInAck")
         };
     // Item accessors
         public bool getPrivateDataInReq()

@@ -21,7 +21,7 @@ namespace Com.Garlabex.Csta.Xmled6
 
         // Static info for include_all particles
         protected static object[] particleInfo = new object[] {
-            new XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed6",@"getPhysicalDeviceInformationResponse")
+            new XBQualifiedName(_csta.NS_URI,@"getPhysicalDeviceInformationResponse")
         };
     // Root element accessor methods
         public GetPhysicalDeviceInformationResponse_ELEM get_getPhysicalDeviceInformationResponse()

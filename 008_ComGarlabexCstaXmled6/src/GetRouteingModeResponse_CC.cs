@@ -22,7 +22,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
         /// Holds the only expected root element name; decode matches the reader's current node
         /// against index 0.
         /// </summary>
-        protected static object[] particleInfo = new object[]{new XBQualifiedName(_Const.XSI_URI,_Const._getRouteingModeResponse),};
+        protected static object[] particleInfo = new object[]{new XBQualifiedName(_csta.NS_URI,_Const._getRouteingModeResponse),};
 
 
         protected GetRouteingModeResponse_ELEM _getRouteingModeResponse;

@@ -21,7 +21,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
         /// <summary>
         /// Holds the only accepted root element name, which decode checks at index 0.
         /// </summary>
-        protected static object[] particleInfo = new object[]{new XBQualifiedName(_Const.XSI_URI,_Const._getSpeakerMute),};
+        protected static object[] particleInfo = new object[]{new XBQualifiedName(_csta.NS_URI,_Const._getSpeakerMute),};
 
 
         protected GetSpeakerMute_ELEM _getSpeakerMute;

@@ -28,7 +28,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 
         public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_Const.XSI_URI,_Const._getSpeakerMute_T);
 
-        protected static object[] particleInfo = new object[]{new XBQualifiedName(_Const.XSI_URI,_Const._device),new XBQualifiedName(_Const.XSI_URI,_Const._auditoryApparatus),new XBQualifiedName(_Const.XSI_URI,_Const._extensions),};
+        protected static object[] particleInfo = new object[]{new XBQualifiedName(_csta.NS_URI,_Const._device),new XBQualifiedName(_csta.NS_URI,_Const._auditoryApparatus),new XBQualifiedName(_accept_call.NS_URI,_Const._extensions),};
 
 
         public DeviceID getDevice() {

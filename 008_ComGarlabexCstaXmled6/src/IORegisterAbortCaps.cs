@@ -17,7 +17,7 @@ public class IoRegisterAbortCaps : XBComplexType, XBPrintable {
 	//------------- XML particles ----------
 	// Number, order, and names of particles in the particle list
 	protected static Object[] particleInfo = {
-		new XBQualifiedName (STR._227, STR._253),
+		new XBQualifiedName (_call_detail_record.NS_URI, STR._253),
 	};
 	protected bool privateData;
 	/// <summary>

@@ -17,8 +17,8 @@ public class IORegisterAbort_ELEM : XBComplexType, XBPrintable {
 	//------------- XML particles ----------
 	// Number, order, and names of particles in the particle list
 	protected static Object[] particleInfo = {
-		new XBQualifiedName (STR._227, STR._250),
-		new XBQualifiedName (STR._227, STR._230),
+		new XBQualifiedName (_csta.NS_URI, STR._250),
+		new XBQualifiedName (_accept_call.NS_URI, STR._230),
 	};
 	/// <summary>
 	/// Unlike the other fields this one has no set check: the getter returns null, and

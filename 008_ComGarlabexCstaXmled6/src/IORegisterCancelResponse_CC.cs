@@ -16,7 +16,7 @@ public class IORegisterCancelResponse_CC : XBDocumentCodec, XBPrintable
  /// </summary>
  public XBContext _xbContext = new XBContext ();
 	protected static Object[] particleInfo = {
-	new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3" , IORegisterCancelResponse_CTypes._IORegisterCancelResponse),
+	new XBQualifiedName(_csta.NS_URI, IORegisterCancelResponse_CTypes._IORegisterCancelResponse),
 	};
 	protected IORegisterCancelResponse_ELEM iORegisterCancelResponse;
 	public IORegisterCancelResponse_ELEM getIORegisterCancelResponse() {

@@ -14,7 +14,7 @@ public class IORegisterCancel_CC : XBDocumentCodec, XBPrintable {
 	//------------- Elements ---------------
 	// Number, order, and names of element in the element list
 	protected static Object[] particleInfo = {
-		new XBQualifiedName (STR._227, STR._257),
+		new XBQualifiedName (_csta.NS_URI, STR._257),
 	};
 	/// <summary>
 	/// Null until set or decoded; encode and the getter throw while it is null.

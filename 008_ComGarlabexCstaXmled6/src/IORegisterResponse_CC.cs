@@ -13,7 +13,7 @@ namespace Com.Garlabex.Csta.Xmled6
         /// <summary>
         /// The only root element allowed in this document.
         /// </summary>
-        protected static object[] particleInfo = {new XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed6", @"IORegisterResponse")
+        protected static object[] particleInfo = {new XBQualifiedName(_csta.NS_URI, @"IORegisterResponse")
 	};
         
         /// <summary>

@@ -11,7 +11,7 @@ namespace Com.Garlabex.Csta.Xmled6
     public class IORegisterResponse_ELEM : XBComplexType, XBPrintable
     {
         public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed6", @"IORegisterResponse_ELEM");
-        protected static object[] particleInfo = {new XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed6", @"IoRegisterRequestID"),new XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed6", @"extensions")};
+        protected static object[] particleInfo = {new XBQualifiedName(_csta.NS_URI, @"IoRegisterRequestID"),new XBQualifiedName(_accept_call.NS_URI, @"extensions")};
         
         protected bool elementEmpty;
         protected String ioRegisterRequestID;

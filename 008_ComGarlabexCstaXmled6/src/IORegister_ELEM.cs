@@ -19,8 +19,8 @@ public class IORegister_ELEM : XBComplexType, XBPrintable {
 	//------------- XML particles ----------
 	// Number, order, and names of particles in the particle list
 	protected static Object[] particleInfo = {
-		new XBQualifiedName (STR._227, STR._229),
-		new XBQualifiedName (STR._227, STR._230),
+		new XBQualifiedName (_csta.NS_URI, STR._229),
+		new XBQualifiedName (_accept_call.NS_URI, STR._230),
 	};
 	/// <summary>
 	/// Required on encode and on decode; null means unset, and the getter and IoDevice property

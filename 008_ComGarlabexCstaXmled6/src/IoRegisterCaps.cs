@@ -19,7 +19,7 @@ namespace Com.Garlabex.Csta.Xmled6
         /// Child element names in schema order. decodeContent indexes this array by position, so
         /// the order here must match the order of the checks there.
         /// </summary>
-        protected static object[] particleInfo = {new XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed6", @"IoDevice"),new XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed6", @"PrivateData"),new XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed6", @"PrivateDataInAck"),new XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed6", @"AllIODevices")};
+        protected static object[] particleInfo = {new XBQualifiedName(_call_detail_record.NS_URI, @"IoDevice"),new XBQualifiedName(_call_detail_record.NS_URI, @"PrivateData"),new XBQualifiedName(_call_detail_record.NS_URI, @"PrivateDataInAck"),new XBQualifiedName(_call_detail_record.NS_URI, @"AllIODevices")};
         
         /// <summary>
         /// Set by decode before decodeContent runs; when true, the element has no children and

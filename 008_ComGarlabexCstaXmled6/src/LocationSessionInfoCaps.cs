@@ -38,10 +38,10 @@ namespace Com.Garlabex.Csta.Xmled6 {
       
       protected static object[] particleInfo =
       {
-            new XBQualifiedName (@"http://www.ecma-international.org/standards/ecma-323/csta/ed_6", 
+            new XBQualifiedName (_call_detail_record.NS_URI, 
                                  @"segmentID"),
 
-            new XBQualifiedName (@"http://www.ecma-international.org/standards/ecma-323/csta/ed_6", 
+            new XBQualifiedName (_call_detail_record.NS_URI, 
                                  @"privateData")
       };
 

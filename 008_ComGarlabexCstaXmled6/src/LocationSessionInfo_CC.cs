@@ -25,7 +25,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
       /// </summary>
       protected static object[] particleInfo =
       {
-            new XBQualifiedName (@"http://www.ecma-international.org/standards/ecma-323/csta/ed_6", 
+            new XBQualifiedName (_csta.NS_URI, 
                                  @"locationSessionInfo")
       };
 

@@ -45,19 +45,19 @@ namespace Com.Garlabex.Csta.Xmled6 {
       /// </summary>
       protected static object[] particleInfo =
       {
-            new XBQualifiedName (@"http://www.ecma-international.org/standards/ecma-323/csta/ed_6", 
+            new XBQualifiedName (_csta.NS_URI, 
                                  @"serviceCrossRefID"),
 
-            new XBQualifiedName (@"http://www.ecma-international.org/standards/ecma-323/csta/ed_6", 
+            new XBQualifiedName (_csta.NS_URI, 
                                  @"segmentID"),
 
-            new XBQualifiedName (@"http://www.ecma-international.org/standards/ecma-323/csta/ed_6", 
+            new XBQualifiedName (_csta.NS_URI, 
                                  @"lastSegment"),
 
-            new XBQualifiedName (@"http://www.ecma-international.org/standards/ecma-323/csta/ed_6", 
+            new XBQualifiedName (_csta.NS_URI, 
                                  @"locationSessionInfoList"),
 
-            new XBQualifiedName (@"http://www.ecma-international.org/standards/ecma-323/csta/ed_6", 
+            new XBQualifiedName (_accept_call.NS_URI, 
                                  @"extensions")
       };
 

@@ -51,21 +51,21 @@ public class MakePredictiveCall_ELEM : XBComplexType, XBPrintable
    /// is alertTime. If an entry is reordered or inserted, every particleInfo[n] lookup in
    /// decodeContent has to be updated to match.
    /// </summary>
-   protected static Object[] particleInfo = { new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-354/appl_csta_ph1_v3".Intern(), "callingDevice".Intern()),
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-354/appl_csta_ph1_v3".Intern(), "calledDirectoryNumber".Intern()),
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-354/appl_csta_ph1_v3".Intern(), "signallingDetection".Intern()),
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-354/appl_csta_ph1_v3".Intern(), "destinationDetection".Intern()),
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-354/appl_csta_ph1_v3".Intern(), "defaultAction".Intern()),
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-354/appl_csta_ph1_v3".Intern(), "accountCode".Intern()),
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-354/appl_csta_ph1_v3".Intern(), "authCode".Intern()),
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-354/appl_csta_ph1_v3".Intern(), "autoOriginate".Intern()),
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-354/appl_csta_ph1_v3".Intern(), "alertTime".Intern()),
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-354/appl_csta_ph1_v3".Intern(), "correlatorData".Intern()),
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-354/appl_csta_ph1_v3".Intern(), "callCharacteristics".Intern()),
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-354/appl_csta_ph1_v3".Intern(), "userData".Intern()),
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-354/appl_csta_ph1_v3".Intern(), "subjectOfCall".Intern()),
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-354/appl_csta_ph1_v3".Intern(), "languagePreferences".Intern()),
-      new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-354/appl_csta_ph1_v3".Intern(), "extensions".Intern())       };
+   protected static Object[] particleInfo = { new XBQualifiedName (_csta.NS_URI, "callingDevice".Intern()),
+      new XBQualifiedName (_csta.NS_URI, "calledDirectoryNumber".Intern()),
+      new XBQualifiedName (_csta.NS_URI, "signallingDetection".Intern()),
+      new XBQualifiedName (_csta.NS_URI, "destinationDetection".Intern()),
+      new XBQualifiedName (_csta.NS_URI, "defaultAction".Intern()),
+      new XBQualifiedName (_accept_call.NS_URI, "accountCode".Intern()),
+      new XBQualifiedName (_accept_call.NS_URI, "authCode".Intern()),
+      new XBQualifiedName (_csta.NS_URI, "autoOriginate".Intern()),
+      new XBQualifiedName (_csta.NS_URI, "alertTime".Intern()),
+      new XBQualifiedName (_accept_call.NS_URI, "correlatorData".Intern()),
+      new XBQualifiedName (_agent_busy_event.NS_URI, "callCharacteristics".Intern()),
+      new XBQualifiedName (_accept_call.NS_URI, "userData".Intern()),
+      new XBQualifiedName (_accept_call.NS_URI, "subjectOfCall".Intern()),
+      new XBQualifiedName (_accept_call.NS_URI, "languagePreferences".Intern()),
+      new XBQualifiedName (_accept_call.NS_URI, "extensions".Intern())       };
    /// <summary>
    /// This value is substituted only when a present autoOriginate element has empty content. An
    /// absent element leaves autoOriginate null, and nothing is written for it when encoding.

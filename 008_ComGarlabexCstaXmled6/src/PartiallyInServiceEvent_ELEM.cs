@@ -21,7 +21,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		}
 		
 		/// <summary> Standard declarations for particles</summary>
-		protected static Object[] particleInfo = new Object[]{new XBQualifiedName(_agent_busy_event.XSD_NS_URI, _agent_busy_event.__monitorCrossRefID_TAG_NAME), new XBQualifiedName(_agent_busy_event.XSD_NS_URI, _agent_busy_event.__device_TAG_NAME), new XBQualifiedName(_agent_busy_event.XSD_NS_URI, _agent_busy_event.__cause_TAG_NAME), new XBQualifiedName(_agent_busy_event.XSD_NS_URI, _agent_busy_event.__extensions_TAG_NAME)};
+		protected static Object[] particleInfo = new Object[]{new XBQualifiedName(_agent_busy_event.NS_URI, _agent_busy_event.__monitorCrossRefID_TAG_NAME), new XBQualifiedName(_csta.NS_URI, _agent_busy_event.__device_TAG_NAME), new XBQualifiedName(_accept_call.NS_URI, _agent_busy_event.__cause_TAG_NAME), new XBQualifiedName(_accept_call.NS_URI, _agent_busy_event.__extensions_TAG_NAME)};
 		
 		/// <summary>
 		/// Set by decode before decodeContent runs; when true, decodeContent reads no children and

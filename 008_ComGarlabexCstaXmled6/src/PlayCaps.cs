@@ -17,14 +17,14 @@ namespace Com.Garlabex.Csta.Xmled6 {
         // Particle info constants
         protected static Object[] particleInfo =
             {
-                new XBQualifiedName (DecodeString("YWJh"),DecodeString("bWVzc2FnZQ==")),
-                new XBQualifiedName (DecodeString("YWJh"),DecodeString("cmVzb3VyY2U=")),
-                new XBQualifiedName (DecodeString("YWJh"),DecodeString("bGVuZ3Ro")),
-                new XBQualifiedName (DecodeString("YWJh"),DecodeString("Y3VycmVudFBvc2l0aW9u")),
-                new XBQualifiedName (DecodeString("YWJh"),DecodeString("c3BlZWQ=")),
-                new XBQualifiedName (DecodeString("YWJh"),DecodeString("Y2F1c2U=")),
-                new XBQualifiedName (DecodeString("YWJh"),DecodeString("c2VydmljZXNQZXJtaXR0ZWQ=")),
-                new XBQualifiedName (DecodeString("YWJh"),DecodeString("cHJpdmF0ZURhdGE="))
+                new XBQualifiedName (_call_detail_record.NS_URI,DecodeString("bWVzc2FnZQ==")),
+                new XBQualifiedName (_call_detail_record.NS_URI,DecodeString("cmVzb3VyY2U=")),
+                new XBQualifiedName (_call_detail_record.NS_URI,DecodeString("bGVuZ3Ro")),
+                new XBQualifiedName (_call_detail_record.NS_URI,DecodeString("Y3VycmVudFBvc2l0aW9u")),
+                new XBQualifiedName (_call_detail_record.NS_URI,DecodeString("c3BlZWQ=")),
+                new XBQualifiedName (_call_detail_record.NS_URI,DecodeString("Y2F1c2U=")),
+                new XBQualifiedName (_call_detail_record.NS_URI,DecodeString("c2VydmljZXNQZXJtaXR0ZWQ=")),
+                new XBQualifiedName (_call_detail_record.NS_URI,DecodeString("cHJpdmF0ZURhdGE="))
             };
 
         private static String DecodeString (String encoded)

@@ -12,7 +12,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
         // Particle info constants
         protected static Object[] particleInfo =
             {
-            new XBQualifiedName (DecodeString("YWJh"),DecodeString("UGxheUV2ZW50"))
+            new XBQualifiedName (_csta.NS_URI,DecodeString("UGxheUV2ZW50"))
             };
 
         private static String DecodeString (String encoded)

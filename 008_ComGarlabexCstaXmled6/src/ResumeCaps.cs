@@ -26,23 +26,23 @@ namespace Com.Garlabex.Csta.Xmled6 {
       protected static object[] particleInfo = {
          // element[0]
          new XBQualifiedName (
-               CSTAXMLEd6.TARGET_NS_URI, 
+               _call_detail_record.NS_URI, 
                "msgToResume"),
          // element[1]
          new XBQualifiedName (
-               CSTAXMLEd6.TARGET_NS_URI, 
+               _call_detail_record.NS_URI, 
                "resource"),
          // element[2]
          new XBQualifiedName (
-               CSTAXMLEd6.TARGET_NS_URI, 
+               _call_detail_record.NS_URI, 
                "duration"),
          // element[3]
          new XBQualifiedName (
-               CSTAXMLEd6.TARGET_NS_URI, 
+               _call_detail_record.NS_URI, 
                "privateData"),
          // element[4]
          new XBQualifiedName (
-               CSTAXMLEd6.TARGET_NS_URI, 
+               _call_detail_record.NS_URI, 
                "privateDataInAck")
       };
       // Element: msgToResume (msgToResume)

@@ -32,23 +32,23 @@ namespace Com.Garlabex.Csta.Xmled6 {
       protected static object[] particleInfo = {
          // element[0]
          new XBQualifiedName (
-               CSTAXMLEd6.TARGET_NS_URI, 
+               _csta.NS_URI, 
                "connection"),
          // element[1]
          new XBQualifiedName (
-               CSTAXMLEd6.TARGET_NS_URI, 
+               _csta.NS_URI, 
                "messageToResume"),
          // element[2]
          new XBQualifiedName (
-               CSTAXMLEd6.TARGET_NS_URI, 
+               _csta.NS_URI, 
                "resource"),
          // element[3]
          new XBQualifiedName (
-               CSTAXMLEd6.TARGET_NS_URI, 
+               _csta.NS_URI, 
                "duration"),
          // element[4]
          new XBQualifiedName (
-               CSTAXMLEd6.TARGET_NS_URI, 
+               _accept_call.NS_URI, 
                "extensions")
       };
       // Element: connection (connection)

@@ -26,7 +26,7 @@ namespace Com.Garlabex.Csta.Xmled6
     public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (@"http://www.ecma-international.org/standards/ecma-323/csta/ed6", @"RouteRegisterCancelCaps");
 
     protected internal bool elementEmpty;
-    protected static System.Object[] particleInfo = new System.Object[]{new XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed6", @"privateData"), new XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed6", @"privateDataInAck")};
+    protected static System.Object[] particleInfo = new System.Object[]{new XBQualifiedName(_call_detail_record.NS_URI, @"privateData"), new XBQualifiedName(_call_detail_record.NS_URI, @"privateDataInAck")};
     protected internal bool privateData;
     /// <summary>
     /// False means the element is left out when encoding, and the getter throws no matter what

@@ -25,7 +25,7 @@ namespace Com.Garlabex.Csta.Xmled6
     public XBContext _xbContext = new XBContext ();
 
     protected internal bool elementEmpty;
-    protected static System.Object[] particleInfo = new System.Object[]{new XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed6", @"RouteRegisterCancelResponse")};
+    protected static System.Object[] particleInfo = new System.Object[]{new XBQualifiedName(_csta.NS_URI, @"RouteRegisterCancelResponse")};
     protected internal RouteRegisterCancelResponse_ELEM routeRegisterCancelResponse;
 
     public RouteRegisterCancelResponse_CC ()

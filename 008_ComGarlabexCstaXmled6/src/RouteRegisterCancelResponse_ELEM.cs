@@ -29,7 +29,7 @@ namespace Com.Garlabex.Csta.Xmled6
     /// The schema uses xsd:all, but with a single particle the one-pass check below is enough;
     /// order does not matter with one child.
     /// </summary>
-    protected static System.Object[] particleInfo = new System.Object[]{new XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed6", @"extensions")};
+    protected static System.Object[] particleInfo = new System.Object[]{new XBQualifiedName(_accept_call.NS_URI, @"extensions")};
     protected internal CSTACommonArguments extensions;
 
     public RouteRegisterCancelResponse_ELEM ()

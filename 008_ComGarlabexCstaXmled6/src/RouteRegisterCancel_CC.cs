@@ -26,7 +26,7 @@ namespace Com.Garlabex.Csta.Xmled6
     public XBContext _xbContext = new XBContext ();
 
     protected internal bool elementEmpty;
-    protected static System.Object[] particleInfo = new System.Object[]{new XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed6", @"RouteRegisterCancel")};
+    protected static System.Object[] particleInfo = new System.Object[]{new XBQualifiedName(_csta.NS_URI, @"RouteRegisterCancel")};
     protected internal RouteRegisterCancel_ELEM routeRegisterCancel;
 
     public RouteRegisterCancel_CC ()

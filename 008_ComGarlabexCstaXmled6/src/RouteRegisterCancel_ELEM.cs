@@ -26,7 +26,7 @@ namespace Com.Garlabex.Csta.Xmled6
     public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName (@"http://www.ecma-international.org/standards/ecma-323/csta/ed6", @"RouteRegisterCancel");
 
     protected internal bool elementEmpty;
-    protected static System.Object[] particleInfo = new System.Object[]{new XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed6", @"routeRegisterReqID"), new XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed6", @"extensions")};
+    protected static System.Object[] particleInfo = new System.Object[]{new XBQualifiedName(_accept_call.NS_URI, @"routeRegisterReqID"), new XBQualifiedName(_accept_call.NS_URI, @"extensions")};
     /// <summary>
     /// This field is required by the schema, yet nothing stops it being null; encoding then passes
     /// null to RouteRegisterReqID.encode.

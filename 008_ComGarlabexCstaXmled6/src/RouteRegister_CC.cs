@@ -130,6 +130,6 @@ public class RouteRegister_CC : XBDocumentCodec, XBPrintable
 	protected bool elementEmpty;
 	protected RouteRegister_ELEM routeRegister;
 
-	protected static System.Object[] particleInfo = new System.Object[] {new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "RouteRegister")};
+	protected static System.Object[] particleInfo = new System.Object[] {new XBQualifiedName(_csta.NS_URI, "RouteRegister")};
 }
 }

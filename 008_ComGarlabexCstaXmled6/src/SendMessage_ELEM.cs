@@ -23,17 +23,17 @@ namespace Com.Garlabex.Csta.Xmled6 {
         protected bool _set_languagePreferences;
         protected CSTACommonArguments extensions;
         public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("sendMessage"+"","http://www.ecma-international.org/standards/ecma-323/csta/ed6"+"");
-        protected static Object [] particleInfo = new Object[] {new XBQualifiedName("sendMessage"+"",
-            "callingDevice"+""), new XBQualifiedName("sendMessage"+"",
-            "destinationDevices"+""), new XBQualifiedName("sendMessage"+"",
-            "messageInfo"+""), new XBQualifiedName("sendMessage"+"",
-            "accountCode"+""), new XBQualifiedName("sendMessage"+"",
-            "authCode"+""), new XBQualifiedName("sendMessage"+"",
-            "correlatorData"+""), new XBQualifiedName("sendMessage"+"",
-            "callCharacteristics"+""), new XBQualifiedName("sendMessage"+"",
-            "mediaCallCharacteristics"+""), new XBQualifiedName("sendMessage"+"",
-            "subjectOfCall"+""), new XBQualifiedName("sendMessage"+"",
-            "languagePreferences"+""), new XBQualifiedName("sendMessage"+"",
+        protected static Object [] particleInfo = new Object[] {new XBQualifiedName(_csta.NS_URI,
+            "callingDevice"+""), new XBQualifiedName(_csta.NS_URI,
+            "destinationDevices"+""), new XBQualifiedName(_csta.NS_URI,
+            "messageInfo"+""), new XBQualifiedName(_accept_call.NS_URI,
+            "accountCode"+""), new XBQualifiedName(_accept_call.NS_URI,
+            "authCode"+""), new XBQualifiedName(_accept_call.NS_URI,
+            "correlatorData"+""), new XBQualifiedName(_agent_busy_event.NS_URI,
+            "callCharacteristics"+""), new XBQualifiedName(_accept_call.NS_URI,
+            "mediaCallCharacteristics"+""), new XBQualifiedName(_accept_call.NS_URI,
+            "subjectOfCall"+""), new XBQualifiedName(_accept_call.NS_URI,
+            "languagePreferences"+""), new XBQualifiedName(_accept_call.NS_URI,
             "extensions"+"")};
         public SendMessage_ELEM() {
         }

@@ -28,11 +28,11 @@ public class ServicesPermitted : com.garlabex.xbinder.runtime.XBComplexType, com
 	/// so the order here must match the order in which the children are read and written.
 	/// </summary>
 	protected static Object[] particleInfo = new Object[] {
-	new com.garlabex.xbinder.runtime.XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed7",@"callControlServices"),
-	new com.garlabex.xbinder.runtime.XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed7",@"callAssociatedServices"),
-	new com.garlabex.xbinder.runtime.XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed7",@"mediaAttachementServices"),
-	new com.garlabex.xbinder.runtime.XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed7",@"routeingServices"),
-	new com.garlabex.xbinder.runtime.XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed7",@"voiceServices")
+	new com.garlabex.xbinder.runtime.XBQualifiedName(_agent_busy_event.NS_URI,@"callControlServices"),
+	new com.garlabex.xbinder.runtime.XBQualifiedName(_agent_busy_event.NS_URI,@"callAssociatedServices"),
+	new com.garlabex.xbinder.runtime.XBQualifiedName(_agent_busy_event.NS_URI,@"mediaAttachementServices"),
+	new com.garlabex.xbinder.runtime.XBQualifiedName(_agent_busy_event.NS_URI,@"routeingServices"),
+	new com.garlabex.xbinder.runtime.XBQualifiedName(_agent_busy_event.NS_URI,@"voiceServices")
 	};
 
 	/// <summary>

@@ -17,7 +17,7 @@ public class ServicesPermitted_CC : XBDocumentCodec, XBPrintable {
 	public ServicesPermitted_CC() {}
 
 	protected static Object[] particleInfo = new Object[] {
-		new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed7","ServicesPermitted")};
+		new XBQualifiedName(_agent_busy_event.NS_URI,"ServicesPermitted")};
 
 	protected ServicesPermitted	servicesPermitted;
 

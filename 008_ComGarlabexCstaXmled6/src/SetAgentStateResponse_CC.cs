@@ -31,7 +31,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
     /// </summary>
     protected static Object [] particleInfo =
     {
-      new XBQualifiedName (Resource.URI [15], Resource.VAR [14])
+      new XBQualifiedName (_csta.NS_URI, Resource.VAR [14])
     };
     // get and set property methods
     public SetAgentStateResponse_ELEM get_setAgentStateResponse() {

@@ -28,8 +28,8 @@ namespace Com.Garlabex.Csta.Xmled6 {
     /// </summary>
     protected static Object [] particleInfo =
     {
-      new XBQualifiedName (Resource.URI [15], Resource.VAR [4]),
-      new XBQualifiedName (Resource.URI [15], Resource.VAR [3])
+      new XBQualifiedName (_csta.NS_URI, Resource.VAR [4]),
+      new XBQualifiedName (_accept_call.NS_URI, Resource.VAR [3])
     };
     // get and set property methods
     public PendingAgentState getPendingAgentState() {

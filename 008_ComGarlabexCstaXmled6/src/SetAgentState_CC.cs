@@ -17,7 +17,7 @@ public class SetAgentState_CC : XBDocumentCodec, XBPrintable {
 	public SetAgentState_CC() {}
 
 	protected static Object[] particleInfo = new Object[] {
-		new XBQualifiedName(@"http://www.ecma-international.org/standards/ecma-323/csta/ed7","SetAgentState")};
+		new XBQualifiedName(_csta.NS_URI,"SetAgentState")};
 	protected SetAgentState_ELEM _setAgentState;
 
 	public SetAgentState_ELEM get_setAgentState() {

@@ -25,7 +25,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
     /// </summary>
     protected static Object [] particleInfo =
     {
-      new XBQualifiedName (Resource.URI [15], Resource.VAR [11])
+      new XBQualifiedName (_csta.NS_URI, Resource.VAR [11])
     };
     // get and set property methods
     public SetAutoAnswer_ELEM get_setAutoAnswer() {

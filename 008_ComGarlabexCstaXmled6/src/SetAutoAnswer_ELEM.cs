@@ -34,10 +34,10 @@ namespace Com.Garlabex.Csta.Xmled6 {
     /// </summary>
     protected static Object [] particleInfo =
     {
-      new XBQualifiedName (Resource.URI [15], Resource.VAR [1]),
-      new XBQualifiedName (Resource.URI [15], Resource.VAR [21]),
-      new XBQualifiedName (Resource.URI [15], Resource.VAR [20]),
-      new XBQualifiedName (Resource.URI [15], Resource.VAR [3])
+      new XBQualifiedName (_csta.NS_URI, Resource.VAR [1]),
+      new XBQualifiedName (_csta.NS_URI, Resource.VAR [21]),
+      new XBQualifiedName (_csta.NS_URI, Resource.VAR [20]),
+      new XBQualifiedName (_accept_call.NS_URI, Resource.VAR [3])
     };
     // get and set property methods
     public DeviceID getDevice() {

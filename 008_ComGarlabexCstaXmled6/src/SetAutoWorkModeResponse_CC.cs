@@ -22,7 +22,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 
         protected static System.Object[] particleInfo = {
             // element _setAutoWorkModeResponse
-            new com.garlabex.xbinder.runtime.XBQualifiedName("Com.Garlabex.Csta.Xmled6", "setAutoWorkModeResponse" /*i18n*/)
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "setAutoWorkModeResponse" /*i18n*/)
         };
 
         public com.garlabex.xbinder.runtime.XBContext _xbContext = new com.garlabex.xbinder.runtime.XBContext( );

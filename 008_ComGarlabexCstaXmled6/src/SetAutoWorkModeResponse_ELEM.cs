@@ -29,7 +29,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
         // Child information
         protected static System.Object[] particleInfo = {
             // element extensions
-            new com.garlabex.xbinder.runtime.XBQualifiedName("Com.Garlabex.Csta.Xmled6", "extensions" /*i18n*/)
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "extensions" /*i18n*/)
         };
 
         // access methods for extensions

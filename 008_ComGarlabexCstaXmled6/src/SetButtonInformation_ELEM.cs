@@ -48,15 +48,15 @@ namespace Com.Garlabex.Csta.Xmled6 {
         // Child information
         protected static System.Object[] particleInfo = {
             // element device
-            new com.garlabex.xbinder.runtime.XBQualifiedName("Com.Garlabex.Csta.Xmled6", "device" /*i18n*/),
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "device" /*i18n*/),
             // element button
-            new com.garlabex.xbinder.runtime.XBQualifiedName("Com.Garlabex.Csta.Xmled6", "button" /*i18n*/),
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "button" /*i18n*/),
             // element buttonLabel
-            new com.garlabex.xbinder.runtime.XBQualifiedName("Com.Garlabex.Csta.Xmled6", "buttonLabel" /*i18n*/),
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "buttonLabel" /*i18n*/),
             // element buttonAssociatedNumber
-            new com.garlabex.xbinder.runtime.XBQualifiedName("Com.Garlabex.Csta.Xmled6", "buttonAssociatedNumber" /*i18n*/),
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "buttonAssociatedNumber" /*i18n*/),
             // element extensions
-            new com.garlabex.xbinder.runtime.XBQualifiedName("Com.Garlabex.Csta.Xmled6", "extensions" /*i18n*/)
+            new com.garlabex.xbinder.runtime.XBQualifiedName(_accept_call.NS_URI, "extensions" /*i18n*/)
         };
 
         // access methods for device

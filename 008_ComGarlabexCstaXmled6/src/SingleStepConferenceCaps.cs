@@ -53,19 +53,19 @@ namespace Com.Garlabex.Csta.Xmled6 {
         /// encodeContent and printContent blocks name the same entries in the same order.
         /// </summary>
         protected static object[] particleInfo = {
-                new com.garlabex.xbinder.runtime.XBQualifiedName(com.garlabex.csta.xmled6.XBName.get(23), com.garlabex.csta.xmled6.XBName.get(37)),
- new com.garlabex.xbinder.runtime.XBQualifiedName(com.garlabex.csta.xmled6.XBName.get(23), com.garlabex.csta.xmled6.XBName.get(22)),
- new com.garlabex.xbinder.runtime.XBQualifiedName(com.garlabex.csta.xmled6.XBName.get(23), com.garlabex.csta.xmled6.XBName.get(34)),
- new com.garlabex.xbinder.runtime.XBQualifiedName(com.garlabex.csta.xmled6.XBName.get(23), com.garlabex.csta.xmled6.XBName.get(10)),
- new com.garlabex.xbinder.runtime.XBQualifiedName(com.garlabex.csta.xmled6.XBName.get(23), com.garlabex.csta.xmled6.XBName.get(14)),
- new com.garlabex.xbinder.runtime.XBQualifiedName(com.garlabex.csta.xmled6.XBName.get(23), com.garlabex.csta.xmled6.XBName.get(44)),
- new com.garlabex.xbinder.runtime.XBQualifiedName(com.garlabex.csta.xmled6.XBName.get(23), com.garlabex.csta.xmled6.XBName.get(12)),
- new com.garlabex.xbinder.runtime.XBQualifiedName(com.garlabex.csta.xmled6.XBName.get(23), com.garlabex.csta.xmled6.XBName.get(16)),
- new com.garlabex.xbinder.runtime.XBQualifiedName(com.garlabex.csta.xmled6.XBName.get(23), com.garlabex.csta.xmled6.XBName.get(35)),
- new com.garlabex.xbinder.runtime.XBQualifiedName(com.garlabex.csta.xmled6.XBName.get(23), com.garlabex.csta.xmled6.XBName.get(36)),
- new com.garlabex.xbinder.runtime.XBQualifiedName(com.garlabex.csta.xmled6.XBName.get(23), com.garlabex.csta.xmled6.XBName.get(27)),
- new com.garlabex.xbinder.runtime.XBQualifiedName(com.garlabex.csta.xmled6.XBName.get(23), com.garlabex.csta.xmled6.XBName.get(13)),
- new com.garlabex.xbinder.runtime.XBQualifiedName(com.garlabex.csta.xmled6.XBName.get(23), com.garlabex.csta.xmled6.XBName.get(41)),
+                new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, com.garlabex.csta.xmled6.XBName.get(37)),
+ new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, com.garlabex.csta.xmled6.XBName.get(22)),
+ new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, com.garlabex.csta.xmled6.XBName.get(34)),
+ new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, com.garlabex.csta.xmled6.XBName.get(10)),
+ new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, com.garlabex.csta.xmled6.XBName.get(14)),
+ new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, com.garlabex.csta.xmled6.XBName.get(44)),
+ new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, com.garlabex.csta.xmled6.XBName.get(12)),
+ new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, com.garlabex.csta.xmled6.XBName.get(16)),
+ new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, com.garlabex.csta.xmled6.XBName.get(35)),
+ new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, com.garlabex.csta.xmled6.XBName.get(36)),
+ new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, com.garlabex.csta.xmled6.XBName.get(27)),
+ new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, com.garlabex.csta.xmled6.XBName.get(13)),
+ new com.garlabex.xbinder.runtime.XBQualifiedName(_call_detail_record.NS_URI, com.garlabex.csta.xmled6.XBName.get(41)),
 
         	};
 

@@ -26,7 +26,7 @@ public class SingleStepTransferCallResponse_CC
   }
 
   protected static object[] particleInfo = {
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3" /*build/csta-2/csta.xsd*/, "singleStepTransferCallResponse" /*build/csta-2/csta.xsd[2388]*/ ),
+    new XBQualifiedName(_csta.NS_URI /*build/csta-2/csta.xsd*/, "singleStepTransferCallResponse" /*build/csta-2/csta.xsd[2388]*/ ),
   };
 
     /**

@@ -50,11 +50,11 @@ public class SingleStepTransferCallResponse_ELEM
   /// Reordering them would break the matching of elements.
   /// </summary>
   protected static object[] particleInfo = {
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3" /*build/csta-2/csta.xsd*/, "transferredCall" /*build/csta-2/csta.xsd[1270]*/ ),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3" /*build/csta-2/csta.xsd*/, "connections" /*build/csta-2/csta.xsd[1276]*/ ),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3" /*build/csta-2/csta.xsd*/, "transferredCallInfo" /*build/csta-2/csta.xsd[1279]*/ ),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3" /*build/csta-2/csta.xsd*/, "callLinkageDataList" /*build/csta-2/csta.xsd[1286]*/ ),
-    new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3" /*build/csta-2/csta.xsd*/, "extensions" /*build/csta-2/csta.xsd[1291]*/ )
+    new XBQualifiedName(_csta.NS_URI /*build/csta-2/csta.xsd*/, "transferredCall" /*build/csta-2/csta.xsd[1270]*/ ),
+    new XBQualifiedName(_csta.NS_URI /*build/csta-2/csta.xsd*/, "connections" /*build/csta-2/csta.xsd[1276]*/ ),
+    new XBQualifiedName(_csta.NS_URI /*build/csta-2/csta.xsd*/, "transferredCallInfo" /*build/csta-2/csta.xsd[1279]*/ ),
+    new XBQualifiedName(_csta.NS_URI /*build/csta-2/csta.xsd*/, "callLinkageDataList" /*build/csta-2/csta.xsd[1286]*/ ),
+    new XBQualifiedName(_accept_call.NS_URI /*build/csta-2/csta.xsd*/, "extensions" /*build/csta-2/csta.xsd[1291]*/ )
   };
 
     /**

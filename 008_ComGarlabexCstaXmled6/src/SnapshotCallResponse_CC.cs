@@ -17,7 +17,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		}
 		
 		protected static System.Object[] particleInfo = {
-			new XBQualifiedName ("SnapshotCallResponse", "_csta")
+			new XBQualifiedName (_csta.NS_URI, "SnapshotCallResponse")
 		};
 		
 		public  SnapshotCallResponse_ELEM getSnapshotCallResponse ()

@@ -17,7 +17,7 @@ public class SpeakerMuteCaps : XBComplexType, XBPrintable {
     public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(@"http://www.Csta.Org/Csta3", @"privateDataType");
 
 	protected static object[] particleInfo = {
-		new XBQualifiedName(@"http://www.Csta.Org/Csta3", @"privateData")
+		new XBQualifiedName(_call_detail_record.NS_URI, @"privateData")
 	};
 
 	/**	Element member: privateData */

@@ -15,7 +15,7 @@ public class SpeakerMuteEvent_CC : XBDocumentCodec, XBPrintable {
 	public XBContext _xbContext = new XBContext();
 
 	protected static object[] particleInfo = {
-		new XBQualifiedName(@"http://www.Csta.Org/Csta3", @"agentSpeakerMuteEvent")
+		new XBQualifiedName(_csta.NS_URI, @"agentSpeakerMuteEvent")
 	};
 
 	/**	Element member: agentSpeakerMuteEvent */

@@ -22,11 +22,11 @@ public class SpeakerMuteEvent_ELEM : XBComplexType, XBPrintable {
 	/// and speakerMuteOn is privateData.
 	/// </summary>
 	protected static object[] particleInfo = {
-		new XBQualifiedName(@"http://www.Csta.Org/Csta3", @"monitorCrossRefID"),
-		new XBQualifiedName(@"http://www.Csta.Org/Csta3", @"agentDevice"),
-		new XBQualifiedName(@"http://www.Csta.Org/Csta3", @"telephoneSet"),
-		new XBQualifiedName(@"http://www.Csta.Org/Csta3", @"privateData"),
-		new XBQualifiedName(@"http://www.Csta.Org/Csta3", @"extensions")
+		new XBQualifiedName(_agent_busy_event.NS_URI, @"monitorCrossRefID"),
+		new XBQualifiedName(_csta.NS_URI, @"agentDevice"),
+		new XBQualifiedName(_csta.NS_URI, @"telephoneSet"),
+		new XBQualifiedName(_csta.NS_URI, @"privateData"),
+		new XBQualifiedName(_accept_call.NS_URI, @"extensions")
 	};
 
 	/**	Element member: monitorCrossRefID */

@@ -33,7 +33,7 @@ public class StartApplicationSessionNegResponse_CC : XBDocumentCodec, XBPrintabl
   }
 
   protected static Object[] particleInfo = new Object[] {
-    new XBQualifiedName ("urn:csta.ecma-international.org/xml/ecs-csta/2013", "StartApplicationSessionNegResponse")
+    new XBQualifiedName (_start_application_session.NS_URI, "StartApplicationSessionNegResponse")
   };
 
   protected bool elementEmpty;

@@ -33,7 +33,7 @@ public class StartApplicationSession_ELEM_requestedProtocolVersions : XBComplexT
     "StartApplicationSession_ELEM_requestedProtocolVersions");
 
   protected static Object[] particleInfo = new Object[] {
-    new XBQualifiedName ("urn:csta.ecma-international.org/xml/ecs-csta/2013", "protocolVersion")
+    new XBQualifiedName (global::Com.Garlabex.Csta.Xmled6._start_application_session.NS_URI, "protocolVersion")
   };
 
   protected bool elementEmpty;

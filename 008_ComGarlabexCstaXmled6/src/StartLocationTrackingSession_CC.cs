@@ -16,7 +16,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// attributes between calls.
 		/// </summary>
 		public XBContext _xbContext = new XBContext();
-		protected static object[] particleInfo = new object[] {new XBQualifiedName(Optional.n0, Optional.n24)};
+		protected static object[] particleInfo = new object[] {new XBQualifiedName(_csta.NS_URI, Optional.n24)};
 
 		public StartLocationTrackingSession_CC()
 		{

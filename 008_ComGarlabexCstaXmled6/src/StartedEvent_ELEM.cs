@@ -23,7 +23,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// Indexes 0 to 5 are the expected child elements in order: monitor reference, connection,
 		/// resource, cause, permitted services, extensions. decodeContent relies on this order.
 		/// </summary>
-		protected static object[] particleInfo = new object[] {new XBQualifiedName(Optional.n0, Optional.n2), new XBQualifiedName(Optional.n0, Optional.n3), new XBQualifiedName(Optional.n0, Optional.n4), new XBQualifiedName(Optional.n0, Optional.n5), new XBQualifiedName(Optional.n0, Optional.n6), new XBQualifiedName(Optional.n0, Optional.n7)};
+		protected static object[] particleInfo = new object[] {new XBQualifiedName(_agent_busy_event.NS_URI, Optional.n2), new XBQualifiedName(_csta.NS_URI, Optional.n3), new XBQualifiedName(_csta.NS_URI, Optional.n4), new XBQualifiedName(_accept_call.NS_URI, Optional.n5), new XBQualifiedName(_agent_busy_event.NS_URI, Optional.n6), new XBQualifiedName(_accept_call.NS_URI, Optional.n7)};
 
 		public StartedEvent_ELEM()
 		{

@@ -17,7 +17,7 @@ protected StopApplicationSessionPosResponse_ELEM stopApplicationSessionPosRespon
 		public StopApplicationSessionPosResponse_CC()
 		  {
 		  }
-		protected static Object[] particleInfo= new Object[]{new XBQualifiedName(j.fl(-378884848),j.fl(-378825171))
+		protected static Object[] particleInfo= new Object[]{new XBQualifiedName(_stop_application_session.NS_URI,j.fl(-378825171))
 		};
 	public  StopApplicationSessionPosResponse_ELEM getStopApplicationSessionPosResponse()
 		 {

@@ -12,7 +12,7 @@ namespace Com.Garlabex.Csta.Xmled6
         /// read on decode are written again on encode.
         /// </summary>
         public XBContext _xbContext = new XBContext();
-        protected static System.Object[] particleInfo = new System.Object[]{new XBQualifiedName("http" + "://www.ecma-international.org/standards/ecma-323/csta/ed6", "StopCDRTransmissionResponse" + "")};
+        protected static System.Object[] particleInfo = new System.Object[]{new XBQualifiedName(_csta.NS_URI, "StopCDRTransmissionResponse" + "")};
 
         //
         // Accessor methods for member: stopCDRTransmissionResponse

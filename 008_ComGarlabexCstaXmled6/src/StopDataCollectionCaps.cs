@@ -63,8 +63,8 @@ namespace Com.Garlabex.Csta.Xmled6
         /// </summary>
         protected static object[] particleInfo =
         {
-            new XBQualifiedName (Global.NAMESPACE_CSTA_XSD_ED6, "privateData"),
-            new XBQualifiedName (Global.NAMESPACE_CSTA_XSD_ED6, "privateDataInAck")
+            new XBQualifiedName (_call_detail_record.NS_URI, Global.TAG_privateData),
+            new XBQualifiedName (_call_detail_record.NS_URI, Global.TAG_privateDataInAck)
         };
 
 

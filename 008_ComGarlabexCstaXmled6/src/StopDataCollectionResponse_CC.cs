@@ -38,7 +38,7 @@ namespace Com.Garlabex.Csta.Xmled6
         /// </summary>
         protected static object[] particleInfo =
         {
-            new XBQualifiedName (Global.NAMESPACE_CSTA_XSD_ED6, "stopDataCollectionResponse")
+            new XBQualifiedName (_csta.NS_URI, Global.TAG_stopDataCollectionResponse)
         };
 
 

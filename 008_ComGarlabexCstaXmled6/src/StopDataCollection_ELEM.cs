@@ -54,8 +54,8 @@ namespace Com.Garlabex.Csta.Xmled6
         /// </summary>
         protected static object[] particleInfo =
         {
-            new XBQualifiedName (Global.NAMESPACE_CSTA_XSD_ED6, "dcollCrossRefID"),
-            new XBQualifiedName (Global.NAMESPACE_CSTA_XSD_ED6, "extensions")
+            new XBQualifiedName (_csta.NS_URI, Global.TAG_dcollCrossRefID),
+            new XBQualifiedName (_accept_call.NS_URI, Global.TAG_extensions)
         };
 
 

@@ -44,25 +44,25 @@ public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("urn:ecma-
 /// it and assume that order, so entries must not be reordered or inserted.
 /// </summary>
 protected static Object[] particleInfo = new Object[]{
-new XBQualifiedName("urn:ecma-org:etse:csta:XMLSchema-1", StringTable.Get(-378886701)),
-new XBQualifiedName("urn:ecma-org:etse:csta:XMLSchema-1", StringTable.Get(-378920079)),
-new XBQualifiedName("urn:ecma-org:etse:csta:XMLSchema-1", StringTable.Get(-378920038)),
-new XBQualifiedName("urn:ecma-org:etse:csta:XMLSchema-1", StringTable.Get(-378935578)),
-new XBQualifiedName("urn:ecma-org:etse:csta:XMLSchema-1", StringTable.Get(-378937073)),
-new XBQualifiedName("urn:ecma-org:etse:csta:XMLSchema-1", StringTable.Get(-378937035)),
-new XBQualifiedName("urn:ecma-org:etse:csta:XMLSchema-1", StringTable.Get(-378889928)),
-new XBQualifiedName("urn:ecma-org:etse:csta:XMLSchema-1", StringTable.Get(-378884934)),
-new XBQualifiedName("urn:ecma-org:etse:csta:XMLSchema-1", StringTable.Get(-378884953)),
-new XBQualifiedName("urn:ecma-org:etse:csta:XMLSchema-1", StringTable.Get(-378876742)),
-new XBQualifiedName("urn:ecma-org:etse:csta:XMLSchema-1", StringTable.Get(-378885552)),
-new XBQualifiedName("urn:ecma-org:etse:csta:XMLSchema-1", StringTable.Get(-378888971)),
-new XBQualifiedName("urn:ecma-org:etse:csta:XMLSchema-1", StringTable.Get(-378888233)),
-new XBQualifiedName("urn:ecma-org:etse:csta:XMLSchema-1", StringTable.Get(-378882270)),
-new XBQualifiedName("urn:ecma-org:etse:csta:XMLSchema-1", StringTable.Get(-378863944)),
-new XBQualifiedName("urn:ecma-org:etse:csta:XMLSchema-1", StringTable.Get(-378882188)),
-new XBQualifiedName("urn:ecma-org:etse:csta:XMLSchema-1", StringTable.Get(-378920879)),
-new XBQualifiedName("urn:ecma-org:etse:csta:XMLSchema-1", StringTable.Get(-378888678)),
-new XBQualifiedName("urn:ecma-org:etse:csta:XMLSchema-1", StringTable.Get(-378884906))};
+new XBQualifiedName(_agent_busy_event.NS_URI, StringTable.Get(-378886701)),
+new XBQualifiedName(_csta.NS_URI, StringTable.Get(-378920079)),
+new XBQualifiedName(_csta.NS_URI, StringTable.Get(-378920038)),
+new XBQualifiedName(_csta.NS_URI, StringTable.Get(-378935578)),
+new XBQualifiedName(_csta.NS_URI, StringTable.Get(-378937073)),
+new XBQualifiedName(_csta.NS_URI, StringTable.Get(-378937035)),
+new XBQualifiedName(_agent_busy_event.NS_URI, StringTable.Get(-378889928)),
+new XBQualifiedName(_accept_call.NS_URI, StringTable.Get(-378884934)),
+new XBQualifiedName(_accept_call.NS_URI, StringTable.Get(-378884953)),
+new XBQualifiedName(_csta.NS_URI, StringTable.Get(-378876742)),
+new XBQualifiedName(_accept_call.NS_URI, StringTable.Get(-378885552)),
+new XBQualifiedName(_agent_busy_event.NS_URI, StringTable.Get(-378888971)),
+new XBQualifiedName(_accept_call.NS_URI, StringTable.Get(-378888233)),
+new XBQualifiedName(_agent_busy_event.NS_URI, StringTable.Get(-378882270)),
+new XBQualifiedName(_csta.NS_URI, StringTable.Get(-378863944)),
+new XBQualifiedName(_accept_call.NS_URI, StringTable.Get(-378882188)),
+new XBQualifiedName(_accept_call.NS_URI, StringTable.Get(-378920879)),
+new XBQualifiedName(_csta.NS_URI, StringTable.Get(-378888678)),
+new XBQualifiedName(_accept_call.NS_URI, StringTable.Get(-378884906))};
 public String getMonitorCrossRefID()
 {
 return monitorCrossRefID;

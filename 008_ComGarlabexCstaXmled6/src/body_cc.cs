@@ -12,7 +12,7 @@ using com.garlabex.xbinder.runtime;
 	protected static System.Object[] particleInfo =
 	{
         new XBQualifiedName (
-                _my_namespaces.URI_0,
+                _my_envelope.NS_URI,
             "Body"),
         };
 	protected bool elementEmpty;

@@ -41,13 +41,13 @@ public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName
         protected 
 static object[] particleInfo = {
             new XBQualifiedName
-                ("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+                (_csta.NS_URI,
                  "originating-device"),
             new XBQualifiedName
-                ("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+                (_csta.NS_URI,
                  "target-device"),
             new XBQualifiedName
-                ("http://www.ecma-international.org/standards/ecma-323/csta/ed6",
+                (_csta.NS_URI,
                  "callBackMessageIndicator"),
         };
 
