@@ -43,7 +43,7 @@ namespace Com.Garlabex.Asn1.Runtime
 		public override void Encode(Asn1OerEncodeBuffer buffer)
 		{
 			buffer.EncodeLength(mValue.Length);
-			for (int i = 0; i < mValue.Length; i++) buffer.Copy((byte) mValue[i]);
+			buffer.Copy(mValue);
 		}
 	}
 }

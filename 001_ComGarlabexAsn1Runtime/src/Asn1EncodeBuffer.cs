@@ -45,9 +45,7 @@ namespace Com.Garlabex.Asn1.Runtime
 		/// <summary>Each character as one byte (8-bit character strings).</summary>
 		public virtual void Copy(string value)
 		{
-			byte[] bytes = new byte[value.Length];
-			for (int i = 0; i < bytes.Length; i++) bytes[i] = (byte) value[i];
-			Copy(bytes);
+			Copy(Asn1Util.ToByteArray(value));
 		}
 
 		public virtual Stream GetInputStream()

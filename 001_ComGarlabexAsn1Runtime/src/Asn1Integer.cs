@@ -50,11 +50,8 @@ namespace Com.Garlabex.Asn1.Runtime
 
 		public override void Encode(Asn1BerOutputStream outs, bool explicitTagging)
 		{
-			Asn1BerEncodeBuffer tmp = new Asn1BerEncodeBuffer();
-			int len = tmp.EncodeIntValue(mValue);
 			if (explicitTagging) outs.EncodeTag(_TAG);
-			outs.EncodeLength(len);
-			outs.Write(tmp.MsgCopy);
+			outs.EncodeIntValue(mValue, true);
 		}
 
 		/// <summary>PER: unconstrained whole number (length and two's complement octets).</summary>

@@ -37,8 +37,7 @@ namespace Com.Garlabex.Asn1.Runtime
 		/// <summary>From text: each character one byte.</summary>
 		public Asn1OctetString(string value)
 		{
-			mValue = new byte[value.Length];
-			for (int i = 0; i < mValue.Length; i++) mValue[i] = (byte) value[i];
+			mValue = Asn1Util.ToByteArray(value);
 		}
 
 		public override int Length
