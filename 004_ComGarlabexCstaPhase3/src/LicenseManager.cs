@@ -13,16 +13,15 @@ namespace Com.Garlabex.Csta.Phase3
 	{
 		static readonly object sync = new object();
 		static bool loaded;
-		static string refusal;
 		
-		/// <summary>Loads the licence state once; a refusal is kept, not thrown.</summary>
+		/// <summary>Loads the licence state once; a refusal is not thrown.</summary>
 		internal static void Load()
 		{
 			lock (sync)
 			{
 				if (loaded) return;
 				loaded = true;
-				refusal = Ask();
+				Ask();
 			}
 		}
 
