@@ -17,8 +17,7 @@ namespace PbxStandIn
         {
             bool request = headers[0].StartsWith("MESSAGE ") || headers[0].StartsWith("INVITE ");
             var type = request && body.Trim().Length > 0 ? Ed3Documents.Instance.RequestType(body) : null;
-            bool monitor;
-            List<string> replies = type == null ? null : Ed3Documents.Instance.Answer(type, out monitor);
+            List<string> replies = type == null ? null : Ed3Documents.Instance.Answer(type);
             if (replies == null) return base.Answer(headers, body);
             string reply = base.Answer(headers, body);
             string head = reply.Substring(0, reply.LastIndexOf("Content-Length:"));

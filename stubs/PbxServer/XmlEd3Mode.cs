@@ -19,8 +19,7 @@ namespace PbxStandIn
             string invokeId = message.Length >= 4 && message.Take(4).All(char.IsDigit) ? message.Substring(0, 4) : null;
             string xml = invokeId == null ? message : message.Substring(4);
             var request = Ed3Documents.Instance.RequestType(xml);
-            bool monitor;
-            List<string> replies = request == null ? null : Ed3Documents.Instance.Answer(request, Ed3Documents.FirstText(xml), out monitor);
+            List<string> replies = request == null ? null : Ed3Documents.Instance.Answer(request, Ed3Documents.FirstText(xml));
             if (replies == null) yield break;
             yield return invokeId + replies[0];
             for (int i = 1; i < replies.Count; i++) yield return EventInvokeId + replies[i];
