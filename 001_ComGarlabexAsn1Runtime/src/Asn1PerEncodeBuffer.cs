@@ -451,8 +451,8 @@ namespace Com.Garlabex.Asn1.Runtime
 		    {
 		        nbits = Asn1Integer.GetUnsignedBitCount(value);
 		    }
-		    // Round up number of bits to nearest byte
-		    nbits = (nbits + 7) & (~7);
+		    // Round up number of bits to nearest byte; 0 and -1 still take one octet
+		    nbits = System.Math.Max((nbits + 7) & (~7), 8);
 		    // Indicate end of general message
 		    mGlobal1.unQueue(2);
 		    // Sign extend
