@@ -7,7 +7,7 @@ namespace Com.Garlabex.Asn1.Runtime
 	public abstract class Asn18BitCharString : Asn1CharString
 	{
 		public const int BITSPERCHAR_A = 8;
-		public const int BITSPERCHAR_U = 8;
+		public const int BITSPERCHAR_U = 7;
 
 		protected internal Asn18BitCharString(short typeCode) : base(typeCode)
 		{
@@ -23,7 +23,7 @@ namespace Com.Garlabex.Asn1.Runtime
 			outs.EncodeCharString(mValue, explicitTagging, tag);
 		}
 
-		/// <summary>PER: unconstrained known-multiplier string, 8 bits a character.</summary>
+		/// <summary>PER: unconstrained known-multiplier string, 8 bits a character aligned, 7 unaligned.</summary>
 		public override void Decode(Asn1PerDecodeBuffer buffer)
 		{
 			Decode(buffer, BITSPERCHAR_A, BITSPERCHAR_U, null);

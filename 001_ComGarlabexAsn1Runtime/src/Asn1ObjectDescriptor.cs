@@ -30,5 +30,16 @@ namespace Com.Garlabex.Asn1.Runtime
 		{
 			outs.EncodeCharString(mValue, explicitTagging, _TAG);
 		}
+
+		/// <summary>PER: 8 bits a character, aligned and unaligned.</summary>
+		public override void Decode(Asn1PerDecodeBuffer buffer)
+		{
+			Decode(buffer, 8, 8, null);
+		}
+
+		public override void Encode(Asn1PerEncodeBuffer buffer)
+		{
+			Encode(buffer, 8, 8, null);
+		}
 	}
 }
