@@ -260,7 +260,7 @@ namespace Com.Garlabex.Asn1.Runtime
 				}
 			while(true);
 
-			buffer.EncodeLengthEOM(total);
+			buffer.EncodeLengthEOM(mValue.Length);
 		}
 
 		protected internal virtual void Encode(Asn1PerEncodeBuffer buffer,

@@ -632,7 +632,7 @@ namespace Com.Garlabex.Asn1.Runtime
         /// 
         /// </summary>
         /// <param name="value">
-        /// The encoded value of the length determinant.
+        /// The total length of the value encoded in fragments.
         /// </param>
 		public virtual void  EncodeLengthEOM(long value)
 		{
@@ -741,7 +741,7 @@ namespace Com.Garlabex.Asn1.Runtime
             mGlobal1.unQueue(2);
 
             // Check for a block of exactly 16K (marks an END of fragmented buffer)
-            EncodeLengthEOM(remainingBytes);
+            EncodeLengthEOM(nbytes);
         }
 		
 		/// <summary> Encode an open type.

@@ -194,8 +194,8 @@ namespace Com.Garlabex.Asn1.Runtime
 				}
 				offset += across;
 			}
-			// Closes the fragment sequence; remLen here is 0 or negative.
-			buffer.EncodeLengthEOM(remLen);
+			// Closes the fragment sequence when the whole length is a multiple of 16K.
+			buffer.EncodeLengthEOM(utf8.Length);
 		}
 		
 		/// <summary> Encode a UTF8String.</summary>

@@ -364,7 +364,7 @@ namespace Com.Garlabex.Asn1.Runtime {
             }
             // Closes the fragment sequence. This is required when the last fragment ended on a
             // full block.
-            buffer.EncodeLengthEOM(charsLeft);
+            buffer.EncodeLengthEOM(this.mValue.Length);
         }
         
         protected internal virtual void Encode(Asn1PerEncodeBuffer buffer, int abpc, int ubpc, Asn1CharSet charSet, long lower, long upper) {
