@@ -206,11 +206,10 @@ namespace Com.Garlabex.Asn1.Runtime
 				{
 					throw new Asn1Exception("Asn1UTCTime.parseString(): " + "invalid year value " + year);
 				}
-				// This window differs from the Year setter: 71..99 become 19xx and 0..70 become
-				// 20xx, so 70 parses as 2070 while setting Year to 70 gives 1970.
+				// Same window as the Year setter: 50..99 become 19xx and 0..49 become 20xx.
 				if (year < 100)
 				{
-					if (year > 70)
+					if (year >= 50)
 						year += 1900;
 					else
 						year += 2000;
@@ -415,10 +414,9 @@ namespace Com.Garlabex.Asn1.Runtime
 				if (diffHour != 0 || diffMin != 0)
 				{
 					System.DateTime gmtCal = GetTime();
-					// DateTime is immutable and these results are discarded, so gmtCal still holds
-					// the unshifted time.
-					gmtCal.AddMinutes(- diffMin);
-					gmtCal.AddHours(- diffHour);
+					// DateTime is immutable, so the shifted results are kept.
+					gmtCal = gmtCal.AddMinutes(- diffMin);
+					gmtCal = gmtCal.AddHours(- diffHour);
 					
 					// Reserve space for 2 digits of major fields and 1 digit of
 					// sub fields
@@ -462,7 +460,7 @@ namespace Com.Garlabex.Asn1.Runtime
 				if (diffHour != 0 || diffMin != 0)
 				{
 					// A zero hour with a negative minute (for example -00:30) is written with '-'.
-					mStringBuffer.Append(diffHour > 0?'+':'-');
+					mStringBuffer.Append((diffHour > 0 || diffMin > 0)?'+':'-');
 					PutInteger(2, System.Math.Abs(diffHour));
 					PutInteger(2, System.Math.Abs(diffMin));
 				}
