@@ -858,8 +858,8 @@ namespace Com.Garlabex.Asn1.Runtime
     }
 
     /// <summary>
-    /// The offset is sent as signed total minutes; minutes take the sign of the hours, so "-05:30"
-    /// gives -330. With "-00:30" the hours are 0, so the sign is lost and the result is +30.
+    /// The offset is sent as signed total minutes; minutes take the sign of the offset, so "-05:30"
+    /// gives -330 and "-00:30" gives -30.
     /// </summary>
     private static void EncodeTZ(Asn1OerEncodeBuffer encoder, string value, int offset, int max) {
       TzComponents tzc = new TzComponents();
@@ -867,7 +867,7 @@ namespace Com.Garlabex.Asn1.Runtime
       TimeUtilDecodeTZ(value, offset, max, tzc);
       int num = tzc.hours * 60;
       if (tzc.hasMinutes) {
-        if (tzc.hours < 0)
+        if (value[offset] == '-')
           num -= tzc.minutes;
         else
           num += tzc.minutes;
@@ -1086,7 +1086,7 @@ namespace Com.Garlabex.Asn1.Runtime
       // A minutes bit is sent only for non-zero minutes, mirroring the PER DecodeTZ; "+05:00" and
       // "+05" encode the same.
       encoder.EncodeBit((tc.hasMinutes) && (tc.minutes > 0));
-      encoder.EncodeConsWholeNumber((tc.hours < 0) ? 1 : 0, 2);
+      encoder.EncodeConsWholeNumber((value[offset] == '-') ? 1 : 0, 2);
       Asn1Integer.EncodeValue(encoder, ((tc.hours > 0) ? tc.hours : -tc.hours), 0, 15);
       if ((tc.hasMinutes) && (tc.minutes > 0))
         Asn1Integer.EncodeValue(encoder, tc.minutes, 1, 59);
