@@ -69,13 +69,19 @@ namespace Com.Garlabex.Asn1.Runtime
 			{
 				switch (oct)
 				{
-					// 64 and 65 are the single-octet codes for plus and minus infinity, the same
-					// codes written by the encoders.
+					// 64 to 67 are the single-octet codes for plus and minus infinity, NaN and
+					// minus zero, the same codes written by the encoders.
 					case 64:
 						mValue = Double.PositiveInfinity;
 						return;
 					case 65:
 						mValue = Double.NegativeInfinity;
+						return;
+					case 66:
+						mValue = Double.NaN;
+						return;
+					case 67:
+						mValue = -0.0;
 						return;
 					default:
 						throw new Asn1Exception(buffer, "Undefined special real value");
@@ -358,6 +364,12 @@ namespace Com.Garlabex.Asn1.Runtime
 					case 65:
 						mValue = Double.NegativeInfinity;
 						break;
+					case 66:
+						mValue = Double.NaN;
+						break;
+					case 67:
+						mValue = -0.0;
+						break;
 					default:
 						throw new Asn1Exception(buffer, "Undefined special real value");
 				}
@@ -605,10 +617,9 @@ namespace Com.Garlabex.Asn1.Runtime
 		/// </summary>
 		private void SetDecString(String buffer)
 		{
-			// "-0" is decoded as positive zero by this path.
 			if (String.CompareOrdinal(buffer, "-0") == 0)
 			{
-				mValue = 0.0;
+				mValue = -0.0;
 				return;
 			}
 			if (String.CompareOrdinal(buffer, X_NUM_ZERO) == 0)
@@ -629,7 +640,7 @@ namespace Com.Garlabex.Asn1.Runtime
 			// exp ::= ("E" | "e") [s] natural-number
 
 			int i;
-			double result = 0.0;
+			double result;
 			i = 0;
 			int len = buffer.Length;
 			//	 check for invalid input
@@ -653,16 +664,13 @@ namespace Com.Garlabex.Asn1.Runtime
 			{
 				throw new Asn1Exception("Invalid REAL value in XML string: " + buffer);
 			}
+			int digits = i;
 
 			// Integer digits run up to a point or an exponent marker.
 			while ((i < len) && (buffer[i] != '.') && (buffer[i] != 'E' && buffer[i] != 'e'))
 			{
 				ch = buffer[i];
-				if (char.IsDigit(ch))
-				{
-					result = result * 10 + (ch - '0');
-				}
-				else
+				if (!char.IsDigit(ch))
 				{
 					throw new Asn1Exception("Invalid REAL value in XML string: " + buffer);
 				}
@@ -673,9 +681,6 @@ namespace Com.Garlabex.Asn1.Runtime
 				ch = buffer[i];
 				if (ch == '.')
 				{
-					// Each fraction digit is weighted by a power of ten that shrinks step by step;
-					// for example "1.25" gives 1 + 0.2 + 0.05.
-					double dpos = 0.1;
 					i++;
 					while (i < len)
 					{
@@ -684,16 +689,11 @@ namespace Com.Garlabex.Asn1.Runtime
 						{
 							break;
 						}
-						if (char.IsDigit(ch))
-						{
-							result += (ch - '0') * dpos;
-						}
-						else
+						if (!char.IsDigit(ch))
 						{
 							throw new Asn1Exception("Invalid REAL value in XML string: " + buffer);
 						}
 						i++;
-						dpos *= 0.1;
 					}
 				}
 			}
@@ -703,26 +703,15 @@ namespace Com.Garlabex.Asn1.Runtime
 			{
 				if (ch == 'E' || ch == 'e')
 				{
-					int expval = 0;
-					int sign;
 					i++;
 					if (i >= len)
 					{
 						throw new Asn1Exception("Invalid REAL value in XML string: " + buffer);
 					}
 					ch = buffer[i];
-					if (ch == '-')
+					if (ch == '-' || ch == '+')
 					{
-						sign = -1;
 						i++;
-					}
-					else
-					{
-						sign = 1;
-						if (ch == '+')
-						{
-							i++;
-						}
 					}
 					if (i >= len)
 					{
@@ -731,25 +720,20 @@ namespace Com.Garlabex.Asn1.Runtime
 					while (i < len)
 					{
 						ch = buffer[i];
-						if (char.IsDigit(ch))
-						{
-							expval = expval * 10 + (int)(ch - '0');
-						}
-						else
+						if (!char.IsDigit(ch))
 						{
 							throw new Asn1Exception("Invalid REAL value in XML string: " + buffer);
 						}
 						i++;
 					}
-					// The exponent sign is applied here; for example "15E-1" gives 15 * 10^-1 =
-					// 1.5.
-					result *= Math.Pow(10, (double)(expval * sign));
 				}
 			}
-			// The sign is applied last, so the digit loops only handle magnitudes.
+			// The scan above checks the form; the magnitude is then read in one step, so it is the
+			// nearest double to the text. The sign is applied last, so "-0.0" keeps minus zero.
+			result = Double.Parse(buffer.Substring(digits), NumberStyles.Float, CultureInfo.InvariantCulture);
 			if (isNegNumber)
 			{
-				result = 0.0 - result;
+				result = - result;
 			}
 			mValue = result;
 			return;
