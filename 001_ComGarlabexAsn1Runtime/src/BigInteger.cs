@@ -339,7 +339,7 @@ namespace Com.Garlabex.Asn1.Runtime
 				else
 				{
 					t[i] = (byte)(a[i] + carry);
-					if (t[i] == 0)
+					if (carry == 1 && t[i] == 0)
 					{
 						carry = 1;
 					}
@@ -452,9 +452,8 @@ namespace Com.Garlabex.Asn1.Runtime
 				return new BigInteger(add(mData, op.mData), newsign);
 			}
 
-			// The signs differ, so the larger magnitude is reduced by the smaller. Note that
-			// CompareTo here compares signed values, not magnitudes.
-			int i = this.CompareTo(op);
+			// The signs differ, so the larger magnitude is reduced by the smaller.
+			int i = new BigInteger(mData, 1).CompareTo(new BigInteger(op.mData, 1));
 			if (i == 0)
 				return ZERO;
 
@@ -514,7 +513,8 @@ namespace Com.Garlabex.Asn1.Runtime
 				return new BigInteger(add(mData, op.mData), mSign);
 			}
 			
-			int i = CompareTo(op);
+			// Same signs: CompareTo times the sign compares the magnitudes.
+			int i = CompareTo(op) * mSign;
 			if (i == 0)
 				return ZERO;
 			
