@@ -654,9 +654,9 @@ namespace Com.Garlabex.Asn1.Runtime
         /// to least significant octet.</summary>
         public virtual void  EncodeOIDLengthAndValue(int[] value)
 		{
-			// The first two arcs share one octet group (40*a0 + a1), so counting starts at 1 and
-			// covers arcs from index 2 onward. This assumes that combined value fits in one octet.
-			int nbytes = 1;
+			// The first two arcs share one octet group (40*a0 + a1), which takes more than one
+			// octet from 2.48 on.
+			int nbytes = GLOBAL.GetIntOctetSize((long) value[0] * 40 + value[1]);
 			int i;
 			for (i = 2; i < value.Length; i++)
 			{
