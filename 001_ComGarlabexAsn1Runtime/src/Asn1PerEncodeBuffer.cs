@@ -785,7 +785,7 @@ namespace Com.Garlabex.Asn1.Runtime
 			}
 			// The open type content starts on an octet boundary in aligned mode.
 			ByteAlign();
-			EncodeOpenType(buffer.Buffer, 0, buffer.MsgByteCnt);
+			EncodeOpenType(buffer.Buffer, 0, buffer.MsgLength);
 			if (elemName != null)
 			{
 				mTraceHandler.RemoveLastElemName();

@@ -170,9 +170,9 @@ namespace Com.Garlabex.Asn1.Runtime
 		/// </remarks>
 		public override void  Close()
 		{
-			// Writes out the whole bytes still buffered before the base stream closes; a trailing
-			// partial byte is left out because MsgByteCnt counts only whole bytes.
-			int nbytes = msgBuf_.MsgByteCnt;
+			// Writes out the bytes still buffered before the base stream closes, a trailing
+			// partial byte included (MsgLength counts it, MsgByteCnt would not).
+			int nbytes = msgBuf_.MsgLength;
 			if (nbytes > 0)
 			{
 				Write(msgBuf_.Buffer, 0, nbytes);
