@@ -123,8 +123,7 @@ namespace Com.Garlabex.Asn1.Runtime
 			}
 			while (len >= 16384);
 			
-			// When the total length is zero the result is null, not an empty string.
-			System.String tmpString = null;
+			System.String tmpString = System.String.Empty;
 			if (bytes != null)
 			{
 				tmpString = System.Text.Encoding.UTF8.GetString(bytes, 0, bytes.Length);
