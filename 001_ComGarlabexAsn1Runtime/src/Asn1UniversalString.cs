@@ -468,13 +468,8 @@ namespace Com.Garlabex.Asn1.Runtime {
         }
         
         public virtual void DecodeXER(string buffer, string attrs) {
-            // Leading and trailing whitespace is dropped, and each UTF-16 char becomes one value.
-            // A surrogate pair in the text therefore yields two values here.
-            buffer = buffer.Trim();
-            this.mValue = new int[buffer.Length];
-            for (int i = 0; (i < this.mValue.Length); i = (i + 1)) {
-                this.mValue[i] = buffer[i];
-            }
+            // Leading and trailing whitespace is dropped, and a surrogate pair becomes one value.
+            this.SetValueFromString(buffer.Trim());
         }
         
         public override void Encode(Asn1XmlEncoder buffer, string elemName, string nsPrefix) {
