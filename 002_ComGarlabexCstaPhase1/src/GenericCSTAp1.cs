@@ -1650,11 +1650,9 @@ namespace Com.Garlabex.Csta.Phase1
             // Iterate over and cancel monitoring on all devices
             foreach(String callID in callIDListCopy)
             {
-                // Each stored key is turned back into a MonitorCrossRefID by adding a fixed prefix
-                // and suffix. This only works while the key format written by MonitorStart stays
-                // unchanged.
-                String crossRefIDString = "0x" + callID + "000000000000000000000000";
-                MonitorCrossRefID crossRefID = new MonitorCrossRefID(crossRefIDString);
+                // Each stored key (the cross reference's ToString, hex digits first) gives back
+                // the bytes the PBX issued.
+                MonitorCrossRefID crossRefID = new MonitorCrossRefID(Asn1Util.FromHexString(callID.Split(' ')[0]));
 
                 Asn1BerEncodeBuffer reqMsgBuffer = new Asn1BerEncodeBuffer();
 

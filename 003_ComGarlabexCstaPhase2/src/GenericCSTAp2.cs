@@ -1061,10 +1061,9 @@ namespace Com.Garlabex.Csta.Phase2 {
 
 			foreach (string xref in monitorListClone)
 			{
-				// The cross-reference ID is rebuilt from the stored string key in the tagged text
-				// form that MonitorCrossRefID accepts. It has to match what MonitorStart stored.
-				string monitorCrossRefID = "<MONITORCROSSREFID><MONCROSSREFID>" + xref + "</MONCROSSREFID> </MONITORCROSSREFID>";
-				MonitorCrossRefID crossRefID = new MonitorCrossRefID(monitorCrossRefID);
+				// The stored string key (the cross reference's ToString, hex digits first) gives
+				// back the bytes the switch issued.
+				MonitorCrossRefID crossRefID = new MonitorCrossRefID(Asn1Util.FromHexString(xref.Split(' ')[0]));
 
 				// Each stop gets a fresh buffer, because the encode steps accumulate bytes into
 				// whatever buffer they are given.
@@ -2394,9 +2393,13 @@ namespace Com.Garlabex.Csta.Phase2 {
 			}
 
 
-			// When the reply is not an AARE, the status is left as CSTAResponseInfo created it and
-			// no message is set.
-			if (respAPDU.ChoiceID == ACSE_apdu.Choices.AARE)
+			// A reply that is not an AARE (an abort, a release) is no acceptance.
+			if (respAPDU.ChoiceID != ACSE_apdu.Choices.AARE)
+			{
+				response.StatusCode = (short)Constants.ResponseCodes.PROCESSING_ERROR;
+				response.StatusMessage = "UNKNOWN ASSOCIATION RESPONSE";
+			}
+			else
 			{
 				aPDU = (AARE_apdu)respAPDU.GetElement();
 				long resValue = aPDU.result.mValue;

@@ -1085,11 +1085,9 @@ namespace Com.Garlabex.Csta.Phase3  {
 			List<string> monitorCrossRefIDStrs = new List<string>(monitoredCrossRefIDs);
 
 			foreach (string monitorCrossRefIDStr in monitorCrossRefIDStrs) {
-				// The cross reference ID string recorded at MonitorStart is wrapped in this label
-				// form to rebuild a MonitorCrossRefID for the stop request.
-				string labelCrossRefID = "SystemStatusMonitor_" + monitorCrossRefIDStr + "Element";
-
-				MonitorCrossRefID crossRefID = new MonitorCrossRefID (labelCrossRefID);
+				// The cross reference ID string recorded at MonitorStart (hex digits first) gives
+				// back the bytes the PBX issued.
+				MonitorCrossRefID crossRefID = new MonitorCrossRefID (Asn1Util.FromHexString(monitorCrossRefIDStr.Split(' ')[0]));
 
 				Asn1BerEncodeBuffer encodeBuffer = new Asn1BerEncodeBuffer();
 				encodedBytes = EncodeMonitorStopRequest(response, encodeBuffer, crossRefID);
@@ -1169,9 +1167,7 @@ namespace Com.Garlabex.Csta.Phase3  {
 			List<string> monitorCrossRefIDStrs = new List<string>(monitoredCrossRefIDs);
 
 			foreach (string monitorCrossRefIDStr in monitorCrossRefIDStrs) {
-				string labelCrossRefID = "SystemStatusMonitor_" + monitorCrossRefIDStr + "Element";
-
-				MonitorCrossRefID crossRefID = new MonitorCrossRefID (labelCrossRefID);
+				MonitorCrossRefID crossRefID = new MonitorCrossRefID (Asn1Util.FromHexString(monitorCrossRefIDStr.Split(' ')[0]));
 
 				Asn1BerEncodeBuffer encodeBuffer = new Asn1BerEncodeBuffer();
 				encodedBytes = EncodeMonitorStopRequest(response, encodeBuffer, crossRefID);
@@ -3161,12 +3157,12 @@ namespace Com.Garlabex.Csta.Phase3  {
 				return;
 			}
 
-			// Choice 3 is a ROSE reject and choice 4 a ROSE error. Any other choice leaves
+			// Choice 4 is a ROSE reject and choice 3 a ROSE error. Any other choice leaves
 			// StatusCode unchanged, at its initial value.
-			if(trsp.ChoiceID == 3) {
+			if(trsp.ChoiceID == 4) {
 				aa.StatusCode = -1;
 				aa.StatusMessage = "CSTAResponse response from CSTA server rejected: " + "(see CSTA_ROSE_PDU_reject)"; 
-			}else if(trsp.ChoiceID == 4) {
+			}else if(trsp.ChoiceID == 3) {
 				aa.StatusCode = -1;
 				aa.StatusMessage = "CSTAResponse response from CSTA server returned error: " + "(see CSTA_ROSE_PDU_resulterror)"; 
 			}
@@ -3189,9 +3185,12 @@ namespace Com.Garlabex.Csta.Phase3  {
 				Trace.TraceMessage (writer.ToString(), ThreadContext, sessionObject);
 			}
 
-			// Only choice 2, an association response, sets the status. Any other reply leaves
-			// StatusCode at its initial value.
-			if (acse_apdu.ChoiceID == 2) {
+			// Only choice 2, an association response, can accept. Any other reply (an abort, a
+			// release) is no acceptance.
+			if (acse_apdu.ChoiceID != 2) {
+				aa.StatusCode = -1;
+				aa.StatusMessage = "ACSE connect response from CSTA server contained unknown result.";
+			} else {
 				aare_apdu = (AARE_apdu)acse_apdu.GetElement();
 				long result = aare_apdu.result.mValue;
 				// Result 0 is accepted, while results 1 and 2 are both treated as rejections with

@@ -1082,9 +1082,8 @@ namespace Com.Garlabex.Csta.Phase3{
                         throw new PBXSessionException(e.Message);
                     }
                     ttlLenOctet = receivedState.ReadBuffer[receivedState.TotalLength];
-                    // A length octet of 0 is refused with the indefinite-length error, so only
-                    // definite lengths are accepted from the switch.
-                    if (ttlLenOctet == 0)
+                    // A length octet of 0x80 (indefinite) is refused; 0 is a valid empty element.
+                    if (ttlLenOctet == 0x80)
                         throw new PBXSessionException(Strings.indefLenNotSupported);
                     receivedState.SetReceivedLength(receivedState.TotalLength + 1);
                     receivedState.SetTmpLength(0);

@@ -50,6 +50,7 @@ static class Program
 
             GenericCSTAp1 api = BehindCheck(server.Port, mode);
             api.SessionObject.ClientCallback = (s, data) => Console.WriteLine("event: " + BitConverter.ToString(data));
+            api.SessionObject.ExceptionCallback = (s, e) => Console.WriteLine("session exception: " + e.Message);
             Show("MakeACSEAssociation", api.MakeACSEAssociation());
             Show("MakeCall", api.MakeCall(args[0], args[1]));
             Show("MonitorStart", api.MonitorStart(args[0]));
