@@ -246,7 +246,7 @@ namespace Com.Garlabex.Csta.Phase2 {
 
             // Elements are matched in the order Encode writes them. Each mandatory one must be
             // found next or Asn1MissingRequiredException is thrown and decoding stops.
-            if (context.MatchElemTag ((short)Asn1Tag.CNTX, (short)Asn1Tag.CON, 11,
+            if (context.MatchElemTag ((short)Asn1Tag.APPL, (short)Asn1Tag.CON, 11,
                  lenHolder, false)) {
 
                 // Each element decode is wrapped in start and end events so that listeners on the
@@ -259,7 +259,7 @@ namespace Com.Garlabex.Csta.Phase2 {
             }
             else throw new Asn1MissingRequiredException(buffer);
 
-            if (context.MatchElemTag ((short)Asn1Tag.CNTX,
+            if (context.MatchElemTag ((short)Asn1Tag.APPL,
                                 (short)Asn1Tag.CON, 3, lenHolder, false)) {
 
                 buffer.Context.EventDispatcher.StartElement(i.og(-296158116), -1);
@@ -269,7 +269,7 @@ namespace Com.Garlabex.Csta.Phase2 {
             }
             else throw new Asn1MissingRequiredException(buffer);
 
-            if (context.MatchElemTag ((short)Asn1Tag.CNTX,
+            if (context.MatchElemTag ((short)Asn1Tag.APPL,
                                 (short)Asn1Tag.CON, 1, lenHolder, false)) {
 
                 buffer.Context.EventDispatcher.StartElement(i.og(-296161119), -1);
@@ -280,7 +280,7 @@ namespace Com.Garlabex.Csta.Phase2 {
             else throw new Asn1MissingRequiredException(buffer);
 
 
-            if (context.MatchElemTag ((short)Asn1Tag.CNTX,
+            if (context.MatchElemTag ((short)Asn1Tag.APPL,
                                 (short)Asn1Tag.CON, 2, lenHolder, false)) {
 
                 buffer.Context.EventDispatcher.StartElement(i.og(-296161139), -1);
@@ -290,7 +290,7 @@ namespace Com.Garlabex.Csta.Phase2 {
             }
             else throw new Asn1MissingRequiredException(buffer);
 
-            if (context.MatchElemTag ((short)Asn1Tag.CNTX,
+            if (context.MatchElemTag ((short)Asn1Tag.APPL,
                                 (short)Asn1Tag.CON, 4, lenHolder, false)) {
 
                 buffer.Context.EventDispatcher.StartElement(i.og(-296161128), -1);
@@ -302,7 +302,7 @@ namespace Com.Garlabex.Csta.Phase2 {
 
             // This is the first optional element. If it is absent, no exception is raised and the
             // field stays null from Init.
-            if (context.MatchElemTag ((short)Asn1Tag.CNTX,
+            if (context.MatchElemTag ((short)Asn1Tag.APPL,
                                 (short)Asn1Tag.CON, 11, lenHolder, false)) {
 
                 buffer.Context.EventDispatcher.StartElement(i.og(-296161156), -1);
@@ -313,7 +313,7 @@ namespace Com.Garlabex.Csta.Phase2 {
 
 
             if (context.MatchElemTag
-		((short)Asn1Tag.CNTX, (short)Asn1Tag.PRI, 14,
+		((short)Asn1Tag.APPL, (short)Asn1Tag.PRI, 14,
 		 lenHolder, false)) {
 
 		buffer.Context.EventDispatcher.StartElement(i.og(-296164280), -1);

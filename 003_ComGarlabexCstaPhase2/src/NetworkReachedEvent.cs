@@ -144,7 +144,7 @@ public class NetworkReachedEvent : Asn1Seq {
 		Com.Garlabex.Asn1.Runtime.IntHolder seqLen = new Com.Garlabex.Asn1.Runtime.IntHolder();
 		// Elements are matched in schema order, each only once; a required tag that is not next in
 		// line throws instead of being searched for later.
-		if (context.MatchElemTag(Asn1Tag.CONTEXT_CLASS,
+		if (context.MatchElemTag(Asn1Tag.APPLICATION_CLASS,
 				Asn1Tag.CONSTRUCTED, 11, seqLen, false)) {
 			buffer.Context.EventDispatcher.StartElement("outboundConnection", -1);
 			outboundConnection = new ConnectionID();
@@ -156,7 +156,7 @@ public class NetworkReachedEvent : Asn1Seq {
 		}
 
 
-		if (context.MatchElemTag(Asn1Tag.CONTEXT_CLASS,
+		if (context.MatchElemTag(Asn1Tag.APPLICATION_CLASS,
 				Asn1Tag.CONSTRUCTED, 3, seqLen, false)) {
 			buffer.Context.EventDispatcher.StartElement("trunkUsed", -1);
 			trunkUsed = new SubjectDeviceID();
@@ -168,7 +168,7 @@ public class NetworkReachedEvent : Asn1Seq {
 		}
 
 
-		if (context.MatchElemTag(Asn1Tag.CONTEXT_CLASS,
+		if (context.MatchElemTag(Asn1Tag.APPLICATION_CLASS,
 				Asn1Tag.CONSTRUCTED, 2, seqLen, false)) {
 			buffer.Context.EventDispatcher.StartElement("calledDevice", -1);
 			calledDevice = new CalledDeviceID();
@@ -182,7 +182,7 @@ public class NetworkReachedEvent : Asn1Seq {
 
 		// Optional fields fall through silently when their tag is absent, leaving the null set by
 		// Init.
-		if (context.MatchElemTag(Asn1Tag.CONTEXT_CLASS,
+		if (context.MatchElemTag(Asn1Tag.APPLICATION_CLASS,
 				Asn1Tag.PRIMITIVE, 14, seqLen, false)) {
 			buffer.Context.EventDispatcher.StartElement("localConnectionInfo", -1);
 			int locallocalConnectionInfoValue;

@@ -98,7 +98,7 @@ public class NotReadyEvent : Asn1Seq {
 			buffer, totalLength);
 
 		Com.Garlabex.Asn1.Runtime.IntHolder seqLen = new Com.Garlabex.Asn1.Runtime.IntHolder();
-		if (context.MatchElemTag(Asn1Tag.CONTEXT_CLASS,
+		if (context.MatchElemTag(Asn1Tag.APPLICATION_CLASS,
 				Asn1Tag.CONSTRUCTED, 3, seqLen, false)) {
 			buffer.Context.EventDispatcher.StartElement("agentDevice", -1);
 			agentDevice = new SubjectDeviceID();

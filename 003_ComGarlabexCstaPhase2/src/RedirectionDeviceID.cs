@@ -9,10 +9,10 @@ using Com.Garlabex.Asn1.Runtime;
 public class RedirectionDeviceID : Asn1Choice
 {
    /// <summary>
-   /// The outer tag is context-specific, constructed, number 4. It is matched on decode and added
+   /// The outer tag is application, constructed, number 4. It is matched on decode and added
    /// on encode only when explicit tagging is requested.
    /// </summary>
-   public static readonly Asn1Tag _TAG = new Asn1Tag (Asn1Tag.CONTEXT, Asn1Tag.CONS, 4);
+   public static readonly Asn1Tag _TAG = new Asn1Tag (Asn1Tag.APPLICATION, Asn1Tag.CONS, 4);
    public const byte _NUMBERDIALED = (byte)1;
    public const byte _NOTKNOWN = (byte)2;
    public const byte _NOTREQUIRED = (byte)3;

@@ -62,16 +62,16 @@ namespace Com.Garlabex.Csta.Phase3 {
 
 		public void Init () 
 		{
-			// Each default value is built with the module name, so an absent element still encodes
+			// Each default value is the empty bit string, so an absent element still encodes
 			// as an empty value of its type rather than being left out.
-			callControl = new CallControlEvents("CSTA-Phase-3");
-			callAssociated = new CallAssociatedEvents("CSTA-Phase-3");
-			mediaAttachment = new MediaAttachmentEvents("CSTA-Phase-3");
-			physicalDeviceFeature = new PhysicalDeviceFeatureEvents("CSTA-Phase-3");
-			logicalDeviceFeature = new LogicalDeviceFeatureEvents("CSTA-Phase-3");
-			maintenance = new DeviceMaintenanceEvents("CSTA-Phase-3");
-			voiceUnit = new VoiceUnitEvents("CSTA-Phase-3");
-			private_ = new VendorSpecEvents("CSTA-Phase-3");
+			callControl = new CallControlEvents("''B");
+			callAssociated = new CallAssociatedEvents("''B");
+			mediaAttachment = new MediaAttachmentEvents("''B");
+			physicalDeviceFeature = new PhysicalDeviceFeatureEvents("''B");
+			logicalDeviceFeature = new LogicalDeviceFeatureEvents("''B");
+			maintenance = new DeviceMaintenanceEvents("''B");
+			voiceUnit = new VoiceUnitEvents("''B");
+			private_ = new VendorSpecEvents("''B");
 		}
 
 		public override int GetElementCount()

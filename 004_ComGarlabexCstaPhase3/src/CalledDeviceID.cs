@@ -10,7 +10,7 @@ namespace Com.Garlabex.Csta.Phase3
 		public const byte _RESTRICTED = 3;
 
 
-		public static readonly Asn1Tag _TAG = new Asn1Tag(Asn1Tag.CLASS_PRIVATE, 
+		public static readonly Asn1Tag _TAG = new Asn1Tag(Asn1Tag.APPLICATION, 
 																										   Asn1Tag.PC_CONSTRUCTED, 
 																										   2);
 

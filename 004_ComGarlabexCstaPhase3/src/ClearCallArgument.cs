@@ -139,7 +139,7 @@ public class ClearCallArgument : Asn1Seq
 
         // Elements must arrive in schema order; the decode context only looks at the next tag, so
         // an out-of-order optional element is not picked up.
-        if (dCtxt_.MatchElemTag(Asn1Tag.CONTEXT, Asn1Tag.CONSTRUCTED, 11, elemLen0_, false))
+        if (dCtxt_.MatchElemTag(Asn1Tag.APPLICATION, Asn1Tag.CONSTRUCTED, 11, elemLen0_, false))
         {
             ((Asn1MessageBufferBase)buffer).Context.EventDispatcher.StartElement(StringTable.Get(-157188195), -1);
             callToBeCleared = new ConnectionID();

@@ -147,7 +147,7 @@ public class ClearConnectionArgument : Asn1Seq
 
         // Elements are matched strictly in schema order; an optional element out of place is not
         // recognised.
-        if (dCtxt_.MatchElemTag(Asn1Tag.CONTEXT, Asn1Tag.CONSTRUCTED, 11, elemLen0_, false))
+        if (dCtxt_.MatchElemTag(Asn1Tag.APPLICATION, Asn1Tag.CONSTRUCTED, 11, elemLen0_, false))
         {
             ((Asn1MessageBufferBase)buffer).Context.EventDispatcher.StartElement(StringTable.Get(-157188538), -1);
             connectionToBeCleared = new ConnectionID();

@@ -25,11 +25,11 @@ namespace Com.Garlabex.Csta.Phase3
       public const byte _DEVICEID = 3;
 
       /// <summary>
-      /// Outer tag used only when the choice is explicitly tagged: context-specific, constructed,
+      /// Outer tag used only when the choice is explicitly tagged: application, constructed,
       /// number 11.
       /// </summary>
       public static readonly Asn1Tag _TAG = new Asn1Tag(
-        Asn1Tag.CONTEXT,
+        Asn1Tag.APPLICATION,
         Asn1Tag.CONSTRUCTED,
         11);
 
