@@ -51,7 +51,7 @@ static class Program
             }
 
             GenericCSTAp2 api = BehindCheck(server.Port, mode);
-            api.SessionObject.ClientCallback = (s, data) => Console.WriteLine("event: " + BitConverter.ToString(data));
+            api.SessionObject.ClientCallback = (s, data) => Console.WriteLine("event: " + BitConverter.ToString(data) + " = " + EventName(data));
             api.SessionObject.ExceptionCallback = (s, e) => Console.WriteLine("session exception: " + e.Message);
             Show("MakeACSEAssociation", api.MakeACSEAssociation());
             Show("MakeCall", api.MakeCall(args[0], args[1]));
@@ -68,6 +68,16 @@ static class Program
     {
         Console.WriteLine(name + ": status " + r.StatusCode + " " + r.StatusMessage +
             (r.ResponseFromPBX == null ? "" : " reply " + BitConverter.ToString(r.ResponseFromPBX)));
+    }
+
+    /// <summary>The event an event report invoke carries, decoded with 003's own classes.</summary>
+    static string EventName(byte[] data)
+    {
+        var pdu = new CSTA_ROSE_PDU();
+        pdu.Decode(new Asn1BerDecodeBuffer(data));
+        var arg = new CSTAEventReportArgument();
+        arg.Decode(new Asn1BerDecodeBuffer(((CSTA_ROSE_PDU_invoke)pdu.GetElement()).argument.mValue));
+        return ((Asn1Choice)arg.eventSpecificInfo.GetElement()).GetElement().GetType().Name;
     }
 
     /// <summary>The API object as its constructor leaves it after the licence check.</summary>

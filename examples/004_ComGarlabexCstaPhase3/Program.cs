@@ -44,7 +44,7 @@ static class Program
 
             GenericCSTAp3 api = BehindCheck(server.Port, profile);
             PBXSession session = api.SessionObject;
-            session.ClientCallback = (s, data) => Console.WriteLine("event: " + BitConverter.ToString(data));
+            session.ClientCallback = (s, data) => Console.WriteLine("event: " + BitConverter.ToString(data) + " = " + EventName(data));
             session.CDRCallback = (s, data) => Console.WriteLine("CDR: " + BitConverter.ToString(data));
             session.SystemStatusCallback = (s, data) => Console.WriteLine("system status: " + BitConverter.ToString(data));
             session.ExceptionCallback = (s, e) => Console.WriteLine("session exception: " + e.Message);
@@ -53,12 +53,23 @@ static class Program
                 Show("MakeACSEAssociation(login)", ((SiemensHipath3000p3)api).MakeACSEAssociation("user", "password"));
             else
                 Show("MakeACSEAssociation", api.MakeACSEAssociation());
-            Show("MakeCall", api.MakeCall(args[0], args[1]));
+            CSTAResponseInfo call = api.MakeCall(args[0], args[1]);
+            Show("MakeCall", call);
+            if (call.StatusCode == 0)
+                Result(call, new MakeCallResult()).Print(Console.Out, "MakeCallResult", 0);
             if (api is LorvolinKXTDE)
                 Show("AcquireControlRight (private data)", ((LorvolinKXTDE)api).AcquireControlRight(args[0]));
             Show("MonitorStart", api.MonitorStart(args[0]));
             Thread.Sleep(300);
             Show("MonitorStop", api.MonitorStop(args[0]));
+            CSTAResponseInfo snap = api.SnapshotDevice(args[0]);
+            Show("SnapshotDevice", snap);
+            foreach (byte[] data in snap.ResponsesFromPBX)
+            {
+                var snapshot = new SnapshotDeviceDataArgument();
+                snapshot.Decode(new Asn1BerDecodeBuffer(((CSTA_ROSE_PDU_invoke)Pdu(data).GetElement()).argument.mValue));
+                Console.WriteLine("snapshot calls: " + snapshot.snapshotData.elements.Length);
+            }
             Show("StartCDRTransmission", api.StartCDRTransmission(CDRTransferMode.transferAtEndOfCall()));
             Thread.Sleep(300);
             Show("RequestSystemStatus", api.RequestSystemStatus());
@@ -67,6 +78,28 @@ static class Program
             Thread.Sleep(300);
         }
         return 0;
+    }
+
+    static CSTA_ROSE_PDU Pdu(byte[] data)
+    {
+        var pdu = new CSTA_ROSE_PDU();
+        pdu.Decode(new Asn1BerDecodeBuffer(data));
+        return pdu;
+    }
+
+    /// <summary>The result of a returnResult reply, decoded with 004's own classes.</summary>
+    static T Result<T>(CSTAResponseInfo r, T result) where T : Asn1Type
+    {
+        result.Decode(new Asn1BerDecodeBuffer(((ReturnResult)Pdu(r.ResponseFromPBX).GetElement()).result.result.mValue));
+        return result;
+    }
+
+    /// <summary>The event an event report invoke carries, decoded with 004's own classes.</summary>
+    static string EventName(byte[] data)
+    {
+        var arg = new cerd_CSTAEventReportArgument();
+        arg.Decode(new Asn1BerDecodeBuffer(((CSTA_ROSE_PDU_invoke)Pdu(data).GetElement()).argument.mValue));
+        return ((Asn1Choice)arg.eventSpecificInfo.GetElement()).GetElement().GetType().Name;
     }
 
     static DeviceID Device(string number)

@@ -5,7 +5,10 @@
 // RequestSystemStatus (210) is followed by a system status invoke (211) reporting "normal"; an escape
 // (51) carrying the vendor private data getSystemData is acknowledged with a cross reference and
 // followed by one linked reply (last segment) under it; SnapshotDevice (74) returns a snapshot cross
-// reference and is followed by the device's snapshot data (77, last segment, no calls) under it.
+// reference and is followed by the device's snapshot data (77, last segment) under it, listing the
+// calls MakeCall made from that device. A ConnectionID's call is callID [0] here; MonitorStart's
+// result carries the actual monitor filter (the requested one); its events are Delivered,
+// Established and NetworkReached at the monitored device.
 using System.Collections.Generic;
 using System.Linq;
 
@@ -24,6 +27,17 @@ namespace PbxStandIn
         int invokeId = 9500;
 
         public Phase3Responder(PbxServer server) : base(server) { }
+
+        protected override int CallIdTag { get { return 0; } }
+
+        /// <summary>callControlEvents [0] { delivered [4], established [7], networkReached [11] },
+        /// each the connection, subject, calling, called and redirection devices and cause newCall.</summary>
+        protected override IEnumerable<byte[]> EventInfos(byte[] connection, byte[] device)
+        {
+            byte[] parties = Device(3, device).Concat(Device(1, device)).Concat(Device(2, device)).Concat(Device(4, device)).ToArray();
+            foreach (int e in new[] { 4, 7, 11 })
+                yield return Ber.Element(Context, true, 0, Ber.Element(Context, true, e, connection, parties, Enumerated(22)));
+        }
 
         static byte[] OctetString(params byte[] value)
         {
@@ -55,6 +69,12 @@ namespace PbxStandIn
         {
             if (opcode == SnapshotDeviceOpcode)   // SnapshotDeviceResult { serviceCrossRefID }
                 return Ber.Element(Universal, true, 16, OctetString(0x44, (byte)++snapshotCounter));
+            if (opcode == MonitorStartOpcode)   // MonitorStartResult { crossRefIdentifier, actual filter [0] }
+            {
+                Tlv filter = argument.Children().FirstOrDefault(c => c.Is(Context, true, 0));
+                List<Tlv> result = Ber.Parse(base.Result(opcode, argument)).Children();
+                return Ber.Element(Universal, true, 16, result[0].Encode(), filter != null ? filter.Encode() : Ber.Element(Context, true, 0));
+            }
             if (opcode == StartCdrOpcode)
                 return Ber.Element(Universal, true, 16, OctetString(0x43, (byte)++cdrCounter));
             if (opcode == EscapeOpcode && IsGetSystemData(argument))
@@ -94,9 +114,14 @@ namespace PbxStandIn
                     break;
                 case SnapshotDeviceOpcode:
                     // SnapshotDeviceDataArgument { serviceCrossRefID, lastSegment TRUE, snapshotData
-                    // [APPLICATION 22] { } }: the stand-in has no calls at any device
+                    // [APPLICATION 22] { { ConnectionID, simpleCallState [1] callOriginated } per call } }
+                    List<int> calls;
+                    CallsByDevice.TryGetValue(Ber.Hex(argument.Children()[0].Encode()), out calls);
+                    byte[][] infos = (calls ?? new List<int>()).Select(n => Ber.Element(Universal, true, 16,
+                        Ber.Element(Application, true, 11, Ber.Element(Context, false, CallIdTag, new byte[] { 0, (byte)n })),
+                        Ber.Element(Context, false, 1, new byte[] { 3 }))).ToArray();
                     yield return Invoke(SnapshotDeviceDataOpcode, Ber.Element(Universal, true, 16, OctetString(0x44, (byte)snapshotCounter),
-                        Ber.Element(Universal, false, 1, new byte[] { 0xFF }), Ber.Element(Application, true, 22)));
+                        Ber.Element(Universal, false, 1, new byte[] { 0xFF }), Ber.Element(Application, true, 22, infos)));
                     break;
                 case RequestSystemStatusOpcode:
                     // SystemStatusArg { systemStatus normal }
