@@ -86,6 +86,20 @@ public class SessionTests
     }
 
     [Fact]
+    public void MonitorStop_by_device_sends_the_cross_reference_the_pbx_issued()
+    {
+        using (var server = PbxServer.Start("raw"))
+        {
+            var api = BehindCheck<GenericCSTAp1>(server.Port);
+            Assert.Equal(0, api.MakeACSEAssociation().StatusCode);
+            Assert.Equal(0, api.MonitorStart("4711").StatusCode);
+            Assert.Equal(0, api.MonitorStop("4711").StatusCode);
+            Assert.Contains("55 02 01 01", Ber.Hex(server.Received.Last(p => p[0] == 0xA1)));
+            api.ReleaseACSEAssociation();
+        }
+    }
+
+    [Fact]
     public void Ietf_and_siemens_framing()
     {
         using (var server = PbxServer.Start("ietf"))

@@ -5,6 +5,7 @@ using System.Net.Sockets;
 using System.Reflection;
 using System.Runtime.Serialization;
 using System.Threading;
+using Com.Garlabex.Asn1.Runtime;
 using Com.Garlabex.Csta.Devices;
 using Com.Garlabex.Csta.Phase2;
 using PbxStandIn;
@@ -69,6 +70,52 @@ public class SessionTests
             Assert.Null(api.ReleaseACSEAssociation());
             for (int i = 0; i < 100 && server.Received.Last()[0] != 0x62; i++) Thread.Sleep(50);   // the release reaches the server in its own time
             Assert.Equal(0x62, server.Received.Last()[0]);
+        }
+    }
+
+    [Fact]
+    public void MonitorStop_by_device_sends_the_cross_reference_the_switch_issued()
+    {
+        using (var server = PbxServer.Start("raw"))
+        {
+            var api = BehindCheck<GenericCSTAp2>(server.Port, Constants.CommunicationTypes.RawBER, Constants.PBXModels.GenericBER);
+            Assert.Equal(0, api.MakeACSEAssociation().StatusCode);
+            Assert.Equal(0, api.MonitorStart("4711").StatusCode);
+            Assert.Equal(0, api.MonitorStop("4711").StatusCode);
+            Assert.Contains("55 02 01 01", Ber.Hex(server.Received.Last(p => p[0] == 0xA1)));
+        }
+    }
+
+    [Fact]
+    public void Aborted_association_is_not_accepted()
+    {
+        using (var server = PbxServer.Start("abort"))
+        {
+            var api = BehindCheck<GenericCSTAp2>(server.Port, Constants.CommunicationTypes.RawBER, Constants.PBXModels.GenericBER);
+            CSTAResponseInfo association = api.MakeACSEAssociation();
+            Assert.Equal((int)Constants.ResponseCodes.PROCESSING_ERROR, association.StatusCode);
+            Assert.False(api.SessionObject.IsAssociationEstablished);
+        }
+    }
+
+    [Fact]
+    public void Monitor_events_decode_with_their_application_tags()
+    {
+        using (var server = PbxServer.Start("raw"))
+        {
+            var api = BehindCheck<GenericCSTAp2>(server.Port, Constants.CommunicationTypes.RawBER, Constants.PBXModels.GenericBER);
+            var events = new BlockingQueue();
+            api.SessionObject.ClientCallback = (s, data) => events.Add(data);
+            Assert.Equal(0, api.MakeACSEAssociation().StatusCode);
+            Assert.Equal(0, api.MonitorStart("100").StatusCode);
+            var names = new string[4];
+            for (int n = 0; n < 4; n++)
+            {
+                var arg = new CSTAEventReportArgument();
+                arg.Decode(new Asn1BerDecodeBuffer(Ber.Parse(events.Take()).Children()[2].Encode()));
+                names[n] = ((Asn1Choice)arg.eventSpecificInfo.GetElement()).GetElement().GetType().Name;
+            }
+            Assert.Equal(new[] { "DeliveredEvent", "EstablishedEvent", "NetworkReachedEvent", "NotReadyEvent" }, names);
         }
     }
 

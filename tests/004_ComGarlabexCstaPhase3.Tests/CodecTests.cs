@@ -104,6 +104,21 @@ public class CodecTests
         Assert.Contains("100", Print(inner));
     }
 
+    [Theory]
+    [InlineData(true)]
+    [InlineData(false)]
+    public void ConnectionID_in_clear_arguments_is_application_11(bool call)
+    {
+        var connection = new ConnectionID();
+        connection.Set_callID(new CallID(new byte[] { 0, 1 }));
+        Asn1Type arg = call ? (Asn1Type)new ClearCallArgument(connection) : new ClearConnectionArgument(connection);
+        byte[] bytes = Encode(arg);
+        Assert.Equal(new byte[] { 0x30, 0x06, 0x6B, 0x04, 0x80, 0x02, 0x00, 0x01 }, bytes);
+        Asn1Type back = call ? (Asn1Type)new ClearCallArgument() : new ClearConnectionArgument();
+        back.Decode(new Asn1BerDecodeBuffer(bytes));
+        Assert.Equal(bytes, Encode(back));
+    }
+
     [Fact]
     public void Decode_errors()
     {

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Concurrent;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Runtime.Serialization;
 using System.Threading;
@@ -121,6 +123,99 @@ public class SessionTests
             Assert.Empty(events);
             api.SessionObject.Close(api.ThreadContext);
         }
+    }
+
+    [Fact]
+    public void Results_events_and_snapshot_of_the_pbx_decode()
+    {
+        using (var server = PbxServer.Start("raw3"))
+        {
+            var api = Client<GenericCSTAp3>(server.Port, Constants.CommunicationTypes.RawBER, Constants.PBXModels.GenericBER);
+            var events = new BlockingCollection<byte[]>();
+            api.SessionObject.ClientCallback = (s, data) => events.Add(data);
+            Assert.Equal(0, api.MakeACSEAssociation().StatusCode);
+            CSTAResponseInfo call = api.MakeCall("100", "200");
+            var result = new MakeCallResult();
+            result.Decode(new Asn1BerDecodeBuffer(Ber.Parse(call.ResponseFromPBX).Children()[1].Children()[1].Encode()));
+            Assert.Equal(new byte[] { 0, 1 }, ((CallID)result.callingDevice.GetElement()).mValue);
+            Assert.Equal(0, api.MonitorStart("100").StatusCode);   // its result carries the actual monitor filter
+            for (int n = 0; n < 3; n++)
+            {
+                byte[] evt;
+                Assert.True(events.TryTake(out evt, 5000));
+                var arg = new cerd_CSTAEventReportArgument();
+                arg.Decode(new Asn1BerDecodeBuffer(Ber.Parse(evt).Children()[2].Encode()));
+            }
+            var snap = new SnapshotDeviceDataArgument();
+            snap.Decode(new Asn1BerDecodeBuffer(Ber.Parse(Assert.Single(api.SnapshotDevice("100").ResponsesFromPBX)).Children()[2].Encode()));
+            Assert.Equal(new byte[] { 0, 1 }, ((CallID)Assert.Single(snap.snapshotData.elements).connectionIdentifier.GetElement()).mValue);
+            api.SessionObject.Close(api.ThreadContext);
+        }
+    }
+
+    [Theory]
+    [InlineData(false)]
+    [InlineData(true)]
+    public void MonitorStop_by_device_sends_the_cross_reference_the_pbx_issued(bool numeric)
+    {
+        using (var server = PbxServer.Start("raw3"))
+        {
+            var api = Client<GenericCSTAp3>(server.Port, Constants.CommunicationTypes.RawBER, Constants.PBXModels.GenericBER);
+            Assert.Equal(0, api.MakeACSEAssociation().StatusCode);
+            Assert.Equal(0, (numeric ? api.MonitorStart(4711L) : api.MonitorStart("4712")).StatusCode);
+            Assert.Equal(0, (numeric ? api.MonitorStopAtNumericDevice(4711L) : api.MonitorStop("4712")).StatusCode);
+            Assert.Contains("55 02 01 01", Ber.Hex(server.Received.Last(p => p[0] == 0xA1)));
+            api.SessionObject.Close(api.ThreadContext);
+        }
+    }
+
+    [Fact]
+    public void Aborted_association_is_not_accepted()
+    {
+        using (var server = PbxServer.Start("abort"))
+        {
+            var api = Client<GenericCSTAp3>(server.Port, Constants.CommunicationTypes.RawBER, Constants.PBXModels.GenericBER);
+            CSTAResponseInfo association = api.MakeACSEAssociation();
+            Assert.Equal(-1, association.StatusCode);
+            Assert.Equal(0x64, association.ResponseFromPBX[0]);
+        }
+    }
+
+    [Theory]
+    [InlineData(ErrorReply.Error, "returned error")]
+    [InlineData(ErrorReply.Reject, "rejected")]
+    public void Error_and_reject_are_reported_as_such(ErrorReply reply, string message)
+    {
+        using (var server = PbxServer.Start("raw3", reply))
+        {
+            var api = Client<GenericCSTAp3>(server.Port, Constants.CommunicationTypes.RawBER, Constants.PBXModels.GenericBER);
+            Assert.Equal(0, api.MakeACSEAssociation().StatusCode);
+            Assert.Contains(message, api.MakeCall("100", "200").StatusMessage);
+            api.SessionObject.Close(api.ThreadContext);
+        }
+    }
+
+    [Fact]
+    public void Zero_length_octet_is_an_empty_element()
+    {
+        var listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        var peer = new Thread(() =>
+        {
+            using (var client = listener.AcceptTcpClient())
+            {
+                client.GetStream().Read(new byte[64], 0, 64);
+                client.GetStream().Write(new byte[] { 0x64, 0x00 }, 0, 2);   // ABRT, length 0
+                Thread.Sleep(500);
+            }
+        });
+        peer.Start();
+        PBXSession session = Session(((IPEndPoint)listener.LocalEndpoint).Port);
+        session.CommType = Constants.CommunicationTypes.RawBER;
+        SocketState state = session.SendACSEMessage(new byte[] { 0x60, 0x00 }, 2, Constants.ACSEMessageTypes.MakeAssociation, CSTAContext.GetThreadContext());
+        Assert.Equal(2, state.TotalLength);
+        peer.Join();
+        listener.Stop();
     }
 
     [Fact]
