@@ -137,6 +137,32 @@ public class StUFZKNServiceTests : IDisposable
         Assert.Equal(type == RelEntityType.CompanyChamberOfCommerceSubNumber ? "ZAAK-0002" : "ZAAK-0001", zaak.Identifier);
     }
 
+    [Theory, InlineData(false), InlineData(true)]
+    public void Get_ByDescriptionAndCitizenKeepsBothFiltersInEitherOrder(bool citizenFirst)
+    {
+        var service = Service(ZSDMS.v0110);
+        service.CreeerZaak(NewZaak());
+        var other = NewZaak();
+        other.Omschrijving = "Vergunning";
+        service.CreeerZaak(other);
+        var filters = new[] { new Filter { RelEntityType = RelEntityType.CaseDescription, Value = "stoeptegel" }, new Filter { RelEntityType = RelEntityType.CitizenBSN, Value = "123456782" } };
+
+        Assert.Equal("ZAAK-0001", Assert.Single(service.Get(citizenFirst ? filters.Reverse().ToArray() : filters)).Identifier);
+    }
+
+    [Theory, InlineData(ZSDMS.v0110), InlineData(ZSDMS.v0120)]
+    public void Documents_ReadTheirValidityPeriodAsAStUFDate(ZSDMS version)
+    {
+        var service = Service(version);
+        service.CreeerZaak(NewZaak());
+        var document = NewDocument("hello");
+        document.Tijdvakgeldigheid = new DateTime(2024, 5, 3);
+        service.CreeerDocument(document);
+
+        Assert.Equal(document.Tijdvakgeldigheid, service.GetDocument("DOC-0001").Tijdvakgeldigheid);
+        Assert.Equal(document.Tijdvakgeldigheid, Assert.Single(service.GetLinkedCaseDocuments("ZAAK-0001")).Tijdvakgeldigheid);
+    }
+
     [Theory, InlineData(ZSDMS.v0110), InlineData(ZSDMS.v0120)]
     public void GetLinkedCaseDocuments_ListsTheCaseDocuments(ZSDMS version)
     {

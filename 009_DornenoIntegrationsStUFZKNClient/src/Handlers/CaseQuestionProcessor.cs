@@ -81,17 +81,12 @@ namespace Dorneno.Integrations.StUFZKN.Client.Handlers
                     case RelEntityType.CompanyTradeRegistrationNumber:
                     case RelEntityType.CompanyChamberOfCommerceSubNumber:
                     case RelEntityType.CompanyVesNumber:
-                        // Replaces the whole selection object, which drops any number, description
-                        // or date filter set earlier in the loop; filters that come after it still
-                        // apply.
-                        zakLv01Request.zakLv01.gelijk = CreateGelijk(filter.Value);
+                        zakLv01Request.zakLv01.gelijk.heeftAlsInitiator = CreateGelijk(filter.Value).heeftAlsInitiator;
                         continue;
                     default: continue;
                 }
             }
 
-            // Set after the loop because a citizen or company filter replaces the selection
-            // object.
             zakLv01Request.zakLv01.gelijk.entiteittype = "ZAK";
 
             zakLv01Request.zakLv01.parameters = new ZAKparametersVraagSynchroon();

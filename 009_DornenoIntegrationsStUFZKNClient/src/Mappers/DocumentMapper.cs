@@ -264,13 +264,12 @@ namespace Dorneno.Integrations.StUFZKN.Client.Mappers
 
             Logger.DebugFormat("document.Identificatie : {0}", document.Identificatie);
 
-            // A begin date flagged noValue is ignored. Otherwise the text is read with
-            // DateTime.Parse under the current culture, which throws on text it cannot parse.
+            // A begin date flagged noValue is ignored. Otherwise the text is read as a StUF date.
             if (edc.tijdvakGeldigheid != null && edc.tijdvakGeldigheid.beginGeldigheid != null && !edc.tijdvakGeldigheid.beginGeldigheid.noValueSpecified)
             {
                 if (!string.IsNullOrWhiteSpace(edc.tijdvakGeldigheid.beginGeldigheid?.Value))
                 {
-                    document.Tijdvakgeldigheid = DateTime.Parse(edc.tijdvakGeldigheid.beginGeldigheid.Value);
+                    document.Tijdvakgeldigheid = edc.tijdvakGeldigheid.beginGeldigheid.Value.ToDate().Value;
                 }
             }
 
