@@ -1,7 +1,8 @@
 // Stand-in for the municipal case system (ZSDMS) that the StUF-ZKN client talks to: a plain SOAP 1.1 server
 // (HttpListener on 127.0.0.1) that answers each SOAPAction of ZDS 1.1 (zkn 0310) and ZDS 1.2 (zds0120), makes case
 // and document numbers by counting, keeps the cases, statuses and documents it is sent, answers questions from
-// them, and returns a SOAP fault for anything it cannot answer. It records every request for tests to check.
+// them, and returns a SOAP fault for anything it cannot answer, a body element or namespace not of the SOAPAction
+// too. It records every request for tests to check.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -32,6 +33,13 @@ namespace CaseSystem
     {
         private const string Zds = "http://www.stufstandaarden.nl/koppelvlak/zds0120";
         private const string StUFNs = "http://www.egem.nl/StUF/StUF0301";
+        /// <summary>zkn 0310 actions whose body root is not named after the action; every other root is.</summary>
+        private static readonly Dictionary<string, string> ZknRoots = new Dictionary<string, string>
+        {
+            ["creeerZaak_Lk01"] = "zakLk01", ["updateZaak_Lk01"] = "zakLk01", ["actualiseerZaakstatus_Lk01"] = "zakLk01",
+            ["voegZaakdocumentToe_Lk01"] = "edcLk01", ["maakZaakdocument_Lk01"] = "edcLk01",
+            ["geefZaakdetails_Lv01"] = "zakLv01", ["geefLijstZaakdocumenten_Lv01"] = "zakLv01"
+        };
         private readonly HttpListener listener = new HttpListener();
         private readonly object sync = new object();
         private readonly Dictionary<string, ZAKbasis> cases = new Dictionary<string, ZAKbasis>();
@@ -96,7 +104,11 @@ namespace CaseSystem
                 lock (sync)
                 {
                     Requests.Add(new RecordedRequest { Action = action, Body = body });
-                    reply = Answer(action.Substring(action.LastIndexOf('/') + 1), body);
+                    var operation = action.Substring(action.LastIndexOf('/') + 1);
+                    // A case system routes by the body element: it must be the action's root, in the action's namespace.
+                    if (body.Name != XName.Get(ZknRoots.TryGetValue(operation, out var root) ? root : operation, action.Substring(0, Math.Max(0, action.LastIndexOf('/')))))
+                        throw new Exception($"Body element {body.Name} does not belong to action '{action}'.");
+                    reply = Answer(operation, body);
                 }
             }
             catch (Exception ex)
@@ -150,7 +162,7 @@ namespace CaseSystem
                     AddDocument(added);
                     return Bv03();
                 case "updateZaakdocument_Di02":
-                    var objects = Read<V0100.updateZaakdocument_Di02>(body).edcLk02.@object;
+                    var objects = (zds ? Read<V0120.updateZaakdocument_Di02>(body).edcLk02 : Read<V0100.updateZaakdocument_Di02>(body).edcLk02).@object;
                     var id = objects[0].identificatie?.Value;
                     if (id == null || !documents.TryGetValue(id, out var stored)) throw new Exception($"Unknown document '{id}'.");
                     CopySetFields(objects[1], stored);
@@ -268,7 +280,7 @@ namespace CaseSystem
             return serializer;
         }
 
-        /// <summary>Reads a message under whatever root name the client gave it.</summary>
+        /// <summary>Reads a message under the root name the client gave it (checked against the action first).</summary>
         private T Read<T>(XElement body)
         {
             using (var reader = body.CreateReader())

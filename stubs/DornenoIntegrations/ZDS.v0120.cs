@@ -43,6 +43,14 @@ namespace Dorneno.Integrations.StUF.ZDS.v0120
     }
 
     [XmlType(Namespace = Ns.ZDS)]
+    [XmlRoot("updateZaakdocument_Di02", Namespace = Ns.ZDS)]
+    public class updateZaakdocument_Di02
+    {
+        public Di02Stuurgegevensuzd stuurgegevens;
+        public KennisgevingEDC edcLk02;
+    }
+
+    [XmlType(Namespace = Ns.ZDS)]
     [XmlRoot("geefZaakdocumentBewerken_Di02", Namespace = Ns.ZDS)]
     public class geefZaakdocumentBewerken_Di02
     {

@@ -14,8 +14,8 @@ namespace Dorneno.Integrations.StUFZKN.Client.Handlers
     /// <summary>
     /// Creates and updates case documents with ZSDMS 0120 messages. As for cases in 0120, the new
     /// document number is asked for with a hand-built genereerDocumentIdentificatie_Di02 post; the
-    /// document then goes out as voegZaakdocumentToe_EdcLk01, and updates as the zds0120
-    /// updateZaakdocument_Di02. The messages themselves are built as in the 0110 processor.
+    /// document then goes out as voegZaakdocumentToe_EdcLk01, and updates as a hand-built post of the
+    /// zds0120 updateZaakdocument_Di02. The messages themselves are built as in the 0110 processor.
     /// </summary>
     public class DocumentProcessorZsdms0120 : DocumentProcessorZsdms0110, IDocumentProcessor
     {
@@ -78,8 +78,9 @@ namespace Dorneno.Integrations.StUFZKN.Client.Handlers
             Logger.Debug("Handle(UpdateDocument): Starts");
             DocumentAntwoord documentAntwoord = null;
 
-            Bv02Response bv02Response = requestTransmitter.SendUpdateZaakdocumentDi02(
-                new updateZaakdocument_Di02Request(UpdateEDCLk01Request(oldDocument, newDocument)));
+            var update = UpdateEDCLk01Request(oldDocument, newDocument);
+            Bv02Response bv02Response = createSoapClient(settings.VrijeberichtenEndpoint, settings.VrijeberichtenCertificate, SoapBody.Handler(settings.VrijeberichtenCertificate))
+                .UpdateZaakdocument_Di02_v120(SoapBody.From(new V0120.updateZaakdocument_Di02 { stuurgegevens = update.stuurgegevens, edcLk02 = update.edcLk02 }));
 
             if (bv02Response != null)
             {

@@ -90,6 +90,12 @@ namespace Dorneno.Integrations.StUFZKN.Client.Services
                DeserializeResponseMessage<genereerDocumentIdentificatie_Du02>(message, defaultNamespace: defaultNamespace));
         }
 
+        public virtual Bv02Response UpdateZaakdocument_Di02_v120(StringBuilder di02)
+        {
+            var message = SendSinglepartRequest("http://www.stufstandaarden.nl/koppelvlak/zds0120/updateZaakdocument_Di02", di02);
+            return new Bv02Response(DeserializeResponseMessage<StUF.Bv02Bericht>(message));
+        }
+
         /// <summary>
         /// As with the 0120 document list, the body is re-rooted in the zkn 0310 namespace under
         /// the name the target type expects.
