@@ -103,9 +103,7 @@ namespace Dorneno.Ldap.ObjectSearcher
                         
                         if (child.ChildNodes.Count>0)
                         {
-                            // ASCII encoding replaces any non-ASCII character in the output with
-                            // '?' before the XML is parsed.
-                            byte[] byteArray= Encoding.ASCII.GetBytes("<?xml version='1.0' encoding='utf-8'?>" + child.OuterXml);
+                            byte[] byteArray= Encoding.UTF8.GetBytes("<?xml version='1.0' encoding='utf-8'?>" + child.OuterXml);
                             MemoryStream xmlStream = new MemoryStream(byteArray);
                             StreamReader xmlReader = new StreamReader(xmlStream);                       
                             ldapObj.Add((LdapObject)ser.Deserialize(xmlStream));
@@ -201,8 +199,8 @@ namespace Dorneno.Ldap.ObjectSearcher
                             }
                             else
                             {
-                                // Output stays in the same stream, so repeated searches write
-                                // after earlier output unless the stream is reset.
+                                // Each search starts on an empty stream.
+                                xmlStream = new MemoryStream();
                                 trans.Transform(xslPath, parm, xmlStream);
                             }
                             return true;

@@ -29,8 +29,8 @@ namespace LdapObjectSearcher.Tests
         {
             var result = new LdapSearcher(Query()) { QueryRoot = Root, GroupFilters = new[] { All }, UserFilters = new[] { "(uid=asmit)" } }.Search();
 
-            Assert.Equal("Group:ADMINS,Group:STAFF,User:ASMIT,User:ASMIT,User:JDOE", Names(result));
-            Assert.Equal("User:ASMIT", Names(result.Skip(4)));
+            Assert.Equal("Group:ADMINS,Group:BÜRO,Group:STAFF,User:ASMIT,User:ASMIT,User:JDOE", Names(result));
+            Assert.Equal("User:ASMIT", Names(result.Skip(5)));
             var staff = (LdapGroup)result.Single(o => o.ObjectName == "STAFF");
             Assert.Equal(new[] { "jdoe", "asmit" }, staff.Member);
             Assert.Equal("User:ASMIT,User:JDOE", Names(staff.Users));
@@ -65,9 +65,17 @@ namespace LdapObjectSearcher.Tests
                 + $"<xsl:copy-of select=\"q:Search('{Root}','{All}')/*/*\"/>");
             var result = new XslSearcher(Query("wrong")) { XslFilePath = xsl }.Search();
 
-            Assert.Equal("Group:ADMINS,Group:STAFF,User:ASMIT,User:JDOE", Names(result));
+            Assert.Equal("Group:ADMINS,Group:BÜRO,Group:STAFF,User:ASMIT,User:JDOE", Names(result));
             Assert.Equal("User:JDOE", Names(((LdapGroup)result.Single(o => o.ObjectName == "ADMINS")).Users));
             Assert.Equal("asmit@example.org", result.Single(o => o.ObjectName == "ASMIT").ObjProperties["mail"]);
+        }
+
+        [Fact]
+        public void XslSearch_RepeatedOnOneSearcher_KeepsNonAsciiNames()
+        {
+            var searcher = new XslSearcher(Query()) { XslFilePath = Stylesheet($"<xsl:copy-of select=\"q:Search('{Root}','(cn=büro)')/*/*\"/>") };
+
+            Assert.Equal(new[] { "Group:BÜRO", "Group:BÜRO" }, new[] { Names(searcher.Search()), Names(searcher.Search()) });
         }
 
         [Fact]
