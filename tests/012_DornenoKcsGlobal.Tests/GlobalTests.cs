@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using Dorneno.Kcs.Dtos.EmployeeDtos;
+using Dorneno.Kcs.Dtos.PersonDtos;
 using Dorneno.Kcs.Global;
 using Xunit;
 
@@ -79,6 +80,17 @@ namespace DornenoKcsGlobal.Tests
             Assert.Equal("Jan", ReflectionHelper.GetObjectFieldValue(dto, "", Employee + ".FirstName"));
         }
 
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void ReflectionHelper_ReadsAMemberWhoseNameExtendsAnother(bool withList)
+        {
+            var name = new PersonNameDto { Gender = Gender.Female, GenderText = "vrouw" };
+            const string path = "Dorneno.Kcs.Dtos.PersonDtos.PersonNameDto.GenderText";
+            Assert.Equal("vrouw", withList ? ReflectionHelper.GetObjectFieldValueWithList(name, "", path)
+                : ReflectionHelper.GetObjectPropertyValue(new { name.Gender, name.GenderText }, "Dorneno.Kcs.Dtos.PersonDtos.PersonNameDto", path));
+        }
+
         [Fact]
         public void Spellchecker_ChecksAndSuggestsWithTheDutchDictionary()
         {
@@ -110,7 +122,9 @@ namespace DornenoKcsGlobal.Tests
         [Fact]
         public void ServerInitializationStatus_IsCompleteWhenNoActionIsPending()
         {
-            Assert.False(ServerInitializationStatus.InitializationCompleted);
+            Assert.True(ServerInitializationStatus.InitializationCompleted);
+            Assert.Equal(0, ServerInitializationStatus.SecondsRemaining);
+            ServerInitializationStatus.ActionCompleted(new InitializationAction { CultureString = "en-GB" });
             var action = new InitializationAction { CultureString = "nl-NL" };
             ServerInitializationStatus.ActionStarted(action);
             Assert.False(ServerInitializationStatus.InitializationCompleted);

@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using System.Net;
+using System.Threading;
+using System.Threading.Tasks;
 using WebTests;
 using Xunit;
 
@@ -10,12 +12,17 @@ namespace PartTests
     public sealed class App014 : IDisposable
     {
         public readonly WebApp App = new WebApp("part.dll", "WebHost.exe");
+        public readonly string ServiceUrl;
 
-        public App014()
+        public App014() : this(null) { }
+
+        /// <summary>With <paramref name="pageUrl"/> the page posts there instead of straight to the stand-in.</summary>
+        internal App014(string pageUrl)
         {
             string url = "http://127.0.0.1:" + WebApp.FreePort() + "/contacthistory/";
+            ServiceUrl = url;
             string config = Path.Combine(App.Dir, "web.config");
-            File.WriteAllText(config, File.ReadAllText(config).Replace("http://127.0.0.1:8714/contacthistory/", url));
+            File.WriteAllText(config, File.ReadAllText(config).Replace("http://127.0.0.1:8714/contacthistory/", pageUrl ?? url));
             App.Run(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ContactHistoryService.exe"), url);
             App.Start();
         }
@@ -52,6 +59,7 @@ namespace PartTests
         [InlineData("DownloadFile.aspx?ticketid=t9&sessionid=s1")]
         [InlineData("DownloadFile.aspx?ticketid=..%2Ft2&sessionid=s2")]
         [InlineData("DownloadFile.aspx?ticketid=t2*&sessionid=s2")]
+        [InlineData("DownloadFile.aspx?ticketid=t")]
         public void DownloadFile_RefusesAnUnknownOrPathLikeTicket(string query)
         {
             File.WriteAllText(Path.Combine(temp, "t2_s2_202612131010489200_photo.jpg"), "JPG");
@@ -68,6 +76,38 @@ namespace PartTests
             Assert.Equal("text/xml", response.ContentType);
             Assert.Contains("<title>Contact history of Person 42</title>", WebApp.Text(response));
             Assert.Empty(Directory.GetFiles(temp, "*ContactHistory.xml"));
+        }
+
+        [Fact]
+        public void ContactHistoryRss_AnswersEveryCallInARow()
+        {
+            for (int i = 1; i <= 3; i++)
+                Assert.Contains("<title>Contact history of Person " + i + "</title>",
+                    WebApp.Text(app.Get("ContactHistoryRss.aspx?objecttype=Person&objectid=" + i, "kcs:PASSWORD_PLACEHOLDER")));
+        }
+
+        [Fact]
+        public void ContactHistoryRss_ServesAFeedFoundOnTheLastPoll()
+        {
+            // a slow service: the request is handed on to the stand-in 58.5 s later, so the feed appears on the 60th poll
+            string slowUrl = "http://127.0.0.1:" + WebApp.FreePort() + "/slow/";
+            using (var listener = new HttpListener())
+            using (var slow = new App014(slowUrl))
+            {
+                listener.Prefixes.Add(slowUrl);
+                listener.Start();
+                Task forward = Task.Run(() =>
+                {
+                    HttpListenerContext context = listener.GetContext();
+                    string form = new StreamReader(context.Request.InputStream).ReadToEnd();
+                    context.Response.Close();
+                    Thread.Sleep(58500);
+                    new WebClient().UploadString(slow.ServiceUrl, form);
+                });
+                Assert.Contains("<title>Contact history of Person 7</title>",
+                    WebApp.Text(slow.App.Get("ContactHistoryRss.aspx?objecttype=Person&objectid=7", "kcs:PASSWORD_PLACEHOLDER")));
+                forward.Wait();
+            }
         }
 
         [Theory]

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Text.RegularExpressions;
 using Dorneno.Shared.Anonymize;
 using Dorneno.Shared.Anonymize.Internal;
@@ -19,6 +20,14 @@ namespace DornenoSharedAnonymize.Tests
             var anon = Anon("johannes.jansen@gmail.com", ExpectedNamedEntityType.EmailAddress);
             Assert.Matches($@"^[a-z]\.[a-z]+@{Domains}\.com$", anon);
             Assert.Equal(anon, Anon("Johannes.Jansen@gmail.com", ExpectedNamedEntityType.EmailAddress));
+        }
+
+        [Theory]
+        [InlineData("a@b.nl")]
+        [InlineData("jan@kpn.nl")]
+        public void EmailAddress_ShorterThanItsReplacement_StaysAnAddress(string input)
+        {
+            Assert.Matches($@"^[a-z]\.[a-z]+@{Domains}\.nl$", Anon(input, ExpectedNamedEntityType.EmailAddress));
         }
 
         [Fact]
@@ -58,10 +67,20 @@ namespace DornenoSharedAnonymize.Tests
         [Theory]
         [InlineData("010-1234567", @"^\(0\d{2,3}\)-")]
         [InlineData("+31 20 1234567", @"^\(\+\d{1,3}\) \(0\d{2,3}\)-")]
+        [InlineData("0031-20-1234567", @"^\(\+\d{1,3}\) \(0\d{2,3}\)-")]
+        [InlineData("0031201234567", @"^\(\+\d{1,3}\) \(0\d{2,3}\)-")]
+        [InlineData("06 - 12 - 34 - 56 - 78", @"^\(\+\d{1,3}\) \(0\d{2,3}\)-")]
         public void PhoneNumber_BecomesAWellFormedNumber(string input, string prefix)
         {
             var anon = Anon(input, ExpectedNamedEntityType.PhoneNumber);
             Assert.Matches(prefix + @"\d{2,3}( \d\d){2}$", anon);
+        }
+
+        [Fact]
+        public void PhoneNumber_SubscriberDigitsRunFromZeroToNine()
+        {
+            var digits = string.Concat(Enumerable.Range(10, 20).Select(i => Anon("010-12345" + i, ExpectedNamedEntityType.PhoneNumber).Split('-')[1]));
+            Assert.Contains('9', digits);
         }
 
         [Fact]
@@ -82,6 +101,14 @@ namespace DornenoSharedAnonymize.Tests
             Assert.True(m.Success);
             Assert.True(CitizenServiceNumberValidator.Validate(m.Groups[2].Value));
             Assert.NotEqual("111222333", m.Groups[2].Value);
+        }
+
+        [Theory]
+        [InlineData("code 12x05x1980 klopt")]
+        [InlineData("om 10:11:12 gebeld")]
+        public void FreeText_TakesOnlyDashDotOrSlashAsDateSeparators(string input)
+        {
+            Assert.Equal(input, Anon(input));
         }
 
         [Fact]
