@@ -90,10 +90,9 @@ namespace Dorneno.Kcs.Global
 
         static readonly ILog logger = LogManager.GetLogger(typeof(ServerInitializationStatus));
         /// <summary>
-        /// Stays null until the first action starts, and InitializationCompleted reports false
-        /// while it is null.
+        /// Empty until the first action starts, so InitializationCompleted reports true then.
         /// </summary>
-        private static List<InitializationAction> PendingActions = null;
+        private static List<InitializationAction> PendingActions = new List<InitializationAction>();
 
         public static void ActionStarted(InitializationAction action)
         {
@@ -116,7 +115,6 @@ namespace Dorneno.Kcs.Global
             if (action != null)
             {
                 logger.Debug("Init Action ended: " + action.CultureString);
-                // Throws if no action has ever started, because the list is still null.
                 PendingActions.Remove(action);
                 logger.Debug("Init Action Count: " + PendingActions.Count);
             }
@@ -163,7 +161,7 @@ namespace Dorneno.Kcs.Global
         }
 
         /// <summary>
-        /// Throws if no action has started. Gives the largest time left on the one-minute window;
+        /// Gives 0 if no action is pending, else the largest time left on the one-minute window;
         /// for example, an action started 45.7 s ago gives 60 - 45 = 15. Stale actions are not
         /// pruned here, so their values go negative and are ignored in favour of 0.
         /// </summary>

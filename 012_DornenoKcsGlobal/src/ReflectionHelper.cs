@@ -86,13 +86,14 @@ namespace Dorneno.Kcs.Global
                     {
                         return type.GetProperty(sourcePropertyInfo.Name).GetValue(source, null);
                     }
-                    else if (sourcePropertyInfo.PropertyType.FullName.StartsWith("Dorneno", StringComparison.OrdinalIgnoreCase))
+                    else if (sourcePropertyInfo.PropertyType.FullName.StartsWith("Dorneno", StringComparison.OrdinalIgnoreCase) &&
+                        targetProperty.StartsWith(propertyName + ".", StringComparison.OrdinalIgnoreCase))
                     {
                         // If the curret property is a Dto object, then treavers it up to get it's value
                         object childObject = type.GetProperty(sourcePropertyInfo.Name).GetValue(source, null);
-                        // Only types whose full name starts with "Dorneno" are descended into. The
-                        // first such property whose path prefixes the target ends the search, even
-                        // if the descent finds nothing; a null child yields null.
+                        // Only types whose full name starts with "Dorneno" are descended into, and
+                        // only when the target goes on with "." after this property's path. The
+                        // descent ends the search, even if it finds nothing; a null child yields null.
                         return GetObjectPropertyValue(childObject, propertyName, targetProperty);
                     }
                 }
@@ -249,12 +250,13 @@ namespace Dorneno.Kcs.Global
                             _global =  type.GetField(sourceFieldInfo.Name).GetValue(source);
                             return type.GetField(sourceFieldInfo.Name).GetValue(source);
                         }
-                        else if (sourceFieldInfo.FieldType.FullName.StartsWith("Dorneno", StringComparison.OrdinalIgnoreCase))
+                        else if (sourceFieldInfo.FieldType.FullName.StartsWith("Dorneno", StringComparison.OrdinalIgnoreCase) &&
+                            targetField.StartsWith(fieldName + ".", StringComparison.OrdinalIgnoreCase))
                         {
                             // If the curret property is a Dto object, then treavers it up to get it's value
                             object childObject = type.GetField(sourceFieldInfo.Name).GetValue(source);
-                            // Non-list Dorneno fields are descended into on a prefix match alone,
-                            // and the first such field ends the search with its result.
+                            // Non-list Dorneno fields are descended into when the target goes on with
+                            // "." after the field's path, and that field ends the search with its result.
                             return GetObjectFieldValueWithList(childObject, fieldName, targetField);
                         }
                     }
