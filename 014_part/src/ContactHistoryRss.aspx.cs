@@ -74,6 +74,7 @@ public partial class ContactHistoryRss : System.Web.UI.Page
                         {
                             dataStream.Write(configBytes, 0, configBytes.Length);
                         }
+                        dataRequest.GetResponse().Close();
 
                         //collect the response containing the download ticket
                         DownloadFile.DownloadTicket dt = null;
@@ -84,7 +85,7 @@ public partial class ContactHistoryRss : System.Web.UI.Page
                             Thread.Sleep(1000);
                         }
 
-                        if (i < TIMEOUT_INTERNAL_SECOND && dt != null)
+                        if (dt != null)
                         {
                             Response.AddHeader("Content-Type", "text/xml");
                             Response.BinaryWrite(dt.FileContent);

@@ -119,7 +119,7 @@ public partial class DownloadFile : System.Web.UI.Page
         string fileDir = FindOrCreateDirectory(filePath);
 
         //collect a list of file paths matching to the pattern
-        string[] files = string.IsNullOrEmpty(sessionId) ? Directory.GetFiles(fileDir, guid + "*" + extension) : Directory.GetFiles(fileDir, guid + "_" + sessionId + "*" + extension);
+        string[] files = string.IsNullOrEmpty(sessionId) ? Directory.GetFiles(fileDir, guid + "_*" + extension) : Directory.GetFiles(fileDir, guid + "_" + sessionId + "*" + extension);
         if (files.Length == 0)
         {
             return null;
