@@ -35,9 +35,7 @@ namespace Dorneno.Shared.Anonymize.Internal
         private static void SetupPhoneNumbers()
         {
             // Dutch area codes https://nl.wikipedia.org/wiki/Lijst_van_Nederlandse_netnummers
-            AreaCodes.Add(0, "00");
-            // Key 0 holds "00" rather than an area code, so code that reads this table as area
-            // codes only should start at key 1. Area codes are three or four digits including the
+            // Keys start at 1. Area codes are three or four digits including the
             // leading zero: "010" is three and "0111" is four. "010" is also a prefix of no other
             // entry, but "011" prefixes several four-digit codes, so a longest-match lookup must
             // try four digits before three. New codes can go at the end with the next free key,
@@ -201,6 +199,7 @@ namespace Dorneno.Shared.Anonymize.Internal
             InterLocalNumbers.Add(6, "919");
             InterLocalNumbers.Add(7, "91");
             InterLocalNumbers.Add(8, "+");
+            InterLocalNumbers.Add(9, "00");
 
             // Country codes
             CountryCodes.Add(0, "1");

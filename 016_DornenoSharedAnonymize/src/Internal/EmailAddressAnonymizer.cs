@@ -36,11 +36,6 @@ namespace Dorneno.Shared.Anonymize.Internal
 
             var output = anonymizedNameSpace + "@" + domain;
 
-            // Keeps the output no longer than the input by cutting from the front, so the domain
-            // end survives; e.g. a 30-character result for a 20-character input keeps its last 20
-            // characters.
-            if (output.Length > input.Length)
-                output = output.Substring(output.Length - input.Length);
             return output;
         }
 

@@ -12,7 +12,7 @@ namespace Dorneno.Shared.Anonymize.Internal
         private static Regex RegexIsPossiblyFollowedByASurName = new Regex(@"([dD]hr\.?|[mM]evr\.?|[mM]eneer\.?|[mM]evrouw\.?|[mM]w\.?) (\w+)");
         private static Regex RegexIsPossiblyAName = new Regex(@"([^a-z0-9\s]\w+)");
         private static Regex RegexIsPossiblyACitizensServiceNumber = new Regex(@"[^0-9]?(\d{8,9})[^0-9]?");
-        private static Regex RegexIsPossiblyADate = new Regex(@"(\A|[^0-9])([0-9]{1,2}.[0-9]{1,2}.[0-9]+)(\Z|[^0-9])");
+        private static Regex RegexIsPossiblyADate = new Regex(@"(\A|[^0-9])([0-9]{1,2}[-./][0-9]{1,2}[-./][0-9]+)(\Z|[^0-9])");
         private static Regex RegexIsPossiblyAPhoneNumber = new Regex(@"(\A|\s)(((\(?\+?[0-9]+\)|\+\(??[0-9]+\))[ *.,/\\-]*)?(\(?[0-9]+\)?[ *.,/\\-]*)?(([0-9][ *.,/\\-]*)+))(\Z|\s)");
 
         internal static T Anonymize<T>(T input) where T : class
@@ -69,8 +69,8 @@ namespace Dorneno.Shared.Anonymize.Internal
         {
             foreach (Match occurenceMatches in RegexIsPossiblyADate.Matches(input))
             {
-                // The separators in the date pattern are '.', which matches any character, so
-                // "12x05x1980" is captured as well.
+                // The separators in the date pattern are '-', '.' or '/', so "12x05x1980" is not
+                // captured.
                 string matchValue = occurenceMatches.Groups[2].Value;
                 if (BirthdateValidator.Validate(matchValue))
                 {

@@ -78,8 +78,8 @@ namespace Dorneno.Shared.Anonymize.Internal
             if (phoneNumber.Contains("-"))
             {
                 var codeAmount = DataContainer.AreaCodes.Count;
-                // Key 0 holds the "00" access prefix, not an area code.
-                var randomCode = random.Next(1, codeAmount);
+                // Keys run from 1 to the count.
+                var randomCode = random.Next(1, codeAmount + 1);
                 areaCode = DataContainer.AreaCodes[randomCode];
             }
             return areaCode;
@@ -91,8 +91,7 @@ namespace Dorneno.Shared.Anonymize.Internal
             for(int i = 0; i < subscriberNumberLength; i++)
             {
                 subscriberNumber += AddSpaceAfterEverySecondDigit(i, subscriberNumberLength);
-                // Random.Next(0, 9) excludes 9, so generated subscriber digits are 0 to 8.
-                subscriberNumber += random.Next(0, 9).ToString();
+                subscriberNumber += random.Next(0, 10).ToString();
             }
             return subscriberNumber;
         }
@@ -127,7 +126,7 @@ namespace Dorneno.Shared.Anonymize.Internal
             if (subscriberNumber.Length == 0)
                 subscriberNumber = RegexRetrieveSubscriberNumberBackup.Match(lessNormalizedPhoneNumber).Groups[1].Value;
             // Everything that is not the subscriber number is treated as country and area code.
-            var countryAndAreaCode = lessNormalizedPhoneNumber.Replace(subscriberNumber, "");
+            var countryAndAreaCode = subscriberNumber.Length > 0 ? lessNormalizedPhoneNumber.Replace(subscriberNumber, "") : lessNormalizedPhoneNumber;
             subscriberNumber = SubscriberNumberToStandardForm(subscriberNumber);
             if (countryAndAreaCode.Length > 0)
             {
