@@ -21,10 +21,7 @@ namespace Rebus.NHibernate
             {
                 using (System.Security.Cryptography.SHA1 SHA1 = System.Security.Cryptography.SHA1.Create())
                 {
-                    // ASCII encoding turns non-ASCII characters into '?', so different inputs can
-                    // share a hash.
-                    System.Text.ASCIIEncoding asciiEncoding = new System.Text.ASCIIEncoding();
-                    byte[] byteArray = asciiEncoding.GetBytes(str);
+                    byte[] byteArray = System.Text.Encoding.UTF8.GetBytes(str);
                     byte[] bytes = SHA1.ComputeHash(byteArray);
                     string temp = BitConverter.ToString(bytes).ToLowerInvariant();
                     // BitConverter gives "aa-bb-..."; stripping dashes leaves 40 lowercase hex
