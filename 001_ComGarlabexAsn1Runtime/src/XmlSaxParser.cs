@@ -359,17 +359,16 @@ namespace Com.Garlabex.Asn1.Runtime
 						break;
 						
 					case System.Xml.XmlNodeType.CDATA: 
-						// CDATA content reaches Characters only when a lexical handler is set;
-						// otherwise the whole section is dropped.
+						// CDATA content reaches Characters; a lexical handler is also told where the
+						// section starts and ends.
 						if (lexical != null)
-						{
 							lexical.StartCDATA();
-                            if (callBackHandler != null)
-                            {
-                                callBackHandler.Characters(reader.Value.ToCharArray(), 0, reader.Value.ToCharArray().Length);
-                            }
+                        if (callBackHandler != null)
+                        {
+                            callBackHandler.Characters(reader.Value.ToCharArray(), 0, reader.Value.ToCharArray().Length);
+                        }
+						if (lexical != null)
 							lexical.EndCDATA();
-						}
 						
 						break;
 						

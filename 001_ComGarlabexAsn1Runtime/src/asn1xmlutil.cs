@@ -639,10 +639,7 @@ namespace Com.Garlabex.Asn1.Runtime
 			for(int i = 0 ; i < value.Length ; i++) 
 			{
 				char c = value[i];
-				// For now, we know that the only that any attribute can contain
-				// is quotations, so escape quotes!
-				// Other escape sequences are possible, but we will leave them
-				// be.
+				// Quotes, '&' and '<' are escaped; other characters are left as they are.
 				switch(c) 
 				{
 				// Attribute values are wrapped in double quotes by the caller, so these quotes
@@ -657,13 +654,9 @@ namespace Com.Garlabex.Asn1.Runtime
 				case '&':
 					sb.Append("&amp;");
       		    break;
-				// Inside attribute values '<' is left as is. In text nodes it is escaped so it
-				// cannot start a tag.
+				// '<' is escaped in attribute values and text nodes alike, so it cannot start a tag.
 				case '<':
-					if(escapeQuotes)
-      	     	   sb.Append(c);
-					else
-						sb.Append("&lt;");
+					sb.Append("&lt;");
       	   	 	break;
 				default:
 					sb.Append(c);
