@@ -45,10 +45,10 @@ namespace Com.Garlabex.Asn1.Runtime
 			return matched;
 		}
 
-		/// <summary>As the five-argument form, consuming the tag and length.</summary>
+		/// <summary>As the five-argument form, leaving the tag for the explicit decode that follows.</summary>
 		public virtual bool MatchElemTag(int tagClass, int tagForm, long tagIDCode, IntHolder elemLen)
 		{
-			return MatchElemTag(tagClass, tagForm, tagIDCode, elemLen, true);
+			return MatchElemTag(tagClass, tagForm, tagIDCode, elemLen, false);
 		}
 
 		public virtual bool MatchElemTag(Asn1Tag tag, IntHolder elemLen, bool advance)

@@ -1,0 +1,53 @@
+using System.IO;
+using System.Text;
+using System.Xml;
+using Com.Garlabex.Asn1.Runtime;
+using Xunit;
+
+namespace Asn1Runtime.Tests
+{
+    public class XmlAndTagTests
+    {
+        // Collects attribute values and character data as the SAX parser hands them on.
+        class Collector : XmlSaxDefaultHandler
+        {
+            public readonly StringBuilder Text = new StringBuilder();
+            public override void StartElement(string ns, string localName, string qName, XmlAttributes atts)
+            {
+                for (int i = 0; i < atts.GetLength(); i++) Text.Append(atts.GetValue(i));
+            }
+            public override void Characters(char[] ch, int start, int length)
+            {
+                Text.Append(ch, start, length);
+            }
+        }
+
+        static string Sax(string xml)
+        {
+            var c = new Collector();
+            XmlSaxParser.NewInstance().Parse(new MemoryStream(Encoding.UTF8.GetBytes(xml)), c);
+            return c.Text.ToString();
+        }
+
+        [Theory]
+        [InlineData("<a x=\"1 &lt; 2\"/>", "1 < 2")]
+        [InlineData("<a><![CDATA[x<y]]></a>", "x<y")]
+        public void Xml_CapturedElementAndSaxParserKeepTheText(string xml, string expected)
+        {
+            Assert.Equal(expected, Sax(xml));
+            var reader = new XmlTextReader(new StringReader(xml));
+            reader.MoveToContent();
+            Assert.Equal(expected, Sax(Asn1XmlUtil.CaptureElement(reader, false, false)));
+        }
+
+        [Fact]
+        public void MatchElemTag_FourArguments_LeavesTheTagForTheExplicitDecode()
+        {
+            // SEQUENCE { [APPLICATION 3] "hi" }: the generated callers match the tag, then decode with it
+            var buffer = new Asn1BerDecodeBuffer(Asn1Util.FromHexString("3006630416026869"));
+            var context = new Asn1BerDecodeContext(buffer, Asn1Type.MatchTag(buffer, Asn1Tag.SEQUENCE));
+            Assert.True(context.MatchElemTag(Asn1Tag.APPL, Asn1Tag.CONS, 3, new IntHolder()));
+            Assert.True(buffer.MatchTag(new Asn1Tag(Asn1Tag.APPL, Asn1Tag.CONS, 3)));
+        }
+    }
+}
