@@ -95,7 +95,7 @@ namespace Com.Garlabex.Asn1.Runtime
 			for (int i = 0; i < digits.Length; i++)
 			{
 				int d = digits[i] - '0';
-				if (d < 0 || d > 9) throw new Asn1InvalidArgException("Invalid BCD digit", digits);
+				if (d < 0 || d > 9) throw new Asn1ValueParseException("Invalid BCD digit: " + digits);
 				data[i / 2] |= (byte) (i % 2 == 0 ? d << 4 : d);
 			}
 			if (digits.Length % 2 != 0) data[data.Length - 1] |= 0x0F;
