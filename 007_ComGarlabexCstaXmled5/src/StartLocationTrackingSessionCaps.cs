@@ -30,37 +30,37 @@ public class StartLocationTrackingSessionCaps: com.garlabex.xbinder.runtime.XBCo
   /// </summary>
   protected static Object[] particleInfo = {
     new com.garlabex.xbinder.runtime.XBQualifiedName
-       ("http://www.ecma-international.org/standards/ecma-323/csta/ed5/private", 
+       (_call_detail_record.NS_URI, 
     "collectionType"),
     new com.garlabex.xbinder.runtime.XBQualifiedName
-       ("http://www.ecma-international.org/standards/ecma-323/csta/ed5/private", 
+       (_call_detail_record.NS_URI, 
     "collectionInterval"),
     new com.garlabex.xbinder.runtime.XBQualifiedName
-       ("http://www.ecma-international.org/standards/ecma-323/csta/ed5/private", 
+       (_call_detail_record.NS_URI, 
     "maxCollections"),
     new com.garlabex.xbinder.runtime.XBQualifiedName
-       ("http://www.ecma-international.org/standards/ecma-323/csta/ed5/private", 
+       (_call_detail_record.NS_URI, 
     "collectionFilter"),
     new com.garlabex.xbinder.runtime.XBQualifiedName
-       ("http://www.ecma-international.org/standards/ecma-323/csta/ed5/private", 
+       (_call_detail_record.NS_URI, 
     "reportingType"),
     new com.garlabex.xbinder.runtime.XBQualifiedName
-       ("http://www.ecma-international.org/standards/ecma-323/csta/ed5/private", 
+       (_call_detail_record.NS_URI, 
     "reportingInterval"),
     new com.garlabex.xbinder.runtime.XBQualifiedName
-       ("http://www.ecma-international.org/standards/ecma-323/csta/ed5/private", 
+       (_call_detail_record.NS_URI, 
     "reportingCount"),
     new com.garlabex.xbinder.runtime.XBQualifiedName
-       ("http://www.ecma-international.org/standards/ecma-323/csta/ed5/private", 
+       (_call_detail_record.NS_URI, 
     "privateData"),
     new com.garlabex.xbinder.runtime.XBQualifiedName
-       ("http://www.ecma-international.org/standards/ecma-323/csta/ed5/private", 
+       (_call_detail_record.NS_URI, 
     "pIDFProfileOption1inAck"),
     new com.garlabex.xbinder.runtime.XBQualifiedName
-       ("http://www.ecma-international.org/standards/ecma-323/csta/ed5/private", 
+       (_call_detail_record.NS_URI, 
     "pIDFProfileOption2inAck"),
     new com.garlabex.xbinder.runtime.XBQualifiedName
-       ("http://www.ecma-international.org/standards/ecma-323/csta/ed5/private", 
+       (_call_detail_record.NS_URI, 
     "privateDataInAck")
   };
 
