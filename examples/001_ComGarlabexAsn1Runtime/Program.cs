@@ -1,5 +1,5 @@
 // Encodes a value given on the command line with one encoding rule, decodes it again and prints both.
-//   Asn1RuntimeExample <ber|per|uper|oer|xer|json> <integer|boolean|octets|ia5|utf8|printable|real|bits|oid|gtime> <value>
+//   Asn1RuntimeExample <ber|der|cer|per|uper|oer|xer|xml|json|mder> <integer|boolean|octets|ia5|utf8|printable|real|bits|oid|gtime> <value>
 //   Asn1RuntimeExample license        (the runtime licence check)
 using System;
 using System.IO;
@@ -19,18 +19,25 @@ static class Program
         }
         if (args.Length != 3)
         {
-            Console.Error.WriteLine("usage: Asn1RuntimeExample <ber|per|uper|oer|xer|json> <type> <value> | license");
+            Console.Error.WriteLine("usage: Asn1RuntimeExample <ber|der|cer|per|uper|oer|xer|xml|json|mder> <type> <value> | license");
             return 2;
         }
-        Asn1Type value = Make(args[1], args[2]);
-        Asn1Type copy = Make(args[1], null);
+        Asn1Type value = Make(args[1], args[2], args[0] == "der");
+        Asn1Type copy = Make(args[1], null, args[0] == "der");
         switch (args[0])
         {
             case "ber":
+            case "der":
                 var enc = new Asn1BerEncodeBuffer();
                 value.Encode(enc, true);
                 Console.WriteLine("encoded: " + Hex(enc.MsgCopy));
                 copy.Decode(new Asn1BerDecodeBuffer(enc.MsgCopy), true, 0);
+                break;
+            case "cer":
+                var cms = new MemoryStream();
+                value.Encode(new Asn1CerOutputStream(cms), true);
+                Console.WriteLine("encoded: " + Hex(cms.ToArray()));
+                copy.Decode(new Asn1CerInputStream(new MemoryStream(cms.ToArray())), true, 0);
                 break;
             case "per":
             case "uper":
@@ -46,8 +53,10 @@ static class Program
                 copy.Decode(new Asn1OerDecodeBuffer(oenc.MsgCopy));
                 break;
             case "xer":
+            case "xml":
                 var xenc = new Asn1XerEncodeBuffer();
-                value.Encode((Asn1XerEncoder) xenc, "value");
+                if (args[0] == "xer") value.Encode((Asn1XerEncoder) xenc, "value");
+                else value.Encode((Asn1XmlEncoder) xenc, "value", null);
                 Console.WriteLine("encoded: " + xenc);
                 copy.DecodeXML(XmlContent(xenc.ToString()), null);
                 break;
@@ -56,6 +65,16 @@ static class Program
                 value.Encode(jenc);
                 Console.WriteLine("encoded: " + jenc);
                 copy.Decode(new Asn1JsonDecodeBuffer(jenc.ToString()));
+                break;
+            case "mder":
+                // MDER is written for BIT STRING only, and behind the runtime licence check
+                var bits = value as Asn1BitString;
+                if (bits == null) { Console.Error.WriteLine("mder: bits only"); return 2; }
+                var mms = new MemoryStream();
+                try { bits.Encode(new Asn1MderOutputStream(mms), bits.Length); }
+                catch (SystemException e) { Console.WriteLine("refused: " + e.Message); return 1; }
+                Console.WriteLine("encoded: " + Hex(mms.ToArray()));
+                ((Asn1BitString) copy).Decode(new Asn1MderDecodeBuffer(mms.ToArray()), bits.Length);
                 break;
             default:
                 Console.Error.WriteLine("unknown rule " + args[0]);
@@ -66,7 +85,7 @@ static class Program
         return 0;
     }
 
-    static Asn1Type Make(string type, string v)
+    static Asn1Type Make(string type, string v, bool der)
     {
         switch (type)
         {
@@ -79,7 +98,7 @@ static class Program
             case "real": return v == null ? new Asn1Real() : new Asn1Real(double.Parse(v, System.Globalization.CultureInfo.InvariantCulture));
             case "bits": return v == null ? new Asn1BitString() : new Asn1BitString(v);
             case "oid": return v == null ? new Asn1ObjectIdentifier() : new Asn1ObjectIdentifier(v.Split('.').Select(int.Parse).ToArray());
-            case "gtime": return v == null ? new Asn1GeneralizedTime() : new Asn1GeneralizedTime(v);
+            case "gtime": return v == null ? new Asn1GeneralizedTime(der) : new Asn1GeneralizedTime(v, der);
             default: throw new ArgumentException("unknown type " + type);
         }
     }
