@@ -2080,8 +2080,8 @@ namespace CyteNia
 
 
 	/// <summary>
-	/// Prefixes the message with an 11-digit request ID, NameCounter * 100 plus an increment that
-	/// cycles from 1 to 99. For example, NameCounter 7 and increment 42 give "00000000743". The
+	/// Prefixes the message with a 4-digit request ID, NameCounter * 100 plus an increment that
+	/// cycles from 1 to 99. For example, NameCounter 7 and increment 42 give "0742". The
 	/// 100th call after 99 wraps back to 1.
 	/// </summary>
 	public virtual string EncodeInvokeID (string initialMessage)
@@ -4104,7 +4104,7 @@ namespace CyteNia
 			// For example, 60 seconds granted gives a return of 30000.
 			return sessionDuration;
 		}
-		else if (msgType.Equals("ResetApplicationSessionTimerNegRespons"))
+		else if (msgType.Equals(j.fl(278945918)))  // the root ResetApplicationSessionTimerNegResponse_CC writes
 		{
 			System.IO.StringReader input = new System.IO.StringReader(response.XMLResponseFromPBX);
 			XmlTextReader reader = new XmlTextReader(input);

@@ -181,7 +181,7 @@ namespace CyteNia
                 // At least four bytes (message type and length) received?
                 if (state.TotalLength < 4)
                 {
-                    state.setRemainingBytes((int) (4 - bytes_received));
+                    state.setRemainingBytes((int) (4 - state.TotalLength));
 
                     clientSocket.BeginReceive(
                         state.ReadBuffer,

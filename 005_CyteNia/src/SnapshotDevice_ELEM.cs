@@ -15,8 +15,8 @@ namespace CyteNia
     protected bool elementEmpty;
     
     protected static object[] particleInfo = new object[] {
-      new XBQualifiedName (_accept_call.NS_URI, ""),
-      new XBQualifiedName (_accept_call.NS_URI, "")
+      new XBQualifiedName (_accept_call.NS_URI, "snapshotObject"),
+      new XBQualifiedName (_accept_call.NS_URI, "extensions")
     };
     
     protected DeviceID snapshotObject;
@@ -174,13 +174,13 @@ namespace CyteNia
       if (this.snapshotObject == null) {
         throw new XBException ("Required element / attribute value not set");
       }
-      encoder.encodeStartElement ("", _csta.NS_URI, _csta.NS_PREFIX);
+      encoder.encodeStartElement ("snapshotObject", _csta.NS_URI, _csta.NS_PREFIX);
       this.snapshotObject.encode (encoder, xbContext, null, false);
       encoder.encodeEndElement ();
       
       // A null extensions value is left out entirely; no empty element is written for it.
       if (this.extensions != null) {
-        encoder.encodeStartElement ("", _accept_call.NS_URI, _accept_call.NS_PREFIX);
+        encoder.encodeStartElement ("extensions", _accept_call.NS_URI, _accept_call.NS_PREFIX);
         this.extensions.encode (encoder, xbContext, null, false);
         encoder.encodeEndElement ();
       }

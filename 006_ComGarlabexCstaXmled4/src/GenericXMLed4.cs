@@ -135,11 +135,11 @@ namespace Com.Garlabex.Csta.Xmled4
 		}
 
 		/// <summary>
-		/// Prefixes a request with its five-digit invoke ID, e.g. "00007" + the XML.
+		/// Prefixes a request with its four-digit invoke ID, e.g. "0007" + the XML.
 		/// </summary>
 		public virtual String EncodeInvokeID(String initialMessage)
 		{
-			return threadContext.NextInvokeID().ToString("00000") + initialMessage;
+			return threadContext.NextInvokeID().ToString("0000") + initialMessage;
 		}
 
 		/// <summary>

@@ -100,9 +100,8 @@ namespace Com.Garlabex.Csta.Xmled4
                     return retObj;
                 }
 
-                // The body is taken to be the last non-empty line, so the XML response must arrive
-                // on one line.
-                retObj.XMLResponseFromPBX = splitWords[splitWords.Length - 1];
+                // The body is all that follows the blank line: its Content-Length last bytes.
+                retObj.XMLResponseFromPBX = Encoding.UTF8.GetString(state.ReadBuffer, state.TotalLength - state.GetContentLength(), state.GetContentLength());
                 DecodeResponse(retObj);
 
                 if (retObj.StatusCode == 0)

@@ -9,10 +9,10 @@ namespace Com.Garlabex.Csta.Xmled6 {
 
 		protected static object [] particleInfo = 
 		{
-            new XBQualifiedName ("", ""),
-            new XBQualifiedName ("", ""),
-            new XBQualifiedName ("", ""),
-            new XBQualifiedName ("", "")
+            new XBQualifiedName (_answer_call.NS_URI, "callToBeAnswered"),
+            new XBQualifiedName (_accept_call.NS_URI, "correlatorData"),
+            new XBQualifiedName (_accept_call.NS_URI, "userData"),
+            new XBQualifiedName (_accept_call.NS_URI, "extensions")
         };
 
         protected bool elementEmpty;
@@ -284,26 +284,26 @@ namespace Com.Garlabex.Csta.Xmled6 {
 
             // Children are written in the same order that decodeContent expects them; changing
             // this order would produce output that this class can no longer read back.
-            encoder.encodeStartElement ("", _answer_call.NS_URI, _answer_call.NS_PREFIX);
+            encoder.encodeStartElement ("callToBeAnswered", _answer_call.NS_URI, _answer_call.NS_PREFIX);
             callToBeAnswered.encode (encoder, xbContext, null, false);
             encoder.encodeEndElement ();
 
             // Optional fields are written only when they have been set. An unset field produces no
             // element, not an empty one.
             if (correlatorData != null) {
-                encoder.encodeStartElement ("", _accept_call.NS_URI, _accept_call.NS_PREFIX);
+                encoder.encodeStartElement ("correlatorData", _accept_call.NS_URI, _accept_call.NS_PREFIX);
                 correlatorData.encode (encoder, xbContext, null, false);
                 encoder.encodeEndElement ();
             }
 
             if (userData != null) {
-                encoder.encodeStartElement ("", _accept_call.NS_URI, _accept_call.NS_PREFIX);
+                encoder.encodeStartElement ("userData", _accept_call.NS_URI, _accept_call.NS_PREFIX);
                 userData.encode (encoder, xbContext, null, false);
                 encoder.encodeEndElement ();
             }
 
             if (extensions != null) {
-                encoder.encodeStartElement ("", _accept_call.NS_URI, _accept_call.NS_PREFIX);
+                encoder.encodeStartElement ("extensions", _accept_call.NS_URI, _accept_call.NS_PREFIX);
                 extensions.encode (encoder, xbContext, null, false);
                 encoder.encodeEndElement ();
             }

@@ -345,9 +345,7 @@ void printContent (TextWriter _out, int _level)  {
   if (delayTolerance != null) {
     for (int i = 0; i < delayTolerance.Count; i++) {
       XBUtil.indent (_out, _level);
-      // Each line comes out as "delayTolerance[0] =  = 5", with the separator written twice.
       _out.Write ("delayTolerance["+i+"] = ");
-      _out.Write (" = ");
       _out.WriteLine (delayTolerance [i]);
     }
   }

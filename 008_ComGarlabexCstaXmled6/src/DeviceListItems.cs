@@ -228,7 +228,7 @@ namespace Com.Garlabex.Csta.Xmled6
 
         #region Components
         protected static Object[] particleInfo = {
-            new XBQualifiedName(XMLStreamHelper.ED_NS, "device"), 
+            new XBQualifiedName(_csta.NS_URI, "device"), 
 		};
 		#endregion
 

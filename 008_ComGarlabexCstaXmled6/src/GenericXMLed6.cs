@@ -192,7 +192,7 @@ namespace Com.Garlabex.Csta.Xmled6
 			} // End if
 
 			String xmlMessage;
-            // SIP-carried XML is sent without the five-digit invoke prefix; the message ID is set
+            // SIP-carried XML is sent without the four-digit invoke prefix; the message ID is set
             // from the body length instead. Every request method below follows this same split.
             if (sessionObject.CommunicationType != Constants.CommunicationTypes.SIPXML)
             {
@@ -1601,9 +1601,9 @@ namespace Com.Garlabex.Csta.Xmled6
 			// gives 701.
 			int intNextInvoke = threadContext.ApplicationID * 100 + intCounter;
 
-			// The ID is padded to at least five digits and prepended to the XML. For example, 701
-			// becomes "00701" followed by the request body.
-			string strCounter = intNextInvoke.ToString("00000");
+			// The ID is padded to the header's four digits and prepended to the XML. For example, 701
+			// becomes "0701" followed by the request body.
+			string strCounter = intNextInvoke.ToString("0000");
 			string invokedMessage = strCounter + initialMessage;
 			// The counter is stored only after the prefix is built, so a failed encode earlier in
 			// a call never uses up a number.
@@ -2878,7 +2878,7 @@ namespace Com.Garlabex.Csta.Xmled6
 			}
 			String strMsgType = xmlInStream.LocalName;
 			xmlInStream.Close();
-			if(strMsgType == "ResetApplicationSessionTimerPosResponse")
+			if(strMsgType == j.fl(-378825564))  // the root ResetApplicationSessionTimerPosResponse_CC writes
 			{
 				strReader = new StringReader(response.XMLResponseFromPBX);
 				xmlInStream = new XmlTextReader(strReader);

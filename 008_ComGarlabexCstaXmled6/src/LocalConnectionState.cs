@@ -20,10 +20,7 @@ public class LocalConnectionState
   public static readonly LocalConnectionState initiated = new LocalConnectionState("initiated");
   public static readonly LocalConnectionState alerting = new LocalConnectionState("alerting");
   public static readonly LocalConnectionState connected = new LocalConnectionState("connected");
-  /// <summary>
-  /// The field is named hold but its text value is "held".
-  /// </summary>
-  public static readonly LocalConnectionState hold = new LocalConnectionState("held");
+  public static readonly LocalConnectionState hold = new LocalConnectionState("hold");
   public static readonly LocalConnectionState queued = new LocalConnectionState("queued");
   public static readonly LocalConnectionState fail = new LocalConnectionState("fail");
 

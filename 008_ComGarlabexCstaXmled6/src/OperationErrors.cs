@@ -12,7 +12,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		///
 		///     generic
 		///     
-		public static readonly OperationErrors generic = new OperationErrors("none");
+		public static readonly OperationErrors generic = new OperationErrors("generic");
 
 		///
 		///     atLeastOneConditionalParameterNotProvided
@@ -998,8 +998,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		/// </summary>
 		private OperationErrors(string val)
 		{
-			// The field name and the wire text can differ. For example, the field generic is built
-			// with the text "none", so it reads and writes as "none" and not as "generic".
+			// The wire text is the field name, e.g. "generic".
 			_name = val;
             if (_staticXc == null)
             {
@@ -1015,7 +1014,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		 */
 		    public string valueOf()
 		    {
-			    // Returns the wire text, not the field name. For generic this is "none".
+			    // Returns the wire text, e.g. "generic".
 			    return _val;
 		    }
 		  
@@ -1816,7 +1815,7 @@ namespace Com.Garlabex.Csta.Xmled6
             */
             public string toString()
             {
-                // Returns the wire text, for example "none" for generic, not the C# field name.
+                // Returns the wire text, for example "generic".
                 return this._name;
             }
 
@@ -1841,7 +1840,7 @@ namespace Com.Garlabex.Csta.Xmled6
 
             /// <summary>
             /// Parses XML text back to the shared instance. Only exact wire text is accepted, so
-            /// "none" yields generic. Any other text, including an empty or null string, raises
+            /// "generic" yields generic. Any other text, including an empty or null string, raises
             /// XBEnumException from validate().
             /// </summary>
             public static OperationErrors decode(string text, com.garlabex.xbinder.runtime.XBContext xbContext)

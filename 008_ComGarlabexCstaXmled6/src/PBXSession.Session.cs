@@ -497,7 +497,8 @@ namespace Com.Garlabex.Csta.Xmled6
                 lock (CSTAContext.LockObject) CSTAContext.CDRCrossRefPairs.TryGetValue(crossRef, out context);
                 isEvent = true;
             }
-            if (context == null && (crossRef = ElementText(xml, "serviceCrossRefID")) != null)
+            // SnapshotCallData_ELEM writes its serviceCrossRefID under its own (hidden) name
+            if (context == null && ((crossRef = ElementText(xml, "serviceCrossRefID")) != null || (crossRef = ElementText(xml, j.fl(-378813912))) != null))
             {
                 if (!CSTAContext.SnapshotDeviceResponseContexts.TryGetValue(crossRef, out context)
                     && !CSTAContext.SnapshotCallResponseContexts.TryGetValue(crossRef, out context))

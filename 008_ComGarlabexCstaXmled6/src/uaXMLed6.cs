@@ -96,10 +96,9 @@ namespace Com.Garlabex.Csta.Xmled6
             {
                 string response = System.Text.Encoding.UTF8.GetString(state.ReadBuffer);
                 
-                // Splits on a blank line, so the first field is the SIP status line and headers
-                // and the last is taken as the XML body. With bare "\n" line ends only; a reply
-                // using "\r\n\r\n" will not split there.
-                string[] fields = response.Split(new string[] { "\n\n" }, StringSplitOptions.RemoveEmptyEntries);
+                // Splits on the first blank line (CR LF or bare LF), so the first field is the SIP
+                // status line and headers and the last is the whole XML body.
+                string[] fields = response.Split(new string[] { "\r\n\r\n", "\n\n" }, 2, StringSplitOptions.RemoveEmptyEntries);
 
                 //check SIP response
                 if (!fields[0].StartsWith("SIP/2.0"))
