@@ -28,24 +28,13 @@ namespace PbxStandIn
 
         Ed3Documents(Assembly cytenia) : base(cytenia) { }
 
-        /// <summary>The first text of a document (null if it has none).</summary>
-        public static string FirstText(string xml)
-        {
-            using (XmlReader r = XmlReader.Create(new StringReader(xml)))
-            {
-                while (r.Read())
-                    if (r.NodeType == XmlNodeType.Text && r.Value.Trim().Length > 0) return r.Value.Trim();
-            }
-            return null;
-        }
-
         /// <summary>
-        /// The reply documents for a request document (null when nothing answers it); requestCrossRef, if given,
-        /// is the request's first text (SendStoredCDR names its CDR cross reference there), which the CDR report
-        /// that follows SendStoredCDR carries.
+        /// The reply documents for a request document (null when nothing answers it); the request's first text
+        /// (SendStoredCDR names its CDR cross reference there) is carried by the CDR report that follows SendStoredCDR.
         /// </summary>
-        public List<string> Answer(Type request, string requestCrossRef = null)
+        protected override List<string> Answer(Type request, string xml)
         {
+            string requestCrossRef = FirstText(xml);
             string name = request.Name.Substring(0, request.Name.Length - 3);
             bool monitor = name == "MonitorStart";
             Type reply = part.GetType(request.Namespace + "." + name + "PosResponse_CC")
@@ -63,7 +52,7 @@ namespace PbxStandIn
         }
 
         /// <summary>Encodes a document of the given class; crossRef, if given, fills the cross references.</summary>
-        public string Encode(Type documentType, string crossRef)
+        public override string Encode(Type documentType, string crossRef)
         {
             object doc = Activator.CreateInstance(documentType);
             MethodInfo set = documentType.GetMethods().First(m => m.Name.StartsWith("set") && m.GetParameters().Length == 1

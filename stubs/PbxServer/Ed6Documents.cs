@@ -45,7 +45,7 @@ namespace PbxStandIn
         /// StartCDRTransmission a CDR notification, both with the cross reference of the response (null when the
         /// response cannot be built).
         /// </summary>
-        public List<string> Answer(Type request)
+        protected override List<string> Answer(Type request, string xml)
         {
             try
             {
@@ -63,7 +63,6 @@ namespace PbxStandIn
             Type reply = part.GetType(request.Namespace + "." + name + "PosResponse_CC")
                 ?? part.GetType(request.Namespace + "." + name + "Response_CC");
             if (reply == null) return null;
-            lastCrossRef = null;
             var answers = new List<string> { Encode(reply, null) };
             if (name == "MonitorStart" && lastCrossRef != null)
                 answers.Add(Encode(part.GetType(request.Namespace + ".DeliveredEvent_CC"), lastCrossRef));
@@ -73,7 +72,7 @@ namespace PbxStandIn
         }
 
         /// <summary>Encodes a document of the given class; crossRef, if given, fills its cross references.</summary>
-        public string Encode(Type documentType, string crossRef)
+        public override string Encode(Type documentType, string crossRef)
         {
             object doc = Activator.CreateInstance(documentType);
             MethodInfo set = documentType.GetMethods().First(m => m.Name.StartsWith("set") && m.GetParameters().Length == 1
@@ -102,6 +101,7 @@ namespace PbxStandIn
                 Type p = m.GetParameters()[0].ParameterType;
                 MethodInfo isSet = t.GetMethod("isSet" + member, Type.EmptyTypes);
                 if (isSet != null && isSet.ReturnType == typeof(bool) && (bool)isSet.Invoke(o, null)) continue;
+                if (p.IsPrimitive && p != typeof(bool) && t.GetMethods().Count(x => x.Name == m.Name) > 1) continue;  // sizes a list
                 if (member == "Extensions" || p.Name.Contains("Security") || p.Name.Contains("PrivateData") || p.Name.Contains("CommonArguments")) continue;
                 object value = null;
                 if (member.EndsWith("CrossRefID", StringComparison.OrdinalIgnoreCase) && p == typeof(string))

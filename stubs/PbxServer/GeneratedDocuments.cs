@@ -1,7 +1,10 @@
 // Stand-in for the PBX / CSTA gateway (a device, not rebuilt): what Ed3Documents and Ed6Documents share in
 // building replies with a client part's own generated document classes: the document class of each root
-// element (by the root its particleInfo names), encoding a document, and the first value a member's type allows.
+// element (by the root its particleInfo names), decoding a request with it, encoding a document, the first value a
+// member's type allows (lists get one member; devices are the one the request names, calls get a counted ID), the
+// CSTA error for a request its class can't read, and the data documents announced under a service cross reference.
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -22,6 +25,14 @@ namespace PbxStandIn
 
         protected string lastCrossRef;
         protected Exception lastError;
+        string device;  // the request's first text: the device it names
+
+        // requests answered with a cross reference whose data follow in documents of their own
+        static readonly Dictionary<string, string> dataDocuments = new Dictionary<string, string>
+        {
+            { "SnapshotDevice", "SnapshotDeviceData" }, { "SnapshotCall", "SnapshotCallData" },
+            { "GetSwitchingFunctionDevices", "SwitchingFunctionDevices" }
+        };
 
         protected GeneratedDocuments(Assembly part)
         {
@@ -48,6 +59,80 @@ namespace PbxStandIn
         }
 
         static string Key(string ns, string local) { return "{" + ns + "}" + local; }
+
+        /// <summary>
+        /// The replies to a request document: a CSTA error when its own class can't decode it or error is set, else
+        /// what Answer builds, then the data documents under the service cross reference the response announced.
+        /// </summary>
+        public List<string> Replies(string xml, bool error)
+        {
+            lock (this)
+            {
+                object request = Decode(xml);
+                lastCrossRef = null;
+                List<string> replies = request == null || error ? null : Answer(request.GetType(), xml);
+                if (replies == null) return new List<string> { Error() };
+                string name = request.GetType().Name.Substring(0, request.GetType().Name.Length - 3), data;
+                if (lastCrossRef != null && dataDocuments.TryGetValue(name, out data))
+                    replies.Add(Encode(part.GetType(request.GetType().Namespace + "." + data + "_CC"), lastCrossRef));
+                return replies;
+            }
+        }
+
+        /// <summary>The reply documents to a request of that class (null when none answers it).</summary>
+        protected abstract List<string> Answer(Type request, string xml);
+
+        /// <summary>Encodes a document of the given class; crossRef, if given, fills its cross references.</summary>
+        public abstract string Encode(Type documentType, string crossRef);
+
+        /// <summary>The request decoded with the document class of its root (null when none reads it).</summary>
+        object Decode(string xml)
+        {
+            try
+            {
+                Type t = RequestType(xml);
+                if (t == null) return null;
+                object doc = Activator.CreateInstance(t);
+                t.GetMethod("decodeDocument").Invoke(doc, new object[] { new XmlTextReader(new StringReader(xml)) });
+                device = FirstText(xml);
+                return doc;
+            }
+            catch (Exception e) when (e is XmlException || e is TargetInvocationException)
+            {
+                return null;
+            }
+        }
+
+        /// <summary>The first text of a document (null if it has none).</summary>
+        public static string FirstText(string xml)
+        {
+            using (XmlReader r = XmlReader.Create(new StringReader(xml)))
+            {
+                while (r.Read())
+                    if (r.NodeType == XmlNodeType.Text && r.Value.Trim().Length > 0) return r.Value.Trim();
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// A CSTA error: the part's CSTAErrorCode document, else its UniversalFailure (the first error it allows) under
+        /// a CSTAErrorCode root in the namespace of that type.
+        /// </summary>
+        string Error()
+        {
+            Type doc = part.GetTypes().FirstOrDefault(t => t.Name == "CSTAErrorCode_CC");
+            if (doc != null) return Encode(doc, null);
+            Type failure = part.GetTypes().First(t => t.Name == "UniversalFailure");
+            var ms = new MemoryStream();
+            object encoder = Activator.CreateInstance(encoderType, ms);
+            string ns = ((XmlQualifiedName)failure.GetField("XSD_TYPE").GetValue(null)).Namespace;
+            encoderType.GetMethod("encodeStartElement").Invoke(encoder, new object[] { "CSTAErrorCode", ns, "" });
+            failure.GetMethods().First(m => m.Name == "encode" && m.GetParameters().Length == 4)
+                .Invoke(Value(failure, null, 0), new[] { encoder, Activator.CreateInstance(encoderType.Assembly.GetType("com.garlabex.xbinder.runtime.XBContext")), null, false });
+            encoderType.GetMethod("encodeEndElement").Invoke(encoder, null);
+            encoderType.GetMethod("Flush").Invoke(encoder, null);
+            return Encoding.UTF8.GetString(ms.ToArray());
+        }
 
         /// <summary>The request document class of a request's root element, or null.</summary>
         public virtual Type RequestType(string xml)
@@ -87,10 +172,31 @@ namespace PbxStandIn
             if (p.IsPrimitive) return Convert.ChangeType(1, p);
             FieldInfo first = p.GetFields(BindingFlags.Public | BindingFlags.Static).FirstOrDefault(f => f.FieldType == p);
             if (first != null) return first.GetValue(null);
+            if ((p.IsArray || (p.IsGenericType && typeof(IList).IsAssignableFrom(p))) && depth <= 3)  // a list gets one member
+            {
+                Type e = p.IsArray ? p.GetElementType() : p.GetGenericArguments()[0];
+                object member = Value(e, crossRef, depth + 1);
+                if (member == null) return null;
+                IList list = p.IsArray ? Array.CreateInstance(e, 1) : (IList)Activator.CreateInstance(p);
+                if (p.IsArray) list[0] = member; else list.Add(member);
+                return list;
+            }
             if (p.IsAbstract || p.IsArray || p.IsGenericType || p.GetConstructor(Type.EmptyTypes) == null || depth > 3) return null;
             object v = Activator.CreateInstance(p);
             if (p.Assembly != part) return v;
-            Fill(v, crossRef, depth + 1, true, () => CanEncode(v));
+            PropertyInfo text = p.GetProperty("Value", typeof(string));
+            if (p.Name.EndsWith("DeviceID") && text != null && device != null)
+            {
+                text.SetValue(v, device);  // the device the request names
+                return v;
+            }
+            MethodInfo call = p.GetMethod("setConnectionID_2");  // a connection: a call and its device
+            if (call != null)
+            {
+                call.Invoke(v, new[] { Value(call.GetParameters()[0].ParameterType, crossRef, depth + 1) });
+                return v;
+            }
+            Fill(v, crossRef, depth + 1, true, p.Name == "ConnectionID_2" ? null : (Func<bool>)(() => CanEncode(v)));
             return CanEncode(v) ? v : null;
         }
 

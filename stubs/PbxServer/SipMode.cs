@@ -9,10 +9,13 @@ namespace PbxStandIn
 {
     public class SipMode : PbxMode
     {
+        protected PbxServer server;
+
         public override string Name { get { return "sip"; } }
 
         public override void Serve(Stream stream, PbxServer server)
         {
+            this.server = server;
             while (true)
             {
                 var headers = new List<string>();

@@ -1,6 +1,7 @@
 // Stand-in for the SIP side of the PBX (a device, not rebuilt), for the 005 SIP agent: SIP as SipMode;
 // a MESSAGE or INVITE whose body is a CSTA XML ed3 request gets "SIP/2.0 200 OK" with a Session-ID and
-// the reply document (built by Ed3Documents) as its body; Content-Length is the last header.
+// the reply document (built by Ed3Documents, a CSTA error when its class can't read it or the server answers
+// errors) as its body; Content-Length is the last header.
 using System.Collections.Generic;
 using System.Text;
 using System.Threading;
@@ -16,9 +17,8 @@ namespace PbxStandIn
         protected override string Answer(List<string> headers, string body)
         {
             bool request = headers[0].StartsWith("MESSAGE ") || headers[0].StartsWith("INVITE ");
-            var type = request && body.Trim().Length > 0 ? Ed3Documents.Instance.RequestType(body) : null;
-            List<string> replies = type == null ? null : Ed3Documents.Instance.Answer(type);
-            if (replies == null) return base.Answer(headers, body);
+            if (!request || body.Trim().Length == 0) return base.Answer(headers, body);
+            List<string> replies = Ed3Documents.Instance.Replies(body, server.Reply == ErrorReply.Error);
             string reply = base.Answer(headers, body);
             string head = reply.Substring(0, reply.LastIndexOf("Content-Length:"));
             string xml = replies[0];

@@ -1,5 +1,5 @@
 // Stand-in for the PBX / CSTA gateway (a device, not rebuilt): CSTA XML ed4 application sessions over
-// the 4-byte XML framing of XmlMode. A request may start with invoke-ID digits. startApplicationSession
+// the 4-byte XML framing of XmlMode. A request may start with four invoke-ID digits. startApplicationSession
 // opens a session (IDs by counting) for its requestedSessionDuration or DefaultSessionDuration seconds;
 // resetApplicationSessionTimer and stopApplicationSession answer positively for an open session and
 // with the defined error invalidSessionID otherwise. Other requests are answered as in XmlMode.
@@ -21,8 +21,7 @@ namespace PbxStandIn
 
         protected override IEnumerable<string> Answer(string xml)
         {
-            int start = xml.IndexOf('<');
-            xml = start > 0 ? xml.Substring(start) : xml;
+            xml = InvokeId(xml) == null ? xml : xml.Substring(4);
             XElement request = XDocument.Parse(xml).Root;
             XNamespace ns = request.Name.Namespace;
             string sessionId = (string)request.Element(ns + "sessionID");

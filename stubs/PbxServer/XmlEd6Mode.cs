@@ -1,9 +1,9 @@
 // Stand-in for the PBX / CSTA gateway (a device, not rebuilt): CSTA XML ed6 over the 4-byte XML framing of
-// XmlMode, for the 008 client. A request may start with its invoke-ID digits (the reply carries them back) or
-// with an XML declaration (application-session messages: the reply has no ID). Replies are built by
-// Ed6Documents; the event after MonitorStartResponse and the CDR notification after
-// StartCDRTransmissionResponse carry invoke ID 9999. A request no document class answers gets the generic
-// XmlMode reply.
+// XmlMode, for the 008 client. A request may start with its four invoke-ID digits (the reply carries them back)
+// or with an XML declaration (application-session messages: the reply has no ID). Replies are built by
+// Ed6Documents (a CSTA error for a request its class can't read, or for any request with an invoke ID when the
+// server answers errors); the event after MonitorStartResponse, the CDR notification after
+// StartCDRTransmissionResponse and the data announced under a cross reference carry invoke ID 9999.
 using System.Collections.Generic;
 using System.Linq;
 
@@ -17,15 +17,9 @@ namespace PbxStandIn
 
         protected override IEnumerable<string> Answer(string message)
         {
-            string invokeId = new string(message.TakeWhile(char.IsDigit).ToArray());
-            string xml = message.Substring(invokeId.Length);
-            var request = Ed6Documents.Instance.RequestType(xml);
-            List<string> replies = request == null ? null : Ed6Documents.Instance.Answer(request);
-            if (replies == null)
-            {
-                foreach (string r in base.Answer(xml)) yield return invokeId + r;
-                yield break;
-            }
+            string invokeId = InvokeId(message);
+            string xml = invokeId == null ? message : message.Substring(4);
+            List<string> replies = Ed6Documents.Instance.Replies(xml, invokeId != null && server.Reply == ErrorReply.Error);
             yield return invokeId + replies[0];
             for (int i = 1; i < replies.Count; i++) yield return EventInvokeId + replies[i];
         }

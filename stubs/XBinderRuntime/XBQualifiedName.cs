@@ -40,12 +40,13 @@ namespace com.garlabex.xbinder.runtime
             return string.IsNullOrEmpty(nsUri) ? localName : "{" + nsUri + "}" + localName;
         }
 
-        // True when the qualified name q names the element (nsUri, localName); a null or empty namespace matches no namespace.
+        // True when the qualified name q names the element (nsUri, localName as written, escaped by the encoder); a null
+        // or empty namespace matches no namespace.
         public static bool namesMatch(object q, string nsUri, string localName)
         {
             XmlQualifiedName qn = q as XmlQualifiedName;
             if (qn == null) return false;
-            return qn.Name == (localName ?? "") && qn.Namespace == (nsUri ?? "");
+            return XmlConvert.EncodeLocalName(qn.Name) == (localName ?? "") && qn.Namespace == (nsUri ?? "");
         }
 
         // the xsi/xmlns/xsd namespace names under the spellings the generated code uses

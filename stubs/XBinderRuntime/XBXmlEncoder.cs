@@ -57,6 +57,8 @@ namespace com.garlabex.xbinder.runtime
         {
             CloseStartTag();
             SplitQName(ref localName, ref prefix);
+            if (localName.Length == 0) throw new XBException("An element needs a name");
+            localName = XmlConvert.EncodeLocalName(localName);  // a hidden name may hold characters a name can't
             nsUri = nsUri ?? "";
             if (nsUri.Length == 0) prefix = "";
             Frame f = new Frame { QName = prefix.Length == 0 ? localName : prefix + ":" + localName };
