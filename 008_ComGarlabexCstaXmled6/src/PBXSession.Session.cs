@@ -500,9 +500,10 @@ namespace Com.Garlabex.Csta.Xmled6
             // SnapshotCallData_ELEM writes its serviceCrossRefID under its own (hidden) name
             if (context == null && ((crossRef = ElementText(xml, "serviceCrossRefID")) != null || (crossRef = ElementText(xml, j.fl(-378813912))) != null))
             {
-                if (!CSTAContext.SnapshotDeviceResponseContexts.TryGetValue(crossRef, out context)
-                    && !CSTAContext.SnapshotCallResponseContexts.TryGetValue(crossRef, out context))
-                    CSTAContext.GetSFDevicesResponseContexts.TryGetValue(crossRef, out context);
+                // each under the lock its request holds until it has registered the cross reference
+                lock (CSTAContext.SnapshotDeviceLockObject) CSTAContext.SnapshotDeviceResponseContexts.TryGetValue(crossRef, out context);
+                if (context == null) lock (CSTAContext.SnapshotCallLockObject) CSTAContext.SnapshotCallResponseContexts.TryGetValue(crossRef, out context);
+                if (context == null) lock (CSTAContext.SFDevicesLockObject) CSTAContext.GetSFDevicesResponseContexts.TryGetValue(crossRef, out context);
             }
             if (context == null) return false;
             lock (context.XMLResponsesFromPBX) context.XMLResponsesFromPBX.Add(xml);

@@ -64,6 +64,17 @@ namespace CyteNia.Tests
         }
 
         [Fact]
+        public void DocumentsWithIllegalOrMissingNamesRoundTrip()
+        {
+            var info = new GetPhysicalDeviceInformation_CC();
+            info.set_getPhysicalDeviceInformation(new GetPhysicalDeviceInformation_ELEM { Device = new DeviceID { Value = "4711" } });
+            Assert.Equal("4711", Decode<GetPhysicalDeviceInformation_CC>(Encode(info)).get_getPhysicalDeviceInformation().Device.Value);
+            var snapshot = new SnapshotDevice_CC { SnapshotDevice = new SnapshotDevice_ELEM { SnapshotObject = new DeviceID { Value = "4321" } } };
+            Assert.Equal("4321", Decode<SnapshotDevice_CC>(Encode(snapshot)).SnapshotDevice.SnapshotObject.Value);
+            Assert.Throws<XBException>(() => new XBXmlEncoder(new MemoryStream()).encodeStartElement("", "", ""));
+        }
+
+        [Fact]
         public void MissingOrStrayElementsAreRefused()
         {
             string xml = MakeCallXml("100", "200");

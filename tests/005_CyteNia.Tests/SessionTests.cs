@@ -97,6 +97,24 @@ namespace CyteNia.Tests
         }
 
         [Fact]
+        public void SnapshotsGetTheirDataAndListRepliesTheirMembers()
+        {
+            using (var server = PbxServer.Start("xmled3"))
+            {
+                var client = Behind<GenericXMLed3>(server.Port, Constants.PBXModels.GenericXML, Constants.CommunicationTypes.RawXML);
+                client.SessionObject.ExceptionCallback = (s, e) => { };
+                Assert.Equal(CSTAResponseInfo.SUCCESS, client.StartSession().StatusCode);
+                CSTAResponseInfo snapshot = client.SnapshotDevice("4711");
+                Assert.Equal(CSTAResponseInfo.SUCCESS, snapshot.StatusCode);
+                Assert.Single(snapshot.XMLResponsesFromPBX);
+                Assert.Single(client.GetSFDevices().XMLResponsesFromPBX);
+                CSTAResponseInfo agent = client.GetAgentState("4711");
+                Assert.Single(CodecTests.Decode<GetAgentStateResponse_CC>(agent.XMLResponseFromPBX).get_getAgentStateResponse().getAgentStateList().getAgentStateEntry());
+                CodecTests.Decode<MakeCallResponse_CC>(client.MakeCall("4711", "4712").XMLResponseFromPBX);
+            }
+        }
+
+        [Fact]
         public void VodiaLogsInAndRecordsTheMonitor()
         {
             using (var server = PbxServer.Start("xmled3"))

@@ -54,6 +54,48 @@ namespace Xmled6.Tests
             Assert.True(back.isSetUserData());
         }
 
+        // the generated types hide the base class's encode/decode with their own
+        static void RoundTrip(object value, object back)
+        {
+            var ms = new MemoryStream();
+            var enc = new XBXmlEncoder(ms);
+            enc.encodeStartElement("v", _csta.NS_URI, _csta.NS_PREFIX);
+            value.GetType().GetMethod("encode", new[] { typeof(XBXmlEncoder), typeof(XBContext), typeof(XBQualifiedName), typeof(bool) })
+                .Invoke(value, new object[] { enc, new XBContext(), null, false });
+            enc.encodeEndElement();
+            enc.Flush();
+            var reader = Reader(Encoding.UTF8.GetString(ms.ToArray()));
+            reader.MoveToContent();
+            back.GetType().GetMethod("decode", new[] { typeof(XmlTextReader), typeof(XBContext), typeof(bool), typeof(bool) })
+                .Invoke(back, new object[] { reader, new XBContext(), false, false });
+        }
+
+        [Fact]
+        public void ElementsReadWhereTheyAreWrittenAndEnumsAndListsPrintTheStandardsText()
+        {
+            var call = new ConnectionID();
+            call.setConnectionID_2(new ConnectionID_2());
+            call.getConnectionID_2().setCallID("7");
+            var answer = new AnswerCall_ELEM();
+            answer.setCallToBeAnswered(call);
+            var answered = new AnswerCall_ELEM();
+            RoundTrip(answer, answered);
+            Assert.Equal("7", answered.getCallToBeAnswered().getConnectionID_2().getCallID());
+            var devices = new DeviceListItems();
+            devices.getDevice().Add(new DeviceID { Value = "4711" });
+            var read = new DeviceListItems();
+            RoundTrip(devices, read);
+            Assert.Equal("4711", Assert.Single(read.getDevice()).Value);
+
+            Assert.Same(LocalConnectionState.hold, LocalConnectionState.decode("hold", new XBContext()));
+            Assert.Same(OperationErrors.generic, OperationErrors.decode("generic", new XBContext()));
+            var delays = new DelayToleranceList();
+            delays.getDelayTolerance().Add(5);
+            var text = new StringWriter();
+            delays.printContent(text, 0);
+            Assert.Contains("delayTolerance[0] = 5", text.ToString());
+        }
+
         [Fact]
         public void MissingAndUnexpectedElementsRaiseTheRuntimesExceptions()
         {

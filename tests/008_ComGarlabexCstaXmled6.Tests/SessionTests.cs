@@ -56,6 +56,59 @@ namespace Xmled6.Tests
             }
         }
 
+        static readonly System.Reflection.BindingFlags Inner = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+
+        [Fact]
+        public void RequestsGetRepliesFromTheRequestDataUnderTheirCrossReferenceAndErrors()
+        {
+            using (var server = PbxServer.Start("xmled6"))
+            {
+                var g = Behind<GenericXMLed6>("127.0.0.1", server.Port, Constants.CommunicationTypes.RawXML);
+                Assert.Equal(0, g.StartSession("app").StatusCode);
+                // the keep-alive's reset, as its thread sends it, and the reply read as that thread reads it
+                var reset = new CSTAResponseInfo();
+                string message = "<?xml version=\"1.0\" encoding=\"UTF-8\"?>" + typeof(GenericXMLed6).GetMethod("EncodeResetApplicationSessionTimer", Inner).Invoke(g, new object[] { reset });
+                g.SessionObject.SendXMLSession(message, Constants.XMLSessionMessageTypes.ResetSession, g.ThreadContext);
+                g.SessionObject.GetXMLResponse(g.ThreadContext);
+                reset.XMLResponseFromPBX = g.ThreadContext.XMLResponseFromPBX;
+                Assert.Equal(30000, typeof(GenericXMLed6).GetMethod("DecipherResetSession", Inner).Invoke(g, new object[] { reset }));
+
+                var r = g.MakeCall("4711", "4712");
+                Assert.True(r.StatusCode == 0, r.StatusMessage);
+                ConnectionID calling = Reply<MakeCallResponse_CC>(r).MakeCallResponse.getCallingDevice();
+                Assert.Equal("4711", calling.getConnectionID_2().getDeviceID().Value);
+                Assert.NotNull(calling.getConnectionID_2().getCallID());
+                r = g.GetAgentState("4711");
+                Assert.True(r.StatusCode == 0, r.StatusMessage);
+                Assert.Single(Reply<GetAgentStateResponse_CC>(r).get_getAgentStateResponse().getAgentStateList().getAgentStateEntry());
+                r = g.GetLogicalDevInfo("4711");
+                Assert.True(r.StatusCode == 0, r.StatusMessage);
+                Reply<GetLogicalDeviceInformationResponse_CC>(r);
+                r = g.SnapshotDevice("4711");
+                Assert.True(r.StatusCode == 0, r.StatusMessage);
+                Assert.Single(r.XMLResponsesFromPBX);
+                r = g.SnapshotCall(calling);
+                Assert.True(r.StatusCode == 0, r.StatusMessage);
+                Assert.Single(r.XMLResponsesFromPBX);
+                r = g.GetSFDevices();
+                Assert.True(r.StatusCode == 0, r.StatusMessage);
+                Assert.Single(r.XMLResponsesFromPBX);
+            }
+            using (var server = PbxServer.Start("xmled6", ErrorReply.Error))
+            {
+                var g = Behind<GenericXMLed6>("127.0.0.1", server.Port, Constants.CommunicationTypes.RawXML);
+                Assert.Equal(0, g.StartSession("app").StatusCode);
+                Assert.Equal(-1, g.MakeCall("4711", "4712").StatusCode);
+            }
+        }
+
+        static T Reply<T>(CSTAResponseInfo r) where T : com.garlabex.xbinder.runtime.XBDocumentCodec, new()
+        {
+            var doc = new T();
+            typeof(T).GetMethod("decodeDocument").Invoke(doc, new object[] { new System.Xml.XmlTextReader(new System.IO.StringReader(r.XMLResponseFromPBX)) });
+            return doc;
+        }
+
         [Fact]
         public void LicenceCheckRefusesTheClient()
         {
