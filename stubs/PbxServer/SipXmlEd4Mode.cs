@@ -20,7 +20,7 @@ namespace PbxStandIn
             if (server.Reply == ErrorReply.Error) return reply.Replace("SIP/2.0 200 OK", "SIP/2.0 408 Request Timeout");
             XElement request = XDocument.Parse(body.Substring(body.IndexOf('<'))).Root;
             string content = new XElement(request.Name.Namespace + (request.Name.LocalName + "Response"),
-                new XElement(request.Name.Namespace + "systemStatus", "normal")).ToString();  // indented: a body of several lines
+                new XElement(request.Name.Namespace + "systemStatus", "normal")).ToString().Replace("\n", "\r\n");  // indented: several CR LF lines
             byte[] bytes = Encoding.UTF8.GetBytes(content);
             return reply.Replace("Content-Length: 0\r\n\r\n",
                 "Content-Type: application/csta+xml\r\nContent-Length: " + bytes.Length + "\r\n\r\n" + content);

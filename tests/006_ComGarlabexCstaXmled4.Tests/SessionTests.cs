@@ -76,6 +76,7 @@ public class SessionTests
 
             CSTAResponseInfo stop = osv.StopSession();
             Assert.Equal(0, stop.StatusCode);
+            Assert.StartsWith("<stopApplicationSessionPosResponse", stop.XMLResponseFromPBX);
             Assert.False(osv.SessionObject.Connected);
             int count = server.Received.Count;
             Thread.Sleep(1200);
