@@ -2,7 +2,8 @@
 // building replies with a client part's own generated document classes: the document class of each root
 // element (by the root its particleInfo names), decoding a request with it, encoding a document, the first value a
 // member's type allows (lists get one member; devices are the one the request names, calls get a counted ID), the
-// CSTA error for a request its class can't read, and the data documents announced under a service cross reference.
+// CSTA error for a request its class can't read, the negative response or CSTA error for a refused one, and the
+// data documents announced under a service cross reference.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -61,7 +62,8 @@ namespace PbxStandIn
         static string Key(string ns, string local) { return "{" + ns + "}" + local; }
 
         /// <summary>
-        /// The replies to a request document: a CSTA error when its own class can't decode it or error is set, else
+        /// The replies to a request document: a CSTA error when its own class can't decode it, with error set its own
+        /// negative response if it has one (else a CSTA error), else
         /// what Answer builds, then the data documents under the service cross reference the response announced.
         /// </summary>
         public List<string> Replies(string xml, bool error)
@@ -70,13 +72,20 @@ namespace PbxStandIn
             {
                 object request = Decode(xml);
                 lastCrossRef = null;
-                List<string> replies = request == null || error ? null : Answer(request.GetType(), xml);
+                List<string> replies = request == null ? null : error ? Refusal(request.GetType()) : Answer(request.GetType(), xml);
                 if (replies == null) return new List<string> { Error() };
                 string name = request.GetType().Name.Substring(0, request.GetType().Name.Length - 3), data;
                 if (lastCrossRef != null && dataDocuments.TryGetValue(name, out data))
                     replies.Add(Encode(part.GetType(request.GetType().Namespace + "." + data + "_CC"), lastCrossRef));
                 return replies;
             }
+        }
+
+        /// <summary>A refused request's own negative response (XNegResponse_CC, as application-session requests have), or null.</summary>
+        List<string> Refusal(Type request)
+        {
+            Type negative = part.GetType(request.FullName.Substring(0, request.FullName.Length - 3) + "NegResponse_CC");
+            return negative == null ? null : new List<string> { Encode(negative, null) };
         }
 
         /// <summary>The reply documents to a request of that class (null when none answers it).</summary>
