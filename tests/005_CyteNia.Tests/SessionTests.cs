@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Runtime.Serialization;
 using System.Text;
@@ -39,6 +41,19 @@ namespace CyteNia.Tests
             return string.Join("\n", server.Received.Select(b => Encoding.UTF8.GetString(b)));
         }
 
+        /// <summary>What the keep-alive loop does once per interval: reset the session timer; the interval it gives.</summary>
+        static object Reset(GenericXMLed3 client, CSTAResponseInfo reset)
+        {
+            PBXSession session = client.SessionObject;
+            string message = "<?xml version = \"1.0\"?>" + typeof(GenericXMLed3).GetMethod("EncodeResetSessionTimer", Inner).Invoke(client, new object[] { reset });
+            session.SetTimerContext(client.ThreadContext);
+            session.SendXMLSession(message, Constants.XMLSessionMessageTypes.ResetSession, client.ThreadContext);
+            session.WaitForXMLSessionResponse(client.ThreadContext);
+            reset.XMLResponseFromPBX = client.ThreadContext.XMLResponseFromPBX;
+            session.SetTimerContext(null);
+            return typeof(GenericXMLed3).GetMethod("DecodeResetSessionTimer", Inner).Invoke(client, new object[] { reset });
+        }
+
         [Fact]
         public void ConstructorRefusesWithoutLicence()
         {
@@ -64,15 +79,7 @@ namespace CyteNia.Tests
                 // the keep-alive thread checks the licence again, and the refusal ends it
                 for (int i = 0; i < 40 && failures.Count == 0; i++) Thread.Sleep(50);
                 Assert.IsType<LicenseException>(Assert.Single(failures));
-                // what the keep-alive loop does once per interval: reset the session timer
-                var reset = new CSTAResponseInfo();
-                string message = "<?xml version = \"1.0\"?>" + typeof(GenericXMLed3).GetMethod("EncodeResetSessionTimer", Inner).Invoke(client, new object[] { reset });
-                session.SetTimerContext(client.ThreadContext);
-                session.SendXMLSession(message, Constants.XMLSessionMessageTypes.ResetSession, client.ThreadContext);
-                session.WaitForXMLSessionResponse(client.ThreadContext);
-                reset.XMLResponseFromPBX = client.ThreadContext.XMLResponseFromPBX;
-                Assert.Equal(1000, typeof(GenericXMLed3).GetMethod("DecodeResetSessionTimer", Inner).Invoke(client, new object[] { reset }));
-                session.SetTimerContext(null);
+                Assert.Equal(1000, Reset(client, new CSTAResponseInfo()));
 
                 CSTAResponseInfo call = client.MakeCall("100", "200");
                 Assert.Equal(CSTAResponseInfo.SUCCESS, call.StatusCode);
@@ -94,6 +101,60 @@ namespace CyteNia.Tests
                 Assert.Equal(CSTAResponseInfo.SUCCESS, client.StopSession().StatusCode);
                 Assert.False(session.Connected);
             }
+        }
+
+        [Fact]
+        public void RefusedResetGivesTheError()
+        {
+            using (var server = PbxServer.Start("xmled3"))
+            {
+                var client = Behind<GenericXMLed3>(server.Port, Constants.PBXModels.GenericXML, Constants.CommunicationTypes.RawXML);
+                client.SessionObject.ExceptionCallback = (s, e) => { };
+                Assert.Equal(CSTAResponseInfo.SUCCESS, client.StartSession().StatusCode);
+                server.Reply = ErrorReply.Error;  // the PBX now refuses to reset the session timer
+                var reset = new CSTAResponseInfo();
+                Assert.Equal(-1, Reset(client, reset));
+                Assert.Equal(CSTAResponseInfo.ERROR, reset.StatusCode);
+                Assert.Contains("CSTA server", reset.StatusMessage);  // a defined error of the negative reply, not an unknown message
+            }
+        }
+
+        [Fact]
+        public void RepliesWhoseHeaderArrivesInPiecesStayAligned()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            new Thread(() =>
+            {
+                // a PBX whose replies' headers reach the client in pieces: one byte, one byte, then the rest with the body
+                using (TcpClient peer = listener.AcceptTcpClient())
+                {
+                    peer.NoDelay = true;
+                    NetworkStream s = peer.GetStream();
+                    for (int n = 0; n < 2; n++)
+                    {
+                        byte[] header = Framing.ReadExactly(s, 4);
+                        string request = Encoding.UTF8.GetString(Framing.ReadExactly(s, header[2] * 256 + header[3] - 4));
+                        byte[] reply = XmlMode.Frame(Encoding.UTF8.GetBytes(request.Substring(0, 4) + Ed3Documents.Instance.Replies(request.Substring(4), false)[0]));
+                        foreach (int[] piece in new[] { new[] { 0, 1 }, new[] { 1, 1 }, new[] { 2, reply.Length - 2 } })
+                        {
+                            s.Write(reply, piece[0], piece[1]);
+                            s.Flush();
+                            Thread.Sleep(100);
+                        }
+                    }
+                }
+            }) { IsBackground = true }.Start();
+            var client = Behind<GenericXMLed3>(((IPEndPoint)listener.LocalEndpoint).Port, Constants.PBXModels.GenericXML, Constants.CommunicationTypes.RawXML);
+            client.SessionObject.ExceptionCallback = (s, e) => { };
+            foreach (string device in new[] { "7301", "7302" })
+            {
+                CSTAResponseInfo call = client.MakeCall(device, "200");
+                Assert.Equal(CSTAResponseInfo.SUCCESS, call.StatusCode);
+                CodecTests.Decode<MakeCallResponse_CC>(call.XMLResponseFromPBX);
+                Assert.Contains(device, call.XMLResponseFromPBX);  // the reply to this call, not to the one before
+            }
+            listener.Stop();
         }
 
         [Fact]
