@@ -149,12 +149,18 @@ namespace PbxStandIn
             return Ber.Element(Application, true, tag, device);
         }
 
+        /// <summary>An event's subject, calling, called and redirection devices, all the monitored one.</summary>
+        protected static byte[] Parties(byte[] device)
+        {
+            return Device(3, device).Concat(Device(1, device)).Concat(Device(2, device)).Concat(Device(4, device)).ToArray();
+        }
+
         /// <summary>Phase II event infos at the monitored device: callEvent [0] { delivered
         /// [APPLICATION 3], established 5, networkReached 8 { SEQUENCE { ... } } } and
         /// agentStateEvent [2] { notReady [3] { SEQUENCE { agentDevice } } }.</summary>
         protected virtual IEnumerable<byte[]> EventInfos(byte[] connection, byte[] device)
         {
-            byte[] parties = Device(3, device).Concat(Device(1, device)).Concat(Device(2, device)).Concat(Device(4, device)).ToArray();
+            byte[] parties = Parties(device);
             yield return Ber.Element(Context, true, 0, Ber.Element(Application, true, 3, Ber.Element(Universal, true, 16, connection, parties)));
             yield return Ber.Element(Context, true, 0, Ber.Element(Application, true, 5, Ber.Element(Universal, true, 16, connection, parties)));
             yield return Ber.Element(Context, true, 0, Ber.Element(Application, true, 8, Ber.Element(Universal, true, 16, connection, Device(3, device), Device(2, device))));

@@ -32,9 +32,8 @@ namespace PbxStandIn
         /// The reply documents for a request document (null when nothing answers it); the request's first text
         /// (SendStoredCDR names its CDR cross reference there) is carried by the CDR report that follows SendStoredCDR.
         /// </summary>
-        protected override List<string> Answer(Type request, string xml)
+        protected override List<string> Answer(Type request)
         {
-            string requestCrossRef = FirstText(xml);
             string name = request.Name.Substring(0, request.Name.Length - 3);
             bool monitor = name == "MonitorStart";
             Type reply = part.GetType(request.Namespace + "." + name + "PosResponse_CC")
@@ -46,8 +45,8 @@ namespace PbxStandIn
                 string xref = lastCrossRef;
                 answers.Add(Encode(part.GetType(request.Namespace + ".DeliveredEvent_CC"), xref));
             }
-            if (name == "SendStoredCDR" && requestCrossRef != null)
-                answers.Add(Encode(part.GetType(request.Namespace + ".CDRReport_CC"), requestCrossRef));
+            if (name == "SendStoredCDR" && requestText != null)
+                answers.Add(Encode(part.GetType(request.Namespace + ".CDRReport_CC"), requestText));
             return answers;
         }
 

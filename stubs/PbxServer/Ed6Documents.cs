@@ -45,7 +45,7 @@ namespace PbxStandIn
         /// StartCDRTransmission a CDR notification, both with the cross reference of the response (null when the
         /// response cannot be built).
         /// </summary>
-        protected override List<string> Answer(Type request, string xml)
+        protected override List<string> Answer(Type request)
         {
             try
             {

@@ -26,7 +26,8 @@ namespace PbxStandIn
 
         protected string lastCrossRef;
         protected Exception lastError;
-        string device;  // the request's first text: the device it names
+        /// <summary>The request's first text: the device it names (SendStoredCDR names its CDR cross reference there).</summary>
+        protected string requestText;
 
         // requests answered with a cross reference whose data follow in documents of their own
         static readonly Dictionary<string, string> dataDocuments = new Dictionary<string, string>
@@ -72,7 +73,7 @@ namespace PbxStandIn
             {
                 object request = Decode(xml);
                 lastCrossRef = null;
-                List<string> replies = request == null ? null : error ? Refusal(request.GetType()) : Answer(request.GetType(), xml);
+                List<string> replies = request == null ? null : error ? Refusal(request.GetType()) : Answer(request.GetType());
                 if (replies == null) return new List<string> { Error() };
                 string name = request.GetType().Name.Substring(0, request.GetType().Name.Length - 3), data;
                 if (lastCrossRef != null && dataDocuments.TryGetValue(name, out data))
@@ -89,7 +90,7 @@ namespace PbxStandIn
         }
 
         /// <summary>The reply documents to a request of that class (null when none answers it).</summary>
-        protected abstract List<string> Answer(Type request, string xml);
+        protected abstract List<string> Answer(Type request);
 
         /// <summary>Encodes a document of the given class; crossRef, if given, fills its cross references.</summary>
         public abstract string Encode(Type documentType, string crossRef);
@@ -103,7 +104,7 @@ namespace PbxStandIn
                 if (t == null) return null;
                 object doc = Activator.CreateInstance(t);
                 t.GetMethod("decodeDocument").Invoke(doc, new object[] { new XmlTextReader(new StringReader(xml)) });
-                device = FirstText(xml);
+                requestText = FirstText(xml);
                 return doc;
             }
             catch (Exception e) when (e is XmlException || e is TargetInvocationException)
@@ -113,7 +114,7 @@ namespace PbxStandIn
         }
 
         /// <summary>The first text of a document (null if it has none).</summary>
-        public static string FirstText(string xml)
+        static string FirstText(string xml)
         {
             using (XmlReader r = XmlReader.Create(new StringReader(xml)))
             {
@@ -194,9 +195,9 @@ namespace PbxStandIn
             object v = Activator.CreateInstance(p);
             if (p.Assembly != part) return v;
             PropertyInfo text = p.GetProperty("Value", typeof(string));
-            if (p.Name.EndsWith("DeviceID") && text != null && device != null)
+            if (p.Name.EndsWith("DeviceID") && text != null && requestText != null)
             {
-                text.SetValue(v, device);  // the device the request names
+                text.SetValue(v, requestText);  // the device the request names
                 return v;
             }
             MethodInfo call = p.GetMethod("setConnectionID_2");  // a connection: a call and its device

@@ -34,7 +34,7 @@ namespace PbxStandIn
         /// each the connection, subject, calling, called and redirection devices and cause newCall.</summary>
         protected override IEnumerable<byte[]> EventInfos(byte[] connection, byte[] device)
         {
-            byte[] parties = Device(3, device).Concat(Device(1, device)).Concat(Device(2, device)).Concat(Device(4, device)).ToArray();
+            byte[] parties = Parties(device);
             foreach (int e in new[] { 4, 7, 11 })
                 yield return Ber.Element(Context, true, 0, Ber.Element(Context, true, e, connection, parties, Enumerated(22)));
         }

@@ -6,7 +6,6 @@
 // MonitorStartResponse an event, after SendStoredCDRResponse a CDR report, after a cross reference the data
 // it announces follow, with invoke ID 9999.
 using System.Collections.Generic;
-using System.Linq;
 
 namespace PbxStandIn
 {

@@ -5,7 +5,6 @@
 // server answers errors); the event after MonitorStartResponse, the CDR notification after
 // StartCDRTransmissionResponse and the data announced under a cross reference carry invoke ID 9999.
 using System.Collections.Generic;
-using System.Linq;
 
 namespace PbxStandIn
 {
