@@ -30,6 +30,15 @@ namespace DornenoSharedAnonymize.Tests
             Assert.Matches($@"^[a-z]\.[a-z]+@{Domains}\.nl$", Anon(input, ExpectedNamedEntityType.EmailAddress));
         }
 
+        [Theory]
+        [InlineData("jan@localhost")]
+        [InlineData("jan.jansen@example")]
+        public void EmailAddress_WithNoDotAfterTheAt_FallsBackToFreeText(string input)
+        {
+            Assert.False(EmailAddressValidator.Validate(input));
+            Assert.Equal(Anon(input), Anon(input, ExpectedNamedEntityType.EmailAddress));
+        }
+
         [Fact]
         public void EmailAddress_MakesItsFirstPartAPossibleNameInFreeText()
         {

@@ -321,6 +321,11 @@ namespace Dorneno.Shared.Anonymize.Internal
             // Retrieve domain part of email 
             var startDomainIndex = email.IndexOf("@") + 1;
             var domainIndex = email.LastIndexOf(".") - startDomainIndex;
+            if (domainIndex < 0)
+            {
+                return false;
+            }
+
             var domain = email.Substring(startDomainIndex, domainIndex);
 
             // Locate comments indexes and replace them, and if there is an uneven amount of brackets then it is invalid
