@@ -159,6 +159,8 @@ namespace Com.Garlabex.Asn1.Runtime
 		public virtual int DecodeEnumValue(Asn1Tag tag, bool explicitTagging, int implicitLength)
 		{
 			int length = explicitTagging ? Asn1Type.MatchTag(this, tag) : implicitLength;
+			// a constructed tag is an explicit wrapper: the ENUMERATED's own tag follows inside it
+			if (explicitTagging && tag.Constructed) length = Asn1Type.MatchTag(this, Asn1Enumerated._TAG);
 			if (length < 1 || length > 4) throw new Asn1InvalidLengthException();
 			return (int) DecodeIntValue(length, true);
 		}

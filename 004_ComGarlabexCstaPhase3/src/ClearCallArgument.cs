@@ -152,7 +152,7 @@ public class ClearCallArgument : Asn1Seq
             // rejected.
             throw new Asn1MissingRequiredException(buffer);
         }
-        if (dCtxt_.MatchElemTag(Asn1Tag.CONTEXT, Asn1Tag.CONSTRUCTED, 29, elemLen0_, false))
+        if (dCtxt_.MatchElemTag(Asn1Tag.APPLICATION, Asn1Tag.CONSTRUCTED, 29, elemLen0_, false))
         {
             ((Asn1MessageBufferBase)buffer).Context.EventDispatcher.StartElement(StringTable.Get(-157218052), -1);
             userData = new UserData();
@@ -168,7 +168,7 @@ public class ClearCallArgument : Asn1Seq
                     reason = EventCause.ValueOf(value_);
                     ((Asn1MessageBufferBase)buffer).Context.EventDispatcher.EndElement(StringTable.Get(-157188217), -1);
                 }
-        if (dCtxt_.MatchElemTag(Asn1Tag.CONTEXT, Asn1Tag.CONSTRUCTED, 30, elemLen0_, false))
+        if (dCtxt_.MatchElemTag(Asn1Tag.APPLICATION, Asn1Tag.CONSTRUCTED, 30, elemLen0_, false))
         {
             ((Asn1MessageBufferBase)buffer).Context.EventDispatcher.StartElement(StringTable.Get(-157218067), -1);
             extensions = new CSTACommonArguments();

@@ -161,7 +161,7 @@ public class ClearConnectionArgument : Asn1Seq
             throw new Asn1MissingRequiredException(buffer);
         }
         // The correlator is a plain universal OCTET STRING (tag 4), so it must come before
-        // userData, which is context-tagged 29.
+        // userData, which is application-tagged 29.
         if (dCtxt_.MatchElemTag(Asn1Tag.UNIVERSAL, Asn1Tag.PRIMITIVE, 4, elemLen0_, false))
         {
             ((Asn1MessageBufferBase)buffer).Context.EventDispatcher.StartElement(StringTable.Get(-157218095), -1);
@@ -169,7 +169,7 @@ public class ClearConnectionArgument : Asn1Seq
             correlatorData.Decode(buffer, true, elemLen0_.mValue);
             ((Asn1MessageBufferBase)buffer).Context.EventDispatcher.EndElement(StringTable.Get(-157218095), -1);
         }
-        if (dCtxt_.MatchElemTag(Asn1Tag.CONTEXT, Asn1Tag.CONSTRUCTED, 29, elemLen0_, false))
+        if (dCtxt_.MatchElemTag(Asn1Tag.APPLICATION, Asn1Tag.CONSTRUCTED, 29, elemLen0_, false))
         {
             ((Asn1MessageBufferBase)buffer).Context.EventDispatcher.StartElement(StringTable.Get(-157218052), -1);
             userData = new UserData();
@@ -185,7 +185,7 @@ public class ClearConnectionArgument : Asn1Seq
                     reason = EventCause.ValueOf(value_);
                     ((Asn1MessageBufferBase)buffer).Context.EventDispatcher.EndElement(StringTable.Get(-157188217), -1);
                 }
-        if (dCtxt_.MatchElemTag(Asn1Tag.CONTEXT, Asn1Tag.CONSTRUCTED, 30, elemLen0_, false))
+        if (dCtxt_.MatchElemTag(Asn1Tag.APPLICATION, Asn1Tag.CONSTRUCTED, 30, elemLen0_, false))
         {
             ((Asn1MessageBufferBase)buffer).Context.EventDispatcher.StartElement(StringTable.Get(-157218067), -1);
             extensions = new CSTACommonArguments();

@@ -194,28 +194,28 @@ namespace Com.Garlabex.Csta.Phase3 {
          if (partiallyInService != null) {
             buffer.Context.EventDispatcher.StartElement("partiallyInService", -1);
             encodedLen = partiallyInService.Encode (buffer, false);
-            totalBytes += buffer.EncodeTagAndLength (Asn1Tag.CONTEXT_SPECIFIC, Asn1Tag.CONSTRUCTED, 3, encodedLen);
+            totalBytes += buffer.EncodeTagAndLength (Asn1Tag.CONTEXT_SPECIFIC, Asn1Tag.PRIMITIVE, 3, encodedLen);
             totalBytes += encodedLen;
             buffer.Context.EventDispatcher.EndElement("partiallyInService", -1);
          }
          if (outOfService != null) {
             buffer.Context.EventDispatcher.StartElement("outOfService", -1);
             encodedLen = outOfService.Encode (buffer, false);
-            totalBytes += buffer.EncodeTagAndLength (Asn1Tag.CONTEXT_SPECIFIC, Asn1Tag.CONSTRUCTED, 2, encodedLen);
+            totalBytes += buffer.EncodeTagAndLength (Asn1Tag.CONTEXT_SPECIFIC, Asn1Tag.PRIMITIVE, 2, encodedLen);
             totalBytes += encodedLen;
             buffer.Context.EventDispatcher.EndElement("outOfService", -1);
          }
          if (deviceCapsChanged != null) {
             buffer.Context.EventDispatcher.StartElement("deviceCapsChanged", -1);
             encodedLen = deviceCapsChanged.Encode (buffer, false);
-            totalBytes += buffer.EncodeTagAndLength (Asn1Tag.CONTEXT_SPECIFIC, Asn1Tag.CONSTRUCTED, 1, encodedLen);
+            totalBytes += buffer.EncodeTagAndLength (Asn1Tag.CONTEXT_SPECIFIC, Asn1Tag.PRIMITIVE, 1, encodedLen);
             totalBytes += encodedLen;
             buffer.Context.EventDispatcher.EndElement("deviceCapsChanged", -1);
          }
          if (backInService != null) {
             buffer.Context.EventDispatcher.StartElement("backInService", -1);
             encodedLen = backInService.Encode (buffer, false);
-            totalBytes += buffer.EncodeTagAndLength (Asn1Tag.CONTEXT_SPECIFIC, Asn1Tag.CONSTRUCTED, 0, encodedLen);
+            totalBytes += buffer.EncodeTagAndLength (Asn1Tag.CONTEXT_SPECIFIC, Asn1Tag.PRIMITIVE, 0, encodedLen);
             totalBytes += encodedLen;
             buffer.Context.EventDispatcher.EndElement("backInService", -1);
          }

@@ -45,4 +45,18 @@ public class TagDefaultTests
         back.Decode(new Asn1BerDecodeBuffer(bytes));
         Assert.Equal(bytes, Encode(back));
     }
+
+    [Theory]
+    [InlineData("attributeInfo")]
+    [InlineData("period")]
+    public void Choices_with_explicitly_tagged_enumerated_decode(string kind)
+    {
+        Asn1Type value = kind == "period"
+            ? (Asn1Type)new Period(Period._RELATIVEPOSITION, Period_relativePosition.endOfMessage())
+            : new AttributeInfo(AttributeInfo._STATE, AttributeInfo_state.review());
+        byte[] bytes = Encode(value);
+        var back = (Asn1Type)Activator.CreateInstance(value.GetType());
+        back.Decode(new Asn1BerDecodeBuffer(bytes));
+        Assert.Equal(bytes, Encode(back));
+    }
 }

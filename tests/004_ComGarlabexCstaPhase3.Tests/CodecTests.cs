@@ -119,6 +119,34 @@ public class CodecTests
         Assert.Equal(bytes, Encode(back));
     }
 
+    [Theory]
+    [InlineData(true)]
+    [InlineData(false)]
+    public void Clear_arguments_decode_user_data_and_reason(bool call)
+    {
+        var connection = new ConnectionID();
+        connection.Set_callID(new CallID(new byte[] { 0, 1 }));
+        var userData = new UserData(new byte[] { 0x31, 0x32 });
+        Asn1Type arg = call ? (Asn1Type)new ClearCallArgument(connection, userData, EventCause.normalClearing(), null)
+            : new ClearConnectionArgument(connection, null, userData, EventCause.normalClearing(), null);
+        byte[] bytes = Encode(arg);
+        Assert.Equal(new byte[] { 0x30, 0x0F, 0x6B, 0x04, 0x80, 0x02, 0x00, 0x01, 0x7D, 0x04, 0x04, 0x02, 0x31, 0x32, 0x0A, 0x01, 0x30 }, bytes);
+        Asn1Type back = call ? (Asn1Type)new ClearCallArgument() : new ClearConnectionArgument();
+        back.Decode(new Asn1BerDecodeBuffer(bytes));
+        Assert.Equal(bytes, Encode(back));
+    }
+
+    [Fact]
+    public void DeviceMaintEvtsList_members_are_primitive()
+    {
+        var list = new cce_DeviceMaintEvtsList(new cce_BackInService(2, new byte[] { 0x80 }), null, null, null);
+        byte[] bytes = Encode(list);
+        Assert.Equal(new byte[] { 0x30, 0x04, 0x80, 0x02, 0x06, 0x80 }, bytes);
+        var back = new cce_DeviceMaintEvtsList();
+        back.Decode(new Asn1BerDecodeBuffer(bytes));
+        Assert.Equal(bytes, Encode(back));
+    }
+
     [Fact]
     public void Decode_errors()
     {

@@ -38,6 +38,20 @@ public class TagDefaultTests
         Assert.Equal(bytes, Encode(back));
     }
 
+    [Theory]
+    [InlineData("systemDataChanged")]
+    [InlineData("deviceAgentStatus")]
+    public void Solbetor_types_with_explicitly_tagged_enumerated_decode(string kind)
+    {
+        Asn1Type value = kind == "systemDataChanged"
+            ? (Asn1Type)new SolbetorSystemDataChanged(SolbetorSystemDataChanged._SYSTEMDATA, SolbetorSystemDataChanged_systemData.speedDial())
+            : new SolbetorDeviceAgentStatus(CodecTests.Device("100"), SolbetorDeviceAgentStatus_status.login(), CodecTests.Device("200"));
+        byte[] bytes = Encode(value);
+        var back = (Asn1Type)Activator.CreateInstance(value.GetType());
+        back.Decode(new Asn1BerDecodeBuffer(bytes));
+        Assert.Equal(bytes, Encode(back));
+    }
+
     [Fact]
     public void Hipath3000_single_step_transfer_reports_a_call_id_that_is_not_digits()
     {
