@@ -1402,7 +1402,7 @@ namespace Com.Garlabex.Asn1.Runtime
 						byte b = this.mValue[i];
 						
 						nbytes = numbits % 8;
-						if( i % 16 == 15)
+						if( i % 16 == 0 && i > 0)
 						{
 							resBuf.Append("\n");
 						}

@@ -56,8 +56,7 @@ namespace Com.Garlabex.Asn1.Runtime
 		protected static byte[] DecodeContents(Asn1BerDecodeBuffer buffer, int length)
 		{
 			Asn1Tag lastTag = buffer.LastTag;
-			if (lastTag != null && lastTag.Constructed && lastTag.mClass == Asn1Tag.UNIV && lastTag.mIDCode == OCTET_STRING
-				|| length == Asn1Tag.INDEFINITE)
+			if (lastTag != null && lastTag.Constructed || length == Asn1Tag.INDEFINITE)
 			{
 				MemoryStream collected = new MemoryStream();
 				Asn1BerDecodeContext context = new Asn1BerDecodeContext(buffer, length);

@@ -504,9 +504,14 @@ namespace Com.Garlabex.Asn1.Runtime
 		/// </summary>
 		public override void Encode(Asn1PerEncodeBuffer buffer)
 		{
+			if (Double.IsNaN(mValue) || mValue == 0.0 && Double.IsNegativeInfinity(1.0 / mValue)) // NaN, minus zero
+			{
+				buffer.EncodeLength(1);
+				buffer.EncodeInt(Double.IsNaN(mValue) ? 66 : 67, 8);	// '01000010'B, '01000011'B
+				return;
+			}
 
-			// Both zeros compare equal to 0.0, so negative zero is also written as an empty
-			// contents here.
+			// Plus zero is written as an empty contents.
 			if (mValue == 0.0)
 			{
 				buffer.EncodeLength(0);
@@ -1248,6 +1253,12 @@ namespace Com.Garlabex.Asn1.Runtime
 			if (explicitTagging)
 			{
 				outs.EncodeTag(_TAG);
+			}
+
+			if (Double.IsNaN(mValue) || mValue == 0.0 && Double.IsNegativeInfinity(1.0 / mValue))
+			{
+				outs.EncodeIntValue(Double.IsNaN(mValue) ? 66 : 67, true); // NaN, minus zero
+				return;
 			}
 
 			// encode value (double)

@@ -39,13 +39,6 @@ namespace Com.Garlabex.Asn1.Runtime
             // Bytes are decoded as UTF-8; invalid sequences are replaced, not rejected.
             System.String val = Encoding.UTF8.GetString(atom.mValue, 0, atom.mValue.Length);
 
-            // -9999 marks indefinite length, so the end-of-contents octets that follow the content
-            // have to be consumed.
-            if (explicitTag != null && length == -9999) {
-                  /* Must decode end-of-contents bytes. */
-                Asn1Type.MatchTag (buffer, Asn1Tag.EOC);
-            }
-
             return val;
         }
 

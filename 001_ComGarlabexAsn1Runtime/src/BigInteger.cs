@@ -652,7 +652,7 @@ namespace Com.Garlabex.Asn1.Runtime
 
 				while (idx >= 0)
 				{
-					rdata[idx--] = '0';
+					rdata[idx--] = (mSign < 0) ? Nibble2hexQuote((1 << mask) - 1) : '0';
 				}
 				
 				return new System.String(rdata);
@@ -1133,7 +1133,7 @@ namespace Com.Garlabex.Asn1.Runtime
 				else
 				{
 					mData = normalizeCopy(ivalue);
-					mSign = (ivalue.Length == 0) ? 0: 1;
+					mSign = (mData.Length == 0) ? 0: 1;
 				}
 			}
 		}

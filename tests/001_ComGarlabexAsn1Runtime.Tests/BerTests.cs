@@ -79,6 +79,17 @@ namespace Asn1Runtime.Tests
             Assert.Equal(new byte[] { 0x61, 0x62 }, s.mValue);
         }
 
+        // A constructed UTF8String gives its segments' text, in definite and indefinite length.
+        [Theory]
+        [InlineData("2c0704026869040121")]
+        [InlineData("2c80040268690401210000")]
+        public void ConstructedUtf8StringDecodesItsSegments(string input)
+        {
+            var s = new Asn1UTF8String();
+            s.Decode(new Asn1BerDecodeBuffer(Hex(input)), true, 0);
+            Assert.Equal("hi!", s.mValue);
+        }
+
         [Fact]
         public void CerStreamSegmentsLongStrings()
         {

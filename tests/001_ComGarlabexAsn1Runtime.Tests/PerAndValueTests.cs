@@ -120,6 +120,30 @@ namespace Asn1Runtime.Tests
             Assert.Equal(BitConverter.DoubleToInt64Bits(expected), BitConverter.DoubleToInt64Bits(r.mValue));
         }
 
+        // NaN and minus zero are the special values 42 and 43 in PER and in the CER stream too.
+        [Theory]
+        [InlineData("per", double.NaN, "01 42")]
+        [InlineData("per", -0.0, "01 43")]
+        [InlineData("cer", double.NaN, "09 01 42")]
+        [InlineData("cer", -0.0, "09 01 43")]
+        public void Real_EncodeNaNAndMinusZero(string rule, double value, string expected)
+        {
+            byte[] result;
+            if (rule == "per")
+            {
+                var e = new Asn1PerEncodeBuffer(true);
+                new Asn1Real(value).Encode(e);
+                result = e.MsgCopy;
+            }
+            else
+            {
+                var ms = new MemoryStream();
+                new Asn1Real(value).Encode(new Asn1CerOutputStream(ms), true);
+                result = ms.ToArray();
+            }
+            Assert.Equal(expected, Hex(result));
+        }
+
         // Add/Subtract of magnitudes; constrained PER with a negative lower bound (aligned and unaligned).
         [Theory]
         [InlineData("add", 3, -5, 0, -2)]
@@ -142,6 +166,43 @@ namespace Asn1Runtime.Tests
                 result = d.mValue;
             }
             Assert.Equal(expected.ToString(), result.ToString());
+        }
+
+        // INTEGER 0 decoded into Asn1BigInteger is zero and encodes again.
+        [Theory]
+        [InlineData("ber", "02 01 00")]
+        [InlineData("per", "01 00")]
+        public void BigInteger_DecodedZero(string rule, string input)
+        {
+            byte[] bytes = Asn1Util.FromHexString(input.Replace(" ", ""));
+            var d = new Asn1BigInteger();
+            if (rule == "ber")
+                d.Decode(new Asn1BerDecodeBuffer(bytes), true, 0);
+            else
+                d.Decode(new Asn1PerDecodeBuffer(bytes, true));
+            Assert.Equal(BigInteger.ZERO, d.mValue);
+            var e = new Asn1BerEncodeBuffer();
+            d.Encode(e, true);
+            Assert.Equal("02 01 00", Hex(e.MsgCopy));
+        }
+
+        // Radix 16 and 2 print a negative value in two's complement, as GetData gives it.
+        [Theory]
+        [InlineData(16, "ff7f")]
+        [InlineData(2, "1111111101111111")]
+        public void BigInteger_NegativeInRadix16And2(int radix, string expected)
+        {
+            Assert.Equal(expected, new BigInteger(-129).ToString(radix));
+        }
+
+        // The default print puts 16 items on a line, the partial last byte counted as one.
+        [Theory]
+        [InlineData(127, 16)]
+        [InlineData(135, 1)]
+        public void BitString_PrintPartialByteOnItsLine(int numbits, int itemsOnLastLine)
+        {
+            string text = new Asn1BitString(numbits, new byte[17]).ToString();
+            Assert.Equal(itemsOnLastLine, text.Split('\n').Last().Split(' ').Length);
         }
 
         // The trailing partial byte is written by the stream and counted in an open type.
