@@ -290,8 +290,7 @@ namespace CyteNia
 
 			// Parse the response
 			resp.XMLResponseFromPBX = threadContext.XMLResponseFromPBX;
-			// Only a reply whose root element is NegResponse is turned into an error. Any other
-			// root leaves the status as it was.
+			// A reply whose root is CSTAErrorCode or ends in NegResponse is turned into an error.
 			DecodeSingleResponse(resp);
 
 			return resp;
@@ -4303,8 +4302,8 @@ namespace CyteNia
 	}
 
 	/// <summary>
-	/// Marks the response as an error only when the root element is NegResponse or when no element
-	/// is found. Otherwise the status is left alone.
+	/// Marks the response as an error when the root element is CSTAErrorCode or ends in NegResponse,
+	/// or when no element is found. Otherwise the status is left alone.
 	/// </summary>
 	internal void DecodeSingleResponse(CSTAResponseInfo response)
 	{
@@ -4333,7 +4332,7 @@ namespace CyteNia
 		string msgType = reader1.LocalName;
 		reader1.Close();
 
-		if (msgType.Equals("NegResponse"))
+		if (msgType.Equals("CSTAErrorCode") || msgType.EndsWith("NegResponse"))
 		{
 			response.StatusCode = CSTAResponseInfo.ERROR;
 			response.StatusMessage = "Negative response returned from PBX";

@@ -21,9 +21,9 @@ public class NumberOfCurrencyUnits: XBComplexType, XBPrintable {
   /// changes which element is accepted where.
   /// </summary>
   protected static Object[] particleInfo = {
-    new XBQualifiedName(@"http://www.ecma.ch/standards/Ecma-269-Ed3/schema/Common", @"currencyType"),
-    new XBQualifiedName(@"http://www.ecma.ch/standards/Ecma-269-Ed3/schema/Common", @"currencyAmount"),
-    new XBQualifiedName(@"http://www.ecma.ch/standards/Ecma-269-Ed3/schema/Common", @"currencyMultiplier"),
+    new XBQualifiedName(_call_detail_record.NS_URI, @"currencyType"),
+    new XBQualifiedName(_call_detail_record.NS_URI, @"currencyAmount"),
+    new XBQualifiedName(_call_detail_record.NS_URI, @"currencyMultiplier"),
   };
 
   protected string currencyType;

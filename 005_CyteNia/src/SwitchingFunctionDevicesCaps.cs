@@ -40,13 +40,13 @@ public class SwitchingFunctionDevicesCaps : XBComplexType, XBPrintable
 	/// </summary>
 	protected static object[] particleInfo =
 	{
-		new XBQualifiedName("", "segmentID"),
-		new XBQualifiedName("", "deviceListDeviceCategory"),
-		new XBQualifiedName("", "deviceListNamedDeviceTypes"),
-		new XBQualifiedName("", "deviceListDeviceAttributes"),
-		new XBQualifiedName("", "deviceListDeviceModelName"),
-		new XBQualifiedName("", "deviceListNidGroup"),
-		new XBQualifiedName("", "privateData"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "segmentID"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "deviceListDeviceCategory"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "deviceListNamedDeviceTypes"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "deviceListDeviceAttributes"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "deviceListDeviceModelName"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "deviceListNidGroup"),
+		new XBQualifiedName(_call_detail_record.NS_URI, "privateData"),
 	};
 	/// <summary>
 	/// Throws XBException if segmentID has not been set, rather than returning false. Call

@@ -137,6 +137,8 @@ namespace Com.Garlabex.Csta.Xmled6
 			}
 			else// nothing came back from PBX (timeout) so close the socket.
 			{
+				response.StatusCode = -1;
+				response.StatusMessage = "No response from PBX";
 				sessionObject.Close(threadContext);
 			}
 			return(response);

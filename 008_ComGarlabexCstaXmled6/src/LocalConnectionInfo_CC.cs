@@ -10,10 +10,10 @@ public class LocalConnectionInfo_CC : XBDocumentCodec, XBPrintable
   public XBContext _xbContext = new XBContext();
 
   /// <summary>
-  /// Index 0 is the only particle: the local-connection-info element in the ECMA-323 ed4 namespace.
+  /// Index 0 is the only particle: the local-connection-info element in the namespace encode writes.
   /// </summary>
   protected static object[] particleInfo = {
-    new XBQualifiedName("local-connection-info","http://www.ecma-international.org/standards/ecma-323/csta/ed4")  // 0
+    new XBQualifiedName(_agent_busy_event.NS_URI, "local-connection-info")  // 0
   };
 
   // localConnectionInfo property

@@ -64,6 +64,31 @@ namespace CyteNia.Tests
         }
 
         [Fact]
+        public void ChargingEventWithCurrencyUnitsRoundTrips()
+        {
+            var units = new NumberOfCurrencyUnits { CurrencyType = "EUR", CurrencyAmount = 250, CurrencyMultiplier = NumberOfCurrencyUnits_currencyMultiplier.oneHundredth };
+            var info = new ChargingInfo { NumberUnits = new NumberUnits { NumberOfCurrencyUnits = units }, TypeOfChargingInfo = ChargingInfo_typeOfChargingInfo.total };
+            var charging = new ChargingEvent_ELEM { MonitorCrossRefID = "1", Connection = new ConnectionID { DeviceID = new LocalDeviceID { Value = "100" } }, ChargedDevice = new DeviceID { Value = "100" }, ChargingInfo = info };
+            NumberOfCurrencyUnits back = Decode<ChargingEvent_CC>(Encode(new ChargingEvent_CC { ChargingEvent = charging })).ChargingEvent.ChargingInfo.NumberUnits.NumberOfCurrencyUnits;
+            Assert.Equal("EUR", back.CurrencyType);
+            Assert.Equal(250, back.CurrencyAmount);
+            Assert.Same(NumberOfCurrencyUnits_currencyMultiplier.oneHundredth, back.CurrencyMultiplier);
+        }
+
+        [Fact]
+        public void FeaturesResponseWithSwitchingFunctionDevicesRoundTrips()
+        {
+            var devices = new SwitchingFunctionDevicesCaps();
+            devices.setSegmentID(true);
+            var capExchange = new CapExchangeServList();
+            capExchange.set_getSwitchingFunctionCaps(new Empty());
+            capExchange.setSwitchingFunctionDevices(devices);
+            var features = new GetCSTAFeaturesResponse_ELEM { SupportedServices = new GetCSTAFeaturesResponse_ELEM_supportedServices { CapExchangeServList = capExchange }, SupportedEvents = new GetCSTAFeaturesResponse_ELEM_supportedEvents() };
+            GetCSTAFeaturesResponse_CC back = Decode<GetCSTAFeaturesResponse_CC>(Encode(new GetCSTAFeaturesResponse_CC { _getCSTAFeaturesResponseProperty = features }));
+            Assert.True(back.get_getCSTAFeaturesResponse().SupportedServices.CapExchangeServList.getSwitchingFunctionDevices().getSegmentID());
+        }
+
+        [Fact]
         public void DocumentsWithIllegalOrMissingNamesRoundTrip()
         {
             var info = new GetPhysicalDeviceInformation_CC();

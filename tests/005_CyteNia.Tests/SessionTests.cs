@@ -120,6 +120,20 @@ namespace CyteNia.Tests
         }
 
         [Fact]
+        public void CstaErrorReplyGivesTheError()
+        {
+            using (var server = PbxServer.Start("xmled3", ErrorReply.Error))
+            {
+                var client = Behind<GenericXMLed3>(server.Port, Constants.PBXModels.GenericXML, Constants.CommunicationTypes.RawXML);
+                client.SessionObject.ExceptionCallback = (s, e) => { };
+                CSTAResponseInfo call = client.MakeCall("3417", "86995");
+                Assert.Contains("CSTAErrorCode", call.XMLResponseFromPBX);
+                Assert.Equal(CSTAResponseInfo.ERROR, call.StatusCode);
+                Assert.Equal("Negative response returned from PBX", call.StatusMessage);
+            }
+        }
+
+        [Fact]
         public void RepliesWhoseHeaderArrivesInPiecesStayAligned()
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);

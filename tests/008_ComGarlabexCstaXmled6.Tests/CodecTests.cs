@@ -9,11 +9,11 @@ namespace Xmled6.Tests
 {
     public class CodecTests
     {
-        static string Encode(MonitorStartResponse_CC doc)
+        static string Encode(XBDocumentCodec doc)
         {
             var ms = new MemoryStream();
             var enc = new XBXmlEncoder(ms);
-            doc.encodeDocument(enc);
+            doc.GetType().GetMethod("encodeDocument").Invoke(doc, new object[] { enc });
             enc.Flush();
             return Encoding.UTF8.GetString(ms.ToArray());
         }
@@ -31,6 +31,14 @@ namespace Xmled6.Tests
             var text = new StringWriter();
             back.print(text, "doc", 0);
             Assert.Contains("42", text.ToString());
+        }
+
+        [Fact]
+        public void LocalConnectionInfoDecodesWhatItEncodes()
+        {
+            var back = new LocalConnectionInfo_CC();
+            back.decodeDocument(Reader(Encode(new LocalConnectionInfo_CC { LocalConnectionInfo = LocalConnectionState.alerting })));
+            Assert.Same(LocalConnectionState.alerting, back.LocalConnectionInfo);
         }
 
         [Fact]

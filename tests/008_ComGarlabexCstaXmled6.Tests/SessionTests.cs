@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using System.Net;
+using System.Net.Sockets;
 using System.Text;
 using System.Runtime.Serialization;
 using System.Threading;
@@ -54,6 +56,28 @@ namespace Xmled6.Tests
                 Assert.True(r.StatusCode == 0, r.StatusMessage);
                 Assert.False(g.SessionObject.Connected);
             }
+        }
+
+        [Fact]
+        public void StartSessionWithoutReplyFails()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            new Thread(() =>
+            {
+                // a PBX that reads the start request and closes without replying
+                using (TcpClient peer = listener.AcceptTcpClient())
+                {
+                    NetworkStream s = peer.GetStream();
+                    byte[] header = Framing.ReadExactly(s, 4);
+                    Framing.ReadExactly(s, header[2] * 256 + header[3] - 4);
+                }
+            }) { IsBackground = true }.Start();
+            var g = Behind<GenericXMLed6>("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port, Constants.CommunicationTypes.RawXML);
+            var r = g.StartSession("app");
+            Assert.Equal(-1, r.StatusCode);
+            Assert.Equal("No response from PBX", r.StatusMessage);
+            listener.Stop();
         }
 
         static readonly System.Reflection.BindingFlags Inner = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
