@@ -14,8 +14,10 @@ public class TagDefaultTests
         return ext;
     }
 
-    static Asn1Type Event(string kind)
+    static Asn1Type Value(string kind)
     {
+        if (kind == "attributeInfo") return new AttributeInfo(AttributeInfo._STATE, AttributeInfo_state.review());
+        if (kind == "period") return new Period(Period._RELATIVEPOSITION, Period_relativePosition.endOfMessage());
         var agent = new SubjectDeviceID();
         agent.Set_deviceIdentifier(Device("100"));
         var ready = new ReadyEvent(agent, new byte[] { 0x31, 0x32 }, EventCause.busy());
@@ -37,23 +39,11 @@ public class TagDefaultTests
     [Theory]
     [InlineData("readyEvent")]
     [InlineData("agentStateEvent")]
-    public void Events_with_explicitly_tagged_members_decode(string kind)
-    {
-        Asn1Type value = Event(kind);
-        byte[] bytes = Encode(value);
-        var back = (Asn1Type)Activator.CreateInstance(value.GetType());
-        back.Decode(new Asn1BerDecodeBuffer(bytes));
-        Assert.Equal(bytes, Encode(back));
-    }
-
-    [Theory]
     [InlineData("attributeInfo")]
     [InlineData("period")]
-    public void Choices_with_explicitly_tagged_enumerated_decode(string kind)
+    public void Types_with_explicitly_tagged_members_decode(string kind)
     {
-        Asn1Type value = kind == "period"
-            ? (Asn1Type)new Period(Period._RELATIVEPOSITION, Period_relativePosition.endOfMessage())
-            : new AttributeInfo(AttributeInfo._STATE, AttributeInfo_state.review());
+        Asn1Type value = Value(kind);
         byte[] bytes = Encode(value);
         var back = (Asn1Type)Activator.CreateInstance(value.GetType());
         back.Decode(new Asn1BerDecodeBuffer(bytes));

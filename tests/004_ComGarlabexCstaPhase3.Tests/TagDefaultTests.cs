@@ -7,8 +7,10 @@ using static SessionTests;
 
 public class TagDefaultTests
 {
-    static Asn1Type Location(string kind)
+    static Asn1Type Value(string kind)
     {
+        if (kind == "systemDataChanged") return new SolbetorSystemDataChanged(SolbetorSystemDataChanged._SYSTEMDATA, SolbetorSystemDataChanged_systemData.speedDial());
+        if (kind == "deviceAgentStatus") return new SolbetorDeviceAgentStatus(CodecTests.Device("100"), SolbetorDeviceAgentStatus_status.login(), CodecTests.Device("200"));
         var civic = new GpLocationInfo_civicLocGml_civicLoc();
         civic.country = new Asn1IA5String("NL");
         var gp = new GpLocationInfo(new GpLocationInfo_civicLocGml(new byte[] { 1, 2 }, civic));
@@ -29,23 +31,11 @@ public class TagDefaultTests
     [InlineData("gpLocationInfo")]
     [InlineData("locationInfo")]
     [InlineData("getLocationInformationResult")]
-    public void Location_types_with_explicitly_tagged_members_decode(string kind)
-    {
-        Asn1Type value = Location(kind);
-        byte[] bytes = Encode(value);
-        var back = (Asn1Type)Activator.CreateInstance(value.GetType());
-        back.Decode(new Asn1BerDecodeBuffer(bytes));
-        Assert.Equal(bytes, Encode(back));
-    }
-
-    [Theory]
     [InlineData("systemDataChanged")]
     [InlineData("deviceAgentStatus")]
-    public void Solbetor_types_with_explicitly_tagged_enumerated_decode(string kind)
+    public void Types_with_explicitly_tagged_members_decode(string kind)
     {
-        Asn1Type value = kind == "systemDataChanged"
-            ? (Asn1Type)new SolbetorSystemDataChanged(SolbetorSystemDataChanged._SYSTEMDATA, SolbetorSystemDataChanged_systemData.speedDial())
-            : new SolbetorDeviceAgentStatus(CodecTests.Device("100"), SolbetorDeviceAgentStatus_status.login(), CodecTests.Device("200"));
+        Asn1Type value = Value(kind);
         byte[] bytes = Encode(value);
         var back = (Asn1Type)Activator.CreateInstance(value.GetType());
         back.Decode(new Asn1BerDecodeBuffer(bytes));
