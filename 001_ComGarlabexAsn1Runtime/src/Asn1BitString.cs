@@ -523,7 +523,7 @@ namespace Com.Garlabex.Asn1.Runtime
 			{
 				// Encode the length of the next fragment
 
-				mdb = (int) buffer.EncodeLength(mnumBytes);
+				mdb = (int) buffer.EncodeLength(mnumBytes + padLen);
 
 				// Stop once a zero length has been encoded...
 
@@ -1206,7 +1206,13 @@ namespace Com.Garlabex.Asn1.Runtime
 			}
 			else
 			{
-				return this.mValue.GetHashCode();
+				int hash = this.numbits;
+				int nbytes = System.Math.Min((this.numbits + 7) / 8, this.mValue.Length);
+				for (int i = 0; i < nbytes; i++)
+				{
+					hash = hash * 31 + this.mValue[i];
+				}
+				return hash;
 			}
 		}
 		
