@@ -69,6 +69,7 @@ namespace Com.Garlabex.Asn1.Runtime
 			if (lastTag != null && lastTag.Constructed)
 			{
 				strLen = 0;
+				mStringBuffer.Length = 0;
 				Asn1BerDecodeContext context = new Asn1BerDecodeContext(buffer, rem);
 
 				while (!context.Expired())
