@@ -414,7 +414,7 @@ namespace Com.Garlabex.Asn1.Runtime
 			// so A PER message buffer with length as bytes * 8 - bitOffset will be returned.
             long lengthbitcnt = DecodeLength();
             long bitoffset = BitOffset;
-            return lengthbitcnt * 8 + bitoffset;
+            return lengthbitcnt * 8 - bitoffset;
 		}
 		
 		/// <summary> Decode a PER integer.  It simply decodes an integer taking as an argument,
