@@ -146,8 +146,8 @@ namespace Com.Garlabex.Asn1.Runtime
 		{
 			try
 			{
-				// Passing true does not force a write here: CheckBuffer only drains once the
-				// threshold is reached, so a smaller tail stays buffered until Close.
+				// Passing true makes CheckBuffer write out all whole buffered bytes, even below
+				// the threshold; only a trailing partial byte stays buffered.
 				CheckBuffer(true);
 			}
 			catch (Asn1Exception e)
@@ -190,9 +190,8 @@ namespace Com.Garlabex.Asn1.Runtime
 		/// </exception>
 		internal void  CheckBuffer(bool flushing)
 		{
-			// Drains only once the buffer holds at least mMsgBufferSize bytes, so small messages
-			// stay in memory until Close.
-			if (msgBuf_.MsgByteCnt >= mMsgBufferSize)
+			// Drains when flushing, or once the buffer holds at least mMsgBufferSize bytes.
+			if (flushing || msgBuf_.MsgByteCnt >= mMsgBufferSize)
 			{
 				int nbits = msgBuf_.MsgBitCnt;
 				// With 4100 bits pending, 512 whole bytes are written and the remaining 4 bits are
