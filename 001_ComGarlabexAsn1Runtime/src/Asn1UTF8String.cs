@@ -316,10 +316,11 @@ namespace Com.Garlabex.Asn1.Runtime
 			}
 			catch (System.IO.IOException e)
 			{
-				// Write errors are reported and then swallowed, so the caller is not told that the
-				// output may be partial.
+				// Write errors are reported and then passed on to the caller, since the output may
+				// be partial.
 				System.Console.Out.WriteLine("Error encoding UTF8 string");
 				Asn1Util.WriteStackTrace (e, System.Console.Error);
+				throw;
 			}
 		}
 		
