@@ -160,6 +160,16 @@ public static partial class PBXSessionHelper
                 client.BeginReceive(state.ReadBuffer, 0, totalLength, SocketFlags.None, BeginReceive, state);
                 return;
             }
+            if (num == 0)
+            {
+                session.CloseSocket(false);
+                session.InitializeSessionStatusIfSessionIsClose(false);
+                if (session.ConnectionLostCallback != null)
+                {
+                    session.ConnectionLostCallback(session);
+                }
+                return;
+            }
             state.SetTotalLength(state.TotalLength + num);
             if (num != state.GetTotalReadBytes())
             {
@@ -310,8 +320,15 @@ public static partial class PBXSessionHelper
             }
             if (state.BEREncodedIdNumberIsCompleted() && state.ReceiveDataLengthIsCompleted())
             {
-                state.ReceiveCompleted(true);
                 state.SetTotalLength(state.TotalLength + num);
+                state.SetTotalReadBytes(state.GetTotalReadBytes() + num);
+                if (num > 0 && state.GetTotalReadBytes() < state.GetDataLengthToRead())
+                {
+                    client.BeginReceive(state.ReadBuffer, state.TotalLength, state.GetDataLengthToRead() - state.GetTotalReadBytes(), SocketFlags.None, BeginReceive, state);
+                    return;
+                }
+                state.SetTotalReadBytes(0);
+                state.ReceiveCompleted(true);
             }
             break;
         case Constants.CommunicationTypes.SiemensBER:
@@ -353,6 +370,16 @@ public static partial class PBXSessionHelper
                 state.SetEncodeBufferSize();
                 state.SetTotalReadBytes(integerValue);
                 client.BeginReceive(state.ReadBuffer, 0, integerValue, SocketFlags.None, BeginReceive, state);
+                return;
+            }
+            if (num == 0)
+            {
+                session.CloseSocket(false);
+                session.InitializeSessionStatusIfSessionIsClose(false);
+                if (session.ConnectionLostCallback != null)
+                {
+                    session.ConnectionLostCallback(session);
+                }
                 return;
             }
             state.SetTotalLength(state.TotalLength + num);
