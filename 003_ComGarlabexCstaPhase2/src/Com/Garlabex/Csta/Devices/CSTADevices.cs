@@ -85,7 +85,16 @@ namespace Com.Garlabex.Csta.Devices
                 state.ClearReadBuffer();
                 try
                 {
-                    sessionObject.Socket.Receive(state.ReadBuffer, dataLen, SocketFlags.None);
+                    int received = 0;
+                    while (received < dataLen)
+                    {
+                        int n = sessionObject.Socket.Receive(state.ReadBuffer, received, dataLen - received, SocketFlags.None);
+                        if (n == 0)
+                        {
+                            throw new PBXSessionException("Connection closed by PBX.");
+                        }
+                        received += n;
+                    }
                 }
                 catch (SocketException se)
                 {
@@ -268,6 +277,7 @@ namespace Com.Garlabex.Csta.Devices
                         session.Socket.Send(dataToSend, retValue, SocketFlags.None);
                         // Log message
                         p.threadContext.Log("Sending Keep Alive Request", msgCopy, session);
+                        encBuff = null;
                     }
                 }
             }
