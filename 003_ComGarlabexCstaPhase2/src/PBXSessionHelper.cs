@@ -180,6 +180,12 @@ namespace Com.Garlabex.Csta.Phase2
 					}
 					else
 					{
+						if (bytesRead == 0)
+						{
+							ReportException(session, "Socket closed");
+							return;
+						}
+
 						//dont check if there is more couse we asked for only what left to read
 						state.SetTotalLength(state.TotalLength + bytesRead);
 
@@ -322,6 +328,7 @@ namespace Com.Garlabex.Csta.Phase2
 									state.SetPduLength(currentByte);
 									state.CreateBuffers();
 									state.SetIsLengthAvailable(true);
+									state.SetBytesToRead(state.GetPduLength());
 									//Receive the entire PDU now
 									socket.BeginReceive(state.ReadBuffer, state.TotalLength,
 									                    state.GetPduLength(),
@@ -334,6 +341,7 @@ namespace Com.Garlabex.Csta.Phase2
 									state.SetPduLength(currentByte);
 									state.CreateBuffers();
 									state.SetIsLengthAvailable(true);
+									state.SetBytesToRead(state.GetPduLength());
 
 									//Receive the entire PDU now
 									socket.BeginReceive(state.ReadBuffer, state.TotalLength,
@@ -379,6 +387,7 @@ namespace Com.Garlabex.Csta.Phase2
 
 								state.CreateBuffers();
 								state.SetIsLengthAvailable(true);
+								state.SetBytesToRead(state.GetPduLength());
 
 								//Receive the entire PDU now
 								socket.BeginReceive(state.ReadBuffer, state.TotalLength,
@@ -392,8 +401,24 @@ namespace Com.Garlabex.Csta.Phase2
 					{
 						if (state.GetIsTagAvailable() && state.GetIsLengthAvailable())
 						{
-							state.SetIsReadComplete(true);
+							if (bytesRead == 0 && state.GetBytesToRead() > 0)
+							{
+								ReportException(session, "Socket closed");
+								return;
+							}
+
 							state.SetTotalLength(state.TotalLength + bytesRead);
+							if (bytesRead < state.GetBytesToRead())
+							{
+								state.SetBytesToRead(state.GetBytesToRead() - bytesRead);
+								socket.BeginReceive(state.ReadBuffer, state.TotalLength, state.GetBytesToRead(),
+								                    SocketFlags.None, ReadCallback,
+								                    state);
+								return; // There's more data to read...
+							}
+
+							state.SetIsReadComplete(true);
+							state.SetBytesToRead(0);
 						}
 					}
 
@@ -461,6 +486,12 @@ namespace Com.Garlabex.Csta.Phase2
 					}
 					else
 					{
+						if (bytesRead == 0)
+						{
+							ReportException(session, "Socket closed");
+							return;
+						}
+
 						//dont check if there is more couse we asked for only what left to read
 						state.SetTotalLength(state.TotalLength + bytesRead);
 
