@@ -168,6 +168,11 @@ namespace Com.Garlabex.Csta.Phase3
                     {
                         // TotalLength counts body bytes received so far and is also the offset for
                         // the next partial receive.
+                        if (bytesRead == 0 && state.BytesRemaining > 0)
+                        {
+                            PassExceptionToApplication(session, Resource.CTIBR_InvalidLength);
+                            return;
+                        }
                         state.TotalLength += bytesRead;
                         if (bytesRead == state.BytesRemaining)
                         {
@@ -234,6 +239,11 @@ namespace Com.Garlabex.Csta.Phase3
                     // If ConnectionStatusIndication message continue to receive data without parsing message length
                     if (state.IsConnectionStatus)
                     {
+                        if (bytesRead == 0 && state.BytesRemaining > 0)
+                        {
+                            PassExceptionToApplication(session, Resource.CTISBR_InvalidLength);
+                            return;
+                        }
                         state.TotalLength += bytesRead;
                         if (bytesRead == state.BytesRemaining)
                         {
@@ -447,6 +457,7 @@ namespace Com.Garlabex.Csta.Phase3
                                     }
 
                                     state.ResetCounterAndIndicator();
+                                    state.BytesRemaining = state.ExpectedMessageLength;
                                     state.TagLengthParsed = true;
                                     clientSocket.BeginReceive(state.ReadBuffer, state.TotalLength, state.ExpectedMessageLength,
                                                 SocketFlags.None, new AsyncCallback(PBXSessionHelper.ReceiveCallback), state);
@@ -464,6 +475,7 @@ namespace Com.Garlabex.Csta.Phase3
                                 }
 
                                 state.ResetCounterAndIndicator();
+                                state.BytesRemaining = state.ExpectedMessageLength;
                                 state.TagLengthParsed = true;
                                 clientSocket.BeginReceive(state.ReadBuffer, state.TotalLength, state.ExpectedMessageLength,
                                             SocketFlags.None, new AsyncCallback(PBXSessionHelper.ReceiveCallback), state);
@@ -506,6 +518,7 @@ namespace Com.Garlabex.Csta.Phase3
                                 }
 
                                 state.ResetCounterAndIndicator();
+                                state.BytesRemaining = state.ExpectedMessageLength;
                                 state.TagLengthParsed = true;
                                 clientSocket.BeginReceive(state.ReadBuffer, state.TotalLength,
                                     state.ExpectedMessageLength, SocketFlags.None, new AsyncCallback(PBXSessionHelper.ReceiveCallback), state);
@@ -513,12 +526,25 @@ namespace Com.Garlabex.Csta.Phase3
                         }
                     }
 
-                    // Reached only when the content receive completes; bytesRead here is the
-                    // content size, so TotalLength becomes header plus content.
+                    // Reached only when a content receive completes; bytesRead here is the part
+                    // of the content just received, so TotalLength ends as header plus content.
                     if (state.IsMesssageTagged && state.TagLengthParsed)
                     {
-                        state.IsReceiveReady = true;
                         state.TotalLength = state.TotalLength + bytesRead;
+                        state.BytesRemaining = state.BytesRemaining - bytesRead;
+                        if (state.BytesRemaining > 0)
+                        {
+                            if (bytesRead == 0)
+                            {
+                                PassExceptionToApplication(session, Resource.CTIBR_InvalidLength);
+                                return;
+                            }
+                            clientSocket.BeginReceive(state.ReadBuffer, state.TotalLength, state.BytesRemaining,
+                                SocketFlags.None, new AsyncCallback(PBXSessionHelper.ReceiveCallback), state);
+                            return;
+                        }
+                        state.BytesRemaining = 0;
+                        state.IsReceiveReady = true;
                     }
                     break;
                 #endregion
