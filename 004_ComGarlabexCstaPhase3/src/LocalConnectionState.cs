@@ -198,7 +198,7 @@ namespace Com.Garlabex.Csta.Phase3 {
                     int implicitLength) {
                 // Unknown values from the wire surface as Asn1InvalidEnumException through
                 // ValueOf.
-                return LocalConnectionState.ValueOf(buffer.DecodeEnumValue (explicitTagging, implicitLength));
+                return LocalConnectionState.ValueOf(buffer.DecodeEnumValue (LocalConnectionState._TAG, explicitTagging, implicitLength));
             }
         }
     }
