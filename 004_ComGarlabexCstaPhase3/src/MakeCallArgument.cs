@@ -520,11 +520,10 @@ do {
     buffer.Context.EventDispatcher.EndElement ("correlatorData", -1);
   }
 
-  // autoOriginate has no null check, so it is written even when it holds the schema default
-  // prompt. Every constructor and Init set it, but a caller that assigns null here will fail at
-  // this call.
+  // autoOriginate is written even when it holds the schema default prompt, and a null value
+  // is written as that default.
   buffer.Context.EventDispatcher.StartElement ("autoOriginate", -1);
-  llen = autoOriginate.Encode (buffer, false);
+  llen = (autoOriginate != null ? autoOriginate : AutoOriginate.prompt()).Encode (buffer, false);
   encodeLen += buffer.EncodeTagAndLength(new Asn1Tag(Asn1Tag.CONTEXT_SPECIFIC, Asn1Tag.PRIM, 3), llen);
   encodeLen += llen;
   buffer.Context.EventDispatcher.EndElement ("autoOriginate", -1);
