@@ -813,13 +813,16 @@ namespace Com.Garlabex.Csta.Phase3
 			encodedLength += length;
 			buffer.Context.EventDispatcher.EndElement("aSO-context-name", -1);
 			//protocol_version
-			buffer.Context.EventDispatcher.StartElement("protocol-version", -1);
-			// No extra tag is wrapped around protocol-version here, because it writes its own tag
-			// when encoded explicitly. Init and the short constructors always supply a default of
-			// "0", so it is never null after them.
-			length = protocol_version.Encode(buffer, true);
-			encodedLength += length;
-			buffer.Context.EventDispatcher.EndElement("protocol-version", -1);
+			if (protocol_version != null)
+			{
+				buffer.Context.EventDispatcher.StartElement("protocol-version", -1);
+				// No extra tag is wrapped around protocol-version here, because it writes its own tag
+				// when encoded explicitly. Init and the short constructors always supply a default of
+				// "0", so it is never null after them.
+				length = protocol_version.Encode(buffer, true);
+				encodedLength += length;
+				buffer.Context.EventDispatcher.EndElement("protocol-version", -1);
+			}
 			// The application tag is added only for explicit tagging. An enclosing type that tags
 			// this value implicitly must supply its own header.
 			if (explicitTagging)
