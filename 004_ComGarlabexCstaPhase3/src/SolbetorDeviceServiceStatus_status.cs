@@ -106,7 +106,11 @@ namespace Com.Garlabex.Csta.Phase3
             {
                 // The decoded integer goes through ValueOf, so unknown values fail as they do in
                 // encoding.
-                return Com.Garlabex.Csta.Phase3.SolbetorDeviceServiceStatus_status.ValueOf(buffer.DecodeEnumValue(explicitTagging, implicitLength));
+                if (explicitTagging)
+                {
+                    Asn1Type.MatchTag(buffer, _TAG);
+                }
+                return Com.Garlabex.Csta.Phase3.SolbetorDeviceServiceStatus_status.ValueOf(buffer.DecodeEnumValue(true, implicitLength));
             }
         }
     }
