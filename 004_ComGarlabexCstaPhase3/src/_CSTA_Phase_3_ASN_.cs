@@ -87,7 +87,8 @@ public class AttributeToSet_mode : Asn1Enumerated {
 				int implicitLength) {
 			// Decoded values go through ValueOf, so an unknown number throws instead of creating a
 			// new instance, and callers can compare against the shared instances by reference.
-			return AttributeToSet_mode.ValueOf(buffer.DecodeEnumValue(explicitTagging, implicitLength));
+			int _len = explicitTagging ? Asn1Type.MatchTag(buffer, AttributeToSet_mode._TAG) : implicitLength;
+			return AttributeToSet_mode.ValueOf(buffer.DecodeEnumValue(false, _len));
 		}
 	} // end of decoder
 
