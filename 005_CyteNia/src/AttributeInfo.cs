@@ -1442,6 +1442,32 @@ namespace CyteNia
 				    _whichField = Choice.autoInterruptible;
 				    _more = XMLStreamHelper.moveToContentElement (reader);
 				}
+			    else if (XBQualifiedName.namesMatch((XBQualifiedName)particleInfo [19], 
+								nsURI, 
+								localName))
+				{
+				    xbContext.decodeSchemaLocationAttrs (reader);
+
+				    String interdigitTimeoutStr = reader.ReadString();
+				    interdigitTimeoutStr = XBSimpleType.whitespaceCollapse(interdigitTimeoutStr);
+				    interdigitTimeout = XBSimpleType.parseSingle(interdigitTimeoutStr);
+				    
+				    _whichField = Choice.interdigitTimeout;
+				    _more = XMLStreamHelper.moveToContentElement (reader);
+				}
+			    else if (XBQualifiedName.namesMatch((XBQualifiedName)particleInfo [20], 
+								nsURI, 
+								localName))
+				{
+				    xbContext.decodeSchemaLocationAttrs (reader);
+
+				    String preflushStr = reader.ReadString();
+				    preflushStr = XBSimpleType.whitespaceCollapse(preflushStr);
+				    preflush = XBSimpleType.parseBoolean(preflushStr);
+				    
+				    _whichField = Choice.preflush;
+				    _more = XMLStreamHelper.moveToContentElement (reader);
+				}
 			    else
 				{
 				any = XMLStreamHelper.readElementAndContent(reader);
