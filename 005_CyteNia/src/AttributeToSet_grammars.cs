@@ -308,7 +308,7 @@ namespace CyteNia
          // When ignoreContent is true, xsi:nil="true" is written in place of the content, while
          // the attributes set above are still written.
          if (ignoreContent) {
-            encoder.encodeAttr("xsi", "http://www.w3.org/2001/XMLSchema-instance", "nil", "true");
+            encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
          }
 
          else {
