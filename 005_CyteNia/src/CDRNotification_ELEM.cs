@@ -485,9 +485,9 @@ namespace CyteNia
 			encodeAttrs(encoder, xbContext);
 			if (ignoreContent)
 			{
-				// With ignoreContent the element carries only its attributes and an xsi:type
-				// naming this class, and no child elements.
-				encoder.encodeAttr("xsi", "http://www.w3.org/2001/XMLSchema-instance", "type", "CDRNotification_ELEM");
+				// With ignoreContent the element carries only its attributes and xsi:nil, and
+				// no child elements.
+				encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
 				return ;
 			}
 			
