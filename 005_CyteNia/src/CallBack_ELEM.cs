@@ -1,6 +1,7 @@
 using System;
 using com.garlabex.xbinder.runtime;
 using System.Xml;
+using System.Xml.Schema;
 using System.IO;
 
 namespace CyteNia
@@ -531,7 +532,7 @@ namespace CyteNia
           // Writes xsi:nil and no content. The required 'callback' check in encodeContent is
           // therefore not applied.
           if (ignoreContent == true) {
-            encoder.encodeAttr (Constants.XSI_NIL, Constants.XMLNS_URI, 
+            encoder.encodeAttr (Constants.XSI_NIL, XmlSchema.InstanceNamespace, 
               Constants.XSI_PREFIX, Constants.XSI_TRUE_VALUE);
             return;
           } 
