@@ -736,9 +736,9 @@ namespace CyteNia
 			encodeAttrs(encoder, xbContext);
 			if (ignoreContent)
 			{
-				// With ignoreContent, an xsi:type attribute naming this class is written and no
-				// children follow.
-				encoder.encodeAttr("xsi", "http://www.w3.org/2001/XMLSchema-instance", "type", "CdrNotificationCaps");
+				// With ignoreContent the element carries only its attributes and xsi:nil, and
+				// no child elements.
+				encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
 				return ;
 			}
 			
