@@ -385,7 +385,7 @@ namespace CyteNia {
             if (ignoreContent) {
                 // When content is ignored, the element is marked nil and nothing is written for
                 // its children.
-                encoder.encodeAttr("type", W3C_XML_SCHEMA_INSTANCE_NS_URI, "xsi", "nil");
+                encoder.encodeAttr("nil", W3C_XML_SCHEMA_INSTANCE_NS_URI, "xsi", "true");
                 return;
             }
             // encode elements
