@@ -436,7 +436,7 @@ namespace CyteNia {
 
             encodeAttrs(encoder, xbContext);
             if (ignoreContent) {
-                encoder.encodeAttr("type", W3C_XML_SCHEMA_INSTANCE_NS_URI, "xsi", "nil");
+                encoder.encodeAttr("nil", W3C_XML_SCHEMA_INSTANCE_NS_URI, "xsi", "true");
                 return;
             }
             // encode elements
