@@ -1951,8 +1951,8 @@ namespace CyteNia
 			// With ignoreContent set, only xsi:nil is written and no required-element checks run.
 			if(ignoreContent)
 			{
-			    encoder.encodeAttr("http://www.w3.org/2001/XMLSchema-instance", "http://www.w3.org/2001/XMLSchema-instance", 
-				"nil", "xsi");
+			    encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", 
+				"xsi", "true");
 				return;
 			}
 		
