@@ -20,7 +20,7 @@ namespace CyteNia
 		public static readonly XBQualifiedName XSD_TYPE =
 			new XBQualifiedName (
 				"http://www.ecma-international.org/standards/ecma-323/csta/ed3",
-				"xmled:DeviceID");
+				"DeviceID");
 
 
 		/**
