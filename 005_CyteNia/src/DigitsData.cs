@@ -359,7 +359,7 @@ public class DigitsData: XBComplexType, XBPrintable {
         if (ignoreContent) {
             // ignoreContent writes xsi:nil="true" and skips encodeContent, so the length check and
             // null handling above do not run.
-            encoder.encodeAttr("idref", XBQualifiedName.XSI_URI, "nil", "true");
+            encoder.encodeAttr("nil", XBQualifiedName.XSI_URI, "xsi", "true");
         }
         else {
             encodeContent(encoder, xbContext);
