@@ -651,7 +651,7 @@ if (_set_privateData) {        encoder.encodeStartElement("PrivateData", _call_d
 
         if (ignoreContent) {
             // Nil output skips every flag, even the ones that are set.
-            encoder.encodeAttr("idref", XBQualifiedName.XSI_URI, "nil", "true");
+            encoder.encodeAttr("nil", XBQualifiedName.XSI_URI, "xsi", "true");
         }
         else {
             encodeContent(encoder, xbContext);
