@@ -1970,7 +1970,7 @@ public class GetLogicalDeviceInformationResponse_ELEM : XBComplexType, XBPrintab
     // When ignoreContent is true, the nil attribute is written and no children are written. The
     // required-entry checks in encodeContent are skipped in that case.
     if (ignoreContent) {
-      encoder.encodeAttr(com.garlabex.xbinder.runtime.XBQualifiedName.XSI_NULL_ATTR,com.garlabex.xbinder.runtime.XBQualifiedName.XMLNS_NS_URI,com.garlabex.xbinder.runtime.XBQualifiedName.XSI_PREFIX,com.garlabex.xbinder.runtime.XBSimpleType.XSD_TRUE);
+      encoder.encodeAttr(com.garlabex.xbinder.runtime.XBQualifiedName.XSI_NIL,com.garlabex.xbinder.runtime.XBQualifiedName.XSI_NS_URI,com.garlabex.xbinder.runtime.XBQualifiedName.XSI_PREFIX,com.garlabex.xbinder.runtime.XBSimpleType.XSD_TRUE);
     }
     else {
       this.encodeContent(encoder, xbContext);
