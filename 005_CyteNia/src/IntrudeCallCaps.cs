@@ -1089,7 +1089,7 @@ namespace CyteNia
             // When ignoreContent is set, the element is marked nilled with an attribute and gets
             // no children, even if flags are set.
             if (ignoreContent) {
-                encoder.encodeAttr ("xbinderNilled", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
+                encoder.encodeAttr ("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
                 return;
             }
             encodeContent (encoder, xbContext);
