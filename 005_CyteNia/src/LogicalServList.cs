@@ -1711,12 +1711,12 @@ public class LogicalServList :
     // _level is the indent depth passed through to XBUtil.indent. Zero prints the heading flush
     // left.
     XBUtil.indent (_out, _level);
-    // When no variable name is given, only the separator is written, with a trailing space.
+    // When no variable name is given, only the separator and the opening brace are written.
     if (_varName.Length != 0) {
       _out.Write(_varName);
-      _out.WriteLine (":");
+      _out.WriteLine (": {");
     } else {
-      _out.WriteLine (": ");
+      _out.WriteLine (": {");
     }
     // Namespaces, attributes and children are indented one level deeper than the heading line.
     base.printNamespaces (_out, _level + 1);
