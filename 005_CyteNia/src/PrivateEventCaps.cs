@@ -10,7 +10,7 @@ public class PrivateEventCaps : Empty, XBPrintable
     public PrivateEventCaps() {}
 
     public static readonly XBQualifiedName XSD_TYPE =
-        new XBQualifiedName("PrivateEventCaps", "http://www.ecma-international.org/standards/ecma-323/csta/ed3");
+        new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "PrivateEventCaps");
 
     protected override void validateAttrs(bool[] _attrPresenceFlags)
     {
