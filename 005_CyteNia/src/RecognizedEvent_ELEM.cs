@@ -800,7 +800,7 @@ namespace CyteNia
       // With ignoreContent, required members are not checked and xsi:nil is written instead of
       // children.
       if (ignoreContent) {
-        encoder.encodeAttr ("http://www.w3.org/2001/XMLSchema-instance", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "nil");
+        encoder.encodeAttr ("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
       }
       else {
         encodeContent (encoder, xbContext);
