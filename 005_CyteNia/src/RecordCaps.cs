@@ -765,7 +765,7 @@ public  class RecordCaps : XBComplexType, XBPrintable {
 		encodeAttrs (encoder, xbContext);
 		
 		if (ignoreContent) {
-			encoder.encodeAttr (XBConstants.XSI_TYPE, XBConstants.XSI_NS, "xsi", "nil");
+			encoder.encodeAttr ("nil", XBConstants.XSI_NS, "xsi", "true");
 		}
 		else {
 			encodeContent (encoder, xbContext);			
