@@ -339,8 +339,8 @@ public class RouteingEvent_ELEM :
         // With ignoreContent the element is marked xsi:nil and no children are written.
         if (ignoreContent)
         {
-            encoder.encodeAttr("xsi", "http://www.w3.org/2001/XMLSchema-instance",
-                                "xsi", "nil");
+            encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance",
+                                "xsi", "true");
         }
         else
         {
