@@ -197,8 +197,8 @@ public class RouteingModeCaps :
         encodeAttrs(encoder, xbContext);
         if (ignoreContent)
         {
-            encoder.encodeAttr("xsi", "http://www.w3.org/2001/XMLSchema-instance",
-                                "xsi", "nil");
+            encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance",
+                                "xsi", "true");
         }
         else
         {
