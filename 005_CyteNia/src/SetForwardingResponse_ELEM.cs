@@ -172,7 +172,7 @@ public virtual void encode(XBXmlEncoder encoder, XBContext xbContext, XBQualifie
 	encodeAttrs(encoder, xbContext);
 	// With ignoreContent the element is written as xsi:nil and no children follow.
 	if (ignoreContent == true) {
-		encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "i", "nil");
+		encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "i", "true");
 		return;
 	}
 
