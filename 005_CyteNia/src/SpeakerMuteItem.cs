@@ -259,8 +259,8 @@ namespace CyteNia
 
       // When content is ignored, the element is marked xsi:nil and no children are written.
       if (ignoreContent) {
-        encoder.encodeAttr ("http://www.w3.org/2001/XMLSchema-instance",
-          "http://www.w3.org/2001/XMLSchema-instance", "xsi", "nil");
+        encoder.encodeAttr ("nil",
+          "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
       } else {
         this.encodeContent (encoder, xbContext);
       }
