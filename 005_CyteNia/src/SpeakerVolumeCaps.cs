@@ -358,8 +358,8 @@ namespace CyteNia
       this.encodeAttrs (encoder, xbContext);
 
       if (ignoreContent) {
-        encoder.encodeAttr ("http://www.w3.org/2001/XMLSchema-instance",
-          "http://www.w3.org/2001/XMLSchema-instance", "xsi", "nil");
+        encoder.encodeAttr ("nil",
+          "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
       } else {
         this.encodeContent (encoder, xbContext);
       }
