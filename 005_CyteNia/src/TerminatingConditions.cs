@@ -336,10 +336,10 @@ namespace CyteNia
          encoder.encodeXsiType(XSD_TYPE);
       }
       encodeAttrs(encoder, xbContext);
-      // When ignoreContent is true, only the type attribute is written and the conditions are
+      // When ignoreContent is true, the element is marked xsi:nil and the conditions are
       // omitted.
       if(ignoreContent) {
-         encoder.encodeAttr("xsi", "http://www.w3.org/2001/XMLSchema-instance", "type", "csta:AcceptCallData");
+         encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
       } else {
          encodeContent(encoder, xbContext);
       }
