@@ -1784,7 +1784,7 @@ namespace CyteNia
             // When ignoreContent is true, only the attribute shown is written and no child
             // elements follow.
             if ( ignoreContent ) {
-                encoder.encodeAttr( "nil", "http://www.w3.org/2001/XMLSchema-instance", "nillable", "false" );
+                encoder.encodeAttr( "nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true" );
                 return;
             }
             encodeContent( encoder, xbContext );
