@@ -870,6 +870,15 @@ public class VoiceAttributeChangedEvent_ELEM : XBComplexType, XBPrintable {
       XBContext xbContext) {
    }
 
+   private static bool isKnownTrailingElement (string ns, string name) {
+      for (int i = 18; i < particleInfo.Length; i++) {
+         if (XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[i], ns, name)) {
+            return true;
+         }
+      }
+      return false;
+   }
+
    protected virtual bool decodeContent (System.Xml.XmlTextReader reader,
       XBContext xbContext, bool decodeAllContent)
    {
@@ -1272,12 +1281,10 @@ public class VoiceAttributeChangedEvent_ELEM : XBComplexType, XBPrintable {
          }
 
          // any
-         if (moreContent)
+         if (moreContent && !isKnownTrailingElement (namespaceURI, localName))
          {
-            // Content matching no named particle here is stored whole as raw markup; any element
-            // reaching this point is taken, so a misplaced known element such as interdigitTimeout
-            // or cause would be captured as "any" if it arrived before autoInterruptible's slot
-            // passed.
+            // Content matching no named particle here is stored whole as raw markup; elements
+            // named by the later particles are left for their own branches below.
             any = XMLStreamHelper.readElementAndContent (reader);
             _set_any = true;
             moreContent = XMLStreamHelper.moveToContentElement (reader);
