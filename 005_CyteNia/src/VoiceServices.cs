@@ -99,7 +99,7 @@ public class VoiceServices : com.garlabex.xbinder.runtime.XBComplexType,
 
   public static readonly XBQualifiedName XSD_TYPE =
     new XBQualifiedName(_agent_busy_event.NS_URI,
-                        "XMLSchemaPublic.xsd");
+                        "VoiceServices");
 
   /// <summary>
   /// The order of particleInfo is the schema sequence order. decodeContent indexes it from 0 to 14
