@@ -446,7 +446,7 @@ namespace Com.Garlabex.Csta.Xmled6
             {
                 // When ignoreContent is true, a marker attribute is written instead of any child
                 // elements.
-                encoder.encodeAttr("ignoreContent", "http://www.w3.org/2001/XMLSchema-instance", "tns", "true");
+                encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
             }
             else
             {
