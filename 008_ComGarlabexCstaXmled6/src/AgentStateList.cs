@@ -178,6 +178,7 @@ namespace Com.Garlabex.Csta.Xmled6
                 // The buffer is 32 slots, the schema maximum; the loop below stops at 32 so the
                 // index stays inside the array.
                 agentStateEntry = new AgentStateEntry[32];
+                _length_agentStateEntry = 0;
 
                 if (moreContent)
                 {
