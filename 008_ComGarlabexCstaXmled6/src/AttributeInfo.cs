@@ -1329,6 +1329,32 @@ namespace Com.Garlabex.Csta.Xmled6
 
 	        hasContent = XMLStreamHelper.moveToContentElement (reader);
 	      }
+	      else if (XBQualifiedName.namesMatch ((XBQualifiedName)(particleInfo[19]),
+	          nsURI, localName)) {
+            xbContext.decodeSchemaLocationAttrs (reader);
+
+            String strValue = reader.ReadString();
+            strValue = XBSimpleType.whitespaceCollapse (strValue);
+            this.interdigitTimeout = XBSimpleType.parseSingle (strValue);
+
+	        this._whichField = Choice.interdigitTimeout;
+
+
+	        hasContent = XMLStreamHelper.moveToContentElement (reader);
+	      }
+	      else if (XBQualifiedName.namesMatch ((XBQualifiedName)(particleInfo[20]),
+	          nsURI, localName)) {
+            xbContext.decodeSchemaLocationAttrs (reader);
+
+            String strValue = reader.ReadString();
+            strValue = XBSimpleType.whitespaceCollapse (strValue);
+            this.preflush = XBSimpleType.parseBoolean (strValue);
+
+	        this._whichField = Choice.preflush;
+
+
+	        hasContent = XMLStreamHelper.moveToContentElement (reader);
+	      }
 	      else {
             this.any = XMLStreamHelper.readElementAndContent(reader);
 
