@@ -984,6 +984,22 @@ namespace Com.Garlabex.Csta.Xmled6
                 _whichField = Choice.autoInterruptible;
                 nextMove = XMLStreamHelper.moveToContentElement (reader);
               }
+              else if (XBQualifiedName.namesMatch ((XBQualifiedName)particleInfo[13], fieldNS, fieldName)) {
+                xbContext.decodeSchemaLocationAttrs (reader);
+                string v1 = reader.ReadString ();
+                v1 = XBSimpleType.whitespaceCollapse(v1);
+                interdigitTimeout = XBSimpleType.parseSingle (v1);
+                _whichField = Choice.interdigitTimeout;
+                nextMove = XMLStreamHelper.moveToContentElement (reader);
+              }
+              else if (XBQualifiedName.namesMatch ((XBQualifiedName)particleInfo[14], fieldNS, fieldName)) {
+                xbContext.decodeSchemaLocationAttrs (reader);
+                string v1 = reader.ReadString ();
+                v1 = XBSimpleType.whitespaceCollapse(v1);
+                preflush = XBSimpleType.parseBoolean (v1);
+                _whichField = Choice.preflush;
+                nextMove = XMLStreamHelper.moveToContentElement (reader);
+              }
               else {
                 String v1;
                 // readElementAndContent consumes the whole element, so no ReadString call is
