@@ -787,7 +787,7 @@ public class CallClearedCaps:XBComplexType, XBPrintable
             encodeAttrs (encoder, xbContext);
             if (ignoreContent) {
                 // Only the attribute xsi:nil="true" is written, and the child flags are skipped.
-                encoder.encodeAttr("null", "http://www.w3.org/2001/XMLSchema-instance",
+                encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance",
                     "xsi", "true");
             } else {
                 encodeContent (encoder, xbContext);
