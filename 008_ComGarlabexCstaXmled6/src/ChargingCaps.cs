@@ -1237,11 +1237,11 @@ public class ChargingCaps : XBComplexType, XBPrintable
 	/// <param name="_level">Indentation level</param>
 	public virtual void print(TextWriter _out, String _varName, int _level) {
 		XBUtil.indent(_out, _level);
-		// An empty name prints an opening brace instead of "name =". The closing brace is always
-		// printed, and a null name throws on Length.
+		// An empty name prints only an opening brace, otherwise "name = {" is printed. The closing
+		// brace is always printed, and a null name throws on Length.
 		if ((_varName).Length != 0) {
 			_out.Write(_varName);
-			_out.WriteLine(" =");
+			_out.WriteLine(" = {");
 		} else {
 			_out.WriteLine("{");
 		}
