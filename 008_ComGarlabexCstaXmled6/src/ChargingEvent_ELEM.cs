@@ -470,10 +470,10 @@ namespace Com.Garlabex.Csta.Xmled6
 				encoder.encodeXsiType(XSD_TYPE);
 			}
 			encodeAttrs(encoder, xbContext);
-			// With ignoreContent only an xsi:type attribute is written and no child elements.
+			// With ignoreContent only the xsi:nil attribute is written and no child elements.
 			if (ignoreContent)
 			{
-			encoder.encodeAttr("type", XBDocumentCodec.xsiURI, XBDocumentCodec.xsiPrefix, "EDS6XML:ChargingEvent");
+			encoder.encodeAttr("nil", XBDocumentCodec.xsiURI, XBDocumentCodec.xsiPrefix, "true");
 			}
 			else
 			{
