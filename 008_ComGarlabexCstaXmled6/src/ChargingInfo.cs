@@ -239,7 +239,7 @@ namespace Com.Garlabex.Csta.Xmled6
 			encodeAttrs(encoder, xbContext);
 			if (ignoreContent)
 			{
-			encoder.encodeAttr("type", XBDocumentCodec.xsiURI, XBDocumentCodec.xsiPrefix, "EDS6XML:chargingInfo");
+			encoder.encodeAttr("nil", XBDocumentCodec.xsiURI, XBDocumentCodec.xsiPrefix, "true");
 			}
 			else
 			{
