@@ -225,7 +225,7 @@ namespace Com.Garlabex.Csta.Xmled6
 
 			// encode content
 			if (ignoreContent) {
-				encoder.encodeAttr("xsi:nil", "http://www.w3.org/2000/xmlns/", "xmlns", "xsi");
+				encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
 				return;
 			}
 			encodeContent(encoder, xbContext);
