@@ -39,7 +39,7 @@ public DelayToleranceList ()  {
 /// </summary>
 
 public static readonly XBQualifiedName XSD_TYPE = 
-  new XBQualifiedName(_csta.NS_URI, "StringList");
+  new XBQualifiedName(_csta.NS_URI, "DelayToleranceList");
 
 /// <summary>
 /// Required elements and content.
@@ -308,7 +308,7 @@ void encode (XBXmlEncoder encoder, XBContext xbContext, XBQualifiedName elemDecl
              bool ignoreContent)  {
 
   encodeNamespaces (encoder);
-  // xsi:type StringList is added only when a declared type is given and differs from it.
+  // xsi:type DelayToleranceList is added only when a declared type is given and differs from it.
   if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) {
      encoder.encodeXsiType (XSD_TYPE);
   }
