@@ -588,7 +588,7 @@ namespace Com.Garlabex.Csta.Xmled6
 			// When ignoreContent is set, the element is written nil with no children even if flags
 			// are set.
 			if (ignoreContent)
-				encoder.encodeAttr("xsi:nil", XBConstants.XBINDER_NS_URI, XBConstants.XBINDER_NS_PREFIX, "true"); 
+				encoder.encodeAttr("xsi:nil", System.Xml.Schema.XmlSchema.InstanceNamespace, "xsi", "true"); 
             else
 				encodeContent(encoder, xbContext);
 		}
