@@ -205,10 +205,34 @@ namespace Asn1Runtime.Tests
             Assert.Equal(itemsOnLastLine, text.Split('\n').Last().Split(' ').Length);
         }
 
-        // The trailing partial byte is written by the stream and counted in an open type.
+        // A trimmed value shorter than the lower bound (upper 64K or more) is padded with zeros
+        // to the lower bound in one fragment; the next field follows it.
+        [Theory]
+        [InlineData(3, "10 a0 00 80")]
+        [InlineData(0, "10 00 00 80")]
+        public void BitString_PerPaddedToLowerBound(int numbits, string expected)
+        {
+            var value = new Asn1BitString(numbits, new byte[] { 0xA0 });
+            value.trimZeroBits = true;
+            var e = new Asn1PerEncodeBuffer(true);
+            value.Encode(e, 16, 70000);
+            new Asn1Boolean(true).Encode(e);
+            Assert.Equal(expected, Hex(e.MsgCopy));
+            var d = new Asn1PerDecodeBuffer(e.MsgCopy, true);
+            var copy = new Asn1BitString();
+            copy.Decode(d, 16, 70000);
+            var flag = new Asn1Boolean();
+            flag.Decode(d);
+            Assert.Equal(16, copy.numbits);
+            Assert.True(flag.mValue);
+        }
+
+        // The trailing partial byte is written by the stream and counted in an open type;
+        // Flush writes the whole bytes and keeps the partial one.
         [Theory]
         [InlineData("stream", "80")]
         [InlineData("opentype", "01 80")]
+        [InlineData("flush", "80 b0")]
         public void Per_TrailingPartialByte(string job, string expected)
         {
             byte[] result;
@@ -218,6 +242,15 @@ namespace Asn1Runtime.Tests
                 var outs = new Asn1PerOutputStream(ms, false);
                 new Asn1Boolean(true).Encode(outs);
                 outs.Close();
+                result = ms.ToArray();
+            }
+            else if (job == "flush")
+            {
+                var ms = new MemoryStream();
+                var outs = new Asn1PerOutputStream(ms, false);
+                new Asn1Boolean(true).Encode(outs);
+                new Asn1UTF8String("a").Encode(outs);
+                outs.Flush();
                 result = ms.ToArray();
             }
             else
