@@ -250,4 +250,63 @@ public class SessionTests
             api.SessionObject.Close(api.ThreadContext);
         }
     }
+
+    [Theory]
+    [InlineData(Constants.CommunicationTypes.RawBER, false)]
+    [InlineData(Constants.CommunicationTypes.IETFBER, true)]
+    public void Event_body_arriving_in_two_pieces_is_read_whole(Constants.CommunicationTypes type, bool peerClosesMidBody)
+    {
+        bool ietf = type == Constants.CommunicationTypes.IETFBER;
+        Func<byte[], byte[]> frame = pdu => ietf ? new byte[] { (byte)(pdu.Length >> 8), (byte)pdu.Length }.Concat(pdu).ToArray() : pdu;
+        byte[] invoke = Ber.Element(BerResponder.Context, true, 1, Ber.Integer(9001), Ber.Integer(BerResponder.EventReportOpcode),
+            Ber.Element(BerResponder.Universal, true, 16, Ber.Element(BerResponder.Universal, false, 4, new byte[20])));
+        var listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        var peer = new Thread(() =>
+        {
+            using (var client = listener.AcceptTcpClient())
+            {
+                var stream = client.GetStream();
+                if (ietf) { stream.ReadByte(); stream.ReadByte(); }
+                byte[] aare = frame(new BerResponder(null).Answer(Ber.ReadElement(stream)).Single());
+                stream.Write(aare, 0, aare.Length);
+                byte[] evt = frame(invoke);
+                int first = evt.Length - invoke.Length + 3;   // prefix, tag, length and one content octet
+                stream.Write(evt, 0, first);
+                stream.Flush();
+                Thread.Sleep(300);
+                if (!peerClosesMidBody) stream.Write(evt, first, evt.Length - first);
+                Thread.Sleep(peerClosesMidBody ? 0 : 2000);
+            }
+        });
+        peer.Start();
+        var api = Client<GenericCSTAp3>(((IPEndPoint)listener.LocalEndpoint).Port, type, ietf ? Constants.PBXModels.GenericIETF : Constants.PBXModels.GenericBER);
+        var events = new BlockingCollection<byte[]>();
+        var errors = new BlockingCollection<ApplicationException>();
+        api.SessionObject.ClientCallback = (s, data) => events.Add(data);
+        api.SessionObject.ExceptionCallback = (s, e) => errors.Add(e);
+        try
+        {
+            Assert.Equal(0, api.MakeACSEAssociation().StatusCode);
+            byte[] got;
+            ApplicationException error;
+            if (peerClosesMidBody)
+            {
+                Assert.True(errors.TryTake(out error, 5000));   // the closed link is reported, not read over and over
+                Assert.Empty(events);
+            }
+            else
+            {
+                Assert.True(events.TryTake(out got, 5000));
+                Assert.Equal(invoke, got);
+                Assert.False(errors.TryTake(out error, 500));
+            }
+        }
+        finally
+        {
+            api.SessionObject.Close(api.ThreadContext);
+            peer.Join();
+            listener.Stop();
+        }
+    }
 }
