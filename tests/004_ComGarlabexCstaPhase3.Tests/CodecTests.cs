@@ -160,4 +160,21 @@ public class CodecTests
         // 9 is no AutoOriginate value
         Assert.Throws<Asn1InvalidEnumException>(() => AutoOriginate.ValueOf(9));
     }
+
+    [Theory]
+    [InlineData("localConnectionState", true)]
+    [InlineData("attributeToSetMode", true)]
+    [InlineData("deviceServiceStatus", true)]
+    [InlineData("deviceServiceStatus", false)]
+    public void Enum_decoders_read_what_Encode_writes(string kind, bool explicitTagging)
+    {
+        Asn1Enumerated value = kind == "localConnectionState" ? LocalConnectionState.ValueOf(LocalConnectionState._CONNECTED)
+            : kind == "attributeToSetMode" ? (Asn1Enumerated)AttributeToSet_mode.multiple() : SolbetorDeviceServiceStatus_status.ins();
+        Asn1BerDecoder decoder = kind == "localConnectionState" ? new LocalConnectionState.Decoder()
+            : kind == "attributeToSetMode" ? (Asn1BerDecoder)AttributeToSet_mode.DECODER : new SolbetorDeviceServiceStatus_status.Decoder();
+        var buffer = new Asn1BerEncodeBuffer();
+        int length = value.Encode(buffer, explicitTagging);
+        Asn1Type back = decoder.Decode(new Asn1BerDecodeBuffer(buffer.MsgCopy), explicitTagging, length);
+        Assert.Same(value, back);
+    }
 }
