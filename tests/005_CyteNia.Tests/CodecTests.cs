@@ -109,5 +109,20 @@ namespace CyteNia.Tests
             string stray = xml.Insert(first, "<stray/>");
             Assert.Throws<XBUnexpectedElementException>(() => Decode<MakeCall_CC>(stray));
         }
+
+        // the elements after the wildcard slot of voiceAttributeChangedEvent go to their own fields, not to any
+        [Theory]
+        [InlineData("cause")]
+        [InlineData("interdigitTimeout")]
+        public void VoiceAttributeChangedEventKeepsElementsAfterTheWildcard(string element)
+        {
+            var changed = new VoiceAttributeChangedEvent_ELEM { MonitorCrossRefID = "7", Connection = new ConnectionID { DeviceID = new LocalDeviceID { Value = "100" } }, Mode = VoiceAttributeChangedEvent_ELEM_mode.single };
+            if (element == "cause") changed.Cause = EventCause.aCDBusy;
+            else changed.InterdigitTimeout = 2.5f;
+            VoiceAttributeChangedEvent_ELEM back = Decode<VoiceAttributeChangedEvent_CC>(Encode(new VoiceAttributeChangedEvent_CC { VoiceAttributeChangedEvent = changed })).VoiceAttributeChangedEvent;
+            Assert.False(back.isSetAny());
+            if (element == "cause") Assert.Same(EventCause.aCDBusy, back.Cause);
+            else Assert.Equal(2.5f, back.InterdigitTimeout);
+        }
     }
 }
