@@ -105,6 +105,22 @@ namespace Xmled6.Tests
         }
 
         [Fact]
+        public void ChoiceMembersReadBackAsWrittenAndBasicTimesTakeSignedOffsets()
+        {
+            var set = new AttributeToSet();
+            set.setInterdigitTimeout(2.5f);
+            var setBack = new AttributeToSet();
+            RoundTrip(set, setBack);
+            Assert.Equal(2.5f, setBack.getInterdigitTimeout());
+            var info = new AttributeInfo();
+            info.setPreflush(true);
+            var infoBack = new AttributeInfo();
+            RoundTrip(info, infoBack);
+            Assert.True(infoBack.getPreflush());
+            Assert.Equal("030715T1430+02:00", GeneralizedTime.decode("030715T1430+02:00", new XBContext()));
+        }
+
+        [Fact]
         public void MissingAndUnexpectedElementsRaiseTheRuntimesExceptions()
         {
             Assert.Throws<XBException>(() => new MonitorStartResponse_CC().MonitorStartResponse);
