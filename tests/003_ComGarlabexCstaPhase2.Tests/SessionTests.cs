@@ -188,6 +188,42 @@ public class SessionTests
         listener.Stop();
     }
 
+    [Theory]
+    [InlineData(false)]
+    [InlineData(true)]
+    public void Raw_receive_loop_joins_a_reply_split_over_segments(bool zeroLengthPduFirst)
+    {
+        var listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        byte[] reply = null;
+        var peer = new Thread(() =>
+        {
+            using (var client = listener.AcceptTcpClient())
+            {
+                client.NoDelay = true;
+                var stream = client.GetStream();
+                var responder = new BerResponder(new PbxServer(0));
+                byte[] aare = responder.Answer(Ber.ReadElement(stream)).Single();
+                stream.Write(aare, 0, aare.Length);
+                reply = responder.Answer(Ber.ReadElement(stream)).Single();
+                if (zeroLengthPduFirst)
+                    stream.Write(new byte[] { 0x7F, 0x81, 0x05, 0x00 }, 0, 4);   // [APPLICATION 133], length 0
+                stream.Write(reply, 0, 6);
+                Thread.Sleep(300);
+                stream.Write(reply, 6, reply.Length - 6);
+                Thread.Sleep(500);
+            }
+        });
+        peer.Start();
+        var api = BehindCheck<GenericCSTAp2>(((IPEndPoint)listener.LocalEndpoint).Port, Constants.CommunicationTypes.RawBER, Constants.PBXModels.GenericBER);
+        Assert.Equal(0, api.MakeACSEAssociation().StatusCode);
+        CSTAResponseInfo call = api.MakeCall("100", "200");
+        Assert.Equal(0, call.StatusCode);
+        Assert.Equal(reply, call.ResponseFromPBX);
+        peer.Join();
+        listener.Stop();
+    }
+
     [Fact]
     public void Transport_start_byte_is_answered()
     {
