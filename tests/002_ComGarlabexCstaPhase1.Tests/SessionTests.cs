@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Concurrent;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Runtime.Serialization;
 using System.Threading;
@@ -120,6 +122,38 @@ public class SessionTests
             Assert.Equal(0xA1, evt[0]);
             api.ReleaseACSEAssociation();
         }
+    }
+
+    [Fact]
+    public void Raw_receive_loop_joins_a_reply_split_over_segments()
+    {
+        var listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        byte[] reply = null;
+        var peer = new Thread(() =>
+        {
+            using (var client = listener.AcceptTcpClient())
+            {
+                client.NoDelay = true;
+                var stream = client.GetStream();
+                var responder = new BerResponder(new PbxServer(0));
+                byte[] aare = responder.Answer(Ber.ReadElement(stream)).Single();
+                stream.Write(aare, 0, aare.Length);
+                reply = responder.Answer(Ber.ReadElement(stream)).Single();
+                stream.Write(reply, 0, 6);
+                Thread.Sleep(300);
+                stream.Write(reply, 6, reply.Length - 6);
+                Thread.Sleep(500);
+            }
+        });
+        peer.Start();
+        var api = BehindCheck<GenericCSTAp1>(((IPEndPoint)listener.LocalEndpoint).Port);
+        Assert.Equal(0, api.MakeACSEAssociation().StatusCode);
+        CSTAResponseInfo call = api.MakeCall("100", "200");
+        Assert.Equal(0, call.StatusCode);
+        Assert.Equal(reply, call.ResponseFromPBX);
+        peer.Join();
+        listener.Stop();
     }
 
     [Theory]
