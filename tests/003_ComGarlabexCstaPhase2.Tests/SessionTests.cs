@@ -166,6 +166,37 @@ public class SessionTests
     }
 
     [Fact]
+    public void Samsung_link_setup_joins_pieces_split_over_segments()
+    {
+        var listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        var peer = new Thread(() =>
+        {
+            using (var client = listener.AcceptTcpClient())
+            {
+                client.NoDelay = true;
+                var stream = client.GetStream();
+                int len = Framing.ReadByte(stream) * 256 + Framing.ReadByte(stream);
+                foreach (byte[] pdu in new SamsungResponder(new PbxServer(0)).Answer(Framing.ReadExactly(stream, len)))
+                {
+                    byte[] frame = new byte[] { (byte)(pdu.Length >> 8), (byte)pdu.Length }.Concat(pdu).ToArray();
+                    stream.Write(frame, 0, 8);
+                    Thread.Sleep(200);
+                    stream.Write(frame, 8, frame.Length - 8);
+                }
+                Thread.Sleep(500);
+            }
+        });
+        peer.Start();
+        var api = BehindCheck<SamsungSCM>(((IPEndPoint)listener.LocalEndpoint).Port, Constants.CommunicationTypes.IETFBER, Constants.PBXModels.SamsungSCM);
+        CSTAResponseInfo link = api.LinkSetup(true);
+        Assert.Equal(0, link.StatusCode);
+        Assert.Equal(2, link.ResponsesFromPBX.Count);
+        peer.Join();
+        listener.Stop();
+    }
+
+    [Fact]
     public void Raw_reader_takes_multi_byte_tags_and_zero_lengths()
     {
         var listener = new TcpListener(IPAddress.Loopback, 0);
