@@ -99,6 +99,19 @@ namespace CyteNia.Tests
             Assert.Throws<XBException>(() => new XBXmlEncoder(new MemoryStream()).encodeStartElement("", "", ""));
         }
 
+        [Theory]
+        [InlineData(AttributeInfo.Choice.interdigitTimeout)]
+        [InlineData(AttributeInfo.Choice.preflush)]
+        public void VoiceAttributeChoiceRoundTrips(AttributeInfo.Choice which)
+        {
+            var attribute = new AttributeInfo();
+            if (which == AttributeInfo.Choice.preflush) attribute.Preflush = true; else attribute.InterdigitTimeout = 2.5f;
+            var doc = new QueryVoiceAttributeResponse_CC { QueryVoiceAttributeResponse = new QueryVoiceAttributeResponse_ELEM { Attribute = attribute } };
+            AttributeInfo back = Decode<QueryVoiceAttributeResponse_CC>(Encode(doc)).QueryVoiceAttributeResponse.Attribute;
+            Assert.Equal(which, back.getWhichField());
+            Assert.True(which == AttributeInfo.Choice.preflush ? back.Preflush : back.InterdigitTimeout == 2.5f);
+        }
+
         [Fact]
         public void MissingOrStrayElementsAreRefused()
         {
