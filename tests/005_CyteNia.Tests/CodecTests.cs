@@ -112,6 +112,31 @@ namespace CyteNia.Tests
             Assert.True(which == AttributeInfo.Choice.preflush ? back.Preflush : back.InterdigitTimeout == 2.5f);
         }
 
+        [Theory]
+        [InlineData(typeof(AssociatedCallingDeviceID))]
+        [InlineData(typeof(AttributeToSet_grammars))]
+        [InlineData(typeof(CDRNotification_ELEM))]
+        [InlineData(typeof(CallBack_ELEM))]
+        [InlineData(typeof(CdrNotificationCaps))]
+        [InlineData(typeof(CompletedCaps))]
+        [InlineData(typeof(CompletedEvent_ELEM))]
+        [InlineData(typeof(DeliveredEvent_ELEM))]
+        [InlineData(typeof(DigitsData))]
+        [InlineData(typeof(DigitsDialedCaps))]
+        [InlineData(typeof(GetLogicalDeviceInformationResponse_ELEM))]
+        public void IgnoreContentWritesXsiNil(System.Type type)
+        {
+            var ms = new MemoryStream();
+            var encoder = new XBXmlEncoder(ms);
+            encoder.encodeStartElement("element", _csta.NS_URI, _csta.NS_PREFIX);
+            type.GetMethod("encode", new[] { typeof(XBXmlEncoder), typeof(XBContext), typeof(XBQualifiedName), typeof(bool) })
+                .Invoke(System.Activator.CreateInstance(type), new object[] { encoder, new XBContext(), null, true });
+            encoder.encodeEndElement();
+            var reader = XmlReader.Create(new MemoryStream(ms.ToArray()));
+            reader.MoveToContent();
+            Assert.Equal("true", reader.GetAttribute("nil", "http://www.w3.org/2001/XMLSchema-instance"));
+        }
+
         [Fact]
         public void MissingOrStrayElementsAreRefused()
         {
