@@ -734,9 +734,9 @@ public class AcceptCallCaps : XBComplexType, XBPrintable
     		// With ignoreContent set, the element is marked xsi:nil and its children are not
     		// written.
     		encoder.encodeAttr(
+    		"nil",
     		"http://www.w3.org/2001/XMLSchema-instance",
-    		"http://www.w3.org/2000/xmlns/",
-    		"xsi:nil",
+    		"xsi",
     		"true" );
     		return;
     	}

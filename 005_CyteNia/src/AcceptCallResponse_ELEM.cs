@@ -249,9 +249,9 @@ public class AcceptCallResponse_ELEM : XBComplexType, XBPrintable
     	{
     		// Marks the element nil and writes no extensions.
     		encoder.encodeAttr(
+    		"nil",
     		"http://www.w3.org/2001/XMLSchema-instance",
-    		"http://www.w3.org/2000/xmlns/",
-    		"xsi:nil",
+    		"xsi",
     		"true" );
     		return;
     	}

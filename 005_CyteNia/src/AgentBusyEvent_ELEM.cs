@@ -862,15 +862,15 @@ public class AgentBusyEvent_ELEM : XBComplexType, XBPrintable {
 		encodeAttrs (encoder, xbContext);
 
 		/*
-		 * When the content is to be ignored, a placeholder attribute
+		 * When the content is to be ignored, an xsi:nil attribute
 		 * is encoded instead of the content.
 		 */
 		if (ignoreContent) {
 			// When ignoreContent is set, the sequence members are never written and required
 			// fields are not checked.
-			encoder.encodeAttr ("xmlns:non_existent_NS",
+			encoder.encodeAttr ("nil",
 				"http://www.w3.org/2001/XMLSchema-instance",
-				"xsi:non_existent_ai", "http://nonexist.ent/");
+				"xsi", "true");
 
 			return;
 		}

@@ -583,15 +583,15 @@ public class AgentInfo : XBComplexType, XBPrintable {
 		encodeAttrs (encoder, xbContext);
 
 		/*
-		 * When the content is to be ignored, a placeholder attribute
+		 * When the content is to be ignored, an xsi:nil attribute
 		 * is encoded instead of the content.
 		 */
 		if (ignoreContent) {
 			// When ignoreContent is set, no members are written and the agentState check is
 			// skipped.
-			encoder.encodeAttr ("xmlns:non_existent_NS",
+			encoder.encodeAttr ("nil",
 				"http://www.w3.org/2001/XMLSchema-instance",
-				"xsi:non_existent_ai", "http://nonexist.ent/");
+				"xsi", "true");
 
 			return;
 		}

@@ -429,9 +429,9 @@ public class AgentLoggedOnCaps : XBComplexType, XBPrintable {
         // Attributes, including xsi:nil, have to be written before any child content. Nil output
         // therefore stops here with no children.
         if (ignoreContent == true) {
-            encoder.encodeAttr(XBTypeLibrary.XSI_URI_TAG,
+            encoder.encodeAttr(XBTypeLibrary.XSI_HAD_NIL_TAG,
                 XBTypeLibrary.XSI_NAMESPACE_TAG,
-                XBTypeLibrary.XSI_HAD_NIL_TAG, "true");
+                "xsi", "true");
             return;
         }
         encodeContent(encoder, xbContext);

@@ -312,7 +312,7 @@ namespace CyteNia {
             encodeAttrs(encoder, xbContext);
             // When content is ignored, xsi:nil="true" takes the place of all child elements.
             if (ignoreContent) {
-                encoder.encodeAttr("xsi", "http://www.w3.org/2001/XMLSchema-instance", "nil", "true");
+                encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
             }
             else {
                 encodeContent(encoder, xbContext);

@@ -562,7 +562,7 @@ namespace CyteNia {
             // With ignoreContent set, xsi:nil="true" is written and every flag, set or not, is
             // left out.
             if (ignoreContent) {
-                encoder.encodeAttr("xsi", "http://www.w3.org/2001/XMLSchema-instance", "nil", "true");
+                encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
             }
             else {
                 encodeContent(encoder, xbContext);

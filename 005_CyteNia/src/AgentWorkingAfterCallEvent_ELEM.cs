@@ -456,7 +456,7 @@ namespace CyteNia {
 			encodeAttrs (encoder, xbContext);
 			// If open content, output that only, and exit
 			if (ignoreContent) {
-				encoder.encodeAttr ("xsi", "http://www.w3.org/2001/XMLSchema-instance", "type", "xmled3:openContentPayload");
+				encoder.encodeAttr ("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
 				return;
 			}
 			// Encode content

@@ -538,7 +538,7 @@ public class AlternateCall_ELEM : XBComplexType,
         // With ignoreContent set, the element is written as xsi:nil="true" and the content checks
         // are skipped. Unset required fields then do not throw.
         if (ignoreContent) {
-            encoder.encodeAttr("nil", XMLConstants.W3CXMLSCHEMAURI, "xsi", "true");
+            encoder.encodeAttr("nil", XMLConstants.W3C_XML_SCHEMA_INSTANCE_NS_URI, "xsi", "true");
         }
         else {
             encodeContent(encoder, xbContext);

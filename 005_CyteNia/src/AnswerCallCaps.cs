@@ -629,7 +629,7 @@ namespace CyteNia
 				// ignoreContent writes xsi:nil="true" in place of the children. It must come after
 				// the other attributes and before any content.
 				if(ignoreContent ) {
-			encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "true", "xsi");
+			encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
 
 		}else { 
 				encodeContent(encoder, xbContext);

@@ -323,7 +323,7 @@ namespace CyteNia {
             // When ignoreContent is true, xsi:nil is written instead of the children, so the
             // required-member check in encodeContent is skipped.
             if (ignoreContent) {
-                encoder.encodeAttr("xsi:nil", XBNamespaces.XMLSCHEMA_NS, 
+                encoder.encodeAttr("xsi:nil", XBNamespaces.XSI_NS_URI, 
                                    "xsi", "true");
             } else {
                 encodeContent(encoder, xbContext);

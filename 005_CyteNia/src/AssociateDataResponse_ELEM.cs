@@ -159,8 +159,8 @@ static public readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_ca
 				// ignoreContent writes xsi:nil="true" in place of any child content.
 				if (ignoreContent) {
 					encoder.encodeAttr(
-					       "http://www.w3.org/2001/XMLSchema",
-					       "http://www.w3.org/2001/XMLSchema-instance", "nil", "true");
+					       "nil",
+					       "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
 				} else {
 					encodeContent(encoder, xbContext);
 				}

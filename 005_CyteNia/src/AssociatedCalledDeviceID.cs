@@ -91,8 +91,8 @@ static public readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("","Associ
 				// ignoreContent marks the element nil and writes no content.
 				if (ignoreContent) {
 					encoder.encodeAttr(
-					       "http://www.w3.org/2001/XMLSchema",
-					       "http://www.w3.org/2001/XMLSchema-instance", "nil", "true");
+					       "nil",
+					       "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
 				} else {
 					encodeContent(encoder, xbContext);
 				}

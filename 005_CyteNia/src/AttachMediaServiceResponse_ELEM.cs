@@ -403,7 +403,7 @@ protected bool _set_mediaServiceInstanceID;
     // When ignoreContent is true the element is written as xsi:nil="true" and its children are
     // skipped.
     if (ignoreContent) {
-      encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "true", "xsi");
+      encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
     } else {
       encodeContent(encoder, xbContext);
     }

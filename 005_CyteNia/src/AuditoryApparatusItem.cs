@@ -568,7 +568,7 @@ static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.
       // or written.
       if (ignoreContent)
       {
-        encoder.encodeAttr("xsi", "http://www.w3.org/2001/XMLSchema-instance", "nil", "true");
+        encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
       }
 
       else

@@ -617,13 +617,13 @@ public class AuditoryApparatusItem_microphone : XBComplexType, XBPrintable
       
       encodeAttrs (encoder, xbContext);
 
-      // With ignoreContent, a placeholder attribute is written and the children are skipped.
+      // With ignoreContent, xsi:nil="true" is written and the children are skipped.
       if (ignoreContent) {
          encoder.encodeAttr (
+            "nil",
             "http://www.w3.org/2001/XMLSchema-instance",
-            "http://www.w3.org/2001/XMLSchema-instance",
-            "XBCODEC_ANY_ATTRIBUTE_NAME",
-            "XBCODEC_ANY_ATTRIBUTE_VALUE");
+            "xsi",
+            "true");
          return;
       }
 

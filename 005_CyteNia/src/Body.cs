@@ -248,11 +248,11 @@ public class Body : XBComplexType, XBPrintable {
         encoder.enableUniqueAttrChecking();
         encodeAttrs(encoder, xbContext);
 
-        // With ignoreContent the element gets xml:space="preserve" and no child content.
+        // With ignoreContent the element gets xsi:nil="true" and no child content.
         if (ignoreContent) {
             encoder.encodeAttr(
-                Constants.PREFIX_XML, Constants.NS_URI_XML, 
-                Constants.ATTR_SPACE, Constants.PRESERVE);
+                "nil", Constants.XSI_NS, 
+                Constants.XSI_PREFIX, "true");
 
             return;
         }

@@ -431,8 +431,8 @@ public class BookmarkReachedCaps : XBComplexType, XBPrintable {
 
         if (ignoreContent) {
             encoder.encodeAttr(
-                Constants.PREFIX_XML, Constants.NS_URI_XML, 
-                Constants.ATTR_SPACE, Constants.PRESERVE);
+                "nil", Constants.XSI_NS, 
+                Constants.XSI_PREFIX, "true");
 
             return;
         }

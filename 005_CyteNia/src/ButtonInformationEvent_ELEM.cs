@@ -669,10 +669,10 @@ public class ButtonInformationEvent_ELEM : XBComplexType, XBPrintable
     if (ignoreContent)
     {
       encoder.encodeAttr (
-         "http://www.w3.org/2001/XMLSchema-instance",
+         "nil",
          "http://www.w3.org/2001/XMLSchema-instance",
          "xsi",
-         "nil"
+         "true"
       );
     }
     else

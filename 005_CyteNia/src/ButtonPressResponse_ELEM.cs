@@ -174,7 +174,7 @@ namespace CyteNia {
 		
 		// With ignoreContent, the element is written as xsi:nil instead of its content.
 		if (ignoreContent) {
-			encoder.encodeAttr(XBConstants.NS_XSI_PREFIX, XBConstants.NS_XSI, "nil", "true");
+			encoder.encodeAttr("nil", XBConstants.NS_XSI, XBConstants.NS_XSI_PREFIX, "true");
 		} else {
 			encodeContent(encoder, xbContext);
 		}

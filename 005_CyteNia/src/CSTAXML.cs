@@ -318,10 +318,10 @@ public class SetAutoWorkModeResponse_ELEM : com.garlabex.xbinder.runtime.XBCompl
 	// ignoreContent writes xsi:nil in place of the children.
 	if (ignoreContent)
 	{
-	    encoder.encodeAttr(XBSchemaUtil.XML_SCHEMA_INSTANCE_URI,
-				XBSchemaUtil.XML_SCHEMA_INSTANCE,
+	    encoder.encodeAttr(XBSchemaUtil.XML_SCHEMA_INSTANCE_NIL_ATTRIBUTE,
+				XBSchemaUtil.XML_SCHEMA_INSTANCE_URI,
 				XBSchemaUtil.XML_SCHEMA_INSTANCE_PREFIX,
-				XBSchemaUtil.XML_SCHEMA_INSTANCE_NIL_ATTRIBUTE);
+				"true");
 	} else
 	    encodeContent(encoder, xbContext);
     }

@@ -530,10 +530,10 @@ public class SetButtonInformation_ELEM : com.garlabex.xbinder.runtime.XBComplexT
 	// skipped.
 	if (ignoreContent)
 	{
-	    encoder.encodeAttr(XBSchemaUtil.XML_SCHEMA_INSTANCE_URI,
-				XBSchemaUtil.XML_SCHEMA_INSTANCE,
+	    encoder.encodeAttr(XBSchemaUtil.XML_SCHEMA_INSTANCE_NIL_ATTRIBUTE,
+				XBSchemaUtil.XML_SCHEMA_INSTANCE_URI,
 				XBSchemaUtil.XML_SCHEMA_INSTANCE_PREFIX,
-				XBSchemaUtil.XML_SCHEMA_INSTANCE_NIL_ATTRIBUTE);
+				"true");
 	} else
 	    encodeContent(encoder, xbContext);
     }

@@ -429,10 +429,10 @@ namespace CyteNia {
          // are not written.
          if (ignoreContent) { /* encode empty element */
             encoder.encodeAttr (
-               "xsi",
+               "nil",
                XMLStreamHelper.XML_SCHEMA_INSTANCE_NS,
                XMLStreamHelper.XML_SCHEMA_INSTANCE_PREFIX,
-               "nil");
+               "true");
          }
          else {
             encodeContent (encoder, xbContext);
@@ -813,10 +813,10 @@ namespace CyteNia {
          // With ignoreContent, xsi:nil is written and neither boolean child is encoded.
          if (ignoreContent) { /* encode empty element */
             encoder.encodeAttr (
-               "xsi",
+               "nil",
                XMLStreamHelper.XML_SCHEMA_INSTANCE_NS,
                XMLStreamHelper.XML_SCHEMA_INSTANCE_PREFIX,
-               "nil");
+               "true");
          }
          else {
             encodeContent (encoder, xbContext);

@@ -250,7 +250,7 @@ namespace CyteNia {
             // ignoreContent writes xsi:nil="true" and no children, so a value encoded this way
             // decodes back with isNilled set and no items.
             if (ignoreContent) {
-                encoder.encodeAttr("xsi", "http://www.w3.org/2001/XMLSchema-instance", "nil", "true");
+                encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
                 return;
             }
             this.encodeContent(encoder, xbContext);
@@ -726,7 +726,7 @@ namespace CyteNia {
             }
             this.encodeAttrs(encoder, xbContext);
             if (ignoreContent) {
-                encoder.encodeAttr("xsi", "http://www.w3.org/2001/XMLSchema-instance", "nil", "true");
+                encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
                 return;
             }
             this.encodeContent(encoder, xbContext);

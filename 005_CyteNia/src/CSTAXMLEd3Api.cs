@@ -634,8 +634,8 @@ namespace CyteNia {
             // With ignoreContent the element is marked xsi:nil="true" and its children are left
             // out, even required ones.
             if (ignoreContent) {
-                encoder.encodeAttr("xsi", "http://www.w3.org/2001/XMLSchema-instance",
-"nil", "true");
+                encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance",
+"xsi", "true");
             }
             else {
             encodeContent (encoder, xbContext);

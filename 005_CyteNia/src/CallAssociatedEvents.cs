@@ -443,7 +443,7 @@ this._set_serviceCompletionFailure = true;
 		encodeAttrs(encoder, xbContext);
 		
 		if (ignoreContent) {
-			encoder.encodeAttr(XBConstants.NS_XSI_PREFIX, XBConstants.NS_XSI, "nil", "true");
+			encoder.encodeAttr("nil", XBConstants.NS_XSI, XBConstants.NS_XSI_PREFIX, "true");
 		} else {
 			encodeContent(encoder, xbContext);
 		}

@@ -367,7 +367,7 @@ namespace CyteNia {
       // ignoreContent writes xsi:nil="true" in place of the children. A field that is set is still
       // left out.
       if (ignoreContent) {
-        encoder.encodeAttr ("nil", "http://www.w3.org/2001/XMLSchema-instance", "true", "xsi")
+        encoder.encodeAttr ("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true")
         ;
       } else {
         this.encodeContent (encoder, xbContext);

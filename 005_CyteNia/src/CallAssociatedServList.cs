@@ -454,7 +454,7 @@ namespace CyteNia {
 					// even if members are set.
 					if (ignoreContent) {
 						// A complex type where all elements are optional and can be set to nil=true
-						encoder.encodeAttr("xsi", "http://www.w3.org/2001/XMLSchema-instance", "nil", "true");
+						encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
 					} else {
 						encodeContent(encoder, xbContext);
 					}

@@ -447,7 +447,7 @@ namespace CyteNia {
       ;
       // nil output drops every flag, including those that are set.
       if (ignoreContent) {
-        encoder.encodeAttr ("nil", "http://www.w3.org/2001/XMLSchema-instance", "true", "xsi")
+        encoder.encodeAttr ("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true")
         ;
       } else {
         this.encodeContent (encoder, xbContext);

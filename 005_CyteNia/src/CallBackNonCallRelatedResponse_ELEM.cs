@@ -171,8 +171,8 @@ namespace CyteNia
 
       // The nil form writes xsi:nil="true" and no children.
       if(ignoreContent) {
-        encoder.encodeAttr( "http://www.w3.org/2001/XMLSchema-instance", "http://www.w3.org/2000/xmlns/",
-            "nil", "true");
+        encoder.encodeAttr( "nil", "http://www.w3.org/2001/XMLSchema-instance",
+            "xsi", "true");
         return;
       }
 

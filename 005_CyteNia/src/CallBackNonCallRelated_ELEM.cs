@@ -331,8 +331,8 @@ namespace CyteNia
       // ignoreContent writes xsi:nil="true" and no children, so the mandatory-device checks in
       // encodeContent are skipped.
       if(ignoreContent) {
-        encoder.encodeAttr( "http://www.w3.org/2001/XMLSchema-instance", "http://www.w3.org/2000/xmlns/",
-            "nil", "true");
+        encoder.encodeAttr( "nil", "http://www.w3.org/2001/XMLSchema-instance",
+            "xsi", "true");
         return;
       }
 

@@ -1234,11 +1234,11 @@ namespace CyteNia
 			encodeAttrs(encoder, xbContext);
 
 			// When ignoreContent is set, only the namespaces, an optional xsi:type, the attributes
-			// and a SOAP-encoded empty arrayType attribute are written. No child elements are
+			// and xsi:nil="true" are written. No child elements are
 			// written at all.
 			if (ignoreContent) {
-				encoder.encodeAttr(XMLStreamHelper.SOAP_ENCODING_PREFIX,
-				 XMLStreamHelper.SOAP_ENCODING_NAMESPACE, "arrayType", "xsd:anyType[0]");
+				encoder.encodeAttr("nil",
+				 XMLStreamHelper.XSI_NS_URI, "xsi", "true");
 				return;
 			}
 

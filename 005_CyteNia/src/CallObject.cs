@@ -316,7 +316,7 @@ namespace CyteNia
 			// selected does not throw on this path.
 			if (ignoreContent == true)
 			{
-				encoder.encodeAttr("xsi", "http://www.w3.org/2001/XMLSchema-instance", "nil", "true");
+				encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
 			}
 			else
 			{

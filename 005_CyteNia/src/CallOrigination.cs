@@ -282,7 +282,7 @@ namespace CyteNia
 			encodeAttrs(encoder, xbContext);
 			if (ignoreContent == true)
 			{
-				encoder.encodeAttr("xsi", "http://www.w3.org/2001/XMLSchema-instance", "nil", "true");
+				encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
 			}
 			else
 			{

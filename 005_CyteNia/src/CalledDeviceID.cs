@@ -123,7 +123,7 @@ namespace CyteNia
 			encodeAttrs(encoder, xbContext);
 			if (ignoreContent) {
 				// With ignoreContent the element gets xsi:nil="true" and its text is left out.
-				encoder.encodeAttr("xsi", "http://www.w3.org/2001/XMLSchema-instance", "nil", "true");
+				encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
 			} else {
 				encodeContent(encoder, xbContext);
 			}

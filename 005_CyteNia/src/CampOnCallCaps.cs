@@ -543,11 +543,11 @@ namespace CyteNia {
 
 			encodeAttrs(encoder, xbContext);
 
-			// With ignoreContent the element is written with xsi:nil="false" and none of the
+			// With ignoreContent the element is written with xsi:nil="true" and none of the
 			// flags.
 			if (ignoreContent) {
 				// not nillable: ignore content
-				encoder.encodeAttr ("xsi", "http://www.w3.org/2001/XMLSchema-instance", "nil", "false");
+				encoder.encodeAttr ("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
 				return;
 			}
 			

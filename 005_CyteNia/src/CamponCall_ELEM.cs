@@ -401,10 +401,10 @@ namespace CyteNia {
 
 			encodeAttrs(encoder, xbContext);
 
-			// With ignoreContent the element is emitted with xsi:nil="false" and no children.
+			// With ignoreContent the element is emitted with xsi:nil="true" and no children.
 			if (ignoreContent) {
 				// not nillable: ignore content
-				encoder.encodeAttr ("xsi", "http://www.w3.org/2001/XMLSchema-instance", "nil", "false");
+				encoder.encodeAttr ("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
 				return;
 			}
 			

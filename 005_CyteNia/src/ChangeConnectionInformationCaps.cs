@@ -417,9 +417,9 @@ namespace CyteNia
         // including any set flags.
         if (ignoreContent) {
           encoder.encodeAttr(
-            XBConstants.XML_SCHEMA_INSTANCE_PREFIX, 
+            "nil", 
             XBConstants.XML_SCHEMA_INSTANCE_NSURI, 
-            "nil", "true");
+            XBConstants.XML_SCHEMA_INSTANCE_PREFIX, "true");
           return;
         }
         encodeContent (encoder, xbContext);

@@ -236,7 +236,7 @@ string name, string ns, string prefix, string text, bool[] _attrPresenceFlags, X
     encodeAttrs ( encoder, xbContext);
     // ignoreContent marks the element xsi:nil="true" and writes no children.
     if (ignoreContent)
-      encoder.encodeAttr("xsi", "http://www.w3.org/2001/XMLSchema-instance", "nil", "true");
+      encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
     else
       encodeContent ( encoder, xbContext);
   }

@@ -294,7 +294,7 @@ string name, string ns, string prefix, string text, bool[] _attrPresenceFlags, X
     encodeAttrs ( encoder, xbContext);
     // ignoreContent writes xsi:nil="true" in place of the children.
     if (ignoreContent)
-      encoder.encodeAttr("xsi", "http://www.w3.org/2001/XMLSchema-instance", "nil", "true");
+      encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
     else
       encodeContent ( encoder, xbContext);
   }

@@ -994,7 +994,7 @@ public class ChargingCaps : com.garlabex.xbinder.runtime.XBComplexType
       if (ignoreContent) {
         encoder.encodeAttr (com.garlabex.xbinder.runtime.XBConst.COM_GARLABEX_NIL_ATTR,
                                 com.garlabex.xbinder.runtime.XBConst.NS_XMLSCHEMA_INSTANCE,
-                                com.garlabex.xbinder.runtime.XBConst.XSI,
+                                "xsi",
                                 com.garlabex.xbinder.runtime.XBConst.XSI_TRUE);
         return;
       }

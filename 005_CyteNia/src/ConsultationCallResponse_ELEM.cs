@@ -387,7 +387,7 @@ _call_detail_record.NS_URI, "extensions")};
     if (ignoreContent) {
       // With ignoreContent the element is written as xsi:nil and no children are written, even if
       // fields are set.
-      encoder.encodeAttr(XBContext.XSI_PREFIX, XBContext.XSI_NS, "nil", "true");
+      encoder.encodeAttr("nil", XBContext.XSI_NS, XBContext.XSI_PREFIX, "true");
       return;
     }
 

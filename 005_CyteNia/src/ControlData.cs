@@ -256,7 +256,7 @@ language;
     }
     encodeAttrs(encoder, xbContext);
     if (ignoreContent) {
-      encoder.encodeAttr(XBContext.XSI_PREFIX, XBContext.XSI_NS, "nil", "true");
+      encoder.encodeAttr("nil", XBContext.XSI_NS, XBContext.XSI_PREFIX, "true");
       return;
     }
 

@@ -293,7 +293,7 @@ public class CorrelatorData : XBComplexType, XBPrintable
 			// ignoreContent writes xsi:nil and no children, so the result is a nil element.
 			if (ignoreContent)
 			{
-				encoder.encodeAttr("xsi", "http://www.w3.org/2001/XMLSchema-instance", "nil", "true");
+				encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
 				return;
 			}
 			encodeContent(encoder, xbContext);

@@ -259,7 +259,7 @@ public class Volume : com.garlabex.xbinder.runtime.XBComplexType, com.garlabex.x
 		if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) encoder.encodeXsiType(XSD_TYPE);
 		encodeAttrs(encoder, xbContext);
 		// With ignoreContent set, the element is marked nil in place of writing any child.
-		if (ignoreContent) encoder.encodeAttr("xsi", "http://www.w3.org/2001/XMLSchema-instance", "nil", "true");
+		if (ignoreContent) encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
 		else encodeContent(encoder, xbContext);
 	}
 

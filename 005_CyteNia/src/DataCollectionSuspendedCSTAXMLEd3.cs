@@ -337,7 +337,7 @@ DataCollectionSuspendedCaps : XBComplexType, XBPrintable
     encodeAttrs(encoder, xbContext);
     if (ignoreContent) 
     {
-        encoder.encodeAttr("xsi", XMLStreamHelper.XSCHEMA_NS, "nil", "true");
+        encoder.encodeAttr("nil", XMLStreamHelper.XSI_NS_URI, "xsi", "true");
     }
     else 
     {

@@ -434,7 +434,7 @@ DataCollectionSuspendedResponse_ELEM : XBComplexType, XBPrintable
     // With ignoreContent, the element is marked xsi:nil and extensions is not written even if set.
     if (ignoreContent) 
     {
-        encoder.encodeAttr("xsi", XMLStreamHelper.XSCHEMA_NS, "nil", "true");
+        encoder.encodeAttr("nil", XMLStreamHelper.XSI_NS_URI, "xsi", "true");
     }
     else 
     {

@@ -336,9 +336,9 @@ public class DeactivateCaps : com.garlabex.xbinder.runtime.XBComplexType, XBPrin
                         }
                encodeAttrs (encoder, xbContext);
 
-               // An empty schemaLocation attribute replaces the content when ignoreContent is set.
+               // xsi:nil="true" replaces the content when ignoreContent is set.
                if (ignoreContent) {
-                  encoder.encodeAttr ("xsi", XMLStreamHelper.signatureURI, "schemaLocation", "");
+                  encoder.encodeAttr ("nil", XMLStreamHelper.XSI_NS_URI, "xsi", "true");
                } else  {
                   encodeContent (encoder, xbContext);
                }

@@ -404,10 +404,10 @@ public class Deactivate_ELEM : com.garlabex.xbinder.runtime.XBComplexType, XBPri
                         }
                encodeAttrs (encoder, xbContext);
 
-               // With ignoreContent set, an empty schemaLocation attribute is written in place of
+               // With ignoreContent set, xsi:nil="true" is written in place of
                // the children.
                if (ignoreContent) {
-                  encoder.encodeAttr ("xsi", XMLStreamHelper.signatureURI, "schemaLocation", "");
+                  encoder.encodeAttr ("nil", XMLStreamHelper.XSI_NS_URI, "xsi", "true");
                } else  {
                   encodeContent (encoder, xbContext);
                }

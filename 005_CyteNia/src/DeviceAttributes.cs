@@ -947,9 +947,9 @@ public virtual void encode(XBXmlEncoder encoder ,XBContext xbContext, XBQualifie
 	// xsi:nil has to be written here, after the other attributes and before any content, while the
 	// start tag is still open.
 	if (ignoreContent) {
- encoder.encodeAttr (XBConstants.SCHEMA_INSTANCE_NS_PREFIX,
+ encoder.encodeAttr (XBConstants.XSI_NIL_ATTR,
 		 XBConstants.SCHEMA_INSTANCE_NSURI,
-		 XBConstants.XSI_NIL_ATTR, 
+		 XBConstants.SCHEMA_INSTANCE_NS_PREFIX, 
 		 XBConstants.XSI_NIL_VALUE);
 		 
 		 return;

@@ -381,9 +381,9 @@ public virtual void encode(XBXmlEncoder encoder ,XBContext xbContext, XBQualifie
 
 	// xsi:nil must be emitted while the start tag is still open, before any content.
 	if (ignoreContent) {
- encoder.encodeAttr (XBConstants.SCHEMA_INSTANCE_NS_PREFIX,
+ encoder.encodeAttr (XBConstants.XSI_NIL_ATTR,
 		 XBConstants.SCHEMA_INSTANCE_NSURI,
-		 XBConstants.XSI_NIL_ATTR, 
+		 XBConstants.SCHEMA_INSTANCE_NS_PREFIX, 
 		 XBConstants.XSI_NIL_VALUE);
 		 
 		 return;

@@ -480,10 +480,10 @@ encoder.encodeCharsNoEscaping(_str);
 
 		encodeAttrs(encoder, xbContext);
 
-		// With ignoreContent the children are dropped and the element is marked xsi:type anyType.
+		// With ignoreContent the children are dropped and the element is marked xsi:nil="true".
 		if (ignoreContent)
 		{
-			encoder.encodeAttr(XMLStreamConstants.XSI_TYPE_STR, XMLStreamConstants.XSI_NS_URI, XMLStreamConstants.XSI_PREFIX, "anyType");
+			encoder.encodeAttr("nil", XMLStreamConstants.XSI_NS_URI, XMLStreamConstants.XSI_PREFIX, "true");
 		}
 		else {
 			encodeContent(encoder, xbContext);

@@ -225,7 +225,7 @@ public class DeviceMediaInfoList : XBComplexType, XBPrintable
 
 		if (ignoreContent)
 		{
-			encoder.encodeAttr(XMLStreamConstants.XSI_TYPE_STR, XMLStreamConstants.XSI_NS_URI, XMLStreamConstants.XSI_PREFIX, "anyType");
+			encoder.encodeAttr("nil", XMLStreamConstants.XSI_NS_URI, XMLStreamConstants.XSI_PREFIX, "true");
 		}
 		else {
 			encodeContent(encoder, xbContext);

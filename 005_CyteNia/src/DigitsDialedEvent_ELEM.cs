@@ -1214,7 +1214,7 @@ namespace CyteNia {
             if (ignoreContent) {
                 // ignoreContent writes the element as xsi:nil with no children. Required-field
                 // checks are skipped in this case.
-                encoder.encodeAttr (XBConstants.NS_PREFIX_STR, XBConstants.NS_XML_SCHEMA_INSTANCE, XBConstants.XSI_NIL_ATTR_NAME, XBConstants.XSI_NIL_STR);
+                encoder.encodeAttr (XBConstants.XSI_NIL_ATTR_NAME, XBConstants.NS_XML_SCHEMA_INSTANCE, XBConstants.NS_PREFIX_STR, "true");
             }
             else {
                 // Any exception from a missing required field is raised here, after namespaces and

@@ -217,8 +217,8 @@ namespace CyteNia
 			encodeAttrs(encoder, xbContext);
 
 			if (ignoreContent) {
-				// a start/end tag pair required, add empty attribute to force full element form
-				encoder.encodeAttr("com.garlabex.csta.xmled3", "w3.org//2001/XMLSchema-instance", "xsi", "nil");
+				// the element is marked xsi:nil="true" in place of its content
+				encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
 				return;
 			}
 

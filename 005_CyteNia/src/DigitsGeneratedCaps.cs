@@ -395,8 +395,8 @@ namespace CyteNia
 			// With ignoreContent only the nil attribute is written, and the child flags are not
 			// encoded.
 			if (ignoreContent) {
-				// a start/end tag pair required, add empty attribute to force full element form
-				encoder.encodeAttr("com.garlabex.csta.xmled3", "w3.org//2001/XMLSchema-instance", "xsi", "nil");
+				// the element is marked xsi:nil="true" in place of its content
+				encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
 				return;
 			}
 

@@ -1372,7 +1372,7 @@ decodeAttr(_attrName, _attrNS, _attrPrefix, _attrVal, null, xbContext);
 
   // ignoreContent writes xsi:nil="true" and no child elements, even if fields are set.
   if (ignoreContent) {
-    encoder.encodeAttr("xsi:nil", "http://www.w3.org/2001/XMLSchema-instance", "true", "xsi");
+    encoder.encodeAttr("xsi:nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
     } else { 
     encodeContent (encoder, xbContext);
   }

@@ -350,7 +350,7 @@ namespace CyteNia {
 	
 		// With ignoreContent set, a nil attribute is written in place of the children.
 		if (ignoreContent)
-		  encoder.encodeAttr ("http://www.w3.org/1999/xml/xsi","nil","true", "http://www.w3.org/2001/XMLSchema");
+		  encoder.encodeAttr ("nil","http://www.w3.org/2001/XMLSchema-instance","xsi", "true");
 		else
 		  this.encodeContent (encoder, xbContext);
 	  }

@@ -667,7 +667,7 @@ namespace CyteNia {
                 // This prevents an empty element from being encoded if
                 // the validation codepath isn't exercised (by the constraint checker)
                 encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance",
-                                   "true", "xsi");
+                                   "xsi", "true");
             }
             else {
                 encodeContent(encoder, xbContext);

@@ -572,7 +572,7 @@ namespace CyteNia
 			{
 				// With ignoreContent the element is marked nil and no child elements are written,
 				// even required ones.
-				encoder.encodeAttr (XBConst.xsiNil, XBConst.xsi, XBConst.xsiPrefix, XBConst.trueStr);
+				encoder.encodeAttr (XBConst.xsiNil, XBConst.NS_XSI, XBConst.xsiPrefix, XBConst.trueStr);
 			}
 			else
 			{

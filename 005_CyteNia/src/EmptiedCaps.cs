@@ -403,7 +403,7 @@ namespace CyteNia
 			encodeAttrs (encoder, xbContext);
 			if (ignoreContent)
 			{
-				encoder.encodeAttr (XBConst.xsiNil, XBConst.xsi, XBConst.xsiPrefix, XBConst.trueStr);
+				encoder.encodeAttr (XBConst.xsiNil, XBConst.NS_XSI, XBConst.xsiPrefix, XBConst.trueStr);
 			}
 			else
 			{

@@ -455,9 +455,9 @@ XBContext xbContext)
         // Here ignoreContent writes xsi:nil="true" in place of the children; this matches the
         // isNilled path in decode.
         if (ignoreContent) {
-          encoder.encodeAttr(XBContext.XML_SCHEMA_INSTANCE_PREFIX,
+          encoder.encodeAttr(XBContext.SCHEMA_INSTANCE_NIL,
               XBContext.SCHEMA_INSTANCE_NS,
-              XBContext.SCHEMA_INSTANCE_NIL, "true");
+              XBContext.XML_SCHEMA_INSTANCE_PREFIX, "true");
         } else {
           encodeContent (encoder, xbContext);
         }

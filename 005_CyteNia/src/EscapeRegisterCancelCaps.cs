@@ -260,9 +260,9 @@ namespace CyteNia
           encodeAttrs(encoder, xbContext);
 
           if (ignoreContent)  {
-            encoder.encodeAttr (XBConstants.XSI_PREFIX,
+            encoder.encodeAttr (XBConstants.XSI_NIL,
                                 XBConstants.XSI_NS_URI,
-                                XBConstants.XSI_NIL,
+                                XBConstants.XSI_PREFIX,
                                 XBConstants.XSI_TRUE);
             return;
           }

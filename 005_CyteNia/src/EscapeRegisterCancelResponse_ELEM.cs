@@ -178,9 +178,9 @@ namespace CyteNia
 
           // ignoreContent writes xsi:nil="true" in place of the content and returns early.
           if (ignoreContent)  {
-            encoder.encodeAttr (XBConstants.XSI_PREFIX,
+            encoder.encodeAttr (XBConstants.XSI_NIL,
                                 XBConstants.XSI_NS_URI,
-                                XBConstants.XSI_NIL,
+                                XBConstants.XSI_PREFIX,
                                 XBConstants.XSI_TRUE);
             return;
           }

@@ -249,9 +249,9 @@ namespace CyteNia
 
           // With ignoreContent the element is written as xsi:nil="true" and no children follow.
           if (ignoreContent)  {
-            encoder.encodeAttr (XBConstants.XSI_PREFIX,
+            encoder.encodeAttr (XBConstants.XSI_NIL,
                                 XBConstants.XSI_NS_URI,
-                                XBConstants.XSI_NIL,
+                                XBConstants.XSI_PREFIX,
                                 XBConstants.XSI_TRUE);
             return;
           }

@@ -1349,8 +1349,8 @@ public class EstablishedEvent_ELEM : com.garlabex.xbinder.runtime.XBComplexType,
         }
         encodeAttrs(encoder, xbContext);
         if (ignoreContent) {
-            // Nil is marked with the older schema-instance namespace, the same one decode skips.
-            encoder.encodeAttr("xsi", "http://www.w3.org/2000/10/XMLSchema-instance", "nil", "true");
+            // Nil is marked xsi:nil="true" in the 2001 schema-instance namespace.
+            encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
             return;
         }
         encodeContent(encoder, xbContext);

@@ -196,7 +196,7 @@ namespace CyteNia
     	encodeAttrs(encoder, xbContext);
     	if (ignoreContent) {
       		// When ignoreContent is set, xsi:nil="true" is written and no child elements follow.
-      		encoder.encodeAttr(XBCodec.XSI_NS_PREFIX, XBCodec.XSI_NS_URI, "nil", "\"true\"");
+      		encoder.encodeAttr("nil", XBCodec.XSI_NS_URI, XBCodec.XSI_NS_PREFIX, "true");
     	}
     	else {
       		encodeContent(encoder, xbContext);

@@ -281,7 +281,7 @@ public class FastData_ELEM : XBComplexType, XBPrintable
 		if (ignoreContent)
 		{
 		    // A nilled element gets xsi:nil="true" and no content.
-		    encoder.encodeAttr("http://www.w3.org/2001/XMLSchema-instance", "http://www.w3.org/2001/XMLSchema-instance", "nil", "true");
+		    encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
 	      return;
 		}
 	    encodeContent(encoder, xbContext);

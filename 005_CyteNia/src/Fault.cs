@@ -308,7 +308,7 @@ namespace CyteNia
 
     	encodeAttrs(encoder, xbContext);
     	if (ignoreContent) {
-      		encoder.encodeAttr(XBCodec.XSI_NS_PREFIX, XBCodec.XSI_NS_URI, "nil", "\"true\"");
+      		encoder.encodeAttr("nil", XBCodec.XSI_NS_URI, XBCodec.XSI_NS_PREFIX, "true");
     	}
     	else {
       		encodeContent(encoder, xbContext);

@@ -38,7 +38,7 @@ public partial class FilterThreshold : XBComplexType, XBPrintable
         {
             // Content is omitted and the element is marked nil instead; attributes are already
             // written before this.
-            encoder.encodeAttr("xsi","http://www.w3.org/2000/10/XMLSchema-instance","nil","true");
+            encoder.encodeAttr("nil","http://www.w3.org/2001/XMLSchema-instance","xsi","true");
             return;
         }
         encodeContent(encoder,xbContext);

@@ -681,7 +681,7 @@ namespace CyteNia
 			// The required-field check in encodeContent is then skipped.
 			if(ignoreContent == true)
 			{
-				encoder.encodeAttr("" /* nil */,"http://www.w3.org/2001/XMLSchema-instance","","");
+				encoder.encodeAttr("nil","http://www.w3.org/2001/XMLSchema-instance","xsi","true");
 				return;
 			}
 			encodeContent(encoder, xbContext);

@@ -1750,10 +1750,10 @@ public  class GetAuditoryApparatusInfoCaps : com.garlabex.xbinder.runtime.XBComp
         encodeAttrs(encoder, xbContext);
         
         // If content should be ignored (e.g. if an anySimpleType is being encoded to
-        // hold a schema type not known by XBinder), then set xsi:unknownElementContent.
+        // hold a schema type not known by XBinder), then set xsi:nil="true".
         if (ignoreContent)
         {
-            encoder.encodeAttr("unknownElementContent", com.garlabex.xbinder.runtime.XBConst.XMLNONUPGRADE_NS, com.garlabex.xbinder.runtime.XBConst.XML_NONUPGRADE_PREFIX, com.garlabex.xbinder.runtime.XBConst.XML_NONUPGRADE_PREFIX + ":" + "echoElement");
+            encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
             return ;
         }
         

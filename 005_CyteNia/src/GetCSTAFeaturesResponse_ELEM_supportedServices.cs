@@ -1100,7 +1100,7 @@ namespace CyteNia
             // With ignoreContent the element is written as xsi:nil="true" and none of the groups
             // are emitted, even those that are set.
             if (ignoreContent) {
-                encoder.encodeAttr("http://www.w3.org/2001/XMLSchema-instance", "http://www.w3.org/2001/XMLSchema-instance", "nil", "true");
+                encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
             }
             else {
                 encodeContent(encoder, xbContext);

@@ -1536,7 +1536,7 @@ namespace CyteNia
       // With ignoreContent, no child elements are written, whatever flags are set.
       if (ignoreContent)
       {
-        encoder.encodeAttr ("http://www.w3.org/2001/XMLSchema-instance", "http://www.w3.org/2000/xmlns/", "xsi", "nil");
+        encoder.encodeAttr ("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
         return;
       }
 

@@ -1812,7 +1812,7 @@ namespace CyteNia
 			// an empty element when isNilled is true.
 			if (ignoreContent) {
 				encoder.encodeAttr("xsi:nil", "http://www.w3.org/2001/XMLSchema-instance", 
-				    "true", "boolean");
+				    "xsi", "true");
 	            return;
 	        }
 

@@ -798,7 +798,7 @@ namespace CyteNia
 			// With ignoreContent set, this returns before any child element is written.
 			if ( ignoreContent )
 			{
-				encoder.encodeAttr("schemaLocation", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "xsi:nil=\"true\"" );
+				encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true" );
 				return;
 			}
 			encodeContent( encoder, xbContext );

@@ -739,9 +739,9 @@ namespace CyteNia
 			// if fields are set.
 			if (ignoreContent == true)
 			{
-				encoder.encodeAttr("http://www.w3.org/2001/XMLSchema-instance",
+				encoder.encodeAttr("nil",
 					"http://www.w3.org/2001/XMLSchema-instance",
-					"nil", "true");
+					"xsi", "true");
 			}
 			else
 			{

@@ -344,8 +344,8 @@ public virtual void encode(XBXmlEncoder encoder, XBContext xbContext, XBQualifie
     // The nil path writes attributes but no children, matching the empty check in decode.
     if (ignoreContent) {
 /// <summary>* There must be no content when encoding nil values.</summary>
-        encoder.encodeAttr("xsi", 
-          XBConstants.XSI_NAMESPACE_URI_2001, "nil", "true");
+        encoder.encodeAttr("nil", 
+          XBConstants.XSI_NAMESPACE_URI_2001, "xsi", "true");
         return;
     }
     encodeContent(encoder, xbContext);

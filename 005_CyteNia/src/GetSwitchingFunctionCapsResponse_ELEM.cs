@@ -2384,7 +2384,7 @@ public class GetSwitchingFunctionCapsResponse_ELEM: com.garlabex.xbinder.runtime
       if (ignoreContent) {
         // When ignoreContent is set, a marker attribute is written in place of the child elements.
         // The element then carries no content, including the required members.
-        encoder.encodeAttr("kggen:ignoreContent", "http://xbinder.com/kggen/xson", "kggen", "true");
+        encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
       }
       else {
         encodeContent(encoder, xbContext);

@@ -1618,7 +1618,7 @@ public class GetSwitchingFunctionDevicesCaps : XBComplexType,
         // ignoreContent writes xsi:nil="true" and no children, even if elements are set. On decode
         // this pairs with the isNilled path.
         if (ignoreContent) {
-            encoder.encodeAttr("xsi:nil","http://www.w3.org/2001/XMLSchema-instance","true", "xsi");
+            encoder.encodeAttr("xsi:nil","http://www.w3.org/2001/XMLSchema-instance","xsi", "true");
             return;
         }
 

@@ -338,7 +338,7 @@ public class GetSwitchingFunctionDevices_ELEM : XBComplexType, XBPrintable {
         // With ignoreContent set, xsi:nil="true" is written and no children are written at all.
         if (ignoreContent) {
             encoder.encodeAttr
-				("nil", "http://www.w3.org/2000/10/XMLSchema-instance", 
+				("nil", "http://www.w3.org/2001/XMLSchema-instance", 
 				"xsi", "true");
 		} else {
             encodeContent(encoder, xbContext);

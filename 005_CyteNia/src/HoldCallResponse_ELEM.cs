@@ -251,7 +251,7 @@ public class HoldCallResponse_ELEM : XBComplexType, XBPrintable {
    if (ignoreContent)
    {
       /* empty elements with no attributes set will need this */
-      encoder.encodeAttr (XBConstants.ATTR_NIL, XBConstants.XSI_PREFIX, XBConstants.XSI_NAME, XBConstants.TRUE_STR);
+      encoder.encodeAttr (XBConstants.ATTR_NIL, XBConstants.XSI_NAME, XBConstants.XSI_PREFIX, XBConstants.TRUE_STR);
       return;
    }
    encodeContent (encoder, xbContext);

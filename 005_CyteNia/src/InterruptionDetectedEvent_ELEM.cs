@@ -671,7 +671,7 @@ public class InterruptionDetectedEvent_ELEM : XBComplexType, XBPrintable {
 		// With ignoreContent set, the element is written as xsi:nil="true" with no children, so a
 		// decoder must pass isNilled for this element.
 		if (ignoreContent) {
-		encoder.encodeAttr (XMLStreamHelper.XSI_NS_PREFIX, XBConstants.XBNS_XSI_URI, XMLStreamHelper.XSI_NIL, XMLStreamHelper.XSI_NIL_TRUE);
+		encoder.encodeAttr (XMLStreamHelper.XSI_NIL, XBConstants.XBNS_XSI_URI, XMLStreamHelper.XSI_NS_PREFIX, XMLStreamHelper.XSI_NIL_TRUE);
 		}
 		else {
 			encodeContent (encoder, xbContext);

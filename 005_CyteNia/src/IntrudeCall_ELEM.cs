@@ -519,7 +519,7 @@ public class IntrudeCall_ELEM : XBComplexType, XBPrintable {
 		encodeAttrs (encoder, xbContext);
 		// ignoreContent writes xsi:nil="true" and no children, even when required fields are set.
 		if (ignoreContent) {
-		encoder.encodeAttr (XMLStreamHelper.XSI_NS_PREFIX, XBConstants.XBNS_XSI_URI, XMLStreamHelper.XSI_NIL, XMLStreamHelper.XSI_NIL_TRUE);
+		encoder.encodeAttr (XMLStreamHelper.XSI_NIL, XBConstants.XBNS_XSI_URI, XMLStreamHelper.XSI_NS_PREFIX, XMLStreamHelper.XSI_NIL_TRUE);
 		}
 		else {
 			encodeContent (encoder, xbContext);

@@ -534,7 +534,7 @@ namespace CyteNia {
             // still written before it.
             if (ignoreContent) {
                 encoder.encodeAttr(XBConstants.XSI_ATTR_NIL, XBConstants.XSI_NS,
-                                   XBConstants.XSI_NAME, XBConstants.TRUE);
+                                   XBConstants.XSI_PREFIX, XBConstants.TRUE);
             }
             else {
                 // value is written as character content through DeviceIDType, after all

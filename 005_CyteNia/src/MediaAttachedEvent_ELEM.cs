@@ -1059,10 +1059,10 @@ namespace CyteNia
 
             encodeAttrs (encoder, xbContext);
 
-            // When content is ignored only the xsi namespace declaration is emitted, leaving an
+            // When content is ignored only xsi:nil="true" is emitted, leaving an
             // element with no children.
             if (ignoreContent) {
-                encoder.encodeAttr("http://www.w3.org/2001/XMLSchema-instance", "http://www.w3.org/2000/xmlns/", "xsi", "http://www.w3.org/2001/XMLSchema-instance");
+                encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
             } else {
                 encodeContent (encoder, xbContext);
             }

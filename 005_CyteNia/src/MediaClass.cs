@@ -1212,7 +1212,7 @@ namespace CyteNia
 			// it is written, no child elements are encoded even if flags are set.
 			if (ignoreContent)
 			{
-				encoder.encodeAttr("http://www.w3.org/2001/XMLSchema-instance", "http://www.w3.org/2001/XMLSchema-instance", "nil", "true");
+				encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
 				return ;
 			}
 			encodeContent(encoder, xbContext);

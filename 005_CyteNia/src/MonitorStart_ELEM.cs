@@ -498,7 +498,7 @@ public class MonitorStart_ELEM :
       // fields are set.
       if (ignoreContent) {
          encoder.encodeAttr ("nil",
-            "http://www.w3.org/2000/10/XMLSchema-instance",
+            "http://www.w3.org/2001/XMLSchema-instance",
             "xsi", "true");
          return;
       }

@@ -110,7 +110,7 @@ namespace CyteNia
 
 			// With ignoreContent the element is written as xsi:nil="true" with no content.
 			if (ignoreContent) {
-				encoder.encodeAttr(XMLConstants.W3C_XML_SCHEMA_INSTANCE_NS_URI, XMLConstants.W3C_XML_SCHEMA_INSTANCE, "nil", "true");
+				encoder.encodeAttr("nil", XMLConstants.W3C_XML_SCHEMA_INSTANCE, "xsi", "true");
 			} else {
 				encodeContent(encoder, xbContext);
 			}

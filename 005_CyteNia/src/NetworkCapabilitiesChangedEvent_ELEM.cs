@@ -1037,10 +1037,10 @@ public class NetworkCapabilitiesChangedEvent_ELEM : XBComplexType, XBPrintable {
       // Encode all attributes for this element
       encodeAttrs(encoder, xbContext);
 
-      // With ignoreContent, only a schema-location attribute is written and no children, so
+      // With ignoreContent, only xsi:nil="true" is written and no children, so
       // required fields are not checked on that path.
       if (ignoreContent) {
-          encoder.encodeAttr("xsi","http://www.w3.org/2001/XMLSchema-instance","noNamespaceSchemaLocation","NetworkCapabilitiesChangedEvent.xsd");
+          encoder.encodeAttr("nil","http://www.w3.org/2001/XMLSchema-instance","xsi","true");
       }else {
          encodeContent(encoder, xbContext);
       }

@@ -996,7 +996,7 @@ namespace CyteNia {
 			// ignoreContent writes xsi:nil="true" and returns before any child is encoded, so set
 			// fields are dropped from the output.
 			if (ignoreContent) {
-				encoder.encodeAttr ("nil", "http://www.w3.org/2001/XMLSchema-instance", "true", "xsi");
+				encoder.encodeAttr ("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
 				return;
 			}
 			encodeContent (encoder, xbContext);

@@ -478,7 +478,7 @@ namespace CyteNia
                 // if fields are set. Attributes are already written by this point.
                 if (ignoreContent)
                 {
-                    encoder.encodeAttr("xsi", XMLStreamHelper.XSI_NAMESPACE_URI, "nil", "true");
+                    encoder.encodeAttr("nil", XMLStreamHelper.XSI_NAMESPACE_URI, "xsi", "true");
                     return ;
                 }
                 

@@ -668,7 +668,7 @@ namespace CyteNia
                 // are not written.
                 if (ignoreContent)
                 {
-                    encoder.encodeAttr("xsi", XMLStreamHelper.XSI_NAMESPACE_URI, "nil", "true");
+                    encoder.encodeAttr("nil", XMLStreamHelper.XSI_NAMESPACE_URI, "xsi", "true");
                     return ;
                 }
                 

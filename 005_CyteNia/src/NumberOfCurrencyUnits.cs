@@ -243,9 +243,9 @@ public class NumberOfCurrencyUnits: XBComplexType, XBPrintable {
     encodeAttrs(encoder, xbContext);
     // Nil writes xsi:nil="true" and no children, even when fields are set.
     if (ignoreContent) {
-        encoder.encodeAttr(@"http://www.w3.org/2001/XMLSchema-instance",
+        encoder.encodeAttr(@"nil",
                                 "http://www.w3.org/2001/XMLSchema-instance",
-                                "nil",
+                                @"xsi",
                                 "true");
     }
    else {

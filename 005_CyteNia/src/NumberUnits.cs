@@ -205,8 +205,8 @@ public class NumberUnits: XBComplexType, XBPrintable {
     // Nil writes xsi:nil="true" and skips the selected alternative, so decode will see no fields
     // set.
     if (ignoreContent) {
-        encoder.encodeAttr(@"http://www.w3.org/2001/XMLSchema-instance",
-                                @"http://www.w3.org/2001/XMLSchema-instance", @"nil",
+        encoder.encodeAttr(@"nil",
+                                @"http://www.w3.org/2001/XMLSchema-instance", @"xsi",
                             @"true");
     }
     else {

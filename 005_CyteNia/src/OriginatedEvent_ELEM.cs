@@ -1238,13 +1238,10 @@ public class OriginatedEvent_ELEM : XBComplexType, XBPrintable
 
     encodeAttrs(encoder, xbContext);
     if (ignoreContent)
-      encoder.encodeAttr((String)particleInfo[21], 
-                         (String)
-                                 particleInfo[22], 
-                         (String)
-                                 particleInfo[23], 
-                         (String)
-                                 particleInfo[24]);    
+      encoder.encodeAttr("nil", 
+                         "http://www.w3.org/2001/XMLSchema-instance", 
+                         "xsi", 
+                         "true");    
                          
     else
         encodeContent(encoder, xbContext);

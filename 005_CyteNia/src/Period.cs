@@ -251,7 +251,7 @@ namespace CyteNia
 			encodeAttrs(encoder, xbContext);
 			/* Encode xsi:nil attribute if no content */
 			if (ignoreContent) {
-				encoder.encodeAttr("nil", XBConstants.XSI_NS, "$xsi", "true");
+				encoder.encodeAttr("nil", XBConstants.XSI_NS, "xsi", "true");
 			}
 			else {
 				encodeContent(encoder, xbContext);

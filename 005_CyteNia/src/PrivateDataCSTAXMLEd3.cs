@@ -519,7 +519,7 @@ DataCollectionSuspended_ELEM : XBComplexType, XBPrintable
     // ignoreContent writes xsi:nil="true" in place of any child elements.
     if (ignoreContent) 
     {
-        encoder.encodeAttr("xsi", XMLStreamHelper.XSCHEMA_NS, "nil", "true");
+        encoder.encodeAttr("nil", XMLStreamHelper.XSI_NS_URI, "xsi", "true");
     }
     else 
     {

@@ -330,9 +330,9 @@ namespace CyteNia
             // written when ignoreContent is true.
             if (ignoreContent)
             {
-                encoder.encodeAttr("xsi", 
+                encoder.encodeAttr("nil", 
 								   "http://www.w3.org/2001/XMLSchema-instance",
-								   "nil",
+								   "xsi",
 								   "true");
             }
             else

@@ -294,9 +294,9 @@ namespace CyteNia
             // ignoreContent is true.
             if (ignoreContent)
             {
-                encoder.encodeAttr("xsi", 
+                encoder.encodeAttr("nil", 
 								   "http://www.w3.org/2001/XMLSchema-instance",
-								   "nil",
+								   "xsi",
 								   "true");
             }
             else

@@ -488,9 +488,9 @@ namespace CyteNia
             // not run.
             if (ignoreContent)
             {
-                encoder.encodeAttr("xsi", 
+                encoder.encodeAttr("nil", 
 								   "http://www.w3.org/2001/XMLSchema-instance",
-								   "nil",
+								   "xsi",
 								   "true");
             }
             else

@@ -849,7 +849,7 @@ namespace CyteNia {
 			// With ignoreContent, xsi:nil="true" is emitted and no children are written, even if
 			// flags are set. This matches the isNilled path in decode.
 			if (ignoreContent) {
-				encoder.encodeAttr(XBConstants.XML_SCHEMA_INSTANCE_PREFIX, XBConstants.XML_SCHEMA_INSTANCE_NS_URI, XBConstants.ATTR_NIL, "true");
+				encoder.encodeAttr(XBConstants.ATTR_NIL, XBConstants.XML_SCHEMA_INSTANCE_NS_URI, XBConstants.XML_SCHEMA_INSTANCE_PREFIX, "true");
 				return;
 			}
 			encodeContent(encoder, xbContext);

@@ -190,7 +190,7 @@ public  class ReconnectCallResponse_ELEM : XBComplexType, XBPrintable {
 		encodeAttrs (encoder, xbContext);
 		
 		if (ignoreContent) {
-			encoder.encodeAttr (XBConstants.XSI_TYPE, XBConstants.XSI_NS, "xsi", "nil");
+			encoder.encodeAttr (XBConstants.XSI_NIL, XBConstants.XSI_NS, "xsi", "true");
 		}
 		else {
 			encodeContent (encoder, xbContext);			

@@ -434,7 +434,7 @@ namespace CyteNia
          // if the members are set.
          if (ignoreContent == true)
          {
-            encoder.encodeAttr("xsi", "http://www.w3.org/2001/XMLSchema-instance", "nil", "true");
+            encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
          }
          else
          {

@@ -245,7 +245,7 @@ namespace CyteNia
 
 			if (ignoreContent)
 			{
-				encoder.encodeAttr("xsi", "http://www.w3.org/2001/XMLSchema-instance", "nil", "true");
+				encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
 			}
 			else
 			{

@@ -602,7 +602,7 @@ namespace CyteNia
 			{
 				// ignoreContent writes xsi:nil="true" and no children, so even the required
 				// element check is skipped.
-				encoder.encodeAttr("xsi", "http://www.w3.org/2001/XMLSchema-instance", "nil", "true");
+				encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
 			}
 			else
 			{

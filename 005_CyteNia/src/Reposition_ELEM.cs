@@ -617,7 +617,7 @@ namespace CyteNia
       // encodeContent are not run.
       if (ignoreContent == true)
       {
-        encoder.encodeAttr(XBConstants.XSI_NIL, XBConstants.XSI_NS, XBConstants.P_XSI, XBConstants.V_TRUE);
+        encoder.encodeAttr(XBConstants.XSI_NIL, XBConstants.XSI_NS, XBConstants.XSI_PREFIX, XBConstants.V_TRUE);
       }
       else
       {

@@ -490,8 +490,8 @@ namespace CyteNia
             {
                 encoder.encodeAttr(
                     "nil",
-                    com.garlabex.xbinder.runtime.XMLSchema.NS_URI_2001,
-                    com.garlabex.xbinder.runtime.XMLSchema.NS_PREFIX_2001,
+                    "http://www.w3.org/2001/XMLSchema-instance",
+                    "xsi",
                     "true");
                 return;
             }

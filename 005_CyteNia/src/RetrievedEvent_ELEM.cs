@@ -986,7 +986,7 @@ namespace CyteNia
             this.encodeAttrs(encoder, xbContext);
             if (ignoreContent)
             {
-                encoder.encodeAttr("checkTypes", "http://www.w3.org/2001/XMLSchema-instance", "nil", "true");
+                encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
             }
             else
             {

@@ -510,7 +510,7 @@ namespace CyteNia {
 
 			// With ignoreContent set, xsi:nil="true" is written in place of the children.
 			if (ignoreContent) {
-				encoder.encodeAttr("xsi:nil", @"http://www.w3.org/2001/XMLSchema-instance", "true", "boolean");
+				encoder.encodeAttr("xsi:nil", @"http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
 			}
 			else {
 				encodeContent(encoder, xbContext);

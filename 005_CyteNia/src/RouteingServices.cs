@@ -727,9 +727,8 @@ namespace CyteNia {
    encodeAttrs(encoder, xbContext);
 
    if (ignoreContent) {
-    // Because of XMLSchema nillable bug, we need to encode a dummy attribute
-    // so that a non-empty element will be encoded
-    encoder.encodeAttr ("dummy", "http://www.w3.org/2001/XMLSchema-instance", "obj", "foo");
+    // The element is marked xsi:nil="true" in place of its content.
+    encoder.encodeAttr ("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
    } else {
     encodeContent(encoder,  xbContext);
    }

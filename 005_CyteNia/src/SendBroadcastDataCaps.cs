@@ -535,7 +535,7 @@ public class SendBroadcastDataCaps : XBComplexType , XBPrintable {
     // With ignoreContent set, the element is written as nil. Attributes are still emitted, but no
     // child elements are.
     if (ignoreContent) {
-      encoder.encodeAttr("null", "http://www.w3.org/2001/XMLSchema-instance", "true", "xsi");
+      encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
       return;
     }
     encodeContent(encoder, xbContext);

@@ -775,7 +775,7 @@ namespace CyteNia {
             // When ignoreContent is set, the element is marked xsi:nil="true" and no flag is
             // written, even those marked present.
             if (ignoreContent) {
-                encoder.encodeAttr("xsi:nil", XBNamespaceWriter.XSI_URI, "true", "nil");
+                encoder.encodeAttr("xsi:nil", XBNamespaceWriter.XSI_URI, "xsi", "true");
                 return;
             }
 

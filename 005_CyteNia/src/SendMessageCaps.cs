@@ -1121,7 +1121,7 @@ namespace CyteNia
 			// When content is ignored, the element is marked nil and none of the flags are
 			// written, whatever is set.
 			if (ignoreContent) {
-				encoder.encodeAttr("_xsi_nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
+				encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
 			}
 			else {
 				encodeContent(encoder, xbContext);

@@ -799,7 +799,7 @@ namespace CyteNia
             // The nil path returns before encodeContent, so required members are not checked and
             // may be null.
             if (ignoreContent) {
-                encoder.encodeAttr("nil", "http://www.w3.org/2000/10/XMLSchema-instance", "xsi", "true");
+                encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
                 return;
             }
     

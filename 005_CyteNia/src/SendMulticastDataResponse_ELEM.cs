@@ -170,7 +170,7 @@ public class SendMulticastDataResponse_ELEM : XBComplexType, XBPrintable {
 	    encodeAttrs (encoder, xbContext);
 	    if (ignoreContent) {
 		// With ignoreContent the element is written as xsi:nil="true" and its content is skipped.
-		encoder.encodeAttr ("xsi:nil", "http://www.w3.org/2000/10/XMLSchema-instance", "nil", "true");
+		encoder.encodeAttr ("xsi:nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
 	    } else {
 		encodeContent (encoder, xbContext);
 	    }

@@ -273,7 +273,7 @@ public class SendStoredCDR_ELEM : XBComplexType, XBPrintable {
  	    }
 	    encodeAttrs (encoder, xbContext);
 	    if (ignoreContent) {
-		encoder.encodeAttr ("xsi:nil", "http://www.w3.org/2000/10/XMLSchema-instance", "nil", "true");
+		encoder.encodeAttr ("xsi:nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
 	    } else {
 		encodeContent (encoder, xbContext);
 	    }

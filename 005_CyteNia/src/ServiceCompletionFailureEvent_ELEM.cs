@@ -625,7 +625,7 @@ namespace CyteNia
             // Despite the name, this writes xsi:nil="true" and no content. The attributes are
             // still encoded first, so a nilled element keeps its attributes.
             if( ignoreContent ) {
-                encoder.encodeAttr( "http://www.w3.org/2001/XMLSchema-instance", "http://www.w3.org/2001/XMLSchema-instance", "nil", "true" );
+                encoder.encodeAttr( "nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true" );
                 return;
             }
             encodeContent( encoder, xbContext );    

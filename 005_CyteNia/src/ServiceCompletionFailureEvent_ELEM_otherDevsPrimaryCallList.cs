@@ -278,7 +278,7 @@ namespace CyteNia
             // Writes xsi:nil="true" in place of the items, so the list content is dropped from the
             // output.
             if( ignoreContent ) {
-                encoder.encodeAttr( "http://www.w3.org/2001/XMLSchema-instance", "http://www.w3.org/2001/XMLSchema-instance", "nil", "true" );
+                encoder.encodeAttr( "nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true" );
                 return;
             }
             encodeContent( encoder, xbContext );    

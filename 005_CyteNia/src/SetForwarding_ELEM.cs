@@ -473,7 +473,7 @@ encoder.encodeCharsNoEscaping (saux);
       encodeAttrs (encoder, xbContext);
       // The nil attribute has to be written before any content so it stays on the start tag.
       if (ignoreContent) {
-         encoder.encodeAttr("http://www.w3.org/2001/XMLSchema-instance", "http://www.w3.org/2001/XMLSchema-instance", "nil", "true");
+         encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
          return;
       }
 

@@ -336,7 +336,7 @@ public virtual void encode(XBXmlEncoder encoder, XBContext xbContext, XBQualifie
 	encodeAttrs(encoder, xbContext);
 	// A nilled element carries no children, so the required device is not checked.
 	if (ignoreContent == true) {
-		encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "i", "nil");
+		encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "i", "true");
 		return;
 	}
 

@@ -646,13 +646,13 @@ public class SetLampMode_ELEM : XBComplexType, XBPrintable
       encoder.encodeXsiType(XSD_TYPE);
     }
     encodeAttrs(encoder, xbContext);
-    // When ignoreContent is true, only attributes and a noNamespaceSchemaLocation reference are
+    // When ignoreContent is true, only attributes and xsi:nil="true" are
     // written, and no child elements follow.
     if (ignoreContent)
     {
-      encoder.encodeAttr("noNamespaceSchemaLocation",
-        "http://www.w3.org/2000/10/XMLSchema-instance",
-        "xsi", "SetLampMode_ELEM.xsd");
+      encoder.encodeAttr("nil",
+        "http://www.w3.org/2001/XMLSchema-instance",
+        "xsi", "true");
       return;
     }
     encodeContent(encoder, xbContext);

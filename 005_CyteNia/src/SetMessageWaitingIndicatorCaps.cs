@@ -478,7 +478,7 @@ public class SetMessageWaitingIndicatorCaps : XBComplexType, XBPrintable {
        // encode content
        if (ignoreContent) {
          // xsi:nil replaces the content entirely, even if members are set.
-         encoder.encodeAttr("xsi", XBNamespace.XSI_URI, "nil", "true");
+         encoder.encodeAttr("nil", XBNamespace.XSI_URI, "xsi", "true");
        } else {
          encodeContent(encoder, xbContext);
        }

@@ -252,7 +252,7 @@ public class SetMessageWaitingIndicatorResponse_ELEM : XBComplexType, XBPrintabl
        // encode content
        if (ignoreContent) {
          // xsi:nil suppresses content, even when extensions is set.
-         encoder.encodeAttr("xsi", XBNamespace.XSI_URI, "nil", "true");
+         encoder.encodeAttr("nil", XBNamespace.XSI_URI, "xsi", "true");
        } else {
          encodeContent(encoder, xbContext);
        }

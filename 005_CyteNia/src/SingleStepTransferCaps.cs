@@ -985,7 +985,7 @@ public virtual void encode(XBXmlEncoder encoder, XBContext xbContext, XBQualifie
    // marker attribute.
    if (ignoreContent)
    {
-      encoder.encodeAttr("ignore", XBConstants.NS_URI_XMLNS, XBConstants.NS_PREFIX_SCHEMAINSTANCE, XBConstants.NS_URI_SCHEMAINSTANCE);
+      encoder.encodeAttr("nil", XBConstants.NS_URI_SCHEMAINSTANCE, XBConstants.NS_PREFIX_SCHEMAINSTANCE, "true");
       return;
    }
    encodeContent(encoder, xbContext);

@@ -227,8 +227,8 @@ namespace CyteNia
             // emitted.
             if (ignoreContent)
             {
-                encoder.encodeAttr("http://www.w3.org/2001/XMLSchema-instance",
-                    "http://www.w3.org/2001/XMLSchema-instance", "nil", "true");
+                encoder.encodeAttr("nil",
+                    "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
             }
             else
             {

@@ -434,8 +434,8 @@ namespace CyteNia
             encodeAttrs(encoder, xbContext);
             if (ignoreContent)
             {
-                encoder.encodeAttr("http://www.w3.org/2001/XMLSchema-instance",
-                    "http://www.w3.org/2001/XMLSchema-instance", "nil", "true");
+                encoder.encodeAttr("nil",
+                    "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
             }
             else
             {

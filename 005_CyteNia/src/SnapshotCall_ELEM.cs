@@ -210,7 +210,7 @@ namespace CyteNia {
             // With ignoreContent set, the element is written as xsi:nil="true" with attributes
             // only and no children.
             if (ignoreContent) {
-                encoder.encodeAttr (XBConstants.XSI_PREFIX, XBConstants.INSTANCE_NS_URI, "nil", "true");
+                encoder.encodeAttr ("nil", XBConstants.INSTANCE_NS_URI, XBConstants.XSI_PREFIX, "true");
                 return ;
             }
             encodeContent(encoder, xbContext); 

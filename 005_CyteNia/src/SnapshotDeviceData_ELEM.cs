@@ -384,7 +384,7 @@ public class SnapshotDeviceData_ELEM: XBComplexType,XBPrintable
         encodeAttrs (encoder, xbContext);
         // ignoreContent writes xsi:nil="true" and no child elements, even if fields are set.
         if (ignoreContent){
-            encoder.encodeAttr ("xsi", "http://www.w3.org/2001/XMLSchema-instance", "nil", "true");
+            encoder.encodeAttr ("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
             return;
         }
         encodeContent (encoder, xbContext);

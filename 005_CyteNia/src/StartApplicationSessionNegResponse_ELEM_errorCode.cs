@@ -347,7 +347,7 @@ public virtual void encode(XBXmlEncoder encoder, XBContext xbContext, XBQualifie
 
   encodeAttrs(encoder, xbContext);
   if (ignoreContent) {
-    encoder.encodeAttr("xsi:nil", "http://www.w3.org/2001/XMLSchema-instance", "true", "xsd:boolean"); 
+    encoder.encodeAttr("xsi:nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true"); 
   }
   else {
     encodeContent(encoder, xbContext);

@@ -494,9 +494,9 @@ public class StartApplicationSession_ELEM : com.garlabex.xbinder.runtime.XBCompl
 		if (ignoreContent)
 		{
 			encoder.encodeAttr (
-				com.garlabex.xbinder.runtime.XBConstants.XSI_NS_PREFIX,
-				com.garlabex.xbinder.runtime.XBQualifiedName.XSI_NS_URI,
 				com.garlabex.xbinder.runtime.XBConstants.XSI_NIL_ATTR,
+				com.garlabex.xbinder.runtime.XBQualifiedName.XSI_NS_URI,
+				com.garlabex.xbinder.runtime.XBConstants.XSI_NS_PREFIX,
 				com.garlabex.xbinder.runtime.XBConstants.XSI_NIL_NULL);
 		}
 		else {

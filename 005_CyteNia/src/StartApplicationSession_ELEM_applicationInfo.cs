@@ -289,9 +289,9 @@ public class StartApplicationSession_ELEM_applicationInfo : XBComplexType
 		if (ignoreContent)
 		{
 			encoder.encodeAttr (
-				XBConstants.XSI_NS_PREFIX,
-				XBQualifiedName.XSI_NS_URI,
 				XBConstants.XSI_NIL_ATTR,
+				XBQualifiedName.XSI_NS_URI,
+				XBConstants.XSI_NS_PREFIX,
 				XBConstants.XSI_NIL_NULL);
 		}
 		else {

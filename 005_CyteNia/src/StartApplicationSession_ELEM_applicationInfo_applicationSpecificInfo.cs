@@ -202,7 +202,7 @@ namespace CyteNia
 			encodeAttrs (encoder, xbContext);
 			// ignoreContent writes xsi:nil="true" and no content, after the attributes.
 			if (ignoreContent) {
-				encoder.encodeAttr (XBConstants.XSI_NIL, XBXmlEncoder.XSI_NS_URI, XBConstants.XSI_NS, "true");
+				encoder.encodeAttr (XBConstants.XSI_NIL, XBXmlEncoder.XSI_NS_URI, XBConstants.XSI_PREFIX, "true");
 				return;
 			}
 

@@ -212,7 +212,7 @@ namespace CyteNia
 			
 			encodeAttrs (encoder, xbContext);
 			if (ignoreContent) {
-				encoder.encodeAttr (XBConstants.XSI_NIL, XBXmlEncoder.XSI_NS_URI, XBConstants.XSI_NS, "true");
+				encoder.encodeAttr (XBConstants.XSI_NIL, XBXmlEncoder.XSI_NS_URI, XBConstants.XSI_PREFIX, "true");
 				return;
 			}
 

@@ -840,7 +840,7 @@ public class StartDataCollectionCaps : XBComplexType, XBPrintable {
         this.encodeAttrs(encoder, xbContext);
         // Content is skipped when ignoreContent is set, and the element is marked nil instead.
         if (ignoreContent) {
-            encoder.encodeAttr("nil", "http://www.w3.org/2000/10/XMLSchema-instance", 
+            encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", 
                 "xsi", "true");
             return;
         }

@@ -255,7 +255,7 @@ public class StartDataCollectionResponse_ELEM : XBComplexType, XBPrintable {
 	this.encodeAttrs (encoder, xbContext);
 	// With ignoreContent the element is written as xsi:nil="true" and no children are encoded.
 	if (ignoreContent) {
-		encoder.encodeAttr("xsi", "http://www.w3.org/2001/XMLSchema-instance", "nil", "true");
+		encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
 	}
 	else this.encodeContent (encoder, xbContext);
 	}

@@ -886,9 +886,9 @@ public virtual void encode (XBXmlEncoder encoder,
   if (ignoreContent) {
     // When content is ignored, xsi:nil="true" is written instead of the flags, so decode takes the
     // isNilled path.
-    encoder.encodeAttr(XBConstants.XSI_NS_REF,
-                       XBConstants.XS_NS_URI,
-                       XBConstants.XS_NSDECL,
+    encoder.encodeAttr(XBConstants.XSI_NIL,
+                       XBConstants.XSI_NS_REF,
+                       XBConstants.XSI_PREFIX,
                        XBConstants.XML_TRUE);
   } else {
 

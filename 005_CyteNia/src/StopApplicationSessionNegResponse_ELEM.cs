@@ -330,7 +330,7 @@ public virtual void encode(XBXmlEncoder encoder, XBContext xbContext, XBQualifie
   encodeAttrs(encoder, xbContext);
   // ignoreContent writes xsi:nil="true" in place of the content.
   if (ignoreContent) {
-    encoder.encodeAttr("xsi:nil", "http://www.w3.org/2001/XMLSchema-instance", "true", "xsd:boolean"); 
+    encoder.encodeAttr("xsi:nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true"); 
   }
   else {
     encodeContent(encoder, xbContext);

@@ -1012,7 +1012,7 @@ namespace CyteNia
             // With ignoreContent, the output carries only an invalid marker attribute and no child
             // flags.
             if (ignoreContent) {
-                encoder.encodeAttr("xmlb_invalid", "http://www.w3.org/XML/1998/namespace", "xmlb_invalid", "true");
+                encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
             } else {
                 encodeContent(encoder, xbContext);
             }

@@ -195,7 +195,7 @@ namespace CyteNia {
 
   // Nil output omits extensions even if set, so a round trip through nil loses them.
   if (ignoreContent) {
-    encoder.encodeAttr("xsi", "http://www.w3.org/2001/XMLSchema-instance", "nil", "true");
+    encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
   } else {
     encodeContent(encoder, xbContext);
   }

@@ -257,7 +257,7 @@ namespace CyteNia {
   // ignoreContent writes xsi:nil="true" and no children, so the matching decode must be called
   // with isNilled set.
   if (ignoreContent) {
-    encoder.encodeAttr("xsi", "http://www.w3.org/2001/XMLSchema-instance", "nil", "true");
+    encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
   } else {
     encodeContent(encoder, xbContext);
   }

@@ -544,7 +544,7 @@ namespace CyteNia {
             if (ignoreContent) {
                 // With ignoreContent the element is marked xsi:nil and no children are written,
                 // which matches the isNilled path in decode().
-                encoder.encodeAttr("xsi:nil","http://www.w3.org/2001/XMLSchema-instance","true","boolean");
+                encoder.encodeAttr("xsi:nil","http://www.w3.org/2001/XMLSchema-instance","xsi","true");
             }
             else {
                 encodeContent(encoder,xbContext);

@@ -1696,8 +1696,8 @@ new XBQualifiedName(_call_detail_record.NS_URI, "prompting")
             // flags are set.
             if (ignoreContent) {
                 encoder.encodeAttr
-                   ("http://www.w3.org/2001/XMLSchema-instance", "http://www.w3.org/2001/XMLSchema-instance",
-                    "nil", "true");
+                   ("nil", "http://www.w3.org/2001/XMLSchema-instance",
+                    "xsi", "true");
             }
             else {
                 encodeContent (encoder, xbContext);

@@ -293,7 +293,7 @@ if(extensions != null) {
 		encodeAttrs( encoder, xbContext);
 		if(ignoreContent) {
 			// A nilled element gets only the xsi:nil attribute; the content is not written at all.
-			encoder.encodeAttr("xsi", @"http://www.w3.org/2001/XMLSchema-instance", "nil", "true");
+			encoder.encodeAttr("nil", @"http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
 		}
 		else {
 			encodeContent( encoder, xbContext);

@@ -345,7 +345,7 @@ namespace CyteNia
       encodeAttrs(encoder, xbContext);
       // With ignoreContent set, only an xsi:type attribute is written and no child elements.
       if(ignoreContent) {
-         encoder.encodeAttr("xsi", "http://www.w3.org/2001/XMLSchema-instance", "type", "csta:AcceptCallData");
+         encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
       } else {
          encodeContent(encoder, xbContext);
       }

@@ -50,7 +50,7 @@ namespace CyteNia
 			if (ignoreContent)
 			{
 				// Content is replaced by xsi:nil="true", emitted after the other attributes.
-				encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "true", "xsi:nil");
+				encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
 			}
 			else
 			{

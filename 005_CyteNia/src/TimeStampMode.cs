@@ -506,8 +506,8 @@ public class TimeStampMode : XBComplexType , XBPrintable {
       // Nil output consists of the attributes plus xsi:nil="true" and no children, even when flags
       // are set.
       if (ignoreContent) { 
-         encoder.encodeAttr("xsi", "http://www.w3.org/2001/XMLSchema-instance",
-                          "nil", "true");
+         encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance",
+                          "xsi", "true");
          return ;
       }
 

@@ -681,8 +681,8 @@ public class TransAndConfSetup : XBComplexType , XBPrintable {
       // With ignoreContent, xsi:nil="true" is written and the children are omitted regardless of
       // the flags.
       if (ignoreContent) { 
-         encoder.encodeAttr("xsi", "http://www.w3.org/2001/XMLSchema-instance",
-                          "nil", "true");
+         encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance",
+                          "xsi", "true");
          return ;
       }
 

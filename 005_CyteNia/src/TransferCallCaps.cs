@@ -877,7 +877,7 @@ namespace CyteNia
 			// For a nilled element, xsi:nil="true" is emitted and no child content is written,
 			// even for flags that are set.
 			if (ignoreContent) {
-				encoder.encodeAttr("http://www.w3.org/2001/XMLSchema-instance", "http://www.w3.org/2001/XMLSchema-instance", "nil", "true");
+				encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
 				return;
 			}
 

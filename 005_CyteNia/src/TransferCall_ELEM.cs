@@ -346,8 +346,8 @@ namespace CyteNia
 				encoder.encodeAttr(
 					"nil",
 					"http://www.w3.org/2001/XMLSchema-instance",
-					"true",
-					"xsi");
+					"xsi",
+					"true");
 			else 
 				encodeContent(encoder, xbContext);
 		}

@@ -322,7 +322,7 @@ namespace CyteNia
 			// encoded, even if they are set.
 			if (ignoreContent)
 			{
-				encoder.encodeAttr("xsi", "http://www.w3.org/2001/XMLSchema-instance", "nil",
+				encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi",
 					CyteNia.Constants.BoolTrue);
 				return;
 			}

@@ -1282,7 +1282,7 @@ namespace CyteNia
 			// written before any child elements, while the start tag is still open.
 			if (ignoreContent)
 			{
-				encoder.encodeAttr("isEmpty", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
+				encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
 			}
 			else
 			{

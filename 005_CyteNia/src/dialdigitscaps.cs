@@ -510,7 +510,7 @@ namespace CyteNia {
 			if (ignoreContent) {
 				// Nil output writes the xsi:nil attribute and skips all content, so any set flags
 				// are not written.
-				encoder.encodeAttr("xsi", "http://www.w3.org/2001/XMLSchema-instance", "nil", "true");
+				encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
 			} else {
 				encodeContent(encoder, xbContext);
 			}

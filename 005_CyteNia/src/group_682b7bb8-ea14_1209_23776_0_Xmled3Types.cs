@@ -199,9 +199,9 @@ namespace CyteNia {
 		// ignoreContent writes xsi:nil="true" in place of any content, so set particles are not
 		// encoded at all in that case.
 		if (ignoreContent) {
-			encoder.encodeAttr("http://www.w3.org/2001/XMLSchema-instance",
-					"http://www.w3.org/2000/xmlns/",
-					"nil", "true");
+			encoder.encodeAttr("nil",
+					"http://www.w3.org/2001/XMLSchema-instance",
+					"xsi", "true");
 		} else {
 			encodeContent (encoder, xbContext);
 		}
@@ -605,9 +605,9 @@ namespace CyteNia {
 		}
 		encodeAttrs (encoder, xbContext);
 		if (ignoreContent) {
-			encoder.encodeAttr("http://www.w3.org/2001/XMLSchema-instance",
-					"http://www.w3.org/2000/xmlns/",
-					"nil", "true");
+			encoder.encodeAttr("nil",
+					"http://www.w3.org/2001/XMLSchema-instance",
+					"xsi", "true");
 		} else {
 			encodeContent (encoder, xbContext);
 		}
