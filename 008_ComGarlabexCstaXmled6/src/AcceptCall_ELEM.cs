@@ -429,8 +429,8 @@ namespace Com.Garlabex.Csta.Xmled6
 		  // end region for attribute encoding
 
 		  if ( ignoreContent ) {
-		    encoder.encodeAttr("xsi", "http://www.w3.org/2001/XMLSchema-instance",
-		      "nil", "true");
+		    encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance",
+		      "xsi", "true");
 		    return;
 		  }
 

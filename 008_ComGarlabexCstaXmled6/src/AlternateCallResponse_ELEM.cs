@@ -215,8 +215,8 @@ namespace Com.Garlabex.Csta.Xmled6 {
 			encodeAttrs (encoder, xbContext);
 			// ignoreContent writes xsi:nil="true" in place of any child elements.
 			if (ignoreContent) {
-				encoder.encodeAttr ("nil", XBConstants.XSI_NAMESPACE_URI, "true",
-					XBConstants.XSI_NAMESPACE_PREFIX);
+				encoder.encodeAttr ("nil", XBConstants.XSI_NAMESPACE_URI, XBConstants.XSI_NAMESPACE_PREFIX,
+					"true");
 			}
 			else {
 				encodeContent (encoder, xbContext);

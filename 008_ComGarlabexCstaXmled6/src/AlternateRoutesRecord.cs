@@ -235,8 +235,8 @@ namespace Com.Garlabex.Csta.Xmled6 {
 			}
 			encodeAttrs (encoder, xbContext);
 			if (ignoreContent) {
-				encoder.encodeAttr ("nil", XBConstants.XSI_NAMESPACE_URI, "true",
-					XBConstants.XSI_NAMESPACE_PREFIX);
+				encoder.encodeAttr ("nil", XBConstants.XSI_NAMESPACE_URI, XBConstants.XSI_NAMESPACE_PREFIX,
+					"true");
 			}
 			else {
 				encodeContent (encoder, xbContext);

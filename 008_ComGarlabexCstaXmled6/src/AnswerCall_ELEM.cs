@@ -361,7 +361,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
             encodeAttrs (encoder, xbContext);
 
             if (ignoreContent) {
-                encoder.encodeAttr ("", "", "", "");
+                encoder.encodeAttr ("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
             } else {
                 encodeContent (encoder, xbContext);
             }

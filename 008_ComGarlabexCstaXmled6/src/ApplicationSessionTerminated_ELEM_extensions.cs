@@ -250,7 +250,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
     {
       // When ignoreContent is true, xsi:nil is written and encodeContent is not called, so the
       // one-element minimum is not checked.
-      encoder.encodeAttr("xsi", "http://www.w3.org/2001/XMLSchema-instance", "nil", "true");
+      encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
     }
     else
     {

@@ -339,7 +339,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
     if (ignoreContent)
     {
       // When nilled, the choice is not written and the check for an unset choice is skipped.
-      encoder.encodeAttr("xsi", "http://www.w3.org/2001/XMLSchema-instance", "nil", "true");
+      encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
     }
     else
     {

@@ -536,10 +536,10 @@ if (eventType) {
 
 			encodeAttrs (encoder, xbContext);
 
-			// Only attributes plus an ignored marker are written; the child elements are left out.
+			// Only attributes plus xsi:nil="true" are written; the child elements are left out.
 			if (ignoreContent) {
-				encoder.encodeAttr (XBConstants.XBINDER_NIL, XBConstants.XBINDER_PREFIX, 
-					XBConstants.XBINDER_IGNORED_VALUE, XBConstants.XBINDER_IGNORED_VALUE_PREFIX);
+				encoder.encodeAttr (XBConstants.XBINDER_NIL, XBConstants.XSI_NS_URI, 
+					XBConstants.XSI_PREFIX, "true");
 				return;
 			}
 

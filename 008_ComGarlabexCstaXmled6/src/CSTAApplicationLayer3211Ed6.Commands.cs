@@ -169,8 +169,8 @@ namespace Com.Garlabex.Csta.Xmled6
 	        // ignoreContent writes xsi:nil="true" in place of any child elements, even when
 	        // extensions is set.
 	        if (ignoreContent) {
-	            encoder.encodeAttr(XMLStreamHelper.XSI_PREFIX, XMLStreamHelper.XSI_NSURI,
-	                               XMLStreamHelper.NIL_STR, XMLStreamHelper.TRUE_STR);
+	            encoder.encodeAttr(XMLStreamHelper.NIL_STR, XMLStreamHelper.XSI_NSURI,
+	                               XMLStreamHelper.XSI_PREFIX, XMLStreamHelper.TRUE_STR);
 	        } 
 	        else encodeContent(encoder, xbContext);
 	    }
@@ -564,8 +564,8 @@ namespace Com.Garlabex.Csta.Xmled6
 	        }   
 	        encodeAttrs(encoder, xbContext);
 	        if (ignoreContent) {
-	            encoder.encodeAttr(XMLStreamHelper.XSI_PREFIX, XMLStreamHelper.XSI_NSURI,
-	                               XMLStreamHelper.NIL_STR, XMLStreamHelper.TRUE_STR);
+	            encoder.encodeAttr(XMLStreamHelper.NIL_STR, XMLStreamHelper.XSI_NSURI,
+	                               XMLStreamHelper.XSI_PREFIX, XMLStreamHelper.TRUE_STR);
 	        } 
 	        else encodeContent(encoder, xbContext);
 	    }
@@ -833,8 +833,8 @@ namespace Com.Garlabex.Csta.Xmled6
 	        }   
 	        encodeAttrs(encoder, xbContext);
 	        if (ignoreContent) {
-	            encoder.encodeAttr(XMLStreamHelper.XSI_PREFIX, XMLStreamHelper.XSI_NSURI,
-	                               XMLStreamHelper.NIL_STR, XMLStreamHelper.TRUE_STR);
+	            encoder.encodeAttr(XMLStreamHelper.NIL_STR, XMLStreamHelper.XSI_NSURI,
+	                               XMLStreamHelper.XSI_PREFIX, XMLStreamHelper.TRUE_STR);
 	        } 
 	        else encodeContent(encoder, xbContext);
 	    }

@@ -662,8 +662,8 @@ namespace Com.Garlabex.Csta.Xmled6
       if (ignoreContent)
       {
         encoder.encodeAttr(
-          "Type", XMLStreamHelper.XSI_NS_URI, "xsi",
-          "bad::got notCase_1 in encode for>");
+          "nil", XMLStreamHelper.XSI_NS_URI, "xsi",
+          "true");
         /* encode the end tag without encoding content */
       }
       else
@@ -940,8 +940,8 @@ namespace Com.Garlabex.Csta.Xmled6
       if (ignoreContent)
       {
         encoder.encodeAttr(
-          "Type", XMLStreamHelper.XSI_NS_URI, "xsi",
-          "bad::got notCase_1 in encode for>");
+          "nil", XMLStreamHelper.XSI_NS_URI, "xsi",
+          "true");
         /* encode the end tag without encoding content */
       }
       else

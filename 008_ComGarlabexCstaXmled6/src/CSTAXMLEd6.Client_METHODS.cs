@@ -387,7 +387,7 @@ public class GetDoNotDisturbResponse_ELEM : XBComplexType, XBPrintable {
     // Nil element is handled different from nilled element
     if (ignoreContent) {
       encoder.encodeAttr
-        ("nil", XMLStreamHelper.XMLSCHEMA_NAMESPACE, "xsi", "true");
+        ("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
     } else {
       this.encodeContent(encoder, xbContext);
 

@@ -1836,7 +1836,7 @@ namespace Com.Garlabex.Csta.Xmled6
 			/** encodeEmpty **/
 			if(ignoreContent)
 			{
-				encoder.encodeAttr("xsi:nil", "http://www.w3.org/2000/10/XMLSchema-instance", "true", "boolean") ;
+				encoder.encodeAttr("xsi:nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true") ;
 			}
 			else
 			{

@@ -769,7 +769,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
             if (ignoreContent)
             {
                 encoder.encodeAttr(com.garlabex.xbinder.runtime.XBConstants.ATTR_XSI_NIL,
-                    com.garlabex.xbinder.runtime.XBConstants.URI_XSI_1999,
+                    com.garlabex.xbinder.runtime.XBConstants.XSI_NS_URI,
                     com.garlabex.xbinder.runtime.XBConstants.PREFIX_XSI,
                     "true");
             }

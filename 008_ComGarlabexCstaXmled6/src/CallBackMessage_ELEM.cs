@@ -374,7 +374,7 @@ public virtual void encode
 
             // Writing xsi:nil bypasses the required-connection check in encodeContent.
             if (ignoreContent) {
-                encoder.encodeAttr("xsi", XBCodec.schemaURI, "nil", "true");
+                encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
             } else {
                 encodeContent (encoder, xbContext);
             }

@@ -2167,7 +2167,7 @@ namespace Com.Garlabex.Csta.Xmled6
 				// ignoreContent produces xsi:nil="true" and no child elements, even when some
 				// flags are set. This matches the isNilled path in decode.
 				if (ignoreContent) {
-						encoder.encodeAttr("http://www.w3.org/2001/XMLSchema-instance", "http://www.w3.org/2001/XMLSchema-instance", "nil", "true");
+						encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
 						return;
 				}
 

@@ -175,7 +175,7 @@ namespace Com.Garlabex.Csta.Xmled6
 
       encodeAttrs(encoder,xbContext);
       if (ignoreContent) {
-        encoder.encodeAttr("nil", XMLStreamHelper.XSI_NAMESPACE, "true", XMLStreamHelper.XSI_NAMESPACE_PREFIX);
+        encoder.encodeAttr("nil", XMLStreamHelper.XSI_NAMESPACE, XMLStreamHelper.XSI_NAMESPACE_PREFIX, "true");
       } 
       else
       {

@@ -305,7 +305,7 @@ namespace Com.Garlabex.Csta.Xmled6
       encodeAttrs(encoder,xbContext);
       // ignoreContent writes xsi:nil="true" and no child elements.
       if (ignoreContent) {
-        encoder.encodeAttr("nil", XMLStreamHelper.XSI_NAMESPACE, "true", XMLStreamHelper.XSI_NAMESPACE_PREFIX);
+        encoder.encodeAttr("nil", XMLStreamHelper.XSI_NAMESPACE, XMLStreamHelper.XSI_NAMESPACE_PREFIX, "true");
       } 
       else
       {

@@ -4071,9 +4071,9 @@ public class CdrReportCaps : XBComplexType, XBPrintable
         // those marked present.
         if (ignoreContent)
         {
-            encoder.encodeAttr(_call_detail_record.XMLSCHEMAINSTANCE_PREFIX,
-                               "http://www.w3.org/2000/10/XMLSchema-instance",
-                               "nil",
+            encoder.encodeAttr("nil",
+                               "http://www.w3.org/2001/XMLSchema-instance",
+                               _call_detail_record.XMLSCHEMAINSTANCE_PREFIX,
                                "true");
         }
         else

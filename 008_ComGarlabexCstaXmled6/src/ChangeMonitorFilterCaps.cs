@@ -228,7 +228,7 @@ public virtual void encode (XBXmlEncoder encoder, XBContext xbContext, XBQualifi
 
         encodeAttrs (encoder, xbContext);
         if (ignoreContent) {
-            encoder.encodeAttr (XBXmlSchema.NIL, XBXmlSchema.XSD_URI, XBXmlSchema.XSI_PREFIX, "true");
+            encoder.encodeAttr (XBXmlSchema.NIL, "http://www.w3.org/2001/XMLSchema-instance", XBXmlSchema.XSI_PREFIX, "true");
         }
         else {
             encodeContent (encoder, xbContext);

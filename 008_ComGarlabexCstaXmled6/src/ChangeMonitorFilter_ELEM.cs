@@ -282,7 +282,7 @@ public virtual void encode (XBXmlEncoder encoder, XBContext xbContext, XBQualifi
         encodeAttrs (encoder, xbContext);
         // ignoreContent writes xsi:nil="true" in place of the children.
         if (ignoreContent) {
-            encoder.encodeAttr (XBXmlSchema.NIL, XBXmlSchema.XSD_URI, XBXmlSchema.XSI_PREFIX, "true");
+            encoder.encodeAttr (XBXmlSchema.NIL, "http://www.w3.org/2001/XMLSchema-instance", XBXmlSchema.XSI_PREFIX, "true");
         }
         else {
             encodeContent (encoder, xbContext);

@@ -184,8 +184,8 @@ namespace Com.Garlabex.Csta.Xmled6
 		// When ignoreContent is set, a nil marker attribute is written in place of the children.
 		if (ignoreContent)
 		{
-			encoder.encodeAttr("ignore", XBConstants.XBNAMESPACE_NS_URI, 
-				"nil", "true");
+			encoder.encodeAttr("nil", XBConstants.XSI_NS_URI, 
+				"xsi", "true");
 		}
 		else
 		{

@@ -309,8 +309,8 @@ public virtual void decode (XmlTextReader reader, XBContext xbContext,
   // required in that case.
   if (ignoreContent == true) {
     encoder.encodeAttr ("nil", 
-           XBQualifiedName.XMLNS_XSI_URI, 
-           XBQualifiedName.XMLNS_XSI_PREFIX, "true");
+           "http://www.w3.org/2001/XMLSchema-instance", 
+           "xsi", "true");
   }
   else {
     encodeContent (encoder, xbContext);

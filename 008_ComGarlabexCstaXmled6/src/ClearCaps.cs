@@ -337,8 +337,8 @@ namespace Com.Garlabex.Csta.Xmled6
 		encodeAttrs (encoder, xbContext);
 		if (ignoreContent)
 		{
-			encoder.encodeAttr("ignore", XBConstants.XBNAMESPACE_NS_URI, 
-				"nil", "true");
+			encoder.encodeAttr("nil", XBConstants.XSI_NS_URI, 
+				"xsi", "true");
 		}
 		else
 		{

@@ -271,7 +271,7 @@ namespace Com.Garlabex.Csta.Xmled6
 			// encode content
 			if (ignoreContent) {
 				// The content is left out and the element is only marked nil.
-				encoder.encodeAttr("xsi:nil", "http://www.w3.org/2000/xmlns/", "xmlns", "xsi");
+				encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
 				return;
 			}
 			encodeContent(encoder, xbContext);

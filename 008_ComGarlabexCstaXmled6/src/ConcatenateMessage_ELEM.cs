@@ -268,7 +268,7 @@ public class ConcatenateMessage_ELEM : XBComplexType, XBPrintable {
       // With ignoreContent the element is written as xsi:nil="true" with attributes but no
       // children.
       if (ignoreContent) {
-         encoder.encodeAttr ("xsi","http://www.w3.org/2001/XMLSchema-instance","nil","true");
+         encoder.encodeAttr ("nil","http://www.w3.org/2001/XMLSchema-instance","xsi","true");
          return;
       }
       encodeContent (encoder, xbContext);

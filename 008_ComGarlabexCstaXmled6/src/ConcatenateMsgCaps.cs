@@ -268,7 +268,7 @@ public class ConcatenateMsgCaps : XBComplexType, XBPrintable {
 
       encodeAttrs (encoder, xbContext);
       if (ignoreContent) {
-         encoder.encodeAttr ("xsi","http://www.w3.org/2001/XMLSchema-instance","nil","true");
+         encoder.encodeAttr ("nil","http://www.w3.org/2001/XMLSchema-instance","xsi","true");
          return;
       }
       encodeContent (encoder, xbContext);

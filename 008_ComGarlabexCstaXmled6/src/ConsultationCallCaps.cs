@@ -2297,10 +2297,10 @@ namespace Com.Garlabex.Csta.Xmled6 {
             }
             encodeAttrs(encoder, xbContext);
 
-            // With ignoreContent set, children are not written. An xsi-namespace root attribute is
+            // With ignoreContent set, children are not written. xsi:nil="true" is
             // emitted in their place.
             if (ignoreContent) {
-                encoder.encodeAttr("root", "http://www.w3.org/2001/XMLSchema-instance", "xbind", "http://www.garlabex.com/xbind/extensions");
+                encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
                 return;
             }
             encodeContent(encoder, xbContext);

@@ -183,7 +183,7 @@ namespace Com.Garlabex.Csta.Xmled6
 			// When ignoreContent is true the element goes out as xsi:nil="true" with no children.
 			if (ignoreContent)
 			{
-				encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "true", null);
+				encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
 			}
 			else
 			{

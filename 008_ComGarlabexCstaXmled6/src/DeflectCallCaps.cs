@@ -1635,12 +1635,12 @@ namespace Com.Garlabex.Csta.Xmled6
 		if (ignoreContent)
 		{        
 		  // The entire content has already been encoded.  Tell the encoder
-		  // this is the case by sending it an ignoreContent attribute.
+		  // this is the case by writing xsi:nil="true".
 
 		  encoder.encodeAttr 
-		    ("ignoreContent", 
-		     "http://www.garlabex.com/xbinder/runtime/1.0", 
-		     "ig",
+		    ("nil", 
+		     XBConstants.SCHEMA_INSTANCE_URI, 
+		     "xsi",
 		     "true");
 		  return;
 		}

@@ -1031,7 +1031,7 @@ null);
 			// ignoreContent encodes the element as xsi:nil="true" with no children, the
 			// counterpart of the isNilled path in decode.
 			if (ignoreContent) {
-				encoder.encodeAttr ("nil", "http://www.w3.org/2001/XMLSchema-instance", "http://www.w3.org/2001/XMLSchema-instance", "true");
+				encoder.encodeAttr ("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
 			} else {
 				encodeContent (encoder, xbContext);
 			}

@@ -206,7 +206,7 @@ namespace Com.Garlabex.Csta.Xmled6
 
 			encodeAttrs(encoder, xbContext);
 			if (ignoreContent)
-				encoder.encodeAttr("xsi:nil", XBConstants.XBINDER_NS_URI, XBConstants.XBINDER_NS_PREFIX, "true"); 
+				encoder.encodeAttr("xsi:nil", System.Xml.Schema.XmlSchema.InstanceNamespace, "xsi", "true"); 
             else
 				encodeContent(encoder, xbContext);
 		}

@@ -789,7 +789,7 @@ public class DisplayUpdatedEvent_ELEM : XBComplexType,
 
         // Encode child element content
         if (ignoreContent) {
-            encoder.encodeAttr("xsi:nil", "http://www.w3.org/2000/xmlns/", "xmlns", "http://www.w3.org/2001/XMLSchema-instance");
+            encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
             return;
         }
         encodeContent(encoder, xbContext);

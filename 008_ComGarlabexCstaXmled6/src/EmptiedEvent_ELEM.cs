@@ -366,7 +366,7 @@ public class EmptiedEvent_ELEM : XBComplexType, XBPrintable  {
     // ignoreContent writes xsi:nil="true" in place of all child elements, including the mandatory
     // ones.
     if (ignoreContent) {
-      encoder.encodeAttr("xsi", "http://www.w3.org/2001/XMLSchema-instance", "nil", "true");
+      encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
     } else {
       encodeContent (encoder, xbContext);
     }

@@ -144,7 +144,7 @@ public class Empty : XBComplexType, XBPrintable  {
     // Nil and content are exclusive. Here the content is empty anyway, so only the nil attribute
     // differs.
     if (ignoreContent) {
-      encoder.encodeAttr("xsi", "http://www.w3.org/2001/XMLSchema-instance", "nil", "true");
+      encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
     } else {
       encodeContent (encoder, xbContext);
     }

@@ -1314,7 +1314,7 @@ namespace Com.Garlabex.Csta.Xmled6
       {
         // When content is ignored, xsi:nil="true" is written and no child elements are emitted,
         // even if flags are set.
-        encoder.encodeAttr("http://www.w3.org/2001/XMLSchema-instance", "http://www.w3.org/2000/xmlns/", "nil", "true");
+        encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
       }
       else
       {

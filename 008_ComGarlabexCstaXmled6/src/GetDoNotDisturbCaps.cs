@@ -586,7 +586,7 @@ public class GetDoNotDisturbCaps : XBComplexType, XBPrintable {
 		if (ignoreContent)
         {
 			// When ignoreContent is set, xsi:nil is written in place of the content.
-			encoder.encodeAttr("nil", "http://www.w3.org/2000/xmlns/", "xsi", NSDefines.XSI_NS_PREFIX);
+			encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
         }
 		else
         {

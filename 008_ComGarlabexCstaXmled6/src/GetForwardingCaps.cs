@@ -2201,7 +2201,7 @@ public class
     // before returning.
     if (ignoreContent)
       {
-        encoder.encodeAttr("id", "http://www.w3.org/2001/XMLSchema-instance", "nil", "true");
+        encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
         return;
       }
     encodeContent (encoder, xbContext);

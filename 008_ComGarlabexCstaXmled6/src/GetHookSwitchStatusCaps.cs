@@ -268,7 +268,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
       encodeAttrs(encoder, xbContext);
       // ignoreContent emits xsi:nil="true" in place of the child elements.
       if (ignoreContent) {
-        encoder.encodeAttr("nil", XBConstants.NS_NAME_XSI, "true", "boolean");
+        encoder.encodeAttr("nil", XBConstants.NS_NAME_XSI, "xsi", "true");
       } else {
         encodeContent(encoder, xbContext);
       }

@@ -174,7 +174,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
         encoder.encodeXsiType(XSD_TYPE);
       encodeAttrs(encoder, xbContext);
       if (ignoreContent) {
-        encoder.encodeAttr("nil", XBConstants.NS_NAME_XSI, "true", "boolean");
+        encoder.encodeAttr("nil", XBConstants.NS_NAME_XSI, "xsi", "true");
       } else {
         encodeContent(encoder, xbContext);
       }

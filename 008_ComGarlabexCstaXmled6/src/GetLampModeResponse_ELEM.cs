@@ -276,7 +276,7 @@ public class GetLampModeResponse_ELEM : com.garlabex.xbinder.runtime.XBComplexTy
     encodeAttrs (encoder, xbContext);
     // With ignoreContent the element is written as xsi:nil="true" and has no children.
     if (ignoreContent) {
-      encoder.encodeAttr (((string) "xsi"), ((string) "http://www.w3.org/2001/XMLSchema-instance"), ((string) "nil"), ((string) "true"));
+      encoder.encodeAttr (((string) "nil"), ((string) "http://www.w3.org/2001/XMLSchema-instance"), ((string) "xsi"), ((string) "true"));
       return;
     }
     encodeContent (encoder, xbContext);

@@ -197,7 +197,7 @@ public class GetLastNumberDialed_ELEM : com.garlabex.xbinder.runtime.XBComplexTy
       encoder.encodeXsiType (XSD_TYPE);
     encodeAttrs (encoder, xbContext);
     if (ignoreContent) {
-      encoder.encodeAttr (((string) "xsi"), ((string) "http://www.w3.org/2001/XMLSchema-instance"), ((string) "nil"), ((string) "true"));
+      encoder.encodeAttr (((string) "nil"), ((string) "http://www.w3.org/2001/XMLSchema-instance"), ((string) "xsi"), ((string) "true"));
       return;
     }
     encodeContent (encoder, xbContext);

@@ -260,7 +260,7 @@ namespace Com.Garlabex.Csta.Xmled6
       }
       encodeAttrs (encoder, xbContext);
       if (ignoreContent) {
-        encoder.encodeAttr ("xsi:nil", XBMisc.CORE_XMLNS_URI, "xsi", "true");
+        encoder.encodeAttr ("xsi:nil", XBMisc.CORE_XSI_URI, "xsi", "true");
       } else {
         encodeContent (encoder, xbContext);
       }

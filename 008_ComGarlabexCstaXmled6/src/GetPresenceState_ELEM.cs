@@ -243,9 +243,9 @@ namespace Com.Garlabex.Csta.Xmled6
 			// With ignoreContent the element is written as xsi:nil="true" and children are left
 			// out.
 			if (ignoreContent) {
-				encoder.encodeAttr(/*{{IS1C#xsi}}*/"xsi"/*{{IS1C#xsi}}*/, 
+				encoder.encodeAttr(/*{{IS1C#nil}}*/"nil"/*{{IS1C#nil}}*/, 
 					/*{{IS1C#W3C_XML_SCHEMA_INSTANCE_NS_URI}}*/"http://www.w3.org/2001/XMLSchema-instance"/*{{IS1C#W3C_XML_SCHEMA_INSTANCE_NS_URI}}*/,
-					/*{{IS1C#nil}}*/"nil"/*{{IS1C#nil}}*/, 
+					/*{{IS1C#xsi}}*/"xsi"/*{{IS1C#xsi}}*/, 
 					/*{{IS1C#TRUE}}*/"true"/*{{IS1C#TRUE}}*/);
 				return;
 			}

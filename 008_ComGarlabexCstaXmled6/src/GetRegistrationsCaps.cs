@@ -333,8 +333,8 @@ public class GetRegistrationsCaps : XBComplexType, XBPrintable {
     encodeAttrs (encoder, xbContext);
     // ignoreContent writes xsi:nil="true" in place of the child elements.
     if (ignoreContent) {
-      encoder.encodeAttr ("nil", "http://www.w3.org/2000/10/XMLSchema-instance", 
-        "http://www.w3.org/2000/10/XMLSchema-instance", "true");
+      encoder.encodeAttr ("nil", "http://www.w3.org/2001/XMLSchema-instance", 
+        "xsi", "true");
     }
     else {
       encodeContent (encoder, xbContext);

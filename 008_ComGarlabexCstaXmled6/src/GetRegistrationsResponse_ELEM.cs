@@ -197,8 +197,8 @@ public class GetRegistrationsResponse_ELEM : XBComplexType, XBPrintable {
     }
     encodeAttrs (encoder, xbContext);
     if (ignoreContent) {
-      encoder.encodeAttr ("nil", "http://www.w3.org/2000/10/XMLSchema-instance", 
-        "http://www.w3.org/2000/10/XMLSchema-instance", "true");
+      encoder.encodeAttr ("nil", "http://www.w3.org/2001/XMLSchema-instance", 
+        "xsi", "true");
     }
     else {
       encodeContent (encoder, xbContext);

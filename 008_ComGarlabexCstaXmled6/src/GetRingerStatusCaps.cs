@@ -834,7 +834,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
       if (ignoreContent) {
         // With ignoreContent, only xsi:nil is written and all set fields are left out of the
         // output.
-        encoder.encodeAttr("nil", "http://www.w3.org/2000/10/XMLSchema-instance", "xsi", "true");
+        encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
       }
       else {
         //

@@ -537,7 +537,7 @@ namespace Com.Garlabex.Csta.Xmled6
 
 			if (ignoreContent)
 			{
-				encoder.encodeAttr(XBConstants.XBNil, XBConstants.XBNamespace, "1", "true");
+				encoder.encodeAttr(XBConstants.XBNil, "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
 				return;
 			}
 			encodeContent(encoder, xbContext);

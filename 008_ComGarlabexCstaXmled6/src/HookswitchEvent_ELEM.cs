@@ -369,7 +369,7 @@ encodeAttrs(encoder, xbContext);
 // With ignoreContent, only xsi:nil="true" is written and no children follow.
 if (ignoreContent) {
     encoder.encodeAttr(XBConstants.XSI_ATTR_NIL,
-                       XBConstants.XMLNS_NAMESPACE_URI,
+                       XBConstants.XSI_NAMESPACE_URI,
                        XBConstants.XSI_NAMESPACE_PREFIX,
                        XBConstants.XSI_NAMESPACE_TRUE);
     return;

@@ -224,7 +224,7 @@ encodeAttrs(encoder, xbContext);
 // With ignoreContent, xsi:nil="true" is written in place of the child elements.
 if (ignoreContent) {
     encoder.encodeAttr(XBConstants.XSI_ATTR_NIL,
-                       XBConstants.XMLNS_NAMESPACE_URI,
+                       XBConstants.XSI_NAMESPACE_URI,
                        XBConstants.XSI_NAMESPACE_PREFIX,
                        XBConstants.XSI_NAMESPACE_TRUE);
     return;

@@ -205,7 +205,7 @@ if ( (elemDeclType as XmlQualifiedName) != null )
 encodeAttrs(encoder, xbContext);
 if (ignoreContent) {
     encoder.encodeAttr(XBConstants.XSI_ATTR_NIL,
-                       XBConstants.XMLNS_NAMESPACE_URI,
+                       XBConstants.XSI_NAMESPACE_URI,
                        XBConstants.XSI_NAMESPACE_PREFIX,
                        XBConstants.XSI_NAMESPACE_TRUE);
     return;

@@ -838,8 +838,8 @@ public class IOServicesServList: XBComplexType, XBPrintable {
     // Writes xsi:nil="true" and no children, even if fields are set. Attributes are still written
     // before this point.
     if (ignoreContent) {
-      encoder.encodeAttr ("xsi", Namespaces.XML_SCHEMA_INSTANCE_URI,
-        "nil", "true");
+      encoder.encodeAttr ("nil", Namespaces.XML_SCHEMA_INSTANCE_URI,
+        "xsi", "true");
       return;
     }
     encodeContent (encoder, xbContext);

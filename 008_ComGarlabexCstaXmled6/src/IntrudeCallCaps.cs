@@ -811,10 +811,10 @@ public class IntrudeCallCaps : XBComplexType, XBPrintable
         // flags are left out completely.
         if (ignoreContent)
         {
-                encoder.encodeAttr (XBConst.XMLSchemaNSNameAttr,
-                                    XBConst.XMLNamespaceURI,
-                                    XBConst.XMLSchemaNSPrefix,
-                                    XBConst.XMLSchemaURI);
+                encoder.encodeAttr ("nil",
+                                    XBConst.XMLSchemaInstanceURI,
+                                    "xsi",
+                                    "true");
             return;
         }
 

@@ -974,7 +974,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
             // ignoreContent marks the element as xsi:nil="true" and writes no children, even if
             // fields are set.
             if (ignoreContent) {
-                encoder.encodeAttr("nil", "2006/xmlns", "xsi", "true");
+                encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
                 return;
             }
             encodeContent(encoder, xbContext);

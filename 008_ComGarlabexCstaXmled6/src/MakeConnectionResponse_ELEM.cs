@@ -475,7 +475,7 @@ bool             ignoreContent)
 	// fields are set.
 	if (ignoreContent)
 	{
-	    encoder.encodeAttr("http://www.w3.org/2001/XMLSchema-instance", "http://www.csta.org/schema/2005/01/be6/", "nil", "true");
+	    encoder.encodeAttr("nil", XBConstants.XMLSCHEMA_INSTANCE_URI, "xsi", "true");
 	    return ;
 	}
 

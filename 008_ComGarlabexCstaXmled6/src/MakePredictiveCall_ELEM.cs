@@ -1087,7 +1087,7 @@ public class MakePredictiveCall_ELEM : XBComplexType, XBPrintable
       // ignoreContent writes xsi:nil="true" and skips encodeContent, so the required-element
       // checks never run on a nilled element.
       if (ignoreContent == true) {
-         encoder.encodeAttr ("nil".Intern(), "http://www.w3.org/2001/XMLSchema-instance".Intern(), "http://www.w3.org/2001/XMLSchema-instance:nil".Intern(), "true".Intern());
+         encoder.encodeAttr ("nil".Intern(), "http://www.w3.org/2001/XMLSchema-instance".Intern(), "xsi".Intern(), "true".Intern());
       }
       else {
          encodeContent (encoder, xbContext);

@@ -396,8 +396,7 @@ public class MaxLengthParametersContinued : XBComplexType, XBPrintable {
 		// ignoreContent writes a nil attribute in place of the children, so a reader of that
 		// output has to decode it as nilled.
 		if (ignoreContent)
-			encoder.encodeAttr (XBHexConstants.XML_SCHEMA_INSTANCE_NS_AND_COLON 
-				+ "nil", "http://www.w3.org/2000/xmlns/", "http://schemas.xmlsoap.org/soap/encoding/", "true");
+			encoder.encodeAttr ("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
 		else
 			encodeContent (encoder, xbContext);
 	}

@@ -679,7 +679,7 @@ public class MediaAttachedCaps : XBComplexType, XBPrintable {
     // before encodeContent would run.
     if (ignoreContent) {
       //output xsi:nil and don't encode any content
-      encoder.encodeAttr ("nil", XBNamespaces.XMLNS_XSD, XBNamespaces.XMLNS_XSD_PREFIX, XBNamespaces.TRUE_VALUE);
+      encoder.encodeAttr ("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", XBNamespaces.TRUE_VALUE);
     } else {
       encodeContent (encoder, xbContext);
     }

@@ -742,7 +742,7 @@ namespace Com.Garlabex.Csta.Xmled6
                  * empty and readily identifiable as an representation
                  * of any complex type.
                  */
-                encoder.encodeAttr("dummy", XBConstants.XML_NS, XBConstants.XML_PREFIX, "true");
+                encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
             }
             else {
                 encodeContent(encoder, xbContext);

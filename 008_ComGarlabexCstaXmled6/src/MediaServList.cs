@@ -189,7 +189,7 @@ public class MediaServList : XBComplexType, XBPrintable {
 			encoder.encodeXsiType(XSD_TYPE);
 		encodeAttrs(encoder, xbContext);
 		if (ignoreContent) {
-			encoder.encodeAttr (XBConstants.SCHEMA_INSTANCE_PREFIX, XBConstants.SCHEMA_INSTANCE_NS, "nil", "true");
+			encoder.encodeAttr ("nil", XBConstants.SCHEMA_INSTANCE_NS, XBConstants.SCHEMA_INSTANCE_PREFIX, "true");
 		}
 		else {
 			encodeContent(encoder, xbContext);

@@ -154,7 +154,7 @@ public class MessageIDList : XBComplexType, XBPrintable {
 			encoder.encodeXsiType(XSD_TYPE);
 		encodeAttrs(encoder, xbContext);
 		if (ignoreContent) {
-			encoder.encodeAttr (XBConstants.SCHEMA_INSTANCE_PREFIX, XBConstants.SCHEMA_INSTANCE_NS, "nil", "true");
+			encoder.encodeAttr ("nil", XBConstants.SCHEMA_INSTANCE_NS, XBConstants.SCHEMA_INSTANCE_PREFIX, "true");
 		}
 		else {
 			encodeContent(encoder, xbContext);

@@ -743,7 +743,7 @@ encoder.encodeChars (encodeStr_4);
 			encoder.encodeXsiType (XSD_TYPE);}
 		encodeAttrs (encoder,xbContext);
 	if ((ignoreContent)) {
-			encoder.encodeAttr ("xsi:nil","http://www.w3.org/2000/xmlns/","xsi","true");
+			encoder.encodeAttr ("xsi:nil","http://www.w3.org/2001/XMLSchema-instance","xsi","true");
 		return;
 }
 		encodeContent (encoder,xbContext);

@@ -243,10 +243,10 @@ extensions = value; }}
       if (ignoreContent) 
       {
          encoder.encodeAttr (
-            "http://www.w3.org/2001/XMLSchema-instance", 
-            "http://www.w3.org/2001/XMLSchema-instance", 
             "nil", 
-            "false");
+            "http://www.w3.org/2001/XMLSchema-instance", 
+            "xsi", 
+            "true");
 
          return;
       }

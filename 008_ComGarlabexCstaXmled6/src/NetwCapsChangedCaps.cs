@@ -2980,7 +2980,7 @@ namespace Com.Garlabex.Csta.Xmled6
 			// When content is ignored, an xsi:type of ignoredContent.string is written and none of
 			// the 45 elements are emitted.
 			if (ignoreContent) {
-				encoder.encodeAttr ("type", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "ignoredContent.string");
+				encoder.encodeAttr ("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
 				
 				return;
 			}

@@ -108,7 +108,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 	    encodeAttrs(encoder, xbContext);
 	    // ignoreContent writes xsi:nil="true" after the attributes and omits all content.
 	    if (ignoreContent) {
-		encoder.encodeAttr("nil", "http://www.w3.org/2000/10/XMLSchema-instance", "xsi", "true");
+		encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
 		return;
 	    }
 

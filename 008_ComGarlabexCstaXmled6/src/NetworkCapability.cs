@@ -265,7 +265,7 @@ namespace Com.Garlabex.Csta.Xmled6
 			encodeAttrs(encoder, xbContext);
 			
 			if (ignoreContent)
-				encoder.encodeAttr("http://www.ecma-international.org/standards/ecma-323/csta/ed/8:nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
+				encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
 			else
 			{
 				encodeContent(encoder, xbContext);

@@ -1180,7 +1180,7 @@ namespace Com.Garlabex.Csta.Xmled6
 				if (ignoreContent == true) {
 					encoder.encodeAttr(_XBConstants.XSI_NIL, _XBConstants.XSI_NS_URI,
 						_XBConstants.XSI_NS_PREFIX,
-						_XBConstants.XSI_NS_NILLED);
+						"true");
 				}
 				else {
 					encodeContent(encoder, xbContext);

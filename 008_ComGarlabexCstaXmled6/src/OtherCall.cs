@@ -329,7 +329,7 @@ public virtual void encode(XBXmlEncoder encoder, XBContext xbContext,
     // With ignoreContent set, the element is written as xsi:nil and its children, including
     // required ones, are never checked.
     if (ignoreContent) {
-        encoder.encodeAttr("xsi", XMLStreamHelper.XMLNS_PREFIX_NAMESPACE, "nil", "true");
+        encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
     } else {
         encodeContent(encoder, xbContext);
     }

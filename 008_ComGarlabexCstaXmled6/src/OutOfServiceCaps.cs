@@ -226,7 +226,7 @@ public virtual void encode(XBXmlEncoder encoder, XBContext xbContext,
     }
     encodeAttrs(encoder, xbContext);
     if (ignoreContent) {
-        encoder.encodeAttr("xsi", XMLStreamHelper.XMLNS_PREFIX_NAMESPACE, "nil", "true");
+        encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
     } else {
         encodeContent(encoder, xbContext);
     }

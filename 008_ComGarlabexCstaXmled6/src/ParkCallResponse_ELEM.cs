@@ -324,7 +324,7 @@ namespace Com.Garlabex.Csta.Xmled6
 
             // ignoreContent writes the nil marker attribute in place of any child elements.
             if (ignoreContent) {
-                encoder.encodeAttr("xsi:nill", "http://www.w3.org/2001/XMLSchema-instance", "nill", "true");
+                encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
             }
             else {
                 encodeContent(encoder, xbContext);

@@ -276,7 +276,7 @@ namespace Com.Garlabex.Csta.Xmled6
             encodeAttrs(encoder, xbContext);
 
             if (ignoreContent) {
-                encoder.encodeAttr("xsi:nill", "http://www.w3.org/2001/XMLSchema-instance", "nill", "true");
+                encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
             }
             else {
                 encodeContent(encoder, xbContext);

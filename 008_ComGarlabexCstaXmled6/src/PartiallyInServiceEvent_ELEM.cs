@@ -436,7 +436,7 @@ namespace Com.Garlabex.Csta.Xmled6
 			// With ignoreContent the element is written as xsi:nil="true" with no children.
 			if (ignoreContent)
 			{
-				encoder.encodeAttr("xsi:nil", _agent_busy_event.XSI_NS_URI, "true", "\"");
+				encoder.encodeAttr("xsi:nil", _agent_busy_event.XSI_NS_URI, "xsi", "true");
 				return ;
 			}
 			encodeContent(encoder, xbContext);

@@ -322,7 +322,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
             // When ignoreContent is set, xsi:nil is written in place of the content.
             if(ignoreContent)
             {
-                encoder.encodeAttr("nil", "http://www.w3.org/2000/10/XMLSchema-instance", "xsi", "true");
+                encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
             }
             else
             {

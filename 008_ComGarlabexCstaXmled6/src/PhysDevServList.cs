@@ -1211,7 +1211,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
             // Passing ignoreContent writes xsi:nil="true" in place of the children, even when some
             // particles are set.
             if (ignoreContent) {
-                encoder.encodeAttr ( "xsi:nil", "http://www.w3.org/2001/XMLSchema-instance", "true", null);
+                encoder.encodeAttr ( "xsi:nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
             } else {
                 encodeContent (encoder, xbContext);
             }

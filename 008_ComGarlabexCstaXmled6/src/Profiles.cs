@@ -799,7 +799,7 @@ namespace Com.Garlabex.Csta.Xmled6
             // When ignoreContent is set, attributes and an xsi "type" attribute are written, and
             // no children at all.
             if (ignoreContent) {
-                encoder.encodeAttr("type", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "http://www.ecma-international.org/standards/ecma-354/appl_semantics");
+                encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
                 return;
             }
             encodeContent(encoder, xbContext);

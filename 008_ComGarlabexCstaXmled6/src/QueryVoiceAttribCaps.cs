@@ -2940,8 +2940,8 @@ namespace Com.Garlabex.Csta.Xmled6
 	        // With ignoreContent set, the element is marked xsi:nil="true" and no child elements
 	        // are written, even for fields that are set.
 	        if (ignoreContent) {
-	            encoder.encodeAttr(XMLStreamHelper.XSI_NAMESPACE_PREFIX,XMLStreamHelper.XSI_NAMESPACE_NS_URI,
-	                XMLStreamHelper.XSI_NIL_ATTRIBUTE_NAME,encoder.BOOLEAN_TRUE);
+	            encoder.encodeAttr(XMLStreamHelper.XSI_NIL_ATTRIBUTE_NAME,XMLStreamHelper.XSI_NAMESPACE_NS_URI,
+	                XMLStreamHelper.XSI_NAMESPACE_PREFIX,encoder.BOOLEAN_TRUE);
 	        } else {
 	            encodeContent(encoder, xbContext);
 	        }

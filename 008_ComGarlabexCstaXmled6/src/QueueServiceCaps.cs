@@ -433,7 +433,7 @@ namespace Com.Garlabex.Csta.Xmled6
             encodeAttrs(encoder, xbContext);
             // When nilled, no flags are written even if they are set.
             if (ignoreContent) {
-                encoder.encodeAttr("xsi", "http://www.w3.org/2001/XMLSchema-instance", "nil", "true");
+                encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
                 return;
                 }
             encodeContent(encoder, xbContext);

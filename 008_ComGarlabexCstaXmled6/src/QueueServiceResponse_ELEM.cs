@@ -212,8 +212,8 @@ namespace Com.Garlabex.Csta.Xmled6
     // ignoreContent writes nil="true" in place of any children.
     if (ignoreContent)
     {
-     encoder.encodeAttr ("nil", XBSimpleType.xmlnsURI,
-      XBSimpleType.schemaPrefix, "true");
+     encoder.encodeAttr ("nil", "http://www.w3.org/2001/XMLSchema-instance",
+      "xsi", "true");
     }
     else
     {

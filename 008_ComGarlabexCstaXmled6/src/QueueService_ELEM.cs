@@ -422,7 +422,7 @@ namespace Com.Garlabex.Csta.Xmled6
             if (ignoreContent) {
                 // nil is written as an attribute, so it must come after encodeAttrs and before any
                 // child content.
-                encoder.encodeAttr("xsi", "http://www.w3.org/2001/XMLSchema-instance", "nil", "true");
+                encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
                 return;
                 }
             encodeContent(encoder, xbContext);

@@ -1350,7 +1350,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 			// even if flags are set. decode reads such an element back with isNilled and expects
 			// it to be empty.
 			if (ignoreContent) {
-				encoder.encodeAttr("xsi:nil", "http://www.w3.org/2001/XMLSchema-instance", "true", "boolean");
+				encoder.encodeAttr("xsi:nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
 			} else {
 				encodeContent(encoder, xbContext);
 			}

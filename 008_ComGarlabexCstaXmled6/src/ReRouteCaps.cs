@@ -364,7 +364,7 @@ public class ReRouteCaps : XBComplexType, XBPrintable {
         // ignoreContent writes only the marker attribute, so the three flags are not encoded at
         // all.
         if (ignoreContent) {
-            encoder.encodeAttr("xbinder:ignoreContent", "http://schemas.garlabex.com/xbinder/1.1", "xbinder", "true");
+            encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
         } else {
             encodeContent(encoder, xbContext);
         }

@@ -554,7 +554,7 @@ public class ReRoute_ELEM : XBComplexType, XBPrintable {
         // With ignoreContent, only a marker attribute is written and all child elements are
         // omitted.
         if (ignoreContent) {
-            encoder.encodeAttr("xbinder:ignoreContent", "http://schemas.garlabex.com/xbinder/1.1", "xbinder", "true");
+            encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
         } else {
             encodeContent(encoder, xbContext);
         }

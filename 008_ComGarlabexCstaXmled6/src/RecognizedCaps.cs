@@ -443,8 +443,8 @@ namespace Com.Garlabex.Csta.Xmled6
     // nil="true" replaces all child elements, set or not.
     if (ignoreContent)
     {
-     encoder.encodeAttr ("nil", XBSimpleType.xmlnsURI,
-      XBSimpleType.schemaPrefix, "true");
+     encoder.encodeAttr ("nil", "http://www.w3.org/2001/XMLSchema-instance",
+      "xsi", "true");
     }
     else
     {

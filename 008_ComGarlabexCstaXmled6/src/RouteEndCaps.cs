@@ -400,7 +400,7 @@ protected bool _set_supportsReceiving;
         encodeAttrs(encoder, xbContext);
 
         if (ignoreContent) {
-            encoder.encodeAttr ("http://www.w3.org/2001/XMLSchema-instance", "http://www.w3.org/2000/10/XMLSchema-instance", "xsi:nil", "true");
+            encoder.encodeAttr ("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
         }
         else
             encodeContent(encoder, xbContext);

@@ -334,7 +334,7 @@ namespace Com.Garlabex.Csta.Xmled6
 
       if (ignoreContent)
       {
-        encoder.encodeAttr (XSI_PREFIX+":nil", SCHEMA_TYPES_NS_URI, "nil", "true");
+        encoder.encodeAttr ("nil", "http://www.w3.org/2001/XMLSchema-instance", XSI_PREFIX, "true");
       }
       else
       {

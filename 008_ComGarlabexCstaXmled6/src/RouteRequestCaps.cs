@@ -1505,7 +1505,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 				encoder.encodeAttr (
 					"nil", 
 					"http://www.w3.org/2001/XMLSchema-instance", 
-					"http://www.w3.org/2001/XMLSchema-instance", 
+					"xsi", 
 					"true");
 			} else {
 				encodeContent (encoder, xbContext);

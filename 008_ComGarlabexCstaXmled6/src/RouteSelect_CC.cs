@@ -723,7 +723,7 @@ public class RouteSelect_ELEM : XBComplexType, XBPrintable {
 		// When content is ignored, the element is written as xsi:nil, and no content validation is
 		// done, not even for routeSelected.
 		if (ignoreContent) {
-			encoder.encodeAttr (NamespaceConstants.XSI_NIL, NamespaceConstants.NS_URI_XSI, NamespaceConstants.XSI_NIL_NS_PREFIX, XBConstants.XSI_NIL_RESERVED_WORD);
+			encoder.encodeAttr (NamespaceConstants.XSI_NIL, NamespaceConstants.NS_URI_XSI, NamespaceConstants.XSI_NIL_NS_PREFIX, "true");
 			return; // return quickly if nillable element
 		}
 		encodeContent (encoder, xbContext);

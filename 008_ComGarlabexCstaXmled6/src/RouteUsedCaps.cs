@@ -370,7 +370,7 @@ new XBQualifiedName (_call_detail_record.NS_URI, "privateData")
         // the isNilled path in decode.
         if (ignoreContent) {
             encoder.encodeAttr ("xsi:nil", 
-                                "XMLSchema-instance",
+                                "http://www.w3.org/2001/XMLSchema-instance",
                                 "xsi", "true");
             return;
         }

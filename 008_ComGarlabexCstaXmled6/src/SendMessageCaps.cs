@@ -2024,7 +2024,7 @@ public class SendMessageCaps : XBComplexType, XBPrintable {
     // When content is ignored, only an xsi "empty" attribute is written and no child elements are
     // emitted.
     if (ignoreContent) {
-      encoder.encodeAttr("empty", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
+      encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
     }
     else {
       encodeContent(encoder, xbContext);

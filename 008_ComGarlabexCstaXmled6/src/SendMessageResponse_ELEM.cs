@@ -321,7 +321,7 @@ public class SendMessageResponse_ELEM : XBComplexType, XBPrintable {
 
         // When ignoreContent is set, xsi:nil is written in place of the child elements.
         if (ignoreContent) {
-            encoder.encodeAttr ("nil", "http://www.w3.org/2001/XMLSchema-instance", "xmlns", "xsi");
+            encoder.encodeAttr ("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
         } else {
             encodeContent (encoder, xbContext);
         }

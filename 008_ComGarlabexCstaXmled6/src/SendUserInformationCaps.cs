@@ -515,7 +515,7 @@ namespace Com.Garlabex.Csta.Xmled6
 
             if (ignoreContent)
             {
-                encoder.encodeAttr("xsi:nil", XBConstants.XMLNS_URI, XBConstants.XMLNS, "true");
+                encoder.encodeAttr("xsi:nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
             }
             else
             {

@@ -734,7 +734,7 @@ if (_ok) {
 
     // When content is ignored the element is marked xsi:nil="true" and no children are written.
     if (ignoreContent) {
-        encoder.encodeAttr ("http://www.w3.org/2001/XMLSchema-instance", "http://www.w3.org/2001/XMLSchema-instance", "nil", "true");
+        encoder.encodeAttr ("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
         return;
     }
     encodeContent (encoder, xbContext);

@@ -212,7 +212,7 @@ if (_ok) {
 
     // Ignored content is written as xsi:nil="true" with no children.
     if (ignoreContent) {
-        encoder.encodeAttr ("http://www.w3.org/2001/XMLSchema-instance", "http://www.w3.org/2001/XMLSchema-instance", "nil", "true");
+        encoder.encodeAttr ("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
         return;
     }
     encodeContent (encoder, xbContext);

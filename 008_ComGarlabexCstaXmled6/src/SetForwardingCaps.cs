@@ -1481,7 +1481,7 @@ public virtual void encode (XBXmlEncoder encoder, XBContext xbContext,
     if (ignoreContent) {
         // A nil element is written with no children, so the flags are dropped from the output even
         // if some are set.
-        encoder.encodeAttr ("xsi:nil", XBConstants.INSTANCE_NAMESPACE_1999, "xsi",
+        encoder.encodeAttr ("xsi:nil", XBConstants.INSTANCE_NAMESPACE_2001, "xsi",
                 "true");
         return;
     }

@@ -269,7 +269,7 @@ namespace Com.Garlabex.Csta.Xmled6
 			// With ignoreContent the element is marked xsi:nil and children are never written,
 			// even ones that are set.
 			if (ignoreContent) {
-				encoder. encodeAttr ("nil", XBQualifiedName.XMLNS_ATTRIBUTE_NS_URI, "xsi", "true");
+				encoder. encodeAttr ("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
 				return;
 			}
 

@@ -183,7 +183,7 @@ namespace Com.Garlabex.Csta.Xmled6
 			encodeAttrs(encoder, xbContext);
 			// xsi:nil replaces all content, so a set extensions is dropped.
 			if (ignoreContent) {
-				encoder. encodeAttr ("nil", XBQualifiedName.XMLNS_ATTRIBUTE_NS_URI, "xsi", "true");
+				encoder. encodeAttr ("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
 				return;
 			}
 

@@ -597,9 +597,9 @@ namespace Com.Garlabex.Csta.Xmled6
 
 			// ignoreContent writes xsi:nil="true" in place of any content.
 			if (ignoreContent)
-				encoder.encodeAttr(XBXmlEncoder.XSI_NS_PREFIX,
+				encoder.encodeAttr(XBXmlEncoder.NIL_ATTR_NAME,
 					XBXmlEncoder.XML_SCHEMA_INSTANCE_NS_URI,
-					XBXmlEncoder.NIL_ATTR_NAME,
+					XBXmlEncoder.XSI_NS_PREFIX,
 					XBXmlEncoder.TRUE_VALUE);
 			else
 				encodeContent(encoder, xbContext);

@@ -271,9 +271,9 @@ namespace Com.Garlabex.Csta.Xmled6
 			encodeAttrs(encoder, xbContext);
 
 			if (ignoreContent)
-				encoder.encodeAttr(XBXmlEncoder.XSI_NS_PREFIX,
+				encoder.encodeAttr(XBXmlEncoder.NIL_ATTR_NAME,
 					XBXmlEncoder.XML_SCHEMA_INSTANCE_NS_URI,
-					XBXmlEncoder.NIL_ATTR_NAME,
+					XBXmlEncoder.XSI_NS_PREFIX,
 					XBXmlEncoder.TRUE_VALUE);
 			else
 				encodeContent(encoder, xbContext);

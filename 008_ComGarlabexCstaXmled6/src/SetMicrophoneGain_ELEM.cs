@@ -426,7 +426,7 @@ namespace Com.Garlabex.Csta.Xmled6
 			// With ignoreContent, a nil marker is written in place of all content, including the
 			// required children.
 			if (ignoreContent) {
-				encoder.encodeAttr("nil", "xmlns", "NS1=4T B5", "true");
+				encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
 				return;
 			}
 

@@ -725,8 +725,8 @@ namespace Com.Garlabex.Csta.Xmled6
 				// When content is ignored, a marker attribute in the garlabex namespace is written
 				// in place of the children, and the caller is left to close the element.
 				if (ignoreContent) {
-					encoder.encodeAttr ("ignoreContent","http://garlabex.com/xml/schema/xbinder-1.0",
-						"garlabex","true");
+					encoder.encodeAttr ("nil","http://www.w3.org/2001/XMLSchema-instance",
+						"xsi","true");
 					return;
 				}		
 				

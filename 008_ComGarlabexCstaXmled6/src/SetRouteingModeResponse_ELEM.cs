@@ -154,7 +154,7 @@ namespace Com.Garlabex.Csta.Xmled6
         	// ignoreContent writes xsi:nil="true" and no children, which pairs with the isNilled
         	// branch of decode.
         	if (ignoreContent) {
-            		encoder.encodeAttr ("xsi:nil", XBContext.XML_SCHEMA_NS_URI, "xsi", "true");
+            		encoder.encodeAttr ("xsi:nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
         	} 
        		else {
             		encodeContent (encoder, xbContext);

@@ -283,7 +283,7 @@ namespace Com.Garlabex.Csta.Xmled6
         	encodeAttrs (encoder, xbContext);
 
         	if (ignoreContent) {
-            		encoder.encodeAttr ("xsi:nil", XBContext.XML_SCHEMA_NS_URI, "xsi", "true");
+            		encoder.encodeAttr ("xsi:nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
         	} 
        		else {
             		encodeContent (encoder, xbContext);

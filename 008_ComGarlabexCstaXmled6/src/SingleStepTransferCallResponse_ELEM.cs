@@ -605,8 +605,8 @@ public class SingleStepTransferCallResponse_ELEM
             encoder.encodeAttr(
                 "nil",
                 "http://www.w3.org/2001/XMLSchema-instance" /* build//includes.xsd(213) */,
-                "true" /* build//includes.xsd(2126) */,
-                "xsi");
+                "xsi",
+                "true" /* build//includes.xsd(2126) */);
         }
         else {
             encodeContent(encoder, xbContext);

@@ -1064,8 +1064,8 @@ public class SingleStepTransferCaps : XBComplexType, XBPrintable {
     // With ignoreContent, the element is marked nil and no flags are written, even flags that are
     // set.
     if (ignoreContent) {
-      encoder.encodeAttr("http://www.w3.org/2001/XMLSchema-instance",
-        XSI_URI, "nil", "true");
+      encoder.encodeAttr("nil",
+        XSI_URI, "xsi", "true");
       return;
     }
 

@@ -256,7 +256,7 @@ namespace Com.Garlabex.Csta.Xmled6
 			// entries.
 			if (ignoreContent)
 			{
-				encoder.encodeAttr("nil", XBQualifiedName.NS_URI_XMLSCHEMA_1999_INSTANCE, XBQualifiedName.NS_ACRO_XSI, "true");
+				encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
 				return ;
 			}
 			

@@ -302,9 +302,9 @@ namespace Com.Garlabex.Csta.Xmled6
             // with isNilled set.
             if (ignoreContent) {
                 encoder.encodeAttr (
+                    "nil",
                     "http://www.w3.org/2001/XMLSchema-instance",
-                    "http://www.w3.org/2001/XMLSchema-instance",
-                    "nil", "true");
+                    "xsi", "true");
             } else
                 encodeContent(encoder,xbContext);
         }

@@ -201,7 +201,7 @@ public class SpeakerMuteCaps : XBComplexType, XBPrintable {
 		encodeAttrs(encoder, xbContext);
 	    // With ignoreContent the element is written as xsi:nil="true" with no children.
 	    if (ignoreContent)
-            encoder.encodeAttr("xsi", XMLStreamHelper.XMLNS_XSI_URI, "nil", "true");
+            encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
         else
 		    encodeContent(encoder, xbContext);
 	}

@@ -379,7 +379,7 @@ public class SpeakerMuteEvent_ELEM : XBComplexType, XBPrintable {
 	    // With ignoreContent, the element is written as xsi:nil with no children, even though four
 	    // of them are required.
 	    if (ignoreContent)
-            encoder.encodeAttr("xsi", XMLStreamHelper.XMLNS_XSI_URI, "nil", "true");
+            encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
         else
 		    encodeContent(encoder, xbContext);
 	}

@@ -425,7 +425,7 @@ namespace Com.Garlabex.Csta.Xmled6
 			// are written.
 			if (ignoreContent)
 			{
-				encoder.encodeAttr("http://www.w3.org/2001/XMLSchema-instance", XBConstants.SCHEMA_URI1, "nil", "true");
+				encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
 			}
 			else
 			{

@@ -296,7 +296,7 @@ namespace Com.Garlabex.Csta.Xmled6
 			// With ignoreContent set, the element is written as xsi:nil="true" instead of its
 			// children.
 			if (ignoreContent)
-				encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi:", "true");
+				encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
 			else
 				encodeContent(encoder, xbContext);
 		}

@@ -1029,7 +1029,7 @@ public virtual void encode(XBXmlEncoder encoder, XBContext xbContext, XBQualifie
   // With ignoreContent the element is written as xsi:nil="true" after its attributes, and no child
   // elements follow. This pairs with the isNilled path in decode.
   if (ignoreContent) {
-    encoder.encodeAttr(Namespaces.PREFIX_XSI, Namespaces.URI_XSI, "nil", "true");
+    encoder.encodeAttr("nil", Namespaces.URI_XSI, Namespaces.PREFIX_XSI, "true");
     return;
   }
   encodeContent(encoder, xbContext);

@@ -197,7 +197,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 			}
 			encodeAttrs (encoder, xbContext);
 			if (ignoreContent) {
-				encoder.encodeAttr (XBContext.SCHEMA_INSTANCE_PREFIX, XBContext.SCHEMA_INSTANCE_URI, "nil", "true");
+				encoder.encodeAttr ("nil", XBContext.SCHEMA_INSTANCE_URI, XBContext.SCHEMA_INSTANCE_PREFIX, "true");
 				return;
 			}
 			encodeContent(encoder, xbContext);

@@ -359,7 +359,7 @@ namespace Com.Garlabex.Csta.Xmled6
             encodeAttrs(encoder, xbContext);
             // In nil mode no flags are written, whatever their set state.
             if(ignoreContent) {
-                encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchemaindstance", "xsi", "true");
+                encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
                 return;
             }
             encodeContent(encoder, xbContext);

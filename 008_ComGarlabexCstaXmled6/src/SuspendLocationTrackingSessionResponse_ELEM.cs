@@ -254,7 +254,7 @@ namespace Com.Garlabex.Csta.Xmled6
             // In nil mode only the xsi:nil attribute is written, and extensions is dropped even
             // when set.
             if(ignoreContent) {
-                encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchemaindstance", "xsi", "true");
+                encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
                 return;
             }
             encodeContent(encoder, xbContext);

@@ -334,7 +334,7 @@ namespace Com.Garlabex.Csta.Xmled6
             // With ignoreContent set, only an xsi:nil attribute is written in place of content,
             // and any stored values are left out.
             if(ignoreContent) {
-                encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchemaindstance", "xsi", "true");
+                encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
                 return;
             }
             encodeContent(encoder, xbContext);

@@ -284,7 +284,7 @@ namespace Com.Garlabex.Csta.Xmled6
 	
 			if (ignoreContent)
 			{
-				encoder.encodeAttr("xsi", "http://www.w3.org/2001/XMLSchema-instance", "nil", "true");
+				encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
 		        return;
 		    }
 		    encodeContent(encoder, xbContext);

@@ -241,8 +241,8 @@ namespace Com.Garlabex.Csta.Xmled6
 			// value is dropped.
 			if (ignoreContent)
 			{
-				encoder.encodeAttr ( "xsi", "http://www.w3.org/2001/XMLSchema-instance",
-						"nil", "true" );
+				encoder.encodeAttr ( "nil", "http://www.w3.org/2001/XMLSchema-instance",
+						"xsi", "true" );
 			}
 			else
 			{

@@ -273,7 +273,7 @@ namespace Com.Garlabex.Csta.Xmled6
 			// With ignoreContent the element is written as xsi:nil="true" with no children.
 			if (ignoreContent)
 			{
-				encoder.encodeAttr("xsi", "http://www.w3.org/2001/XMLSchema-instance", "nil", "true");
+				encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
 		        return;
 		    }
 		    encodeContent(encoder, xbContext);

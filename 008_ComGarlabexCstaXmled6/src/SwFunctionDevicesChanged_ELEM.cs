@@ -334,8 +334,8 @@ namespace Com.Garlabex.Csta.Xmled6
 			
 			if (ignoreContent)
 			{
-				encoder.encodeAttr ( "xsi", "http://www.w3.org/2001/XMLSchema-instance",
-						"nil", "true" );
+				encoder.encodeAttr ( "nil", "http://www.w3.org/2001/XMLSchema-instance",
+						"xsi", "true" );
 			}
 			else
 			{

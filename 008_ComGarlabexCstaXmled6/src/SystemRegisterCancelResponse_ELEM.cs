@@ -126,7 +126,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 			encodeAttrs(encoder, xbContext);
 			// With ignoreContent the element is written nilled and no content follows.
 			if (ignoreContent) {
-				encoder.encodeAttr("nil", "http://www.w3.org/2000/xmlns/", "http://www.ecma-international.org/standards/ecma-323/csta/ed6", "1");
+				encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
 				return;
 			}
 			encodeContent(encoder, xbContext);

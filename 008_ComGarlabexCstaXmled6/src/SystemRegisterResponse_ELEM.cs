@@ -270,9 +270,9 @@ namespace  Com.Garlabex.Csta.Xmled6 {
 
             // ignoreContent writes xsi:nil="true" in place of the child elements.
             if(ignoreContent) {
-                encoder.encodeAttr("http://www.w3.org/2001/XMLSchema-instance", 
+                encoder.encodeAttr("nil", 
                                            "http://www.w3.org/2001/XMLSchema-instance", 
-                                           "nil",
+                                           "xsi",
                                            "true");
             } else {
                 encodeContent(encoder, xbContext);

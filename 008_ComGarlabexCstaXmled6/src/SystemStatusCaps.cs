@@ -921,7 +921,7 @@ public virtual void encode (XBXmlEncoder encoder,
     // ignoreContent writes xsi:nil="true" and skips all children, even ones that are set. This
     // pairs with the isNilled path in decode.
     if (ignoreContent) {
-        encoder.encodeAttr (NSPrefix.XSI_NIL, NSPrefix.XML_NAMESPACE, NSPrefix.XSI_NIL_LEXICAL_VALUE, "true");
+        encoder.encodeAttr (NSPrefix.XSI_NIL, "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
     }
     else {
         encodeContent (encoder, xbContext);

@@ -509,7 +509,7 @@ namespace Com.Garlabex.Csta.Xmled6
 			// toneDetected check is not applied.
 			if (ignoreContent)
 			{
-				encoder.encodeAttr(XBConstants.XSI_NIL_ATTR, XBConstants.XSI_NAMESPACE_URI, XBConstants.XSI_ALIAS, XBConstants.TRUE);
+				encoder.encodeAttr(XBConstants.XSI_NIL_ATTR, XBConstants.XSI_NAMESPACE_URI, "xsi", XBConstants.TRUE);
 			}
 			else
 			{

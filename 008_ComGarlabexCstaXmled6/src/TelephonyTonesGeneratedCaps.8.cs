@@ -69,7 +69,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
         // With ignoreContent set, the element is written as nil and no content follows.
         if (ignoreContent) {
             encoder.encodeAttr(StreamConstants.XSI_NIL,
-                    StreamConstants.XmlNSURI_1_9, StreamConstants.XSI_PREFIX,
+                    "http://www.w3.org/2001/XMLSchema-instance", StreamConstants.XSI_PREFIX,
                     StreamConstants.XB_TRUE);
             return;
         }

@@ -483,7 +483,7 @@ namespace Com.Garlabex.Csta.Xmled6
 			// When nil is requested, xsi:nil is written and all flags are ignored.
 			if (ignoreContent)
 			{
-				encoder.encodeAttr(XBConstants.XSI_NIL_ATTR, XBConstants.XSI_NAMESPACE_URI, XBConstants.XSI_ALIAS, XBConstants.TRUE);
+				encoder.encodeAttr(XBConstants.XSI_NIL_ATTR, XBConstants.XSI_NAMESPACE_URI, "xsi", XBConstants.TRUE);
 			}
 			else
 			{

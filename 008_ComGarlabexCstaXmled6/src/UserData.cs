@@ -439,7 +439,7 @@ namespace Com.Garlabex.Csta.Xmled6
             {
                 // With ignoreContent the element is marked nil and no choice is required, so an
                 // empty choice does not throw here.
-                encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "true", "a");
+                encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
                 return;
             }
 

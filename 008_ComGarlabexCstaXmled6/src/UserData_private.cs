@@ -262,7 +262,7 @@ namespace Com.Garlabex.Csta.Xmled6
 
             if (ignoreContent)
             {
-                encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "true", "a");
+                encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
                 return;
             }
 

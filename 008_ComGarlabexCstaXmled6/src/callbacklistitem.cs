@@ -492,7 +492,7 @@ public virtual void encode
             // ignoreContent writes xsi:nil="true" in place of the children, so the required-field
             // checks are skipped in that case.
             if (ignoreContent) {
-                encoder.encodeAttr("xsi", XBCodec.schemaURI, "nil", "true");
+                encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
             } else {
                 encodeContent (encoder, xbContext);
             }
