@@ -195,8 +195,7 @@ namespace Com.Garlabex.Csta.Phase3
 				buffer.Context.EventDispatcher.EndElement("pendingAgentState", -1);
 			}
 	
-			// cause is wrapped in constructed context tag 3, with an inner ENUMERATED that keeps
-			// its own tag.
+			// cause takes primitive context tag 3 in place of the ENUMERATED tag (implicit).
 			if (context.MatchElemTag (128, 0, 3, elemLen, true))
 			{
 				int savedLen = buffer.ByteCount;
@@ -255,8 +254,8 @@ namespace Com.Garlabex.Csta.Phase3
 			if (cause != null)
 			{
 				buffer.Context.EventDispatcher.StartElement("cause", -1);
-				// The enum is encoded with its own tag, then the context tag 3 wrapper is
-				// prepended and its header bytes are added to the total.
+				// The enum contents are encoded without their own tag, then primitive context
+				// tag 3 is prepended and its header bytes are added to the total.
 				length = cause.Encode (buffer, false);
 				encodedLength +=
 					buffer.EncodeTagAndLength (128, 0, 3, length);
