@@ -626,6 +626,18 @@ namespace Com.Garlabex.Csta.Phase2 {
             return;
         }
 
+        /// <summary>Reads count bytes into buffer at offset, however many segments they arrive in.</summary>
+        private void ReadExactly (byte [] buffer, int offset, int count) {
+            while (count > 0) {
+                int read = sessionSocket.Receive (buffer, offset, count, SocketFlags.None);
+                if (read == 0) {
+                    throw new PBXSessionException ("Socket closed");
+                }
+                offset += read;
+                count -= read;
+            }
+        }
+
         public SocketState SendACSEMessage(byte [] message, int messageLength, Constants.ACSEMessageTypes messageType, CSTAContext threadContext) {
             if (!this.sessionConnected) {
                 OpenTransportSession(threadContext);
@@ -677,7 +689,7 @@ namespace Com.Garlabex.Csta.Phase2 {
             switch (m_communicationType) {
                 case Constants.CommunicationTypes.IETFBER:
                     try {
-                        sessionSocket.Receive (socketState.ReadBuffer, 2, SocketFlags.None);
+                        ReadExactly (socketState.ReadBuffer, 0, 2);
                     }
                     catch (SocketException e) {
                         throw new PBXSessionException (e.Message);
@@ -695,7 +707,7 @@ namespace Com.Garlabex.Csta.Phase2 {
                     }
 
                     try {
-                        sessionSocket.Receive (socketState.ReadBuffer, dataLen, SocketFlags.None);
+                        ReadExactly (socketState.ReadBuffer, 0, dataLen);
                     }
                     catch (SocketException e) {
                         throw new PBXSessionException (e.Message);
@@ -779,7 +791,7 @@ namespace Com.Garlabex.Csta.Phase2 {
                                 throw new PBXSessionException (Constants.INVALIDELEMBYTEDATASTR);
                             }
                             try {
-                                sessionSocket.Receive (socketState.ReadBuffer, socketState.TotalLength, iNumLenBytes, SocketFlags.None);
+                                ReadExactly (socketState.ReadBuffer, socketState.TotalLength, iNumLenBytes);
                             }
                             catch (SocketException e) {
                                 throw new PBXSessionException (e.Message);
@@ -812,7 +824,7 @@ namespace Com.Garlabex.Csta.Phase2 {
                             throw new PBXSessionException (Constants.INVALIDINCOMINGMESSAGELENGTH);
                         }
                         try {
-                            sessionSocket.Receive (socketState.ReadBuffer, socketState.TotalLength, socketState.ResponseByteCountTotal, SocketFlags.None);
+                            ReadExactly (socketState.ReadBuffer, socketState.TotalLength, socketState.ResponseByteCountTotal);
                         }
                         catch (SocketException e) {
                             throw new PBXSessionException (e.Message);
@@ -832,7 +844,7 @@ namespace Com.Garlabex.Csta.Phase2 {
                         throw new PBXSessionException (Constants.INVALIDTPKTVALUESTR);
                     }
                     try {
-                        sessionSocket.Receive (socketState.ReadBuffer, 2, SocketFlags.None);
+                        ReadExactly (socketState.ReadBuffer, 0, 2);
                     }
                     catch (SocketException e) {
                         throw new PBXSessionException (e.Message);
@@ -850,7 +862,7 @@ namespace Com.Garlabex.Csta.Phase2 {
                     }
 
                     try {
-                        sessionSocket.Receive (socketState.ReadBuffer, ishrDataLength, SocketFlags.None);
+                        ReadExactly (socketState.ReadBuffer, 0, ishrDataLength);
                     }
                     catch (SocketException e) {
                         throw new PBXSessionException (e.Message);
@@ -916,7 +928,7 @@ namespace Com.Garlabex.Csta.Phase2 {
             // always bounded.
             sessionSocket.ReceiveTimeout = m_maxReceiveTimeout; // sets the receive timeout in milliseconds
             try {
-                sessionSocket.Receive (socketState.ReadBuffer, 4, SocketFlags.None);
+                ReadExactly (socketState.ReadBuffer, 0, 4);
             }
             catch (SocketException  e) {
                 throw new PBXSessionException (e.Message);
@@ -941,7 +953,7 @@ namespace Com.Garlabex.Csta.Phase2 {
                 throw new PBXSessionException (Constants.INVALIDINCOMINGMESSAGELENGTH);
             }
             try {
-                sessionSocket.Receive (socketState.ReadBuffer, dataLen, SocketFlags.None);
+                ReadExactly (socketState.ReadBuffer, 0, dataLen);
              }
             catch (SocketException e) {
                 throw new PBXSessionException (e.Message);

@@ -72,7 +72,16 @@ namespace Com.Garlabex.Csta.Devices
                 state.SetSocket(sessionObject.Socket);
                 try
                 {
-                    sessionObject.Socket.Receive(state.ReadBuffer, 2, SocketFlags.None);
+                    int received = 0;
+                    while (received < 2)
+                    {
+                        int n = sessionObject.Socket.Receive(state.ReadBuffer, received, 2 - received, SocketFlags.None);
+                        if (n == 0)
+                        {
+                            throw new PBXSessionException("Connection closed by PBX.");
+                        }
+                        received += n;
+                    }
                 }
                 catch (SocketException se)
                 {
