@@ -222,7 +222,8 @@ public class SessionTests
     [Theory]
     [InlineData(false)]
     [InlineData(true)]
-    public void Raw_receive_loop_joins_a_reply_split_over_segments(bool zeroLengthPduFirst)
+    [InlineData(false, true)]
+    public void Raw_receive_loop_joins_a_reply_split_over_segments(bool zeroLengthPduFirst, bool associationReplySplit = false)
     {
         var listener = new TcpListener(IPAddress.Loopback, 0);
         listener.Start();
@@ -235,7 +236,10 @@ public class SessionTests
                 var stream = client.GetStream();
                 var responder = new BerResponder(new PbxServer(0));
                 byte[] aare = responder.Answer(Ber.ReadElement(stream)).Single();
-                stream.Write(aare, 0, aare.Length);
+                int cut = associationReplySplit ? 6 : aare.Length;   // SendACSEMessage reads the association reply
+                stream.Write(aare, 0, cut);
+                if (associationReplySplit) Thread.Sleep(300);
+                stream.Write(aare, cut, aare.Length - cut);
                 reply = responder.Answer(Ber.ReadElement(stream)).Single();
                 if (zeroLengthPduFirst)
                     stream.Write(new byte[] { 0x7F, 0x81, 0x05, 0x00 }, 0, 4);   // [APPLICATION 133], length 0
