@@ -904,6 +904,22 @@ namespace Com.Garlabex.Csta.Phase3{
         }
 
         /// <summary>
+        /// Reads count octets into buffer at offset, however many segments they arrive in; a
+        /// closed link is reported rather than read as a short message.
+        /// </summary>
+        private void ReadExactly(byte[] buffer, int offset, int count)
+        {
+            while (count > 0)
+            {
+                int read = _socket.Receive(buffer, offset, count, SocketFlags.None);
+                if (read == 0)
+                    throw new PBXSessionException(Strings.CommunicationError);
+                offset += read;
+                count -= read;
+            }
+        }
+
+        /// <summary>
         /// This method sends ACSE messages to the PBX.
         /// </summary>
         /// <exception cref="PBXSessionException">
@@ -985,7 +1001,7 @@ namespace Com.Garlabex.Csta.Phase3{
                 case Constants.CommunicationTypes.IETFBER:
                     try
                     {
-                        _socket.Receive(receivedState.ReadBuffer, 2, SocketFlags.None);
+                        ReadExactly(receivedState.ReadBuffer, 0, 2);
                     }
                     catch (SocketException e)
                     {
@@ -999,7 +1015,7 @@ namespace Com.Garlabex.Csta.Phase3{
                     receivedState.ResizeReadBuffer();
                     try
                     {
-                        _socket.Receive(receivedState.ReadBuffer, recvLength, SocketFlags.None);
+                        ReadExactly(receivedState.ReadBuffer, 0, recvLength);
                     }
                     catch (SocketException e)
                     {
@@ -1098,10 +1114,10 @@ namespace Com.Garlabex.Csta.Phase3{
                             throw new PBXSessionException(Strings.invalidReceivedMsg);
                         try
                         {
-                            _socket.Receive(
+                            ReadExactly(
                                 receivedState.ReadBuffer,
                                 receivedState.TotalLength,
-                                lenOctet, SocketFlags.None);
+                                lenOctet);
                         }
                         catch (SocketException e)
                         {
@@ -1133,10 +1149,10 @@ namespace Com.Garlabex.Csta.Phase3{
                     }
                     try
                     {
-                        _socket.Receive(
+                        ReadExactly(
                             receivedState.ReadBuffer,
                             receivedState.TotalLength,
-                            receivedState.GetTmpLength(), SocketFlags.None);
+                            receivedState.GetTmpLength());
                     }
                     catch (SocketException e)
                     {
@@ -1157,7 +1173,7 @@ namespace Com.Garlabex.Csta.Phase3{
                         throw new PBXSessionException(Strings.siemensCommunicationError);
                     try
                     {
-                        _socket.Receive(receivedState.ReadBuffer, 2, SocketFlags.None);
+                        ReadExactly(receivedState.ReadBuffer, 0, 2);
                     }
                     catch (SocketException e)
                     {
@@ -1174,7 +1190,7 @@ namespace Com.Garlabex.Csta.Phase3{
                     receivedState.ResizeReadBuffer();
                     try
                     {
-                        _socket.Receive(receivedState.ReadBuffer, recvLength, SocketFlags.None);
+                        ReadExactly(receivedState.ReadBuffer, 0, recvLength);
                     }
                     catch (SocketException e)
                     {
@@ -1274,7 +1290,7 @@ namespace Com.Garlabex.Csta.Phase3{
 
                 try
                 {
-                    _socket.Receive(receivedState.ReadBuffer, 4, SocketFlags.None);
+                    ReadExactly(receivedState.ReadBuffer, 0, 4);
                 }
                 catch (SocketException e)
                 {
@@ -1299,7 +1315,7 @@ namespace Com.Garlabex.Csta.Phase3{
                 receivedState.ResizeReadBuffer();
                 try
                 {
-                    _socket.Receive(receivedState.ReadBuffer, gotLength, SocketFlags.None);
+                    ReadExactly(receivedState.ReadBuffer, 0, gotLength);
                 }
                 catch (SocketException e)
                 {
