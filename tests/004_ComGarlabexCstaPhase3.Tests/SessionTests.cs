@@ -254,7 +254,8 @@ public class SessionTests
     [Theory]
     [InlineData(Constants.CommunicationTypes.RawBER, false)]
     [InlineData(Constants.CommunicationTypes.IETFBER, true)]
-    public void Event_body_arriving_in_two_pieces_is_read_whole(Constants.CommunicationTypes type, bool peerClosesMidBody)
+    [InlineData(Constants.CommunicationTypes.IETFBER, false, true)]
+    public void Event_body_arriving_in_two_pieces_is_read_whole(Constants.CommunicationTypes type, bool peerClosesMidBody, bool associationReplySplit = false)
     {
         bool ietf = type == Constants.CommunicationTypes.IETFBER;
         Func<byte[], byte[]> frame = pdu => ietf ? new byte[] { (byte)(pdu.Length >> 8), (byte)pdu.Length }.Concat(pdu).ToArray() : pdu;
@@ -269,7 +270,11 @@ public class SessionTests
                 var stream = client.GetStream();
                 if (ietf) { stream.ReadByte(); stream.ReadByte(); }
                 byte[] aare = frame(new BerResponder(null).Answer(Ber.ReadElement(stream)).Single());
-                stream.Write(aare, 0, aare.Length);
+                int cut = associationReplySplit ? 6 : aare.Length;   // SendACSEMessage reads the association reply
+                stream.Write(aare, 0, cut);
+                stream.Flush();
+                if (associationReplySplit) Thread.Sleep(300);
+                stream.Write(aare, cut, aare.Length - cut);
                 byte[] evt = frame(invoke);
                 int first = evt.Length - invoke.Length + 3;   // prefix, tag, length and one content octet
                 stream.Write(evt, 0, first);
