@@ -554,6 +554,23 @@ namespace CyteNia
             connected = false;
         }
 
+        /// <summary>
+        /// Reads count bytes into buffer at offset, however many segments they arrive in.
+        /// </summary>
+        private void ReadExactly (byte [] buffer, int offset, int count)
+        {
+            while (count > 0)
+            {
+                int bytesRead = connectSocket.Receive (buffer, offset, count, SocketFlags.None);
+                if (bytesRead == 0)
+                {
+                    throw new PBXSessionException ("RemoteClose.");
+                }
+                offset += bytesRead;
+                count -= bytesRead;
+            }
+        }
+
         internal void ConnectProtocolAgnostic (CSTAContext threadContext)
         {
 			if (pbxHost == null)
@@ -626,7 +643,7 @@ namespace CyteNia
 			connectSocket.ReceiveTimeout = maxReceiveTimeout;
 			try
 			{
-				connectSocket.Receive(l_SocketState.ReadBuffer, 4, SocketFlags.None);
+				ReadExactly (l_SocketState.ReadBuffer, 0, 4);
 			}
 			catch (SocketException eain)
 			{
@@ -659,7 +676,7 @@ namespace CyteNia
 
 			try
 			{
-				connectSocket.Receive(l_SocketState.ReadBuffer, len, SocketFlags.None);
+				ReadExactly (l_SocketState.ReadBuffer, 0, len);
 			}
 			catch (SocketException eain)
 			{
@@ -988,7 +1005,7 @@ namespace CyteNia
                     // the first two bytes hold the length
                     try
                     {
-                        connectSocket.Receive (l_SocketState.ReadBuffer, 2, SocketFlags.None);
+                        ReadExactly (l_SocketState.ReadBuffer, 0, 2);
                     }
                     catch (SocketException eain)
                     {
@@ -1004,7 +1021,7 @@ namespace CyteNia
 
                     try
                     {
-                        connectSocket.Receive (l_SocketState.ReadBuffer, length, SocketFlags.None);
+                        ReadExactly (l_SocketState.ReadBuffer, 0, length);
                     }
                     catch (SocketException eain)
                     {
@@ -1110,8 +1127,7 @@ namespace CyteNia
 
                         try
                         {
-                            connectSocket.Receive (l_SocketState.ReadBuffer, l_SocketState.TotalLength, (int) numberOfLengthOctets, 
-                                SocketFlags.None);
+                            ReadExactly (l_SocketState.ReadBuffer, l_SocketState.TotalLength, (int) numberOfLengthOctets);
                         }
                         catch (SocketException eain)
                         {
@@ -1150,8 +1166,7 @@ namespace CyteNia
                     // now we know how much to read
                     try
                     {
-                        connectSocket.Receive (l_SocketState.ReadBuffer, l_SocketState.TotalLength, l_SocketState.GetMessageLength (), 
-                            SocketFlags.None);
+                        ReadExactly (l_SocketState.ReadBuffer, l_SocketState.TotalLength, l_SocketState.GetMessageLength ());
                     }
                     catch (SocketException eain)
                     {
@@ -1178,7 +1193,7 @@ namespace CyteNia
 
                     try
                     {
-                        connectSocket.Receive (l_SocketState.ReadBuffer, 2, SocketFlags.None);
+                        ReadExactly (l_SocketState.ReadBuffer, 0, 2);
                     }
                     catch (SocketException eain)
                     {
@@ -1196,7 +1211,7 @@ namespace CyteNia
 
                     try
                     {
-                        connectSocket.Receive (l_SocketState.ReadBuffer, length, SocketFlags.None);
+                        ReadExactly (l_SocketState.ReadBuffer, 0, length);
                     }
                     catch (SocketException eain)
                     {
@@ -1299,7 +1314,7 @@ namespace CyteNia
              
             try
             {
-				connectSocket.Receive(l_SocketState.ReadBuffer, 4, SocketFlags.None);
+				ReadExactly (l_SocketState.ReadBuffer, 0, 4);
             }
             catch (SocketException eain)
             {
@@ -1334,7 +1349,7 @@ namespace CyteNia
 
             try
             {
-				connectSocket.Receive(l_SocketState.ReadBuffer, len, SocketFlags.None);
+				ReadExactly (l_SocketState.ReadBuffer, 0, len);
             }
             catch (SocketException eain)
             {
