@@ -145,6 +145,13 @@ namespace CyteNia.Tests
                 {
                     peer.NoDelay = true;
                     NetworkStream s = peer.GetStream();
+                    byte[] offer = XmlMode.Frame(Encoding.UTF8.GetBytes("<connectionOffer/>"));   // the XML login offer, read synchronously
+                    foreach (int[] piece in new[] { new[] { 0, 1 }, new[] { 1, 5 }, new[] { 6, offer.Length - 6 } })
+                    {
+                        s.Write(offer, piece[0], piece[1]);
+                        s.Flush();
+                        Thread.Sleep(100);
+                    }
                     for (int n = 0; n < 2; n++)
                     {
                         byte[] header = Framing.ReadExactly(s, 4);
@@ -161,6 +168,8 @@ namespace CyteNia.Tests
             }) { IsBackground = true }.Start();
             var client = Behind<GenericXMLed3>(((IPEndPoint)listener.LocalEndpoint).Port, Constants.PBXModels.GenericXML, Constants.CommunicationTypes.RawXML);
             client.SessionObject.ExceptionCallback = (s, e) => { };
+            typeof(PBXSession).GetProperty("ServiceType", Inner).SetValue(client.SessionObject, (ushort)3);
+            typeof(PBXSession).GetProperty("ConnectionRequest", Inner).SetValue(client.SessionObject, true);
             foreach (string device in new[] { "7301", "7302" })
             {
                 CSTAResponseInfo call = client.MakeCall(device, "200");
