@@ -427,8 +427,8 @@ namespace CyteNia
 		{
 			XBUtil.indent(_out, _level);
 			// An empty name prints the "[w/o_tag]" placeholder. A null name throws at .Length.
-			if (_varName.Length > 0) { _out.Write(_varName); _out.WriteLine(":"); }
-			else _out.WriteLine("[w/o_tag]");
+			if (_varName.Length > 0) { _out.Write(_varName); _out.WriteLine(": {"); }
+			else _out.WriteLine("[w/o_tag] {");
 			printNamespaces(_out, _level + 1);
 			printAttrs(_out, _level + 1);
 			printContent(_out, _level + 1);

@@ -123,8 +123,8 @@ namespace CyteNia
 		public virtual void print(TextWriter _out, String _varName, int _level)
 		{
 			XBUtil.indent(_out, _level);
-			if (_varName.Length > 0) { _out.Write(_varName); _out.WriteLine(":"); }
-			else _out.WriteLine("[w/o_tag]");
+			if (_varName.Length > 0) { _out.Write(_varName); _out.WriteLine(": {"); }
+			else _out.WriteLine("[w/o_tag] {");
 			_level ++;
 			// A missing response prints only the header and the closing brace.
 			if (activateResponse != null) activateResponse.print(_out, "sequence from {http://www.csta.com/schema}activateResponse", _level);

@@ -209,8 +209,8 @@ namespace CyteNia
 		public virtual void print(TextWriter _out, String _varName, int _level)
 		{
 			XBUtil.indent(_out, _level);
-			if (_varName.Length > 0) { _out.Write(_varName); _out.WriteLine(":"); }
-			else _out.WriteLine("[w/o_tag]");
+			if (_varName.Length > 0) { _out.Write(_varName); _out.WriteLine(": {"); }
+			else _out.WriteLine("[w/o_tag] {");
 			printNamespaces(_out, _level + 1);
 			printAttrs(_out, _level + 1);
 			printContent(_out, _level + 1);

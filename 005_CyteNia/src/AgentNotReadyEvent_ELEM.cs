@@ -414,9 +414,9 @@ public virtual void print (System.IO.TextWriter _out, String _varName, int _leve
 	if (_varName.Length != 0)
 	{
 		_out.Write (_varName);
-		_out.WriteLine (" =");
+		_out.WriteLine (" = {");
 	} else {
-		_out.WriteLine ("*");
+		_out.WriteLine ("* {");
 	}
 	this.printNamespaces (_out, _level+1);
 	this.printAttrs (_out, _level+1);

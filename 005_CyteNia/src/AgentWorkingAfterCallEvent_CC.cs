@@ -124,7 +124,7 @@ namespace CyteNia {
 				_out.WriteLine (AsnxConstants.LABEL);
 			} // not empty
 			else {
-				_out.WriteLine (":");
+				_out.WriteLine (": {");
 			} // empty
 			_level++;
 			if (agentWorkingAfterCallEvent != null) {

@@ -515,7 +515,7 @@ namespace CyteNia {
 				_out.WriteLine (AsnxConstants.LABEL);
 			} // not empty
 			else {
-				_out.WriteLine (":");
+				_out.WriteLine (": {");
 			} // empty
 			// Namespaces, attributes and content print one level deeper than the label and closing
 			// brace.

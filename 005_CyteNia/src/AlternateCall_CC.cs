@@ -115,7 +115,7 @@ namespace CyteNia {
 				_out.WriteLine (AsnxConstants.LABEL);
 			} // not empty
 			else {
-				_out.WriteLine (":");
+				_out.WriteLine (": {");
 			} // empty
 			// The child prints one level deeper; the closing brace goes back to the caller's
 			// level.

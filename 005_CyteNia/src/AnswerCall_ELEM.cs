@@ -359,7 +359,7 @@ namespace CyteNia {
             // closed with a brace at the same indent level.
             if (_varName.Length != 0) {
                 _out.Write(_varName);
-                _out.WriteLine(" =");
+                _out.WriteLine(" = {");
             } else {
                 _out.WriteLine("{");
             }

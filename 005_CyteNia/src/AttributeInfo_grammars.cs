@@ -402,9 +402,9 @@ namespace CyteNia
 	        // An empty variable name prints the header "Object"; a null name throws here.
 	        if (_varName.Length != 0) {
 	            _out.Write(_varName);
-	            _out.WriteLine(":");
+	            _out.WriteLine(": {");
 	        } else {
-	            _out.WriteLine("Object");
+	            _out.WriteLine("Object {");
 	        }
 	        base.printNamespaces (_out, _level + 1);
 	        printAttrs(_out, _level + 1);

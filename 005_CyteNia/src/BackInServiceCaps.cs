@@ -275,7 +275,7 @@ public class  BackInServiceCaps : XBComplexType, XBPrintable {
     // closing brace follows.
     if (_varName.Length != 0) {
       _out.Write (_varName);
-      _out.WriteLine (":");
+      _out.WriteLine (": {");
     }
     else
       _out.WriteLine ("{");

@@ -753,7 +753,7 @@ public class ButtonInformationEvent_ELEM : XBComplexType, XBPrintable
     if (_varName.Length != 0)
     {
       _out.Write (_varName);
-      _out.WriteLine (": ");
+      _out.WriteLine (": {");
     }
     else
     {

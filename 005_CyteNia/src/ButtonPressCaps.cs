@@ -599,11 +599,11 @@ namespace CyteNia
 			  if (_varName.Length != 0)
 			  {
 				_out.Write(_varName);
-				_out.WriteLine(" (ButtonPressCaps)");
+				_out.WriteLine(" (ButtonPressCaps) {");
 			  }
 			  else
 			  {
-				_out.WriteLine("ButtonPressCaps");
+				_out.WriteLine("ButtonPressCaps {");
 			  }
 			  
 			  base.printNamespaces(_out, _level + 1);

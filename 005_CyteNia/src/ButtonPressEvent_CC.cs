@@ -220,11 +220,11 @@ namespace CyteNia
 			  if (_varName.Length != 0)
 			  {
 				_out.Write(_varName);
-				_out.WriteLine(" (ButtonPressEvent_CC)");
+				_out.WriteLine(" (ButtonPressEvent_CC) {");
 			  }
 			  else
 			  {
-				 _out.WriteLine("ButtonPressEvent_CC");
+				 _out.WriteLine("ButtonPressEvent_CC {");
 			  }
 			  
 			  // The child prints one level deeper; the level is restored before the closing line.

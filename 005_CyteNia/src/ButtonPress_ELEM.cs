@@ -575,11 +575,11 @@ namespace CyteNia
 			  if (_varName.Length != 0)
 			  {
 				_out.Write(_varName);
-				_out.WriteLine(" (ButtonPress_ELEM)");
+				_out.WriteLine(" (ButtonPress_ELEM) {");
 			  }
 			  else
 			  {
-				_out.WriteLine("ButtonPress_ELEM");
+				_out.WriteLine("ButtonPress_ELEM {");
 			  }
 			  
 			  base.printNamespaces(_out, _level + 1);

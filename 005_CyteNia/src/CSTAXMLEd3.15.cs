@@ -441,11 +441,11 @@ namespace CyteNia
             if (_varName.Length != 0)
             {
                 _out.Write(_varName);
-                _out.WriteLine(" = ");
+                _out.WriteLine(" = {");
             }
             else
             {
-                _out.WriteLine("");
+                _out.WriteLine("{");
             }
             base.printNamespaces(_out, _level + 1);
             printAttrs(_out, _level + 1);
@@ -1044,11 +1044,11 @@ namespace CyteNia
             if (_varName.Length != 0)
             {
                 _out.Write(_varName);
-                _out.WriteLine(" = ");
+                _out.WriteLine(" = {");
             }
             else
             {
-                _out.WriteLine("");
+                _out.WriteLine("{");
             }
             base.printNamespaces(_out, _level + 1);
             printAttrs(_out, _level + 1);
@@ -1226,11 +1226,11 @@ namespace CyteNia
             if (_varName.Length != 0)
             {
                 _out.Write(_varName);
-                _out.WriteLine(" = ");
+                _out.WriteLine(" = {");
             }
             else
             {
-                _out.WriteLine("");
+                _out.WriteLine("{");
             }
 
             _level++;

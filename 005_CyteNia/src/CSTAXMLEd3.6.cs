@@ -297,7 +297,7 @@ namespace CyteNia {
             // place of "name =".
             if ((_varName.Length != 0)) {
                 _out.Write(_varName);
-                _out.WriteLine(" =");
+                _out.WriteLine(" = {");
             }
             else {
                 _out.WriteLine("{");
@@ -775,7 +775,7 @@ namespace CyteNia {
             com.garlabex.xbinder.runtime.XBUtil.indent(_out, _level);
             if ((_varName.Length != 0)) {
                 _out.Write(_varName);
-                _out.WriteLine(" =");
+                _out.WriteLine(" = {");
             }
             else {
                 _out.WriteLine("{");
@@ -965,7 +965,7 @@ namespace CyteNia {
             com.garlabex.xbinder.runtime.XBUtil.indent(_out, _level);
             if ((_varName.Length != 0)) {
                 _out.Write(_varName);
-                _out.WriteLine(" =");
+                _out.WriteLine(" = {");
             }
             else {
                 _out.WriteLine("{");

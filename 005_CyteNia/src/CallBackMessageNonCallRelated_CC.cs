@@ -142,11 +142,11 @@ namespace CyteNia
 			if (_varName.Length != 0)
 			{
 				_out.Write(_varName);
-				_out.WriteLine(":");
+				_out.WriteLine(": {");
 			}
 			else
 			{
-				_out.WriteLine("element:");
+				_out.WriteLine("element: {");
 			}
 			// Raised only around the child print so the closing "}" lines up with the heading.
 			_level++;

@@ -130,10 +130,10 @@ namespace CyteNia
       com.garlabex.xbinder.runtime.XBUtil.indent(_out, _level);
       if (_varName.Length != 0) {
         _out.Write(_varName);
-        _out.WriteLine(" :");
+        _out.WriteLine(" : {");
       }
       else {
-        _out.WriteLine("-");
+        _out.WriteLine("- {");
       }
       _level ++;
       if (callBackNonCallRelatedResponse != null) {

@@ -365,10 +365,10 @@ namespace CyteNia
       // An empty name prints "-", for an unnamed item such as a list entry.
       if (_varName.Length != 0) {
         _out.Write(_varName);
-        _out.WriteLine(" :");
+        _out.WriteLine(" : {");
       }
       else {
-        _out.WriteLine("-");
+        _out.WriteLine("- {");
       }
       base.printNamespaces( _out, _level + 1 );
       printAttrs (_out, _level + 1);

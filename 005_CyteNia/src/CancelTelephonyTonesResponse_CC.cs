@@ -158,10 +158,10 @@ namespace CyteNia {
 			XBUtil.indent(_out, _level);
 			if (_varName.Length > 0) {
 				_out.Write(_varName);
-				_out.WriteLine(" =");
+				_out.WriteLine(" = {");
 			}
 			else {
-				_out.WriteLine();
+				_out.WriteLine("{");
 			}
 			// The child prints one level deeper; the level is restored so the closing brace lines
 			// up with the name line.

@@ -542,10 +542,10 @@ namespace CyteNia {
 			XBUtil.indent (_out, _level);
 			if (_varName.Length > 0) {
 				_out.Write (_varName);
-				_out.WriteLine (" =");
+				_out.WriteLine (" = {");
 			}
 			else {
-				_out.WriteLine ();
+				_out.WriteLine ("{");
 			}
 			// Namespaces, attributes and content all print one level deeper than the name line and
 			// closing brace.

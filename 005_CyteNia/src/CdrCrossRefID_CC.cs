@@ -100,11 +100,11 @@ namespace CyteNia {
 			if ( _varName . Length != 0 ) {
 
 				_out . Write ( _varName );
-				_out . WriteLine ( ":" );
+				_out . WriteLine ( ": {" );
 
 			} else {
 
-				_out . WriteLine ( "Unnamed:" );
+				_out . WriteLine ( "Unnamed: {" );
 
 			}
 

@@ -130,9 +130,9 @@ public class ChangeSysStatFilterResponse_CC : XBDocumentCodec
     XBUtil.indent ( _out,  _level );
     if (  _varName.Length > 0 ) {
 		_out.Write ( _varName );
-  		_out.WriteLine ( ":" );
+  		_out.WriteLine ( ": {" );
     } else {
-  		_out.WriteLine ( "ChangeSysStatFilterResponse_CC:" );
+  		_out.WriteLine ( "ChangeSysStatFilterResponse_CC: {" );
     }
     // The nested element prints one level deeper; the brace returns to the caller's level.
     _level++;

@@ -262,9 +262,9 @@ string name, string ns, string prefix, string text, bool[] _attrPresenceFlags, X
     XBUtil.indent ( _out,  _level );
     if (  _varName.Length > 0 ) {
 		_out.Write ( _varName );
-  		_out.WriteLine ( ":" );
+  		_out.WriteLine ( ": {" );
     } else {
-  		_out.WriteLine ( "ChangeSysStatFilterResponse_ELEM:" );
+  		_out.WriteLine ( "ChangeSysStatFilterResponse_ELEM: {" );
     }
     printNamespaces ( _out, _level + 1);
     printAttrs(_out, _level+1);

@@ -137,9 +137,9 @@ public class ChangeSysStatFilter_CC : XBDocumentCodec
     XBUtil.indent ( _out,  _level );
     if (  _varName.Length > 0 ) {
 		_out.Write ( _varName );
-  		_out.WriteLine ( ":" );
+  		_out.WriteLine ( ": {" );
     } else {
-  		_out.WriteLine ( "ChangeSysStatFilter_CC:" );
+  		_out.WriteLine ( "ChangeSysStatFilter_CC: {" );
     }
     // The child prints one level deeper; the closing brace goes back to the caller's level.
     _level++;

@@ -324,9 +324,9 @@ string name, string ns, string prefix, string text, bool[] _attrPresenceFlags, X
     XBUtil.indent ( _out,  _level );
     if (  _varName.Length > 0 ) {
 		_out.Write ( _varName );
-  		_out.WriteLine ( ":" );
+  		_out.WriteLine ( ": {" );
     } else {
-  		_out.WriteLine ( "ChangeSysStatFilter_ELEM:" );
+  		_out.WriteLine ( "ChangeSysStatFilter_ELEM: {" );
     }
     // Namespaces, attributes and content print one level under the header line.
     printNamespaces ( _out, _level + 1);

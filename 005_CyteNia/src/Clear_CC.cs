@@ -123,7 +123,7 @@ namespace CyteNia {
 			if (_varName.Length != 0)
 			{
 				_out.Write(_varName);
-				_out.WriteLine(" = ");
+				_out.WriteLine(" = {");
 			}
 			else
 			{

@@ -120,10 +120,10 @@ namespace CyteNia {
             XBUtil.indent(_out, _level);
             if (_varName.Length != 0) {
                 _out.Write(_varName);
-                _out.WriteLine(":");
+                _out.WriteLine(": {");
             }
             else {
-                _out.WriteLine("completedEvent_CC:");
+                _out.WriteLine("completedEvent_CC: {");
             }
             _level++;
             // A missing event is omitted from the output rather than reported as an error.

@@ -485,10 +485,10 @@ namespace CyteNia {
             XBUtil.indent(_out, _level);
             if (_varName.Length != 0) {
                 _out.Write(_varName);
-                _out.WriteLine(":");
+                _out.WriteLine(": {");
             }
             else {
-                _out.WriteLine("completedEvent:");
+                _out.WriteLine("completedEvent: {");
             }
             printNamespaces(_out, _level+1);
             printAttrs(_out, _level+1);

@@ -136,7 +136,7 @@ CyteNia.ConsultOptions.encode(consultOptions, xbContext);
     XBUtil.indent(_out, _level);
     if (_varName.Length != 0) {
       _out.Write(_varName);
-      _out.WriteLine("=");
+      _out.WriteLine("= {");
     } else {
       _out.WriteLine("{");
     }

@@ -151,7 +151,7 @@ public XBContext _xbContext = new XBContext();
     XBUtil.indent(_out, _level);
     if (_varName.Length != 0) {
       _out.Write(_varName);
-      _out.WriteLine("=");
+      _out.WriteLine("= {");
     } else {
       _out.WriteLine("{");
     }

@@ -419,7 +419,7 @@ _call_detail_record.NS_URI, "extensions")};
     XBUtil.indent(_out, _level);
     if (_varName.Length != 0) {
       _out.Write(_varName);
-      _out.WriteLine("=");
+      _out.WriteLine("= {");
     } else {
       _out.WriteLine("{");
     }

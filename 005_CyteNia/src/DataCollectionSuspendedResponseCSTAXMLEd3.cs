@@ -185,10 +185,10 @@ DataCollectionSuspendedResponse_CC : XBDocumentCodec, XBPrintable
 
     if (_varName.Length > 0) {
       _out.Write (_varName);
-      _out.WriteLine (": ");
+      _out.WriteLine (": {");
     }
     else {
-      _out.WriteLine ("");
+      _out.WriteLine ("{");
     }
     // The child prints one level deeper, then the level drops back for the closing brace.
     _level++;
@@ -470,10 +470,10 @@ DataCollectionSuspendedResponse_ELEM : XBComplexType, XBPrintable
 
     if (_varName.Length > 0) {
       _out.Write (_varName);
-      _out.WriteLine (": ");
+      _out.WriteLine (": {");
     }
     else {
-      _out.WriteLine ("");
+      _out.WriteLine ("{");
     }
     printNamespaces (_out, _level+1);
     printAttrs (_out, _level+1);

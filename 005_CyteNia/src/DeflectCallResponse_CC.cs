@@ -140,10 +140,10 @@ public class DeflectCallResponse_CC : XBDocumentCodec, XBPrintable {
 
         if (_varName.Length > 0) {
             _out.Write (_varName);
-            _out.WriteLine (" = ");
+            _out.WriteLine (" = {");
         }
         else {
-            _out.WriteLine ("element");
+            _out.WriteLine ("element {");
         }
 
 	// The child prints one indent level deeper than the opening line and the closing brace.

@@ -131,10 +131,10 @@ public class DeleteMessage_CC : XBDocumentCodec, XBPrintable {
 
         if (_varName.Length > 0) {
             _out.Write (_varName);
-            _out.WriteLine (" = ");
+            _out.WriteLine (" = {");
         }
         else {
-            _out.WriteLine ("element");
+            _out.WriteLine ("element {");
         }
 
 	// The child is printed one level deeper, between the header line and the closing brace.

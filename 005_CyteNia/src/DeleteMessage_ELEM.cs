@@ -241,10 +241,10 @@ age", @"deleteMessage");
 
         if (_varName.Length > 0) {
             _out.Write (_varName);
-            _out.WriteLine (" = ");
+            _out.WriteLine (" = {");
         }
         else {
-            _out.WriteLine ("element");
+            _out.WriteLine ("element {");
         }
 
         printNamespaces (_out, _level + 1);

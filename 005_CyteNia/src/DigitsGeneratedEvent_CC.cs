@@ -145,11 +145,11 @@ namespace CyteNia
 		public virtual void print (TextWriter _out, String _varName, int _level)
 		{
 			XBUtil.indent(_out, _level);
-			// An empty _varName prints an opening brace instead of a label, while the closing
-			// brace is always printed; the label form therefore ends with an unmatched "}".
+			// An empty _varName prints an opening brace instead of a label; the closing
+			// brace is always printed.
 			if (_varName.Length > 0) {
 				_out.Write(_varName);
-				_out.WriteLine(": ");
+				_out.WriteLine(": {");
 			}
 			else
 				_out.WriteLine("{");

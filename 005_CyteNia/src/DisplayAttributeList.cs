@@ -393,7 +393,7 @@ public class DisplayAttributeList : XBComplexType, XBPrintable
       // A null _varName throws.
       if (_varName.Length != 0) {
         _out.Write (_varName);
-        _out.WriteLine (":");
+        _out.WriteLine (": {");
       } else {
 	_out.WriteLine ("{");
       }

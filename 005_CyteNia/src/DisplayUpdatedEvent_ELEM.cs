@@ -1101,11 +1101,11 @@ using System.Xml;
             if (_varName.Length > 0)
             {
                 _out.Write(_varName);
-                _out.WriteLine(" ");
+                _out.WriteLine(" {");
             }
             else
             {
-                _out.WriteLine("");
+                _out.WriteLine("{");
             }
 
 

@@ -1268,7 +1268,7 @@ public class EstablishedCaps : com.garlabex.xbinder.runtime.XBComplexType, com.g
         // block ends with "}". A null name throws when Length is read.
         if (_varName.Length != 0) {
             _out.Write (_varName);
-            _out.WriteLine (":");
+            _out.WriteLine (": {");
         }
         else {
             _out.WriteLine ("{");

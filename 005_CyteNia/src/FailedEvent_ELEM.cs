@@ -2116,10 +2116,10 @@ namespace CyteNia {
 			// here, because Length is read without a check.
 			if (_varName.Length > 0) {
 				_out.Write(_varName);
-				_out.WriteLine(":");
+				_out.WriteLine(": {");
 			}
 			else {
-				_out.WriteLine(" ");
+				_out.WriteLine(" {");
 			}
 			base.printNamespaces(_out, _level + 1 );
 			printAttrs(_out, _level + 1 );

@@ -1951,7 +1951,7 @@ public  class GetAuditoryApparatusInfoCaps : com.garlabex.xbinder.runtime.XBComp
         if (_varName.Length != 0)
         {
             _out.Write(_varName);
-            _out.WriteLine(":");
+            _out.WriteLine(": {");
         }
         else
         {

@@ -2139,10 +2139,10 @@ public class GetLogicalDeviceInformationResponse_ELEM : XBComplexType, XBPrintab
     XBUtil.indent(_out, _level);
     if ((_varName.Length) > 0) {
       _out.Write(_varName);
-      _out.WriteLine(":");
+      _out.WriteLine(": {");
     }
     else {
-      _out.WriteLine("_:");
+      _out.WriteLine("_: {");
     }
     printNamespaces(_out, _level + 1);
     printAttrs(_out, _level + 1);

@@ -823,7 +823,7 @@ namespace CyteNia
 			if (_varName.Length != 0)
 			{
 				_out.Write(_varName);
-				_out.WriteLine(" = new GetRingerStatusCaps();");
+				_out.WriteLine(" = new GetRingerStatusCaps(); {");
 			}
 			else
 			{

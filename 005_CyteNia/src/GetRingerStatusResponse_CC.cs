@@ -153,7 +153,7 @@ namespace CyteNia
 				_out.Write(_varName);
 				// The header names CSTAXMLEd3 rather than this class, and it is followed by the
 				// nested print of the response.
-				_out.WriteLine(" = new CSTAXMLEd3();");
+				_out.WriteLine(" = new CSTAXMLEd3(); {");
 			}
 			else
 			{

@@ -155,11 +155,11 @@ namespace CyteNia
             if (_varName.Length != 0)
             {
                 _out.Write(_varName);
-                _out.WriteLine(" = ");
+                _out.WriteLine(" = {");
             }
             else
             {
-                _out.WriteLine("");
+                _out.WriteLine("{");
             }
             // Nested content is printed one level deeper; the level is restored so the closing
             // brace lines up with the name.
@@ -473,11 +473,11 @@ namespace CyteNia
             if (_varName.Length != 0)
             {
                 _out.Write(_varName);
-                _out.WriteLine(" = ");
+                _out.WriteLine(" = {");
             }
             else
             {
-                _out.WriteLine("");
+                _out.WriteLine("{");
             }
             this.printNamespaces(_out, _level + 1);
             printAttrs(_out, _level + 1);

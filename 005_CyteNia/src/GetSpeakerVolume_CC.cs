@@ -146,11 +146,11 @@ namespace CyteNia
             if (_varName.Length != 0)
             {
                 _out.Write(_varName);
-                _out.WriteLine(" = ");
+                _out.WriteLine(" = {");
             }
             else
             {
-                _out.WriteLine("");
+                _out.WriteLine("{");
             }
             // The child is printed one level deeper; the level is restored before the closing
             // brace.

@@ -729,11 +729,11 @@ namespace CyteNia
 		{
 			XBUtil.indent (_out, _level);
 
-			// A non-empty name prints "name =" with no opening brace, while an empty name prints
+			// A non-empty name prints "name = {", while an empty name prints
 			// "{". Both forms end with a closing brace at the same indent.
 			if (_varName.Length != 0) {
 				_out.Write (_varName);
-				_out.WriteLine (" =");
+				_out.WriteLine (" = {");
 			}
 			else {
 				_out.WriteLine ("{");

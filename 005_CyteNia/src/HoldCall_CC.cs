@@ -218,12 +218,12 @@ namespace CyteNia
 		{
 			XBUtil.indent(_out, _level);
 
-			// With an empty name, the opening brace is printed in place of "name =". With a
-			// non-empty name, no brace is printed here, but the closing brace always is.
+			// With an empty name, the opening brace is printed in place of "name = {".
+			// The closing brace is always printed.
 			if (_varName.Length != 0)
 			{
 				_out.Write(_varName);
-				_out.WriteLine(" =");
+				_out.WriteLine(" = {");
 			}
 			else
 			{

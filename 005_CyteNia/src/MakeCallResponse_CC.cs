@@ -118,7 +118,7 @@ namespace CyteNia
 			// always printed.
 			if (_varName.Length > 0) {
 				_out.Write(_varName);
-				_out.WriteLine(" =");
+				_out.WriteLine(" = {");
 			}
 			else
 				_out.WriteLine("{");

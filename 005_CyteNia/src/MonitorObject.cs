@@ -111,11 +111,11 @@ public class MonitorObject:CSTAObject, XBPrintable
 		if (_varName.Length > 0)
 		{
 			_out.Write(_varName);
-			_out.WriteLine(" = ");
+			_out.WriteLine(" = {");
 		}
 		else
 		{
-			_out.WriteLine(" ");
+			_out.WriteLine(" {");
 		}
 		// Here the base attributes are printed before the namespaces, and printAttrs is then
 		// called again, with no output from this class's override.

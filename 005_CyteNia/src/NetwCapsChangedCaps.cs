@@ -3465,9 +3465,9 @@ namespace CyteNia
 			// An empty name prints a bare ":" header line.
 			if (_varName.Length > 0) {
 				_out.Write(_varName);
-				_out.WriteLine(" :");
+				_out.WriteLine(" : {");
 			} else {
-				_out.WriteLine(":");
+				_out.WriteLine(": {");
 			}
 			
 			printNamespaces(_out, _level+1);

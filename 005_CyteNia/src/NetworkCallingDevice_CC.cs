@@ -144,7 +144,7 @@ namespace CyteNia
 			com.garlabex.xbinder.runtime.XBUtil.indent(_out, _level);
 			if (_varName.Length != 0) {
 				_out.Write(_varName);
-				_out.WriteLine(" = ");
+				_out.WriteLine(" = {");
 			} else {
 				_out.WriteLine("{ ");
 			}

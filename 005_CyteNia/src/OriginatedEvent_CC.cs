@@ -221,11 +221,11 @@ namespace CyteNia
             if (_varName.Length > 0)
             {
                 _out.Write(_varName);
-                _out.WriteLine(": OriginatedEvent");
+                _out.WriteLine(": OriginatedEvent {");
             }
             else
             {
-                _out.WriteLine("OriginatedEvent");
+                _out.WriteLine("OriginatedEvent {");
             }
             ++_level;
             

@@ -1803,13 +1803,12 @@ namespace CyteNia {
     public virtual void  print(System.IO.TextWriter _out, System.String _varName, int _level)
     {
       XBUtil.indent(_out, _level);
-      // A named value prints as "name = " on its own line. An empty name prints "{" instead, so
-      // the closing "}" always has some opening line. For a named value the output has no matching
-      // "{".
+      // A named value prints as "name = {" on its own line. An empty name prints "{" instead, so
+      // the closing "}" always has some opening line.
       if (_varName.Length > 0)
       {
         _out.Write(_varName);
-        _out.WriteLine(" = ");
+        _out.WriteLine(" = {");
       }
       else
       {

@@ -189,10 +189,10 @@ DataCollectionSuspended_CC : XBDocumentCodec, XBPrintable
 
     if (_varName.Length > 0) {
       _out.Write (_varName);
-      _out.WriteLine (": ");
+      _out.WriteLine (": {");
     }
     else {
-      _out.WriteLine ("");
+      _out.WriteLine ("{");
     }
     // Children print one level deeper; the level is restored before the closing brace so it lines
     // up with the header.
@@ -559,10 +559,10 @@ DataCollectionSuspended_ELEM : XBComplexType, XBPrintable
 
     if (_varName.Length > 0) {
       _out.Write (_varName);
-      _out.WriteLine (": ");
+      _out.WriteLine (": {");
     }
     else {
-      _out.WriteLine ("");
+      _out.WriteLine ("{");
     }
     // Namespaces, attributes and content are all printed one level deeper than the name line and
     // the closing brace.

@@ -140,11 +140,11 @@ public class PrivateEventCaps : Empty, XBPrintable
         if (_varName.Length != 0)
         {
             _out.Write(_varName);
-            _out.WriteLine(" =");
+            _out.WriteLine(" = {");
         }
         else
         {
-            _out.WriteLine("PrivateEventCaps");
+            _out.WriteLine("PrivateEventCaps {");
         }
 
         // Attributes and namespaces print one level deeper than the header line.

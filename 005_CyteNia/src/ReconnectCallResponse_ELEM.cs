@@ -213,7 +213,7 @@ public  class ReconnectCallResponse_ELEM : XBComplexType, XBPrintable {
 		// An empty name prints "{ " in place of "name = ".
 		if (_varName.Length > 0) {
 			_out.Write (_varName);
-			_out.WriteLine (" = ");
+			_out.WriteLine (" = {");
 		}
 		else {
 			_out.WriteLine ("{ ");

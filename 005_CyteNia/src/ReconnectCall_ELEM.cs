@@ -484,11 +484,11 @@ namespace CyteNia
          if (_varName.Length > 0)
          {
             _out.Write(_varName);
-            _out.WriteLine(" = ");
+            _out.WriteLine(" = {");
          }
          else
          {
-            _out.WriteLine("ReconnectCall_ELEM Object");
+            _out.WriteLine("ReconnectCall_ELEM Object {");
          }
          printNamespaces(_out, _level + 1);
          printAttrs(_out, _level + 1);

@@ -1139,10 +1139,10 @@ public class RecordMsgCaps : XBComplexType, XBPrintable {
 		// only the type name.
 		if (_varName.Length != 0) {
 			_out.Write(_varName);
-			_out.WriteLine(": RecordMsgCaps");
+			_out.WriteLine(": RecordMsgCaps {");
 		}
 		else {
-			_out.WriteLine("RecordMsgCaps");
+			_out.WriteLine("RecordMsgCaps {");
 		}
 		// Nested parts are indented one level deeper than the header line.
 		base.printNamespaces(_out, _level + 1);

@@ -738,10 +738,10 @@ namespace CyteNia
             // NullReferenceException at Length.
             if (_varName.Length > 0) {
                 _out.Write (_varName);
-                _out.WriteLine (" = ");
+                _out.WriteLine (" = {");
             }
             else {
-                _out.WriteLine ("");
+                _out.WriteLine ("{");
             }
             // Nested output is indented one level deeper than the name line. The closing brace
             // returns to the caller's level.

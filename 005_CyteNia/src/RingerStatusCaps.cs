@@ -572,10 +572,10 @@ namespace CyteNia {
 			XBUtil.indent(_out, _level);
 			if (_varName.Length > 0) {
 				_out.Write(_varName);
-				_out.WriteLine(":");
+				_out.WriteLine(": {");
 			}
 			else {
-				_out.WriteLine("<anonymous type>:");
+				_out.WriteLine("<anonymous type>: {");
 			}
 
 			base.printNamespaces(_out, _level+1);

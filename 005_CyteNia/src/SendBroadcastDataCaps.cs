@@ -607,9 +607,9 @@ public class SendBroadcastDataCaps : XBComplexType , XBPrintable {
     XBUtil.indent(_out, _level);
     if (_varName.Length != 0) {
       _out.Write(_varName);
-      _out.WriteLine(" :");
+      _out.WriteLine(" : {");
     } else {
-      _out.WriteLine("SendBroadcastDataCaps ::");
+      _out.WriteLine("SendBroadcastDataCaps :: {");
     }
     printNamespaces(_out, (_level + 1));
     printAttrs(_out, (_level + 1));
@@ -740,9 +740,9 @@ public class SendBroadcastDataCaps : XBComplexType , XBPrintable {
     XBUtil.indent(_out, _level);
     if (_varName.Length != 0) {
       _out.Write(_varName);
-      _out.WriteLine(" :");
+      _out.WriteLine(" : {");
     } else {
-      _out.WriteLine("SendBroadcastDataResponse_CC ::");
+      _out.WriteLine("SendBroadcastDataResponse_CC :: {");
     }
 
     // The nested element is printed one level deeper. The level is restored before the closing

@@ -623,10 +623,10 @@ namespace CyteNia{
       // An empty name prints just a line break, so nested output still starts on its own line.
       if (_varName.Length != 0) {
         _out.Write(_varName);
-        _out.WriteLine(" =");
+        _out.WriteLine(" = {");
       }
       else {
-        _out.WriteLine();
+        _out.WriteLine("{");
       }
 
       printNamespaces(_out, _level+1);
@@ -634,8 +634,8 @@ namespace CyteNia{
       printContent(_out, _level+1);
 
       XBUtil.indent(_out, _level);
-      // A closing brace is written with no opening one; nested levels are shown by indentation
-      // only.
+      // The closing brace matches the opening one; nested levels are also shown by
+      // indentation.
       _out.WriteLine("}");
     }
   }

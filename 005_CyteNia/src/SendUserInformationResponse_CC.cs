@@ -181,10 +181,10 @@ namespace CyteNia{
 
       if (_varName.Length != 0) {
         _out.Write(_varName);
-        _out.WriteLine(" =");
+        _out.WriteLine(" = {");
       }
       else {
-        _out.WriteLine();
+        _out.WriteLine("{");
       }
 
       _level++;

@@ -717,7 +717,7 @@ namespace CyteNia
 			// Length is read directly.
 			if (_varName.Length != 0) {
 				_out.Write(_varName);
-				_out.WriteLine(":");
+				_out.WriteLine(": {");
 			}
 			else {
 				_out.WriteLine( "{");

@@ -483,7 +483,7 @@ public class SetAgentState_ELEM : XBComplexType, XBPrintable
     // close with "}" at the same indent level.
     if (_varName.Length > 0) {
       _out.Write(_varName);
-      _out.WriteLine(":");
+      _out.WriteLine(": {");
     } else {
       _out.WriteLine("{");
     }

@@ -1422,9 +1422,9 @@ namespace CyteNia
       XBUtil.indent (_out, _level);
 
       if (_varName.Length > 0) {
-      _out.Write ((string)_varName); _out.WriteLine (" = new SetForwardingCaps();");
+      _out.Write ((string)_varName); _out.WriteLine (" = new SetForwardingCaps(); {");
       } else {
-      _out.WriteLine ("new SetForwardingCaps();");
+      _out.WriteLine ("new SetForwardingCaps(); {");
       }
       printNamespaces (_out, _level + 1);
       printAttrs (_out, _level + 1);

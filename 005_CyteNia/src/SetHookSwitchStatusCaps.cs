@@ -270,7 +270,7 @@ namespace CyteNia {
 			// here.
 			if (_varName.Length > 0) {
 				_out.Write (_varName);
-				_out.WriteLine (" = ");
+				_out.WriteLine (" = {");
 			} else {
 				_out.WriteLine ("{");
 			}

@@ -127,7 +127,7 @@ namespace CyteNia {
 			// a name.
 			if (_varName.Length > 0) {
 				_out.Write (_varName);
-				_out.WriteLine (" = ");
+				_out.WriteLine (" = {");
 			} else {
 				_out.WriteLine ("{");
 			}

@@ -732,7 +732,7 @@ public class SetLampMode_ELEM : XBComplexType, XBPrintable
     if (_varName.Length != 0)
     {
       _out.Write(_varName);
-      _out.WriteLine(":");
+      _out.WriteLine(": {");
     }
     else
     {

@@ -154,9 +154,9 @@ public void encodeDocument(XBXmlEncoder encoder) {
         XBUtil.indent(_out, _level);
         if (_varName.Length!=0) {
         _out.Write(_varName);
-        _out.WriteLine(":"); 
+        _out.WriteLine(": {"); 
         } else {
-          _out.WriteLine(""); 
+          _out.WriteLine("{"); 
         }
 	// The child is printed one level deeper. An absent root prints only the header and the closing
 	// brace.

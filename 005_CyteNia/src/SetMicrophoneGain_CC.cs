@@ -142,9 +142,9 @@ public void encodeDocument(XBXmlEncoder encoder) {
         XBUtil.indent(_out, _level);
         if (_varName.Length!=0) {
         _out.Write(_varName);
-        _out.WriteLine(":"); 
+        _out.WriteLine(": {"); 
         } else {
-          _out.WriteLine(""); 
+          _out.WriteLine("{"); 
         }
 	// Indents the child one level. Nothing is printed for it when the root is absent.
 	_level++;

@@ -804,10 +804,10 @@ namespace CyteNia
 			// An empty name prints "= " with no label; a null name would throw on Length.
 			if (_varName.Length > 0) {
 				_out.Write(_varName);
-				_out.WriteLine(" = ");
+				_out.WriteLine(" = {");
 			}
 			else {
-				_out.WriteLine("= ");
+				_out.WriteLine("= {");
 			}
 			// Nested parts are printed one level deeper than the header line and closing brace.
 			printNamespaces (_out, _level + 1);

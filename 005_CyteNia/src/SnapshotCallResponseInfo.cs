@@ -383,9 +383,9 @@ namespace CyteNia
 
          if (_varName.Length != 0) {
             _out.Write (_varName);
-            _out.WriteLine (": ");
+            _out.WriteLine (": {");
          } else {
-            _out.WriteLine (":");
+            _out.WriteLine (": {");
          }
 
          printNamespaces (_out, _level+1);

@@ -111,9 +111,9 @@ namespace CyteNia
 
          if (_varName.Length != 0) {
             _out.Write (_varName);
-            _out.WriteLine (": ");
+            _out.WriteLine (": {");
          } else {
-            _out.WriteLine (":");
+            _out.WriteLine (": {");
          }
          // Unlike the element classes, this printer prints no namespaces or attributes; it only
          // indents the single child.

@@ -283,7 +283,7 @@ namespace CyteNia{
             if (_varName.Length != 0)
             {
                 _out.Write(_varName);
-                _out.WriteLine(" =");
+                _out.WriteLine(" = {");
             }
             else
             {

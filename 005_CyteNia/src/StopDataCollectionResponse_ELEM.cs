@@ -239,7 +239,7 @@ public class StopDataCollectionResponse_ELEM : XBComplexType, XBPrintable {
         if (_varName.Length > 0)
         {
             _out.Write(_varName);
-            _out.WriteLine(" Begins");
+            _out.WriteLine(" Begins {");
         }
         else
             _out.WriteLine("{");

@@ -296,7 +296,7 @@ public class StopDataPathCaps : XBComplexType, XBPrintable {
         if (_varName.Length > 0)
         {
             _out.Write(_varName);
-            _out.WriteLine(" Begins");
+            _out.WriteLine(" Begins {");
         }
         else
             _out.WriteLine("{");

@@ -173,10 +173,10 @@ namespace CyteNia
       if (_varName.Length != 0)
       {
         _out.Write (_varName);
-        _out.WriteLine (":");
+        _out.WriteLine (": {");
       }
       else
-        _out.WriteLine ("\"object\":");
+        _out.WriteLine ("\"object\": {");
 
       // Children print one level deeper; the level is restored so the closing brace lines up with
       // the name line.

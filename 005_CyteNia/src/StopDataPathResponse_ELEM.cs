@@ -247,10 +247,10 @@ namespace CyteNia
       if (_varName.Length != 0)
       {
         _out.Write ( _varName);
-        _out.WriteLine ( ":");
+        _out.WriteLine ( ": {");
       }
       else
-        _out.WriteLine ( "\"object\":");
+        _out.WriteLine ( "\"object\": {");
 
       // Namespaces, attributes and content print one level deeper than the name line, and the
       // closing brace returns to the caller's level.

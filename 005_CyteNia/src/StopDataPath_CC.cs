@@ -147,7 +147,7 @@ public class StopDataPath_CC : XBDocumentCodec, XBPrintable {
         if (_varName.Length > 0)
         {
             _out.Write(_varName);
-            _out.WriteLine(" Begins");
+            _out.WriteLine(" Begins {");
         }
         else
             _out.WriteLine("{");

@@ -358,7 +358,7 @@ public class StopDataPath_ELEM : XBComplexType, XBPrintable {
         if (_varName.Length > 0)
         {
             _out.Write(_varName);
-            _out.WriteLine(" Begins");
+            _out.WriteLine(" Begins {");
         }
         else
             _out.WriteLine("{");

@@ -169,10 +169,10 @@ namespace CyteNia
       if (_varName.Length != 0)
       {
         _out.Write (_varName);
-        _out.WriteLine (":");
+        _out.WriteLine (": {");
       }
       else
-        _out.WriteLine ("\"object\":");
+        _out.WriteLine ("\"object\": {");
 
       // Only the level used for the closing brace is restored, so it lines up with the name line.
       _level++;

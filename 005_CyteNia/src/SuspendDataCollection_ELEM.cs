@@ -286,7 +286,7 @@ namespace CyteNia {
     // An empty name prints an opening brace instead of "name:"; a null name throws here.
     if (_varName.Length > 0) {
       _out.Write (_varName);
-      _out.WriteLine (":");
+      _out.WriteLine (": {");
     } else {
       _out.WriteLine ("{");
     }

@@ -622,7 +622,7 @@ public class SwitchingFunctionDevicesCaps : XBComplexType, XBPrintable
 		if (_varName.Length > 0)
 		{
 			_out.Write(_varName);
-			_out.WriteLine(":");
+			_out.WriteLine(": {");
 		}
 		else
 		{

@@ -125,7 +125,7 @@ public class SynthesizeMessage_CC : XBDocumentCodec, XBPrintable
 		if (_varName.Length > 0)
 		{
 			_out.Write(_varName);
-			_out.WriteLine(":");
+			_out.WriteLine(": {");
 		}
 		else
 		{

@@ -141,10 +141,10 @@ namespace CyteNia
             if (_varName.Length > 0)
             {
                 _out.Write (_varName);
-                _out.WriteLine (" =");
+                _out.WriteLine (" = {");
             }
             else
-                _out.WriteLine ("");
+                _out.WriteLine ("{");
             // Children print one level deeper than this header; the level is restored before the
             // closing brace.
             _level++;

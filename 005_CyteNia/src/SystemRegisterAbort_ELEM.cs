@@ -278,10 +278,10 @@ namespace CyteNia
             XBUtil.indent (_out, _level);
             if (_varName.Length > 0) {
                 _out.Write (_varName);
-                _out.WriteLine (" =");
+                _out.WriteLine (" = {");
             }
             else
-                _out.WriteLine ("");
+                _out.WriteLine ("{");
 
             // Namespaces, attributes and content print one level deeper than the header line.
             printNamespaces (_out,_level+1);

@@ -132,10 +132,10 @@ namespace CyteNia
             if (_varName.Length > 0)
             {
                 _out.Write (_varName);
-                _out.WriteLine (" =");
+                _out.WriteLine (" = {");
             }
             else
-                _out.WriteLine ("");
+                _out.WriteLine ("{");
             // The child prints one level deeper; the level is restored before the closing brace.
             _level++;
 

@@ -1627,10 +1627,10 @@ public class SystemStatusCaps : XBComplexType, XBPrintable {
 		// line.
 		if (_varName.Length > 0) {
 			_out.Write (_varName);
-			_out.WriteLine (" = ");
+			_out.WriteLine (" = {");
 		}
 		else
-			_out.WriteLine ();
+			_out.WriteLine ("{");
 
 		// Everything nested uses _level + 1, so the child lines indent one step past the name and
 		// the closing brace.

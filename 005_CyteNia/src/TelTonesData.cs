@@ -394,7 +394,7 @@ namespace CyteNia
       // throws on Length.
       if (_varName.Length > 0) {
          _out.Write(_varName);
-         _out.WriteLine(":");
+         _out.WriteLine(": {");
       } else {
          _out.WriteLine("{");
       }

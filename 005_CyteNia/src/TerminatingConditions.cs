@@ -387,7 +387,7 @@ namespace CyteNia
       // the closing brace below. A null name throws.
       if (_varName.Length > 0) {
          _out.Write(_varName);
-         _out.WriteLine(":");
+         _out.WriteLine(": {");
       } else {
          _out.WriteLine("{");
       }

@@ -761,9 +761,9 @@ namespace CyteNia
             if (_varName.Length != 0)
             {
                 _out.Write(_varName);
-                _out.WriteLine(" =");
+                _out.WriteLine(" = {");
             } else {
-                _out.WriteLine(" : RouteEnd_ELEM");
+                _out.WriteLine(" : RouteEnd_ELEM {");
             }
 
             // Nested lines are indented one level deeper, and the closing brace goes back to
@@ -1634,9 +1634,9 @@ namespace CyteNia
             if (_varName.Length != 0)
             {
                 _out.Write(_varName);
-                _out.WriteLine(" =");
+                _out.WriteLine(" = {");
             } else {
-                _out.WriteLine(" : RouteEndCaps");
+                _out.WriteLine(" : RouteEndCaps {");
             }
 
             printNamespaces(_out, _level+1);

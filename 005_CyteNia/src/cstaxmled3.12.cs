@@ -149,10 +149,10 @@ public class RouteRegisterReqID_CC : XBDocumentCodec, XBPrintable {
     XBUtil.indent (_out, _level);
     if (_varName.Length != 0) {
       _out.Write (_varName);
-      _out.WriteLine (" = ");
+      _out.WriteLine (" = {");
     }
     else
-      _out.WriteLine ("");
+      _out.WriteLine ("{");
 
     _level++;
     XBUtil.indent (_out, _level);
@@ -300,10 +300,10 @@ public class RouteRegisterResponse_CC : XBDocumentCodec, XBPrintable {
     XBUtil.indent (_out, _level);
     if (_varName.Length != 0) {
       _out.Write (_varName);
-      _out.WriteLine (" = ");
+      _out.WriteLine (" = {");
     }
     else
-      _out.WriteLine ("");
+      _out.WriteLine ("{");
 
     _level++;
     if (routeRegisterResponse != null)  {
@@ -675,10 +675,10 @@ public class RouteRegisterResponse_ELEM : XBComplexType, XBPrintable {
     XBUtil.indent (_out, _level);
     if (_varName.Length != 0) {
       _out.Write (_varName);
-      _out.WriteLine (" = ");
+      _out.WriteLine (" = {");
     }
     else
-      _out.WriteLine ("");
+      _out.WriteLine ("{");
 
     printNamespaces (_out, _level+1);
     printAttrs (_out, _level+1);
@@ -817,10 +817,10 @@ public class RouteReject_CC : XBDocumentCodec, XBPrintable {
     XBUtil.indent (_out, _level);
     if (_varName.Length != 0) {
       _out.Write (_varName);
-      _out.WriteLine (" = ");
+      _out.WriteLine (" = {");
     }
     else
-      _out.WriteLine ("");
+      _out.WriteLine ("{");
 
     _level++;
     if (routeReject != null)  {

@@ -563,7 +563,7 @@ namespace CyteNia {
 				_out.Write(_varName);
 				_out.WriteLine(": {");
 			} else {
-				_out.WriteLine("DialDigitsCaps");
+				_out.WriteLine("DialDigitsCaps {");
 			}
 			base.printNamespaces(_out, _level+1);
 			printAttrs(_out, _level+1);

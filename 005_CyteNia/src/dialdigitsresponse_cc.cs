@@ -214,7 +214,7 @@ namespace CyteNia {
 				_out.WriteLine(": {");
 			} else {
 				//     This is the document object
-				_out.WriteLine("DialDigitsResponse_CC");
+				_out.WriteLine("DialDigitsResponse_CC {");
 			}
 			// The root is printed one level inside the document header. Nothing is printed for it
 			// when it is unset.

@@ -200,7 +200,7 @@ namespace CyteNia {
 				_out.Write(_varName);
 				_out.WriteLine(": {");
 			} else {
-				_out.WriteLine("DialDigitsResponse");
+				_out.WriteLine("DialDigitsResponse {");
 			}
 			base.printNamespaces(_out, _level+1);
 			printAttrs(_out, _level+1);

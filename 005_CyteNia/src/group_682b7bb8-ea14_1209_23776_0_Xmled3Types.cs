@@ -224,7 +224,7 @@ namespace CyteNia {
 		// Length is read directly.
 		if (_varName.Length != 0) {
 			_out.Write (_varName);
-			_out.WriteLine (":");
+			_out.WriteLine (": {");
 		} else {
 			_out.WriteLine ("{");
 		}
@@ -639,7 +639,7 @@ namespace CyteNia {
 		com.garlabex.xbinder.runtime.XBUtil.indent (_out, _level);
 		if (_varName.Length != 0) {
 			_out.Write (_varName);
-			_out.WriteLine (":");
+			_out.WriteLine (": {");
 		} else {
 			_out.WriteLine ("{");
 		}
