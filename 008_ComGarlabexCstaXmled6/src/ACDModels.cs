@@ -355,9 +355,9 @@ namespace Com.Garlabex.Csta.Xmled6 {
       XBUtil.indent(_out, _level);
       if (_varName.Length > 0) {
         _out.Write(_varName);
-        _out.WriteLine(":");
+        _out.WriteLine(": {");
       } else {
-        _out.WriteLine("ACDModels");
+        _out.WriteLine("ACDModels {");
       }
       // Nested parts print one level deeper than the heading, with the closing brace at the
       // heading's level.

@@ -165,9 +165,9 @@ namespace Com.Garlabex.Csta.Xmled6 {
       // An empty name prints the class name as the heading instead.
       if (_varName.Length > 0) {
         _out.Write(_varName);
-        _out.WriteLine(":");
+        _out.WriteLine(": {");
       } else {
-        _out.WriteLine("AccountCode_CC");
+        _out.WriteLine("AccountCode_CC {");
       }
       _level++;
 

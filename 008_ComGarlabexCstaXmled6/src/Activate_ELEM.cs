@@ -536,9 +536,9 @@ namespace Com.Garlabex.Csta.Xmled6 {
       XBUtil.indent(_out, _level);
       if (_varName.Length > 0) {
         _out.Write(_varName);
-        _out.WriteLine(":");
+        _out.WriteLine(": {");
       } else {
-        _out.WriteLine("Activate_ELEM");
+        _out.WriteLine("Activate_ELEM {");
       }
       printNamespaces(_out, _level + 1);
       printAttrs(_out, _level + 1);

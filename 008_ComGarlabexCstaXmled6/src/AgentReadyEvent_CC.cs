@@ -162,9 +162,9 @@ namespace Com.Garlabex.Csta.Xmled6
 			// printed either way.
 			if (_varName.Length > 0) {
 				_out.Write(_varName);
-				_out.WriteLine(" = ");
+				_out.WriteLine(" = {");
 			} else {
-				_out.WriteLine("AgentReadyEvent_CC: ");
+				_out.WriteLine("AgentReadyEvent_CC: {");
 			}
 			++_level;
 

@@ -287,7 +287,7 @@ public class AgentStateModels: XBComplexType, XBPrintable
 		XBUtil.indent(_out, _level);
 		if (_varName.Length > 0) {
 			_out.Write(_varName);
-			_out.WriteLine(":");
+			_out.WriteLine(": {");
 		}
 		else {
 			_out.WriteLine("{");

@@ -234,10 +234,10 @@ public class AssociateDataResponse_ELEM : XBComplexType, XBPrintable
       XBUtil.indent (_out, _level);
       if (_varName.Length > 0) {
          _out.Write (_varName);
-         _out.WriteLine (":");
+         _out.WriteLine (": {");
       }
       else {
-         _out.WriteLine ("Element");
+         _out.WriteLine ("Element {");
       }
       _level++;
 

@@ -126,10 +126,10 @@ public class AssociatedCalledDeviceID : ExtendedDeviceID, XBPrintable
       XBUtil.indent (_out, _level);
       if (_varName.Length > 0) {
          _out.Write (_varName);
-         _out.WriteLine (":");
+         _out.WriteLine (": {");
       }
       else {
-         _out.WriteLine ("Element");
+         _out.WriteLine ("Element {");
       }
       _level++;
 

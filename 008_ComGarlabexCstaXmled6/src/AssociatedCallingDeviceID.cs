@@ -125,10 +125,10 @@ public class AssociatedCallingDeviceID : ExtendedDeviceID, XBPrintable
       XBUtil.indent (_out, _level);
       if (_varName.Length > 0) {
          _out.Write (_varName);
-         _out.WriteLine (":");
+         _out.WriteLine (": {");
       }
       else {
-         _out.WriteLine ("Element");
+         _out.WriteLine ("Element {");
       }
       _level++;
 

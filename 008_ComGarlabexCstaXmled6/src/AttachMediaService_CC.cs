@@ -162,10 +162,10 @@ public class AttachMediaService_CC : XBDocumentCodec, XBPrintable
       XBUtil.indent (_out, _level);
       if (_varName.Length > 0) {
          _out.Write (_varName);
-         _out.WriteLine (":");
+         _out.WriteLine (": {");
       }
       else {
-         _out.WriteLine ("Element");
+         _out.WriteLine ("Element {");
       }
       _level++;
 

@@ -2085,9 +2085,9 @@ namespace Com.Garlabex.Csta.Xmled6
       // empty string to omit the label.
       if (_varName.Length > 0) {
         _out.Write (_varName);
-        _out.WriteLine (" = ");
+        _out.WriteLine (" = {");
       } else {
-        _out.WriteLine ("");
+        _out.WriteLine ("{");
       }
 
       base.printNamespaces (_out, _level + 1);

@@ -409,7 +409,7 @@ namespace Com.Garlabex.Csta.Xmled6
             // brace is printed in both cases.
             if (_varName.Length != 0) {
                 _out.Write(_varName);
-                _out.WriteLine(" =");
+                _out.WriteLine(" = {");
             }
             else {
                 _out.WriteLine("{");

@@ -375,7 +375,7 @@ if (isContentElement && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo
 		XBUtil.indent(_out, _level);
 		if (_varName.Length != 0) {
 			_out.Write(_varName);
-			_out.WriteLine(" =");
+			_out.WriteLine(" = {");
 		}
 		else _out.WriteLine("{");
 		printNamespaces(_out, _level + 1);

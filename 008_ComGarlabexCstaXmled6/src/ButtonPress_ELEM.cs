@@ -336,7 +336,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 		// A null _varName throws here; an empty one prints an opening brace in place of a name.
 		if (_varName.Length != 0) {
 			_out.Write(_varName);
-			_out.WriteLine(" =");
+			_out.WriteLine(" = {");
 		}
 		else _out.WriteLine("{");
 		printNamespaces(_out, _level + 1);

@@ -350,10 +350,10 @@ namespace Com.Garlabex.Csta.Xmled6
         // An empty name prints the placeholder "values" so the block still has a heading.
         if (_varName.Length != 0) {
             _out.Write(_varName);
-            _out.WriteLine(" - ");
+            _out.WriteLine(" - {");
         }
         else {
-            _out.WriteLine("values - ");
+            _out.WriteLine("values - {");
         }
         printNamespaces(_out, _level+1);
         printAttrs(_out, _level+1);
@@ -584,10 +584,10 @@ namespace Com.Garlabex.Csta.Xmled6
         XBUtil.indent(_out, _level);
         if (_varName.Length != 0) {
             _out.Write(_varName);
-            _out.WriteLine(" - ");
+            _out.WriteLine(" - {");
         }
         else {
-            _out.WriteLine("values - ");
+            _out.WriteLine("values - {");
         }
         printNamespaces(_out, _level+1);
         printAttrs(_out, _level+1);
@@ -731,10 +731,10 @@ namespace Com.Garlabex.Csta.Xmled6
         XBUtil.indent(_out, _level);
         if (_varName.Length != 0) {
             _out.Write(_varName);
-            _out.WriteLine(" - ");
+            _out.WriteLine(" - {");
         }
         else {
-            _out.WriteLine("values - ");
+            _out.WriteLine("values - {");
         }
         // Nested output is indented one level deeper and the level is restored before the closing
         // brace.
@@ -1002,10 +1002,10 @@ namespace Com.Garlabex.Csta.Xmled6
         XBUtil.indent(_out, _level);
         if (_varName.Length != 0) {
             _out.Write(_varName);
-            _out.WriteLine(" - ");
+            _out.WriteLine(" - {");
         }
         else {
-            _out.WriteLine("values - ");
+            _out.WriteLine("values - {");
         }
         printNamespaces(_out, _level+1);
         printAttrs(_out, _level+1);

@@ -378,10 +378,10 @@ namespace Com.Garlabex.Csta.Xmled6
 			// class name. _varName must not be null.
 			if (_varName.Length != 0) {
 				_out.Write(_varName);
-				_out.WriteLine(" <b21.b27>");
+				_out.WriteLine(" <b21.b27> {");
 			}
 			else {
-				_out.WriteLine("DtmfDetectedCaps");
+				_out.WriteLine("DtmfDetectedCaps {");
 			}
 			// Nested parts are indented one level deeper, and the closing brace is printed back at
 			// the caller's level.
@@ -531,10 +531,10 @@ namespace Com.Garlabex.Csta.Xmled6
 			XBUtil.indent (_out, _level);
 			if (_varName.Length != 0) {
 				_out.Write(_varName);
-				_out.WriteLine(" <b21.b27>");
+				_out.WriteLine(" <b21.b27> {");
 			}
 			else {
-				_out.WriteLine("DtmfDetectedEvent");
+				_out.WriteLine("DtmfDetectedEvent {");
 			}
 			_level++;
 			{

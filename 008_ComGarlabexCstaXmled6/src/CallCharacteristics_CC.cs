@@ -179,9 +179,9 @@ public class CallCharacteristics_CC:XBDocumentCodec, XBPrintable
             // An empty name prints the literal "element" as the heading; a null name throws here.
             if (_varName.Length > 0) {
                 _out.Write (_varName);
-                _out.WriteLine (XBUtil.VarValSep);
+                _out.WriteLine (XBUtil.VarValSep + "{");
             } else {
-                _out.WriteLine ("element");
+                _out.WriteLine ("element {");
             }
             _level++;
             

@@ -875,9 +875,9 @@ public class CallClearedCaps:XBComplexType, XBPrintable
             XBUtil.indent (_out, _level);
             if (_varName.Length > 0) {
                 _out.Write (_varName);
-                _out.WriteLine (XBUtil.VarValSep);
+                _out.WriteLine (XBUtil.VarValSep + "{");
             } else {
-                _out.WriteLine ("element");
+                _out.WriteLine ("element {");
             }
             _level++;
             

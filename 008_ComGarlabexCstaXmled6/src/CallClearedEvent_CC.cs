@@ -156,10 +156,10 @@ namespace Com.Garlabex.Csta.Xmled6
 			// An empty label prints a bare ":" header. A null label throws here.
 			if (_varName.Length != 0) {
 				_out.Write(_varName);
-				_out.WriteLine(" :");
+				_out.WriteLine(" : {");
 			}
 			else
-				_out.WriteLine(":");
+				_out.WriteLine(": {");
 
 			_level ++;
 			if (callClearedEvent != null) {

@@ -884,10 +884,10 @@ namespace Com.Garlabex.Csta.Xmled6
 			XBUtil.indent(_out, _level);
 			if (_varName.Length != 0) {
 				_out.Write(_varName);
-				_out.WriteLine(" :");
+				_out.WriteLine(" : {");
 			}
 			else
-				_out.WriteLine(":");
+				_out.WriteLine(": {");
 
 			// Children are printed one level deeper, and the closing "}" lines up with the label.
 			printNamespaces(_out, _level + 1);

@@ -1708,10 +1708,10 @@ namespace Com.Garlabex.Csta.Xmled6
         if (_varName.Length > 0)
         {
           _out.Write( _varName );
-          _out.WriteLine(" =");
+          _out.WriteLine(" = {");
         }
         else
-          _out.WriteLine();
+          _out.WriteLine("{");
         
         // Everything nested is printed one level deeper than the heading, and the closing line
         // goes back to the heading's own level.

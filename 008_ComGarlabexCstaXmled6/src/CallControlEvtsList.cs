@@ -1333,10 +1333,10 @@ public class CallControlEvtsList:
 		if (_varName.Length != 0)
 		{
 			_out.Write(_varName);
-			_out.WriteLine(":");
+			_out.WriteLine(": {");
 		}
 		else
-			_out.WriteLine("");
+			_out.WriteLine("{");
 		printNamespaces(_out, _level + 1);
 		printAttrs(_out, _level + 1);
 		printContent(_out, _level + 1);

@@ -124,7 +124,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 			XBUtil.indent(_out, _level);
 			if (_varName.Length > 0) {
 				_out.Write(_varName);
-				_out.WriteLine(":");
+				_out.WriteLine(": {");
 			} else {
 				_out.WriteLine("{");
 			}

@@ -338,10 +338,10 @@ namespace Com.Garlabex.Csta.Xmled6
      XBUtil.indent(_out, _level);
      if (_varName.Length > 0) {
        _out.Write(_varName);
-       _out.WriteLine(":");
+       _out.WriteLine(": {");
      }
      else {
-       _out.WriteLine("null");
+       _out.WriteLine("null {");
      }
      printNamespaces(_out,_level+1);
      printAttrs(_out,_level+1);

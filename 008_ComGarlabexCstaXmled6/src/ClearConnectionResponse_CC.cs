@@ -113,9 +113,9 @@ public class ClearConnectionResponse_CC : XBDocumentCodec, XBPrintable {
 			XBUtil.indent(_out, _level);
 			if (_varName.Length > 0) {
 				_out.Write(_varName);
-				_out.WriteLine(": ");
+				_out.WriteLine(": {");
 			} else {
-				_out.WriteLine();
+				_out.WriteLine("{");
 			}
 		// The child prints one level deeper, then the level is restored so the closing brace lines
 		// up with the name line.

@@ -104,9 +104,9 @@ public class ClearResponse_CC : XBDocumentCodec, XBPrintable {
 			XBUtil.indent(_out, _level);
 			if (_varName.Length > 0) {
 				_out.Write(_varName);
-				_out.WriteLine(": ");
+				_out.WriteLine(": {");
 			} else {
-				_out.WriteLine();
+				_out.WriteLine("{");
 			}
 		// The child prints one level deeper, then the level is restored for the closing brace.
 		_level++;

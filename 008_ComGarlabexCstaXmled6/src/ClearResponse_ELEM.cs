@@ -179,9 +179,9 @@ public class ClearResponse_ELEM : XBComplexType, XBPrintable {
 	XBUtil.indent(_out, _level);
 		if (_varName.Length > 0) {
 			_out.Write(_varName);
-			_out.WriteLine(": ");
+			_out.WriteLine(": {");
 		} else {
-			_out.WriteLine();
+			_out.WriteLine("{");
 		}
 		base.printNamespaces(_out, _level + 1);
 		printAttrs(_out, _level + 1);

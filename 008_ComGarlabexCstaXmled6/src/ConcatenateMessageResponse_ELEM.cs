@@ -265,7 +265,7 @@ public class ConcatenateMessageResponse_ELEM : XBComplexType, XBPrintable {
       XBUtil.indent (_out, _level);
       if (_varName.Length > 0) {
          _out.Write (_varName);
-         _out.WriteLine (" = ");
+         _out.WriteLine (" = {");
       }
       else {
          _out.WriteLine ("{");

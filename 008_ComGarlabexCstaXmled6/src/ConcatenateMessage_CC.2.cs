@@ -134,7 +134,7 @@ public class ConcatenateMessage_CC : XBDocumentCodec, XBPrintable {
       XBUtil.indent (_out, _level);
       if (_varName.Length > 0) {
          _out.Write (_varName);
-         _out.WriteLine (" = ");
+         _out.WriteLine (" = {");
       }
       else {
          _out.WriteLine ("{");

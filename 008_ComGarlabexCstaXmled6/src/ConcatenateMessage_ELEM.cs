@@ -295,7 +295,7 @@ public class ConcatenateMessage_ELEM : XBComplexType, XBPrintable {
       // in both cases.
       if (_varName.Length > 0) {
          _out.Write (_varName);
-         _out.WriteLine (" = ");
+         _out.WriteLine (" = {");
       }
       else {
          _out.WriteLine ("{");

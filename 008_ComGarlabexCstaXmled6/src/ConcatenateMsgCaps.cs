@@ -303,7 +303,7 @@ public class ConcatenateMsgCaps : XBComplexType, XBPrintable {
       XBUtil.indent (_out, _level);
       if (_varName.Length > 0) {
          _out.Write (_varName);
-         _out.WriteLine (" = ");
+         _out.WriteLine (" = {");
       }
       else {
          _out.WriteLine ("{");

@@ -566,7 +566,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 			// An empty varName prints an opening brace; a named value prints "name = " instead.
 			if (varName.Length > 0) {
 				out_Renamed.Write (varName);
-				out_Renamed.WriteLine (" = ");
+				out_Renamed.WriteLine (" = {");
 			}
 			else {
 				out_Renamed.WriteLine ("{");

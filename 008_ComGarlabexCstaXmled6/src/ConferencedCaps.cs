@@ -955,10 +955,10 @@ public class ConferencedCaps : XBComplexType, XBPrintable {
         // is read directly.
         if (_varName.Length > 0) {
             _out.Write(_varName);
-            _out.WriteLine(" = ");
+            _out.WriteLine(" = {");
         }
         else {
-            _out.WriteLine("ConferencedCaps = ");
+            _out.WriteLine("ConferencedCaps = {");
         }
         printNamespaces(_out, _level + 1);
         printAttrs (_out, _level + 1);

@@ -259,10 +259,10 @@ namespace Com.Garlabex.Csta.Xmled6 {
          XBUtil.indent(_out, _level);
          if (_varName.Length != 0) {
             _out.Write (_varName);
-            _out.WriteLine (" =");
+            _out.WriteLine (" = {");
          }
          else {
-            _out.WriteLine ("");
+            _out.WriteLine ("{");
          }
 
          // Namespaces, attributes and content are printed one level deeper than the name line and

@@ -349,10 +349,10 @@ namespace Com.Garlabex.Csta.Xmled6 {
          XBUtil.indent(_out, _level);
          if (_varName.Length != 0) {
             _out.Write (_varName);
-            _out.WriteLine (" =");
+            _out.WriteLine (" = {");
          }
          else {
-            _out.WriteLine ("");
+            _out.WriteLine ("{");
          }
 
          base.printNamespaces (_out, _level+1);

@@ -789,14 +789,14 @@ namespace Com.Garlabex.Csta.Xmled6 {
 
 
     /// <summary>
-    /// A non-empty _varName prints as "name : "; an empty one prints "{". Both close with "} ", so
-    /// a named block opens with no brace. A null _varName throws on the Length check.
+    /// A non-empty _varName prints as "name : {"; an empty one prints "{". Both close with "} ".
+    /// A null _varName throws on the Length check.
     /// </summary>
     public virtual void print(TextWriter _out, String _varName, int _level) {
       XBUtil.indent(_out,_level);
       if (_varName.Length != 0) {
         _out.Write(_varName);
-	_out.WriteLine(" : ");
+	_out.WriteLine(" : {");
       } else {
         _out.WriteLine("{");
       }

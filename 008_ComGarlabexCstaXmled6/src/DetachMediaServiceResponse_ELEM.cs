@@ -285,10 +285,10 @@ namespace Com.Garlabex.Csta.Xmled6 {
 			// Length.
 			if (_varName.Length > 0) {
 				_out.Write(_varName);
-				_out.WriteLine(" = ");
+				_out.WriteLine(" = {");
 			}
 			else {
-				_out.WriteLine();
+				_out.WriteLine("{");
 			}
 			// Child output is indented one level deeper than the opening line and closing brace.
 			this.printNamespaces(_out, _level + 1);

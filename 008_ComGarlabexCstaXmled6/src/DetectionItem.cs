@@ -377,10 +377,10 @@ namespace Com.Garlabex.Csta.Xmled6 {
 			// An empty name prints only a line break; a null name throws on Length.
 			if (_varName.Length > 0) {
 				_out.Write(_varName);
-				_out.WriteLine(" = ");
+				_out.WriteLine(" = {");
 			}
 			else {
-				_out.WriteLine();
+				_out.WriteLine("{");
 			}
 			this.printNamespaces(_out, _level + 1);
 			this.printAttrs(_out, _level + 1);

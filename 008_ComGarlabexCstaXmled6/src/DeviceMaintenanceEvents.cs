@@ -83,9 +83,9 @@ namespace Com.Garlabex.Csta.Xmled6
 			if (_varName.Length != 0)
 			{
 				_out.Write(_varName);
-				_out.WriteLine(" = ");
+				_out.WriteLine(" = {");
 			} else {
-				_out.WriteLine();
+				_out.WriteLine("{");
 			}
 			base.printNamespaces(_out, _level+1);
 			printAttrs(_out, _level+1);

@@ -298,7 +298,7 @@ public class DigitsDurationList
         // An empty name prints "{" instead of "name:"; _varName must not be null.
         if (_varName.Length > 0) {
             _out.Write(_varName);
-            _out.WriteLine(":");
+            _out.WriteLine(": {");
         }
         else
             _out.WriteLine ("{");

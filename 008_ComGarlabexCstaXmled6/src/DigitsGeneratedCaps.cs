@@ -592,7 +592,7 @@ public class DigitsGeneratedCaps
         // An empty name prints "{"; a null _varName would throw.
         if (_varName.Length > 0) {
             _out.Write(_varName);
-            _out.WriteLine(":");
+            _out.WriteLine(": {");
         }
         else
             _out.WriteLine ("{");

@@ -191,7 +191,7 @@ public class DigitsGeneratedEvent_CC
         XBUtil.indent (_out, _level);
         if (_varName.Length > 0) {
             _out.Write(_varName);
-            _out.WriteLine(":");
+            _out.WriteLine(": {");
         }
         else
             _out.WriteLine ("{");

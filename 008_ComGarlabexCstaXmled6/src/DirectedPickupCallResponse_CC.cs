@@ -205,11 +205,11 @@ namespace Com.Garlabex.Csta.Xmled6
             if (_varName.Length > 0)
             {
                 _out.Write(_varName);
-                _out.WriteLine(":");
+                _out.WriteLine(": {");
             }
             else
             {
-                _out.WriteLine("DirectedPickupCallResponse_CC:");
+                _out.WriteLine("DirectedPickupCallResponse_CC: {");
             }
             _level++;
 

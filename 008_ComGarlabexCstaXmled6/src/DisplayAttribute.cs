@@ -552,11 +552,11 @@ namespace Com.Garlabex.Csta.Xmled6
             if (_varName.Length > 0)
             {
                 _out.Write(_varName);
-                _out.WriteLine(":");
+                _out.WriteLine(": {");
             }
             else
             {
-                _out.WriteLine("DisplayAttribute:");
+                _out.WriteLine("DisplayAttribute: {");
             }
 
             this.printNamespaces(_out, _level + 1);

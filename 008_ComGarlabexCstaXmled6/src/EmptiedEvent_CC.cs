@@ -102,9 +102,9 @@ return emptiedEvent;
     XBUtil.indent (_out, _level);
     if (_varName.Length != 0) {
       _out.Write (_varName);
-      _out.WriteLine (" : EmptiedEvent_CC");
+      _out.WriteLine (" : EmptiedEvent_CC {");
     } else {
-      _out.WriteLine ("EmptiedEvent_CC");
+      _out.WriteLine ("EmptiedEvent_CC {");
     }
     {
       _level = _level + 1;

@@ -413,9 +413,9 @@ public class EmptiedEvent_ELEM : XBComplexType, XBPrintable  {
     XBUtil.indent (_out, _level);
     if (_varName.Length != 0) {
       _out.Write (_varName);
-      _out.WriteLine (" : EmptiedEvent_ELEM");
+      _out.WriteLine (" : EmptiedEvent_ELEM {");
     } else {
-      _out.WriteLine ("EmptiedEvent_ELEM");
+      _out.WriteLine ("EmptiedEvent_ELEM {");
     }
     {
       printNamespaces (_out, _level + 1);

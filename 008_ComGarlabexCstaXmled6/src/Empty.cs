@@ -165,9 +165,9 @@ public class Empty : XBComplexType, XBPrintable  {
     XBUtil.indent (_out, _level);
     if (_varName.Length != 0) {
       _out.Write (_varName);
-      _out.WriteLine (" : Empty");
+      _out.WriteLine (" : Empty {");
     } else {
-      _out.WriteLine ("Empty");
+      _out.WriteLine ("Empty {");
     }
     {
       printNamespaces (_out, _level + 1);

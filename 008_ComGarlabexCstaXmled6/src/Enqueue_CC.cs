@@ -100,9 +100,9 @@ return enqueue;
     XBUtil.indent (_out, _level);
     if (_varName.Length != 0) {
       _out.Write (_varName);
-      _out.WriteLine (" : Enqueue_CC");
+      _out.WriteLine (" : Enqueue_CC {");
     } else {
-      _out.WriteLine ("Enqueue_CC");
+      _out.WriteLine ("Enqueue_CC {");
     }
     {
       _level = _level + 1;

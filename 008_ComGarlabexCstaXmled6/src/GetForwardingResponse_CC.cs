@@ -182,10 +182,10 @@ public class GetForwardingResponse_CC : XBDocumentCodec, XBPrintable
 		if(_varName.Length > 0) 
 		{ 
 			_out.Write(_varName);  
-			_out.WriteLine(": ");  
+			_out.WriteLine(": {");  
 		}  
 		else
-			_out.WriteLine("_getForwardingResponseMessage_CC ");  
+			_out.WriteLine("_getForwardingResponseMessage_CC {");  
 		
 		_level++; 
 		// An unset root prints nothing between the header and the closing brace rather than

@@ -351,9 +351,9 @@ public class GetForwardingResponse_ELEM : XBComplexType, XBPrintable
 
 		if(_varName.Length > 0) { 
 			_out.Write(_varName);  
-			_out.WriteLine(": ");  
+			_out.WriteLine(": {");  
 		}  else
-			_out.WriteLine("GetForwardingResponse_ELEM ");  
+			_out.WriteLine("GetForwardingResponse_ELEM {");  
 		// Children are printed one level deeper than the header line, and the closing brace
 		// returns to the header level.
 		printNamespaces(_out, _level+1);

@@ -173,10 +173,10 @@ public class GetHookswitchStatus_CC : XBDocumentCodec, XBPrintable
 		if(_varName.Length > 0) 
 		{ 
 			_out.Write(_varName);  
-			_out.WriteLine(": ");  
+			_out.WriteLine(": {");  
 		}  
 		else
-			_out.WriteLine("_getHookswitchStatusMessage_CC ");  
+			_out.WriteLine("_getHookswitchStatusMessage_CC {");  
 		
 		_level++; 
 		// An unset root is skipped silently, so printing never throws for a missing value.

@@ -448,9 +448,9 @@ public class GetHookswitchStatus_ELEM : XBComplexType, XBPrintable
 
 		if(_varName.Length > 0) { 
 			_out.Write(_varName);  
-			_out.WriteLine(": ");  
+			_out.WriteLine(": {");  
 		}  else
-			_out.WriteLine("GetHookswitchStatus_ELEM ");  
+			_out.WriteLine("GetHookswitchStatus_ELEM {");  
 		printNamespaces(_out, _level+1);
 		printAttrs(_out, _level+1);
 		printContent(_out, _level+1);

@@ -301,7 +301,7 @@ public class GetLampModeResponse_ELEM : com.garlabex.xbinder.runtime.XBComplexTy
     // closes with a brace.
     if (_varName.Length != 0) {
       _out.Write (_varName);
-      _out.WriteLine (((string) ":"));
+      _out.WriteLine (((string) ": {"));
     }
     else 
       _out.WriteLine (((string) "{"));

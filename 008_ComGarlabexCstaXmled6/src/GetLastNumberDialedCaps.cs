@@ -240,7 +240,7 @@ public class GetLastNumberDialedCaps : com.garlabex.xbinder.runtime.XBComplexTyp
     com.garlabex.xbinder.runtime.XBUtil.indent (_out, _level);
     if (_varName.Length != 0) {
       _out.Write (_varName);
-      _out.WriteLine (((string) ":"));
+      _out.WriteLine (((string) ": {"));
     }
     else 
       _out.WriteLine (((string) "{"));

@@ -214,7 +214,7 @@ public class GetLastNumberDialed_ELEM : com.garlabex.xbinder.runtime.XBComplexTy
     com.garlabex.xbinder.runtime.XBUtil.indent (_out, _level);
     if (_varName.Length != 0) {
       _out.Write (_varName);
-      _out.WriteLine (((string) ":"));
+      _out.WriteLine (((string) ": {"));
     }
     else 
       _out.WriteLine (((string) "{"));

@@ -264,7 +264,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
       com.garlabex.xbinder.runtime.XBUtil.indent (_out, _level);
       // An empty name prints the element name as a heading. _varName must not be null.
       if (_varName.Length == 0) {
-        _out.WriteLine ("GetLocationTrackingSessionsResponse:");
+        _out.WriteLine ("GetLocationTrackingSessionsResponse: {");
       }
       else {
         _out.Write (_varName);

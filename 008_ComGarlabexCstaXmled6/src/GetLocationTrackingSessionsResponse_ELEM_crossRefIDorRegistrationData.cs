@@ -308,7 +308,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
     public virtual void print (TextWriter _out, string _varName, int _level) {
       com.garlabex.xbinder.runtime.XBUtil.indent (_out, _level);
       if (_varName.Length == 0) {
-        _out.WriteLine ("crossRefIDorRegistrationData:");
+        _out.WriteLine ("crossRefIDorRegistrationData: {");
       }
       else {
         _out.Write (_varName);

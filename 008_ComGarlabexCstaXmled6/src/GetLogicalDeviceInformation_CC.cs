@@ -125,7 +125,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
     public virtual void print (TextWriter _out, string _varName, int _level) {
       com.garlabex.xbinder.runtime.XBUtil.indent (_out, _level);
       if (_varName.Length == 0) {
-        _out.WriteLine ("GetLogicalDeviceInformation:");
+        _out.WriteLine ("GetLogicalDeviceInformation: {");
       }
       else {
         _out.Write (_varName);

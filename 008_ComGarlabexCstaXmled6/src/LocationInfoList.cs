@@ -233,9 +233,9 @@ public class LocationInfoList : XBComplexType, XBPrintable {
     XBUtil.indent(_out, _level);
     if (_varName.Length != 0) {
       _out.Write(_varName);
-      _out.WriteLine(" = ");
+      _out.WriteLine(" = {");
     } else {
-      _out.WriteLine("");
+      _out.WriteLine("{");
     }
 
     printNamespaces(_out, _level + 1);

@@ -709,7 +709,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 			// brace in place of the "name = " header.
 			if (_varName.Length != 0) {
 				_out.Write(_varName);
-				_out.WriteLine(" = ");
+				_out.WriteLine(" = {");
 			} else {
 				_out.WriteLine("{");
 			}

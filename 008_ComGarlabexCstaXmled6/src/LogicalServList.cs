@@ -1774,11 +1774,11 @@ namespace Com.Garlabex.Csta.Xmled6 {
 					int _level) {
             XBUtil.indent (_out, _level);
             // An empty _varName prints an opening brace in place of a label, while a non-empty
-            // name prints "name:" with no brace; in both cases the closing brace is printed, so
-            // only the unnamed form is balanced. A null _varName throws here.
+            // name prints "name: {"; in both cases the closing brace is printed, so both
+            // forms are balanced. A null _varName throws here.
             if (_varName.Length > 0) {
                 _out.Write (_varName);
-                _out.WriteLine (":");
+                _out.WriteLine (": {");
             } else {
                 _out.WriteLine ("{");
             }            

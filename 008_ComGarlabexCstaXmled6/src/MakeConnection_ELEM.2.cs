@@ -1286,7 +1286,7 @@ extensions.decode(reader, xbContext, false, false);
 
         if (_varName.Length != 0) {
             _out.Write (_varName);
-            _out.WriteLine (":" );
+            _out.WriteLine (": {" );
         } else {
             _out.WriteLine ("{");
         }

@@ -853,7 +853,7 @@ public class MediaClass : com.garlabex.xbinder.runtime.XBComplexType, XBPrintabl
 	 	if (_varName.Length != 0)
 	 	{
 	 		_out.Write(_varName);
-			_out.WriteLine(":");
+			_out.WriteLine(": {");
 		}
 		else
 		{

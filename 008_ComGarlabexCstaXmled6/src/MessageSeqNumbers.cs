@@ -322,7 +322,7 @@ public class MessageSeqNumbers : XBComplexType, XBPrintable {
     // indent.
     if (_varName.Length != 0) {
       _out.Write (_varName);
-      _out.WriteLine ("=");
+      _out.WriteLine ("= {");
     }
     else {
       _out.WriteLine ("{");

@@ -595,11 +595,11 @@ namespace Com.Garlabex.Csta.Xmled6
 			if (_varName.Length != 0)
 			{
 				_out.Write(_varName);
-				_out.WriteLine(">");
+				_out.WriteLine("> {");
 			}
 			else
 			{
-				_out.WriteLine("Value");
+				_out.WriteLine("Value {");
 			}
 			base.printNamespaces(_out, _level + 1);
 			printAttrs(_out, _level + 1);

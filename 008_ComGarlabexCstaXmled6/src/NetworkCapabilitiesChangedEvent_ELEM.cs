@@ -1511,7 +1511,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 			// omits the opening brace, yet the closing brace is always written.
 			if (_varName.Length > 0) {
 				_out.Write(_varName);
-				_out.WriteLine(" =");
+				_out.WriteLine(" = {");
 			}
 			else {
 				_out.WriteLine("{");

@@ -1785,9 +1785,9 @@ namespace Com.Garlabex.Csta.Xmled6
             // where the caller supplies the label.
             if (_varName.Length != 0) {
                 _out.Write(_varName);
-                _out.WriteLine(" =");
+                _out.WriteLine(" = {");
             } else {
-                _out.WriteLine("");
+                _out.WriteLine("{");
             }
             // Namespaces, attributes and content are indented one level deeper than the name line.
             base.printNamespaces(_out, _level + 1);

@@ -171,7 +171,7 @@ namespace Com.Garlabex.Csta.Xmled6
      if (_varName.Length != 0)
      {
       _out.Write(_varName);
-      _out.WriteLine(" ::=");
+      _out.WriteLine(" ::= {");
      }
      else
      {

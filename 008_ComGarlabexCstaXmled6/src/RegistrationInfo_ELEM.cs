@@ -642,10 +642,10 @@ namespace Com.Garlabex.Csta.Xmled6
             // is read.
             if (_varName.Length > 0) {
                 _out.Write(_varName);
-                _out.WriteLine(" =");
+                _out.WriteLine(" = {");
             }
             else {
-                _out.WriteLine();
+                _out.WriteLine("{");
             }
 
             // call printContent

@@ -240,10 +240,10 @@ namespace Com.Garlabex.Csta.Xmled6 {
 			// An empty name prints a blank line; a null name throws on Length.
 			if (_varName.Length > 0) {
 				_out.Write(_varName);
-				_out.WriteLine(" =");
+				_out.WriteLine(" = {");
 			}
 			else {
-				_out.WriteLine();
+				_out.WriteLine("{");
 			}
 			// call printContent
 			base.printNamespaces(_out, _level + 1);

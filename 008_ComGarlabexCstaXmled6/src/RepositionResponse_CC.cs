@@ -162,9 +162,9 @@ namespace Com.Garlabex.Csta.Xmled6
 
             if (_varName.Length > 0) {
                 _out.Write(_varName);
-                _out.WriteLine(":");
+                _out.WriteLine(": {");
             } else {
-                _out.WriteLine("null:");
+                _out.WriteLine("null: {");
             }
 
             // Nested output is indented one level deeper, and the level is restored afterwards for

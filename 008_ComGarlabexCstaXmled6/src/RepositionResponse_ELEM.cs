@@ -262,9 +262,9 @@ namespace Com.Garlabex.Csta.Xmled6
             // An empty name prints as "null:". A null _varName throws.
             if (_varName.Length > 0) {
                 _out.Write(_varName);
-                _out.WriteLine(":");
+                _out.WriteLine(": {");
             } else {
-                _out.WriteLine("null:");
+                _out.WriteLine("null: {");
             }
 
             base.printNamespaces(_out, _level + 1);

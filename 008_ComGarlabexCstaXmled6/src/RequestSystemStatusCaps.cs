@@ -1639,9 +1639,9 @@ namespace Com.Garlabex.Csta.Xmled6 {
             // callers pass an empty string instead.
             if (_varName.Length > 0) {
                 _out.Write(_varName);
-                _out.WriteLine(":");
+                _out.WriteLine(": {");
             } else {
-                _out.WriteLine("RequestSystemStatusCaps:");
+                _out.WriteLine("RequestSystemStatusCaps: {");
             }
             printNamespaces(_out, _level + 1);
             printAttrs(_out, _level + 1);

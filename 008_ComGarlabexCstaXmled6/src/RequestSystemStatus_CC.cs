@@ -131,7 +131,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 			// printed either way.
 			if (_varName.Length != 0) {
 				_out.Write (_varName);
-				_out.WriteLine(" =");
+				_out.WriteLine(" = {");
 			} else {
 				_out.WriteLine("{");
 			}

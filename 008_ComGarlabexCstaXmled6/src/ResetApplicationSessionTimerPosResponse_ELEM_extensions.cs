@@ -230,10 +230,10 @@ public virtual void print (TextWriter _out, String _varName, int _level)
     XBUtil.indent (_out, _level);
     if (_varName.Length > 0) {
         _out.Write (_varName);
-        _out.WriteLine (":");
+        _out.WriteLine (": {");
     }
     else {
-        _out.WriteLine ();
+        _out.WriteLine ("{");
     }
     printNamespaces (_out, _level + 1);
     printAttrs (_out, _level + 1);

@@ -354,10 +354,10 @@ public class ResumeDataCollectionCaps : com.garlabex.xbinder.runtime.XBComplexTy
     XBUtil.indent (_out, _level);
     if (_varName.Length != 0) {
       _out.Write (_varName);
-      _out.WriteLine (" : ");
+      _out.WriteLine (" : {");
     }
     else {
-      _out.WriteLine ("ResumeDataCollectionCaps: ");
+      _out.WriteLine ("ResumeDataCollectionCaps: {");
     }
 
     printNamespaces (_out, _level+1);

@@ -182,10 +182,10 @@ public class ResumeDataCollectionResponse_CC : com.garlabex.xbinder.runtime.XBDo
     XBUtil.indent (_out, _level);
     if (_varName.Length != 0) {
       _out.Write (_varName);
-      _out.WriteLine (" : ");
+      _out.WriteLine (" : {");
     }
     else {
-      _out.WriteLine ("ResumeDataCollectionResponse_CC: ");
+      _out.WriteLine ("ResumeDataCollectionResponse_CC: {");
     }
 
     // The child is printed one level deeper, and the closing brace returns to the caller's level.

@@ -240,10 +240,10 @@ public class ResumeDataCollectionResponse_ELEM : com.garlabex.xbinder.runtime.XB
     XBUtil.indent (_out, _level);
     if (_varName.Length != 0) {
       _out.Write (_varName);
-      _out.WriteLine (" : ");
+      _out.WriteLine (" : {");
     }
     else {
-      _out.WriteLine ("ResumeDataCollectionResponse_ELEM: ");
+      _out.WriteLine ("ResumeDataCollectionResponse_ELEM: {");
     }
 
     // Namespaces, attributes and content are indented one level under the name line.

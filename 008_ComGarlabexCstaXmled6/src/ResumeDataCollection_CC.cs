@@ -188,10 +188,10 @@ public class ResumeDataCollection_CC : com.garlabex.xbinder.runtime.XBDocumentCo
     XBUtil.indent (_out, _level);
     if (_varName.Length != 0) {
       _out.Write (_varName);
-      _out.WriteLine (" : ");
+      _out.WriteLine (" : {");
     }
     else {
-      _out.WriteLine ("ResumeDataCollection_CC: ");
+      _out.WriteLine ("ResumeDataCollection_CC: {");
     }
 
     // The level is raised only for the child element so that the closing brace lines up with the

@@ -314,10 +314,10 @@ public class ResumeDataCollection_ELEM : com.garlabex.xbinder.runtime.XBComplexT
     XBUtil.indent (_out, _level);
     if (_varName.Length != 0) {
       _out.Write (_varName);
-      _out.WriteLine (" : ");
+      _out.WriteLine (" : {");
     }
     else {
-      _out.WriteLine ("ResumeDataCollection_ELEM: ");
+      _out.WriteLine ("ResumeDataCollection_ELEM: {");
     }
 
     // Namespaces, attributes and content are printed one level deeper than the name so that nested

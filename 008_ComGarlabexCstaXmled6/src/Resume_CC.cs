@@ -148,10 +148,10 @@ public virtual  void print (TextWriter _out, String _varName, int _level)
     XBUtil.indent (_out, _level);
     if (_varName.Length > 0) {
         _out.Write (_varName);
-        _out.WriteLine (":");
+        _out.WriteLine (": {");
     }
     else {
-        _out.WriteLine ();
+        _out.WriteLine ("{");
     }
     _level = _level + 1;
             // Printing tolerates an unset resume and simply omits it, unlike the getter.

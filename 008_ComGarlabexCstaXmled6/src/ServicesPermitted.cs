@@ -407,9 +407,9 @@ public class ServicesPermitted : com.garlabex.xbinder.runtime.XBComplexType, com
 		XBUtil.indent(_out, _level);
 		if (_varName.Length != 0) {
 			_out.Write(_varName);
-			_out.WriteLine(":");
+			_out.WriteLine(": {");
 		}
-		else _out.WriteLine(":");
+		else _out.WriteLine(": {");
 
 		// Print Namespaces held in XBNamespace list 
 		base.printNamespaces(_out, _level + 1);

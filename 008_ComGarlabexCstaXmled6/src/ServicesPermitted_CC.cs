@@ -106,9 +106,9 @@ public class ServicesPermitted_CC : XBDocumentCodec, XBPrintable {
 		XBUtil.indent(_out, _level);
 		if (_varName.Length != 0) {
 			_out.Write(_varName);
-			_out.WriteLine(":");
+			_out.WriteLine(": {");
 		}
-		else _out.WriteLine(":");
+		else _out.WriteLine(": {");
 		_level++;
 		if (this.servicesPermitted != null) {
 			this.servicesPermitted.print(_out, "ServicesPermitted", _level);

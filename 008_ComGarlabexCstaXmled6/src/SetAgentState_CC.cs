@@ -104,9 +104,9 @@ public class SetAgentState_CC : XBDocumentCodec, XBPrintable {
 		XBUtil.indent(_out, _level);
 		if (_varName.Length != 0) {
 			_out.Write(_varName);
-			_out.WriteLine(":");
+			_out.WriteLine(": {");
 		}
-		else _out.WriteLine(":");
+		else _out.WriteLine(": {");
 		_level++;
 		if (this._setAgentState != null) {
 			this._setAgentState.print(_out, "_setAgentState", _level);

@@ -494,10 +494,10 @@ public class SetButtonInformationCaps : XBComplexType, XBPrintable {
         XBUtil.indent(_out, _level);
         if (_varName.Length > 0) {
             _out.Write(_varName);
-            _out.WriteLine(": SetButtonInformationCaps");
+            _out.WriteLine(": SetButtonInformationCaps {");
         }
         else {
-            _out.WriteLine("SetButtonInformationCaps");
+            _out.WriteLine("SetButtonInformationCaps {");
         }
         printNamespaces(_out, _level + 1);
         printAttrs(_out, _level + 1);

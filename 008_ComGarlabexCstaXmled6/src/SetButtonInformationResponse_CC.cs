@@ -134,10 +134,10 @@ public class SetButtonInformationResponse_CC : XBDocumentCodec, XBPrintable {
         XBUtil.indent(_out, _level);
         if (_varName.Length > 0) {
             _out.Write(_varName);
-            _out.WriteLine(": SetButtonInformationResponse_CC");
+            _out.WriteLine(": SetButtonInformationResponse_CC {");
         }
         else {
-            _out.WriteLine("SetButtonInformationResponse_CC");
+            _out.WriteLine("SetButtonInformationResponse_CC {");
         }
         _level++;
         if (_setButtonInformationResponse != null) {

@@ -177,10 +177,10 @@ public class SetButtonInformationResponse_ELEM : XBComplexType, XBPrintable {
         XBUtil.indent(_out, _level);
         if (_varName.Length > 0) {
             _out.Write(_varName);
-            _out.WriteLine(": SetButtonInformationResponse");
+            _out.WriteLine(": SetButtonInformationResponse {");
         }
         else {
-            _out.WriteLine("SetButtonInformationResponse");
+            _out.WriteLine("SetButtonInformationResponse {");
         }
         printNamespaces(_out, _level + 1);
         printAttrs(_out, _level + 1);

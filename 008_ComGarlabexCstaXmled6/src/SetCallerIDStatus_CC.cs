@@ -128,10 +128,10 @@ public class SetCallerIDStatus_CC : XBDocumentCodec, XBPrintable {
         XBUtil.indent(_out, _level);
         if (_varName.Length > 0) {
             _out.Write(_varName);
-            _out.WriteLine(": SetCallerIDStatus_CC");
+            _out.WriteLine(": SetCallerIDStatus_CC {");
         }
         else {
-            _out.WriteLine("SetCallerIDStatus_CC");
+            _out.WriteLine("SetCallerIDStatus_CC {");
         }
         // Child content is indented one level below the header, and the closing "}" goes back to
         // the caller's level.

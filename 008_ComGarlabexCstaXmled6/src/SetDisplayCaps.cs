@@ -851,7 +851,7 @@ public class SetDisplayCaps
         if (_varName.Length != 0)
         {
 	        _out.Write(_varName);
-            _out.WriteLine(" =");
+            _out.WriteLine(" = {");
         }
         else
         {

@@ -164,7 +164,7 @@ public class SetDisplayResponse_CC
         if (_varName.Length != 0)
         {
 	        _out.Write(_varName);
-            _out.WriteLine(" =");
+            _out.WriteLine(" = {");
         }
         else
         {

@@ -229,7 +229,7 @@ public class SetDisplayResponse_ELEM
         if (_varName.Length != 0)
         {
 	        _out.Write(_varName);
-            _out.WriteLine(" =");
+            _out.WriteLine(" = {");
         }
         else
         {

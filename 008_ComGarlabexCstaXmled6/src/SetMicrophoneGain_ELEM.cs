@@ -474,10 +474,10 @@ namespace Com.Garlabex.Csta.Xmled6
 		XBUtil.indent(_out, _level);
 		if (_varName.Length > 0) {
 			_out.Write (_varName);			
-			_out.WriteLine (" = ");
+			_out.WriteLine (" = {");
 		}
 		else {
-			_out.WriteLine ("Element_");
+			_out.WriteLine ("Element_ {");
 		}		
 		printNamespaces(_out, _level+1);
 		printAttrs(_out, _level+1);

@@ -347,10 +347,10 @@ using static Com.Garlabex.Csta.Xmled6.GeneratedNames;
 
 			if (_varName.Length > 0) {
 				_out.Write(_varName);
-				_out.WriteLine(":");
+				_out.WriteLine(": {");
 			}
 			else
-				_out.WriteLine("XBObject");
+				_out.WriteLine("XBObject {");
 
 			printNamespaces(_out, _level + 1);
 			printAttrs(_out, _level + 1);

@@ -122,10 +122,10 @@ namespace Com.Garlabex.Csta.Xmled6 {
 
 			if (_varName.Length > 0) {
 				_out.Write(_varName);
-				_out.WriteLine(":");
+				_out.WriteLine(": {");
 			}
 			else
-				_out.WriteLine("XBObject");
+				_out.WriteLine("XBObject {");
 				// Nested output is indented one level deeper, then the level is restored for the
 				// closing brace.
 				++_level;

@@ -376,10 +376,10 @@ using static Com.Garlabex.Csta.Xmled6.GeneratedNames;
 			// An empty name prints the generic label "XBObject" in its place.
 			if (_varName.Length > 0) {
 				_out.Write(_varName);
-				_out.WriteLine(":");
+				_out.WriteLine(": {");
 			}
 			else
-				_out.WriteLine("XBObject");
+				_out.WriteLine("XBObject {");
 
 			printNamespaces(_out, _level + 1);
 			printAttrs(_out, _level + 1);

@@ -806,9 +806,9 @@ namespace Com.Garlabex.Csta.Xmled6
 			// is read on it.
 			if (_varName.Length > 0) {
 			 _out.Write (_varName);
-			 _out.WriteLine (":");
+			 _out.WriteLine (": {");
 			} else {
-			 _out.WriteLine ("set_presence_state_caps");
+			 _out.WriteLine ("set_presence_state_caps {");
 			}
 			printNamespaces(_out, _level+1);
 		

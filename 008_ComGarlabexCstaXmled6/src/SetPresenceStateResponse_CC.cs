@@ -165,9 +165,9 @@ namespace Com.Garlabex.Csta.Xmled6
 			XBUtil.indent (_out, _level);
 			if (_varName.Length > 0) {
 			 _out.Write (_varName);
-			 _out.WriteLine (":");
+			 _out.WriteLine (": {");
 			} else {
-			 _out.WriteLine ("CC_set_presence_state.SetPresenceStateResponse_CC");
+			 _out.WriteLine ("CC_set_presence_state.SetPresenceStateResponse_CC {");
 			}
 			_level++;
 			if(_setPresenceStateResponse != null)

@@ -142,12 +142,12 @@ namespace Com.Garlabex.Csta.Xmled6
 		{
 			
 			XBUtil.indent (_out, _level);
-			// An empty name prints a labelled opening brace; a non-empty name prints "name::" with
-			// no opening brace, yet both end with "}".
+			// An empty name prints a labelled opening brace; a non-empty name prints "name:: {";
+			// both end with "}".
 			if (_varName.Length > 0)
 			{
 				_out.Write (_varName);
-				_out.WriteLine ("::");
+				_out.WriteLine (":: {");
 			}
 			else
 			{

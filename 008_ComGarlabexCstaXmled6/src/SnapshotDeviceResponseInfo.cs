@@ -499,10 +499,10 @@ namespace Com.Garlabex.Csta.Xmled6 {
             // _varName must not be null, because reading its Length would throw.
             if (_varName.Length > 0) {
                 _out.Write (_varName);
-                _out.WriteLine (" = ");
+                _out.WriteLine (" = {");
             }
             else
-                _out.WriteLine ("");
+                _out.WriteLine ("{");
             printNamespaces (_out, _level+1);
             printAttrs (_out, _level+1);
             printContent (_out, _level+1);

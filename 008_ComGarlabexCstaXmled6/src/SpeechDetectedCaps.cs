@@ -616,10 +616,10 @@ namespace Com.Garlabex.Csta.Xmled6
             // same indent as this label.
             if ( !string.IsNullOrEmpty( _varName ) ) {
                 _out.Write( _varName );
-                _out.WriteLine( " =" );
+                _out.WriteLine( " = {" );
             }
             else {
-                _out.WriteLine( "(anonymous)" );
+                _out.WriteLine( "(anonymous) {" );
             }
             // Nested namespaces, attributes and content are indented one level deeper than the
             // label.

@@ -204,10 +204,10 @@ namespace Com.Garlabex.Csta.Xmled6
             XBUtil.indent( _out, _level );
             if ( !string.IsNullOrEmpty( _varName ) ) {
                 _out.Write( _varName );
-                _out.WriteLine( " =" );
+                _out.WriteLine( " = {" );
             }
             else {
-                _out.WriteLine( "(anonymous)" );
+                _out.WriteLine( "(anonymous) {" );
             }
             _level++;
             // An unset root prints only the label and the closing brace; nothing is nested in

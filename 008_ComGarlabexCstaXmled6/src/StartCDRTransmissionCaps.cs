@@ -786,9 +786,9 @@ namespace Com.Garlabex.Csta.Xmled6 {
 			// Length.
 			if (_varName.Length > 0) {
 				_out.Write(_varName);
-				_out.WriteLine(" = ");
+				_out.WriteLine(" = {");
 			} else {
-				_out.WriteLine();
+				_out.WriteLine("{");
 			}
 			// Nested parts are indented one level deeper than the header, and the closing brace is
 			// printed at the caller's level.

@@ -941,9 +941,9 @@ public virtual void print (TextWriter _out, String _varName, int _level)
   // An empty variable name prints just "SEQUENCE" for nested or anonymous output.
   if (_varName.Length > 0) {
       _out.Write (_varName);
-      _out.WriteLine (": SEQUENCE");
+      _out.WriteLine (": SEQUENCE {");
   } else {
-      _out.WriteLine ("SEQUENCE");
+      _out.WriteLine ("SEQUENCE {");
   }
   printNamespaces(_out, _level + 1);
   printAttrs (_out, _level + 1);

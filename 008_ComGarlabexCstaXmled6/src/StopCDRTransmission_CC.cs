@@ -149,9 +149,9 @@ namespace Com.Garlabex.Csta.Xmled6
 
       if (_varName.Length != 0) {
         _out.Write (_varName);
-        _out.WriteLine (":");
+        _out.WriteLine (": {");
       } else {
-        _out.WriteLine ("StopCDRTransmission_CC:");
+        _out.WriteLine ("StopCDRTransmission_CC: {");
       }
 
       _level++;

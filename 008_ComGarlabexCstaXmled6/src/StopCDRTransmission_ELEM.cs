@@ -364,9 +364,9 @@ encoder.encodeEndElement();
 
       if (_varName.Length != 0) {
         _out.Write (_varName);
-        _out.WriteLine (":");
+        _out.WriteLine (": {");
       } else {
-        _out.WriteLine ("StopCDRTransmission_ELEM:");
+        _out.WriteLine ("StopCDRTransmission_ELEM: {");
       }
 
       printNamespaces (_out, _level + 1);

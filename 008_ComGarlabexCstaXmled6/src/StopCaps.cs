@@ -508,9 +508,9 @@ namespace Com.Garlabex.Csta.Xmled6
       // An empty name falls back to the class name as the header. A null _varName throws here.
       if (_varName.Length != 0) {
         _out.Write (_varName);
-        _out.WriteLine (":");
+        _out.WriteLine (": {");
       } else {
-        _out.WriteLine ("StopCaps:");
+        _out.WriteLine ("StopCaps: {");
       }
 
       printNamespaces (_out, _level + 1);

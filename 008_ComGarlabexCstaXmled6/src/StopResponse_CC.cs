@@ -145,10 +145,10 @@ public class StopResponse_CC : XBDocumentCodec, XBPrintable
     XBUtil.indent(_out, _level);
     if (_varName.Length > 0) {
       _out.Write (_varName);
-      _out.WriteLine (":");
+      _out.WriteLine (": {");
     }
     else
-      _out.WriteLine ("StopResponse_CC:");
+      _out.WriteLine ("StopResponse_CC: {");
 
     _level++;
 

@@ -196,10 +196,10 @@ public class StopResponse_ELEM : XBComplexType, XBPrintable
     XBUtil.indent(_out, _level);
     if (_varName.Length > 0) {
       _out.Write (_varName);
-      _out.WriteLine (":");
+      _out.WriteLine (": {");
     }
     else
-      _out.WriteLine ("StopResponse_ELEM:");
+      _out.WriteLine ("StopResponse_ELEM: {");
 
     printNamespaces(_out, _level+1);
     printAttrs(_out, _level+1);

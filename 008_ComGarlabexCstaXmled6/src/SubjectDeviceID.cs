@@ -118,10 +118,10 @@ public class SubjectDeviceID : ExtendedDeviceID, XBPrintable
     XBUtil.indent(_out, _level);
     if (_varName.Length > 0) {
       _out.Write (_varName);
-      _out.WriteLine (":");
+      _out.WriteLine (": {");
     }
     else
-      _out.WriteLine ("SubjectDeviceID:");
+      _out.WriteLine ("SubjectDeviceID: {");
 
     // base.printAttrs runs before the namespaces, so inherited attributes print first; the
     // override below prints nothing.

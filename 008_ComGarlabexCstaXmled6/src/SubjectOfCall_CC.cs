@@ -116,10 +116,10 @@ public class SubjectOfCall_CC : XBDocumentCodec, XBPrintable
     XBUtil.indent(_out, _level);
     if (_varName.Length > 0) {
       _out.Write (_varName);
-      _out.WriteLine (":");
+      _out.WriteLine (": {");
     }
     else
-      _out.WriteLine ("SubjectOfCall_CC:");
+      _out.WriteLine ("SubjectOfCall_CC: {");
 
     _level++;
 

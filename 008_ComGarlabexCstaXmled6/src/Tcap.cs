@@ -413,10 +413,10 @@ using static Com.Garlabex.Csta.Xmled6.GeneratedNames;
             // would throw here.
             if (_varName.Length > 0) {
                 _out.Write(_varName);
-                _out.WriteLine(" =");
+                _out.WriteLine(" = {");
             }
             else {
-                _out.WriteLine("(root)");
+                _out.WriteLine("(root) {");
             }
             // ...............................
             // Print the namespace attributes
@@ -961,10 +961,10 @@ using static Com.Garlabex.Csta.Xmled6.GeneratedNames;
             // An empty name marks the top-level object, which is printed as "(root)".
             if (_varName.Length > 0) {
                 _out.Write(_varName);
-                _out.WriteLine(" =");
+                _out.WriteLine(" = {");
             }
             else {
-                _out.WriteLine("(root)");
+                _out.WriteLine("(root) {");
             }
             // ...............................
             // Print the namespace attributes

@@ -399,9 +399,9 @@ validateAttrs (null);
 		// An empty variable name prints the schema type name as the header.
 		if (_varName.Length != 0) {
 			_out.Write (_varName);
-			_out.WriteLine (" = ");
+			_out.WriteLine (" = {");
 		} else {
-			_out.WriteLine ("VendorSpecificServList_Type");
+			_out.WriteLine ("VendorSpecificServList_Type {");
 		}
 		base.printNamespaces (_out, _level + 1);
 		printAttrs (_out, _level + 1);

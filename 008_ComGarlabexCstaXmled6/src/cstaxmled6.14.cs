@@ -225,10 +225,10 @@ namespace Com.Garlabex.Csta.Xmled6
             // Length is read directly.
             if (_varName.Length>0) {
                 _out.Write(_varName);
-                _out.WriteLine (" =");
+                _out.WriteLine (" = {");
             }
             else {
-                _out.WriteLine ("");
+                _out.WriteLine ("{");
             }
 
             // Nested parts are printed one level deeper than this record's name line and closing
@@ -429,10 +429,10 @@ namespace Com.Garlabex.Csta.Xmled6
             XBUtil.indent (_out, _level);
             if (_varName.Length>0) {
                 _out.Write(_varName);
-                _out.WriteLine (" =");
+                _out.WriteLine (" = {");
             }
             else {
-                _out.WriteLine ("");
+                _out.WriteLine ("{");
             }
 
             printNamespaces (_out, _level+1);
@@ -755,10 +755,10 @@ namespace Com.Garlabex.Csta.Xmled6
             XBUtil.indent (_out, _level);
             if (_varName.Length>0) {
                 _out.Write(_varName);
-                _out.WriteLine (" =");
+                _out.WriteLine (" = {");
             }
             else {
-                _out.WriteLine ("");
+                _out.WriteLine ("{");
             }
 
             printNamespaces (_out, _level+1);
@@ -890,10 +890,10 @@ namespace Com.Garlabex.Csta.Xmled6
             XBUtil.indent (_out, _level);
             if (_varName.Length>0) {
                 _out.Write(_varName);
-                _out.WriteLine (" =");
+                _out.WriteLine (" = {");
             }
             else {
-                _out.WriteLine ("");
+                _out.WriteLine ("{");
             }
 
             // The level is raised only for the nested element and restored, so the closing brace
