@@ -1939,9 +1939,9 @@ namespace CyteNia
 		encodeAttrs (encoder, xbContext);
 		
 		// With ignoreContent set, no child element is written. Instead the element is marked as
-		// xsd:string through xsi:type.
+		// nil through xsi:nil="true".
 		if (ignoreContent) {
-		    encoder.encodeAttr("xsi:type", "xmlns:xsi", "http://www.w3.org/2001/XMLSchema-instance", "xsd:string");
+		    encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
 		} else {
 		    encodeContent (encoder, xbContext);
 		}

@@ -124,7 +124,7 @@ namespace CyteNia
         /// </summary>
         public static readonly XBQualifiedName XSD_TYPE 
             = new XBQualifiedName (_call_detail_record.NS_URI,
-                "csta:DataCollectedCaps");
+                "DataCollectedCaps");
 
 
         /// <summary>

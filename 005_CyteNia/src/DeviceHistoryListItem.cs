@@ -20,7 +20,7 @@ namespace CyteNia
 		public static readonly XBQualifiedName XSD_TYPE =
 			new XBQualifiedName (
 				j.fl(279008748),
-				"xmled:DeviceHistoryListItem");
+				"DeviceHistoryListItem");
 
 		/// <summary>
 		/// Expected child element names in schema order: index 0 is oldDeviceID, 1 is eventCause, 2

@@ -408,9 +408,9 @@ namespace CyteNia
             {
                 // Element content is omitted; mark the element as nil.
                 encoder.encodeAttr(
-                 XML_SCHEMA_INSTANCE_PREFIX,
-                 XML_SCHEMA_INSTANCE_NAMESPACE,
                  "nil",
+                 XML_SCHEMA_INSTANCE_NAMESPACE,
+                 XML_SCHEMA_INSTANCE_PREFIX,
                  "true");
                 return;
             }

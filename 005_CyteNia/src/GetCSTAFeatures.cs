@@ -489,7 +489,7 @@ namespace CyteNia {
             // The nil form is written with no children, even when extensions is set.
             if (ignoreContent)
             {
-                encoder.encodeAttr("xsi", "http://www.w3.org/2001/XMLSchema-instance", "nil", "true");
+                encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
                 return ;
             }
 

@@ -416,8 +416,8 @@ public virtual void encode(XBXmlEncoder encoder, XBContext xbContext, XBQualifie
     encodeAttrs(encoder, xbContext);
     if (ignoreContent) {
 /// <summary>* There must be no content when encoding nil values.</summary>
-        encoder.encodeAttr("xsi", 
-          XBConstants.XSI_NAMESPACE_URI_2001, "nil", "true");
+        encoder.encodeAttr("nil", 
+          XBConstants.XSI_NAMESPACE_URI_2001, "xsi", "true");
         return;
     }
     encodeContent(encoder, xbContext);

@@ -651,7 +651,7 @@ namespace CyteNia
 			if (ignoreContent) {
 				// With ignoreContent, xsi:nil="true" is written and every flag is left out of the
 				// output.
-				encoder.encodeAttr(XBSimpleType.XSI_NS_PREFIX, XBSimpleType.XSI_NS_URI, "nil", "true");
+				encoder.encodeAttr("nil", XBSimpleType.XSI_NS_URI, XBSimpleType.XSI_NS_PREFIX, "true");
 				return;
 			}
 			encodeContent(encoder, xbContext);

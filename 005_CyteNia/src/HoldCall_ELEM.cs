@@ -472,7 +472,7 @@ namespace CyteNia
 			if (ignoreContent) {
 				// ignoreContent writes xsi:nil="true" and skips encodeContent, so a missing
 				// callToBeHeld raises no error on this path.
-				encoder.encodeAttr(XBSimpleType.XSI_NS_PREFIX, XBSimpleType.XSI_NS_URI, "nil", "true");
+				encoder.encodeAttr("nil", XBSimpleType.XSI_NS_URI, XBSimpleType.XSI_NS_PREFIX, "true");
 				return;
 			}
 			encodeContent(encoder, xbContext);

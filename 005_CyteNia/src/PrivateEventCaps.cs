@@ -116,7 +116,7 @@ public class PrivateEventCaps : Empty, XBPrintable
         // With ignoreContent set, xsi:nil="true" is written in place of content.
         if (ignoreContent)
         {
-          encoder.encodeAttr("xsi", "http://www.w3.org/2001/XMLSchema-instance", "nil", "true");
+          encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
         }
         else
         {

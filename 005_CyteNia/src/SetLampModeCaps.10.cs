@@ -59,7 +59,7 @@ namespace CyteNia
       // With ignoreContent set, the element is written as xsi:nil="true" after its attributes, and
       // no content follows.
       if (ignoreContent) {
-        encoder.encodeAttr("http://www.w3.org/2001/XMLSchema-instance","http://www.w3.org/2001/XMLSchema-instance","nil","true");
+        encoder.encodeAttr("nil","http://www.w3.org/2001/XMLSchema-instance","xsi","true");
         return;
       }
 

@@ -32,7 +32,7 @@ public class SwitchingFunctionDevicesCaps : XBComplexType, XBPrintable
 	protected bool _set_privateData;
 	public SwitchingFunctionDevicesCaps() {}
 	public static readonly XBQualifiedName XSD_TYPE =
-			new XBQualifiedName("SwitchingFunctionDevicesCaps", "");
+			new XBQualifiedName(_call_detail_record.NS_URI, "SwitchingFunctionDevicesCaps");
 	/// <summary>
 	/// Order matters: decodeContent checks these names by index, in this sequence. Each element is
 	/// matched at most once and only after the ones before it, so an element that arrives out of

@@ -14,7 +14,7 @@ namespace CyteNia
  public class TelTonesData : XBComplexType, XBPrintable
  {
    protected bool elementEmpty;
-   public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_csta.NS_URI, "?TelTonesData");
+   public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_csta.NS_URI, "TelTonesData");
 
    protected static Object[] particleInfo = {new XBQualifiedName(_csta.NS_URI, "toneDetected"), new XBQualifiedName(_csta.NS_URI, "toneFrequency"), new XBQualifiedName(_csta.NS_URI, "toneDuration"), new XBQualifiedName(_csta.NS_URI, "tonePauseDuration")};
    protected ToneDetected toneDetected;

@@ -14,7 +14,7 @@ namespace CyteNia
  public class TerminatingConditions : XBComplexType, XBPrintable
  {
    protected bool elementEmpty;
-   public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "?TerminatingConditions");
+   public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI, "TerminatingConditions");
 
    protected static Object[] particleInfo = {new XBQualifiedName(_accept_call.NS_URI, "durationExceeded"), new XBQualifiedName(_accept_call.NS_URI, "dTMFDigitDetected"), new XBQualifiedName(_accept_call.NS_URI, "endOfMessageDetected"), new XBQualifiedName(_accept_call.NS_URI, "speechDetected")};
    protected bool durationExceeded;

@@ -456,9 +456,9 @@ XBContext xbContext)
     
         // With ignoreContent, xsi:nil="true" is written and every flag, set or not, is left out.
         if (ignoreContent) {
-          encoder.encodeAttr(XBContext.XML_SCHEMA_INSTANCE_PREFIX,
+          encoder.encodeAttr(XBContext.SCHEMA_INSTANCE_NIL,
               XBContext.SCHEMA_INSTANCE_NS,
-              XBContext.SCHEMA_INSTANCE_NIL, "true");
+              XBContext.XML_SCHEMA_INSTANCE_PREFIX, "true");
         } else {
           encodeContent (encoder, xbContext);
         }

@@ -501,7 +501,7 @@ namespace CyteNia {
       // With ignoreContent set, xsi:nil="true" replaces the content and none of the fields is
       // checked or written.
       if (ignoreContent == true) { 
-        encoder.encodeAttr ("xsi:nil", "http://www.w3.org/2001/XMLSchema-instance", "true", "http://www.w3.org/2001/XMLSchema-instance");
+        encoder.encodeAttr ("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
       }
       else { 
         encodeContent (encoder, xbContext);

@@ -1854,14 +1854,14 @@ namespace Com.Garlabex.Csta.Xmled6
 
       encodeAttrs (encoder, xbContext);
 
-      // With ignoreContent set, only an xsi:type attribute naming this type is written and the
+      // With ignoreContent set, only xsi:nil="true" is written and the
       // member is skipped. That lets an unset union be emitted without the "unset union"
       // exception.
       if (ignoreContent) {
-        encoder.encodeAttr ("xsi",
+        encoder.encodeAttr ("nil",
                       "http://www.w3.org/2001/XMLSchema-instance",
-                      "type",
-                      "AttributeInfo");
+                      "xsi",
+                      "true");
         return;
       }
 

@@ -1234,11 +1234,11 @@ namespace Com.Garlabex.Csta.Xmled6
         }
             
         encodeAttrs(encoder,xbContext);
-        // When content is skipped, a namespace declaration for the XML Schema instance namespace
-        // is written in its place, so the element carries no choice value.
+        // When content is skipped, xsi:nil="true" is written in its place, so the element
+        // carries no choice value.
         if (ignoreContent) {
-          encoder.encodeAttr("ignoreContent","http://www.w3.org/2000/xmlns/",
-                "xmlns", "http://www.w3.org/2001/XMLSchema-instance");
+          encoder.encodeAttr("nil","http://www.w3.org/2001/XMLSchema-instance",
+                "xsi", "true");
         }
         else {
           encodeContent (encoder,xbContext);

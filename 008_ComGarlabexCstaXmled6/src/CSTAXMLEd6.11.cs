@@ -804,8 +804,8 @@ namespace Com.Garlabex.Csta.Xmled6 {
         encodeAttrs (encoder, xbContext);
 
         if (ignoreContent) {
-		  encoder.encodeAttr(XSIConstants.PREFIX_NIL, XSIConstants.NS_URI, 
-							 XSIConstants.ATTR_NIL, "true");
+		  encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", 
+							 "xsi", "true");
         }
         else {
           encodeContent (encoder, xbContext);

@@ -605,9 +605,9 @@ namespace Com.Garlabex.Csta.Xmled6
             {
                 encoder.encodeAttr(
                     "nil", 
-                    XBContext.XmlnsXsiURI, 
-                    XBContext.XmlnsXsiPrefix, 
-                    XBContext.XmlnsXsiNilFalseVal);
+                    "http://www.w3.org/2001/XMLSchema-instance", 
+                    "xsi", 
+                    "true");
                 return ;
             }
             encodeContent(encoder, xbContext);
@@ -1315,9 +1315,9 @@ namespace Com.Garlabex.Csta.Xmled6
             {
                 encoder.encodeAttr(
                     "nil", 
-                    XBContext.XmlnsXsiURI, 
-                    XBContext.XmlnsXsiPrefix, 
-                    XBContext.XmlnsXsiNilFalseVal);
+                    "http://www.w3.org/2001/XMLSchema-instance", 
+                    "xsi", 
+                    "true");
                 return ;
             }
             encodeContent(encoder, xbContext);

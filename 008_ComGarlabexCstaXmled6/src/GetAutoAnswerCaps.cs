@@ -14,7 +14,7 @@ namespace Com.Garlabex.Csta.Xmled6
     public class GetAutoAnswerCaps : XBComplexType, XBPrintable
     {
         public static readonly XBQualifiedName XSD_TYPE =
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "csta:GetAutoAnswerCaps");
+            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "GetAutoAnswerCaps");
 
         public GetAutoAnswerCaps() {}
 

@@ -18,7 +18,7 @@ namespace Com.Garlabex.Csta.Xmled6
         /// needed.
         /// </summary>
         public static readonly XBQualifiedName XSD_TYPE =
-            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "csta:GetAutoAnswer");
+            new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "GetAutoAnswer");
 
         public GetAutoAnswer_ELEM() {}
 

@@ -11,7 +11,7 @@ namespace Com.Garlabex.Csta.Xmled6
         /// Compared in encode against the declared element type; when they differ, an xsi:type
         /// naming this type is written.
         /// </summary>
-        public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName("LocalDeviceID_type", "http://www.ecma-international.org/standards/ecma-323/csta/ed3");
+        public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed3", "LocalDeviceID_type");
     
         /// <summary>
         /// Returns the value of the 'typeOfNumber' attribute.

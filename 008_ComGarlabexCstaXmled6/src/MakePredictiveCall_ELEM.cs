@@ -45,7 +45,7 @@ public class MakePredictiveCall_ELEM : XBComplexType, XBPrintable
    protected bool _set_languagePreferences;
    protected CSTACommonArguments extensions;
 
-   public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-354/appl_csta_ph1_v3".Intern(), "http://www.ecma-international.org/standards/ecma-354/appl_csta_ph1_v3:MakePredictiveCall_ELEM_CONTENT".Intern());
+   public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-354/appl_csta_ph1_v3".Intern(), "MakePredictiveCall_ELEM_CONTENT".Intern());
    /// <summary>
    /// The index of each entry is the particle position used by decodeContent. For example, entry 8
    /// is alertTime. If an entry is reordered or inserted, every particleInfo[n] lookup in

@@ -21,7 +21,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
       protected CSTACommonArguments extensions ;
             public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(
          "http://www.ecma-international.org/standards/ecma-323/xml/schema",
-         "http://www.ecma-international.org/standards/ecma-323/csta/ed5:MonitorStartResponse_ELEM");
+         "MonitorStartResponse_ELEM");
 
 
 protected static object[] particleInfo = {

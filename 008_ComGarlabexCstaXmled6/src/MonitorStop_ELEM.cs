@@ -12,7 +12,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
       protected CSTACommonArguments extensions ;
             public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(
          "http://www.ecma-international.org/standards/ecma-323/xml/schema",
-         "http://www.ecma-international.org/standards/ecma-323/csta/ed5:MonitorStop_ELEM");
+         "MonitorStop_ELEM");
 
 
 protected static object[] particleInfo = {

@@ -22,7 +22,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
         protected String languagePreferences;
         protected bool _set_languagePreferences;
         protected CSTACommonArguments extensions;
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("sendMessage"+"","http://www.ecma-international.org/standards/ecma-323/csta/ed6"+"");
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-323/csta/ed6"+"","sendMessage"+"");
         protected static Object [] particleInfo = new Object[] {new XBQualifiedName(_csta.NS_URI,
             "callingDevice"+""), new XBQualifiedName(_csta.NS_URI,
             "destinationDevices"+""), new XBQualifiedName(_csta.NS_URI,

@@ -6,7 +6,7 @@ using com.garlabex.xbinder.runtime;
 namespace Com.Garlabex.Csta.Xmled6 {
 /** Represents {urn:csta-standard:xmlns:dev-elem6.2}SetLampMode element. */
 public class SetLampMode_ELEM : XBComplexType, XBPrintable {
-    static public readonly XBQualifiedName XSD_TYPE =  new XBQualifiedName("SetLampMode_ELEM", "urn:csta-standard:xmlns:dev-elem6.2");
+    static public readonly XBQualifiedName XSD_TYPE =  new XBQualifiedName("urn:csta-standard:xmlns:dev-elem6.2", "SetLampMode_ELEM");
 
     protected bool elementEmpty;
 

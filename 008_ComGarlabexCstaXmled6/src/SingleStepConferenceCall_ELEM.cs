@@ -9,7 +9,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
     /// when set.
     /// </summary>
     public class SingleStepConferenceCall_ELEM: com.garlabex.xbinder.runtime.XBComplexType, com.garlabex.xbinder.runtime.XBPrintable {
-        public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName("", "csta:SingleStepConferenceCall_ELEM");
+        public static readonly com.garlabex.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.garlabex.xbinder.runtime.XBQualifiedName(_csta.NS_URI, "SingleStepConferenceCall_ELEM");
         
         protected bool elementEmpty;
         

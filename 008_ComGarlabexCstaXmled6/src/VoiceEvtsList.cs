@@ -14,7 +14,7 @@ namespace Com.Garlabex.Csta.Xmled6
 	public class VoiceEvtsList:XBComplexType, XBPrintable
 	{
 		
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("dummy1.xsd", "http://www.ecma-international.org/standards/ecma-354/appl_sess_ctrl");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_call_detail_record.NS_URI, "VoiceEvtsList");
 		/// <summary>
 		/// The order of this array is the schema sequence order. decodeContent indexes it 0 to 17,
 		/// one branch per field in the same order. encodeContent and printContent follow the same

@@ -29,7 +29,7 @@ public class TransAndConfSetup : XBComplexType, XBPrintable {
 	};
 
 	// public static instance
-	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "CSTAXMLEd6-Private:TransAndConfSetup");
+	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "TransAndConfSetup");
 		
 	/// <summary>
 	/// Each flag is kept alongside a _set_ field because an absent element and false are different.
@@ -747,7 +747,7 @@ public class TimeStampMode : XBComplexType, XBPrintable {
 	};
 
 	// public static instance
-	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "CSTAXMLEd6-Private:TimeStampMode");
+	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.ecma-international.org/standards/ecma-323/csta/ed6", "TimeStampMode");
 		
 	protected bool allEvents;
 	protected bool _set_allEvents; // _set_x if x is not a pointer
