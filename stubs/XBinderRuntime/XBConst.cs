@@ -15,13 +15,11 @@ namespace com.garlabex.xbinder.runtime
         public const string SI_URI = XBConstants.XSI_NS_URI;
         public const string XBNS_ATTR = XBConstants.XSI_NIL;
         public const string XBNS_ATTR_VALUE = XBConstants.XSI_TRUE;
-        public const string XMLNONUPGRADE_NS = XBConstants.XML_NS_URI;
         public const string XMLNamespaceURI = XBConstants.XML_NS_URI;
         public const string XMLSchemaInstanceURI = XBConstants.XSI_NS_URI;
         public const string XMLSchemaNSNameAttr = XBConstants.XSD_NS_URI;
         public const string XMLSchemaNSPrefix = "xsd";
         public const string XMLSchemaURI = XBConstants.XSD_NS_URI;
-        public const string XML_NONUPGRADE_PREFIX = "xml";
         public const string XML_NS_URI = XBConstants.XML_NS_URI;
         public const string XSI = XBConstants.XSI_NS_URI;
         public const string XSI_TRUE = XBConstants.XSI_TRUE;

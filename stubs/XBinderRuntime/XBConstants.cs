@@ -110,7 +110,6 @@ namespace com.garlabex.xbinder.runtime
         public const string PREFIX_XSI = XSI_PREFIX;
         public const string PRIVATE_XSI_NS = XSI_NS_URI;
         public const string PUBLIC_XSI_NS = XSI_NS_URI;
-        public const string P_XSI = XSI_NS_URI;
         public const string QUALIFIED_NS_DECL_URI = XMLNS_NS_URI;
         public const string SCHEMA_INSTANCE_NAMESPACE = XSI_NS_URI;
         public const string SCHEMA_INSTANCE_NIL_ATTR = XSI_NIL;
@@ -154,12 +153,9 @@ namespace com.garlabex.xbinder.runtime
         public const string XBEANS_OBJECT_CLOSE = "}";
         public const string XBEANS_OBJECT_OPEN = "{";
         public const string XBEANS_OBJECT_SEPERATOR = " = ";
-        public const string XBINDER_IGNORED_VALUE = XBINDER_NS_URI;
-        public const string XBINDER_IGNORED_VALUE_PREFIX = "xbinder";
         public const string XBINDER_NAMESPACE = XBINDER_NS_URI;
         public const string XBINDER_NIL = XSI_NIL;
         public const string XBINDER_NS = XBINDER_NS_URI;
-        public const string XBINDER_NS_PREFIX = "xbinder";
         public const string XBINDER_PREFIX = XBINDER_NS_URI;
         public const string XBI_NS_URI = XBINDER_NS_URI;
         public const string XBNAMESPACE_NS_URI = XBINDER_NS_URI;
@@ -233,7 +229,6 @@ namespace com.garlabex.xbinder.runtime
         public const string XSINS_URI = XSI_NS_URI;
         public const string XSINS_URI_STR = XSI_NS_URI;
         public const string XSINilAttr = XSI_NIL;
-        public const string XSI_ALIAS = XSI_NS_URI;
         public const string XSI_ATTR_NIL = XSI_NIL;
         public const string XSI_NAME = XSI_NS_URI;
         public const string XSI_NAMESPACE = XSI_NS_URI;
@@ -248,7 +243,6 @@ namespace com.garlabex.xbinder.runtime
         public const string XSI_NIL_LOCAL_NAME = XSI_NIL;
         public const string XSI_NIL_NAME = XSI_NIL;
         public const string XSI_NIL_NULL = XSI_TRUE;
-        public const string XSI_NIL_RESERVED_WORD = XSI_NIL;
         public const string XSI_NIL_STR = XSI_NIL;
         public const string XSI_NIL_TRUE = XSI_TRUE;
         public const string XSI_NIL_URI = XSI_NS_URI;
@@ -262,9 +256,7 @@ namespace com.garlabex.xbinder.runtime
         public const string XSI_SCHEMA_NAMESPACE = XSI_NS_URI;
         public const string XSI_SCHEMA_NIL = XSI_NIL;
         public const string XSI_SCHEMA_NS_PREFIX = XSI_PREFIX;
-        public const string XSI_TYPE = XSI_NS_URI;
         public const string XSI_URI = XSI_NS_URI;
-        public const string XS_NSDECL = XSI_NS_URI;
         public const string XS_NS_URI = XSD_NS_URI;
         public const string XmlSchemaInstanceNamespace = XSI_NS_URI;
         public const string XmlnsURI = XMLNS_NS_URI;

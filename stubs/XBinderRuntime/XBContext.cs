@@ -84,8 +84,6 @@ namespace com.garlabex.xbinder.runtime
         public const string XSI_URI = XBConstants.XSI_NS_URI;
         public const string XSL_NS_URI = "http://www.w3.org/1999/XSL/Transform";
         public const string XmlnsURI = XBConstants.XMLNS_NS_URI;
-        public const string XmlnsXsiNilFalseVal = XBConstants.XSI_TRUE;
-        public const string XmlnsXsiPrefix = XBConstants.XMLNS_NS_URI;
         public const string XmlnsXsiURI = XBConstants.XMLNS_NS_URI;
         public const string _2001_XMLSchema_instance = XBConstants.XSI_NS_URI;
         public const string _XSI_PREFIX = XBConstants.XSI_PREFIX;

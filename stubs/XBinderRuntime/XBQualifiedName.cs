@@ -51,7 +51,6 @@ namespace com.garlabex.xbinder.runtime
 
         // the xsi/xmlns/xsd namespace names under the spellings the generated code uses
         public const string MAP_TO_NS = XBConstants.XMLNS_NS_URI;
-        public const string NS_ACRO_XSI = XBConstants.XSI_NS_URI;
         public const string NS_URI_XMLSCHEMA_1999_INSTANCE = XBConstants.XSI_1999_NS_URI;
         public const string NS_URL_XML = XBConstants.XML_NS_URI;
         public const string SCHEMA_INSTANCE_NS = XBConstants.XSI_NS_URI;
@@ -67,7 +66,6 @@ namespace com.garlabex.xbinder.runtime
         public const string XMLNS_NS_URI = XBConstants.XMLNS_NS_URI;
         public const string XMLNS_NS_URI2 = XBConstants.XMLNS_NS_URI;
         public const string XMLNS_URI = XBConstants.XMLNS_NS_URI;
-        public const string XMLNS_XSI_PREFIX = XBConstants.XMLNS_NS_URI;
         public const string XMLNS_XSI_URI = XBConstants.XMLNS_NS_URI;
         public const string XMLSCHEMA_INSTANCE_NAMESPACE = XBConstants.XSI_NS_URI;
         public const string XMLSCHEMA_INSTANCE_NAMESPACE_URI = XBConstants.XSI_NS_URI;
@@ -88,7 +86,6 @@ namespace com.garlabex.xbinder.runtime
         public const string XSI_NS = XBConstants.XSI_NS_URI;
         public const string XSI_NSURI = XBConstants.XSI_NS_URI;
         public const string XSI_NS_URI = XBConstants.XSI_NS_URI;
-        public const string XSI_NULL_ATTR = XBConstants.XSI_NS_URI;
         public const string XSI_PREFIX = XBConstants.XSI_PREFIX;
         public const string XSI_TYPE_NS_URI = XBConstants.XSI_NS_URI;
         public const string XSI_URI = XBConstants.XSI_NS_URI;

@@ -71,7 +71,6 @@ namespace com.garlabex.xbinder.runtime
         public const string XSD_TRUE = XBConstants.XSI_TRUE;
         public const string XSI_NS_PREFIX = XBConstants.XSI_PREFIX;
         public const string XSI_NS_URI = XBConstants.XSI_NS_URI;
-        public const string schemaPrefix = XBConstants.XSD_NS_URI;
         public const string schemaURI = XBConstants.XSD_NS_URI;
         public const string trueString = XBConstants.XSI_TRUE;
         public const string xmlnsURI = XBConstants.XMLNS_NS_URI;

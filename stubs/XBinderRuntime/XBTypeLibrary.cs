@@ -6,6 +6,5 @@ namespace com.garlabex.xbinder.runtime
     {
         public const string XSI_HAD_NIL_TAG = XBConstants.XSI_NIL;
         public const string XSI_NAMESPACE_TAG = XBConstants.XSI_NS_URI;
-        public const string XSI_URI_TAG = XBConstants.XSI_NS_URI;
     }
 }

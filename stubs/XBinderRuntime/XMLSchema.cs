@@ -7,7 +7,6 @@ namespace com.garlabex.xbinder.runtime
         // the schema instance namespace (INSTANCE_NEW: the 2001 one; INSTANCE: as named by older files, the same)
         public static class INSTANCE { public const string URI = XBConstants.XSI_NS_URI; }
         public static class INSTANCE_NEW { public const string URI = XBConstants.XSI_NS_URI; }
-        public const string NS_PREFIX_2001 = "xsd";
         public const string NS_URI = XBConstants.XSD_NS_URI;
         public const string NS_URI_2001 = XBConstants.XSD_NS_URI;
     }

@@ -8,7 +8,6 @@ namespace com.garlabex.xbinder.runtime
         public const string XMLNS_URI = XBConstants.XMLNS_NS_URI;
         public const string XSI_NS_URI = XBConstants.XSI_NS_URI;
         public const string XSI_PREFIX = XBConstants.XSI_PREFIX;
-        public const string XSI_TYPE_STR = "type";
         public const string XSI_URI = XBConstants.XSI_NS_URI;
     }
 }

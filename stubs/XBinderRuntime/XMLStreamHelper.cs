@@ -120,7 +120,6 @@ namespace com.garlabex.xbinder.runtime
         public const string SCHEMA_INSTANCE_NS = XBConstants.XSI_NS_URI;
         public const string SCHEMA_INSTANCE_PREFIX = XBConstants.XSI_PREFIX;
         public const string SOAP_ENCODING_NAMESPACE = "http://schemas.xmlsoap.org/soap/encoding/";
-        public const string SOAP_ENCODING_PREFIX = "SOAP-ENC";
         public const string SOAP_ENVELOPE_NAMESPACE = "http://schemas.xmlsoap.org/soap/envelope/";
         public const string TRUE = XBConstants.XSI_TRUE;
         public const string TRUE_STR = XBConstants.XSI_TRUE;
