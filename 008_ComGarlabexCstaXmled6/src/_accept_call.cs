@@ -14,10 +14,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		public const string NS_URI_XMLNS = "http://www.w3.org/2000/xmlns/";
 		public const string NS_URI_XSI = "http://www.w3.org/2001/XMLSchema-instance";
 		public const string XSD_TYPE_DISPLAY_LIST = "http://www.w3.org/2001/XMLSchema";
-		public static class defaultDoubleFmt
-		{
-			public static string format(params object[] args) { return j.of(args); }
-		}
+		public static XBDoubleFormat defaultDoubleFmt = new XBDoubleFormat();
 		public const string nameDisplayListItem = "s_nameDisplayListItem";
 		public const string nameOffset = "s_nameOffset";
 		public const string namePhysicalBaseColumnNumber = "s_namePhysicalBaseColumnNumber";

@@ -113,10 +113,10 @@ namespace Xmled6.Tests
             RoundTrip(set, setBack);
             Assert.Equal(2.5f, setBack.getInterdigitTimeout());
             var info = new AttributeInfo();
-            info.setPreflush(true);
+            info.setInterdigitTimeout(2.5f);
             var infoBack = new AttributeInfo();
             RoundTrip(info, infoBack);
-            Assert.True(infoBack.getPreflush());
+            Assert.Equal(2.5f, infoBack.getInterdigitTimeout());
             Assert.Equal("030715T1430+02:00", GeneralizedTime.decode("030715T1430+02:00", new XBContext()));
         }
 
