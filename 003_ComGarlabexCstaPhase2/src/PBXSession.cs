@@ -627,7 +627,7 @@ namespace Com.Garlabex.Csta.Phase2 {
         }
 
         /// <summary>Reads count bytes into buffer at offset, however many segments they arrive in.</summary>
-        private void ReadExactly (byte [] buffer, int offset, int count) {
+        internal void ReadExactly (byte [] buffer, int offset, int count) {
             while (count > 0) {
                 int read = sessionSocket.Receive (buffer, offset, count, SocketFlags.None);
                 if (read == 0) {

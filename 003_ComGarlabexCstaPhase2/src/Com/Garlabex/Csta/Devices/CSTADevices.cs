@@ -72,16 +72,7 @@ namespace Com.Garlabex.Csta.Devices
                 state.SetSocket(sessionObject.Socket);
                 try
                 {
-                    int received = 0;
-                    while (received < 2)
-                    {
-                        int n = sessionObject.Socket.Receive(state.ReadBuffer, received, 2 - received, SocketFlags.None);
-                        if (n == 0)
-                        {
-                            throw new PBXSessionException("Connection closed by PBX.");
-                        }
-                        received += n;
-                    }
+                    sessionObject.ReadExactly(state.ReadBuffer, 0, 2);
                 }
                 catch (SocketException se)
                 {
@@ -94,16 +85,7 @@ namespace Com.Garlabex.Csta.Devices
                 state.ClearReadBuffer();
                 try
                 {
-                    int received = 0;
-                    while (received < dataLen)
-                    {
-                        int n = sessionObject.Socket.Receive(state.ReadBuffer, received, dataLen - received, SocketFlags.None);
-                        if (n == 0)
-                        {
-                            throw new PBXSessionException("Connection closed by PBX.");
-                        }
-                        received += n;
-                    }
+                    sessionObject.ReadExactly(state.ReadBuffer, 0, dataLen);
                 }
                 catch (SocketException se)
                 {
