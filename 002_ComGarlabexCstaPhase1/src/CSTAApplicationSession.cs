@@ -99,6 +99,17 @@ public static partial class PBXSessionHelper
         }
     }
 
+    // Closes the session's socket and tells the application that the connection is gone.
+    private static void ConnectionLost(PBXSession session)
+    {
+        session.CloseSocket(false);
+        session.InitializeSessionStatusIfSessionIsClose(false);
+        if (session.ConnectionLostCallback != null)
+        {
+            session.ConnectionLostCallback(session);
+        }
+    }
+
     private static void BeginReceive(PBXSession session, SocketState state, Socket client, IAsyncResult ar)
     {
         if (!session.Connected)
@@ -122,12 +133,7 @@ public static partial class PBXSessionHelper
             Logger.LoggingOfSystemError("SocketException[" + ex.SocketErrorCode + "]: " + ex.Message, 0);
             client.Close();
             Logger.LoggingTransactionID(null, session);
-            session.CloseSocket(false);
-            session.InitializeSessionStatusIfSessionIsClose(false);
-            if (session.ConnectionLostCallback != null)
-            {
-                session.ConnectionLostCallback(session);
-            }
+            ConnectionLost(session);
             return;
         }
         switch (session.GetRawCommType())
@@ -162,12 +168,7 @@ public static partial class PBXSessionHelper
             }
             if (num == 0)
             {
-                session.CloseSocket(false);
-                session.InitializeSessionStatusIfSessionIsClose(false);
-                if (session.ConnectionLostCallback != null)
-                {
-                    session.ConnectionLostCallback(session);
-                }
+                ConnectionLost(session);
                 return;
             }
             state.SetTotalLength(state.TotalLength + num);
@@ -374,12 +375,7 @@ public static partial class PBXSessionHelper
             }
             if (num == 0)
             {
-                session.CloseSocket(false);
-                session.InitializeSessionStatusIfSessionIsClose(false);
-                if (session.ConnectionLostCallback != null)
-                {
-                    session.ConnectionLostCallback(session);
-                }
+                ConnectionLost(session);
                 return;
             }
             state.SetTotalLength(state.TotalLength + num);
