@@ -2038,9 +2038,9 @@ public virtual void encode (
     encodeAttrs (encoder, xbContext);
 
     // With ignoreContent the element is written as xsi:nil="true" and no children are encoded. The
-    // attribute uses the "i:nil" name with the schema-instance namespace.
+    // attribute uses the "nil" name with the schema-instance namespace.
     if (ignoreContent) {
-        encoder.encodeAttr ("i:nil", 
+        encoder.encodeAttr ("nil", 
             "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
     }
     else {
