@@ -76,7 +76,7 @@ public class GetSwitchingFunctionCapsResponse_ELEM : XBComplexType, XBPrintable 
     /// attribute is needed.
     /// </summary>
     public static readonly XBQualifiedName XSD_TYPE =
-      new XBQualifiedName(@"http://csta.ecma-international.org/ed6/xsd", @"GetSwitchingFunctionCaps_ELEM"); 
+      new XBQualifiedName(@"http://csta.ecma-international.org/ed6/xsd", @"GetSwitchingFunctionCapsResponse_ELEM"); 
 
     /// <summary>
     /// Index order must match the decode sequence in decodeContent, which looks entries up by
