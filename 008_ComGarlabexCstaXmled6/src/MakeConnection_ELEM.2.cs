@@ -41,7 +41,7 @@ namespace Com.Garlabex.Csta.Xmled6
     public MakeConnection_ELEM() {
     }
 
-    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "CSTACommonArguments");
+    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "MakeConnection");
 
     /// <summary>
     /// Qualified names of the child elements, in the only order in which decodeContent accepts
