@@ -73,8 +73,8 @@ namespace Com.Garlabex.Csta.Xmled6 {
     /// <summary>Value of element extensions</summary>
     protected CSTACommonArguments extensions;
     /// <summary>
-    /// All children start unset. encodeContent throws until callingDevice, calledDirectoryNumber
-    /// and callType are all assigned.
+    /// All children start unset. encodeContent throws until callingDevice and calledDirectoryNumber
+    /// are both assigned.
     /// </summary>
     public MakeConnection_ELEM(){}
 
@@ -398,8 +398,8 @@ namespace Com.Garlabex.Csta.Xmled6 {
     /// <param name="value">
     /// String value to set element callType to</param>
     public void setCallType(String value) {
-      // Unlike the CallType property, this method accepts null. A null value makes encodeContent
-      // throw, because callType is required when encoding.
+      // Unlike the CallType property, this method accepts null. A null value leaves callType out
+      // of the encoded output.
       callType = value;
     } // setCallType()
 
@@ -695,8 +695,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
             } // if
           } // if
 
-          // callType is optional when decoding even though encodeContent requires it. A decoded
-          // message without callType cannot be re-encoded until it is set.
+          // callType is optional. A decoded message without callType is encoded without it.
           if (more && XBQualifiedName.namesMatch((XBQualifiedName) particleInfo [7], startNamespaceURI, startLocalName)) {
             // decode as a regular element
             callType = reader.ReadString();
@@ -760,8 +759,8 @@ namespace Com.Garlabex.Csta.Xmled6 {
     /// encode all content to an XML instance document using the XMLTextWriterEx instance, arg writer.
     /// </summary>
     protected virtual  void encodeContent(XBXmlEncoder encoder, XBContext xbContext)  {
-      // Required children are checked as they are reached. If calledDirectoryNumber or callType is
-      // missing, the elements before it have already been written when the exception is thrown.
+      // Required children are checked as they are reached. If calledDirectoryNumber is missing,
+      // the elements before it have already been written when the exception is thrown.
       if (callingDevice == null) {
         throw new XBException("Value of element callingDevice has not been set");
       }
@@ -803,13 +802,12 @@ namespace Com.Garlabex.Csta.Xmled6 {
         locallyAssociatedSDSInfo.encode(encoder, xbContext, null, false);
         encoder.encodeEndElement();
       }
-      // callType must be set to encode, even though decoding accepts input that lacks it.
-      if (callType == null) {
-        throw new XBException("Value of element callType has not been set");
+      // callType is optional, as in decoding, and is written only when set.
+      if (callType != null) {
+        encoder.encodeStartElement("callType", _third_party.NS_URI, _third_party.NS_PREFIX);
+        encoder.encodeChars(callType);
+        encoder.encodeEndElement();
       }
-      encoder.encodeStartElement("callType", _third_party.NS_URI, _third_party.NS_PREFIX);
-      encoder.encodeChars(callType);
-      encoder.encodeEndElement();
       if (mediaCallCharacteristics != null) {
         // This child uses the _accept_call namespace and prefix.
         encoder.encodeStartElement("mediaCallCharacteristics", _accept_call.NS_URI, _accept_call.NS_PREFIX);
