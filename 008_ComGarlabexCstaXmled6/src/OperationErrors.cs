@@ -717,7 +717,7 @@ namespace Com.Garlabex.Csta.Xmled6
 		///
 		///     requestIncompatibleWithCalledDevice
 		///     
-		public static readonly OperationErrors requestIncompatibleWithCalledDevice = new OperationErrors("resquestIncompatibleWithCalledDevice");
+		public static readonly OperationErrors requestIncompatibleWithCalledDevice = new OperationErrors("requestIncompatibleWithCalledDevice");
 
 		///
 		///     requestIncompatibleWithCallingDevice
