@@ -127,7 +127,7 @@ namespace Com.Garlabex.Csta.Xmled6
 			// A missing registrationInfo is skipped, so printing an empty document shows only the
 			// ELEM and /ELEM lines.
 			if (registrationInfo != null) {
-				registrationInfo.print(_out, "Missing required sequence member: registrationInfo", _level);
+				registrationInfo.print(_out, "registrationInfo", _level);
 			}
 			_level--;
 			XBUtil.indent(_out, _level);
