@@ -25,7 +25,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
 		 *  XML Schema element name (QName) array
 		 */
 		protected static object[] particleInfo = {
-			new XBQualifiedName(NS_URI, "startCDRTransmissionResponse")
+			new XBQualifiedName(_csta.NS_URI, "startCDRTransmissionResponse")
 		};
 		
 		/**
