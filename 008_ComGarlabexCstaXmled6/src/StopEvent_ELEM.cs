@@ -142,10 +142,11 @@ namespace Com.Garlabex.Csta.Xmled6 {
                                                    , false, false);
 						__moreData = 
 							XMLStreamHelper.moveToContentElement (reader);
+						_ln = reader.LocalName;
+						_ns = reader.NamespaceURI;
 					}
-					// This test still compares the names read before TrackingID, so after a
-					// TrackingID child, a following Extensions is checked against those earlier
-					// names.
+					// After a TrackingID child, the names are read again, so a following Extensions
+					// is checked against the current element.
 					if (__moreData && XBQualifiedName.namesMatch (
 							  (XBQualifiedName)particleInfo [1], _ns, _ln)) {
 						extensions = new CSTACommonArguments();
