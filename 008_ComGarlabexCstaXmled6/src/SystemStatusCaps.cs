@@ -518,9 +518,9 @@ protected virtual bool decodeContent(XmlTextReader reader, XBContext xbContext,
     try
     {
 
-        bool hasMoreContent = true;
+        bool hasMoreContent = !elementEmpty;
         // The reader is only moved to the first child when the element has a body. For a
-        // self-closing element, hasMoreContent stays true.
+        // self-closing element, hasMoreContent is false.
         if (!elementEmpty) {
         hasMoreContent = XMLStreamHelper.moveToContentElement (reader);
         }
