@@ -1301,12 +1301,6 @@ namespace Com.Garlabex.Csta.Xmled6 {
                             nsURI = reader.NamespaceURI;
                         }
                     }
-                    else {
-                        if (moreElements) {
-                            throw new com.garlabex.xbinder.runtime.XBUnexpectedElementException(nsURI, localName);
-                        }
-                        throw new com.garlabex.xbinder.runtime.XBOccurrencesException(0, j.fl(-378886701));
-                    }
                     // Field connection
                     if (moreElements && com.garlabex.xbinder.runtime.XBQualifiedName.namesMatch((com.garlabex.xbinder.runtime.XBQualifiedName) particleInfo[1], nsURI, localName)) {
                         connection = (ConnectionID) new ConnectionID();
