@@ -73,13 +73,14 @@ namespace Dorneno.Integrations.Common
 
             try
             {
-                // The cache key is only the type name, so a serializer cached with one default
-                // namespace is reused for later calls with a different one.
-                XmlSerializer serializer = Cache.GetCache<XmlSerializer>(type.ToString());
+                // The cache key holds the type name and the default namespace, so each namespace
+                // gets its own serializer.
+                string cacheKey = type.ToString() + "|" + (defaultNamespace ?? string.Empty);
+                XmlSerializer serializer = Cache.GetCache<XmlSerializer>(cacheKey);
                 if (serializer == null)
                 {
                     serializer = new XmlSerializer(type, defaultNamespace ?? string.Empty);
-                    Cache.SetCache(type.ToString(), serializer);
+                    Cache.SetCache(cacheKey, serializer);
                 }
 
                 // The string is re-encoded as UTF-8 bytes so the serializer reads it as a stream.
@@ -149,13 +150,15 @@ namespace Dorneno.Integrations.Common
                 throw new ArgumentNullException("serializationStream");
             }
 
-            // Overrides and default namespace only take effect when the serializer is first built
-            // for a type; a cached serializer ignores the values passed in later calls.
-            XmlSerializer serializer = Cache.GetCache<XmlSerializer>(serializationSubject.GetType().ToString());
+            // Serializers without overrides are cached per type and default namespace; with
+            // overrides a serializer is built for the call.
+            string cacheKey = serializationSubject.GetType().ToString() + "|" + (defaultNamespace ?? string.Empty);
+            XmlSerializer serializer = overrides == null ? Cache.GetCache<XmlSerializer>(cacheKey) : null;
             if (serializer == null)
             {
                 serializer = new XmlSerializer(serializationSubject.GetType(), overrides, null, null, defaultNamespace);
-                Cache.SetCache(serializationSubject.GetType().ToString(), serializer);
+                if (overrides == null)
+                    Cache.SetCache(cacheKey, serializer);
             }
 
             serializer.Serialize(serializationStream, serializationSubject);
