@@ -92,12 +92,17 @@ namespace Dorneno.Integrations.StUFZKN.Client.Handlers
         /// <returns>The requested <see cref="Document"/>.</returns>
         public Document GetDocument(string documentId)
         {
-            // Every step of the response chain is dereferenced without checks, so a missing
-            // edcLa01 or empty antwoord throws.
+            // A missing response, edcLa01 or answer yields null.
             EDCLV01RequestWrapper soapRequestBody = CreateEdclv01Request(documentId);
 
+            var response = requestTransmitter.SendEdcLV01(soapRequestBody);
+            if (response == null || response.edcLa01 == null || response.edcLa01.antwoord == null || !response.edcLa01.antwoord.Any())
+            {
+                return null;
+            }
+
             // An empty case identifier is passed because this request is not tied to a case.
-            return DocumentMapper.MapToDocument(requestTransmitter.SendEdcLV01(soapRequestBody).edcLa01.antwoord[0], string.Empty);
+            return DocumentMapper.MapToDocument(response.edcLa01.antwoord[0], string.Empty);
         }
 
         /// <summary>
