@@ -22,13 +22,17 @@ namespace Dorneno.Integrations.StUFZKN.Client.Handlers
         }
 
         /// <summary>
-        /// Each get builds a new processor for the configured version and overwrites the backing
-        /// field, so a value given to the setter is never returned by the getter.
+        /// A value given to the setter is returned by the getter; otherwise the get builds a processor
+        /// for the configured version and keeps it in the backing field.
         /// </summary>
         public IZaakProcessor ZaakRequestProcessor
 		{
             get
             {
+                if (zaakRequestProcessor != null)
+                {
+                    return zaakRequestProcessor;
+                }
                 // Only v0120 gets the 0120 processor; every other version value falls through to
                 // 0110.
                 if (settings.ZSDMSVersion == ZSDMS.v0120)
@@ -51,6 +55,10 @@ namespace Dorneno.Integrations.StUFZKN.Client.Handlers
 		{
             get
             {
+                if (documentRequestProcessor != null)
+                {
+                    return documentRequestProcessor;
+                }
                 if (settings.ZSDMSVersion == ZSDMS.v0120)
                 {
                     documentRequestProcessor = new DocumentProcessorZsdms0120(settings);
@@ -70,6 +78,10 @@ namespace Dorneno.Integrations.StUFZKN.Client.Handlers
         {
             get
             {
+                if (documentQuestionProcessor != null)
+                {
+                    return documentQuestionProcessor;
+                }
                 if (settings.ZSDMSVersion == ZSDMS.v0120)
                 {
                     documentQuestionProcessor = new DocumentQuestionProcessorZsdms0120(settings);
