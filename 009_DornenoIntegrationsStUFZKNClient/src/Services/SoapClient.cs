@@ -116,7 +116,7 @@ namespace Dorneno.Integrations.StUFZKN.Client.Services
         {
             // The ten-minute timeout is long enough for large document content. A new HttpClient
             // is built for every call.
-            var httpClient = new HttpClient(_handler) { Timeout = new TimeSpan(0, 10, 0) };
+            var httpClient = new HttpClient(_handler ?? new HttpClientHandler()) { Timeout = new TimeSpan(0, 10, 0) };
             // Stops HttpClient from sending "Expect: 100-continue", so the body goes out with the
             // headers and there is no extra round-trip to wait for.
             httpClient.DefaultRequestHeaders.ExpectContinue = false;
@@ -186,7 +186,7 @@ namespace Dorneno.Integrations.StUFZKN.Client.Services
             // replaceRoot. Attributes on the original element are lost.
             if (replaceRoot != null)
             {
-                replaceRoot.Add(response.DescendantNodes());
+                replaceRoot.Add(response.Nodes());
                 body.ReplaceNodes(replaceRoot);
             }
 
