@@ -57,12 +57,14 @@ namespace Dorneno.Kcs.Global
                             objHouseAddress.HouseLetter = parts[index + 1];
                             if (index < (parts.Length - 2))
                             {
-                                objHouseAddress.HouseNumberAddition = string.Join(" ", parts, index + 2, parts.Length - index - 2);
+                                string trailing = string.Join(" ", parts, index + 2, parts.Length - index - 2);
+                                objHouseAddress.HouseNumberAddition = string.IsNullOrEmpty(objHouseAddress.HouseNumberAddition) ? trailing : objHouseAddress.HouseNumberAddition + " " + trailing;
                             }
                         }
                         else if (index < (parts.Length - 1))
                         {
-                            objHouseAddress.HouseNumberAddition = string.Join(" ", parts, index + 1, parts.Length - index - 1);
+                            string trailing = string.Join(" ", parts, index + 1, parts.Length - index - 1);
+                            objHouseAddress.HouseNumberAddition = string.IsNullOrEmpty(objHouseAddress.HouseNumberAddition) ? trailing : objHouseAddress.HouseNumberAddition + " " + trailing;
                         }
 
                         break;
