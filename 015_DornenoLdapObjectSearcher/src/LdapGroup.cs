@@ -134,6 +134,10 @@ namespace Dorneno.Ldap.ObjectSearcher
                         {
                             userName = userName.Substring(0, userName.IndexOf(",cn=", System.StringComparison.InvariantCulture));
                         }
+                        if (userName.IndexOf(",dc=", System.StringComparison.InvariantCulture) > 0)
+                        {
+                            userName = userName.Substring(0, userName.IndexOf(",dc=", System.StringComparison.InvariantCulture));
+                        }
                         userName = userName.Replace(@"\", string.Empty);
                         Trace.WriteLine("User being added " + userName,"Critical");
 
