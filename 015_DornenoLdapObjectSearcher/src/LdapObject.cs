@@ -86,6 +86,10 @@ namespace Dorneno.Ldap.ObjectSearcher
                 ObjectType = reader.ReadElementString("ObjectType");
                 ObjectName = reader.ReadElementString("ObjectName");
                 GroupName = reader.ReadElementString("GroupName");
+                if (reader.IsStartElement("Properties"))
+                    reader.Skip();
+                reader.ReadEndElement();
+                reader.ReadEndElement();
                 
             }
             catch (Exception ex)
@@ -153,8 +157,9 @@ namespace Dorneno.Ldap.ObjectSearcher
                 
 
                 // If the property value is still of type object[] try to frame the xml
-                if ((ObjProperties[item.Key].GetType() == System.Type.GetType("System.Object[]")) ||
-                    (ObjProperties[item.Key].GetType() == typeof(PropertyValueCollection))
+                if (ObjProperties[item.Key] != null &&
+                    ((ObjProperties[item.Key].GetType() == System.Type.GetType("System.Object[]")) ||
+                    (ObjProperties[item.Key].GetType() == typeof(PropertyValueCollection)))
                     )
                 {
                     try
