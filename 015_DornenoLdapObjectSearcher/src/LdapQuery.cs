@@ -400,7 +400,7 @@ namespace Dorneno.Ldap.ObjectSearcher
                         }
                     }
                     //'GroupContainer - for novell
-                    else if (dirEntry.Properties.Contains(objectContainer["GroupContainer"]))
+                    else if (objectContainer != null && objectContainer.ContainsKey("GroupContainer") && dirEntry.Properties.Contains(objectContainer["GroupContainer"]))
                     {
                         Trace.WriteLine(objectContainer["GroupContainer"] + " Found", "Critical");
                         foreach (object item in dirEntry.Properties[objectContainer["GroupContainer"]])
