@@ -207,8 +207,8 @@ namespace Dorneno.Shared.Anonymize.Internal
             // and "210", or "7" with no longer codes. A lookup on a number's leading digits must
             // therefore try three digits, then two, then one; "2101234" should resolve to "210",
             // not "20". The keys are not in numeric order of the codes: "670" is added at key 195
-            // after "699", so nothing may assume the values are sorted by key. Keys 0 to 274 are
-            // contiguous, and adding a code needs the next free key, 275, because Add throws on an
+            // after "699", so nothing may assume the values are sorted by key. Keys 0 to 275 are
+            // contiguous, and adding a code needs the next free key, 276, because Add throws on an
             // existing key.
             CountryCodes.Add(1, "20");
             CountryCodes.Add(2, "210");
@@ -484,6 +484,7 @@ namespace Dorneno.Shared.Anonymize.Internal
             CountryCodes.Add(272, "996");
             CountryCodes.Add(273, "997");
             CountryCodes.Add(274, "998");
+            CountryCodes.Add(275, "46");
         }
     }
 }
