@@ -95,7 +95,7 @@ namespace Dorneno.Shared.Anonymize.Internal
                 // if boundry marker is the same we only have to find one marker, else we have to go over the string twice while skipping characters before the first located index
                 if (!boundry1.Equals(boundry2))
                 {
-                    if (!inputToInvestigate.Contains(boundry2))
+                    if (inputToInvestigate.IndexOf(boundry2, inputToInvestigate.IndexOf(boundry1)) < 0)
                     {
                         // An opening marker with no closing one after it leaves an odd count. The
                         // loop stops here, because looping again would find the same opener
@@ -104,7 +104,7 @@ namespace Dorneno.Shared.Anonymize.Internal
                     }
 
                     // Add indexOf boundry number 2 to the existing list of indexes
-                    boundryIndexes.Add(inputToInvestigate.IndexOf(boundry2) + addedIndex);
+                    boundryIndexes.Add(inputToInvestigate.IndexOf(boundry2, inputToInvestigate.IndexOf(boundry1)) + addedIndex);
                 }
 
                 // Set the amount of characters included in the input string that are already examined in a previous iteration
@@ -151,9 +151,12 @@ namespace Dorneno.Shared.Anonymize.Internal
             // preceding '.', and only when it is not at the start of the string.
             for (int counter = 1; counter < quotationIndexes.Count; counter += 2)
             {
-                // A closing quote at the last character makes Substring(index + 1, 1) throw
-                // ArgumentOutOfRangeException, so this is reached only when something follows the
-                // quote.
+                // A closing quote at the last character has nothing after it, so the input is
+                // rejected before Substring(index + 1, 1) is read.
+                if (quotationIndexes[counter] + 1 >= input.Length)
+                {
+                    return false;
+                }
                 var quote = input.Substring(quotationIndexes[counter] + 1, 1);
                 if (!quote.Equals(".") && !quote.Equals("@"))
                 {
@@ -253,7 +256,7 @@ namespace Dorneno.Shared.Anonymize.Internal
             var nameSpace = email.Substring(0, index);
 
             // nameSpace cannot exceed 64 single character imaginable
-            if (nameSpace.Length > 64)
+            if (nameSpace.Length == 0 || nameSpace.Length > 64)
             {
                 return false;
             }
