@@ -416,8 +416,8 @@ public virtual void encode(XBXmlEncoder encoder, XBContext xbContext,
     // With ignoreContent, the element is written as nil and no content follows; attributes are
     // still emitted first.
     if (ignoreContent) {
-        encoder.encodeAttr("nil", _xmlns_prefix.NS_URI, 
-                                _xmlns_xbs_schema.NS_PREFIX, "true");
+        encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", 
+                                "xsi", "true");
         return;
     }
     encodeContent(encoder, xbContext);
@@ -719,8 +719,8 @@ public virtual void encode(XBXmlEncoder encoder, XBContext xbContext,
     }
     encodeAttrs(encoder, xbContext);
     if (ignoreContent) {
-        encoder.encodeAttr("nil", _xmlns_prefix.NS_URI, 
-                                _xmlns_xbs_schema.NS_PREFIX, "true");
+        encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", 
+                                "xsi", "true");
         return;
     }
     encodeContent(encoder, xbContext);
@@ -1084,8 +1084,8 @@ public virtual void encode(XBXmlEncoder encoder, XBContext xbContext,
     }
     encodeAttrs(encoder, xbContext);
     if (ignoreContent) {
-        encoder.encodeAttr("nil", _xmlns_prefix.NS_URI, 
-                                _xmlns_xbs_schema.NS_PREFIX, "true");
+        encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", 
+                                "xsi", "true");
         return;
     }
     encodeContent(encoder, xbContext);

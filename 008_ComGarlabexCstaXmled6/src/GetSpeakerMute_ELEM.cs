@@ -262,7 +262,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
             }
             encodeAttrs(encoder, xbContext);
             if (ignoreContent) {
-                encoder.encodeAttr(_Const._NigX,_Const.XMLNS_URI,_Const._True,_Const._True1);
+                encoder.encodeAttr(_Const._NigX,_Const.XSI_URI,_Const._True,_Const._True1);
             }
             else {
                 encodeContent(encoder, xbContext);

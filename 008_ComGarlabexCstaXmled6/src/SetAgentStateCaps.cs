@@ -1381,8 +1381,8 @@ public class SetAgentStateCaps: XBComplexType, XBPrintable
         // With ignoreContent true, the content is replaced by nil="true". Flags that are set are
         // not written in that case.
         if (ignoreContent) {
-          encoder.encodeAttr ("http://www.w3.org/2001/XMLSchema-instance",
-                              NS_URI, "nil", "true");
+          encoder.encodeAttr ("nil", "http://www.w3.org/2001/XMLSchema-instance",
+                              "xsi", "true");
         }
         else {
           encodeContent (encoder, xbContext);
