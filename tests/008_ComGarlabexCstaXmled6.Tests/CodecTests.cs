@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using System.Text;
 using System.Xml;
 using com.garlabex.xbinder.runtime;
@@ -102,6 +103,27 @@ namespace Xmled6.Tests
             var text = new StringWriter();
             delays.printContent(text, 0);
             Assert.Contains("delayTolerance[0] = 5", text.ToString());
+        }
+
+        [Theory]
+        [InlineData(typeof(GetRouteingModeResponse_ELEM))]
+        [InlineData(typeof(GetSpeakerMute_ELEM))]
+        [InlineData(typeof(DataCollectionSuspended_ELEM))]
+        [InlineData(typeof(SetAgentStateCaps))]
+        public void IgnoreContentMarksTheElementNilInTheSchemaInstanceNamespace(System.Type type)
+        {
+            var ms = new MemoryStream();
+            var enc = new XBXmlEncoder(ms);
+            enc.encodeStartElement("v", _csta.NS_URI, _csta.NS_PREFIX);
+            type.GetMethod("encode", new[] { typeof(XBXmlEncoder), typeof(XBContext), typeof(XBQualifiedName), typeof(bool) })
+                .Invoke(System.Activator.CreateInstance(type), new object[] { enc, new XBContext(), null, true });
+            enc.encodeEndElement();
+            enc.Flush();
+            var doc = new XmlDocument();
+            doc.LoadXml(Encoding.UTF8.GetString(ms.ToArray()));
+            Assert.Equal(_csta.NS_URI, doc.DocumentElement.NamespaceURI);
+            Assert.Contains(doc.DocumentElement.Attributes.Cast<XmlAttribute>(),
+                a => a.NamespaceURI == "http://www.w3.org/2001/XMLSchema-instance" && a.Value == "true");
         }
 
         [Fact]
