@@ -123,7 +123,7 @@ nsURI    = reader.NamespaceURI;
 				_out.WriteLine ("{");
 		_level++;
 			if (camponCall != null) {
-				((CamponCall_ELEM)camponCall).print (_out, "Document particle 'camponCall' not decoded", _level);
+				((CamponCall_ELEM)camponCall).print (_out, "camponCall", _level);
 			}
 		_level--;
 			XBUtil.indent (_out, _level);

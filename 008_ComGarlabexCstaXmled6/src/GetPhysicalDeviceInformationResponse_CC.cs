@@ -115,7 +115,7 @@ namespace Com.Garlabex.Csta.Xmled6
 
             if (this._getPhysicalDeviceInformationResponse != null) {
                 // The text passed as the variable name appears as the label in the printed output.
-                this._getPhysicalDeviceInformationResponse.print(_out, "Missing required element getPhysicalDeviceInformationResponse", _level);
+                this._getPhysicalDeviceInformationResponse.print(_out, "getPhysicalDeviceInformationResponse", _level);
             }
 
             _level--;

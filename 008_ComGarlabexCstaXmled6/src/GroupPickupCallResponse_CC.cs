@@ -140,9 +140,7 @@ namespace Com.Garlabex.Csta.Xmled6
         _out.WriteLine("{");
       _level += 1;
       if (null != groupPickupCallResponse) {
-        // The message text is passed as the variable name, so it is printed as the label for this
-        // element.
-        groupPickupCallResponse.print(_out, "required element 'groupPickupCallResponse' missing", _level);
+        groupPickupCallResponse.print(_out, "groupPickupCallResponse", _level);
       }
       _level -= 1;
       XBUtil.indent(_out, _level);

@@ -122,9 +122,7 @@ namespace Com.Garlabex.Csta.Xmled6
         _out.WriteLine("{");
       _level += 1;
       if (null != header) {
-        // The missing-element message is passed as the variable name, so it appears as the printed
-        // label.
-        header.print(_out, "required element 'header' missing", _level);
+        header.print(_out, "Header", _level);
       }
       _level -= 1;
       XBUtil.indent(_out, _level);

@@ -116,7 +116,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
       }
       ++_level;
       if (heldEvent != null) {
-        heldEvent.print (_out, "Missing element: heldEvent", _level);
+        heldEvent.print (_out, "heldEvent", _level);
       }
       --_level;
       XBUtil.indent (_out, _level);

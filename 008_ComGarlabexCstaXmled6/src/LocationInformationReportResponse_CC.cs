@@ -149,7 +149,7 @@ namespace Com.Garlabex.Csta.Xmled6 {
     _level++;
     if (locationInformationReportResponse != null) {
     // The label passed here is printed as the child's name.
-    locationInformationReportResponse.print (_out, "expecting at least one, got 0", _level);
+    locationInformationReportResponse.print (_out, "locationInformationReportResponse", _level);
     }
     _level--;
     XBUtil.indent (_out, _level);

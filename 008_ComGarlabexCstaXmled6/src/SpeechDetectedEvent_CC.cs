@@ -213,7 +213,7 @@ namespace Com.Garlabex.Csta.Xmled6
             // An unset root prints only the label and the closing brace; nothing is nested in
             // between.
             if ( speechDetectedEvent != null ) {
-                speechDetectedEvent.print( _out, "Required element(s) 'SpeechDetectedEvent' not present", _level );
+                speechDetectedEvent.print( _out, "SpeechDetectedEvent", _level );
             }
 
             _level--;
