@@ -345,7 +345,7 @@ namespace Com.Garlabex.Csta.Xmled6
 			if (ignoreContent)
 			{
 				encoder.encodeAttr ("xsi:nil", 
-				  "http://www.w3.org/2001/XMLSchema-instance", "http", "true");
+				  "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
 				return;
 			}
 
