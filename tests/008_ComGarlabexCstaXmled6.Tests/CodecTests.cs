@@ -64,7 +64,7 @@ namespace Xmled6.Tests
         }
 
         // the generated types hide the base class's encode/decode with their own
-        static void RoundTrip(object value, object back)
+        static void RoundTrip(object value, object back, System.Func<string, string> edit = null)
         {
             var ms = new MemoryStream();
             var enc = new XBXmlEncoder(ms);
@@ -73,7 +73,8 @@ namespace Xmled6.Tests
                 .Invoke(value, new object[] { enc, new XBContext(), null, false });
             enc.encodeEndElement();
             enc.Flush();
-            var reader = Reader(Encoding.UTF8.GetString(ms.ToArray()));
+            var xml = Encoding.UTF8.GetString(ms.ToArray());
+            var reader = Reader(edit == null ? xml : edit(xml));
             reader.MoveToContent();
             back.GetType().GetMethod("decode", new[] { typeof(XmlTextReader), typeof(XBContext), typeof(bool), typeof(bool) })
                 .Invoke(back, new object[] { reader, new XBContext(), false, false });
@@ -124,6 +125,33 @@ namespace Xmled6.Tests
             Assert.Equal(_csta.NS_URI, doc.DocumentElement.NamespaceURI);
             Assert.Contains(doc.DocumentElement.Attributes.Cast<XmlAttribute>(),
                 a => a.NamespaceURI == "http://www.w3.org/2001/XMLSchema-instance" && a.Value == "true");
+        }
+
+        [Fact]
+        public void ValidInputWithOptionalPartsLeftOutAndTheStandardsErrorTextDecode()
+        {
+            var error = OperationErrors.decode("requestIncompatibleWithCalledDevice", new XBContext());
+            Assert.Equal("requestIncompatibleWithCalledDevice", OperationErrors.encode(error, new XBContext()));
+            var caps = new SystemStatusCaps();
+            RoundTrip(new SystemStatusCaps(), caps);
+            Assert.False(caps.isSetSystemStatusInitializing());
+            var call = new ConnectionID();
+            call.setConnectionID_2(new ConnectionID_2());
+            call.getConnectionID_2().setCallID("7");
+            var changed = new VoiceAttributeChangedEvent_ELEM();
+            changed.setMonitorCrossRefID("42");
+            changed.setConnection(call);
+            changed.setMode(VoiceAttributeChangedEvent_ELEM_mode.single);
+            var read = new VoiceAttributeChangedEvent_ELEM();
+            RoundTrip(changed, read, xml =>
+            {
+                var doc = new XmlDocument();
+                doc.LoadXml(xml);
+                doc.DocumentElement.RemoveChild(doc.DocumentElement.FirstChild); // the optional monitorCrossRefID
+                return doc.OuterXml;
+            });
+            Assert.Null(read.getMonitorCrossRefID());
+            Assert.Equal("7", read.getConnection().getConnectionID_2().getCallID());
         }
 
         [Fact]
