@@ -5,6 +5,7 @@ using System.Text;
 using CaseSystem;
 using Dorneno.Integrations.StUFZKN.Client;
 using Dorneno.Integrations.StUFZKN.Client.Dtos;
+using Dorneno.Integrations.StUFZKN.Client.Handlers;
 using Dorneno.Integrations.StUFZKN.Client.Log;
 using Dorneno.Integrations.StUFZKN.Client.Services;
 using Xunit;
@@ -15,12 +16,14 @@ public class StUFZKNServiceTests : IDisposable
 
     public void Dispose() => server.Dispose();
 
-    private StUFZKNService Service(ZSDMS version) => new StUFZKNService(new Settings
+    private StUFZKNService Service(ZSDMS version) => new StUFZKNService(NewSettings(version));
+
+    private Settings NewSettings(ZSDMS version) => new Settings
     {
         ZSDMSVersion = version, SenderOrganisation = "KCS", SenderApplication = "KCS", ReceiverOrganisation = "G", ReceiverApplication = "ZSDMS",
         VrijeberichtenEndpoint = server.Url + "vb", OntvangAsynchroonEndpoint = server.Url + "oa",
         BeantwoordVraagEndpoint = server.Url + "bv", BeantwoordVraagZsdmsEndpoint = server.Url + "bvz"
-    });
+    };
 
     private static Zaak NewZaak(string id = null) => new Zaak
     {
@@ -189,6 +192,24 @@ public class StUFZKNServiceTests : IDisposable
 
         Assert.Equal(("hello", "a.txt"), (Encoding.UTF8.GetString(document.Inhoud), document.BestandsNaam));
         Assert.Throws<System.ServiceModel.FaultException>(() => service.GetDocument("DOC-9999"));
+    }
+
+    [Theory, InlineData(true), InlineData(false)]
+    public void InjectedProcessors_AreTheOnesThatSend(bool withHandler)
+    {
+        var settings = NewSettings(ZSDMS.v0120);
+        var service = new StUFZKNService(settings);
+        var urls = new List<string>();
+        SoapClient.CreateSoapClient create = (url, cert, handler) => { urls.Add(url); return withHandler ? new SoapClient(url, cert, handler) : new SoapClient(url, cert); };
+        service.RequestProcessorFactory.ZaakRequestProcessor = new ZaakProcessorZsdms0120(settings, create);
+        service.RequestProcessorFactory.DocumentRequestProcessor = new DocumentProcessorZsdms0120(settings, create);
+        service.RequestProcessorFactory.DocumentQuestionProcessor = new DocumentQuestionProcessorZsdms0120(settings, create);
+
+        service.CreeerZaak(NewZaak());
+        service.CreeerDocument(NewDocument("hello"));
+
+        Assert.Equal("DOC-0001", Assert.Single(service.GetLinkedCaseDocuments("ZAAK-0001")).Identificatie);
+        Assert.Equal(new[] { "vb", "vb", "bvz" }, urls.Select(u => u.Substring(server.Url.Length)));
     }
 
     [Fact]
