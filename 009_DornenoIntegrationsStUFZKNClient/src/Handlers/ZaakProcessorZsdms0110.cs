@@ -36,9 +36,9 @@ namespace Dorneno.Integrations.StUFZKN.Client.Handlers
 
             GenereerZaakIdentificatieDu02ResponseWrapper genereerZaakIdentificatieResponse = requestTransmitter.SendRequest(request);
 
-            // No null-conditional after genereerZaakIdentificatie_Du02, so a response without that
-            // body throws NullReferenceException instead of the explicit exception below.
-            string zaakIdentifier = genereerZaakIdentificatieResponse?.genereerZaakIdentificatie_Du02.zaak?.identificatie?.Value;
+            // Any missing level in the response leaves zaakIdentifier null, which the check below
+            // treats as failure.
+            string zaakIdentifier = genereerZaakIdentificatieResponse?.genereerZaakIdentificatie_Du02?.zaak?.identificatie?.Value;
 
             if (string.IsNullOrEmpty(zaakIdentifier))
             {
