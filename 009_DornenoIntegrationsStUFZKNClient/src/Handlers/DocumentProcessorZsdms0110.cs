@@ -77,9 +77,7 @@ namespace Dorneno.Integrations.StUFZKN.Client.Handlers
 
                 documentAntwoord.Documentnummers.Add(document.Identificatie);
 
-                // Assumes a non-null response carries Bv03Bericht and stuurgegevens; unlike the
-                // case processor there is no null-conditional access here.
-                documentAntwoord.Resultaatcode = creeerDocumentResponse.Bv03Bericht.stuurgegevens.berichtcode.ToString();
+                documentAntwoord.Resultaatcode = creeerDocumentResponse.Bv03Bericht?.stuurgegevens?.berichtcode.ToString();
             }
 
             Logger.Debug("Handle(CreeerDocument): Ends");
@@ -114,7 +112,7 @@ namespace Dorneno.Integrations.StUFZKN.Client.Handlers
                 // the two differ when the number itself is corrected.
                 documentAntwoord.Documentnummers.Add(newDocument.Identificatie);
 
-                documentAntwoord.Resultaatcode = bv02Response.Bv02Bericht.stuurgegevens.berichtcode.ToString();
+                documentAntwoord.Resultaatcode = bv02Response.Bv02Bericht?.stuurgegevens?.berichtcode.ToString();
             }
 
             Logger.Debug("Handle(UpdateDocument): Ends");
