@@ -23,6 +23,16 @@ namespace DornenoKcsGlobal.Tests
             Assert.Equal(("Postbus", 0), (a.StreetName, a.HouseNumber));
         }
 
+        [Theory]
+        [InlineData("Dorpsstraat 12-14 bis", "", "-14 bis")]
+        [InlineData("Dorpsstraat 12-14 b bis", "b", "-14 bis")]
+        [InlineData("Kerkweg 7hs links", "", "hs links")]
+        public void ExtractHouseAddress_KeepsTheNumberTokensAdditionBeforeTheTrailingTokens(string line, string letter, string addition)
+        {
+            var a = HouseNumberExtract.ExtractHouseAddress(line);
+            Assert.Equal((letter, addition), (a.HouseLetter, a.HouseNumberAddition));
+        }
+
         [Fact]
         public void HqlQueryFunctions_QuoteTextDoubleQuotesAndKeepNumbersBare()
         {
