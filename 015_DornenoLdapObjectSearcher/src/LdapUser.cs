@@ -86,6 +86,10 @@ namespace Dorneno.Ldap.ObjectSearcher
                     {
                         grpName = grpName.Substring(0, grpName.IndexOf(",cn="));
                     }
+                    if (grpName.IndexOf(",dc=") > 0)
+                    {
+                        grpName = grpName.Substring(0, grpName.IndexOf(",dc="));
+                    }
                     // Backslashes are removed, so an escaped comma in the cn value such as "a\,b"
                     // becomes "a,b".
                     grpName = grpName.Replace(@"\", string.Empty);
