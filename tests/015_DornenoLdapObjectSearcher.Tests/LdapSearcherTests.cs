@@ -42,6 +42,29 @@ namespace LdapObjectSearcher.Tests
             Assert.Contains("<mail>jdoe@example.org</mail>", xml.ToString());
         }
 
+        [Fact]
+        public void Search_MemberDnsDirectlyUnderRoot_LinkUsersAndGroups()
+        {
+            var query = Query();
+            query.ObjectClass["Group"] = "groupOfUniqueNames";
+            query.ObjectContainer = new Dictionary<string, string> { ["UserContainer"] = "uniqueMember", ["GroupContainer"] = "seeAlso" };
+            var result = new LdapSearcher(query) { QueryRoot = Root, UserFilters = new[] { "(|(cn=board)(uid=pvos))" } }.Search();
+
+            Assert.Equal("User:PVOS", Names(((LdapGroup)result.Single(o => o.ObjectName == "BOARD")).Users));
+            Assert.Equal("Group:BOARD", Names(((LdapUser)result.Single(o => o.ObjectName == "PVOS")).Groups));
+        }
+
+        [Fact]
+        public void Search_SerialisedList_ReadsBackEveryObject()
+        {
+            var result = new LdapSearcher(Query()) { QueryRoot = Root, UserFilters = new[] { All } }.Search();
+            var serializer = new XmlSerializer(typeof(List<LdapObject>));
+            var xml = new StringWriter();
+            serializer.Serialize(xml, result);
+
+            Assert.Equal(Names(result), Names((List<LdapObject>)serializer.Deserialize(new StringReader(xml.ToString()))));
+        }
+
         [Theory]
         [InlineData("secret", "(uid=nobody)")]
         [InlineData("wrong", All)]
@@ -89,6 +112,17 @@ namespace LdapObjectSearcher.Tests
             Assert.Equal("staff", asmit.MemberOfGroup.Single());
             Assert.Equal("Group:STAFF", Names(asmit.Groups));
             Assert.Equal("User:ASMIT", Names(((LdapGroup)result[0]).Users));
+        }
+
+        [Fact]
+        public void XslSearch_WithoutObjectContainer_AddsGroupNameToMemberOf()
+        {
+            var xsl = Stylesheet($"<LdapObject><LdapUser><Path>{slapd.Url}/uid=asmit,ou=people,{Root}</Path>"
+                + "<ObjectType>User</ObjectType><ObjectName>ASMIT</ObjectName><GroupName>STAFF</GroupName></LdapUser></LdapObject>");
+            var query = Query();
+            query.ObjectContainer = null;
+
+            Assert.Equal("staff", ((LdapUser)new XslSearcher(query) { XslFilePath = xsl }.Search().Single()).MemberOfGroup.Single());
         }
     }
 }
