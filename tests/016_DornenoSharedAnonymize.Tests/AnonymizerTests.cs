@@ -39,6 +39,21 @@ namespace DornenoSharedAnonymize.Tests
             Assert.Equal(Anon(input), Anon(input, ExpectedNamedEntityType.EmailAddress));
         }
 
+        [Theory]
+        [InlineData("@example.nl")]
+        [InlineData("'jan'")]
+        public void EmailAddress_WithNoLocalPartOrEndingInAQuote_FallsBackToFreeText(string input)
+        {
+            Assert.False(EmailAddressValidator.Validate(input));
+            Assert.Equal(Anon(input), Anon(input, ExpectedNamedEntityType.EmailAddress));
+        }
+
+        [Fact]
+        public void FreeText_ReplacesAnAddressWithAClosingBracketBeforeTheComment()
+        {
+            Assert.Matches($@"^mail [a-z]\.[a-z]+@{Domains}\.nl morgen$", Anon("mail jan@x)y(z).nl morgen"));
+        }
+
         [Fact]
         public void EmailAddress_MakesItsFirstPartAPossibleNameInFreeText()
         {
@@ -79,6 +94,7 @@ namespace DornenoSharedAnonymize.Tests
         [InlineData("0031-20-1234567", @"^\(\+\d{1,3}\) \(0\d{2,3}\)-")]
         [InlineData("0031201234567", @"^\(\+\d{1,3}\) \(0\d{2,3}\)-")]
         [InlineData("06 - 12 - 34 - 56 - 78", @"^\(\+\d{1,3}\) \(0\d{2,3}\)-")]
+        [InlineData("+46 31 123 45 67", @"^\(\+\d{1,3}\) \(0\d{2,3}\)-")]
         public void PhoneNumber_BecomesAWellFormedNumber(string input, string prefix)
         {
             var anon = Anon(input, ExpectedNamedEntityType.PhoneNumber);
