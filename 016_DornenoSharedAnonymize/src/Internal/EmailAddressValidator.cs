@@ -95,7 +95,8 @@ namespace Dorneno.Shared.Anonymize.Internal
                 // if boundry marker is the same we only have to find one marker, else we have to go over the string twice while skipping characters before the first located index
                 if (!boundry1.Equals(boundry2))
                 {
-                    if (inputToInvestigate.IndexOf(boundry2, inputToInvestigate.IndexOf(boundry1)) < 0)
+                    int closingIndex = inputToInvestigate.IndexOf(boundry2, inputToInvestigate.IndexOf(boundry1));
+                    if (closingIndex < 0)
                     {
                         // An opening marker with no closing one after it leaves an odd count. The
                         // loop stops here, because looping again would find the same opener
@@ -104,7 +105,7 @@ namespace Dorneno.Shared.Anonymize.Internal
                     }
 
                     // Add indexOf boundry number 2 to the existing list of indexes
-                    boundryIndexes.Add(inputToInvestigate.IndexOf(boundry2, inputToInvestigate.IndexOf(boundry1)) + addedIndex);
+                    boundryIndexes.Add(closingIndex + addedIndex);
                 }
 
                 // Set the amount of characters included in the input string that are already examined in a previous iteration
