@@ -64,16 +64,21 @@ namespace Xmled6.Tests
         }
 
         // the generated types hide the base class's encode/decode with their own
-        static void RoundTrip(object value, object back, System.Func<string, string> edit = null)
+        static string EncodeElement(object value, bool ignoreContent)
         {
             var ms = new MemoryStream();
             var enc = new XBXmlEncoder(ms);
             enc.encodeStartElement("v", _csta.NS_URI, _csta.NS_PREFIX);
             value.GetType().GetMethod("encode", new[] { typeof(XBXmlEncoder), typeof(XBContext), typeof(XBQualifiedName), typeof(bool) })
-                .Invoke(value, new object[] { enc, new XBContext(), null, false });
+                .Invoke(value, new object[] { enc, new XBContext(), null, ignoreContent });
             enc.encodeEndElement();
             enc.Flush();
-            var xml = Encoding.UTF8.GetString(ms.ToArray());
+            return Encoding.UTF8.GetString(ms.ToArray());
+        }
+
+        static void RoundTrip(object value, object back, System.Func<string, string> edit = null)
+        {
+            var xml = EncodeElement(value, false);
             var reader = Reader(edit == null ? xml : edit(xml));
             reader.MoveToContent();
             back.GetType().GetMethod("decode", new[] { typeof(XmlTextReader), typeof(XBContext), typeof(bool), typeof(bool) })
@@ -113,15 +118,8 @@ namespace Xmled6.Tests
         [InlineData(typeof(SetAgentStateCaps))]
         public void IgnoreContentMarksTheElementNilInTheSchemaInstanceNamespace(System.Type type)
         {
-            var ms = new MemoryStream();
-            var enc = new XBXmlEncoder(ms);
-            enc.encodeStartElement("v", _csta.NS_URI, _csta.NS_PREFIX);
-            type.GetMethod("encode", new[] { typeof(XBXmlEncoder), typeof(XBContext), typeof(XBQualifiedName), typeof(bool) })
-                .Invoke(System.Activator.CreateInstance(type), new object[] { enc, new XBContext(), null, true });
-            enc.encodeEndElement();
-            enc.Flush();
             var doc = new XmlDocument();
-            doc.LoadXml(Encoding.UTF8.GetString(ms.ToArray()));
+            doc.LoadXml(EncodeElement(System.Activator.CreateInstance(type), true));
             Assert.Equal(_csta.NS_URI, doc.DocumentElement.NamespaceURI);
             Assert.Contains(doc.DocumentElement.Attributes.Cast<XmlAttribute>(),
                 a => a.NamespaceURI == "http://www.w3.org/2001/XMLSchema-instance" && a.Value == "true");
