@@ -11,7 +11,7 @@ namespace Com.Garlabex.Csta.Xmled4
         /// <summary>
         /// Default hop limit of 70 unless the caller overrides it.
         /// </summary>
-        private ushort mMaxForwards = (ushort)70;
+        private ushort mMaxForwards = 70;
         private string mFrom;
         private string mCallId;
         private string mContact;

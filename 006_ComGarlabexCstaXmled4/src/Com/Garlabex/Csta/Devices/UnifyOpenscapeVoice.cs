@@ -118,7 +118,7 @@ namespace Com.Garlabex.Csta.Devices
                 // thread begins from a fresh count for this session.
                 sessionObject.Timer.Reset();
 						
-				tmrKeepAliveTimer.Set_Timeout((int)timeout);
+				tmrKeepAliveTimer.Set_Timeout(timeout);
 		
 				tmrKeepAliveTimer.Set_SessionObject(sessionObject);
 		
