@@ -50,28 +50,28 @@ namespace Com.Garlabex.Csta.Devices
 			XmlTextReader reader =	new XmlTextReader(sr);
 			// No resolver is set, so DTDs or external entities in the PBX reply are not fetched.
 			reader.XmlResolver = null;
-			bool bPBXTest = false;
+			bool foundElement = false;
 			// Only the name of the first element is read, to choose the positive or negative
 			// decoder. Text with no element at all fails here with StatusCode -1.
 			while(reader.Read())
 			{
 				if (reader.NodeType==XmlNodeType.Element)
 				{
-					bPBXTest=true;
+					foundElement=true;
 					break;
 				}
 			}
-			if (!bPBXTest)
+			if (!foundElement)
 			{
 				theResponse.StatusMessage="CSTAXMLEd4 Library cannot read server response(no elements)";
 				theResponse.StatusCode = -1;
 				return;
 			}
-			String theResponseToBeDecoded = reader.LocalName;
+			String rootName = reader.LocalName;
 			// The sniffing reader has already moved past the root element, so each decoder below
 			// gets a new reader over the same string.
 			reader.Close();	
-			if (theResponseToBeDecoded==Responses.StartApplicationSessionPosResponse)
+			if (rootName==Responses.StartApplicationSessionPosResponse)
 			{
 				sr    = new StringReader(theResponse.XMLResponseFromPBX);
 				reader = new XmlTextReader(sr);
@@ -112,27 +112,27 @@ namespace Com.Garlabex.Csta.Devices
 				// convert to millisecs
 				timeout=timeout*1000;
 
-				SessionKeepAlive tmrKeepAliveTimer=new SessionKeepAlive();
+				SessionKeepAlive keepAlive=new SessionKeepAlive();
 
                 // The session timer is reset before the keep-alive thread starts, so the new
                 // thread begins from a fresh count for this session.
                 sessionObject.Timer.Reset();
 						
-				tmrKeepAliveTimer.Set_Timeout(timeout);
+				keepAlive.Set_Timeout(timeout);
 		
-				tmrKeepAliveTimer.Set_SessionObject(sessionObject);
+				keepAlive.Set_SessionObject(sessionObject);
 		
 				// A new keep-alive thread is started on every positive start reply. It receives
 				// the timeout in milliseconds and the shared session object through the
 				// SessionKeepAlive instance.
 				Thread keepAliveThread = new Thread(new ParameterizedThreadStart(KeepAliveCheckThreadStart));
 		
-				keepAliveThread.Start(tmrKeepAliveTimer);
+				keepAliveThread.Start(keepAlive);
 
 				theResponse.StatusCode = 0;
 				return;
 			}
-			else if (theResponseToBeDecoded==Responses.StartApplicationSessionNegResponse)
+			else if (rootName==Responses.StartApplicationSessionNegResponse)
 			{
 				// StatusCode is set to -1 before decoding, so every early return in this branch
 				// reports failure even when only StatusMessage is filled.
@@ -219,27 +219,27 @@ namespace Com.Garlabex.Csta.Devices
 			StringReader sr    = new StringReader(theResponse.XMLResponseFromPBX);
 			XmlTextReader reader =	new XmlTextReader(sr);
 			reader.XmlResolver = null;
-			bool bPBXTest = false;
+			bool foundElement = false;
 			while(reader.Read())
 			{
 				if (reader.NodeType==XmlNodeType.Element)
 				{
-					bPBXTest=true;
+					foundElement=true;
 					break;
 				}
 			}
 			// Unlike the start handler, this path leaves StatusCode as it was and signals failure
 			// only through the -1 return.
-			if (!bPBXTest)
+			if (!foundElement)
 			{
 				theResponse.StatusMessage="CSTAXMLEd4 Library cannot read server response";
 				return -1;
 			}
 
-			String theResponseToBeDecoded = reader.LocalName;
+			String rootName = reader.LocalName;
 			reader.Close();	
 
-			if (theResponseToBeDecoded==Responses.ResetApplicationSessionTimerPosResponse)
+			if (rootName==Responses.ResetApplicationSessionTimerPosResponse)
 			{
 				sr    = new StringReader(theResponse.XMLResponseFromPBX);
 				reader = new XmlTextReader(sr);
@@ -272,7 +272,7 @@ namespace Com.Garlabex.Csta.Devices
 				theResponse.StatusCode = 0;
 				return timeout;	
 			}
-			else if (theResponseToBeDecoded==Responses.ResetApplicationSessionTimerNegResponse)
+			else if (rootName==Responses.ResetApplicationSessionTimerNegResponse)
 			{
 				theResponse.StatusCode = -1;	
 				sr    = new StringReader(theResponse.XMLResponseFromPBX);
@@ -347,32 +347,32 @@ namespace Com.Garlabex.Csta.Devices
 			StringReader sr    = new StringReader(theResponse.XMLResponseFromPBX);
 			XmlTextReader reader =	new XmlTextReader(sr);
 			reader.XmlResolver = null;
-			bool bPBXTest = false;
+			bool foundElement = false;
 			while(reader.Read())
 			{
 				if (reader.NodeType==XmlNodeType.Element)
 				{
-					bPBXTest=true;
+					foundElement=true;
 					break;
 				}
 			}
 			// StatusCode is not changed here. A root element that is neither the positive nor the
 			// negative stop reply also leaves StatusCode and StatusMessage as they were.
-			if (!bPBXTest)
+			if (!foundElement)
 			{
 				theResponse.StatusMessage="CSTAXMLEd4 Library cannot read server response";
 				return;
 			}
-			String theResponseToBeDecoded = reader.LocalName;
+			String rootName = reader.LocalName;
 			reader.Close();	
 
 			// A positive stop reply is accepted on its root name alone, with no decoding.
-			if (theResponseToBeDecoded==Responses.StopApplicationSessionPosResponse)
+			if (rootName==Responses.StopApplicationSessionPosResponse)
 			{
 				theResponse.StatusCode = 0;
 				return;
 			}
-			else if (theResponseToBeDecoded==Responses.StopApplicationSessionNegResponse)
+			else if (rootName==Responses.StopApplicationSessionNegResponse)
 			{
 				theResponse.StatusCode = -1;
 				sr    = new StringReader(theResponse.XMLResponseFromPBX);
@@ -454,18 +454,18 @@ namespace Com.Garlabex.Csta.Devices
 						throw new Exception("Cannot reach specified element -misformatted close?");
 				int amt = end-start;
 				String erroneousAttr = theResponse.XMLResponseFromPBX.Substring(start,amt);
-				StringBuilder x4 = new StringBuilder("xmlns:StartApplicationSession");
-				x4.Append('"');
-				x4.Append(erroneousAttr);
-				x4.Append('"');
-				x4.Append(' ');
-				String fix = x4.ToString();
-				StringBuilder x3 = new StringBuilder(theResponse.XMLResponseFromPBX);
+				StringBuilder fixBuilder = new StringBuilder("xmlns:StartApplicationSession");
+				fixBuilder.Append('"');
+				fixBuilder.Append(erroneousAttr);
+				fixBuilder.Append('"');
+				fixBuilder.Append(' ');
+				String fix = fixBuilder.ToString();
+				StringBuilder fixedResponse = new StringBuilder(theResponse.XMLResponseFromPBX);
 				// Inserted just after the closing quote. >"abc" becomes
 				// >"abc"xmlns:StartApplicationSession"abc" followed by a space, and the original
 				// quoted text stays in place.
-				x3.Insert((end+1),fix);
-				theResponse.XMLResponseFromPBX=x3.ToString();
+				fixedResponse.Insert((end+1),fix);
+				theResponse.XMLResponseFromPBX=fixedResponse.ToString();
 			}
 		}
 	}
