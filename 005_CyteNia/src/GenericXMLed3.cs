@@ -170,7 +170,7 @@ namespace CyteNia
 				{
 					for (x = 0; x <= 3; x++)
 					{
-						if (state.ReadBuffer[x] < ((Char)'0') || state.ReadBuffer[x] > ((Char)'9'))
+						if (state.ReadBuffer[x] < '0' || state.ReadBuffer[x] > '9')
 						{
 							hasLengthString = false;
 							break;
@@ -1695,7 +1695,7 @@ namespace CyteNia
 
 				if (CSTAContext.monitorToDevice.ContainsKey(crossRefID))
 				{
-					device = (string)CSTAContext.monitorToDevice[crossRefID];
+					device = CSTAContext.monitorToDevice[crossRefID];
 					CSTAContext.monitorToDevice.Remove(crossRefID);
 				}
 

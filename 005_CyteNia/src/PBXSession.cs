@@ -1127,7 +1127,7 @@ namespace CyteNia
 
                         try
                         {
-                            ReadExactly (l_SocketState.ReadBuffer, l_SocketState.TotalLength, (int) numberOfLengthOctets);
+                            ReadExactly (l_SocketState.ReadBuffer, l_SocketState.TotalLength, numberOfLengthOctets);
                         }
                         catch (SocketException eain)
                         {
@@ -1159,7 +1159,7 @@ namespace CyteNia
                             throw new PBXSessionException ("Invalid or unrecognized connectionless BER message encoding (40000).");
                         }
 
-                        l_SocketState.SetMessageLength ((int) currentByte);
+                        l_SocketState.SetMessageLength (currentByte);
                         l_SocketState.PrepareReceptionBuffer ();
                     }
 

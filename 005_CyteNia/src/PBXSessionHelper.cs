@@ -176,12 +176,12 @@ namespace CyteNia
                     return;
                 }
 
-                state.setTotalLength((int) (state.TotalLength + bytes_received));
+                state.setTotalLength(state.TotalLength + bytes_received);
 
                 // At least four bytes (message type and length) received?
                 if (state.TotalLength < 4)
                 {
-                    state.setRemainingBytes((int) (4 - state.TotalLength));
+                    state.setRemainingBytes(4 - state.TotalLength);
 
                     clientSocket.BeginReceive(
                         state.ReadBuffer,
@@ -255,7 +255,7 @@ namespace CyteNia
 			while (!state.getMessageCompleted())
             {
                 // Update total bytes received so far.
-                state.setTotalLength((int) (state.TotalLength + bytes_received));
+                state.setTotalLength(state.TotalLength + bytes_received);
 
 				// Determine whether data is complete or not.
                 if (bytes_received == state.getRemainingBytes())
@@ -350,7 +350,7 @@ namespace CyteNia
 
             while (!state.getLengthSoFar())
             {
-                state.setTotalLength((int) (state.TotalLength + bytes_received));
+                state.setTotalLength(state.TotalLength + bytes_received);
 
                 if (bytes_received == 0)
                 {
@@ -364,7 +364,7 @@ namespace CyteNia
                     return;
                 }
 
-                if (state.ReadBuffer[state.TotalLength - 1] == (byte)13)
+                if (state.ReadBuffer[state.TotalLength - 1] == 13)
                 {
                     handleError(false, state, session);
                     return;
@@ -373,7 +373,7 @@ namespace CyteNia
                 // Just read a partial blank line (<CR> only), read the next character.
                 if (state.lengthIsBlankLine())
                 {
-                    if (state.ReadBuffer[state.TotalLength - 1] != (byte)10)
+                    if (state.ReadBuffer[state.TotalLength - 1] != 10)
                     {
                         handleError(session, "Bug 49518 - Invalid SIP-XML message received (missing <LF> terminator after <CR>) ");
                         return;
@@ -404,7 +404,7 @@ namespace CyteNia
                 }
 
                 // Found a <CR><LF> linebreak?
-                if ((state.ReadBuffer[state.TotalLength - 2] == (byte)13) && (state.ReadBuffer[state.TotalLength - 1] == (byte)10))
+                if ((state.ReadBuffer[state.TotalLength - 2] == 13) && (state.ReadBuffer[state.TotalLength - 1] == 10))
                 {
                     // Get line and convert it to text for easy comparison.
                     // Skip the trailing <CR><LF> linebreak.
@@ -468,7 +468,7 @@ namespace CyteNia
                         }
                         else
                         {
-							state.setOutputStreamContextSequence((ushort) 1);
+							state.setOutputStreamContextSequence(1);
                             PBXSessionInternal.log("Server message construction", 1);
                             PBXSessionInternal.log("Server association setup", 1);
 							state.setContextLength(null);
@@ -543,7 +543,7 @@ namespace CyteNia
             while (!state.getMessageCompleted())
             {
                 // Update total bytes received so far.
-                state.setTotalLength((int)(state.TotalLength + bytes_received));
+                state.setTotalLength(state.TotalLength + bytes_received);
 
                 // Determine whether data is complete or not.
                 if (bytes_received == state.getRemainingBytes())
