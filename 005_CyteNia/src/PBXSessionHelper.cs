@@ -282,7 +282,7 @@ namespace CyteNia
             // By the time we get here, we should have received the complete message.
             // Unpack it and place it in the event queue.
    			ushort type = session.getMessageFormat();
-			if (type == 3)
+			if (type == (ushort)Constants.CommunicationTypes.RawXML)
 			{
                 BERHelper.completeBERReceive(session, state, clientSocket, ar);
 			}
@@ -570,7 +570,7 @@ namespace CyteNia
             // By the time we get here, we should have received the complete message.
             // Unpack it and place it in the event queue.
             ushort type = session.getMessageFormat();
-            if (type == 3)
+            if (type == (ushort)Constants.CommunicationTypes.RawXML)
             {
                 BERHelper.completeBERReceive(session, state, clientSocket, ar);
             }

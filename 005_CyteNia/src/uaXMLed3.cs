@@ -61,7 +61,7 @@ namespace CyteNia
             // call before the socket is touched.
             string actual = EncodeRequestSystemStatus(xbObject);
 
-            if (xbObject.StatusCode == -1)
+            if (xbObject.StatusCode == CSTAResponseInfo.ERROR)
             {
                 xbObject.StatusMessage = "EncodeRequestSystemStatus returned -1 from EncodeRequestSystemStatus(CSTAResponseInfo):  " + xbObject.StatusMessage;
 
@@ -86,7 +86,7 @@ namespace CyteNia
                 // start fails with an unknown-attribute status and leaves the session open.
                 if (!xmlSplit[0].StartsWith(Constants.PBXContentV1 + "/"))
                 {
-                    xbObject.StatusCode = -1;
+                    xbObject.StatusCode = CSTAResponseInfo.ERROR;
                     xbObject.StatusMessage = ASNConstants.UnknownAttributeErrorMessage;
 
                     return xbObject;
@@ -98,7 +98,7 @@ namespace CyteNia
 
                 if (sippCmps.Length < 3)
                 {
-                    xbObject.StatusCode = -1;
+                    xbObject.StatusCode = CSTAResponseInfo.ERROR;
                     xbObject.StatusMessage = Constants.ContentParseErrorMsg;
 
                     return xbObject;
@@ -109,7 +109,7 @@ namespace CyteNia
                 if (sippCmps[1] != Constants.PBXSuccessCode &&
                     !sippCmps[1].StartsWith(Constants.PBXWarningCode))
                 {
-                    xbObject.StatusCode = -1;
+                    xbObject.StatusCode = CSTAResponseInfo.ERROR;
 
                     if (sippCmps[1] == Constants.PBXFailureCode)
                         xbObject.StatusMessage = Constants.RequestFailureErrorMessage;
@@ -133,7 +133,7 @@ namespace CyteNia
                 // nothing to parse.
                 if (ssRes.getContentLength() == 0)
                 {
-                    xbObject.StatusCode = -1;
+                    xbObject.StatusCode = CSTAResponseInfo.ERROR;
                     xbObject.StatusMessage = Constants.NoContentErrorMessage;
 
                     return xbObject;
@@ -147,7 +147,7 @@ namespace CyteNia
 
                 // The session is marked started only when the decoded system status gives 0; any
                 // other result closes the connection.
-                if (xbObject.StatusCode == 0)
+                if (xbObject.StatusCode == CSTAResponseInfo.SUCCESS)
                 {
                     PBXSessionHelper.handleSocketState(false, ssRes, sessionObject);
                     sessionObject.setCTASessionStarted(true);

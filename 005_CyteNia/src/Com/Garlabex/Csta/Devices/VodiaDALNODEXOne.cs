@@ -71,7 +71,7 @@ namespace Com.Garlabex.Csta.Devices
             String initMessage = EncodeStartSession(responseInfo, applicationID, userName, password);
             // The encoder signals failure with a status code of -1 and a null message, so nothing
             // is sent in that case.
-            if (responseInfo.StatusCode == -1)
+            if (responseInfo.StatusCode == CSTAResponseInfo.ERROR)
             {
                 responseInfo.StatusMessage = "StartSession: " + responseInfo.StatusMessage;
                 return responseInfo;
@@ -117,7 +117,7 @@ namespace Com.Garlabex.Csta.Devices
 
                 // Only a successful decode keeps the connection; any failure, or an empty reply,
                 // closes the session before returning.
-                if (responseInfo.StatusCode == 0)
+                if (responseInfo.StatusCode == CSTAResponseInfo.SUCCESS)
                 {
                     // Runs before the received flag is set, and is passed false with the reply
                     // bytes from the start request.
@@ -151,7 +151,7 @@ namespace Com.Garlabex.Csta.Devices
             if (monitorStart == null)
             {
                 responseInfo.StatusMessage = "MonitorStart: " + responseInfo.StatusMessage;
-                responseInfo.StatusCode = -1;
+                responseInfo.StatusCode = CSTAResponseInfo.ERROR;
                 return responseInfo;
             }
 
@@ -167,7 +167,7 @@ namespace Com.Garlabex.Csta.Devices
             // HandleXMLResponse sets a status code of -1 when the PBX reports an error, and the
             // reply is returned without further parsing.
             HandleXMLResponse(responseInfo);
-            if (responseInfo.StatusCode == -1)
+            if (responseInfo.StatusCode == CSTAResponseInfo.ERROR)
             {
                 return responseInfo;
             }
@@ -194,7 +194,7 @@ namespace Com.Garlabex.Csta.Devices
                 if (!monitorRsp)
                 {
                     responseInfo.StatusMessage = "Unexpected XML response received: ";
-                    responseInfo.StatusCode = -1;
+                    responseInfo.StatusCode = CSTAResponseInfo.ERROR;
                     return responseInfo;
                 }
 
@@ -288,7 +288,7 @@ namespace Com.Garlabex.Csta.Devices
             }
             catch (com.garlabex.xbinder.runtime.XBException e)
             {
-                responseInfo.StatusCode = -1;
+                responseInfo.StatusCode = CSTAResponseInfo.ERROR;
                 responseInfo.StatusMessage = e.Message;
                 encoder.Close();
                 return null;
