@@ -12,7 +12,7 @@ namespace CyteNia
     /// <exclude/>
 	public static partial class PBXSessionHelper
 	{
-        // Bug 47309 - Not Releasing Connection objects for Clients no longer alive
+        // for releasing the connection objects of clients no longer alive
         static List<String> retainList = null;
         static System.Object retainObject = new System.Object(); // sync variable for retainList
 
@@ -33,7 +33,6 @@ namespace CyteNia
             set { PBXSessionInternal.setMaxLogFileSize(value); }
         }
 
-        // Bug 47309 - Not Releasing Connection objects for Clients no longer alive
         // List<String> functions used to reference the retainList
         internal static List<String> getRetainList()
         {
@@ -658,8 +657,7 @@ namespace CyteNia
             }
             catch (System.ObjectDisposedException)
             {
-				// ObjectDisposedException "This Socket has been closed"
-				// (probable; see BUG 44693)
+				// ObjectDisposedException "This Socket has been closed" (probable)
                 session.setConnected(false);
 			}
         } //
