@@ -75,11 +75,10 @@ namespace CyteNia
             if (ssRes.TotalLength > 0)
             {
                 string s = System.Text.Encoding.UTF8.GetString(ssRes.ReadBuffer, 0, ssRes.TotalLength);
-                string xmlSubStr = s;
 
                 string[] sippCmps;
 
-                string[] xmlSplit = xmlSubStr.Split(new string[] { Constants.PBXContentSeparator }
+                string[] xmlSplit = s.Split(new string[] { Constants.PBXContentSeparator }
                     , StringSplitOptions.RemoveEmptyEntries);
 
                 // Only the first piece is checked for the PBX content version prefix; any other
