@@ -2085,21 +2085,21 @@ namespace CyteNia
 	/// </summary>
 	public virtual string EncodeInvokeID (string initialMessage)
 	{
-			ushort tmp;
-			tmp = (ushort)(threadContext.InvokeIDIncrement + 1);
+			ushort increment;
+			increment = (ushort)(threadContext.InvokeIDIncrement + 1);
 			// Keeps the increment within two digits so it cannot carry into the NameCounter part.
-			if(tmp > 99)
+			if(increment > 99)
 			{
-				tmp = 1;
+				increment = 1;
 			}
 			
-			int xmlRequestID = ((threadContext.NameCounter * 100) + tmp);
+			int xmlRequestID = ((threadContext.NameCounter * 100) + increment);
 			string xmlRequestIDStr =  xmlRequestID.ToString("0000");
 
 			string ReqIDMessage = xmlRequestIDStr + initialMessage;           
 			// The increment is saved only after the ID is built, so a throw during formatting
 			// leaves the counter unchanged.
-			threadContext.InvokeIDIncrement = tmp;
+			threadContext.InvokeIDIncrement = increment;
 			return ReqIDMessage;
 		}		
 
@@ -3856,19 +3856,19 @@ namespace CyteNia
 		// the type of event -
 		System.IO.StringReader input1 = new System.IO.StringReader(response.XMLResponseFromPBX);
 		XmlTextReader reader1 = new XmlTextReader(input1);
-		bool isEvent = false;
+		bool foundElement = false;
 		// Reads up to the first element to find the reply type. The reader is then closed and a
 		// fresh one is opened, because the first has already consumed the opening of the document.
 		while (reader1.Read())
 		{
 			if (reader1.NodeType == System.Xml.XmlNodeType.Element)
 			{
-				isEvent = true;
+				foundElement = true;
 				break;
 			}
 		}
 
-		if (!isEvent)
+		if (!foundElement)
 		{
 			// Unable to find anything that looks like an XML element, set error
 			response.StatusMessage = "Could not find element to decode in given XML";
@@ -4042,17 +4042,17 @@ namespace CyteNia
 		// the type of event -
 		System.IO.StringReader input1 = new System.IO.StringReader(response.XMLResponseFromPBX);
 		XmlTextReader reader1 = new XmlTextReader(input1);
-		bool isEvent = false;
+		bool foundElement = false;
 		while (reader1.Read())
 		{
 			if (reader1.NodeType == System.Xml.XmlNodeType.Element)
 			{
-				isEvent = true;
+				foundElement = true;
 				break;
 			}
 		}
 
-		if (!isEvent)
+		if (!foundElement)
 		{
 			// Unable to find anything that looks like an XML element, set error
 			response.StatusMessage = "Could not find element to decode in given XML";
@@ -4200,17 +4200,17 @@ namespace CyteNia
 		// the type of event -
 		System.IO.StringReader input1 = new System.IO.StringReader(response.XMLResponseFromPBX);
 		XmlTextReader reader1 = new XmlTextReader(input1);
-		bool isEvent = false;
+		bool foundElement = false;
 		while (reader1.Read())
 		{
 			if (reader1.NodeType == System.Xml.XmlNodeType.Element)
 			{
-				isEvent = true;
+				foundElement = true;
 				break;
 			}
 		}
 
-		if (!isEvent)
+		if (!foundElement)
 		{
 			// Unable to find anything that looks like an XML element, set error
 			response.StatusMessage = "Could not find element to decode in given XML";
@@ -4311,17 +4311,17 @@ namespace CyteNia
 		// the type of event -
 		System.IO.StringReader input1 = new System.IO.StringReader(response.XMLResponseFromPBX);
 		XmlTextReader reader1 = new XmlTextReader(input1);
-		bool isEvent = false;
+		bool foundElement = false;
 		while (reader1.Read())
 		{
 			if (reader1.NodeType == System.Xml.XmlNodeType.Element)
 			{
-				isEvent = true;
+				foundElement = true;
 				break;
 			}
 		}
 
-		if (!isEvent)
+		if (!foundElement)
 		{
 			// Unable to find anything that looks like an XML element, set error
 			response.StatusCode = CSTAResponseInfo.ERROR;
@@ -4378,10 +4378,10 @@ namespace CyteNia
 		/// Keep-alive loop. Sends a reset message whenever the interval passes without the reset
 		/// event being set, and exits once StopSession sets it.
 		/// </summary>
-		private static void StartResetTimerThread(Object threadContext)
+		private static void StartResetTimerThread(Object resetTimerObject)
 		{
 		
-			ResetTimerObject rto = (ResetTimerObject)threadContext;
+			ResetTimerObject rto = (ResetTimerObject)resetTimerObject;
 		
 			CSTAResponseInfo resp = new CSTAResponseInfo();
 
@@ -4390,9 +4390,9 @@ namespace CyteNia
 			PBXSession session = rto.SessionObject;
 
 			string message = null;
-			string msg2 = null;
+			string resetMessage = null;
 
-			GenericXMLed3 o;			
+			GenericXMLed3 keepAliveClient;			
 
 			switch (session.PBXModel)
 			{
@@ -4400,17 +4400,17 @@ namespace CyteNia
 				// A separate instance gives this thread its own CSTAContext, so keep-alive traffic
 				// does not share invoke IDs or reply buffers with application requests.
 				// Constructing it also performs a license checkout.
-				o = new GenericXMLed3 (session);
+				keepAliveClient = new GenericXMLed3 (session);
 				break;
 			case Constants.PBXModels.VodiaDALNODEXOne:
-				o = new Com.Garlabex.Csta.Devices.VodiaDALNODEXOne (session);
+				keepAliveClient = new Com.Garlabex.Csta.Devices.VodiaDALNODEXOne (session);
 				break;
 			default:
 				// Any other model ends the thread with this exception before the loop starts.
 				throw new PBXSessionException("Unsupported PBX Model");
 			}		
 
-			CSTAContext cContext = o.ThreadContext;
+			CSTAContext cContext = keepAliveClient.ThreadContext;
 
 			// Registers this context as the timer's context while the loop runs. The registration
 			// is cleared to null after a normal exit.
@@ -4428,18 +4428,18 @@ namespace CyteNia
 
 				// The reset message is encoded once and reused, because SessionID does not change
 				// for the life of the loop.
-				if (msg2 == null)
+				if (resetMessage == null)
 				{
-					message = o.EncodeResetSessionTimer(resp);
-					msg2 = "<?xml version = \"1.0\"?>";
-					msg2 += message;
+					message = keepAliveClient.EncodeResetSessionTimer(resp);
+					resetMessage = "<?xml version = \"1.0\"?>";
+					resetMessage += message;
 				}
 
-				session.SendXMLSession(msg2, Constants.XMLSessionMessageTypes.ResetSession, cContext);
+				session.SendXMLSession(resetMessage, Constants.XMLSessionMessageTypes.ResetSession, cContext);
 				session.WaitForXMLSessionResponse(cContext);
 				resp.XMLResponseFromPBX = cContext.XMLResponseFromPBX;
 
-				sessionDuration = o.DecodeResetSessionTimer(resp);
+				sessionDuration = keepAliveClient.DecodeResetSessionTimer(resp);
 
 				// After a failed reset, the loop retries at the starting interval instead of
 				// waiting -1, which would block forever.

@@ -585,14 +585,14 @@ namespace CyteNia
 
             connectSocket = null;
 			// get the IP address from the host name / URI
-			IPAddress[] localAddress = null;
-            localAddress = Dns.GetHostAddresses (pbxHost);
+			IPAddress[] hostAddresses = null;
+            hostAddresses = Dns.GetHostAddresses (pbxHost);
 
 			// open a connection to it
 			IPEndPoint remoteEP;
 			Socket tryConnSocket;
 			// try to connect until connected.
-			foreach (IPAddress ipA in localAddress)
+			foreach (IPAddress ipA in hostAddresses)
 			{
 				remoteEP = new IPEndPoint (ipA, pbxPort);
 				// we are only supporting IPv4 addressing

@@ -55,98 +55,98 @@ namespace CyteNia
         /// </returns>
         public virtual CSTAResponseInfo Invite(uaSIPInvite inviteObject) 
         {
-            CSTAResponseInfo xbObject = new CSTAResponseInfo();
+            CSTAResponseInfo resp = new CSTAResponseInfo();
 
             // Encoding must succeed before anything is sent; a StatusCode of -1 here stops the
             // call before the socket is touched.
-            string actual = EncodeRequestSystemStatus(xbObject);
+            string requestXML = EncodeRequestSystemStatus(resp);
 
-            if (xbObject.StatusCode == CSTAResponseInfo.ERROR)
+            if (resp.StatusCode == CSTAResponseInfo.ERROR)
             {
-                xbObject.StatusMessage = "EncodeRequestSystemStatus returned -1 from EncodeRequestSystemStatus(CSTAResponseInfo):  " + xbObject.StatusMessage;
+                resp.StatusMessage = "EncodeRequestSystemStatus returned -1 from EncodeRequestSystemStatus(CSTAResponseInfo):  " + resp.StatusMessage;
 
-                return xbObject;
+                return resp;
             }
 
             // The invite object is passed along as given, so null is allowed and a reply of zero
             // length is treated as a failed session.
-            SocketState ssRes = sessionObject.ReceiveData(threadContext, actual, inviteObject);
+            SocketState ssRes = sessionObject.ReceiveData(threadContext, requestXML, inviteObject);
 
             if (ssRes.TotalLength > 0)
             {
-                string s = System.Text.Encoding.UTF8.GetString(ssRes.ReadBuffer, 0, ssRes.TotalLength);
+                string reply = System.Text.Encoding.UTF8.GetString(ssRes.ReadBuffer, 0, ssRes.TotalLength);
 
-                string[] sippCmps;
+                string[] statusLineParts;
 
-                string[] xmlSplit = s.Split(new string[] { Constants.PBXContentSeparator }
+                string[] xmlSplit = reply.Split(new string[] { Constants.PBXContentSeparator }
                     , StringSplitOptions.RemoveEmptyEntries);
 
                 // Only the first piece is checked for the PBX content version prefix; any other
                 // start fails with an unknown-attribute status and leaves the session open.
                 if (!xmlSplit[0].StartsWith(Constants.PBXContentV1 + "/"))
                 {
-                    xbObject.StatusCode = CSTAResponseInfo.ERROR;
-                    xbObject.StatusMessage = ASNConstants.UnknownAttributeErrorMessage;
+                    resp.StatusCode = CSTAResponseInfo.ERROR;
+                    resp.StatusMessage = ASNConstants.UnknownAttributeErrorMessage;
 
-                    return xbObject;
+                    return resp;
                 }
 
                 // A null separator array splits on any whitespace, so "V/1 200 OK" gives three
                 // parts; fewer than three parts is a parse error.
-                sippCmps = xmlSplit[0].Split(null as char[], StringSplitOptions.RemoveEmptyEntries);
+                statusLineParts = xmlSplit[0].Split(null as char[], StringSplitOptions.RemoveEmptyEntries);
 
-                if (sippCmps.Length < 3)
+                if (statusLineParts.Length < 3)
                 {
-                    xbObject.StatusCode = CSTAResponseInfo.ERROR;
-                    xbObject.StatusMessage = Constants.ContentParseErrorMsg;
+                    resp.StatusCode = CSTAResponseInfo.ERROR;
+                    resp.StatusMessage = Constants.ContentParseErrorMsg;
 
-                    return xbObject;
+                    return resp;
                 }
 
                 // A reply passes if the code equals the success code or starts with the warning
                 // code; anything else sets -1 and returns without closing the session.
-                if (sippCmps[1] != Constants.PBXSuccessCode &&
-                    !sippCmps[1].StartsWith(Constants.PBXWarningCode))
+                if (statusLineParts[1] != Constants.PBXSuccessCode &&
+                    !statusLineParts[1].StartsWith(Constants.PBXWarningCode))
                 {
-                    xbObject.StatusCode = CSTAResponseInfo.ERROR;
+                    resp.StatusCode = CSTAResponseInfo.ERROR;
 
-                    if (sippCmps[1] == Constants.PBXFailureCode)
-                        xbObject.StatusMessage = Constants.RequestFailureErrorMessage;
+                    if (statusLineParts[1] == Constants.PBXFailureCode)
+                        resp.StatusMessage = Constants.RequestFailureErrorMessage;
                     else
                     {
                         string msg = Constants.UnknownPBXResponseCode;
 
                         // For an unrecognised code, the code and the rest of the status line are
                         // appended so the caller sees the raw reply, e.g. "… 499 Odd Reply".
-                        string restOfContent = string.Join(" ", sippCmps, 1, sippCmps.Length - 1);
+                        string restOfContent = string.Join(" ", statusLineParts, 1, statusLineParts.Length - 1);
 
                         msg += " " + restOfContent;
 
-                        xbObject.StatusMessage = msg;
+                        resp.StatusMessage = msg;
                     }
 
-                    return xbObject;
+                    return resp;
                 }
 
                 // A good status line with no body still fails, because the XML status below has
                 // nothing to parse.
                 if (ssRes.getContentLength() == 0)
                 {
-                    xbObject.StatusCode = CSTAResponseInfo.ERROR;
-                    xbObject.StatusMessage = Constants.NoContentErrorMessage;
+                    resp.StatusCode = CSTAResponseInfo.ERROR;
+                    resp.StatusMessage = Constants.NoContentErrorMessage;
 
-                    return xbObject;
+                    return resp;
                 }
 
                 // The last piece after splitting on the content separator is taken as the XML
                 // body, even when the reply held more than two pieces.
-                xbObject.XMLResponseFromPBX = xmlSplit[xmlSplit.Length-1];
+                resp.XMLResponseFromPBX = xmlSplit[xmlSplit.Length-1];
 
-                getSystemStatus(xbObject);
+                getSystemStatus(resp);
 
                 // The session is marked started only when the decoded system status gives 0; any
                 // other result closes the connection.
-                if (xbObject.StatusCode == CSTAResponseInfo.SUCCESS)
+                if (resp.StatusCode == CSTAResponseInfo.SUCCESS)
                 {
                     PBXSessionHelper.handleSocketState(false, ssRes, sessionObject);
                     sessionObject.setCTASessionStarted(true);
@@ -163,7 +163,7 @@ namespace CyteNia
             }
 
 
-            return xbObject;
+            return resp;
         }
 
         /// <summary>
