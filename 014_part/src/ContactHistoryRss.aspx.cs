@@ -62,7 +62,7 @@ public partial class ContactHistoryRss : System.Web.UI.Page
                         //   To represent characters outside the US-ASCII charset, those octets
                         //   must first be encoded as characters belonging to the US-ASCII
                         //   character set.
-                        byte[] configBytes = Encoding.ASCII.GetBytes(requestMsg.ToString());
+                        byte[] configBytes = Encoding.ASCII.GetBytes(requestMsg);
 
                         //send the POST request
                         HttpWebRequest dataRequest = (HttpWebRequest)WebRequest.Create(endpointUrl);

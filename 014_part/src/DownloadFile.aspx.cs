@@ -269,7 +269,7 @@ public partial class DownloadFile : System.Web.UI.Page
             StringBuilder builder = new StringBuilder();
             for (int index = 0; index <= hexValue.Length - 2; index += 2)
             {
-                builder.Append(System.Convert.ToChar(int.Parse(hexValue.Substring(index, 2), System.Globalization.NumberStyles.HexNumber)).ToString());
+                builder.Append(System.Convert.ToChar(int.Parse(hexValue.Substring(index, 2), System.Globalization.NumberStyles.HexNumber)));
             }
 
             StrValue = builder.ToString();

@@ -75,10 +75,10 @@ namespace Dorneno.Integrations.StUFZKN.Client.Handlers
             var zakLv01Response = createSoapClient(settings.BeantwoordVraagZsdmsEndpoint, settings.BeantwoordVraagZsdmsCertificate, handler).GeefLijstZaakdocumenten_Lv01(soapStringBuilder);
 
             // Only the first answer is read; a missing or empty antwoord yields null.
-            if (zakLv01Response != null && zakLv01Response.zakLa01 != null && zakLv01Response.zakLa01.antwoord != null && zakLv01Response.zakLa01.antwoord.Length > 0 && ((ZAKbasis)zakLv01Response.zakLa01.antwoord[0]).heeftRelevant != null)
+            if (zakLv01Response != null && zakLv01Response.zakLa01 != null && zakLv01Response.zakLa01.antwoord != null && zakLv01Response.zakLa01.antwoord.Length > 0 && zakLv01Response.zakLa01.antwoord[0].heeftRelevant != null)
             {
                 // The case identificatie of that first answer is handed to each mapped document.
-                documents = DocumentMapper.MapToDocuments(((ZAKbasis)zakLv01Response.zakLa01.antwoord[0]).heeftRelevant, ((ZAKbasis)zakLv01Response.zakLa01.antwoord[0]).identificatie.Value);
+                documents = DocumentMapper.MapToDocuments(zakLv01Response.zakLa01.antwoord[0].heeftRelevant, zakLv01Response.zakLa01.antwoord[0].identificatie.Value);
             }
 
             return documents;
