@@ -154,9 +154,7 @@ namespace Dorneno.Kcs.Global
             get
             {
                 CleanupOldActions();
-                bool ret = false;
-                ret = (PendingActions != null) && (PendingActions.Count == 0);
-                return ret;
+                return (PendingActions != null) && (PendingActions.Count == 0);
             }
         }
 

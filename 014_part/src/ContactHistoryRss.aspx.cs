@@ -124,9 +124,7 @@ public partial class ContactHistoryRss : System.Web.UI.Page
             environmentType = Environment.GetEnvironmentVariable("JKC_EnvironmentType", EnvironmentVariableTarget.Machine);
         }
 
-        bool retValue = !string.IsNullOrEmpty(environmentType) && (String.Compare(environmentType, "container", true) == 0);
-
-        return retValue;
+        return !string.IsNullOrEmpty(environmentType) && (String.Compare(environmentType, "container", true) == 0);
     }
 
 }

@@ -136,7 +136,7 @@ public partial class DownloadFile : System.Web.UI.Page
                 || ignoreExpiry)
             {
                 //check that the file has not expired the expiry date                
-                DownloadTicket dt = new DownloadTicket
+                return new DownloadTicket
                 {
                     FileContent = ReadFileIntoByteArray(files[0])
                     ,
@@ -148,8 +148,6 @@ public partial class DownloadFile : System.Web.UI.Page
                     ,
                     TicketId = guid
                 };
-
-                return dt;
             }
         }
 

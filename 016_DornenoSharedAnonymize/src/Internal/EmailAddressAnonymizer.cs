@@ -34,9 +34,7 @@ namespace Dorneno.Shared.Anonymize.Internal
             var anonymizedNameSpace = RandomNameSpace(nameSpace);
             domain = RandomDomain(domain);
 
-            var output = anonymizedNameSpace + "@" + domain;
-
-            return output;
+            return anonymizedNameSpace + "@" + domain;
         }
 
         /// <summary>

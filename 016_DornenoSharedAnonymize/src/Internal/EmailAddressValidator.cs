@@ -239,8 +239,7 @@ namespace Dorneno.Shared.Anonymize.Internal
             var before = input.Substring(0, index);
             var after = input.Substring(index + length);
 
-            input = $"{before}{replacement}{after}";
-            return input;
+            return $"{before}{replacement}{after}";
         }
 
         /// <summary>

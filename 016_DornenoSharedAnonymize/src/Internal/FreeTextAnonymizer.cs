@@ -189,11 +189,7 @@ namespace Dorneno.Shared.Anonymize.Internal
                 options |= AnonymizationOptions.SurnameSpecified;
             }
 
-            string anon = Anonymizer.AnonymiseInputData(name, ExpectedNamedEntityType.Name, options);
-
-            name = anon;
-
-            return name;
+            return Anonymizer.AnonymiseInputData(name, ExpectedNamedEntityType.Name, options);
         }
 
         private static string AnonymizeEmail(string input)
