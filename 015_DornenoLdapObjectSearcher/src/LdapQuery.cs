@@ -221,14 +221,12 @@ namespace Dorneno.Ldap.ObjectSearcher
                         {
                             if (string.Compare(itemType, "USER", true) == 0)
                             {
-                                LdapUser usrInstance = new LdapUser();
-                                usrInstance = AddUsers(item,string.Empty);
+                                LdapUser usrInstance = AddUsers(item,string.Empty);
                                 searchResultContainer.Add(usrInstance);
                             }
                             else if (string.Compare(itemType, "GROUP", true) == 0)
                             {
-                                LdapGroup grpInstance = new LdapGroup();
-                                grpInstance = AddGroups(item);
+                                LdapGroup grpInstance = AddGroups(item);
                                 searchResultContainer.Add(grpInstance);
                             }
                         }

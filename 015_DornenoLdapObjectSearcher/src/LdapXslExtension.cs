@@ -36,9 +36,8 @@ namespace Dorneno.Ldap.ObjectSearcher
         {
             try
             {
-                List<LdapObject> objects = new List<LdapObject>();
                 Trace.WriteLine("Quering Ldap Qyery:" + query + " \t Filter: " + filter, "Critical");
-                objects = QueryObject.Search(query, filter);
+                List<LdapObject> objects = QueryObject.Search(query, filter);
                 string xml = null;
                 Trace.WriteLine("Quering Result Nodes Found " + objects.Count, "Critical");
 

@@ -179,9 +179,7 @@ namespace Dorneno.Ldap.ObjectSearcher
                             //Add set of extension objects to transform
                             parm.AddExtensionObject("Ext-Query", new LdapXslExtension(queryObject));
 
-                            XslCompiledTransform trans = new XslCompiledTransform();
-
-                            trans = new XslCompiledTransform(false);
+                            XslCompiledTransform trans = new XslCompiledTransform(false);
 
                             Trace.WriteLine("Loading xsl file for Transform","Critical");
                             trans.Load(xslPath);
