@@ -62,17 +62,17 @@ public partial class ContactHistoryRss : System.Web.UI.Page
                         //   To represent characters outside the US-ASCII charset, those octets
                         //   must first be encoded as characters belonging to the US-ASCII
                         //   character set.
-                        byte[] configBytes = Encoding.ASCII.GetBytes(requestMsg);
+                        byte[] requestBytes = Encoding.ASCII.GetBytes(requestMsg);
 
                         //send the POST request
                         HttpWebRequest dataRequest = (HttpWebRequest)WebRequest.Create(endpointUrl);
                         dataRequest.Method = "POST";
                         dataRequest.ContentType = "application/x-www-form-urlencoded";
-                        dataRequest.ContentLength = configBytes.Length;
+                        dataRequest.ContentLength = requestBytes.Length;
 
                         using (Stream dataStream = dataRequest.GetRequestStream())
                         {
-                            dataStream.Write(configBytes, 0, configBytes.Length);
+                            dataStream.Write(requestBytes, 0, requestBytes.Length);
                         }
                         dataRequest.GetResponse().Close();
 

@@ -90,10 +90,10 @@ public partial class DownloadFile : System.Web.UI.Page
             if (files.Length > 0)
             {
                 //ticket is ok!!!
-                foreach (string fi in files)
+                foreach (string path in files)
                 {
                     //remoe the file
-                    File.Delete(fi);
+                    File.Delete(path);
                 }
                 
                 deleted = true;

@@ -122,9 +122,9 @@ namespace RentaTec
             }
             strBriefAdres = strBriefAdres + string.Format("{0}  {1}", zipcode, city.ToUpper());
 
-            System.IO.MemoryStream m = new System.IO.MemoryStream();
+            System.IO.MemoryStream pdfStream = new System.IO.MemoryStream();
             Document document = new Document(new Rectangle(200f, 100f), 20, 20, 20, 20);
-            iTextSharp.text.pdf.PdfWriter writer = iTextSharp.text.pdf.PdfWriter.GetInstance(document, m);
+            iTextSharp.text.pdf.PdfWriter writer = iTextSharp.text.pdf.PdfWriter.GetInstance(document, pdfStream);
             document.Open();
             document.NewPage();
             //We kunnen zelf de cellen indelen. In dit geval gebruiken we een tabel met een kolom en een tabelregel waarbinnen de cel voorkomt
@@ -142,10 +142,10 @@ namespace RentaTec
             tbl.WriteSelectedRows(0, 1, 10, 100, writer.DirectContent);
             //Einde afdrukken PDF
             document.Close();
-            m.Flush();
+            pdfStream.Flush();
             // ToArray still works after Close has run on the writer, which may also close the
             // stream.
-            return m.ToArray();
+            return pdfStream.ToArray();
         }
     }
 }

@@ -16,17 +16,17 @@ namespace Rebus.NHibernate
         ///<returns>返回类型 string</returns>
         public static string HashCode(string str)
         {
-            string cl = "";
+            string hash = "";
             try
             {
-                using (System.Security.Cryptography.SHA1 SHA1 = System.Security.Cryptography.SHA1.Create())
+                using (System.Security.Cryptography.SHA1 sha1 = System.Security.Cryptography.SHA1.Create())
                 {
                     byte[] byteArray = System.Text.Encoding.UTF8.GetBytes(str);
-                    byte[] bytes = SHA1.ComputeHash(byteArray);
-                    string temp = BitConverter.ToString(bytes).ToLowerInvariant();
+                    byte[] bytes = sha1.ComputeHash(byteArray);
+                    string dashedHex = BitConverter.ToString(bytes).ToLowerInvariant();
                     // BitConverter gives "aa-bb-..."; stripping dashes leaves 40 lowercase hex
                     // characters for 20 bytes.
-                    cl = temp.Replace("-", "");
+                    hash = dashedHex.Replace("-", "");
                 }
             }
             catch (Exception exp)
@@ -35,7 +35,7 @@ namespace Rebus.NHibernate
                 logger.Error(exp);
             }
 
-            return cl;
+            return hash;
         }
 
         private static log4net.ILog logger = log4net.LogManager.GetLogger(typeof(SHA1));
