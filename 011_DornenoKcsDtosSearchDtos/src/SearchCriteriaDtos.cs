@@ -25,17 +25,17 @@ namespace Dorneno.Kcs.Dtos.SearchDtos
         /// </summary>
         public object Clone()
         {
-            EnumCriteriaDto _tmp = new EnumCriteriaDto();
-            _tmp.CompareType = this.CompareType;
-            _tmp.Value = Value;
-            _tmp.DisplayName = DisplayName;
-            _tmp.EntityName = EntityName;
-            _tmp.IsInUse = IsInUse;
-            _tmp.Name = Name;
-            _tmp.ToolTip = ToolTip;
-            _tmp.Value = Value;
-            _tmp.ToValue = ToValue;
-            return _tmp;
+            EnumCriteriaDto clone = new EnumCriteriaDto();
+            clone.CompareType = this.CompareType;
+            clone.Value = Value;
+            clone.DisplayName = DisplayName;
+            clone.EntityName = EntityName;
+            clone.IsInUse = IsInUse;
+            clone.Name = Name;
+            clone.ToolTip = ToolTip;
+            clone.Value = Value;
+            clone.ToValue = ToValue;
+            return clone;
         }
     }
 
@@ -54,15 +54,15 @@ namespace Dorneno.Kcs.Dtos.SearchDtos
         public StringCompareType CompareType;
         public object Clone()
         {
-            StringCriteriaDto _tmp = new StringCriteriaDto();
-            _tmp.CompareType = this.CompareType;
-            _tmp.Value = Value;
-            _tmp.DisplayName = DisplayName;
-            _tmp.EntityName = EntityName;
-            _tmp.IsInUse = IsInUse;
-            _tmp.Name = Name;
-            _tmp.ToolTip = ToolTip;
-            return _tmp;
+            StringCriteriaDto clone = new StringCriteriaDto();
+            clone.CompareType = this.CompareType;
+            clone.Value = Value;
+            clone.DisplayName = DisplayName;
+            clone.EntityName = EntityName;
+            clone.IsInUse = IsInUse;
+            clone.Name = Name;
+            clone.ToolTip = ToolTip;
+            return clone;
         }
     }
 
@@ -90,17 +90,17 @@ namespace Dorneno.Kcs.Dtos.SearchDtos
         public DateCompareType CompareType = DateCompareType.EqualsTo;
         public object Clone()
         {
-            DateCriteriaDto _tmp = new DateCriteriaDto();
-            _tmp.CompareType = CompareType;
-            _tmp.Value = Value;
-            _tmp.DisplayName = DisplayName;
-            _tmp.EntityName = EntityName;
-            _tmp.IsInUse = IsInUse;
-            _tmp.Name = Name;
-            _tmp.ToolTip = ToolTip;
-            _tmp.Value = Value;
-            _tmp.ToDate = ToDate;
-            return _tmp;
+            DateCriteriaDto clone = new DateCriteriaDto();
+            clone.CompareType = CompareType;
+            clone.Value = Value;
+            clone.DisplayName = DisplayName;
+            clone.EntityName = EntityName;
+            clone.IsInUse = IsInUse;
+            clone.Name = Name;
+            clone.ToolTip = ToolTip;
+            clone.Value = Value;
+            clone.ToDate = ToDate;
+            return clone;
         }
     }
 
@@ -118,14 +118,14 @@ namespace Dorneno.Kcs.Dtos.SearchDtos
         public bool? Value;
         public object Clone()
         {
-            BoolCriteriaDto _tmp = new BoolCriteriaDto();
-            _tmp.Value = Value;
-            _tmp.DisplayName = DisplayName;
-            _tmp.EntityName = EntityName;
-            _tmp.IsInUse = IsInUse;
-            _tmp.Name = Name;
-            _tmp.ToolTip = ToolTip;
-            return _tmp;
+            BoolCriteriaDto clone = new BoolCriteriaDto();
+            clone.Value = Value;
+            clone.DisplayName = DisplayName;
+            clone.EntityName = EntityName;
+            clone.IsInUse = IsInUse;
+            clone.Name = Name;
+            clone.ToolTip = ToolTip;
+            return clone;
         }
     }
 
@@ -147,19 +147,19 @@ namespace Dorneno.Kcs.Dtos.SearchDtos
         public NumericCompareType CompareType;
         public object Clone()
         {
-            NumericCriteriaDto _tmp = new NumericCriteriaDto();
-            _tmp.CompareType = CompareType;
-            _tmp.Value = Value;
-            _tmp.DisplayName = DisplayName;
-            _tmp.EntityName = EntityName;
-            _tmp.IsInUse = IsInUse;
-            _tmp.Name = Name;
-            _tmp.ToolTip = ToolTip;
-            _tmp.Value = Value;
-            _tmp.ToValue = ToValue;
-            _tmp.ValueText = ValueText;
-            _tmp.ToValueText = ToValueText;
-            return _tmp;
+            NumericCriteriaDto clone = new NumericCriteriaDto();
+            clone.CompareType = CompareType;
+            clone.Value = Value;
+            clone.DisplayName = DisplayName;
+            clone.EntityName = EntityName;
+            clone.IsInUse = IsInUse;
+            clone.Name = Name;
+            clone.ToolTip = ToolTip;
+            clone.Value = Value;
+            clone.ToValue = ToValue;
+            clone.ValueText = ValueText;
+            clone.ToValueText = ToValueText;
+            return clone;
         }
     }
 
@@ -186,20 +186,20 @@ namespace Dorneno.Kcs.Dtos.SearchDtos
         /// </summary>
         public object Clone()
         {
-            SearchDto _tmp = new SearchDto();
-            _tmp.EntityFullQualifiedName = EntityFullQualifiedName;
-            _tmp.ObjectSource = ObjectSource;
+            SearchDto clone = new SearchDto();
+            clone.EntityFullQualifiedName = EntityFullQualifiedName;
+            clone.ObjectSource = ObjectSource;
             foreach (BoolCriteriaDto boolCriteria in BoolCriteriaList)
-                _tmp.BoolCriteriaList.Add((BoolCriteriaDto) boolCriteria.Clone());
+                clone.BoolCriteriaList.Add((BoolCriteriaDto) boolCriteria.Clone());
             foreach (DateCriteriaDto dateCriteria in DateCriteriaList)
-                _tmp.DateCriteriaList.Add((DateCriteriaDto)dateCriteria.Clone());
+                clone.DateCriteriaList.Add((DateCriteriaDto)dateCriteria.Clone());
             foreach (StringCriteriaDto stringCriteria in StringCriteriaList)
-                _tmp.StringCriteriaList.Add((StringCriteriaDto) stringCriteria.Clone());
+                clone.StringCriteriaList.Add((StringCriteriaDto) stringCriteria.Clone());
             foreach (NumericCriteriaDto numericCriteria in NumericCriteriaList) 
-                _tmp.NumericCriteriaList.Add((NumericCriteriaDto)numericCriteria.Clone());
+                clone.NumericCriteriaList.Add((NumericCriteriaDto)numericCriteria.Clone());
             foreach (EnumCriteriaDto enumCriteria in EnumCriteriaList)
-                _tmp.EnumCriteriaList.Add((EnumCriteriaDto)enumCriteria.Clone());
-            return _tmp;
+                clone.EnumCriteriaList.Add((EnumCriteriaDto)enumCriteria.Clone());
+            return clone;
         }
     }
 

@@ -17,7 +17,7 @@ namespace Dorneno.Kcs.Global
          /// Holds the last leaf value found by GetObjectFieldValueWithList. It is only written; the
          /// lookups return their own results.
          /// </summary>
-         private static object _global;
+         private static object _lastLeafValue;
         /// <summary>
         /// The logger used in the util class
         /// </summary>
@@ -246,8 +246,8 @@ namespace Dorneno.Kcs.Global
                     {
                        if (string.Compare(fieldName.Trim(), targetField.Trim(), true, System.Globalization.CultureInfo.InvariantCulture) == 0)
                         {
-                            // The leaf is stored in _global as well as returned.
-                            _global =  type.GetField(sourceFieldInfo.Name).GetValue(source);
+                            // The leaf is stored in _lastLeafValue as well as returned.
+                            _lastLeafValue =  type.GetField(sourceFieldInfo.Name).GetValue(source);
                             return type.GetField(sourceFieldInfo.Name).GetValue(source);
                         }
                         else if (sourceFieldInfo.FieldType.FullName.StartsWith("Dorneno", StringComparison.OrdinalIgnoreCase) &&
@@ -566,18 +566,18 @@ namespace Dorneno.Kcs.Global
                 Logger.DebugFormat(System.Globalization.CultureInfo.InvariantCulture, "after normailize Value - {0}", value);
                 if (conversionType == typeof(int))
                 {
-                    int tmp = 0;
+                    int intValue = 0;
                     try
                     {
-                        tmp = Convert.ToInt32(value, System.Globalization.CultureInfo.InvariantCulture);
+                        intValue = Convert.ToInt32(value, System.Globalization.CultureInfo.InvariantCulture);
                     }
                     catch (OverflowException ex)
                     {
                         Logger.Error(ex);
                     }
 
-                    Logger.DebugFormat(System.Globalization.CultureInfo.InvariantCulture, "after parsing to integer - {0}", tmp);
-                    return tmp;
+                    Logger.DebugFormat(System.Globalization.CultureInfo.InvariantCulture, "after parsing to integer - {0}", intValue);
+                    return intValue;
                 }
             }
 

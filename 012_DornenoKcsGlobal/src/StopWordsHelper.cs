@@ -202,10 +202,10 @@ namespace Dorneno.Kcs.Global
                 if (Directory.Exists(path))
                 {
                     //there should only be the one text file
-                    var filePath = Directory.GetFiles(path);
+                    var filePaths = Directory.GetFiles(path);
                     // Reads only the first file the directory returns. An empty directory throws,
                     // and the catch turns that into an empty list.
-                    string fileData = File.ReadAllText(filePath[0]);
+                    string fileData = File.ReadAllText(filePaths[0]);
                     //split on space or newline
                     var fileLines = fileData.Split(new[] { ' ', '\r', '\n' });
                     stopWordsList.AddRange(fileLines);
