@@ -181,9 +181,9 @@ namespace Dorneno.Ldap.ObjectSearcher
         //Funtion to Query the Object with ObjectName
         private List<LdapObject> GetItemsByName(List<LdapObject> ldapObjects, string searchText)
         {
-            return ldapObjects.FindAll(delegate(LdapObject nav)
+            return ldapObjects.FindAll(delegate(LdapObject item)
             {
-                if (nav.ObjectName.CompareTo(searchText.ToUpper()) == 0)
+                if (item.ObjectName.CompareTo(searchText.ToUpper()) == 0)
                 {
                     return true;
                 }

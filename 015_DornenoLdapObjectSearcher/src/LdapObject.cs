@@ -110,7 +110,7 @@ namespace Dorneno.Ldap.ObjectSearcher
                 writer.WriteElementString("ObjectName", ObjectName);
                 writer.WriteElementString("GroupName", GroupName);
                 writer.WriteStartElement("Properties");
-                Writexml(writer);
+                WriteProperties(writer);
                 writer.WriteEndElement();
             }
             catch (Exception ex)
@@ -150,7 +150,7 @@ namespace Dorneno.Ldap.ObjectSearcher
         /// Property names become element names, so a name that is not a valid XML name fails and is
         /// traced, and the loop moves on to the next property.
         /// </summary>
-        private void Writexml(System.Xml.XmlWriter writer)
+        private void WriteProperties(System.Xml.XmlWriter writer)
         {
             foreach (var item in ObjProperties)
             {

@@ -180,7 +180,7 @@ namespace Dorneno.Ldap.ObjectSearcher
         /// <returns></returns>
         private List<LdapObject> GetItemsContaining(List<LdapObject> ldapObjects, string searchText)
         {
-            return ldapObjects.FindAll(delegate(LdapObject nav) { return nav.ObjectType.Contains(searchText); });
+            return ldapObjects.FindAll(delegate(LdapObject item) { return item.ObjectType.Contains(searchText); });
         }
 
         #region Private Methods

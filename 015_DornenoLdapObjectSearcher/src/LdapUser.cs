@@ -133,11 +133,11 @@ namespace Dorneno.Ldap.ObjectSearcher
         //Funtion to Query the Object with ObjectName
         private List<LdapObject> GetItemsByName(List<LdapObject> ldapObjects, string searchText)
         {
-            return ldapObjects.FindAll(delegate(LdapObject nav)
+            return ldapObjects.FindAll(delegate(LdapObject item)
             {
                 // ObjectName is stored upper-cased and memberOf lower-cased, so both sides are
                 // compared in upper case. An entry with a null ObjectName throws here.
-                if (nav.ObjectName.CompareTo(searchText.ToUpper()) == 0)
+                if (item.ObjectName.CompareTo(searchText.ToUpper()) == 0)
                 {
                     return true;
                 }

@@ -104,10 +104,10 @@ namespace Dorneno.Ldap.ObjectSearcher
                         if (child.ChildNodes.Count>0)
                         {
                             byte[] byteArray= Encoding.UTF8.GetBytes("<?xml version='1.0' encoding='utf-8'?>" + child.OuterXml);
-                            MemoryStream xmlStream = new MemoryStream(byteArray);
-                            StreamReader xmlReader = new StreamReader(xmlStream);                       
-                            ldapObj.Add((LdapObject)ser.Deserialize(xmlStream));
-                            xmlReader.Close();
+                            MemoryStream childStream = new MemoryStream(byteArray);
+                            StreamReader childReader = new StreamReader(childStream);                       
+                            ldapObj.Add((LdapObject)ser.Deserialize(childStream));
+                            childReader.Close();
                         }
                     }
 
