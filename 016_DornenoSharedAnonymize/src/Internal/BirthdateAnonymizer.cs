@@ -58,14 +58,14 @@ namespace Dorneno.Shared.Anonymize.Internal
             for (int i = 0; i < 3; i++)
             {
                 var charPosition = date.IndexOf("-");
-                var input = date;
+                var part = date;
                 if (charPosition >= 0)
                 {
-                    input = date.Substring(0, charPosition);
+                    part = date.Substring(0, charPosition);
                     date = date.Substring(charPosition + 1);
                 }
-                if (Int32.TryParse(input, out int inputToInt))
-                    numberDate.Add(inputToInt);
+                if (Int32.TryParse(part, out int partValue))
+                    numberDate.Add(partValue);
             }
             return numberDate;
         }

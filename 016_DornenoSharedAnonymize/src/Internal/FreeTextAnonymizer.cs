@@ -41,18 +41,18 @@ namespace Dorneno.Shared.Anonymize.Internal
 
         private static string AnonymizePhoneNumbers(string input)
         {
-            foreach (Match occurenceMatches in RegexIsPossiblyAPhoneNumber.Matches(input))
+            foreach (Match match in RegexIsPossiblyAPhoneNumber.Matches(input))
             {
                 // Group 2 excludes the surrounding whitespace or text boundary captured by groups
                 // 1 and last; trailing separators such as a sentence's ", " or "." stay in the text.
-                string matchValue = occurenceMatches.Groups[2].Value.TrimEnd(' ', '*', '.', ',', '/', '\\', '-');
+                string matchValue = match.Groups[2].Value.TrimEnd(' ', '*', '.', ',', '/', '\\', '-');
 
                 // The phone pattern also matches plain digit runs, so anything that validates as a
                 // citizen service number or a date (replaced by the passes before) is skipped here.
-                bool isBurgerservicenumber = CitizenServiceNumberValidator.Validate(matchValue) || BirthdateValidator.Validate(matchValue);
+                bool isServiceNumberOrDate = CitizenServiceNumberValidator.Validate(matchValue) || BirthdateValidator.Validate(matchValue);
                 bool isProbablyPhoneNumber = PhoneNumberValidator.Validate(matchValue);
 
-                if (!isBurgerservicenumber && isProbablyPhoneNumber)
+                if (!isServiceNumberOrDate && isProbablyPhoneNumber)
                 {
                     string anon = Anonymizer.AnonymiseInputData(matchValue, ExpectedNamedEntityType.PhoneNumber, AnonymizationOptions.SkipValidation);
 
@@ -67,11 +67,11 @@ namespace Dorneno.Shared.Anonymize.Internal
 
         private static string AnonymizeBirthDates(string input)
         {
-            foreach (Match occurenceMatches in RegexIsPossiblyADate.Matches(input))
+            foreach (Match match in RegexIsPossiblyADate.Matches(input))
             {
                 // The separators in the date pattern are '-', '.' or '/', so "12x05x1980" is not
                 // captured.
-                string matchValue = occurenceMatches.Groups[2].Value;
+                string matchValue = match.Groups[2].Value;
                 if (BirthdateValidator.Validate(matchValue))
                 {
                     string anon = Anonymizer.AnonymiseInputData(matchValue, ExpectedNamedEntityType.Birthdate, AnonymizationOptions.SkipValidation);
@@ -85,11 +85,11 @@ namespace Dorneno.Shared.Anonymize.Internal
 
         private static string AnonymizeCitizensServiceNumber(string input)
         {
-            foreach (Match occurenceMatches in RegexIsPossiblyACitizensServiceNumber.Matches(input))
+            foreach (Match match in RegexIsPossiblyACitizensServiceNumber.Matches(input))
             {
                 // Group 1 holds the 8 or 9 digits without the optional non-digit character on
                 // either side.
-                string matchValue = occurenceMatches.Groups[1].Value;
+                string matchValue = match.Groups[1].Value;
                 if (CitizenServiceNumberValidator.Validate(matchValue))
                 {
                     string anon = Anonymizer.AnonymiseInputData(matchValue, ExpectedNamedEntityType.CitizenServiceNumber, AnonymizationOptions.SkipValidation);
@@ -194,8 +194,8 @@ namespace Dorneno.Shared.Anonymize.Internal
 
         private static string AnonymizeEmail(string input)
         {
-            var testText = RegexIsPossiblyAnEmail.Matches(input).Cast<Match>().Select(m => m.Value).ToList();
-            foreach (string possibleEmail in testText)
+            var possibleEmails = RegexIsPossiblyAnEmail.Matches(input).Cast<Match>().Select(m => m.Value).ToList();
+            foreach (string possibleEmail in possibleEmails)
             {
                 // The pattern guarantees an '@', so indexOfAt is never -1. Everything before the
                 // first '@' is the local part, and the rest is the domain.
@@ -236,8 +236,8 @@ namespace Dorneno.Shared.Anonymize.Internal
 
         private static List<string> GetInvalidNameSpaceParts(string nameSpace)
         {
-            MatchCollection valid = EmailAddressValidator.RegexCheckForInvalidCharacters.Matches(nameSpace);
-            return valid.Cast<Match>().Select(m => m.Value).ToList();
+            MatchCollection invalidMatches = EmailAddressValidator.RegexCheckForInvalidCharacters.Matches(nameSpace);
+            return invalidMatches.Cast<Match>().Select(m => m.Value).ToList();
         }
 
         private static string GetCorrectDomain(string domain)
@@ -259,11 +259,11 @@ namespace Dorneno.Shared.Anonymize.Internal
 
         private static List<string> GetInvalidDomainParts(string domain)
         {
-            MatchCollection preValid = EmailAddressValidator.RegexCheckForInvalidCharacters.Matches(domain);
-            MatchCollection domainValid = EmailAddressValidator.RegexCheckForInvalidDomainCharacters.Matches(domain);
+            MatchCollection preInvalidMatches = EmailAddressValidator.RegexCheckForInvalidCharacters.Matches(domain);
+            MatchCollection domainInvalidMatches = EmailAddressValidator.RegexCheckForInvalidDomainCharacters.Matches(domain);
 
-            List<string> preInvalid = preValid.Cast<Match>().Select(m => m.Value).ToList();
-            List<string> domainInvalid = domainValid.Cast<Match>().Select(m => m.Value).ToList();
+            List<string> preInvalid = preInvalidMatches.Cast<Match>().Select(m => m.Value).ToList();
+            List<string> domainInvalid = domainInvalidMatches.Cast<Match>().Select(m => m.Value).ToList();
 
             List<string> results = new List<string>();
             results.AddRange(preInvalid);

@@ -54,11 +54,11 @@ namespace Dorneno.Shared.Anonymize.Internal
                 var amountOfNames = DataContainer.FirstNames.Count;
                 // The exclusive upper bound means the last entry is picked only as the step past a
                 // draw that equals the input.
-                var randomName = random.Next(0, amountOfNames - 1);
-                var output = DataContainer.FirstNames[randomName];
+                var randomIndex = random.Next(0, amountOfNames - 1);
+                var output = DataContainer.FirstNames[randomIndex];
                 // A single step to the next entry avoids mapping the name to itself.
                 if (output.Equals(name))
-                    output = DataContainer.FirstNames[(randomName + 1) % amountOfNames];
+                    output = DataContainer.FirstNames[(randomIndex + 1) % amountOfNames];
                 DataContainer.ReplacedOccurences.Add(name, output);
             }
             return DataContainer.ReplacedOccurences[name];
@@ -69,10 +69,10 @@ namespace Dorneno.Shared.Anonymize.Internal
             if (!DataContainer.ReplacedOccurences.ContainsKey(surName))
             {
                 var amountOfNames = DataContainer.SurNames.Count;
-                var randomName = random.Next(0, amountOfNames - 1);
-                var output = DataContainer.SurNames[randomName];
+                var randomIndex = random.Next(0, amountOfNames - 1);
+                var output = DataContainer.SurNames[randomIndex];
                 if (output.Equals(surName))
-                    output = DataContainer.SurNames[(randomName + 1) % amountOfNames];
+                    output = DataContainer.SurNames[(randomIndex + 1) % amountOfNames];
                 DataContainer.ReplacedOccurences.Add(surName, output);
             }
             

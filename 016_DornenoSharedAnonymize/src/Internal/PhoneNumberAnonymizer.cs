@@ -165,24 +165,24 @@ namespace Dorneno.Shared.Anonymize.Internal
             var countryAndZoneNoSpaces = countryAndZoneCode.Replace(" ", "");
             var internationNumber = RetrieveInterLocalNumber(countryAndZoneNoSpaces);
             var countryCode = "";
-            var zoneSupercharge = "";
+            var zoneCode = "";
             if (internationNumber.Length > 0)
             {
                 countryAndZoneNoSpaces = countryAndZoneNoSpaces.Substring(internationNumber.Length);
                 internationNumber = "+";
                 countryCode = RetrieveCountryCode(countryAndZoneNoSpaces);
-                zoneSupercharge = countryAndZoneNoSpaces.Substring(countryCode.Length);
+                zoneCode = countryAndZoneNoSpaces.Substring(countryCode.Length);
 
                 // A country code needs both a match and remaining area digits, and a known Dutch
                 // area code such as "010" is no prefix; otherwise the prefix is treated as a local area code.
-                if (zoneSupercharge.Length == 0 || countryCode.Length == 0 || DataContainer.AreaCodes.ContainsValue(countryAndZoneCode.Replace(" ", "")))//means it is not a correct missplacement, default to local number
+                if (zoneCode.Length == 0 || countryCode.Length == 0 || DataContainer.AreaCodes.ContainsValue(countryAndZoneCode.Replace(" ", "")))//means it is not a correct missplacement, default to local number
                 {
                     internationNumber = "";
                     countryCode = "";
                 }
             }
             if (internationNumber.Length > 0)
-                countryAndZoneCode = $"({internationNumber}{countryCode}) ({zoneSupercharge})";
+                countryAndZoneCode = $"({internationNumber}{countryCode}) ({zoneCode})";
             else
                 countryAndZoneCode = $"({countryAndZoneCode.Replace(" ", "")})";
             return countryAndZoneCode;

@@ -28,17 +28,17 @@ namespace Dorneno.Shared.Anonymize.Internal
             // Determine number in standard form
             var number = PhoneNumberAnonymizer.PhoneNumberToStandardForm(input);
 
-            // Determine the additional non digit characters that should be present 
-            var standardNonDigits = RegexNotADigitOrPlus.Replace(number, "");
+            // Determine the digits that remain in the standard form 
+            var standardDigits = RegexNotADigitOrPlus.Replace(number, "");
 
             // If there are more non digit characters present than expected, invalidate the number
-            if (digits.Length - standardNonDigits.Length > 3)
+            if (digits.Length - standardDigits.Length > 3)
             {
                 return false;
             }
 
             // Retrieve the main number, so just the digits 
-            var DigitsNumber = standardNonDigits;
+            var DigitsNumber = standardDigits;
 
             // Set the default value for the areacode to be empty
             var DigitsAreaCode = "";
