@@ -16,7 +16,7 @@ namespace Dorneno.Integrations.StUFZKN.Client
 	public class OntvangAsynchroonZsdms0120Service
 	{
 		private static readonly ILog Logger = LogManager.GetLogger(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType);
-		private OntvangAsynchroonZsdms0120Client OntvangAsynchroonZsdms0120Client;
+		private OntvangAsynchroonZsdms0120Client ontvangAsynchroonZsdms0120Client;
 
 		public OntvangAsynchroonZsdms0120Service(Settings settings)
 		{            
@@ -31,7 +31,7 @@ namespace Dorneno.Integrations.StUFZKN.Client
 
 			// The client is created once in the constructor and reused by every method on this
 			// instance.
-			OntvangAsynchroonZsdms0120Client = WebUtil.GetServiceClient<OntvangAsynchroonZsdms0120Client, IOntvangAsynchroon_zds0120>(prms);
+			ontvangAsynchroonZsdms0120Client = WebUtil.GetServiceClient<OntvangAsynchroonZsdms0120Client, IOntvangAsynchroon_zds0120>(prms);
 		}
 
 		/// <summary>
@@ -41,42 +41,42 @@ namespace Dorneno.Integrations.StUFZKN.Client
 		public StUF.ZKN.v0310.Bv03Response actualiseerZaakstatus_Lk01(actualiseerZaakstatus_Lk01Request request)
 		{
 
-			return OntvangAsynchroonZsdms0120Client.actualiseerZaakstatus_Lk01(request);
+			return ontvangAsynchroonZsdms0120Client.actualiseerZaakstatus_Lk01(request);
 		}
 
 		public StUF.ZKN.v0310.Bv03Response creeerZaak_Lk01(creeerZaak_Lk01Request request)
 		{
-			return OntvangAsynchroonZsdms0120Client.creeerZaak_Lk01(request);
+			return ontvangAsynchroonZsdms0120Client.creeerZaak_Lk01(request);
 		}
 
 		public StUF.ZKN.v0310.Bv03Response maakZaakdocument_Lk01(maakZaakdocument_Lk01Request request)
 		{
-			return OntvangAsynchroonZsdms0120Client.maakZaakdocument_Lk01(request);
+			return ontvangAsynchroonZsdms0120Client.maakZaakdocument_Lk01(request);
 		}
 
 		public StUF.ZKN.v0310.Bv03Response overdragenZaak_Du01(overdragenZaak_Du01Request request)
 		{
-			return OntvangAsynchroonZsdms0120Client.overdragenZaak_Du01(request);
+			return ontvangAsynchroonZsdms0120Client.overdragenZaak_Du01(request);
 		}
 
 		public StUF.ZKN.v0310.Bv03Response updateBesluit_BslLk01(updateBesluit_BslLk01Request request)
 		{
-			return OntvangAsynchroonZsdms0120Client.updateBesluit_BslLk01(request);
+			return ontvangAsynchroonZsdms0120Client.updateBesluit_BslLk01(request);
 		}
 
 		public StUF.ZKN.v0310.Bv03Response updateZaak_Lk01(updateZaak_Lk01Request request)
 		{
-			return OntvangAsynchroonZsdms0120Client.updateZaak_Lk01(request);
+			return ontvangAsynchroonZsdms0120Client.updateZaak_Lk01(request);
 		}
 
 		public StUF.ZKN.v0310.Bv03Response voegBesluitToe_Di01(voegBesluitToe_Di01Request request)
 		{
-			return OntvangAsynchroonZsdms0120Client.voegBesluitToe_Di01(request);
+			return ontvangAsynchroonZsdms0120Client.voegBesluitToe_Di01(request);
 		}
 
 		public StUF.ZKN.v0310.Bv03Response voegZaakdocumentToe_Lk01(voegZaakdocumentToe_Lk01Request request)
 		{
-			return OntvangAsynchroonZsdms0120Client.voegZaakdocumentToe_Lk01(request);
+			return ontvangAsynchroonZsdms0120Client.voegZaakdocumentToe_Lk01(request);
 		}
 	}
 

@@ -74,15 +74,15 @@ namespace Dorneno.Integrations.StUFZKN.Client.Handlers
 
             Logger.Debug($"Sending 'geefZaakdetails_Lv01' for ZaakIdentificatie:'{zaakIdentificatie}'");
             var soapStringBuilder = CreateGeefZaakDetailsZds0110(zaakIdentificatie);            
-            var zakLv01 = createSoapClient(settings.BeantwoordVraagZsdmsEndpoint, settings.BeantwoordVraagZsdmsCertificate, handler).geefZaakdetails_Lv01(soapStringBuilder);
+            var zakLa01Response = createSoapClient(settings.BeantwoordVraagZsdmsEndpoint, settings.BeantwoordVraagZsdmsCertificate, handler).geefZaakdetails_Lv01(soapStringBuilder);
             Logger.Debug($"Successfully received response for ZaakIdentificatie:'{zaakIdentificatie}'");
 
             // Map response to higher level entities
             List<Zaak> zakenList = new List<Zaak>();
             // A missing response or missing zakLa01 yields an empty list, never null.
-            if (zakLv01 != null && zakLv01.zakLa01 != null)
+            if (zakLa01Response != null && zakLa01Response.zakLa01 != null)
             {
-                var zaakResponse = zakLv01.zakLa01.antwoord;
+                var zaakResponse = zakLa01Response.zakLa01.antwoord;
                 zakenList = ZaakMapper.MapToZaak(zaakResponse);
             }
 

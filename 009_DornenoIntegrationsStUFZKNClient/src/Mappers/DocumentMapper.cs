@@ -119,24 +119,24 @@ namespace Dorneno.Integrations.StUFZKN.Client.Mappers
                 // serialized.
                 if (document.Extraelements != null && document.Extraelements.Any())
                 {
-                    var docs = new List<ExtraElementenExtraElement>();
+                    var extraElements = new List<ExtraElementenExtraElement>();
 
-                    foreach (var doc in document.Extraelements)
+                    foreach (var extraElement in document.Extraelements)
                     {
-                        var response = new ExtraElementenExtraElement
+                        var element = new ExtraElementenExtraElement
                         {
 
-                            naam = doc.Naam,
-                            Value = doc.Value,
+                            naam = extraElement.Naam,
+                            Value = extraElement.Value,
 
 
                         };
 
-                        Logger.DebugFormat("Extraelementen with Name:{0} and Value:{1} added successfully.", response.naam, response.Value);
-                        docs.Add(response);
+                        Logger.DebugFormat("Extraelementen with Name:{0} and Value:{1} added successfully.", element.naam, element.Value);
+                        extraElements.Add(element);
                     }
 
-                    item.extraElementen = docs.ToArray();
+                    item.extraElementen = extraElements.ToArray();
                 }
 
                 if (!string.IsNullOrWhiteSpace(document.Titel))
@@ -192,11 +192,11 @@ namespace Dorneno.Integrations.StUFZKN.Client.Mappers
                 Logger.DebugFormat("bestandsnaam:'{0}' contentType:'{1}' ContentLength:'{2}'",
                     item.inhoud.bestandsnaam, item.inhoud.contentType, item.inhoud.Value?.Length);
 
-                var heeftRelevant = MapParentCase(document);
+                var relevantVoor = MapParentCase(document);
 
                 // MapParentCase returns null without a case id, so the array can then hold a
                 // single null element.
-                item.isRelevantVoor = new EDCZAKbasis[] { heeftRelevant };
+                item.isRelevantVoor = new EDCZAKbasis[] { relevantVoor };
             }
 
             return item;

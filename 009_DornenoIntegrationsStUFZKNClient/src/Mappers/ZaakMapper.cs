@@ -816,12 +816,12 @@ namespace Dorneno.Integrations.StUFZKN.Client.Mappers
                 }
                 else if (heeftAlsInitiator[0].gerelateerde.Items[0] is NNPINNbasis)
                 {
-                    NNPINNbasis npsning = heeftAlsInitiator[0].gerelateerde.Items[0] as NNPINNbasis;
+                    NNPINNbasis nnp = heeftAlsInitiator[0].gerelateerde.Items[0] as NNPINNbasis;
                     Organisatie organisatie = new Organisatie();
-                    organisatie.Naam = npsning.statutaireNaam?.Value;
-                    if (npsning.Items1 != null && npsning.Items1.Length > 0)
+                    organisatie.Naam = nnp.statutaireNaam?.Value;
+                    if (nnp.Items1 != null && nnp.Items1.Length > 0)
                     {
-                        if (npsning.Items1[0] is VerblijfsadresGrpbasis verblijfsadres)
+                        if (nnp.Items1[0] is VerblijfsadresGrpbasis verblijfsadres)
                         {
                             organisatie.Huisnummer = verblijfsadres.aoahuisnummer?.Value;
                             organisatie.Huisnummertoevoeging = verblijfsadres.aoahuisnummertoevoeging?.Value;
@@ -831,8 +831,8 @@ namespace Dorneno.Integrations.StUFZKN.Client.Mappers
                         }
                     }
 
-                    organisatie.Email = npsning.subemailadres?.Value;
-                    organisatie.Telefoon = npsning.subtelefoonnummer?.Value;
+                    organisatie.Email = nnp.subemailadres?.Value;
+                    organisatie.Telefoon = nnp.subtelefoonnummer?.Value;
                     result.Gerelateerde = organisatie;
                 }
             }

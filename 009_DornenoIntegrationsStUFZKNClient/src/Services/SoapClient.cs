@@ -136,11 +136,11 @@ namespace Dorneno.Integrations.StUFZKN.Client.Services
             var content = new StringContent(message.ToString(), Encoding.UTF8);
             content.Headers.ContentType.MediaType = "text/xml";
             Logger.DebugFormat("Sending singlepart request... Url='{0}'", Url);
-            var request = httpClient.PostAsync(Url, content);
+            var responseTask = httpClient.PostAsync(Url, content);
             // Blocking on .Result wraps failures in AggregateException. A non-success status is
             // only logged; the body is still returned and parsed, so a SOAP fault arriving with
             // HTTP 500 still reaches the fault check.
-            HttpResponseMessage response = request.Result;
+            HttpResponseMessage response = responseTask.Result;
             string responseContent = response.Content.ReadAsStringAsync().Result;
             Logger.DebugFormat("Received response. IsSuccessStatusCode={0}", response.IsSuccessStatusCode);
 
