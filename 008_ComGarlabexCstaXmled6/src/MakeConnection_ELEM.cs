@@ -1,993 +1,1308 @@
-using System;
-using System.Xml;
-using System.IO;
-using Com.Garlabex.Csta.Xmled6;
-using com.garlabex.xbinder.runtime;
+namespace Com.Garlabex.Csta.Xmled6
+{
+  using com.garlabex.xbinder.runtime;
+  using System;
+  using System.IO;
+  using System.Xml;
 
-namespace Com.Garlabex.Csta.Xmled6 {
   /// <summary>
-  /// Class representing the MakeConnection_ELEM element.
+  /// Holds one request element. Object-valued fields count as present when they are non-null.
+  /// String and int fields use a separate _set_ flag, because an int cannot be null and a string is
+  /// allowed to be present with any value.
   /// </summary>
   public class MakeConnection_ELEM : XBComplexType, XBPrintable
   {
-    /// <summary>
-    /// The element writes xsi:type only when the declared type passed to encode is non-null and
-    /// differs from this value.
-    /// </summary>
-    public static readonly XBQualifiedName XSD_TYPE = 
-               new XBQualifiedName("urn:ecma-org:on-line-int:xmled6", "MakeConnection_ELEM");
+     /// <summary>
+     /// Set by decode from the start tag. It is read in decodeContent to avoid advancing past a
+     /// self-closing element.
+     /// </summary>
+     protected bool elementEmpty;
+     protected DeviceID initiatingDevice;
+     protected XBByteArray accountCode;
+     protected XBByteArray authCode;
+     protected AutoOriginate autoOriginate;
+     protected CorrelatorData correlatorData;
+     protected CallCharacteristics callCharacteristics;
+     protected MediaCallCharacteristics mediaCallCharacteristics;
+     protected ConnectionInformation connectionInfo;
+     protected String subjectOfCall;
+     protected bool _set_subjectOfCall = false;
+     protected String languagePreferences;
+     protected bool _set_languagePreferences = false;
+     protected EventCause reason;
+     protected int maxDevices;
+     protected bool _set_maxDevices = false;
+     protected String startTime;
+     protected bool _set_startTime = false;
+     protected int duration;
+     protected bool _set_duration = false;
+     protected CSTACommonArguments extensions;
 
-    /// <summary>
-    /// Child names in schema order, and decodeContent checks them in this order. Index 0
-    /// (callingDevice) and index 1 (calledDirectoryNumber) are required when decoding. Every other
-    /// child is optional and may appear at most once, in order.
-    /// </summary>
-    protected static object[] particleInfo = {
-      new XBQualifiedName(_csta.NS_URI, "callingDevice"), 
-      new XBQualifiedName(_csta.NS_URI, "calledDirectoryNumber"), 
-      new XBQualifiedName(_csta.NS_URI, "callCharacteristics"), 
-      new XBQualifiedName(_csta.NS_URI, "alertingDevice"), 
-      new XBQualifiedName(_third_party.NS_URI, "callingDevicePublicUnknown"), 
-      new XBQualifiedName(_third_party.NS_URI, "calledDevicePublicUnknown"), 
-      new XBQualifiedName(_third_party.NS_URI, "locallyAssociatedSDSInfo"), 
-      new XBQualifiedName(_third_party.NS_URI, "callType"), 
-      new XBQualifiedName(_accept_call.NS_URI, "mediaCallCharacteristics"), 
-      new XBQualifiedName(_csta.NS_URI, "callLinkageData"), 
-      new XBQualifiedName(_accept_call.NS_URI, "extensions")};
-
-    /// <summary>
-    /// This is set by decode before the content is read. When it is true, there is no content, and
-    /// the required-child check throws.
-    /// </summary>
-    protected bool elementEmpty=false;
-    /// <summary>Value of element callingDevice</summary>
-    protected ConnectionID callingDevice;
-
-    /// <summary>Value of element calledDirectoryNumber</summary>
-    protected String calledDirectoryNumber;
-
-    /// <summary>Value of element callCharacteristics</summary>
-    protected CallCharacteristics callCharacteristics;
-
-    /// <summary>Value of element alertingDevice</summary>
-    protected DeviceID alertingDevice;
-
-    /// <summary>Value of element callingDevicePublicUnknown</summary>
-    protected PublicUnknown callingDevicePublicUnknown;
-
-    /// <summary>Value of element calledDevicePublicUnknown</summary>
-    protected PublicUnknown calledDevicePublicUnknown;
-
-    /// <summary>Value of element locallyAssociatedSDSInfo</summary>
-    protected SDSInfo locallyAssociatedSDSInfo;
-
-    /// <summary>Value of element callType</summary>
-    protected String callType;
-
-    /// <summary>Value of element mediaCallCharacteristics</summary>
-    protected MediaCallCharacteristics mediaCallCharacteristics;
-
-    /// <summary>Value of element callLinkageData</summary>
-    protected CallLinkageData callLinkageData;
-
-    /// <summary>Value of element extensions</summary>
-    protected CSTACommonArguments extensions;
-    /// <summary>
-    /// All children start unset. encodeContent throws until callingDevice and calledDirectoryNumber
-    /// are both assigned.
-    /// </summary>
-    public MakeConnection_ELEM(){}
-
-    /// <summary>
-    /// Gets the value of the 'callingDevice' element.
-    /// </summary>
-    /// <exception cref="com.garlabex.xbinder.runtime.XBException">if value of element callingDevice has not been set</exception>
-    public ConnectionID getCallingDevice() {
-      if (callingDevice == null)
-        throw new XBException("Value of element callingDevice has not been set");
-      return callingDevice;
-    } // getCallingDevice()
-
-    /// <summary>
-    /// Checks if the 'callingDevice' element has been set.
-    /// </summary>
-    public bool isSetCallingDevice() {
-      return callingDevice != null;
+    public MakeConnection_ELEM() {
     }
 
-    // isSetCallingDevice()
+    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.ecma-international.org/standards/ecma-354/appl_session", "MakeConnection");
 
     /// <summary>
-    /// Sets the value of the 'callingDevice' element.
+    /// Qualified names of the child elements, in the only order in which decodeContent accepts
+    /// them. Index 0 is the required initiatingDevice, and indexes 1 to 14 are optional.
     /// </summary>
-    /// <param name="value">
-    /// ConnectionID value to set element callingDevice to</param>
-    public void setCallingDevice(ConnectionID value) {
-      callingDevice = value;
-    } // setCallingDevice()
+    protected static object[] particleInfo = new object[] {
+      new XBQualifiedName(_csta.NS_URI, "initiatingDevice"),
+      new XBQualifiedName(_accept_call.NS_URI, "accountCode"),
+      new XBQualifiedName(_accept_call.NS_URI, "authCode"),
+      new XBQualifiedName(_csta.NS_URI, "autoOriginate"),
+      new XBQualifiedName(_accept_call.NS_URI, "correlatorData"),
+      new XBQualifiedName(_agent_busy_event.NS_URI, "callCharacteristics"),
+      new XBQualifiedName(_accept_call.NS_URI, "mediaCallCharacteristics"),
+      new XBQualifiedName(_csta.NS_URI, "connectionInfo"),
+      new XBQualifiedName(_accept_call.NS_URI, "subjectOfCall"),
+      new XBQualifiedName(_accept_call.NS_URI, "languagePreferences"),
+      new XBQualifiedName(_accept_call.NS_URI, "reason"),
+      new XBQualifiedName(_csta.NS_URI, "maxDevices"),
+      new XBQualifiedName(_csta.NS_URI, "startTime"),
+      new XBQualifiedName(_csta.NS_URI, "duration"),
+      new XBQualifiedName(_accept_call.NS_URI, "extensions")
+    };
 
+    /// <summary>
+    /// Used only while decoding, for an autoOriginate element that is present but empty.
+    /// </summary>
+    public static readonly AutoOriginate _DEFAULT_autoOriginate = AutoOriginate.prompt;
 
-    public ConnectionID CallingDevice {
-       get {
-          if (callingDevice == null)
-             throw new XBException("Value of element callingDevice has not been set");
-          return callingDevice;
-       }
+    /// <summary>
+    /// Every getter and property getter throws XBException instead of returning null or 0 when the
+    /// value is unset. Check the isSet method first to avoid this.
+    /// </summary>
+    public DeviceID getInitiatingDevice() {
+      if (initiatingDevice == null) {
+        throw new XBException("No element value for initiatingDevice (" + "no default value)");
+      }
+      return (initiatingDevice);
+    }
 
-       set {
-          callingDevice = value;
-       }
+    public bool isSetInitiatingDevice() {
+      return initiatingDevice != null;
     }
 
     /// <summary>
-    /// Gets the value of the 'calledDirectoryNumber' element.
+    /// Passing null here marks the field as unset again. After that, encoding throws because
+    /// initiatingDevice is required.
     /// </summary>
-    /// <exception cref="com.garlabex.xbinder.runtime.XBException">if value of element calledDirectoryNumber has not been set</exception>
-    public String getCalledDirectoryNumber() {
-      if (calledDirectoryNumber == null)
-        throw new XBException("Value of element calledDirectoryNumber has not been set");
-      return calledDirectoryNumber;
-    } // getCalledDirectoryNumber()
-
-    /// <summary>
-    /// Checks if the 'calledDirectoryNumber' element has been set.
-    /// </summary>
-    public bool isSetCalledDirectoryNumber() {
-      return calledDirectoryNumber != null;
+    public void setInitiatingDevice(DeviceID value) {
+      this.initiatingDevice = value;
     }
 
-    // isSetCalledDirectoryNumber()
-
-    /// <summary>
-    /// Sets the value of the 'calledDirectoryNumber' element.
-    /// </summary>
-    /// <param name="value">
-    /// String value to set element calledDirectoryNumber to</param>
-    public void setCalledDirectoryNumber(String value) {
-      // Unlike the CalledDirectoryNumber property, this method accepts null. A null value makes
-      // encodeContent throw.
-      calledDirectoryNumber = value;
-    } // setCalledDirectoryNumber()
-
-
-    public String CalledDirectoryNumber {
-       get {
-          if (calledDirectoryNumber == null)
-             throw new XBException("Value of element calledDirectoryNumber has not been set");
-          return calledDirectoryNumber;
-       }
-
-       // The property setter rejects null, while setCalledDirectoryNumber does not. Clearing the
-       // value is only possible through the method.
-       set {
-          if (value == null)
-             throw new XBException("Invalid value");
-          calledDirectoryNumber = value;
-       }
+    public DeviceID InitiatingDevice 
+    {
+      get 
+      {
+        if (initiatingDevice == null) {
+          throw new XBException("No element value for initiatingDevice (" + "no default value)");
+        }
+        return (initiatingDevice);
+      }
+      set 
+      {
+        this.initiatingDevice = value;
+      }
     }
 
-    /// <summary>
-    /// Gets the value of the 'callCharacteristics' element.
-    /// </summary>
-    /// <exception cref="com.garlabex.xbinder.runtime.XBException">if value of element callCharacteristics has not been set</exception>
+    public XBByteArray getAccountCode() {
+      if (accountCode == null) {
+        throw new XBException("No element value for accountCode (" + "no default value)");
+      }
+      return (accountCode);
+    }
+
+    public bool isSetAccountCode() {
+      return accountCode != null;
+    }
+
+    public void setAccountCode(XBByteArray value) {
+      this.accountCode = value;
+    }
+
+    public XBByteArray AccountCode 
+    {
+      get 
+      {
+        if (accountCode == null) {
+          throw new XBException("No element value for accountCode (" + "no default value)");
+        }
+        return (accountCode);
+      }
+      set 
+      {
+        this.accountCode = value;
+      }
+    }
+
+    public XBByteArray getAuthCode() {
+      if (authCode == null) {
+        throw new XBException("No element value for authCode (" + "no default value)");
+      }
+      return (authCode);
+    }
+
+    public bool isSetAuthCode() {
+      return authCode != null;
+    }
+
+    public void setAuthCode(XBByteArray value) {
+      this.authCode = value;
+    }
+
+    public XBByteArray AuthCode 
+    {
+      get 
+      {
+        if (authCode == null) {
+          throw new XBException("No element value for authCode (" + "no default value)");
+        }
+        return (authCode);
+      }
+      set 
+      {
+        this.authCode = value;
+      }
+    }
+
+    public AutoOriginate getAutoOriginate() {
+      if (autoOriginate == null) {
+        throw new XBException("No element value for autoOriginate (" + "no default value)");
+      }
+      return (autoOriginate);
+    }
+
+    public bool isSetAutoOriginate() {
+      return autoOriginate != null;
+    }
+
+    public void setAutoOriginate(AutoOriginate value) {
+      this.autoOriginate = value;
+    }
+
+    public AutoOriginate AutoOriginate 
+    {
+      get 
+      {
+        if (autoOriginate == null) {
+          throw new XBException("No element value for autoOriginate (" + "no default value)");
+        }
+        return (autoOriginate);
+      }
+      set 
+      {
+        this.autoOriginate = value;
+      }
+    }
+
+    public CorrelatorData getCorrelatorData() {
+      if (correlatorData == null) {
+        throw new XBException("No element value for correlatorData (" + "no default value)");
+      }
+      return (correlatorData);
+    }
+
+    public bool isSetCorrelatorData() {
+      return correlatorData != null;
+    }
+
+    public void setCorrelatorData(CorrelatorData value) {
+      this.correlatorData = value;
+    }
+
+    public CorrelatorData CorrelatorData 
+    {
+      get 
+      {
+        if (correlatorData == null) {
+          throw new XBException("No element value for correlatorData (" + "no default value)");
+        }
+        return (correlatorData);
+      }
+      set 
+      {
+        this.correlatorData = value;
+      }
+    }
+
     public CallCharacteristics getCallCharacteristics() {
-      if (callCharacteristics == null)
-        throw new XBException("Value of element callCharacteristics has not been set");
-      return callCharacteristics;
-    } // getCallCharacteristics()
+      if (callCharacteristics == null) {
+        throw new XBException("No element value for callCharacteristics (" + "no default value)");
+      }
+      return (callCharacteristics);
+    }
 
-    /// <summary>
-    /// Checks if the 'callCharacteristics' element has been set.
-    /// </summary>
     public bool isSetCallCharacteristics() {
       return callCharacteristics != null;
     }
 
-    // isSetCallCharacteristics()
-
-    /// <summary>
-    /// Sets the value of the 'callCharacteristics' element.
-    /// </summary>
-    /// <param name="value">
-    /// CallCharacteristics value to set element callCharacteristics to</param>
     public void setCallCharacteristics(CallCharacteristics value) {
-      // This is an optional child. Null leaves it out of both the encoded output and the printed
-      // text.
-      callCharacteristics = value;
-    } // setCallCharacteristics()
-
-
-    public CallCharacteristics CallCharacteristics {
-       get {
-          if (callCharacteristics == null)
-             throw new XBException("Value of element callCharacteristics has not been set");
-          return callCharacteristics;
-       }
-
-       set {
-          callCharacteristics = value;
-       }
+      this.callCharacteristics = value;
     }
 
-    /// <summary>
-    /// Gets the value of the 'alertingDevice' element.
-    /// </summary>
-    /// <exception cref="com.garlabex.xbinder.runtime.XBException">if value of element alertingDevice has not been set</exception>
-    public DeviceID getAlertingDevice() {
-      if (alertingDevice == null)
-        throw new XBException("Value of element alertingDevice has not been set");
-      return alertingDevice;
-    } // getAlertingDevice()
-
-    /// <summary>
-    /// Checks if the 'alertingDevice' element has been set.
-    /// </summary>
-    public bool isSetAlertingDevice() {
-      return alertingDevice != null;
+    public CallCharacteristics CallCharacteristics 
+    {
+      get 
+      {
+        if (callCharacteristics == null) {
+          throw new XBException("No element value for callCharacteristics (" + "no default value)");
+        }
+        return (callCharacteristics);
+      }
+      set 
+      {
+        this.callCharacteristics = value;
+      }
     }
 
-    // isSetAlertingDevice()
-
-    /// <summary>
-    /// Sets the value of the 'alertingDevice' element.
-    /// </summary>
-    /// <param name="value">
-    /// DeviceID value to set element alertingDevice to</param>
-    public void setAlertingDevice(DeviceID value) {
-      alertingDevice = value;
-    } // setAlertingDevice()
-
-
-    public DeviceID AlertingDevice {
-       get {
-          if (alertingDevice == null)
-             throw new XBException("Value of element alertingDevice has not been set");
-          return alertingDevice;
-       }
-
-       set {
-          alertingDevice = value;
-       }
-    }
-
-    /// <summary>
-    /// Gets the value of the 'callingDevicePublicUnknown' element.
-    /// </summary>
-    /// <exception cref="com.garlabex.xbinder.runtime.XBException">if value of element callingDevicePublicUnknown has not been set</exception>
-    public PublicUnknown getCallingDevicePublicUnknown() {
-      if (callingDevicePublicUnknown == null)
-        throw new XBException("Value of element callingDevicePublicUnknown has not been set");
-      return callingDevicePublicUnknown;
-    } // getCallingDevicePublicUnknown()
-
-    /// <summary>
-    /// Checks if the 'callingDevicePublicUnknown' element has been set.
-    /// </summary>
-    public bool isSetCallingDevicePublicUnknown() {
-      return callingDevicePublicUnknown != null;
-    }
-
-    // isSetCallingDevicePublicUnknown()
-
-    /// <summary>
-    /// Sets the value of the 'callingDevicePublicUnknown' element.
-    /// </summary>
-    /// <param name="value">
-    /// PublicUnknown value to set element callingDevicePublicUnknown to</param>
-    public void setCallingDevicePublicUnknown(PublicUnknown value) {
-      callingDevicePublicUnknown = value;
-    } // setCallingDevicePublicUnknown()
-
-
-    public PublicUnknown CallingDevicePublicUnknown {
-       get {
-          if (callingDevicePublicUnknown == null)
-             throw new XBException("Value of element callingDevicePublicUnknown has not been set");
-          return callingDevicePublicUnknown;
-       }
-
-       set {
-          callingDevicePublicUnknown = value;
-       }
-    }
-
-    /// <summary>
-    /// Gets the value of the 'calledDevicePublicUnknown' element.
-    /// </summary>
-    /// <exception cref="com.garlabex.xbinder.runtime.XBException">if value of element calledDevicePublicUnknown has not been set</exception>
-    public PublicUnknown getCalledDevicePublicUnknown() {
-      if (calledDevicePublicUnknown == null)
-        throw new XBException("Value of element calledDevicePublicUnknown has not been set");
-      return calledDevicePublicUnknown;
-    } // getCalledDevicePublicUnknown()
-
-    /// <summary>
-    /// Checks if the 'calledDevicePublicUnknown' element has been set.
-    /// </summary>
-    public bool isSetCalledDevicePublicUnknown() {
-      return calledDevicePublicUnknown != null;
-    }
-
-    // isSetCalledDevicePublicUnknown()
-
-    /// <summary>
-    /// Sets the value of the 'calledDevicePublicUnknown' element.
-    /// </summary>
-    /// <param name="value">
-    /// PublicUnknown value to set element calledDevicePublicUnknown to</param>
-    public void setCalledDevicePublicUnknown(PublicUnknown value) {
-      calledDevicePublicUnknown = value;
-    } // setCalledDevicePublicUnknown()
-
-
-    public PublicUnknown CalledDevicePublicUnknown {
-       get {
-          if (calledDevicePublicUnknown == null)
-             throw new XBException("Value of element calledDevicePublicUnknown has not been set");
-          return calledDevicePublicUnknown;
-       }
-
-       set {
-          calledDevicePublicUnknown = value;
-       }
-    }
-
-    /// <summary>
-    /// Gets the value of the 'locallyAssociatedSDSInfo' element.
-    /// </summary>
-    /// <exception cref="com.garlabex.xbinder.runtime.XBException">if value of element locallyAssociatedSDSInfo has not been set</exception>
-    public SDSInfo getLocallyAssociatedSDSInfo() {
-      if (locallyAssociatedSDSInfo == null)
-        throw new XBException("Value of element locallyAssociatedSDSInfo has not been set");
-      return locallyAssociatedSDSInfo;
-    } // getLocallyAssociatedSDSInfo()
-
-    /// <summary>
-    /// Checks if the 'locallyAssociatedSDSInfo' element has been set.
-    /// </summary>
-    public bool isSetLocallyAssociatedSDSInfo() {
-      return locallyAssociatedSDSInfo != null;
-    }
-
-    // isSetLocallyAssociatedSDSInfo()
-
-    /// <summary>
-    /// Sets the value of the 'locallyAssociatedSDSInfo' element.
-    /// </summary>
-    /// <param name="value">
-    /// SDSInfo value to set element locallyAssociatedSDSInfo to</param>
-    public void setLocallyAssociatedSDSInfo(SDSInfo value) {
-      locallyAssociatedSDSInfo = value;
-    } // setLocallyAssociatedSDSInfo()
-
-
-    public SDSInfo LocallyAssociatedSDSInfo {
-       get {
-          if (locallyAssociatedSDSInfo == null)
-             throw new XBException("Value of element locallyAssociatedSDSInfo has not been set");
-          return locallyAssociatedSDSInfo;
-       }
-
-       set {
-          locallyAssociatedSDSInfo = value;
-       }
-    }
-
-    /// <summary>
-    /// Gets the value of the 'callType' element.
-    /// </summary>
-    /// <exception cref="com.garlabex.xbinder.runtime.XBException">if value of element callType has not been set</exception>
-    public String getCallType() {
-      if (callType == null)
-        throw new XBException("Value of element callType has not been set");
-      return callType;
-    } // getCallType()
-
-    /// <summary>
-    /// Checks if the 'callType' element has been set.
-    /// </summary>
-    public bool isSetCallType() {
-      return callType != null;
-    }
-
-    // isSetCallType()
-
-    /// <summary>
-    /// Sets the value of the 'callType' element.
-    /// </summary>
-    /// <param name="value">
-    /// String value to set element callType to</param>
-    public void setCallType(String value) {
-      // Unlike the CallType property, this method accepts null. A null value leaves callType out
-      // of the encoded output.
-      callType = value;
-    } // setCallType()
-
-
-    public String CallType {
-       get {
-          if (callType == null)
-             throw new XBException("Value of element callType has not been set");
-          return callType;
-       }
-
-       // The property setter rejects null, while setCallType does not.
-       set {
-          if (value == null)
-             throw new XBException("Invalid value");
-          callType = value;
-       }
-    }
-
-    /// <summary>
-    /// Gets the value of the 'mediaCallCharacteristics' element.
-    /// </summary>
-    /// <exception cref="com.garlabex.xbinder.runtime.XBException">if value of element mediaCallCharacteristics has not been set</exception>
     public MediaCallCharacteristics getMediaCallCharacteristics() {
-      if (mediaCallCharacteristics == null)
-        throw new XBException("Value of element mediaCallCharacteristics has not been set");
-      return mediaCallCharacteristics;
-    } // getMediaCallCharacteristics()
+      if (mediaCallCharacteristics == null) {
+        throw new XBException("No element value for mediaCallCharacteristics (" + "no default value)");
+      }
+      return (mediaCallCharacteristics);
+    }
 
-    /// <summary>
-    /// Checks if the 'mediaCallCharacteristics' element has been set.
-    /// </summary>
     public bool isSetMediaCallCharacteristics() {
       return mediaCallCharacteristics != null;
     }
 
-    // isSetMediaCallCharacteristics()
-
-    /// <summary>
-    /// Sets the value of the 'mediaCallCharacteristics' element.
-    /// </summary>
-    /// <param name="value">
-    /// MediaCallCharacteristics value to set element mediaCallCharacteristics to</param>
     public void setMediaCallCharacteristics(MediaCallCharacteristics value) {
-      mediaCallCharacteristics = value;
-    } // setMediaCallCharacteristics()
+      this.mediaCallCharacteristics = value;
+    }
 
+    public MediaCallCharacteristics MediaCallCharacteristics 
+    {
+      get 
+      {
+        if (mediaCallCharacteristics == null) {
+          throw new XBException("No element value for mediaCallCharacteristics (" + "no default value)");
+        }
+        return (mediaCallCharacteristics);
+      }
+      set 
+      {
+        this.mediaCallCharacteristics = value;
+      }
+    }
 
-    public MediaCallCharacteristics MediaCallCharacteristics {
-       get {
-          if (mediaCallCharacteristics == null)
-             throw new XBException("Value of element mediaCallCharacteristics has not been set");
-          return mediaCallCharacteristics;
-       }
+    public ConnectionInformation getConnectionInfo() {
+      if (connectionInfo == null) {
+        throw new XBException("No element value for connectionInfo (" + 
+          "no default value)");
+      }
+      return (connectionInfo);
+    }
 
-       set {
-          mediaCallCharacteristics = value;
-       }
+    public bool isSetConnectionInfo() {
+      return connectionInfo != null;
+    }
+
+    public void setConnectionInfo(ConnectionInformation value) {
+      this.connectionInfo = value;
+    }
+
+    public ConnectionInformation ConnectionInfo 
+    {
+      get 
+      {
+        if (connectionInfo == null) {
+          throw new XBException("No element value for connectionInfo (" + 
+            "no default value)");
+        }
+        return (connectionInfo);
+      }
+      set 
+      {
+        this.connectionInfo = value;
+      }
+    }
+
+    public String getSubjectOfCall() {
+      if (_set_subjectOfCall == false) {
+        throw new XBException("No element value for subjectOfCall (" + 
+          "no default value)");
+      }
+      return (subjectOfCall);
+    }
+
+    public bool isSetSubjectOfCall() {
+      return (_set_subjectOfCall);
+    }
+
+    public void setSubjectOfCall(String value) {
+      this.subjectOfCall = value;
+      this._set_subjectOfCall = true;
     }
 
     /// <summary>
-    /// Gets the value of the 'callLinkageData' element.
+    /// This overload without an argument clears only the presence flag. The old string stays in the
+    /// field but is no longer read, written or printed.
     /// </summary>
-    /// <exception cref="com.garlabex.xbinder.runtime.XBException">if value of element callLinkageData has not been set</exception>
-    public CallLinkageData getCallLinkageData() {
-      if (callLinkageData == null)
-        throw new XBException("Value of element callLinkageData has not been set");
-      return callLinkageData;
-    } // getCallLinkageData()
-
-    /// <summary>
-    /// Checks if the 'callLinkageData' element has been set.
-    /// </summary>
-    public bool isSetCallLinkageData() {
-      return callLinkageData != null;
+    public void setSubjectOfCall() {
+      this._set_subjectOfCall = false;
     }
 
-    // isSetCallLinkageData()
+    public String SubjectOfCall 
+    {
+      get 
+      {
+        if (_set_subjectOfCall == false) {
+          throw new XBException("No element value for subjectOfCall (" + 
+            "no default value)");
+        }
+        return (subjectOfCall);
+      }
+      set 
+      {
+        this.subjectOfCall = value;
+        this._set_subjectOfCall = true;
+      }
+    }
 
-    /// <summary>
-    /// Sets the value of the 'callLinkageData' element.
-    /// </summary>
-    /// <param name="value">
-    /// CallLinkageData value to set element callLinkageData to</param>
-    public void setCallLinkageData(CallLinkageData value) {
-      callLinkageData = value;
-    } // setCallLinkageData()
+    public String getLanguagePreferences() {
+      if (_set_languagePreferences == false) {
+        throw new XBException("No element value for languagePreferences (" + 
+          "no default value)");
+      }
+      return (languagePreferences);
+    }
 
+    public bool isSetLanguagePreferences() {
+      return (_set_languagePreferences);
+    }
 
-    public CallLinkageData CallLinkageData {
-       get {
-          if (callLinkageData == null)
-             throw new XBException("Value of element callLinkageData has not been set");
-          return callLinkageData;
-       }
-
-       set {
-          callLinkageData = value;
-       }
+    public void setLanguagePreferences(String value) {
+      this.languagePreferences = value;
+      this._set_languagePreferences = true;
     }
 
     /// <summary>
-    /// Gets the value of the 'extensions' element.
+    /// Unsets languagePreferences without clearing the stored string.
     /// </summary>
-    /// <exception cref="com.garlabex.xbinder.runtime.XBException">if value of element extensions has not been set</exception>
+    public void setLanguagePreferences() {
+      this._set_languagePreferences = false;
+    }
+
+    public String LanguagePreferences 
+    {
+      get 
+      {
+        if (_set_languagePreferences == false) {
+          throw new XBException("No element value for languagePreferences (" + 
+            "no default value)");
+        }
+        return (languagePreferences);
+      }
+      set 
+      {
+        this.languagePreferences = value;
+        this._set_languagePreferences = true;
+      }
+    }
+
+    public EventCause getReason() {
+      if (reason == null) {
+        throw new XBException("No element value for reason (" + 
+          "no default value)");
+      }
+      return (reason);
+    }
+
+    public bool isSetReason() {
+      return reason != null;
+    }
+
+    public void setReason(EventCause value) {
+      this.reason = value;
+    }
+
+    public EventCause Reason 
+    {
+      get 
+      {
+        if (reason == null) {
+          throw new XBException("No element value for reason (" + 
+            "no default value)");
+        }
+        return (reason);
+      }
+      set 
+      {
+        this.reason = value;
+      }
+    }
+
+    /// <summary>
+    /// Zero is a valid stored value. Presence is decided by _set_maxDevices, not by the number.
+    /// </summary>
+    public int getMaxDevices() {
+      if (_set_maxDevices == false) {
+        throw new XBException("No element value for maxDevices (" + 
+          "no default value)");
+      }
+      return (maxDevices);
+    }
+
+    public bool isSetMaxDevices() {
+      return (_set_maxDevices);
+    }
+
+    /// <summary>
+    /// Any int is stored with no range check, including negative values.
+    /// </summary>
+    public void setMaxDevices(int value) {
+      this.maxDevices = value;
+      this._set_maxDevices = true;
+    }
+
+    /// <summary>
+    /// Unsets maxDevices so that it is omitted from encode and print output.
+    /// </summary>
+    public void setMaxDevices() {
+      this._set_maxDevices = false;
+    }
+
+    public int MaxDevices 
+    {
+      get 
+      {
+        if (_set_maxDevices == false) {
+          throw new XBException("No element value for maxDevices (" + 
+            "no default value)");
+        }
+        return (maxDevices);
+      }
+      set 
+      {
+        this.maxDevices = value;
+        this._set_maxDevices = true;
+      }
+    }
+
+    public String getStartTime() {
+      if (_set_startTime == false) {
+        throw new XBException("No element value for startTime (" + 
+          "no default value)");
+      }
+      return (startTime);
+    }
+
+    public bool isSetStartTime() {
+      return (_set_startTime);
+    }
+
+    public void setStartTime(String value) {
+      this.startTime = value;
+      this._set_startTime = true;
+    }
+
+    /// <summary>
+    /// Unsets startTime without clearing the stored string.
+    /// </summary>
+    public void setStartTime() {
+      this._set_startTime = false;
+    }
+
+    public String StartTime 
+    {
+      get 
+      {
+        if (_set_startTime == false) {
+          throw new XBException("No element value for startTime (" + 
+            "no default value)");
+        }
+        return (startTime);
+      }
+      set 
+      {
+        this.startTime = value;
+        this._set_startTime = true;
+      }
+    }
+
+    public int getDuration() {
+      if (_set_duration == false) {
+        throw new XBException("No element value for duration (" + 
+          "no default value)");
+      }
+      return (duration);
+    }
+
+    public bool isSetDuration() {
+      return (_set_duration);
+    }
+
+    /// <summary>
+    /// Any int is accepted, with no range check.
+    /// </summary>
+    public void setDuration(int value) {
+      this.duration = value;
+      this._set_duration = true;
+    }
+
+    /// <summary>
+    /// Unsets duration. The stored number is left in place but is ignored afterwards.
+    /// </summary>
+    public void setDuration() {
+      this._set_duration = false;
+    }
+
+    public int Duration 
+    {
+      get 
+      {
+        if (_set_duration == false) {
+          throw new XBException("No element value for duration (" + 
+            "no default value)");
+        }
+        return (duration);
+      }
+      set 
+      {
+        this.duration = value;
+        this._set_duration = true;
+      }
+    }
+
     public CSTACommonArguments getExtensions() {
-      if (extensions == null)
-        throw new XBException("Value of element extensions has not been set");
-      return extensions;
-    } // getExtensions()
+      if (extensions == null) {
+        throw new XBException("No element value for extensions (" + 
+          "no default value)");
+      }
+      return (extensions);
+    }
 
-    /// <summary>
-    /// Checks if the 'extensions' element has been set.
-    /// </summary>
     public bool isSetExtensions() {
       return extensions != null;
     }
 
-    // isSetExtensions()
-
-    /// <summary>
-    /// Sets the value of the 'extensions' element.
-    /// </summary>
-    /// <param name="value">
-    /// CSTACommonArguments value to set element extensions to</param>
     public void setExtensions(CSTACommonArguments value) {
-      extensions = value;
-    } // setExtensions()
-
-
-    public CSTACommonArguments Extensions {
-       get {
-          if (extensions == null)
-             throw new XBException("Value of element extensions has not been set");
-          return extensions;
-       }
-
-       set {
-          extensions = value;
-       }
-    }
-    /// <summary>
-    /// Ensures required attributes are present after decoding the element.
-    /// </summary>
-    protected virtual  void validateAttrs(bool[] _attrPresenceFlags)  {
+      this.extensions = value;
     }
 
-    /// <summary>
-    /// decode an attribute tag from an XML instance document using the XMLTextReaderEx instance, arg
-    /// reader.
-    /// </summary>
-    /// <returns>
-    /// 'true' if the tag decoded successfully (as an attribute tag)
-    /// 'false' otherwise (if unknown attribute name)
-    /// </returns>
-    protected virtual  bool decodeAttr(String name, String ns, String prefix, String text, bool[] _attrPresenceFlags, XBContext xbContext)  {
-      // No attributes are declared, so every decoded attribute is ignored without error.
-      return false;
-    }
-
-    /// <summary>
-    /// encode all attributes to an XML instance document using the XMLTextWriterEx instance, arg writer.
-    /// </summary>
-    protected virtual  void encodeAttrs(XBXmlEncoder encoder, XBContext xbContext)  {
-    }
-
-    /// <summary>
-    /// decode the element content from an XML instance document using the XMLTextReader, arg reader.
-    /// </summary>
-    /// <returns>
-    /// 'true' if the content decoded successfully
-    /// 'false' otherwise (if current element doesn't match required content)
-    /// </returns>
-    protected virtual  bool decodeContent(XmlTextReader reader, XBContext xbContext, bool decodeAllContent)  {
-      try {
-        bool more;
-
-        // An empty <MakeConnection/> skips content reading. The missing required children then
-        // raise XBOccurrencesException.
-        if (elementEmpty)
-          more = false;
-        else
-          more = XMLStreamHelper.moveToContentElement(reader);
-
-        if (more) {
-          String  startLocalName = null;
-          String  startNamespaceURI = null;
-
-          startLocalName = reader.LocalName;
-          startNamespaceURI = reader.NamespaceURI;
-
-          if (more && XBQualifiedName.namesMatch((XBQualifiedName) particleInfo [0], startNamespaceURI, startLocalName)) {
-            // decode as a regular element
-            callingDevice = new ConnectionID();
-            // Schema-location attributes are taken from each child's start tag before that child
-            // is decoded.
-            xbContext.decodeSchemaLocationAttrs(reader);
-            callingDevice.decode(reader, xbContext, false, false);
-            more = XMLStreamHelper.moveToContentElement(reader);
-            // The current name is refreshed only while elements remain, so later particle checks
-            // compare against the next sibling.
-            if (more) {
-              startLocalName = reader.LocalName;
-              startNamespaceURI = reader.NamespaceURI;
-            } // if
-          } else {
-            // more is true in this branch, so a wrong first child always raises
-            // XBUnexpectedElementException.
-            if (more)
-              throw new XBUnexpectedElementException(startNamespaceURI, startLocalName);
-            else
-              throw new XBOccurrencesException(0, "Value of element callingDevice has not been set");
-          } // else
-
-          // calledDirectoryNumber is the second required child. It must come directly after
-          // callingDevice, or decoding fails.
-          if (more && XBQualifiedName.namesMatch((XBQualifiedName) particleInfo [1], startNamespaceURI, startLocalName)) {
-            // decode as a regular element
-            calledDirectoryNumber = reader.ReadString();
-            more = XMLStreamHelper.moveToContentElement(reader);
-            if (more) {
-              startLocalName = reader.LocalName;
-              startNamespaceURI = reader.NamespaceURI;
-            } // if
-          } else {
-            // more is true inside this branch unless callingDevice was the last element. In that
-            // case the missing calledDirectoryNumber is reported as an occurrences error.
-            if (more)
-              throw new XBUnexpectedElementException(startNamespaceURI, startLocalName);
-            else
-              throw new XBOccurrencesException(0, "Value of element calledDirectoryNumber has not been set");
-          } // else
-
-          // A child that is skipped here because it is absent keeps any value from an earlier
-          // decode into the same instance.
-          if (more && XBQualifiedName.namesMatch((XBQualifiedName) particleInfo [2], startNamespaceURI, startLocalName)) {
-            // decode as a regular element
-            callCharacteristics = new CallCharacteristics();
-            xbContext.decodeSchemaLocationAttrs(reader);
-            callCharacteristics.decode(reader, xbContext, false, false);
-            more = XMLStreamHelper.moveToContentElement(reader);
-            if (more) {
-              startLocalName = reader.LocalName;
-              startNamespaceURI = reader.NamespaceURI;
-            } // if
-          } // if
-
-          if (more && XBQualifiedName.namesMatch((XBQualifiedName) particleInfo [3], startNamespaceURI, startLocalName)) {
-            // decode as a regular element
-            alertingDevice = new DeviceID();
-            xbContext.decodeSchemaLocationAttrs(reader);
-            alertingDevice.decode(reader, xbContext, false, false);
-            more = XMLStreamHelper.moveToContentElement(reader);
-            if (more) {
-              startLocalName = reader.LocalName;
-              startNamespaceURI = reader.NamespaceURI;
-            } // if
-          } // if
-
-          if (more && XBQualifiedName.namesMatch((XBQualifiedName) particleInfo [4], startNamespaceURI, startLocalName)) {
-            // decode as a regular element
-            callingDevicePublicUnknown = new PublicUnknown();
-            xbContext.decodeSchemaLocationAttrs(reader);
-            callingDevicePublicUnknown.decode(reader, xbContext, false, false);
-            more = XMLStreamHelper.moveToContentElement(reader);
-            if (more) {
-              startLocalName = reader.LocalName;
-              startNamespaceURI = reader.NamespaceURI;
-            } // if
-          } // if
-
-          if (more && XBQualifiedName.namesMatch((XBQualifiedName) particleInfo [5], startNamespaceURI, startLocalName)) {
-            // decode as a regular element
-            calledDevicePublicUnknown = new PublicUnknown();
-            xbContext.decodeSchemaLocationAttrs(reader);
-            calledDevicePublicUnknown.decode(reader, xbContext, false, false);
-            more = XMLStreamHelper.moveToContentElement(reader);
-            if (more) {
-              startLocalName = reader.LocalName;
-              startNamespaceURI = reader.NamespaceURI;
-            } // if
-          } // if
-
-          if (more && XBQualifiedName.namesMatch((XBQualifiedName) particleInfo [6], startNamespaceURI, startLocalName)) {
-            // decode as a regular element
-            locallyAssociatedSDSInfo = new SDSInfo();
-            xbContext.decodeSchemaLocationAttrs(reader);
-            locallyAssociatedSDSInfo.decode(reader, xbContext, false, false);
-            more = XMLStreamHelper.moveToContentElement(reader);
-            if (more) {
-              startLocalName = reader.LocalName;
-              startNamespaceURI = reader.NamespaceURI;
-            } // if
-          } // if
-
-          // callType is optional. A decoded message without callType is encoded without it.
-          if (more && XBQualifiedName.namesMatch((XBQualifiedName) particleInfo [7], startNamespaceURI, startLocalName)) {
-            // decode as a regular element
-            callType = reader.ReadString();
-            more = XMLStreamHelper.moveToContentElement(reader);
-            if (more) {
-              startLocalName = reader.LocalName;
-              startNamespaceURI = reader.NamespaceURI;
-            } // if
-          } // if
-
-          if (more && XBQualifiedName.namesMatch((XBQualifiedName) particleInfo [8], startNamespaceURI, startLocalName)) {
-            // decode as a regular element
-            mediaCallCharacteristics = new MediaCallCharacteristics();
-            xbContext.decodeSchemaLocationAttrs(reader);
-            mediaCallCharacteristics.decode(reader, xbContext, false, false);
-            more = XMLStreamHelper.moveToContentElement(reader);
-            if (more) {
-              startLocalName = reader.LocalName;
-              startNamespaceURI = reader.NamespaceURI;
-            } // if
-          } // if
-
-          if (more && XBQualifiedName.namesMatch((XBQualifiedName) particleInfo [9], startNamespaceURI, startLocalName)) {
-            // decode as a regular element
-            callLinkageData = new CallLinkageData();
-            xbContext.decodeSchemaLocationAttrs(reader);
-            callLinkageData.decode(reader, xbContext, false, false);
-            more = XMLStreamHelper.moveToContentElement(reader);
-            if (more) {
-              startLocalName = reader.LocalName;
-              startNamespaceURI = reader.NamespaceURI;
-            } // if
-          } // if
-
-          if (more && XBQualifiedName.namesMatch((XBQualifiedName) particleInfo [10], startNamespaceURI, startLocalName)) {
-            // decode as a regular element
-            extensions = new CSTACommonArguments();
-            xbContext.decodeSchemaLocationAttrs(reader);
-            extensions.decode(reader, xbContext, false, false);
-            more = XMLStreamHelper.moveToContentElement(reader);
-          } // if
-
-          // Leftover elements are an error, including a repeated or out-of-order child. For
-          // example, callType appearing after mediaCallCharacteristics is rejected here.
-          if (decodeAllContent) {
-            if (more)
-              throw new XBUnexpectedElementException(reader.NamespaceURI, reader.LocalName);
-          } // if
-        } else
-          throw new XBOccurrencesException(0);
-
-        return more;
+    public CSTACommonArguments Extensions 
+    {
+      get 
+      {
+        if (extensions == null) {
+          throw new XBException("No element value for extensions (" + 
+            "no default value)");
+        }
+        return (extensions);
       }
-      catch (XmlException e) {
-        // XmlException is wrapped into XBException.
-        throw new XBException(e.ToString(),e);
+      set 
+      {
+        this.extensions = value;
       }
     }
 
-    /// <summary>
-    /// encode all content to an XML instance document using the XMLTextWriterEx instance, arg writer.
-    /// </summary>
-    protected virtual  void encodeContent(XBXmlEncoder encoder, XBContext xbContext)  {
-      // Required children are checked as they are reached. If calledDirectoryNumber is missing,
-      // the elements before it have already been written when the exception is thrown.
-      if (callingDevice == null) {
-        throw new XBException("Value of element callingDevice has not been set");
-      }
-      // The children must be written in particleInfo order so that decodeContent can read the
-      // output back.
-      encoder.encodeStartElement("callingDevice", _csta.NS_URI, _csta.NS_PREFIX);
-      callingDevice.encode(encoder, xbContext, null, false);
-      encoder.encodeEndElement();
-      if (calledDirectoryNumber == null) {
-        throw new XBException("Value of element calledDirectoryNumber has not been set");
-      }
-      encoder.encodeStartElement("calledDirectoryNumber", _csta.NS_URI, _csta.NS_PREFIX);
-      // The string is written as character data, and the encoder is responsible for any escaping.
-      encoder.encodeChars(calledDirectoryNumber);
-      encoder.encodeEndElement();
-      if (callCharacteristics != null) {
-        encoder.encodeStartElement("callCharacteristics", _csta.NS_URI, _csta.NS_PREFIX);
-        callCharacteristics.encode(encoder, xbContext, null, false);
+     /// <summary>
+     /// Does nothing, because this element declares no required attributes.
+     /// </summary>
+     protected virtual void validateAttrs (bool[] _attrPresenceFlags) {
+     }
+
+     /// <summary>
+     /// Returns false for every name, so every attribute outside the XML Schema instance namespace
+     /// is accepted and discarded.
+     /// </summary>
+     protected virtual bool decodeAttr (String name, String ns, String prefix, String text, bool[] _attrPresenceFlags, XBContext xbContext) {
+        return false;
+     }
+
+     protected virtual void encodeAttrs (XBXmlEncoder encoder, XBContext xbContext) {
+     }
+
+     /// <summary>
+     /// Returns true when the reader is left on a further element. With decodeAllContent set to
+     /// true, that case throws instead of returning.
+     /// </summary>
+     protected virtual bool decodeContent (System.Xml.XmlTextReader reader, XBContext xbContext, bool decodeAllContent) {
+        try {
+
+          bool nextTag;
+          // For an empty tag like <x/> the reader is not advanced. The method goes straight to the
+          // no-content branch, which throws because initiatingDevice is required.
+          if (elementEmpty == true)
+            nextTag = false;
+          else
+            nextTag = XMLStreamHelper.moveToContentElement(reader);
+          // The first child must exist. Every optional field that is absent from the input is left
+          // as it was before decode was called.
+          if (nextTag == true) {
+            string elemName = null;
+            string elemNsUri = null;
+
+            elemName = reader.LocalName;
+            elemNsUri = reader.NamespaceURI;
+
+            // initiatingDevice is the only required child. When the first child does not match it,
+            // decoding stops here: a different element raises an unexpected-element error, and
+            // running out of elements raises an occurrences error.
+            if (nextTag && 
+              XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[0], elemNsUri, elemName)) {
+
+              /* Allocate object to be decoded */
+initiatingDevice = new DeviceID();
+
+              /* Handle any attributes on this element */
+              xbContext.decodeSchemaLocationAttrs(reader);
+
+
+              /* Decode any element content */
+initiatingDevice.decode(reader, xbContext, false, false);
+
+              /* Set new next tag */
+              nextTag = XMLStreamHelper.moveToContentElement(reader);
+              // The name is refreshed only when another element follows. Otherwise the stale name
+              // is never tested, because each check below requires nextTag first.
+              if (nextTag == true) {
+                elemName = reader.LocalName;
+                elemNsUri = reader.NamespaceURI;
+              }
+            }
+            else {
+              if (nextTag == true)
+                throw new XBUnexpectedElementException(elemNsUri, elemName);
+              else
+                throw new XBOccurrencesException(0, "initiatingDevice");
+            }
+
+            // Each optional child below is tested once, in the fixed order of particleInfo. An
+            // element that arrives out of order is not matched by any later test, so it stays as
+            // nextTag and ends up rejected by the leftover check when decodeAllContent is true.
+            if (nextTag && 
+              XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[1], elemNsUri, elemName)) {
+
+
+              /* Handle any attributes on this element */
+              xbContext.decodeSchemaLocationAttrs(reader);
+
+              // ReadString returns the text content of the element. AccountInfo.decode receives
+              // the current accountCode as well, so any existing value is passed through to it.
+              string text = reader.ReadString();
+              accountCode = AccountInfo.decode(text, xbContext, accountCode);
+
+              /* Set new next tag */
+              nextTag = XMLStreamHelper.moveToContentElement(reader);
+              if (nextTag == true) {
+                elemName = reader.LocalName;
+                elemNsUri = reader.NamespaceURI;
+              }
+            }
+
+            if (nextTag && 
+              XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[2], elemNsUri, elemName)) {
+
+
+              /* Handle any attributes on this element */
+              xbContext.decodeSchemaLocationAttrs(reader);
+
+              string text = reader.ReadString();
+              authCode = Com.Garlabex.Csta.Xmled6.AuthCode.decode(text, xbContext, authCode);
+
+              /* Set new next tag */
+              nextTag = XMLStreamHelper.moveToContentElement(reader);
+              if (nextTag == true) {
+                elemName = reader.LocalName;
+                elemNsUri = reader.NamespaceURI;
+              }
+            }
+
+            if (nextTag && 
+              XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[3], elemNsUri, elemName)) {
+
+
+              /* Handle any attributes on this element */
+              xbContext.decodeSchemaLocationAttrs(reader);
+
+              // The text is collapsed before the empty check. Whitespace-only content like "  "
+              // therefore also falls back to the default.
+              string text = reader.ReadString();
+              /* Collapse whitespace */
+              text = XBSimpleType.whitespaceCollapse(text);
+              /* Has default value, check for empty value */
+              if (text.Length == 0) {
+                // The default applies only when the element is present but empty. An absent
+                // element leaves autoOriginate null, and getAutoOriginate still throws in that
+                // case despite the declared default.
+                autoOriginate = _DEFAULT_autoOriginate;
+              }
+              else {
+                autoOriginate = AutoOriginate.decode(text, xbContext);
+              }
+
+              /* Set new next tag */
+              nextTag = XMLStreamHelper.moveToContentElement(reader);
+              if (nextTag == true) {
+                elemName = reader.LocalName;
+                elemNsUri = reader.NamespaceURI;
+              }
+            }
+
+            if (nextTag && 
+              XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[4], elemNsUri, elemName)) {
+
+              /* Allocate object to be decoded */
+correlatorData = new CorrelatorData();
+
+              /* Handle any attributes on this element */
+              xbContext.decodeSchemaLocationAttrs(reader);
+
+
+              /* Decode any element content */
+correlatorData.decode(reader, xbContext, false, false);
+
+              /* Set new next tag */
+              nextTag = XMLStreamHelper.moveToContentElement(reader);
+              if (nextTag == true) {
+                elemName = reader.LocalName;
+                elemNsUri = reader.NamespaceURI;
+              }
+            }
+
+            if (nextTag && 
+              XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[5], elemNsUri, elemName)) {
+
+              /* Allocate object to be decoded */
+callCharacteristics = new CallCharacteristics();
+
+              /* Handle any attributes on this element */
+              xbContext.decodeSchemaLocationAttrs(reader);
+
+
+              /* Decode any element content */
+callCharacteristics.decode(reader, xbContext, false, false);
+
+              /* Set new next tag */
+              nextTag = XMLStreamHelper.moveToContentElement(reader);
+              if (nextTag == true) {
+                elemName = reader.LocalName;
+                elemNsUri = reader.NamespaceURI;
+              }
+            }
+
+            if (nextTag && 
+              XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[6], elemNsUri, elemName)) {
+
+              /* Allocate object to be decoded */
+mediaCallCharacteristics = new MediaCallCharacteristics();
+
+              /* Handle any attributes on this element */
+              xbContext.decodeSchemaLocationAttrs(reader);
+
+
+              /* Decode any element content */
+mediaCallCharacteristics.decode(reader, xbContext, false, false);
+
+              /* Set new next tag */
+              nextTag = XMLStreamHelper.moveToContentElement(reader);
+              if (nextTag == true) {
+                elemName = reader.LocalName;
+                elemNsUri = reader.NamespaceURI;
+              }
+            }
+
+            if (nextTag && 
+              XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[7], elemNsUri, elemName)) {
+
+              /* Allocate object to be decoded */
+connectionInfo = new ConnectionInformation();
+
+              /* Handle any attributes on this element */
+              xbContext.decodeSchemaLocationAttrs(reader);
+
+
+              /* Decode any element content */
+connectionInfo.decode(reader, xbContext, false, false);
+
+              /* Set new next tag */
+              nextTag = XMLStreamHelper.moveToContentElement(reader);
+              if (nextTag == true) {
+                elemName = reader.LocalName;
+                elemNsUri = reader.NamespaceURI;
+              }
+            }
+
+            if (nextTag && 
+              XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[8], elemNsUri, elemName)) {
+
+
+              /* Handle any attributes on this element */
+              xbContext.decodeSchemaLocationAttrs(reader);
+
+              // The text is stored exactly as read, without whitespace collapsing, so leading and
+              // trailing spaces survive a round trip.
+              string text = reader.ReadString();
+              string tempVal;
+              tempVal = text;
+              subjectOfCall = tempVal;
+              _set_subjectOfCall = true;
+
+              /* Set new next tag */
+              nextTag = XMLStreamHelper.moveToContentElement(reader);
+              if (nextTag == true) {
+                elemName = reader.LocalName;
+                elemNsUri = reader.NamespaceURI;
+              }
+            }
+
+            if (nextTag && 
+              XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[9], elemNsUri, elemName)) {
+
+
+              /* Handle any attributes on this element */
+              xbContext.decodeSchemaLocationAttrs(reader);
+
+              string text = reader.ReadString();
+              string tempVal;
+              tempVal = text;
+              languagePreferences = tempVal;
+              _set_languagePreferences = true;
+
+              /* Set new next tag */
+              nextTag = XMLStreamHelper.moveToContentElement(reader);
+              if (nextTag == true) {
+                elemName = reader.LocalName;
+                elemNsUri = reader.NamespaceURI;
+              }
+            }
+
+            if (nextTag && 
+              XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[10], elemNsUri, elemName)) {
+
+
+              /* Handle any attributes on this element */
+              xbContext.decodeSchemaLocationAttrs(reader);
+
+              // The text is collapsed before EventCause.decode, so padded values map to the same
+              // cause.
+              string text = reader.ReadString();
+              /* Collapse whitespace */
+              text = XBSimpleType.whitespaceCollapse(text);
+              reason = EventCause.decode(text, xbContext);
+
+              /* Set new next tag */
+              nextTag = XMLStreamHelper.moveToContentElement(reader);
+              if (nextTag == true) {
+                elemName = reader.LocalName;
+                elemNsUri = reader.NamespaceURI;
+              }
+            }
+
+            if (nextTag && 
+              XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[11], elemNsUri, elemName)) {
+
+
+              /* Handle any attributes on this element */
+              xbContext.decodeSchemaLocationAttrs(reader);
+
+              // parseInt32 is applied after collapsing, so surrounding whitespace such as " 5 " is
+              // accepted. Text that is not an integer makes the parse throw from inside the try
+              // block.
+              string text = reader.ReadString();
+              /* Collapse whitespace */
+              text = XBSimpleType.whitespaceCollapse(text);
+              int tempVal;
+              tempVal = XBSimpleType.parseInt32(text);
+              maxDevices = tempVal;
+              _set_maxDevices = true;
+
+              /* Set new next tag */
+              nextTag = XMLStreamHelper.moveToContentElement(reader);
+              if (nextTag == true) {
+                elemName = reader.LocalName;
+                elemNsUri = reader.NamespaceURI;
+              }
+            }
+
+            if (nextTag && 
+              XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[12], elemNsUri, elemName)) {
+
+
+              /* Handle any attributes on this element */
+              xbContext.decodeSchemaLocationAttrs(reader);
+
+              // The value is kept as the string returned by TimeInfo.decode, not as a parsed date,
+              // so encode passes it back through TimeInfo.encode.
+              string text = reader.ReadString();
+              string tempVal;
+              tempVal = TimeInfo.decode(text, xbContext);
+              startTime = tempVal;
+              _set_startTime = true;
+
+              /* Set new next tag */
+              nextTag = XMLStreamHelper.moveToContentElement(reader);
+              if (nextTag == true) {
+                elemName = reader.LocalName;
+                elemNsUri = reader.NamespaceURI;
+              }
+            }
+
+            if (nextTag && 
+              XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[13], elemNsUri, elemName)) {
+
+
+              /* Handle any attributes on this element */
+              xbContext.decodeSchemaLocationAttrs(reader);
+
+              // This is handled the same way as maxDevices: the text is collapsed and then parsed
+              // as a 32-bit integer, so a value out of int range throws.
+              string text = reader.ReadString();
+              /* Collapse whitespace */
+              text = XBSimpleType.whitespaceCollapse(text);
+              int tempVal;
+              tempVal = XBSimpleType.parseInt32(text);
+              duration = tempVal;
+              _set_duration = true;
+
+              /* Set new next tag */
+              nextTag = XMLStreamHelper.moveToContentElement(reader);
+              if (nextTag == true) {
+                elemName = reader.LocalName;
+                elemNsUri = reader.NamespaceURI;
+              }
+            }
+
+            if (nextTag && 
+              XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[14], elemNsUri, elemName)) {
+
+              /* Allocate object to be decoded */
+extensions = new CSTACommonArguments();
+
+              /* Handle any attributes on this element */
+              xbContext.decodeSchemaLocationAttrs(reader);
+
+
+              /* Decode any element content */
+extensions.decode(reader, xbContext, false, false);
+
+              /* Set new next tag */
+              nextTag = XMLStreamHelper.moveToContentElement(reader);
+            }
+
+            /* If all content was to be decoded, make sure there is nothing
+             * left.
+             */
+            if (decodeAllContent == true) {
+              if (nextTag)
+                throw new XBUnexpectedElementException(reader.NamespaceURI, reader.LocalName);
+            }
+          }
+          else {
+            // An empty element or one with no child elements is rejected, because initiatingDevice
+            // must occur once.
+            throw new XBOccurrencesException(0);
+          }
+          return (nextTag);
+        }
+        catch (System.Xml.XmlException xe) {
+          throw new XBException(xe.ToString(), xe);
+        }
+     }
+
+     /// <summary>
+     /// Children are written in the same order that decodeContent expects. Reordering these blocks
+     /// would produce XML that this class cannot read back.
+     /// </summary>
+     protected virtual void encodeContent (XBXmlEncoder encoder, XBContext xbContext) {
+        // Encoding fails up front when the required initiatingDevice is missing, so no partial
+        // start element is written for it.
+        if (initiatingDevice == null) {
+          throw new XBException("No element value for initiatingDevice (" + "no default value)");
+        }
+
+        encoder.encodeStartElement("initiatingDevice", _csta.NS_URI, _csta.NS_PREFIX);
+        initiatingDevice.encode(encoder, xbContext, null, false);
         encoder.encodeEndElement();
-      }
-      if (alertingDevice != null) {
-        encoder.encodeStartElement("alertingDevice", _csta.NS_URI, _csta.NS_PREFIX);
-        alertingDevice.encode(encoder, xbContext, null, false);
+
+        if (accountCode != null) {
+          encoder.encodeStartElement("accountCode", _accept_call.NS_URI, _accept_call.NS_PREFIX);
+          // The account and auth codes and the integer fields are written without escaping, unlike
+          // the string fields. This relies on their encoded text containing no XML-special
+          // characters.
+          string encodeVal = AccountInfo.encode(accountCode, xbContext);
+          encoder.encodeCharsNoEscaping(encodeVal);
+          encoder.encodeEndElement();
+        }
+
+        if (authCode != null) {
+          encoder.encodeStartElement("authCode", _accept_call.NS_URI, _accept_call.NS_PREFIX);
+          string encodeVal = Com.Garlabex.Csta.Xmled6.AuthCode.encode(authCode, xbContext);
+          encoder.encodeCharsNoEscaping(encodeVal);
+          encoder.encodeEndElement();
+        }
+
+        if (autoOriginate != null) {
+        encoder.encodeStartElement("autoOriginate", _csta.NS_URI, _csta.NS_PREFIX);
+        string encodeVal = AutoOriginate.encode(autoOriginate, xbContext);
+        encoder.encodeChars(encodeVal);
         encoder.encodeEndElement();
-      }
-      if (callingDevicePublicUnknown != null) {
-        // The three children from here on use the _third_party namespace and prefix, not _csta.
-        encoder.encodeStartElement("callingDevicePublicUnknown", _third_party.NS_URI, _third_party.NS_PREFIX);
-        callingDevicePublicUnknown.encode(encoder, xbContext, null, false);
-        encoder.encodeEndElement();
-      }
-      if (calledDevicePublicUnknown != null) {
-        encoder.encodeStartElement("calledDevicePublicUnknown", _third_party.NS_URI, _third_party.NS_PREFIX);
-        calledDevicePublicUnknown.encode(encoder, xbContext, null, false);
-        encoder.encodeEndElement();
-      }
-      if (locallyAssociatedSDSInfo != null) {
-        encoder.encodeStartElement("locallyAssociatedSDSInfo", _third_party.NS_URI, _third_party.NS_PREFIX);
-        locallyAssociatedSDSInfo.encode(encoder, xbContext, null, false);
-        encoder.encodeEndElement();
-      }
-      // callType is optional, as in decoding, and is written only when set.
-      if (callType != null) {
-        encoder.encodeStartElement("callType", _third_party.NS_URI, _third_party.NS_PREFIX);
-        encoder.encodeChars(callType);
-        encoder.encodeEndElement();
-      }
-      if (mediaCallCharacteristics != null) {
-        // This child uses the _accept_call namespace and prefix.
-        encoder.encodeStartElement("mediaCallCharacteristics", _accept_call.NS_URI, _accept_call.NS_PREFIX);
-        mediaCallCharacteristics.encode(encoder, xbContext, null, false);
-        encoder.encodeEndElement();
-      }
-      if (callLinkageData != null) {
-        // This class writes callLinkageData with the _csta namespace and prefix.
-        encoder.encodeStartElement("callLinkageData", _csta.NS_URI, _csta.NS_PREFIX);
-        callLinkageData.encode(encoder, xbContext, null, false);
-        encoder.encodeEndElement();
-      }
-      if (extensions != null) {
-        encoder.encodeStartElement("extensions", _accept_call.NS_URI, _accept_call.NS_PREFIX);
-        extensions.encode(encoder, xbContext, null, false);
-        encoder.encodeEndElement();
-      }
-    }
+        }
+
+        if (correlatorData != null) {
+          encoder.encodeStartElement("correlatorData", _accept_call.NS_URI, _accept_call.NS_PREFIX);
+          correlatorData.encode(encoder, xbContext, null, false);
+          encoder.encodeEndElement();
+        }
+
+        if (callCharacteristics != null) {
+          encoder.encodeStartElement("callCharacteristics", _agent_busy_event.NS_URI, _agent_busy_event.NS_PREFIX);
+          callCharacteristics.encode(encoder, xbContext, null, false);
+          encoder.encodeEndElement();
+        }
+
+        if (mediaCallCharacteristics != null) {
+          encoder.encodeStartElement("mediaCallCharacteristics", _accept_call.NS_URI, _accept_call.NS_PREFIX);
+          mediaCallCharacteristics.encode(encoder, xbContext, null, false);
+          encoder.encodeEndElement();
+        }
+
+        if (connectionInfo != null) {
+          encoder.encodeStartElement("connectionInfo", _csta.NS_URI, _csta.NS_PREFIX);
+          connectionInfo.encode(encoder, xbContext, null, false);
+          encoder.encodeEndElement();
+        }
+
+        // Presence of the string fields is tracked by the _set_ flag, not by null. A field set to
+        // null is still counted as present and is written.
+        if (_set_subjectOfCall == true) {
+          encoder.encodeStartElement("subjectOfCall", _accept_call.NS_URI, _accept_call.NS_PREFIX);
+          string encodeVal;
+          encodeVal = subjectOfCall;
+          encoder.encodeChars(encodeVal);
+          encoder.encodeEndElement();
+        }
+
+        if (_set_languagePreferences == true) {
+          encoder.encodeStartElement("languagePreferences", _accept_call.NS_URI, _accept_call.NS_PREFIX);
+          string encodeVal;
+          encodeVal = languagePreferences;
+          encoder.encodeChars(encodeVal);
+          encoder.encodeEndElement();
+        }
+
+        if (reason != null) {
+          encoder.encodeStartElement("reason", _accept_call.NS_URI, _accept_call.NS_PREFIX);
+          string encodeVal = EventCause.encode(reason, xbContext);
+          encoder.encodeChars(encodeVal);
+          encoder.encodeEndElement();
+        }
+
+        if (_set_maxDevices == true) {
+          encoder.encodeStartElement("maxDevices", _csta.NS_URI, _csta.NS_PREFIX);
+          string encodeVal;
+          encodeVal = maxDevices.ToString();
+          encoder.encodeCharsNoEscaping(encodeVal);
+          encoder.encodeEndElement();
+        }
+
+        if (_set_startTime == true) {
+          encoder.encodeStartElement("startTime", _csta.NS_URI, _csta.NS_PREFIX);
+          string encodeVal;
+          encodeVal = TimeInfo.encode(startTime, xbContext);
+          encoder.encodeChars(encodeVal);
+          encoder.encodeEndElement();
+        }
+
+        if (_set_duration == true) {
+          encoder.encodeStartElement("duration", _csta.NS_URI, _csta.NS_PREFIX);
+          string encodeVal;
+          encodeVal = duration.ToString();
+          encoder.encodeCharsNoEscaping(encodeVal);
+          encoder.encodeEndElement();
+        }
+
+        if (extensions != null) {
+          encoder.encodeStartElement("extensions", _accept_call.NS_URI, _accept_call.NS_PREFIX);
+          extensions.encode(encoder, xbContext, null, false);
+          encoder.encodeEndElement();
+        }
+      
+     }
 
     /// <summary>
-    /// Decode the current element and all its children from an XML instance document using
-    /// an XMLTextReader instance.
+    /// The order of steps matters. Namespace declarations and the empty-tag check are read while
+    /// the reader is on the start tag, before attributes move its position.
     /// </summary>
-    /// <param name="reader">
-    /// The XMLTextReader to read from.
-    /// </param>
-    /// <param name="xbContext">
-    /// The XBContext containing namespaces found in scope, and special xml attributes such as 
-    /// xsi:type that affect encoding and decoding.
-    /// </param>
-    /// <param name="isNilled">
-    /// Indicates if element has nillable set to true in schema and instance has xsi:nil attribute
-    /// set to true.
-    /// </param>
-    /// <param name="hasDefault">
-    /// Indicates if element has a simple type value with a default value (and empty content in
-    /// instance has been allowed).
-    /// </param>
-    public virtual void decode(XmlTextReader reader, XBContext xbContext, bool isNilled, bool hasDefault)  {
-      // Namespace declarations are read first, so prefixes are in scope for the attributes and
-      // content.
-      decodeNamespaces (reader);
-      // The empty-element state must be captured while the reader is still on the start tag,
-      // before it moves to the attributes.
-      elementEmpty = XMLStreamHelper.checkEmptyElement (reader);
-      for(bool more = reader.MoveToFirstAttribute(); more; more = reader.MoveToNextAttribute()) {
-        String  value = reader.Value;
-        String  ns = reader.NamespaceURI;
-        String  name = reader.LocalName;
-        String  prefix = reader.Prefix;
+    public virtual void decode(XmlTextReader reader, XBContext xbContext, bool isNilled, bool hasDefault) {
 
-        // Process all the attributes that are not namespace decalarations.
-        if (ns.CompareTo(XmlNamespaces.XMLNamespace) == 0 || ns.CompareTo(XmlNamespaces.XmlnsNamespace) == 0)
-          continue;
+        /* Decode any namespace declarations (NSDECL) */
+        base.decodeNamespaces(reader);
+
+        /* See if the element is empty (i.e., <tag/> */
+        elementEmpty = XMLStreamHelper.checkEmptyElement(reader);
+
+        /* Check for attributes */
+        bool attrExist = reader.MoveToFirstAttribute();
+        while (attrExist == true) {
+          string value = reader.Value;
+          string attrNsUri = reader.NamespaceURI;
+          String localName = reader.LocalName;
+          String prefix = reader.Prefix;
+          // Attributes in the XML Schema instance namespace, such as xsi:type or xsi:nil, are
+          // skipped. This class defines no other attributes, so decodeAttr returns false for
+          // everything else.
+          if ((attrNsUri.CompareTo (NSConstants.XSI_URI) != 0) &&
+          (attrNsUri.CompareTo (NSConstants.XSI_URI_) != 0))
+            /* Decode any attributes (real or implied) */
+            this.decodeAttr (localName, attrNsUri, prefix, value, null, xbContext);
+          attrExist = reader.MoveToNextAttribute();
+        } /* while (attrExist == true) */
+
+        /* Check for missing required attributes */
+        this.validateAttrs (null);
+
+        /* Decode char chars/element content */
+        if (isNilled == true) {
+          // A nilled element must have no content. The required initiatingDevice is not checked on
+          // this path.
+          XMLStreamHelper.assertEmptyElement (reader);
+        } /* if (isNilled == true) */
         else {
-          // not a namespace declaration or xml, so decode the tag as an attribute
-          decodeAttr(name, ns, prefix, value, null, xbContext);
-        } // else
-      } // for
-      validateAttrs(null);
-      // A nilled element must be empty, and its content decode is skipped.
-      if (isNilled) {
-        XMLStreamHelper.assertEmptyElement (reader);
-        return;
-      }
+          this.decodeContent (reader, xbContext, true);
+        }
+    }
 
-      decodeContent (reader, xbContext, true);
+    public virtual void encode(XBXmlEncoder encoder, XBContext xbContext, XBQualifiedName elemDeclType, bool ignoreContent) {
+
+        /* Encode namespace declarations (NSDECL) */
+        base.encodeNamespaces(encoder);
+
+        /* Encode xsi:type if necessary */
+        if (elemDeclType != null && !(XSD_TYPE.equals(elemDeclType))) {
+            encoder.encodeXsiType(XSD_TYPE);
+        }
+
+        /* Encode any attribute (real or implied) */
+        encodeAttrs(encoder, xbContext);
+
+        /* If this object is in a nillable element, but its value is missing,
+           set xsi:nil="true" and add no content. */
+        if (ignoreContent == true) {
+            encoder.encodeAttr ("nil", NSConstants.XSI_URI, 
+                NSConstants.XSI_PREFIX, "true");
+            return;
+        } /* if (ignoreContent == true) */
+
+        /* Encode element content */
+        encodeContent (encoder, xbContext);
     }
 
     /// <summary>
-    /// Encode this element and all its children to an XML instance document using an XBXmlEncoder
-    /// instance.
+    /// Prints nothing, because this element has no attributes.
     /// </summary>
-    /// <param name="encoder">
-    /// The XBXmlEncoder used to write the element.
-    /// </param>
-    /// <param name="xbContext">
-    /// The XBContext containing prefixes declared in scope, and special xml attributes such as 
-    /// xsi:type that affect encoding and decoding.
-    /// </param>
-    /// <param name="elemDeclType">
-    /// The qualified name of the current element's declared type.  If the xsi:type attribute will
-    /// be encoded, this value is used to determine if it should be encoded (if different from the
-    /// current element's type).
-    /// </param>
-    /// <param name="ignoreContent">
-    ///if true, the component or element should be encoded with __nil="true" ignoring any content.
-    /// </param>
-    public virtual  void encode(XBXmlEncoder encoder, XBContext xbContext, XBQualifiedName elemDeclType, bool ignoreContent)  {
-      encodeNamespaces (encoder);
-      // xsi:type is written only for a non-null declared type that differs from XSD_TYPE. The
-      // callers shown here always pass null.
-      if((elemDeclType as XmlQualifiedName) != (XmlQualifiedName)null && !(XSD_TYPE.equals(elemDeclType))) {
-        encoder.encodeXsiType(XSD_TYPE);
-      }
-      encodeAttrs(encoder,xbContext);
+    public virtual void printAttrs (System.IO.TextWriter _out, int _level) {
+    }
 
-      // xsi:nil is written after the other attributes, and none of the content is written.
-      if (ignoreContent) {
-        encoder.encodeAttr("nil", XmlNamespaces.XMLSchemaInstanceNamespace, "xsi", "true");
-        return;
-      }
+    public virtual void printContent (System.IO.TextWriter _out, int _level) {
+        // Printing never throws. Fields that are unset are skipped, including the required
+        // initiatingDevice, unlike encodeContent, which throws for it.
+        if(initiatingDevice != null)
+          initiatingDevice.print (_out,"initiatingDevice", _level);
 
-      encodeContent(encoder,xbContext);
-      return;
+        if (accountCode != null) {
+          com.garlabex.xbinder.runtime.XBUtil.indent(_out, _level);
+          _out.Write ("accountCode" + " = ");
+          _out.WriteLine (accountCode);
+        }
+
+        if (authCode != null) {
+          com.garlabex.xbinder.runtime.XBUtil.indent(_out, _level);
+          _out.Write ("authCode" + " = ");
+          _out.WriteLine (authCode);
+        }
+
+        if(autoOriginate != null) {
+          com.garlabex.xbinder.runtime.XBUtil.indent(_out, _level);
+          _out.Write ("autoOriginate" + " = ");
+          _out.WriteLine (autoOriginate);
+        }
+
+        if(correlatorData != null)
+          correlatorData.print (_out,"correlatorData", _level);
+
+        if(callCharacteristics != null)
+          callCharacteristics.print (_out,"callCharacteristics", _level);
+
+        if(mediaCallCharacteristics != null)
+          mediaCallCharacteristics.print (_out,"mediaCallCharacteristics", _level);
+
+        if(connectionInfo != null)
+          connectionInfo.print (_out,"connectionInfo", _level);
+
+        if (_set_subjectOfCall == true) {
+          com.garlabex.xbinder.runtime.XBUtil.indent(_out, _level);
+          _out.Write ("subjectOfCall" + " = ");
+          _out.WriteLine (subjectOfCall);
+        }
+
+        if (_set_languagePreferences == true) {
+          com.garlabex.xbinder.runtime.XBUtil.indent(_out, _level);
+          _out.Write ("languagePreferences" + " = ");
+          _out.WriteLine (languagePreferences);
+        }
+
+        if(reason != null) {
+          com.garlabex.xbinder.runtime.XBUtil.indent(_out, _level);
+          _out.Write ("reason" + " = ");
+          _out.WriteLine (reason);
+        }
+
+        if (_set_maxDevices == true) {
+          com.garlabex.xbinder.runtime.XBUtil.indent(_out, _level);
+          _out.Write ("maxDevices" + " = ");
+          // Zero is printed, because presence depends on the flag and not on the value.
+          _out.WriteLine (maxDevices);
+        }
+
+        if (_set_startTime == true) {
+          com.garlabex.xbinder.runtime.XBUtil.indent(_out, _level);
+          _out.Write ("startTime" + " = ");
+          _out.WriteLine (startTime);
+        }
+
+        if (_set_duration == true) {
+          com.garlabex.xbinder.runtime.XBUtil.indent(_out, _level);
+          _out.Write ("duration" + " = ");
+          _out.WriteLine (duration);
+        }
+
+        if(extensions != null)
+          extensions.print (_out,"extensions", _level);
     }
 
     /// <summary>
-    /// print all attributes for this element.
+    /// _varName must not be null, because its Length is read. An empty name prints an opening brace
+    /// in place of "name:". Content is indented one level deeper than the name, and the closing
+    /// brace is written at the caller's level.
     /// </summary>
-    public virtual  void printAttrs(TextWriter _out, int _level)  {
-    }
+    public virtual void print (System.IO.TextWriter _out, String _varName, int _level) {
 
-    /// <summary>
-    /// print element content for this element.
-    /// </summary>
-    public virtual  void printContent(TextWriter _out, int _level)  {
-      if (callingDevice != null) {
-        callingDevice.print(_out,"callingDevice", _level);
-      }
-      if (calledDirectoryNumber != null) {
-        // Text children are printed inline in quotes. writeEncoded writes the value to the output,
-        // which is not limited to plain characters.
-        XBUtil.indent(_out, _level);		_out.Write("calledDirectoryNumber: ");
-        _out.Write ("\"");
-        XBUtil.writeEncoded (_out, calledDirectoryNumber);
-        _out.Write ("\"");
-        _out.WriteLine ();
-      }
-      if (callCharacteristics != null) {
-        callCharacteristics.print(_out,"callCharacteristics", _level);
-      }
-      if (alertingDevice != null) {
-        alertingDevice.print(_out,"alertingDevice", _level);
-      }
-      if (callingDevicePublicUnknown != null) {
-        callingDevicePublicUnknown.print(_out,"callingDevicePublicUnknown", _level);
-      }
-      if (calledDevicePublicUnknown != null) {
-        calledDevicePublicUnknown.print(_out,"calledDevicePublicUnknown", _level);
-      }
-      if (locallyAssociatedSDSInfo != null) {
-        locallyAssociatedSDSInfo.print(_out,"locallyAssociatedSDSInfo", _level);
-      }
-      if (callType != null) {
-        XBUtil.indent(_out, _level);		_out.Write("callType: ");
-        _out.Write ("\"");
-        XBUtil.writeEncoded (_out, callType);
-        _out.Write ("\"");
-        _out.WriteLine ();
-      }
-      if (mediaCallCharacteristics != null) {
-        mediaCallCharacteristics.print(_out,"mediaCallCharacteristics", _level);
-      }
-      if (callLinkageData != null) {
-        callLinkageData.print(_out,"callLinkageData", _level);
-      }
-      if (extensions != null) {
-        extensions.print(_out,"extensions", _level);
-      }
-    }
+        XBUtil.indent(_out, _level);
 
-    /// <summary>
-    /// Namespaces, attributes and content are printed one level deeper than the braces. _varName
-    /// must not be null.
-    /// </summary>
-    public virtual  void print(TextWriter _out, String  _varName, int _level)  {
-      XBUtil.indent(_out, _level);
-      if (_varName.Length != 0) {
-        _out.Write(_varName);
-        _out.WriteLine(" = {");
-      }
-      else
-        _out.WriteLine ("{");
-      printNamespaces(_out, _level + 1);
-      printAttrs(_out, _level + 1);
-      printContent(_out, _level + 1);
+        if (_varName.Length != 0) {
+            _out.Write (_varName);
+            _out.WriteLine (": {" );
+        } else {
+            _out.WriteLine ("{");
+        }
 
-      XBUtil.indent(_out, _level);
-      _out.WriteLine("}");
+        /* Print namespace declarations (NSDECL) */
+        this.printNamespaces (_out, _level + 1);
+
+        /* Process any attributes (real or implied) */
+        this.printAttrs (_out, _level + 1);
+
+        /* Process element content */
+        this.printContent (_out, _level + 1);
+
+        XBUtil.indent(_out, _level);
+        _out.WriteLine ("}");
     }
-  }
-}
+ } /* public class MakeConnection_ELEM */
+
+} /* namespace */

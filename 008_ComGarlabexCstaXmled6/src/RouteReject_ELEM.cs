@@ -1,287 +1,524 @@
 using System;
 using System.IO;
-using com.garlabex.xbinder.runtime;
 using System.Xml;
-
-
+using com.garlabex.xbinder.runtime;
 
 namespace Com.Garlabex.Csta.Xmled6
 {
+/// <summary>
+/// Each optional field is absent when null, except routeRegisterReqID, which uses the _set_ flag.
+/// Getters for absent optional fields throw rather than return null, so callers check isSet first.
+/// </summary>
+public class RouteReject_ELEM: XBComplexType, XBPrintable {
     /// <summary>
-    /// Class representing type RouteReject.
+    /// Recorded by decode before the attributes are read, because moving through attributes changes
+    /// the reader state that the empty-element check relies on.
     /// </summary>
-    public class RouteReject_ELEM : XBComplexType, XBPrintable
+    protected bool elementEmpty;
+    protected String crossRefIdentifier;
+    protected String routeRegisterReqID;
+    protected bool _set_routeRegisterReqID;
+    protected RejectCause rejectCause;
+    protected CorrelatorData correlatorData;
+    protected CSTACommonArguments extensions;
+
+    public RouteReject_ELEM() {
+    }
+
+    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(j.fl(-378884792), j.fl(-379052536));
+
+    /// <summary>
+    /// The order here matches the schema sequence and the decode and encode steps:
+    /// crossRefIdentifier, routeRegisterReqID, rejectCause, correlatorData, extensions.
+    /// </summary>
+    protected static Object[] particleInfo =
     {
-	    /// <summary>
-	    /// Set when the element has no content; decodeContent then throws because
-	    /// RouteingCrossRefID is required.
-	    /// </summary>
-	    protected bool elementEmpty;
-    	public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ( "http://www.ecma-international.org/standards/ecma-323/csta/ed6", "RouteReject");
+        new XBQualifiedName(j.fl(-378884792), j.fl(-378925725)), 
+		new XBQualifiedName(j.fl(-378884792), j.fl(-379046901)), 
+		new XBQualifiedName(j.fl(-378884792), j.fl(-379052493)), 
+		new XBQualifiedName(j.fl(-378884792), j.fl(-378884934)), 
+		new XBQualifiedName(j.fl(-378884792), j.fl(-378884906))
+    };
 
-  	    /// <summary>
-  	    /// Only one child is expected: RouteingCrossRefID.
-  	    /// </summary>
-  	    protected static Object [] particleInfo = { new XBQualifiedName ( _accept_call.NS_URI, "RouteingCrossRefID") };
+    
 
-  	    protected String routeingCrossRefID;
+    /// <summary>
+    /// Unlike the optional fields, this returns null without throwing when unset.
+    /// </summary>
+    public String getCrossRefIdentifier () {
+        return crossRefIdentifier;
+    }
 
-        /// <summary>
-        /// Creates a new instance of RouteReject_ELEM.
-        /// </summary>
-        public RouteReject_ELEM()
-        {
+    public void setCrossRefIdentifier (String value) {
+        crossRefIdentifier = value;
+    }
+
+    public String CrossRefIdentifier
+    {
+        get {
+            return crossRefIdentifier;
         }
-
-        /// <summary>
-        /// Returns null when unset; no required check here.
-        /// </summary>
-        public String getRouteingCrossRefID ()
-        {
-            return (this.routeingCrossRefID);
+        set {
+            crossRefIdentifier = value;
         }
+    }
 
-        public void setRouteingCrossRefID (String value)
-        {
-            this.routeingCrossRefID = value;
+    public String getRouteRegisterReqID () {
+        if (!_set_routeRegisterReqID) {
+            throw new XBException (j.fl(-379046817));
         }
+        return routeRegisterReqID;
+    }
 
-        public String RouteingCrossRefID
-        {
-            get	{return this.routeingCrossRefID;}
-            set	{this.routeingCrossRefID = value;}
+    public bool isSetRouteRegisterReqID() {
+        return _set_routeRegisterReqID;
+    }
+
+    public void setRouteRegisterReqID (String value) {
+        routeRegisterReqID = value;
+        _set_routeRegisterReqID = true;
+    }
+
+    /// <summary>
+    /// This overload clears only the presence flag and keeps the old string, which is then neither
+    /// encoded nor printed.
+    /// </summary>
+    public void setRouteRegisterReqID () {
+        _set_routeRegisterReqID = false;
+    }
+
+    public String RouteRegisterReqID
+    {
+        get {
+            if (!_set_routeRegisterReqID) {
+                throw new XBException (j.fl(-379046817));
+            }
+            return routeRegisterReqID;
         }
-
-        /// <summary>
-        /// Validate attribute constraints.
-        /// </summary>
-        protected virtual void validateAttrs(bool[] _attrPresenceFlags)
-        {
+        set {
+            // Assigning null still marks the field present, so an element is still encoded for it.
+            routeRegisterReqID = value;
+            _set_routeRegisterReqID = true;
         }
+    }
 
-        /// <summary>
-        /// Decode a set of attributes from an XBStreamReader object.
-        /// Derived classes should override this method to decode element attributes, if
-        /// any.
-        /// </summary>
-        protected virtual bool decodeAttr(String name, String ns, String prefix, String text, bool[] _attrPresenceFlags, XBContext xbContext)
-        {
-            return false;
+    public RejectCause getRejectCause () {
+        if (rejectCause == null) {
+            throw new XBException (j.fl(-379052511));
         }
+        return rejectCause;
+    }
 
-        /// <summary>
-        /// Encode a set of attributes to an XMLStreamWriter object.
-        /// Derived classes should override this method to encode element attributes, if
-        /// any.
-        /// </summary>
-        protected virtual void encodeAttrs(XBXmlEncoder encoder, XBContext xbContext)
-        {
+    public bool isSetRejectCause() {
+        return rejectCause != null;
+    }
+
+    public void setRejectCause (RejectCause value) {
+        rejectCause = value;
+    }
+
+    public RejectCause RejectCause
+    {
+        get {
+            if (rejectCause == null) {
+                throw new XBException (j.fl(-379052511));
+            }
+            return rejectCause;
         }
+        set {
+            rejectCause = value;
+        }
+    }
 
-        /// <summary>
-        /// Decode element content from a XMLStreamReader.
-        /// Derived classes should override this method to decode element content from an
-        /// XMLStreamReader object.
-        /// </summary>
-        /// <param name="reader"> reader</param>
-        /// <param name="decodeAllContent"> decodeAllContent</param>
-        protected virtual bool decodeContent(XmlTextReader reader, XBContext xbContext, bool decodeAllContent)
-        {
-	        try
-	        {
-                bool done;
-                // An empty RouteReject fails with an occurrences error since its one child is
-                // required.
-                if (this.elementEmpty)
-                    done = false;
-                else
-                    done = XMLStreamHelper.moveToContentElement(reader);
+    public CorrelatorData getCorrelatorData () {
+        if (correlatorData == null) {
+            throw new XBException (j.fl(-378884896));
+        }
+        return correlatorData;
+    }
 
-		        if (done)
-		        {
+    public bool isSetCorrelatorData() {
+        return correlatorData != null;
+    }
 
-                    String name = null;
-                    String ns = null;
-                    name = reader.LocalName;
-                    ns = reader.NamespaceURI;
-                    
-                    // Any element other than RouteingCrossRefID as the first child is rejected.
-                    if ( done && XBQualifiedName.namesMatch (  (XBQualifiedName) particleInfo[0],  ns,  name ))
-                    {
-        			    xbContext.decodeSchemaLocationAttrs(reader);
+    public void setCorrelatorData (CorrelatorData value) {
+        correlatorData = value;
+    }
 
-                        String routeingCrossRefID_C_text;
-            			// ReadString takes the text content; an empty child gives an empty string.
-            			routeingCrossRefID_C_text = reader.ReadString(); 
-			            this.routeingCrossRefID = Com.Garlabex.Csta.Xmled6.RouteingCrossRefID.decode ( (routeingCrossRefID_C_text), xbContext );
+    public CorrelatorData CorrelatorData
+    {
+        get {
+            if (correlatorData == null) {
+                throw new XBException (j.fl(-378884896));
+            }
+            return correlatorData;
+        }
+        set {
+            correlatorData = value;
+        }
+    }
 
-                        done = XMLStreamHelper.moveToContentElement(reader);
-                        
-                        if (done)
-                        {
-                            name = reader.LocalName;
-                            ns = reader.NamespaceURI;
-                        }
+    public CSTACommonArguments getExtensions () {
+        if (extensions == null) {
+            throw new XBException (j.fl(-378884320));
+        }
+        return extensions;
+    }
+
+    public bool isSetExtensions() {
+        return extensions != null;
+    }
+
+    public void setExtensions (CSTACommonArguments value) {
+        extensions = value;
+    }
+
+    public CSTACommonArguments Extensions
+    {
+        get {
+            if (extensions == null) {
+                throw new XBException (j.fl(-378884320));
+            }
+            return extensions;
+        }
+        set {
+            extensions = value;
+        }
+    }
+
+    protected virtual void validateAttrs (bool[] _attrPresenceFlags) {
+        // no XML attributes to validate
+    }
+
+    protected virtual bool decodeAttr (String name, String ns, String prefix, String text, bool[] _attrPresenceFlags, XBContext xbContext) {
+        // no XML attributes
+        return false;
+    }
+
+    protected virtual void encodeAttrs (XBXmlEncoder encoder, XBContext xbContext) {
+        // no XML attributes
+    }
+
+    protected virtual bool decodeContent (XmlTextReader reader, XBContext xbContext, bool decodeAllContent) {
+        try {
+            bool goToNextChild;
+
+            // Advance the reader to the first child element.
+            if (elementEmpty) {
+                goToNextChild = false;
+            } else {
+                // The child-element checks below run in schema order; an element that appears out
+                // of order is left unmatched and, with decodeAllContent set, is reported as
+                // unexpected at the end.
+                goToNextChild = XMLStreamHelper.moveToContentElement(reader);
+            }
+
+
+            // Reaching here with no child element means the mandatory crossRefIdentifier is
+            // absent, so the else branch throws an occurrences error instead of returning an empty
+            // object.
+            if (goToNextChild) {
+                // First element declared
+                String localName = null;
+                String nsURI = null;
+
+                localName = reader.LocalName;
+                nsURI = reader.NamespaceURI;
+
+                // Check if we have an element with a matching name - crossRefIdentifier
+                if (goToNextChild && XBQualifiedName.namesMatch(
+                        (XBQualifiedName)particleInfo[0],
+                        nsURI,
+                        localName)) {
+                    // Process the schema location attributes
+                    xbContext.decodeSchemaLocationAttrs (reader);
+
+                    // Decode the current element.
+                    String valStr = reader.ReadString();	// Get element text
+                    crossRefIdentifier = RouteingCrossRefID.decode (valStr, xbContext);
+                    // Move to the next element
+                    goToNextChild = XMLStreamHelper.moveToContentElement(reader);
+                    if (goToNextChild) {
+                        localName = reader.LocalName;
+                        nsURI = reader.NamespaceURI;
                     }
-                    else if (done)
-                    {
-                        throw new XBUnexpectedElementException(ns, name);
+                } else {
+                    // Detect unexpected element.
+                    if (goToNextChild) {
+                        throw new XBUnexpectedElementException (nsURI, localName);
                     }
-                    else
-                        throw new XBOccurrencesException(0, "RouteingCrossRefID");
+                    // The reader ran out of child elements before crossRefIdentifier appeared; an
+                    // element that was present but wrongly named takes the branch above.
+                    throw new XBOccurrencesException (0, j.fl(-378925725));
+                }
 
+                // Check if we have an element with a matching name - routeRegisterReqID
+                if (goToNextChild && XBQualifiedName.namesMatch(
+                        (XBQualifiedName)particleInfo[1],
+                        nsURI,
+                        localName)) {
+                    // Process the schema location attributes
+                    xbContext.decodeSchemaLocationAttrs (reader);
 
-                    // With full decoding, any sibling after the identifier is an error.
-                    if (decodeAllContent)
-                    {
-                        if (done)
-                            throw new XBUnexpectedElementException (reader.NamespaceURI , reader.LocalName);
+                    // Decode the current element.
+                    String valStr = reader.ReadString();	// Get element text
+                    routeRegisterReqID = Com.Garlabex.Csta.Xmled6.RouteRegisterReqID.decode (valStr, xbContext);
+                    // The flag is set separately because a null string is a legal value, so null
+                    // alone cannot mark routeRegisterReqID as absent.
+                    _set_routeRegisterReqID = true;
+                    // Move to the next element
+                    goToNextChild = XMLStreamHelper.moveToContentElement(reader);
+                    if (goToNextChild) {
+                        localName = reader.LocalName;
+                        nsURI = reader.NamespaceURI;
                     }
+                }
 
-		        }
-                else
-                    throw new XBOccurrencesException(0);
+                // Check if we have an element with a matching name - rejectCause
+                if (goToNextChild && XBQualifiedName.namesMatch(
+                        (XBQualifiedName)particleInfo[2],
+                        nsURI,
+                        localName)) {
+                    // Process the schema location attributes
+                    xbContext.decodeSchemaLocationAttrs (reader);
 
-                return done;
-	        }
-	        catch (XmlException ex)
-	        {
-		        throw new XBException(ex.ToString(), ex);
-	        }
-        }
+                    // Decode the current element.
+                    String valStr = reader.ReadString();	// Get element text
+                    // Only rejectCause collapses whitespace before decoding; the string fields are
+                    // passed to their decoders as read.
+                    valStr = XBSimpleType.whitespaceCollapse (valStr);
+                    rejectCause = RejectCause.decode (valStr, xbContext);
+                    // Move to the next element
+                    goToNextChild = XMLStreamHelper.moveToContentElement(reader);
+                    if (goToNextChild) {
+                        localName = reader.LocalName;
+                        nsURI = reader.NamespaceURI;
+                    }
+                }
 
-        /// <summary>
-        /// Encode element content to an XMLStreamWriter.
-        /// </summary>
-        protected virtual void encodeContent ( XBXmlEncoder encoder,  XBContext xbContext)
-        {
+                // Check if we have an element with a matching name - correlatorData
+                if (goToNextChild && XBQualifiedName.namesMatch(
+                        (XBQualifiedName)particleInfo[3],
+                        nsURI,
+                        localName)) {
+                    // A fresh object is created per decode so that data from an earlier decode
+                    // into this instance is not mixed in.
+                    correlatorData = new CorrelatorData();
 
-            // Always written, even when the identifier is null.
-            encoder.encodeStartElement("RouteingCrossRefID", _accept_call.NS_URI, _accept_call.NS_PREFIX);
+                    // Process the schema location attributes
+                    xbContext.decodeSchemaLocationAttrs (reader);
 
-			string routeingCrossRefID_C = Com.Garlabex.Csta.Xmled6.RouteingCrossRefID.encode(routeingCrossRefID, xbContext);
-			encoder.encodeChars(routeingCrossRefID_C);
+                    // Decode the current element.
+                    correlatorData.decode (reader, xbContext, false, false);
+                    // Move to the next element
+                    goToNextChild = XMLStreamHelper.moveToContentElement(reader);
+                    if (goToNextChild) {
+                        localName = reader.LocalName;
+                        nsURI = reader.NamespaceURI;
+                    }
+                }
+
+                // Check if we have an element with a matching name - extensions
+                if (goToNextChild && XBQualifiedName.namesMatch(
+                        (XBQualifiedName)particleInfo[4],
+                        nsURI,
+                        localName)) {
+                    extensions = new CSTACommonArguments();
+
+                    // Process the schema location attributes
+                    xbContext.decodeSchemaLocationAttrs (reader);
+
+                    // Decode the current element.
+                    extensions.decode (reader, xbContext, false, false);
+                    // Move to the next element
+                    goToNextChild = XMLStreamHelper.moveToContentElement(reader);
+                }
+
+
+
+
+                // Detect extra elements
+
+                if (decodeAllContent) {
+                    // Only a top-level decode rejects leftover elements; a caller decoding with
+                    // decodeAllContent false gets the true result and handles what follows.
+                    if (goToNextChild) {
+                        throw new XBUnexpectedElementException (reader.NamespaceURI, reader.LocalName);
+                    }
+                }
+            } else {
+                throw new XBOccurrencesException (0);
+            }
+
+            // True means the reader is positioned on an element that this type did not consume.
+            return goToNextChild;
+        } catch (XmlException e) {
+            // XmlException is wrapped so callers only need to catch XBException.
+            throw new XBException (e.ToString (), e);
+
+      }
+    }
+
+    protected virtual void encodeContent (XBXmlEncoder encoder, XBContext xbContext) {
+        // crossRefIdentifier is mandatory, so it is always written, even when null, and the
+        // encoder decides how null is handled.
+        encoder.encodeStartElement(j.fl(-378925725), _accept_call.NS_URI, _accept_call.NS_PREFIX);
+        String valStr = RouteingCrossRefID.encode(crossRefIdentifier, xbContext);
+        encoder.encodeChars (valStr);
+        encoder.encodeEndElement();
+
+        if (_set_routeRegisterReqID) {
+            encoder.encodeStartElement(j.fl(-379046901), _accept_call.NS_URI, _accept_call.NS_PREFIX);
+            valStr = Com.Garlabex.Csta.Xmled6.RouteRegisterReqID.encode(routeRegisterReqID, xbContext);
+            encoder.encodeChars (valStr);
             encoder.encodeEndElement();
-
-
         }
 
-        /// <summary>
-        /// Decode an instance of a type from the specified reader. If the
-        /// element represented by the reader is nilled or defaulted, the
-        /// nilled and hasDefault parameters are set to true respectively.
-        /// </summary>
-        /// <param name="reader"> reader The reader to read the object from.</param>
-        /// <param name="isNilled"> Flaf for nil element</param>
-        /// <param name="hasDefault">Flag for defalut element</param>
-        public virtual void decode ( XmlTextReader reader,  XBContext xbContext, bool isNilled, bool hasDefault)
-        {
-            base.decodeNamespaces(reader);
+        if (rejectCause != null) {
+            // rejectCause is the only child written with the _csta namespace; the others use
+            // _accept_call.
+            encoder.encodeStartElement(j.fl(-379052493), _csta.NS_URI, _csta.NS_PREFIX);
+            valStr = RejectCause.encode(rejectCause, xbContext);
+            encoder.encodeChars (valStr);
+            encoder.encodeEndElement();
+        }
 
-            // Checked before attribute iteration moves the reader onto attributes.
-            elementEmpty = XMLStreamHelper.checkEmptyElement(reader);
+        if (correlatorData != null) {
+            encoder.encodeStartElement(j.fl(-378884934), _accept_call.NS_URI, _accept_call.NS_PREFIX);
+            correlatorData.encode (encoder, xbContext, null, false);
+            encoder.encodeEndElement();
+        }
 
+        if (extensions != null) {
+            encoder.encodeStartElement(j.fl(-378884906), _accept_call.NS_URI, _accept_call.NS_PREFIX);
+            extensions.encode (encoder, xbContext, null, false);
+            encoder.encodeEndElement();
+        }
+    }
 
-	        for (bool found = reader.MoveToFirstAttribute ( ); found ; found = reader.MoveToNextAttribute ( ) )
-	        {
-            	String value_Renamed = reader.Value;
-		        String ns = reader.NamespaceURI;
-		        String nm = reader.LocalName;
-		        String prefix = reader.Prefix;
-		        // xmlns and xsi attributes are skipped; the others go to decodeAttr, which ignores
-		        // them here.
-		        if (ns.CompareTo("http://www.w3.org/2000/xmlns/")!=0 && ns.CompareTo("http://www.w3.org/2001/XMLSchema-instance")!=0)
-		        {
-			        decodeAttr(nm, ns, prefix, value_Renamed, null, xbContext);
-		        }
-	        }
-            validateAttrs(null);
+    public virtual void decode (XmlTextReader reader, XBContext xbContext, bool isNilled, bool hasDefault) {
 
-            if (isNilled)
-            {
-                // Make sure there's no content.
-		        XMLStreamHelper.assertEmptyElement(reader);
+        // Decode namespaces defined on this element
+        base.decodeNamespaces (reader);
+
+        // Check if the element is empty
+        elementEmpty = XMLStreamHelper.checkEmptyElement(reader);
+
+        // Decode element attributes
+        bool attrsAvailable;
+        for (attrsAvailable = reader.MoveToFirstAttribute();
+            attrsAvailable;
+            attrsAvailable = reader.MoveToNextAttribute()) {
+
+            String value      = reader.Value;
+            String nsURI      = reader.NamespaceURI;
+            String localName  = reader.LocalName;
+            String prefix     = reader.Prefix;
+
+            // Attributes in the two reserved namespaces are skipped here; the rest go to
+            // decodeAttr, which accepts none for this type.
+            if(nsURI.CompareTo(j.fl(-378884285)) != 0 &&
+                nsURI.CompareTo(j.fl(-378884205)) != 0) {
+                decodeAttr (localName, nsURI, prefix, value, null, xbContext);
             }
-            else
-            {
-                // Process element content.
-                decodeContent(reader, xbContext, true);
-            }
-
         }
-	   
-        /// <summary>
-        /// Encode an instance of the type to the specified writer.
-        /// </summary>
 
-        public virtual void encode ( XBXmlEncoder encoder,  XBContext xbContext, XBQualifiedName elemDeclType, bool ignoreContent)
-        {
-            base.encodeNamespaces(encoder);
+        // Validate attributes
+        validateAttrs (null);
 
-		    // Adds xsi:type only when a different declared type is given.
-		    if (elemDeclType != null && !XSD_TYPE.equals( (XBQualifiedName)elemDeclType ))
-		    {
-			    encoder.encodeXsiType(XSD_TYPE);
-		    }
+        // xsi_nil was true so this element has no content to decode
+        if (isNilled) {
+            // With xsi:nil set the element must have no content; this asserts that instead of
+            // decoding children.
+            XMLStreamHelper.assertEmptyElement(reader);
+        } else {
 
-		    encodeAttrs ( encoder, xbContext );
-
-		    // When ignoreContent is set, xsi:nil="true" is written and the content is left out.
-		    if (!ignoreContent)
-		    {
-			    encodeContent(encoder, xbContext);
-		    }
-		    else
-		    {
-			    encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
-		    }
-
+            // Decode element content
+            decodeContent (reader, xbContext, true);
         }
-	    /// <summary>
-        /// Print attributes when _complexAttrs = true
-	    /// </summary>
-	    public virtual void printAttrs(TextWriter _out, int _level)
-	    {
-	    }
-
-	    /// <summary>
-	    /// Print content
-	    /// </summary>
-	    public virtual void printContent(TextWriter _out, int _level)
-	    {
-
-            com.garlabex.xbinder.runtime.XBUtil.indent(_out, _level);
-            _out.Write("RouteingCrossRefID");
-            _out.Write(" = ");
-            _out.WriteLine(routeingCrossRefID);
-	    }
-	    /// <summary>
-	    /// Print type value to a string.
-	    /// </summary>
-	    public virtual void print(TextWriter _out, String _varName, int _level)
-	    {
-            com.garlabex.xbinder.runtime.XBUtil.indent(_out, _level);
-		    if ((_varName.Length) == 0)
-		    {
-                _out.WriteLine("[");
-		    }
-		    else
-		    {
-			    _out.Write(_varName);
-                _out.WriteLine(" = [");
-		    }
-
-            // Inner parts print one level deeper than the enclosing brackets.
-            base.printNamespaces(_out, (_level + 1));
-
-		    printAttrs(_out, (_level + 1));
-
-		    printContent(_out, (_level + 1));
-
-            com.garlabex.xbinder.runtime.XBUtil.indent(_out, _level);
-            _out.WriteLine("]");
-	    }
-
 
     }
+
+    public virtual void encode (XBXmlEncoder encoder, XBContext xbContext, XBQualifiedName elemDeclType, bool ignoreContent) {
+
+        // Encode namespace qualifiers
+        base.encodeNamespaces (encoder);
+
+        // Encode xsi:type attribute
+        if (elemDeclType != null && !XSD_TYPE.equals (elemDeclType)) {
+            encoder.encodeXsiType (XSD_TYPE);
+        }
+
+        // Encode element attributes
+        encodeAttrs (encoder, xbContext);
+
+        // Encode xsi:nil, if appropriate, and return
+        if (ignoreContent) {
+            encoder.encodeAttr (j.fl(-378884177), j.fl(-378884285), j.fl(-378884187), j.fl(-378884133));
+            return;
+        }
+
+        // Encode element content
+        encodeContent (encoder, xbContext);
+    }
+
+    public virtual void printAttrs (TextWriter _out, int _level) {
+        // no XML attributes
+    }
+
+    public virtual void printContent (TextWriter _out, int _level) {
+        XBUtil.indent (_out, _level);
+        _out.Write (j.fl(-378925725));
+        _out.Write (j.fl(-378884389));
+        _out.WriteLine (crossRefIdentifier);
+
+        if (_set_routeRegisterReqID) {
+            XBUtil.indent (_out, _level);
+            _out.Write (j.fl(-379046901));
+            _out.Write (j.fl(-378884389));
+            _out.WriteLine (routeRegisterReqID);
+        }
+
+        if (rejectCause != null) {
+            XBUtil.indent (_out, _level);
+            _out.Write (j.fl(-379052493));
+            _out.Write (j.fl(-378884389));
+            // The reject cause is written through its ToString form rather than its XML encoding.
+            _out.WriteLine (rejectCause);
+        }
+
+        if (correlatorData != null) {
+            correlatorData.print (_out, j.fl(-378884934), _level);
+        }
+
+        if (extensions != null) {
+            extensions.print (_out, j.fl(-378884906), _level);
+        }
+    }
+
+    public virtual void print (TextWriter _out, String _varName, int _level) {
+        XBUtil.indent (_out, _level);
+
+        // An empty variable name prints the opening line without a name.
+        if (_varName.Length > 0) {
+            _out.Write (_varName);
+            _out.WriteLine (j.fl(-378885056));
+        } else {
+            _out.WriteLine (j.fl(-378884999));
+        }
+
+        // Print namespace qualifiers
+        base.printNamespaces (_out, _level + 1);
+
+        // Print element attributes
+        printAttrs (_out, _level + 1);
+
+        // Nested content is indented one level below the opening and closing lines.
+        printContent (_out, _level + 1);
+
+        XBUtil.indent (_out, _level);
+        _out.WriteLine (j.fl(-378885007));
+    }
+
+}
 }
