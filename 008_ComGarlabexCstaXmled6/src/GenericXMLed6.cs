@@ -121,8 +121,7 @@ namespace Com.Garlabex.Csta.Xmled6
                 // The offset skips the four-digit prefix so the decoder starts at the XML. A reply
                 // shorter than four bytes is read from byte 0.
                 int offset = (isValid) ? 4 : 0;
-				string resp = System.Text.UTF8Encoding.UTF8.GetString(sessionState.ReadBuffer, offset, sessionState.TotalLength - offset);
-				response.XMLResponseFromPBX = resp;
+				response.XMLResponseFromPBX = System.Text.UTF8Encoding.UTF8.GetString(sessionState.ReadBuffer, offset, sessionState.TotalLength - offset);
 				DecipherStartSession(response);
 				// The buffer is grown and the session marked started only after a positive
 				// StartApplicationSession reply. Any other outcome closes the socket, so a failed

@@ -360,8 +360,7 @@ using com.garlabex.xbinder.runtime;
             }
             catch(SocketException e)
             {
-                string errmsge = "connection lost - SE: " + e.SocketErrorCode + " - msg: " + e.Message;
-                Tracer.Write(errmsge, 0);
+                Tracer.Write("connection lost - SE: " + e.SocketErrorCode + " - msg: " + e.Message, 0);
                 
                 sock.Close();
                 Tracer.Write(null, Session);
