@@ -510,7 +510,7 @@ using com.garlabex.xbinder.runtime;
                         else
                         {
                             // default 1% receive buffer allocation
-                            state.SetSegmentCount((ushort)1);
+                            state.SetSegmentCount(1);
 
                             Tracer.Write("Invalid Fragment Length", 1);
                             Tracer.Write("Running with default 1% receive segment size", 1);
