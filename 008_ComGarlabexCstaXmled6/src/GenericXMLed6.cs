@@ -2695,17 +2695,17 @@ namespace Com.Garlabex.Csta.Xmled6
 			XmlTextReader xmlInStream = new XmlTextReader(strReader);
 			// Only the root element's name is read here to pick the decoder; the document is then
 			// parsed again from a fresh reader.
-			bool reader = false;
+			bool foundElement = false;
 			while(xmlInStream.Read())
 			{
 				if(xmlInStream.NodeType == XmlNodeType.Element)
 				{
-					reader = true;
+					foundElement = true;
 					break;
 				}
 			}
 			// An empty reply, or one with no element, fails the start.
-			if(reader == false)
+			if(foundElement == false)
 			{
 				response.StatusMessage = "(DecipherStartSession): Error reading XML Response";
 				response.StatusCode = -1;
@@ -2863,16 +2863,16 @@ namespace Com.Garlabex.Csta.Xmled6
 		{
 			StringReader strReader = new StringReader(response.XMLResponseFromPBX);
 			XmlTextReader xmlInStream = new XmlTextReader(strReader);
-			bool reader = false;
+			bool foundElement = false;
 			while(xmlInStream.Read())
 			{
 				if(xmlInStream.NodeType == XmlNodeType.Element)
 				{
-					reader = true;
+					foundElement = true;
 					break;
 				}
 			}
-			if(reader == false)
+			if(foundElement == false)
 			{
 				response.StatusMessage = "(DecipherResetSession): Error reading XML Response";
 				return(-1);
@@ -2993,17 +2993,17 @@ namespace Com.Garlabex.Csta.Xmled6
 		{
 			StringReader strReader = new StringReader(response.XMLResponseFromPBX);
 			XmlTextReader xmlInStream = new XmlTextReader(strReader);
-			bool reader = false;
+			bool foundElement = false;
 			while(xmlInStream.Read())
 			{
 				if(xmlInStream.NodeType == XmlNodeType.Element)
 				{
-					reader = true;
+					foundElement = true;
 					break;
 				}
 			}
 			// An unreadable reply sets a message but leaves StatusCode untouched.
-			if(reader == false)
+			if(foundElement == false)
 			{
 				response.StatusMessage = "(DecipherStopSession): Error reading XML Response";
 				return;
@@ -3088,17 +3088,17 @@ namespace Com.Garlabex.Csta.Xmled6
 		{
 			StringReader strReader = new StringReader(response.XMLResponseFromPBX);
 			XmlTextReader xmlInStream = new XmlTextReader(strReader);
-			bool reader = false;
+			bool foundElement = false;
 			while(xmlInStream.Read())
 			{
 				if(xmlInStream.NodeType == XmlNodeType.Element)
 				{
-					reader = true;
+					foundElement = true;
 					break;
 				}
 			}
 			// A reply with no element is reported as a failure.
-			if(reader == false)
+			if(foundElement == false)
 			{
 				response.StatusCode = -1;
 				response.StatusMessage = "(DecipherNegativeResponse): Error reading XML Reponse";
@@ -3161,7 +3161,7 @@ namespace Com.Garlabex.Csta.Xmled6
         private static void ManageSessionReset(Object someData)
         {
             ManagedResetSession managedSession = (ManagedResetSession)someData;
-            CSTAResponseInfo claptrap = new CSTAResponseInfo();
+            CSTAResponseInfo resetResponse = new CSTAResponseInfo();
             int intNextInterval = managedSession.GetSessionTimer();
             PBXSession sessionObject = managedSession.GetSessionObject();
             String strResetSession = null;
@@ -3169,11 +3169,11 @@ namespace Com.Garlabex.Csta.Xmled6
             // A separate instance gives this thread its own CSTAContext, so its replies and invoke
             // counter are kept apart from the caller's. Building it also runs the license check
             // again.
-            GenericXMLed6 chatterBox = new GenericXMLed6(sessionObject);
-            CSTAContext chatContext = chatterBox.ThreadContext;
+            GenericXMLed6 keepAliveEditor = new GenericXMLed6(sessionObject);
+            CSTAContext keepAliveContext = keepAliveEditor.ThreadContext;
             // The session is pointed at this thread's context while the loop runs, and cleared on
             // exit.
-            sessionObject.SetCSTAContext(chatContext);
+            sessionObject.SetCSTAContext(keepAliveContext);
             while(true)
             {
                 bool closeSignal = false;
@@ -3186,21 +3186,21 @@ namespace Com.Garlabex.Csta.Xmled6
                 // not change while the session lives.
                 if (xmlMessage == null)
                 {
-                    strResetSession = chatterBox.EncodeResetApplicationSessionTimer(claptrap);
+                    strResetSession = keepAliveEditor.EncodeResetApplicationSessionTimer(resetResponse);
                     xmlMessage = "<?xml version=\"1.0\" encoding=\"UTF-8\"?>" + strResetSession;
                 }
     			sessionObject.SendXMLSession(xmlMessage, Constants.XMLSessionMessageTypes.ResetSession,
-					chatContext);
-                sessionObject.GetXMLResponse(chatContext);
-				claptrap.XMLResponseFromPBX = chatContext.XMLResponseFromPBX;
-				intNextInterval = chatterBox.DecipherResetSession(claptrap);
+					keepAliveContext);
+                sessionObject.GetXMLResponse(keepAliveContext);
+				resetResponse.XMLResponseFromPBX = keepAliveContext.XMLResponseFromPBX;
+				intNextInterval = keepAliveEditor.DecipherResetSession(resetResponse);
 				// When the reset fails or gets no usable reply, the failure is logged and the
 				// interval first granted at session start is reused. The loop keeps trying until
 				// the close event is set.
 				if(intNextInterval == -1)
 				{
-					ErrorHandler.ErrorHandler.Log("Attention - Reset Session: " + claptrap.StatusMessage,
-						chatContext.ApplicationID);
+					ErrorHandler.ErrorHandler.Log("Attention - Reset Session: " + resetResponse.StatusMessage,
+						keepAliveContext.ApplicationID);
 					intNextInterval = managedSession.GetSessionTimer();
 				}
             }
