@@ -378,7 +378,7 @@ namespace Com.Garlabex.Csta.Xmled6
             state.setReadBuffer(reply);
             state.setInternalBufferLength(reply.Length);
             state.SetTotalLength(reply.Length);
-            state.GotLength(contentLength);
+            state.SetContentLength(contentLength);
         }
 
         /// <summary>Marks the SIP session open (after a positive invite) or closed.</summary>

@@ -217,7 +217,7 @@ using com.garlabex.xbinder.runtime;
                 if(state.TotalLength < 4)
                 {
                     // Asks for the rest of the header at offset TotalLength.
-                    state.SetReadOffset(4 - state.TotalLength);
+                    state.SetReadSize(4 - state.TotalLength);
 
                     // request more bytes
                     sock.BeginReceive(
@@ -263,7 +263,7 @@ using com.garlabex.xbinder.runtime;
                 // the method returns without dispatching.
                 if(cstaLen > 0)
                 {
-                    state.GotLength(cstaLen);
+                    state.SetContentLength(cstaLen);
                     state.SetTotalLength(0);
 
                     // initialize the buffer
@@ -276,7 +276,7 @@ using com.garlabex.xbinder.runtime;
                         return;
                     }
                 
-                    state.SetReadOffset(cstaLen);
+                    state.SetReadSize(cstaLen);
 
                     sock.BeginReceive(
                         state.ReadBuffer, 
@@ -299,12 +299,12 @@ using com.garlabex.xbinder.runtime;
                 {
                     // got all the bytes or message
                     state.SetGotMessage(true);
-                    state.SetReadOffset(0);
+                    state.SetReadSize(0);
                 }
                 else
                 {
                     // got partial message; get additional fragment
-                    state.SetReadOffset(state.GetReadSize() - recvd);
+                    state.SetReadSize(state.GetReadSize() - recvd);
 
                     sock.BeginReceive(
                         state.ReadBuffer, 
@@ -388,7 +388,7 @@ using com.garlabex.xbinder.runtime;
 
             // Everytime we reach here, we've got another fragment
 
-            state.setFatLen(0);
+            state.setLineStart(0);
             while(!state.GotFrame())
             {
                 state.SetTotalLength(state.TotalLength + recvd);
@@ -425,7 +425,7 @@ using com.garlabex.xbinder.runtime;
 
                     state.SetResRcvd(false);
                     state.SetGotFrame(true);
-                    state.GotLength(state.GetReservedSize());
+                    state.SetContentLength(state.GetReservedSize());
                     state.SetTotalLength(0);
                     state.ResetBuffer();
 
@@ -435,7 +435,7 @@ using com.garlabex.xbinder.runtime;
                         return;
                     }
 
-                    state.SetReadOffset(state.GetReservedSize());
+                    state.SetReadSize(state.GetReservedSize());
 
                     sock.BeginReceive(state.ReadBuffer, state.TotalLength, state.GetReadSize(),
                         SocketFlags.None, PBXSessionHelper.ProcessDataReceived, state);
@@ -447,9 +447,9 @@ using com.garlabex.xbinder.runtime;
                     (state.ReadBuffer[state.TotalLength-1] == 10))
                 {
                     // Counts the bytes from the line start up to, but not including, the CR LF;
-                    // for example, with TotalLength 10 and FatLen 0 the length is 8.
-                    int length = (state.TotalLength - 3) - state.getFatLen() + 1;
-                    string buf = System.Text.Encoding.UTF8.GetString(state.ReadBuffer, state.getFatLen(), length);
+                    // for example, with TotalLength 10 and line start 0 the length is 8.
+                    int length = (state.TotalLength - 3) - state.getLineStart() + 1;
+                    string buf = System.Text.Encoding.UTF8.GetString(state.ReadBuffer, state.getLineStart(), length);
                     Tracer.WriteReceived(buf, state.getTempFunction(), Session);
 
                     if(buf.StartsWith(Constants.REPLY))
@@ -478,7 +478,7 @@ using com.garlabex.xbinder.runtime;
                             return;
                         }
 
-                        state.setFatLen(state.TotalLength);
+                        state.setLineStart(state.TotalLength);
                         StartReceive(false, state, Session);
                         return;
                     }
@@ -518,7 +518,7 @@ using com.garlabex.xbinder.runtime;
                         }
 
                         state.SetFunctionName(lines[2]);
-                        state.setFatLen(state.TotalLength);
+                        state.setLineStart(state.TotalLength);
                         StartReceive(false, state, Session);
                         return;
                     }
@@ -528,7 +528,7 @@ using com.garlabex.xbinder.runtime;
                         String [] lines = buf.Split((char [])null, StringSplitOptions.RemoveEmptyEntries);
                         Session.SetInvokeID(lines[1]);
 
-                        state.setFatLen(state.TotalLength);
+                        state.setLineStart(state.TotalLength);
                         StartReceive(false, state, Session);
                         return;
                     }
@@ -560,7 +560,7 @@ using com.garlabex.xbinder.runtime;
 
                     // Lines with an unrecognised keyword are skipped, and reading continues at the
                     // next byte.
-                    state.setFatLen(state.TotalLength);
+                    state.setLineStart(state.TotalLength);
                     StartReceive(false, state, Session);
                     return;
                 }
@@ -577,12 +577,12 @@ using com.garlabex.xbinder.runtime;
                 {
                     // got all the bytes or message
                     state.SetGotMessage(true);
-                    state.SetReadOffset(0);
+                    state.SetReadSize(0);
                 }
                 else
                 {
                     // got partial message; get additional fragment
-                    state.SetReadOffset(state.GetReadSize() - recvd);
+                    state.SetReadSize(state.GetReadSize() - recvd);
 
                     sock.BeginReceive(state.ReadBuffer, state.TotalLength, state.GetReadSize(),
                         SocketFlags.None, PBXSessionHelper.ProcessDataReceived, state);
@@ -642,13 +642,13 @@ using com.garlabex.xbinder.runtime;
                 }
                 else if(Session.GetCommunicationType() != Constants.CommunicationTypes.SIPXML)
                 {
-                    state.SetReadOffset(4);
+                    state.SetReadSize(4);
                     state.GetSocket().BeginReceive(state.ReadBuffer, state.TotalLength, state.GetReadSize(),
                         SocketFlags.None, PBXSessionHelper.ProcessDataReceived, state);
                 }
                 else
                 {
-                    state.SetReadOffset(1);
+                    state.SetReadSize(1);
                     state.GetSocket().BeginReceive(state.ReadBuffer, state.TotalLength, state.GetReadSize(),
                         SocketFlags.None, PBXSessionHelper.ProcessDataReceived, state);
                 }

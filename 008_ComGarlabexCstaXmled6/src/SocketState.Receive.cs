@@ -15,7 +15,7 @@ namespace Com.Garlabex.Csta.Xmled6
         private bool gotFrame;
         private bool resRcvd;
         private int reservedSize;
-        private int fatLen;
+        private int lineStart;
         private int contentLength;
         private uint fragmentLength;
         private ushort segmentCount;
@@ -29,7 +29,7 @@ namespace Com.Garlabex.Csta.Xmled6
         internal void SetTotalLength(int totalLength) { setTotalLength(totalLength); }
 
         /// <summary>Size of the next read (the bytes still missing from the header or the body).</summary>
-        internal void SetReadOffset(int size) { setReadLength(size); }
+        internal void SetReadSize(int size) { setReadLength(size); }
 
         internal int GetReadSize() { return getReadLength(); }
 
@@ -41,7 +41,7 @@ namespace Com.Garlabex.Csta.Xmled6
         internal void SetGotLengthBytes(bool value) { gotLengthBytes = value; }
 
         /// <summary>Records the length of the body that follows the header (or the SIP content).</summary>
-        internal void GotLength(int length) { contentLength = length; }
+        internal void SetContentLength(int length) { contentLength = length; }
 
         internal int GetContentLength() { return contentLength; }
 
@@ -62,9 +62,9 @@ namespace Com.Garlabex.Csta.Xmled6
         internal void SetReservedSize(int size) { reservedSize = size; }
 
         /// <summary>Start of the current SIP control line in the read buffer.</summary>
-        internal int getFatLen() { return fatLen; }
+        internal int getLineStart() { return lineStart; }
 
-        internal void setFatLen(int value) { fatLen = value; }
+        internal void setLineStart(int value) { lineStart = value; }
 
         internal uint GetFragmentLength() { return fragmentLength; }
 
@@ -89,7 +89,7 @@ namespace Com.Garlabex.Csta.Xmled6
             gotMessage = false;
             gotFrame = false;
             resRcvd = false;
-            fatLen = 0;
+            lineStart = 0;
         }
 
         /// <summary>Clears the read buffer before a body is read into it.</summary>
