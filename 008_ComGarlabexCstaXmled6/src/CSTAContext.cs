@@ -105,7 +105,7 @@ namespace Com.Garlabex.Csta.Xmled6
         internal static CSTAContext GetContext()
         {
             int thID;
-            CSTAContext iThread;
+            CSTAContext context;
 
             // Checking and inserting under one lock keeps two contexts from being made for the
             // same thread.
@@ -116,9 +116,9 @@ namespace Com.Garlabex.Csta.Xmled6
                     return IDFromThreadID[thID];
                 else
                 {
-                    iThread = new CSTAContext();
-                    IDFromThreadID[thID] = iThread;
-                    return iThread;
+                    context = new CSTAContext();
+                    IDFromThreadID[thID] = context;
+                    return context;
                 }
             }
         }
