@@ -97,7 +97,7 @@ namespace Com.Garlabex.Csta.Xmled6
 			if(sessionState.TotalLength > 0)
 			{
                 // VALIDATE_SOCKET_DATA
-                bool isValid = true;
+                bool hasInvokeIDPrefix = true;
                 // A reply framed with an invoke ID starts with four ASCII digits. This check tells
                 // that prefix apart from a bare XML reply.
                 if (sessionState.TotalLength >= 4)
@@ -108,19 +108,19 @@ namespace Com.Garlabex.Csta.Xmled6
                         // the reply carries no digit prefix.
                         if (sessionState.ReadBuffer[i] < 48 || sessionState.ReadBuffer[i] > 57)
                         {
-                            isValid = false;
+                            hasInvokeIDPrefix = false;
                             break;
                         }
                     }
                 }
                 else
                 {
-                    isValid = false;
+                    hasInvokeIDPrefix = false;
                 }
 
                 // The offset skips the four-digit prefix so the decoder starts at the XML. A reply
                 // shorter than four bytes is read from byte 0.
-                int offset = (isValid) ? 4 : 0;
+                int offset = (hasInvokeIDPrefix) ? 4 : 0;
 				response.XMLResponseFromPBX = System.Text.UTF8Encoding.UTF8.GetString(sessionState.ReadBuffer, offset, sessionState.TotalLength - offset);
 				DecipherStartSession(response);
 				// The buffer is grown and the session marked started only after a positive
@@ -2756,17 +2756,17 @@ namespace Com.Garlabex.Csta.Xmled6
 				// The interval is passed to WaitOne, which takes milliseconds. For example, 270 s
 				// becomes 270000.
 				sessionDuration = sessionDuration * 1000; // convert seconds to milliseconds
-                ManagedResetSession kickStart = new ManagedResetSession();
+                ManagedResetSession managedSession = new ManagedResetSession();
                 // The close event is cleared before the keep-alive thread starts. Otherwise a Set
                 // left over from an earlier StopSession would make the new thread exit on its
                 // first wait.
                 sessionObject.CloseConnectionEvent.Reset();
-                kickStart.SetSessionTimer(sessionDuration);
-                kickStart.SetSessionObject(sessionObject);
+                managedSession.SetSessionTimer(sessionDuration);
+                managedSession.SetSessionObject(sessionObject);
                 // The keep-alive runs on a separate thread that ends when CloseConnectionEvent is
                 // set. StopSession sets it before closing the socket.
-                System.Threading.Thread tcpThread = new System.Threading.Thread(GenericXMLed6.ManageSessionReset);
-                tcpThread.Start(kickStart);
+                System.Threading.Thread keepAliveThread = new System.Threading.Thread(GenericXMLed6.ManageSessionReset);
+                keepAliveThread.Start(managedSession);
                 response.StatusCode = 0;
 				return;
 			}// End if
