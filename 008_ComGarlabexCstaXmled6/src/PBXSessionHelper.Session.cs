@@ -4,7 +4,7 @@ namespace Com.Garlabex.Csta.Xmled6
 {
     /// <summary>
     /// The two steps that follow a positive session start (PBXSessionHelper's part the callers name and
-    /// PBXSession.cs does not hold): the state that read the start reply gets the session's receive buffer and
+    /// PBXSessionHelper.cs does not hold): the state that read the start reply gets the session's receive buffer and
     /// posts the first read of the receive loop.
     /// </summary>
     public static partial class PBXSessionHelper
