@@ -1,4 +1,4 @@
-// Copied from ./ACSE_1.2.cs (Associate_source_diagnostic_acse_service_user) into Phase III.
+// Copied from Phase II's Associate_result-Associate_source_diagnostic_acse_service_user.cs (Associate_source_diagnostic_acse_service_user) into Phase III.
 using Com.Garlabex.Asn1.Runtime;
 using System.IO;
 using System;
