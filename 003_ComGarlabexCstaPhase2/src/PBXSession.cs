@@ -786,7 +786,7 @@ namespace Com.Garlabex.Csta.Phase2 {
                         // Long-form length: the low 7 bits give how many length bytes follow, at
                         // most 4. For example 0x82 0x01 0x2C means 2 bytes, length 300.
                         if (iuchrTag > 128) {
-                            byte iNumLenBytes = (byte)(iuchrTag & (byte)0x7f);
+                            byte iNumLenBytes = (byte)(iuchrTag & 0x7f);
                             if (iNumLenBytes > 4) {
                                 throw new PBXSessionException (Constants.INVALIDELEMBYTEDATASTR);
                             }

@@ -2048,7 +2048,7 @@ namespace Com.Garlabex.Csta.Phase3  {
 			if (invokeCounter > 99)
 				invokeCounter = 1;
 
-			Asn1Integer invokeid = new Asn1Integer ((long)(threadContext.CurrentInvokeID * 100 + invokeCounter));
+			Asn1Integer invokeid = new Asn1Integer (threadContext.CurrentInvokeID * 100 + invokeCounter);
 			invoke.invokeId.Set_present(invokeid);
 			// The counter is stored only after the invoke ID is built, so the next request on this
 			// thread context continues from the value just used.

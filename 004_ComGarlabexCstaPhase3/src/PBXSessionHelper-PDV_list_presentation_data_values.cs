@@ -265,7 +265,7 @@ namespace Com.Garlabex.Csta.Phase3
                             {
                                 // The Siemens framing starts with a single 0x26 indicator octet
                                 // before the 2-byte length; anything else is rejected.
-                                if (state.ReadBuffer[0] != (byte)0x26)
+                                if (state.ReadBuffer[0] != 0x26)
                                 {
                                     PassExceptionToApplication(session, Resource.CTISBR_InvalidFormat);
                                     return;

@@ -60,7 +60,7 @@ namespace Com.Garlabex.Csta.Devices
 			{
 				sessionObject.Socket.ReceiveTimeout = sessionObject.MaxReceiveTimeout;
 			}
-			sessionObject.Socket.Send((byte[])dataToSend, num, SocketFlags.None);
+			sessionObject.Socket.Send(dataToSend, num, SocketFlags.None);
             // Log message
             threadContext.Log("Sending Link Setup Request:",msgCopy,sessionObject);
 			bool isMilestone = true;
@@ -159,8 +159,8 @@ namespace Com.Garlabex.Csta.Devices
                                 {
                                     throw new PBXSessionException("Private data in Escape Argument is too short.");
                                 }
-                                eventVolume = (int)privateData[4] * 256 + (int)privateData[5];
-                                contains = (int)privateData[6] * 256 + (int)privateData[7];
+                                eventVolume = privateData[4] * 256 + privateData[5];
+                                contains = privateData[6] * 256 + privateData[7];
                                 if (eventVolume == contains)
                                 {
                                     if (messageCounter == 1)
@@ -283,12 +283,12 @@ namespace Com.Garlabex.Csta.Devices
             byte minorLevel = (byte)(returnNumberPlan ? 0x00 : 0x01);
             byte[] privateData = new byte[]
                                     {
-                                        (byte)vendor[0],
-                                        (byte)vendor[1],
-                                        (byte)release[0],
-                                        (byte)release[1],
-                                        (byte)majorLevel,
-                                        (byte)minorLevel
+                                        vendor[0],
+                                        vendor[1],
+                                        release[0],
+                                        release[1],
+                                        majorLevel,
+                                        minorLevel
                                     };
 
             // Encode an escape function.
@@ -323,12 +323,12 @@ namespace Com.Garlabex.Csta.Devices
             byte minorLevel = 0x00;
             byte[] privateData = new byte[]
                                     {
-                                        (byte)vendor[0],
-                                        (byte)vendor[1],
-                                        (byte)release[0],
-                                        (byte)release[1],
-                                        (byte)majorLevel,
-                                        (byte)minorLevel
+                                        vendor[0],
+                                        vendor[1],
+                                        release[0],
+                                        release[1],
+                                        majorLevel,
+                                        minorLevel
                                     };
 
             // Encode an escape function.

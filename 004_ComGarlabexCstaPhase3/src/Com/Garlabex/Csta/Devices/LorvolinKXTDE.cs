@@ -57,7 +57,7 @@ namespace Com.Garlabex.Csta.Devices
 				return response;
 			}
 
-			byte[] encodedBuffer = (byte[])encodeBuffer.MsgCopy;
+			byte[] encodedBuffer = encodeBuffer.MsgCopy;
 
 			// The log label names a message-waiting set although this sends a PDF start. It
 			// affects only the trace text.
@@ -98,7 +98,7 @@ namespace Com.Garlabex.Csta.Devices
 				return response;
 			}
 
-			byte[] encodedBuffer = (byte[])encodeBuffer.MsgCopy;
+			byte[] encodedBuffer = encodeBuffer.MsgCopy;
 
 			sessionObject.SendMessage("Sent MW Clear Request\r\n",encodedBuffer,encodeBuffer.MsgLength,ThreadContext);
 
@@ -137,7 +137,7 @@ namespace Com.Garlabex.Csta.Devices
 				return response;
 			}
 
-			byte[] encodedBuffer = (byte[])encodeBuffer.MsgCopy;
+			byte[] encodedBuffer = encodeBuffer.MsgCopy;
 
 			sessionObject.SendMessage("Sent K-MW Cancel Request\r\n",encodedBuffer,encodeBuffer.MsgLength,ThreadContext);
 
@@ -160,7 +160,7 @@ namespace Com.Garlabex.Csta.Devices
 			// response.
 			ThreadContext.ResponsesFromPBX.Clear();   // In most cases, there is only 1 result.  But in some cases, 2 results are returned (I'm Alive Request) therefore we want to get them all.
 	
-			byte[] encodedBuffer = (byte[])encodeBuffer.MsgCopy;
+			byte[] encodedBuffer = encodeBuffer.MsgCopy;
 
 			// Serializes the request-and-correlate phase across every instance that takes this
 			// lock. Because the interned version string is shared process-wide, only one escape
@@ -333,7 +333,7 @@ namespace Com.Garlabex.Csta.Devices
 				return response;
 			}
 
-			byte[] encodedBuffer = (byte[])encodeBuffer.MsgCopy;
+			byte[] encodedBuffer = encodeBuffer.MsgCopy;
 
 			sessionObject.SendMessage("Sent MW Set Request\r\n",encodedBuffer,encodeBuffer.MsgLength,ThreadContext);
 
@@ -402,7 +402,7 @@ namespace Com.Garlabex.Csta.Devices
 				// wait belong only to this request.
 				ThreadContext.ResponsesFromPBX.Clear();   // In most cases, there is only 1 result.  But in some cases, 2 results are returned (I'm Alive Request) therefore we want to get them all.
 
-				byte[] encodedBuffer = (byte[])encodeBuffer.MsgCopy;
+				byte[] encodedBuffer = encodeBuffer.MsgCopy;
 
 			// This is the same process-wide lock as in SendSolbetorMessage. A device-data request and a
 			// group-member request never overlap their send and registration steps.
@@ -557,7 +557,7 @@ namespace Com.Garlabex.Csta.Devices
 				// list holds only this request's data.
 				ThreadContext.ResponsesFromPBX.Clear();   // In most cases, there is only 1 result.  But in some cases, 2 results are returned (I'm Alive Request) therefore we want to get them all.
 
-				byte[] encodedBuffer = (byte[])encodeBuffer.MsgCopy;
+				byte[] encodedBuffer = encodeBuffer.MsgCopy;
 
 			lock (string.Intern(CSTAContext.CSTALibVersion))
 			{ 
@@ -712,7 +712,7 @@ namespace Com.Garlabex.Csta.Devices
 				return response;
 			}
 
-			byte[] encodedBuffer = (byte[])encodeBuffer.MsgCopy;
+			byte[] encodedBuffer = encodeBuffer.MsgCopy;
 
 			sessionObject.SendMessage("Sent Reset Display Request\r\n",encodedBuffer,encodeBuffer.MsgLength,ThreadContext);
 

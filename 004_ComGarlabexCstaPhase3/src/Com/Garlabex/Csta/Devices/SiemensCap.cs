@@ -279,7 +279,7 @@ namespace Com.Garlabex.Csta.Devices
 			{
 				StringWriter writer = new StringWriter();
 				acseUserInfoCSTA.Print(writer, "\t", 1);
-				PBXLogCache.AddMessage((string) writer.ToString(),ThreadContext,sessionObject);
+				PBXLogCache.AddMessage(writer.ToString(),ThreadContext,sessionObject);
 			}
 
 			/* Assign the encoded data to an open type. */
@@ -321,7 +321,7 @@ namespace Com.Garlabex.Csta.Devices
 			{
 				StringWriter writer = new StringWriter();
 				acse.Print(writer, "\t", 1);
-				PBXLogCache.AddMessage((string) writer.ToString(),ThreadContext,sessionObject);
+				PBXLogCache.AddMessage(writer.ToString(),ThreadContext,sessionObject);
 			}
 			return retVal;
 		}
@@ -387,7 +387,7 @@ namespace Com.Garlabex.Csta.Devices
 			{
 				StringWriter writer = new StringWriter();
 				acseUserInfoCSTA.Print(writer, "\t", 1);
-				PBXLogCache.AddMessage((string) writer.ToString(),ThreadContext,sessionObject);
+				PBXLogCache.AddMessage(writer.ToString(),ThreadContext,sessionObject);
 			}
 
 			/* Assign the encoded data to an open type. */
@@ -424,7 +424,7 @@ namespace Com.Garlabex.Csta.Devices
 				aarq.calling_authentication_value.Set_charstring(new Asn1GraphicString("********"));
 				StringWriter writer = new StringWriter();
 				acse.Print(writer, "\t", 1);
-				PBXLogCache.AddMessage((string) writer.ToString(),ThreadContext,sessionObject);
+				PBXLogCache.AddMessage(writer.ToString(),ThreadContext,sessionObject);
 			}
 			return retVal;
 		}
@@ -493,7 +493,7 @@ namespace Com.Garlabex.Csta.Devices
 			{
 				StringWriter writer = new StringWriter();
 				acseUserInfoCSTA.Print(writer, "\t", 1);
-				PBXLogCache.AddMessage((string) writer.ToString(),ThreadContext,sessionObject);
+				PBXLogCache.AddMessage(writer.ToString(),ThreadContext,sessionObject);
 			}
 
 			/* Assign the encoded data to an open type. */
@@ -528,7 +528,7 @@ namespace Com.Garlabex.Csta.Devices
 				aarq.calling_authentication_value.Set_charstring(new Asn1GraphicString("********"));
 				StringWriter writer = new StringWriter();
 				acse.Print(writer, "\t", 1);
-				PBXLogCache.AddMessage((string) writer.ToString(),ThreadContext,sessionObject);
+				PBXLogCache.AddMessage(writer.ToString(),ThreadContext,sessionObject);
 			}
 			return retVal;
 		}
@@ -593,7 +593,7 @@ namespace Com.Garlabex.Csta.Devices
 			{
 				StringWriter writer = new StringWriter();
 				acseUserInfoCSTA.Print(writer, "\t", 1);
-				PBXLogCache.AddMessage((string) writer.ToString(),ThreadContext,sessionObject);
+				PBXLogCache.AddMessage(writer.ToString(),ThreadContext,sessionObject);
 			}
 
 			/* Assign the encoded data to an open type. */
@@ -628,7 +628,7 @@ namespace Com.Garlabex.Csta.Devices
 				aarq.calling_authentication_value.Set_charstring(new Asn1GraphicString("********"));
 				StringWriter writer = new StringWriter();
 				acse.Print(writer, "\t", 1);
-				PBXLogCache.AddMessage((string) writer.ToString(),ThreadContext,sessionObject);
+				PBXLogCache.AddMessage(writer.ToString(),ThreadContext,sessionObject);
 			}
 			return retVal;
 		}
