@@ -2583,8 +2583,6 @@ namespace Com.Garlabex.Csta.Phase1
                                 Asn1BerEncodeBuffer encodeBuffer, int crossRefInt, 
                                     out MonitorCrossRefID crossRefID)
         {
-            int rc;
-
             byte[] monitorCrossRefByteArray;
             // A cross reference is sent as one byte up to 255 and as two big-endian bytes above
             // that. For example, 200 gives {0xC8} and 300 gives {0x01, 0x2C}. Only the low 16 bits
@@ -2605,10 +2603,8 @@ namespace Com.Garlabex.Csta.Phase1
             // registered.
             crossRefID = new MonitorCrossRefID(monitorCrossRefByteArray);
 
-            rc = this.EncodeMonitorStopRequest(response, encodeBuffer, new MonitorCrossRefID(
+            return this.EncodeMonitorStopRequest(response, encodeBuffer, new MonitorCrossRefID(
                    monitorCrossRefByteArray));
-
-            return rc;
         }
 
         /*

@@ -2186,7 +2186,6 @@ namespace Com.Garlabex.Csta.Phase2 {
 		/// <returns>true if the binary PDU is created, false otherwise</returns>
 		protected virtual int EncodeMonitorStopRequest(CSTAResponseInfo response, Asn1BerEncodeBuffer encodeBuffer, int crossRefInt, out MonitorCrossRefID crossRefID)
 		{
-			int			true_false_value;
 			byte[]		crossRefObjAsByteArray;
 
 			// The integer handle is turned into big-endian bytes, using one byte up to 255 and two
@@ -2208,9 +2207,7 @@ namespace Com.Garlabex.Csta.Phase2 {
 			// encoding fails. MonitorStop(int) uses it to find the table entries to remove.
 			crossRefID = new MonitorCrossRefID(crossRefObjAsByteArray);
 
-			true_false_value = EncodeMonitorStopRequest(response, encodeBuffer, crossRefID);
-
-			return true_false_value;
+			return EncodeMonitorStopRequest(response, encodeBuffer, crossRefID);
 		}
 
 		/// <summary>

@@ -2534,9 +2534,7 @@ namespace Com.Garlabex.Csta.Phase3  {
 				crossRefID.mValue[0] = (byte)(crossRefInt & 0xFF);
 			}
 
-			int encodedBytes = EncodeMonitorStopRequest(response, encodeBuffer, crossRefID);
-
-			return encodedBytes;
+			return EncodeMonitorStopRequest(response, encodeBuffer, crossRefID);
 		}
 
 		protected virtual int EncodeMonitorStopRequest(CSTAResponseInfo response, Asn1BerEncodeBuffer encodeBuffer, MonitorCrossRefID crossRefObj) {
