@@ -2705,14 +2705,14 @@ namespace Com.Garlabex.Csta.Phase1
             /*
              * ROSE message decoded correctly - check the response for any errors 
              */
-            if (resp.ChoiceID == 3)
+            if (resp.ChoiceID == CSTA_ROSE_PDU._RETURNERROR)
             {
                 response.StatusCode = -1;
                 response.StatusMessage = "CSTA error returned in response.";
                 return;
             }
 
-            if (resp.ChoiceID == 4)
+            if (resp.ChoiceID == CSTA_ROSE_PDU._REJECT)
             {
                 response.StatusCode = -1;
                 response.StatusMessage = "CSTA Reject error returned in response.";
@@ -2740,7 +2740,7 @@ namespace Com.Garlabex.Csta.Phase1
 
             // Only the AARE choice carries a result. Any other choice (an abort, a release) is no
             // acceptance and gives the error status below.
-            if (respAssociationMsg.ChoiceID == 2)
+            if (respAssociationMsg.ChoiceID == ACSE_apdu._AARE)
             {
                 aareMessage = (AARE_apdu) respAssociationMsg.GetElement();
             }
@@ -2755,14 +2755,14 @@ namespace Com.Garlabex.Csta.Phase1
                 {
                     switch ((int) resultVal)
                     {
-                        case 0: /* accepted */
+                        case Associate_result.accepted:
                         {
                             response.StatusCode = 0;
                             break;
                         }
 
-                        case 1: /* rejected permanent */
-                        case 2: /* rejected transient */
+                        case Associate_result.rejected_permanent:
+                        case Associate_result.rejected_transient:
                         default:
                         {
                             response.StatusCode = -1;

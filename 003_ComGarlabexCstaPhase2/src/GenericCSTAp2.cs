@@ -2408,11 +2408,11 @@ namespace Com.Garlabex.Csta.Phase2 {
 				{
 					switch ((Int32)resValue)
 					{
-						case 0:
+						case Associate_result.accepted:
 							response.StatusCode = (short)Constants.ResponseCodes.OK;
 							break;
-						case 1:
-						case 2:
+						case Associate_result.rejected_permanent:
+						case Associate_result.rejected_transient:
 							response.StatusCode = (short)Constants.ResponseCodes.PROCESSING_ERROR;
 							response.StatusMessage = "ACSE ASSOCIATE NOT ACCEPTED";
 							break;

@@ -519,7 +519,7 @@ namespace Com.Garlabex.Csta.Phase2
 			if (state.IsReadComplete())
 			{
 				var sessionMode = session.GetSessionMode();
-				if (sessionMode != 2)
+				if (sessionMode != PBXSession.OpenSessionMode)
 				{
 					return;
 				}

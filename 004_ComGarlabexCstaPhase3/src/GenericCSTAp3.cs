@@ -225,7 +225,7 @@ namespace Com.Garlabex.Csta.Phase3  {
 				// Choice 1 means the PBX returned a cross reference ID, and the snapshot data
 				// arrives in later messages. With any other choice the data is inline and there is
 				// no second wait.
-				if (crossRefIDorData.ChoiceID == 1) {
+				if (crossRefIDorData.ChoiceID == SnapshotDeviceResult_crossRefIDorSnapshotData._SERVICECROSSREFID) {
 					cce_ServiceCrossRefID crossRefID= (cce_ServiceCrossRefID)crossRefIDorData.GetElement();
 					CSTAContext.SnapDeviceCrossRefID[crossRefID.ToString()] = ThreadContext;
 					crossRefIDFound = true;
@@ -319,7 +319,7 @@ namespace Com.Garlabex.Csta.Phase3  {
 				SnapshotCallResult_crossRefIDorSnapshotData crossRefIDorData = (SnapshotCallResult_crossRefIDorSnapshotData)snapRes.crossRefIDorSnapshotData;
 				// Choice 2 means a cross reference ID is present for this result type; the choice
 				// number differs from the one SnapshotDevice checks.
-				if (crossRefIDorData.ChoiceID == 2) {
+				if (crossRefIDorData.ChoiceID == SnapshotCallResult_crossRefIDorSnapshotData._SERVICECROSSREFID) {
 					cce_ServiceCrossRefID crossRefID= (cce_ServiceCrossRefID)crossRefIDorData.GetElement();
 					CSTAContext.SnapCallCrossRefID[crossRefID.ToString()] = ThreadContext;
 					crossRefIDFound = true;
@@ -3157,10 +3157,10 @@ namespace Com.Garlabex.Csta.Phase3  {
 
 			// Choice 4 is a ROSE reject and choice 3 a ROSE error. Any other choice leaves
 			// StatusCode unchanged, at its initial value.
-			if(trsp.ChoiceID == 4) {
+			if(trsp.ChoiceID == CSTA_ROSE_PDU._REJECT) {
 				aa.StatusCode = -1;
 				aa.StatusMessage = "CSTAResponse response from CSTA server rejected: " + "(see CSTA_ROSE_PDU_reject)"; 
-			}else if(trsp.ChoiceID == 3) {
+			}else if(trsp.ChoiceID == CSTA_ROSE_PDU._RETURNERROR) {
 				aa.StatusCode = -1;
 				aa.StatusMessage = "CSTAResponse response from CSTA server returned error: " + "(see CSTA_ROSE_PDU_resulterror)"; 
 			}
@@ -3185,7 +3185,7 @@ namespace Com.Garlabex.Csta.Phase3  {
 
 			// Only choice 2, an association response, can accept. Any other reply (an abort, a
 			// release) is no acceptance.
-			if (acse_apdu.ChoiceID != 2) {
+			if (acse_apdu.ChoiceID != ACSE_apdu._AARE) {
 				aa.StatusCode = -1;
 				aa.StatusMessage = "ACSE connect response from CSTA server contained unknown result.";
 			} else {
@@ -3195,12 +3195,12 @@ namespace Com.Garlabex.Csta.Phase3  {
 				// the same message. Anything outside 0..2 is reported as unknown.
 				if (result >= 0 && result <= 2) {
 					switch ((int)result) {
-					case 0 : aa.StatusCode = 0;
+					case Associate_result.accepted : aa.StatusCode = 0;
 						break;
-					case 1 : aa.StatusCode = -1;
+					case Associate_result.rejected_permanent : aa.StatusCode = -1;
 						aa.StatusMessage = "ACSE connect response from CSTA server rejected affiliation with CSTA server.";
 						break;
-					case 2 : aa.StatusCode = -1;
+					case Associate_result.rejected_transient : aa.StatusCode = -1;
 						aa.StatusMessage = "ACSE connect response from CSTA server rejected affiliation with CSTA server.";
 						break;
 					} 

@@ -230,7 +230,7 @@ namespace Com.Garlabex.Csta.Devices
 				// ChoiceID 2 is the only alternative this method can unpack into
 				// CSTACommonArguments. Anything else is treated as a protocol error and thrown,
 				// not returned as a status.
-				if (returnMakeCallResult.ChoiceID != 2)
+				if (returnMakeCallResult.ChoiceID != EscapeResult._EXTENSIONS)
 				{
 					throw new PBXSessionException("Did not recieve valid response from PBX.");
 				}
@@ -266,14 +266,14 @@ namespace Com.Garlabex.Csta.Devices
 
 				// The three checks (2, then 4, then 5) walk the nesting of the reply in order.
 				// Each GetElement cast below is valid only after its check passes.
-				if(solbetorPDU.ChoiceID != 4)
+				if(solbetorPDU.ChoiceID != SOLBETORSpecificPrivateData._KMESYSTEMDATA)
 				{
 					throw new PBXSessionException("Did not recieve valid response from PBX.");
 				}
 
 				SolbetorSystemData systemData = (SolbetorSystemData) solbetorPDU.GetElement();
 
-				if (systemData.ChoiceID != 5)
+				if (systemData.ChoiceID != SolbetorSystemData._GETSYSTEMDATAPOSACK)
 				{
 					throw new PBXSessionException("Did not recieve valid response from PBX.");
 				}
@@ -459,7 +459,7 @@ namespace Com.Garlabex.Csta.Devices
 							return response;
 						}
 
-				if (returnMakeCallResult.ChoiceID != 2)
+				if (returnMakeCallResult.ChoiceID != EscapeResult._EXTENSIONS)
 				{
 					throw new PBXSessionException("Did not receive valid response from PBX.");
 				}
@@ -493,14 +493,14 @@ namespace Com.Garlabex.Csta.Devices
 							return response;
 						}
 
-				if(solbetorPDU.ChoiceID != 4)
+				if(solbetorPDU.ChoiceID != SOLBETORSpecificPrivateData._KMESYSTEMDATA)
 				{
 					throw new PBXSessionException("Did not receive valid response from PBX.");
 				}
 
 				SolbetorSystemData systemData = (SolbetorSystemData) solbetorPDU.GetElement();
 
-				if (systemData.ChoiceID != 5)
+				if (systemData.ChoiceID != SolbetorSystemData._GETSYSTEMDATAPOSACK)
 				{
 					throw new PBXSessionException("Did not receive valid response from PBX.");
 				}
@@ -612,7 +612,7 @@ namespace Com.Garlabex.Csta.Devices
 							return response;
 						}
 
-				if (returnMakeCallResult.ChoiceID != 2)
+				if (returnMakeCallResult.ChoiceID != EscapeResult._EXTENSIONS)
 				{
 					throw new PBXSessionException("Did not receive valid response from PBX.");
 				}
@@ -644,14 +644,14 @@ namespace Com.Garlabex.Csta.Devices
 							return response;
 						}
 
-				if(solbetorPDU.ChoiceID != 4)
+				if(solbetorPDU.ChoiceID != SOLBETORSpecificPrivateData._KMESYSTEMDATA)
 				{
 					throw new PBXSessionException("Did not receive valid response from PBX.");
 				}
 
 				SolbetorSystemData systemData = (SolbetorSystemData) solbetorPDU.GetElement();
 
-				if (systemData.ChoiceID != 5)
+				if (systemData.ChoiceID != SolbetorSystemData._GETSYSTEMDATAPOSACK)
 				{
 					throw new PBXSessionException("Did not receive valid response from PBX.");
 				}
