@@ -236,19 +236,19 @@ namespace Com.Garlabex.Csta.Phase1
             int thread_id = Thread.CurrentThread.ManagedThreadId;
             lock (staticDictionaryManagedThreadIdtoCSTAContextLock)
             {
-                CSTAContext connection;
+                CSTAContext context;
                 if (dictionaryManagedThreadIdtoCSTAContext.ContainsKey(thread_id))
                 {
-                    connection = dictionaryManagedThreadIdtoCSTAContext[thread_id];
+                    context = dictionaryManagedThreadIdtoCSTAContext[thread_id];
                 }
                 else
                 {
-                    connection = new CSTAContext();
+                    context = new CSTAContext();
                     // The constructor takes the interactions lock while this lock is held. That
                     // sets the order in which these two locks are taken.
-                    dictionaryManagedThreadIdtoCSTAContext[thread_id] = connection;
+                    dictionaryManagedThreadIdtoCSTAContext[thread_id] = context;
                 }
-                return connection;
+                return context;
             }
         }
     }

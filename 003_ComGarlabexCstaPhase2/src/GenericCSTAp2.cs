@@ -109,12 +109,12 @@ namespace Com.Garlabex.Csta.Phase2 {
 			CSTAResponseInfo	response = new CSTAResponseInfo();
 			SocketState			state = null;
 
-			int	true_false_value = EncodeACSEConnectionRequest(response, encodeBuffer);
+			int	encodedBytes = EncodeACSEConnectionRequest(response, encodeBuffer);
 
-			if (true_false_value < 0)
+			if (encodedBytes < 0)
 			{
 				response.StatusMessage = "Encoding failure in MakeACSEAssociation. Error: " + response.StatusMessage;
-				response.StatusCode = true_false_value;
+				response.StatusCode = encodedBytes;
 				return response;
 			}
 
@@ -155,28 +155,28 @@ namespace Com.Garlabex.Csta.Phase2 {
 		/// <returns>true if method succeeds, false otherwise</returns>
 		public virtual CSTAResponseInfo MakeCall(string callingDevice, string calledDevice)
 		{
-			int					true_false_value;
+			int					encodedBytes;
 			Asn1BerEncodeBuffer encodeBuffer = new Asn1BerEncodeBuffer();
 			CSTAResponseInfo	response = new CSTAResponseInfo();
 
-			true_false_value = EncodeMakeCallRequest(response, encodeBuffer, callingDevice, calledDevice);
+			encodedBytes = EncodeMakeCallRequest(response, encodeBuffer, callingDevice, calledDevice);
 
-			if (true_false_value < 0)
+			if (encodedBytes < 0)
 			{
 				response.StatusMessage = "Encoding failure in MakeCall. Error: " + response.StatusMessage;
-				response.StatusCode = true_false_value;
+				response.StatusCode = encodedBytes;
 				return response;
 			}
 
 			// Order matters here: the argument is encoded first and the ROSE invoke header is then
 			// wrapped around it in the same buffer. Swapping the two calls would produce a
 			// different message.
-			true_false_value = EncodeROSERequestHeader(response, encodeBuffer, Phase2Opcodes.Opcodes.makeCall_CODE);
+			encodedBytes = EncodeROSERequestHeader(response, encodeBuffer, Phase2Opcodes.Opcodes.makeCall_CODE);
 
-			if (true_false_value < 0)
+			if (encodedBytes < 0)
 			{
 				response.StatusMessage = "Encoding failure in MakeCall. Error: " + response.StatusMessage;
-				response.StatusCode = true_false_value;
+				response.StatusCode = encodedBytes;
 				return response;
 			}
 
@@ -203,25 +203,25 @@ namespace Com.Garlabex.Csta.Phase2 {
 		/// <returns>true if method succeeds, false otherwise</returns>
 		public virtual CSTAResponseInfo DivertCall(string divertFrom, string divertTo)
 		{
-			int					true_false_value;
+			int					encodedBytes;
 			Asn1BerEncodeBuffer encodeBuffer = new Asn1BerEncodeBuffer();
 			CSTAResponseInfo	response = new CSTAResponseInfo();
 
-			true_false_value = EncodeDivertCallRequest(response, encodeBuffer, divertFrom, divertTo);
+			encodedBytes = EncodeDivertCallRequest(response, encodeBuffer, divertFrom, divertTo);
 
-			if (true_false_value < 0)
+			if (encodedBytes < 0)
 			{
 				response.StatusMessage = "Encoding failure in DivertCall. Error: " + response.StatusMessage;
-				response.StatusCode = true_false_value;
+				response.StatusCode = encodedBytes;
 				return response;
 			}
 
-			true_false_value = EncodeROSERequestHeader(response, encodeBuffer, Phase2Opcodes.Opcodes.divertCall_CODE);
+			encodedBytes = EncodeROSERequestHeader(response, encodeBuffer, Phase2Opcodes.Opcodes.divertCall_CODE);
 
-			if (true_false_value < 0)
+			if (encodedBytes < 0)
 			{
 				response.StatusMessage = "Encoding failure in DivertCall. Error: " + response.StatusMessage;
-				response.StatusCode = true_false_value;
+				response.StatusCode = encodedBytes;
 				return response;
 			}
 
@@ -242,27 +242,27 @@ namespace Com.Garlabex.Csta.Phase2 {
 		/// <returns>true if method succeeds, false otherwise</returns>
 		public virtual CSTAResponseInfo ClearDoNotDisturb(string targetDevice)
 		{
-			int					true_false_value;
+			int					encodedBytes;
 			Asn1BerEncodeBuffer encodeBuffer = new Asn1BerEncodeBuffer();
 			CSTAResponseInfo	response = new CSTAResponseInfo();
 
 			// false clears Do Not Disturb and SetDoNotDisturb passes true; both go out under the
 			// same setFeature opcode.
-			true_false_value = EncodeSetOrClearDNDRequest(response, encodeBuffer, targetDevice, false);
+			encodedBytes = EncodeSetOrClearDNDRequest(response, encodeBuffer, targetDevice, false);
 
-			if (true_false_value < 0)
+			if (encodedBytes < 0)
 			{
 				response.StatusMessage = "Encoding failure in ClearDoNotDisturb. Error: " + response.StatusMessage;
-				response.StatusCode = true_false_value;
+				response.StatusCode = encodedBytes;
 				return response;
 			}
 
-			true_false_value = EncodeROSERequestHeader(response, encodeBuffer, Phase2Opcodes.Opcodes.setFeature_CODE);
+			encodedBytes = EncodeROSERequestHeader(response, encodeBuffer, Phase2Opcodes.Opcodes.setFeature_CODE);
 
-			if (true_false_value < 0)
+			if (encodedBytes < 0)
 			{
 				response.StatusMessage = "Encoding failure in ClearDoNotDisturb. Error: " + response.StatusMessage;
-				response.StatusCode = true_false_value;
+				response.StatusCode = encodedBytes;
 				return response;
 			}
 
@@ -284,27 +284,27 @@ namespace Com.Garlabex.Csta.Phase2 {
 		/// <returns>true if method succeeds, false otherwise</returns>
 		public virtual CSTAResponseInfo ClearMessageWaiting(string targetDevice)
 		{
-			int					true_false_value;
+			int					encodedBytes;
 			Asn1BerEncodeBuffer encodeBuffer = new Asn1BerEncodeBuffer();
 			CSTAResponseInfo	response = new CSTAResponseInfo();
 
 			// false clears Message Waiting and SetMessageWaiting passes true; both go out under
 			// the same setFeature opcode.
-			true_false_value = EncodeSetOrClearMWRequest(response, encodeBuffer, targetDevice, false);
+			encodedBytes = EncodeSetOrClearMWRequest(response, encodeBuffer, targetDevice, false);
 
-			if (true_false_value < 0)
+			if (encodedBytes < 0)
 			{
 				response.StatusMessage = "Encoding failure in ClearMessageWaiting. Error: " + response.StatusMessage;
-				response.StatusCode = true_false_value;
+				response.StatusCode = encodedBytes;
 				return response;
 			}
 
-			true_false_value = EncodeROSERequestHeader(response, encodeBuffer, Phase2Opcodes.Opcodes.setFeature_CODE);
+			encodedBytes = EncodeROSERequestHeader(response, encodeBuffer, Phase2Opcodes.Opcodes.setFeature_CODE);
 
-			if (true_false_value < 0)
+			if (encodedBytes < 0)
 			{
 				response.StatusMessage = "Encoding failure in ClearMessageWaiting. Error: " + response.StatusMessage;
-				response.StatusCode = true_false_value;
+				response.StatusCode = encodedBytes;
 				return response;
 			}
 
@@ -327,25 +327,25 @@ namespace Com.Garlabex.Csta.Phase2 {
 		/// <returns>container object with the status of the request</returns>
 		public virtual CSTAResponseInfo ConsultationCall(ConnectionID existingCall, string targetDevice)
 		{
-			int					true_false_value;
+			int					encodedBytes;
 			Asn1BerEncodeBuffer encodeBuffer = new Asn1BerEncodeBuffer();
 			CSTAResponseInfo	response = new CSTAResponseInfo();
 
-			true_false_value = EncodeConsultationCallRequest(response, encodeBuffer, existingCall, targetDevice);
+			encodedBytes = EncodeConsultationCallRequest(response, encodeBuffer, existingCall, targetDevice);
 
-			if (true_false_value < 0)
+			if (encodedBytes < 0)
 			{
 				response.StatusMessage = "Encoding failure in ConsultationCall. Error: " + response.StatusMessage;
-				response.StatusCode = true_false_value;
+				response.StatusCode = encodedBytes;
 				return response;
 			}
 
-			true_false_value = EncodeROSERequestHeader(response, encodeBuffer, Phase2Opcodes.Opcodes.consultationCall_CODE);
+			encodedBytes = EncodeROSERequestHeader(response, encodeBuffer, Phase2Opcodes.Opcodes.consultationCall_CODE);
 
-			if (true_false_value < 0)
+			if (encodedBytes < 0)
 			{
 				response.StatusMessage = "Encoding failure in ConsultationCall. Error: " + response.StatusMessage;
-				response.StatusCode = true_false_value;
+				response.StatusCode = encodedBytes;
 				return response;
 			}
 
@@ -367,25 +367,25 @@ namespace Com.Garlabex.Csta.Phase2 {
 		/// <returns>container object with the status of the request</returns>
 		public virtual CSTAResponseInfo SnapshotDevice(string deviceToSnapshot)
 		{
-			int					true_false_value;
+			int					encodedBytes;
 			Asn1BerEncodeBuffer encodeBuffer = new Asn1BerEncodeBuffer();
 			CSTAResponseInfo	response = new CSTAResponseInfo();
 
-			true_false_value = EncodeSnapshotDeviceRequest(response, encodeBuffer, deviceToSnapshot);
+			encodedBytes = EncodeSnapshotDeviceRequest(response, encodeBuffer, deviceToSnapshot);
 
-			if (true_false_value < 0)
+			if (encodedBytes < 0)
 			{
 				response.StatusMessage = "Encoding failure in SnapshotDevice. Error: " + response.StatusMessage;
-				response.StatusCode = true_false_value;
+				response.StatusCode = encodedBytes;
 				return response;
 			}
 
-			true_false_value = EncodeROSERequestHeader(response, encodeBuffer, Phase2Opcodes.Opcodes.snapshotDevice_CODE);
+			encodedBytes = EncodeROSERequestHeader(response, encodeBuffer, Phase2Opcodes.Opcodes.snapshotDevice_CODE);
 
-			if (true_false_value < 0)
+			if (encodedBytes < 0)
 			{
 				response.StatusMessage = "Encoding failure in SnapshotDevice. Error: " + response.StatusMessage;
-				response.StatusCode = true_false_value;
+				response.StatusCode = encodedBytes;
 				return response;
 			}
 
@@ -409,24 +409,24 @@ namespace Com.Garlabex.Csta.Phase2 {
 		public virtual CSTAResponseInfo TransferCall(ConnectionID initiatedCall, ConnectionID originalCall)
 		{
 			Asn1BerEncodeBuffer	encodeBuffer = new Asn1BerEncodeBuffer();
-			int					true_false_value;
+			int					encodedBytes;
 			CSTAResponseInfo	response = new CSTAResponseInfo();
 
-			true_false_value = EncodeTransferCallRequest(response, encodeBuffer, initiatedCall, originalCall);
+			encodedBytes = EncodeTransferCallRequest(response, encodeBuffer, initiatedCall, originalCall);
 
-			if (true_false_value < 0)
+			if (encodedBytes < 0)
 			{
 				response.StatusMessage = "Encoding failure in TransferCall. Error: " + response.StatusMessage;
-				response.StatusCode = true_false_value;
+				response.StatusCode = encodedBytes;
 				return response;
 			}
 
-			true_false_value = EncodeROSERequestHeader(response, encodeBuffer, Phase2Opcodes.Opcodes.transferCall_CODE);
+			encodedBytes = EncodeROSERequestHeader(response, encodeBuffer, Phase2Opcodes.Opcodes.transferCall_CODE);
 
-			if (true_false_value < 0)
+			if (encodedBytes < 0)
 			{
 				response.StatusMessage = "Encoding failure in TransferCall. Error: " + response.StatusMessage;
-				response.StatusCode = true_false_value;
+				response.StatusCode = encodedBytes;
 				return response;
 			}
 
@@ -451,24 +451,24 @@ namespace Com.Garlabex.Csta.Phase2 {
 		public virtual CSTAResponseInfo TransferCall(string heldDevice, string connectedDevice)
 		{
 			Asn1BerEncodeBuffer	encodeBuffer = new Asn1BerEncodeBuffer();
-			int					true_false_value;
+			int					encodedBytes;
 			CSTAResponseInfo	response = new CSTAResponseInfo();
 
-			true_false_value = EncodeTransferCallRequest(response, encodeBuffer, heldDevice, connectedDevice);
+			encodedBytes = EncodeTransferCallRequest(response, encodeBuffer, heldDevice, connectedDevice);
 
-			if (true_false_value < 0)
+			if (encodedBytes < 0)
 			{
 				response.StatusMessage = "Encoding failure in TransferCall. Error: " + response.StatusMessage;
-				response.StatusCode = true_false_value;
+				response.StatusCode = encodedBytes;
 				return response;
 			}
 
-			true_false_value = EncodeROSERequestHeader(response, encodeBuffer, Phase2Opcodes.Opcodes.transferCall_CODE);
+			encodedBytes = EncodeROSERequestHeader(response, encodeBuffer, Phase2Opcodes.Opcodes.transferCall_CODE);
 
-			if (true_false_value < 0)
+			if (encodedBytes < 0)
 			{
 				response.StatusMessage = "Encoding failure in TransferCall. Error: " + response.StatusMessage;
-				response.StatusCode = true_false_value;
+				response.StatusCode = encodedBytes;
 				return response;
 			}
 
@@ -490,25 +490,25 @@ namespace Com.Garlabex.Csta.Phase2 {
 		/// <returns>true if method succeeds, false otherwise</returns>
 		public virtual CSTAResponseInfo QueryDevice(string deviceToQuery)
 		{
-			int					true_false_value;
+			int					encodedBytes;
 			CSTAResponseInfo	response = new CSTAResponseInfo();
 			Asn1BerEncodeBuffer encodeBuffer = new Asn1BerEncodeBuffer();
 
-			true_false_value = EncodeQueryDeviceRequest(response, encodeBuffer, deviceToQuery);
+			encodedBytes = EncodeQueryDeviceRequest(response, encodeBuffer, deviceToQuery);
 
-			if (true_false_value < 0)
+			if (encodedBytes < 0)
 			{
 				response.StatusMessage = "Encoding failure in QueryDevice. Error: " + response.StatusMessage;
-				response.StatusCode = true_false_value;
+				response.StatusCode = encodedBytes;
 				return response;
 			}
 
-			true_false_value = EncodeROSERequestHeader(response, encodeBuffer, Phase2Opcodes.Opcodes.queryDevice_CODE);
+			encodedBytes = EncodeROSERequestHeader(response, encodeBuffer, Phase2Opcodes.Opcodes.queryDevice_CODE);
 
-			if (true_false_value < 0)
+			if (encodedBytes < 0)
 			{
 				response.StatusMessage = "Encoding failure in QueryDevice. Error: " + response.StatusMessage;
-				response.StatusCode = true_false_value;
+				response.StatusCode = encodedBytes;
 				return response;
 			}
 
@@ -529,25 +529,25 @@ namespace Com.Garlabex.Csta.Phase2 {
 		/// <returns>container object with the status of the request</returns>
 		public virtual CSTAResponseInfo AnswerCall(string deviceToLift)
 		{
-			int					true_false_value;
+			int					encodedBytes;
 			CSTAResponseInfo	response = new CSTAResponseInfo();
 			Asn1BerEncodeBuffer encodeBuffer = new Asn1BerEncodeBuffer();
 
-			true_false_value = EncodeAnswerCallRequest(response, encodeBuffer, deviceToLift);
+			encodedBytes = EncodeAnswerCallRequest(response, encodeBuffer, deviceToLift);
 
-			if (true_false_value < 0)
+			if (encodedBytes < 0)
 			{
 				response.StatusMessage = "Encoding failure in AnswerCall. Error: " + response.StatusMessage;
-				response.StatusCode = true_false_value;
+				response.StatusCode = encodedBytes;
 				return response;
 			}
 
-			true_false_value = EncodeROSERequestHeader(response, encodeBuffer, Phase2Opcodes.Opcodes.answerCall_CODE);
+			encodedBytes = EncodeROSERequestHeader(response, encodeBuffer, Phase2Opcodes.Opcodes.answerCall_CODE);
 
-			if (true_false_value < 0)
+			if (encodedBytes < 0)
 			{
 				response.StatusMessage = "Encoding failure in AnswerCall. Error: " + response.StatusMessage;
-				response.StatusCode = true_false_value;
+				response.StatusCode = encodedBytes;
 				return response;
 			}
 
@@ -568,25 +568,25 @@ namespace Com.Garlabex.Csta.Phase2 {
 		/// <returns>container object with the status of the request</returns>
 		public virtual CSTAResponseInfo AnswerCall(ConnectionID callToAnswer)
 		{
-			int					true_false_value;
+			int					encodedBytes;
 			CSTAResponseInfo	response = new CSTAResponseInfo();
 			Asn1BerEncodeBuffer encodeBuffer = new Asn1BerEncodeBuffer();
 
-			true_false_value = EncodeAnswerCallRequest(response, encodeBuffer, callToAnswer);
+			encodedBytes = EncodeAnswerCallRequest(response, encodeBuffer, callToAnswer);
 
-			if (true_false_value < 0)
+			if (encodedBytes < 0)
 			{
 				response.StatusMessage = "Encoding failure in AnswerCall. Error: " + response.StatusMessage;
-				response.StatusCode = true_false_value;
+				response.StatusCode = encodedBytes;
 				return response;
 			}
 
-			true_false_value = EncodeROSERequestHeader(response, encodeBuffer, Phase2Opcodes.Opcodes.answerCall_CODE);
+			encodedBytes = EncodeROSERequestHeader(response, encodeBuffer, Phase2Opcodes.Opcodes.answerCall_CODE);
 
-			if (true_false_value < 0)
+			if (encodedBytes < 0)
 			{
 				response.StatusMessage = "Encoding failure in AnswerCall. Error: " + response.StatusMessage;
-				response.StatusCode = true_false_value;
+				response.StatusCode = encodedBytes;
 				return response;
 			}
 
@@ -608,25 +608,25 @@ namespace Com.Garlabex.Csta.Phase2 {
 		/// <returns>container object with the status of the request</returns>
 		public virtual CSTAResponseInfo AnswerCall(ConnectionID callToAnswer, string deviceToLift)
 		{
-			int					true_false_value;
+			int					encodedBytes;
 			CSTAResponseInfo	response = new CSTAResponseInfo();
 			Asn1BerEncodeBuffer encodeBuffer = new Asn1BerEncodeBuffer();
 
-			true_false_value = EncodeAnswerCallRequest(response, encodeBuffer, callToAnswer, deviceToLift);
+			encodedBytes = EncodeAnswerCallRequest(response, encodeBuffer, callToAnswer, deviceToLift);
 
-			if (true_false_value < 0)
+			if (encodedBytes < 0)
 			{
 				response.StatusMessage = "Encoding failure in AnswerCall. Error: " + response.StatusMessage;
-				response.StatusCode = true_false_value;
+				response.StatusCode = encodedBytes;
 				return response;
 			}
 
-			true_false_value = EncodeROSERequestHeader(response, encodeBuffer, Phase2Opcodes.Opcodes.answerCall_CODE);
+			encodedBytes = EncodeROSERequestHeader(response, encodeBuffer, Phase2Opcodes.Opcodes.answerCall_CODE);
 
-			if (true_false_value < 0)
+			if (encodedBytes < 0)
 			{
 				response.StatusMessage = "Encoding failure in AnswerCall. Error: " + response.StatusMessage;
-				response.StatusCode = true_false_value;
+				response.StatusCode = encodedBytes;
 				return response;
 			}
 
@@ -647,25 +647,25 @@ namespace Com.Garlabex.Csta.Phase2 {
 		/// <returns>container object with the status of the request</returns>
 		public virtual CSTAResponseInfo ClearConnection(ConnectionID connToClear)
 		{
-			int					true_false_value;
+			int					encodedBytes;
 			CSTAResponseInfo	response = new CSTAResponseInfo();
 			Asn1BerEncodeBuffer encodeBuffer = new Asn1BerEncodeBuffer();
 
-			true_false_value = EncodeClearConnectionRequest(response, encodeBuffer, connToClear);
+			encodedBytes = EncodeClearConnectionRequest(response, encodeBuffer, connToClear);
 
-			if (true_false_value < 0)
+			if (encodedBytes < 0)
 			{
 				response.StatusMessage = "Encoding failure in ClearConnection. Error: " + response.StatusMessage;
-				response.StatusCode = true_false_value;
+				response.StatusCode = encodedBytes;
 				return response;
 			}
 
-			true_false_value = EncodeROSERequestHeader(response, encodeBuffer, Phase2Opcodes.Opcodes.clearConnection_CODE);
+			encodedBytes = EncodeROSERequestHeader(response, encodeBuffer, Phase2Opcodes.Opcodes.clearConnection_CODE);
 
-			if (true_false_value < 0)
+			if (encodedBytes < 0)
 			{
 				response.StatusMessage = "Encoding failure in ClearConnection. Error: " + response.StatusMessage;
-				response.StatusCode = true_false_value;
+				response.StatusCode = encodedBytes;
 				return response;
 			}
 
@@ -686,25 +686,25 @@ namespace Com.Garlabex.Csta.Phase2 {
 		/// <returns>container object with the status of the request</returns>
 		public virtual CSTAResponseInfo MonitorStart(string deviceToMonitor)
 		{
-			int					true_false_value;
+			int					encodedBytes;
 			CSTAResponseInfo	response = new CSTAResponseInfo();
 			Asn1BerEncodeBuffer encodeBuffer = new Asn1BerEncodeBuffer();
 
-			true_false_value = EncodeMonitorStartRequest(response, encodeBuffer, deviceToMonitor);
+			encodedBytes = EncodeMonitorStartRequest(response, encodeBuffer, deviceToMonitor);
 
-			if (true_false_value < 0)
+			if (encodedBytes < 0)
 			{
 				response.StatusMessage = "Encoding failure in MonitorStart. Error: " + response.StatusMessage;
-				response.StatusCode = true_false_value;
+				response.StatusCode = encodedBytes;
 				return response;
 			}
 
-			true_false_value = EncodeROSERequestHeader(response, encodeBuffer, Phase2Opcodes.Opcodes.monitorStart_CODE);
+			encodedBytes = EncodeROSERequestHeader(response, encodeBuffer, Phase2Opcodes.Opcodes.monitorStart_CODE);
 
-			if (true_false_value < 0)
+			if (encodedBytes < 0)
 			{
 				response.StatusMessage = "Encoding failure in MonitorStart. Error: " + response.StatusMessage;
-				response.StatusCode = true_false_value;
+				response.StatusCode = encodedBytes;
 				return response;
 			}
 
@@ -804,25 +804,25 @@ namespace Com.Garlabex.Csta.Phase2 {
 		/// <returns>container object with the status of the request</returns>
 		public virtual CSTAResponseInfo MonitorStart(ConnectionID callToMonitor)
 		{
-			int					true_false_value;
+			int					encodedBytes;
 			CSTAResponseInfo	response = new CSTAResponseInfo();
 			Asn1BerEncodeBuffer encodeBuffer = new Asn1BerEncodeBuffer();
 
-			true_false_value = EncodeMonitorStartRequest(response, encodeBuffer, callToMonitor);
+			encodedBytes = EncodeMonitorStartRequest(response, encodeBuffer, callToMonitor);
 
-			if (true_false_value < 0)
+			if (encodedBytes < 0)
 			{
 				response.StatusMessage = "Encoding failure in MonitorStart. Error: " + response.StatusMessage;
-				response.StatusCode = true_false_value;
+				response.StatusCode = encodedBytes;
 				return response;
 			}
 
-			true_false_value = EncodeROSERequestHeader(response, encodeBuffer, Phase2Opcodes.Opcodes.monitorStart_CODE);
+			encodedBytes = EncodeROSERequestHeader(response, encodeBuffer, Phase2Opcodes.Opcodes.monitorStart_CODE);
 
-			if (true_false_value < 0)
+			if (encodedBytes < 0)
 			{
 				response.StatusMessage = "Encoding failure in MonitorStart. Error: " + response.StatusMessage;
-				response.StatusCode = true_false_value;
+				response.StatusCode = encodedBytes;
 				return response;
 			}
 
@@ -894,26 +894,26 @@ namespace Com.Garlabex.Csta.Phase2 {
 		/// <returns>CSTAResponseInfo with status of ok or error (generally with an error string)</returns>
 		public virtual CSTAResponseInfo MonitorStop(int crossRefInt)
 		{
-			int					true_false_value;
+			int					encodedBytes;
 			Asn1BerEncodeBuffer	encodeBuffer = new Asn1BerEncodeBuffer();
 			CSTAResponseInfo	response = new CSTAResponseInfo();
 			MonitorCrossRefID	crossRefID;
 
-			true_false_value = EncodeMonitorStopRequest(response, encodeBuffer, crossRefInt, out crossRefID);
+			encodedBytes = EncodeMonitorStopRequest(response, encodeBuffer, crossRefInt, out crossRefID);
 
-			if (true_false_value < 0)
+			if (encodedBytes < 0)
 			{
 				response.StatusMessage = "Encoding failure in MonitorStop. Error: " + response.StatusMessage;
-				response.StatusCode = true_false_value;
+				response.StatusCode = encodedBytes;
 				return response;
 			}
 
-			true_false_value = EncodeROSERequestHeader(response, encodeBuffer, Phase2Opcodes.Opcodes.monitorStop_CODE);
+			encodedBytes = EncodeROSERequestHeader(response, encodeBuffer, Phase2Opcodes.Opcodes.monitorStop_CODE);
 
-			if (true_false_value < 0)
+			if (encodedBytes < 0)
 			{
 				response.StatusMessage = "Encoding failure in MonitorStop. Error: " + response.StatusMessage;
-				response.StatusCode = true_false_value;
+				response.StatusCode = encodedBytes;
 				return response;
 			}
 
@@ -965,25 +965,25 @@ namespace Com.Garlabex.Csta.Phase2 {
 		/// <returns>CSTAResponseInfo with status of ok or error (generally with an error string)</returns>
 		public virtual CSTAResponseInfo MonitorStop(MonitorCrossRefID crossRefID)
 		{
-			int					true_false_value;
+			int					encodedBytes;
 			Asn1BerEncodeBuffer	encodeBuffer = new Asn1BerEncodeBuffer();
 			CSTAResponseInfo	response = new CSTAResponseInfo();
 
-			true_false_value = EncodeMonitorStopRequest(response, encodeBuffer, crossRefID);
+			encodedBytes = EncodeMonitorStopRequest(response, encodeBuffer, crossRefID);
 
-			if (true_false_value < 0)
+			if (encodedBytes < 0)
 			{
 				response.StatusMessage = "Encoding failure in MonitorStop. Error: " + response.StatusMessage;
-				response.StatusCode = true_false_value;
+				response.StatusCode = encodedBytes;
 				return response;
 			}
 
-			true_false_value = EncodeROSERequestHeader(response, encodeBuffer, Phase2Opcodes.Opcodes.monitorStop_CODE);
+			encodedBytes = EncodeROSERequestHeader(response, encodeBuffer, Phase2Opcodes.Opcodes.monitorStop_CODE);
 
-			if (true_false_value < 0)
+			if (encodedBytes < 0)
 			{
 				response.StatusMessage = "Encoding failure in MonitorStop. Error: " + response.StatusMessage;
-				response.StatusCode = true_false_value;
+				response.StatusCode = encodedBytes;
 				return response;
 			}
 
@@ -1051,7 +1051,7 @@ namespace Com.Garlabex.Csta.Phase2 {
 				return response;
 			}
 
-			int true_false_value;
+			int encodedBytes;
 
 			// The loop iterates over a copy because successful stops remove entries from the
 			// shared list while it runs.
@@ -1068,21 +1068,21 @@ namespace Com.Garlabex.Csta.Phase2 {
 				// Each stop gets a fresh buffer, because the encode steps accumulate bytes into
 				// whatever buffer they are given.
 				Asn1BerEncodeBuffer encodeBuffer = new Asn1BerEncodeBuffer();
-				true_false_value = EncodeMonitorStopRequest(response, encodeBuffer, crossRefID);
+				encodedBytes = EncodeMonitorStopRequest(response, encodeBuffer, crossRefID);
 
-				if (true_false_value < 0)
+				if (encodedBytes < 0)
 				{
 					response.StatusMessage = "Encoding failure in MonitorStop. Error: " + response.StatusMessage;
-					response.StatusCode = true_false_value;
+					response.StatusCode = encodedBytes;
 					return response;
 				}
 
-				true_false_value = EncodeROSERequestHeader(response, encodeBuffer, Phase2Opcodes.Opcodes.monitorStop_CODE);
+				encodedBytes = EncodeROSERequestHeader(response, encodeBuffer, Phase2Opcodes.Opcodes.monitorStop_CODE);
 
-				if (true_false_value < 0)
+				if (encodedBytes < 0)
 				{
 					response.StatusMessage = "Encoding failure in MonitorStop. Error: " + response.StatusMessage;
-					response.StatusCode = true_false_value;
+					response.StatusCode = encodedBytes;
 					return response;
 				}
 
@@ -1129,25 +1129,25 @@ namespace Com.Garlabex.Csta.Phase2 {
 		/// <returns>container object with the status of the request</returns>
 		public virtual CSTAResponseInfo RetrieveCall(ConnectionID callToRetrieve)
 		{
-			int					true_false_value;
+			int					encodedBytes;
 			Asn1BerEncodeBuffer encodeBuffer = new Asn1BerEncodeBuffer();
 			CSTAResponseInfo	response = new CSTAResponseInfo();
 
-			true_false_value = EncodeRetrieveCallRequest(response, encodeBuffer, callToRetrieve);
+			encodedBytes = EncodeRetrieveCallRequest(response, encodeBuffer, callToRetrieve);
 
-			if (true_false_value < 0)
+			if (encodedBytes < 0)
 			{
 				response.StatusMessage = "Encoding failure in RetrieveCall. Error: " + response.StatusMessage;
-				response.StatusCode = true_false_value;
+				response.StatusCode = encodedBytes;
 				return response;
 			}
 
-			true_false_value = EncodeROSERequestHeader(response, encodeBuffer, Phase2Opcodes.Opcodes.retrieveCall_CODE);
+			encodedBytes = EncodeROSERequestHeader(response, encodeBuffer, Phase2Opcodes.Opcodes.retrieveCall_CODE);
 
-			if (true_false_value < 0)
+			if (encodedBytes < 0)
 			{
 				response.StatusMessage = "Encoding failure in RetrieveCall. Error: " + response.StatusMessage;
-				response.StatusCode = true_false_value;
+				response.StatusCode = encodedBytes;
 				return response;
 			}
 
@@ -1168,25 +1168,25 @@ namespace Com.Garlabex.Csta.Phase2 {
 		/// <returns>container object with the status of the request</returns>
 		public virtual CSTAResponseInfo SetDoNotDisturb(string targetDevice)
 		{
-			int					true_false_value;
+			int					encodedBytes;
 			Asn1BerEncodeBuffer encodeBuffer = new Asn1BerEncodeBuffer();
 			CSTAResponseInfo	response = new CSTAResponseInfo();
 
-			true_false_value = EncodeSetOrClearDNDRequest(response, encodeBuffer, targetDevice, true);
+			encodedBytes = EncodeSetOrClearDNDRequest(response, encodeBuffer, targetDevice, true);
 
-			if (true_false_value < 0)
+			if (encodedBytes < 0)
 			{
 				response.StatusMessage = "Encoding failure in SetDoNotDisturb. Error: " + response.StatusMessage;
-				response.StatusCode = true_false_value;
+				response.StatusCode = encodedBytes;
 				return response;
 			}
 
-			true_false_value = EncodeROSERequestHeader(response, encodeBuffer, Phase2Opcodes.Opcodes.setFeature_CODE);
+			encodedBytes = EncodeROSERequestHeader(response, encodeBuffer, Phase2Opcodes.Opcodes.setFeature_CODE);
 
-			if (true_false_value < 0)
+			if (encodedBytes < 0)
 			{
 				response.StatusMessage = "Encoding failure in SetDoNotDisturb. Error: " + response.StatusMessage;
-				response.StatusCode = true_false_value;
+				response.StatusCode = encodedBytes;
 				return response;
 			}
 
@@ -1208,25 +1208,25 @@ namespace Com.Garlabex.Csta.Phase2 {
 		/// <returns>container object with the status of the request</returns>
 		public virtual CSTAResponseInfo SetMessageWaiting(string targetDevice)
 		{
-			int					true_false_value;
+			int					encodedBytes;
 			Asn1BerEncodeBuffer encodeBuffer = new Asn1BerEncodeBuffer();
 			CSTAResponseInfo	response = new CSTAResponseInfo();
 
-			true_false_value = EncodeSetOrClearMWRequest(response, encodeBuffer, targetDevice, true);
+			encodedBytes = EncodeSetOrClearMWRequest(response, encodeBuffer, targetDevice, true);
 
-			if (true_false_value < 0)
+			if (encodedBytes < 0)
 			{
 				response.StatusMessage = "Encoding failure in SetMessageWaiting. Error: " + response.StatusMessage;
-				response.StatusCode = true_false_value;
+				response.StatusCode = encodedBytes;
 				return response;
 			}
 
-			true_false_value = EncodeROSERequestHeader(response, encodeBuffer, Phase2Opcodes.Opcodes.setFeature_CODE);
+			encodedBytes = EncodeROSERequestHeader(response, encodeBuffer, Phase2Opcodes.Opcodes.setFeature_CODE);
 
-			if (true_false_value < 0)
+			if (encodedBytes < 0)
 			{
 				response.StatusMessage = "Encoding failure in SetMessageWaiting. Error: " + response.StatusMessage;
-				response.StatusCode = true_false_value;
+				response.StatusCode = encodedBytes;
 				return response;
 			}
 
@@ -1247,16 +1247,16 @@ namespace Com.Garlabex.Csta.Phase2 {
 		/// <returns>null once the release request is sent, or a container object with the error if encoding fails</returns>
 		public virtual CSTAResponseInfo ReleaseACSEAssociation()
 		{
-			int					true_false_value;
+			int					encodedBytes;
 			Asn1BerEncodeBuffer encodeBuffer = new Asn1BerEncodeBuffer();
 			CSTAResponseInfo	response = new CSTAResponseInfo();
 
-			true_false_value = EncodeACSEReleaseRequest(response, encodeBuffer);
+			encodedBytes = EncodeACSEReleaseRequest(response, encodeBuffer);
 
-			if (true_false_value < 0)
+			if (encodedBytes < 0)
 			{
 				response.StatusMessage = "Encoding failure in ReleaseACSEAssociation. Error: " + response.StatusMessage;
-				response.StatusCode = true_false_value;
+				response.StatusCode = encodedBytes;
 				return response;
 			}
 
@@ -1283,7 +1283,7 @@ namespace Com.Garlabex.Csta.Phase2 {
 		/// <returns>true if the binary PDU is created, false otherwise</returns>
 		protected virtual int EncodeACSEConnectionRequest(CSTAResponseInfo response, Asn1BerEncodeBuffer encodeBuffer)
 		{
-			int									true_false_value;
+			int									encodedBytes;
 			AARQ_apdu							aCSEApdu = new AARQ_apdu();
 			// The application context OID has to match the CSTA version configured on the gateway,
 			// or the association is refused.
@@ -1304,12 +1304,12 @@ namespace Com.Garlabex.Csta.Phase2 {
 			{
 				// Encode methods return the encoded length, which is non-negative, or -1 after an
 				// Asn1Exception. The trace below runs in either case.
-				true_false_value = apdu.Encode(encodeBuffer);
+				encodedBytes = apdu.Encode(encodeBuffer);
 			}
 			catch (Asn1Exception e)
 			{
 				response.StatusMessage = e.Message;
-				true_false_value = -1;
+				encodedBytes = -1;
 			}
 
 			// The trace prints the structure even when encoding failed, so a trace entry does not
@@ -1321,7 +1321,7 @@ namespace Com.Garlabex.Csta.Phase2 {
 				SDKTracer.RequestMessage(BERRecord.ToString(), ThreadContext, sessionObject);
 			}
 
-			return true_false_value;
+			return encodedBytes;
 		}
 
 		/// <summary>
@@ -1337,7 +1337,7 @@ namespace Com.Garlabex.Csta.Phase2 {
 		/// <returns>true if the binary PDU is created, false otherwise</returns>
 		protected virtual int EncodeMakeCallRequest(CSTAResponseInfo response, Asn1BerEncodeBuffer encodeBuffer, string callingDevice, string calledDevice)
 		{
-			int					true_false_value;	
+			int					encodedBytes;	
 			MakeCallArgument	mCallArg = new MakeCallArgument();
 
 			// DEVICES
@@ -1360,12 +1360,12 @@ namespace Com.Garlabex.Csta.Phase2 {
 
 			try
 			{
-				true_false_value = mCallArg.Encode(encodeBuffer);
+				encodedBytes = mCallArg.Encode(encodeBuffer);
 			}
 			catch (Asn1Exception e)
 			{
 				response.StatusMessage = e.Message;
-				true_false_value = -1;
+				encodedBytes = -1;
 			}
 
 			if (SDKTracer.IsRequestMessageTracingEnabled())
@@ -1375,7 +1375,7 @@ namespace Com.Garlabex.Csta.Phase2 {
 				SDKTracer.RequestMessage(BERRecord.ToString(), threadContext, sessionObject);
 			}
 
-			return true_false_value;
+			return encodedBytes;
 		}
 
 		/// <summary>
@@ -1390,7 +1390,7 @@ namespace Com.Garlabex.Csta.Phase2 {
 		/// <returns>a non-negative value if the binary PDU is created, -1 otherwise</returns>
 		public int EncodeROSERequestHeader(CSTAResponseInfo response, Asn1BerEncodeBuffer encodeBuffer, Phase2Opcodes.Opcodes opcode)
 		{
-			int				true_false_value;
+			int				encodedBytes;
 			CSTA_ROSE_PDU	rosePDU = new CSTA_ROSE_PDU();
 			CSTA_ROSE_PDU_invoke roseRequest = new CSTA_ROSE_PDU_invoke();
 
@@ -1455,12 +1455,12 @@ namespace Com.Garlabex.Csta.Phase2 {
 			{
 				// On success this returns a non-negative length. On an Asn1Exception it returns -1
 				// and copies the exception text into response.StatusMessage.
-				true_false_value = rosePDU.Encode(encodeBuffer);
+				encodedBytes = rosePDU.Encode(encodeBuffer);
 			}
 			catch (Asn1Exception e)
 			{
 				response.StatusMessage = e.Message;
-				true_false_value = -1;
+				encodedBytes = -1;
 			}
 
 			//
@@ -1477,7 +1477,7 @@ namespace Com.Garlabex.Csta.Phase2 {
 				SDKTracer.RequestMessage(BERRecord.ToString(), threadContext, sessionObject);
 			}
 
-			return true_false_value;
+			return encodedBytes;
 		}
 
 		/// <summary>
@@ -1493,7 +1493,7 @@ namespace Com.Garlabex.Csta.Phase2 {
 		/// <returns>true if the binary PDU is created, false otherwise</returns>
 		protected virtual int EncodeDivertCallRequest(CSTAResponseInfo response, Asn1BerEncodeBuffer encodeBuffer, string divertFrom, string divertTo)
 		{
-			int					true_false_value;	
+			int					encodedBytes;	
 			DivertCallArgument	divertCallArg = new DivertCallArgument();
 
 			// DEVICES
@@ -1530,12 +1530,12 @@ namespace Com.Garlabex.Csta.Phase2 {
 
 			try
 			{
-				true_false_value = divertCallArg.Encode(encodeBuffer);
+				encodedBytes = divertCallArg.Encode(encodeBuffer);
 			}
 			catch (Asn1Exception e)
 			{
 				response.StatusMessage = e.Message;
-				true_false_value = -1;
+				encodedBytes = -1;
 			}
 
 			if (SDKTracer.IsRequestMessageTracingEnabled())
@@ -1545,7 +1545,7 @@ namespace Com.Garlabex.Csta.Phase2 {
 				SDKTracer.RequestMessage(BERRecord.ToString(), threadContext, sessionObject);
 			}
 
-			return true_false_value;
+			return encodedBytes;
 		}
 
 		/// <summary>
@@ -1559,7 +1559,7 @@ namespace Com.Garlabex.Csta.Phase2 {
 		/// <returns>true if the method succeeded in creating the BER encoded PDU, false otherwise</returns>
 		protected virtual int EncodeConsultationCallRequest(CSTAResponseInfo response, Asn1BerEncodeBuffer encodeBuffer, ConnectionID existingCall, string targetDevice)
 		{
-			int							true_false_value;	
+			int							encodedBytes;	
 			ConsultationCallArgument	consultationCallArg = new ConsultationCallArgument();
 
 			// The caller's ConnectionID is placed into the argument as it is.
@@ -1581,12 +1581,12 @@ namespace Com.Garlabex.Csta.Phase2 {
 
 			try
 			{
-				true_false_value = consultationCallArg.Encode(encodeBuffer);
+				encodedBytes = consultationCallArg.Encode(encodeBuffer);
 			}
 			catch (Asn1Exception e)
 			{
 				response.StatusMessage = e.Message;
-				true_false_value = -1;
+				encodedBytes = -1;
 			}
 
 			if (SDKTracer.IsRequestMessageTracingEnabled())
@@ -1596,7 +1596,7 @@ namespace Com.Garlabex.Csta.Phase2 {
 				SDKTracer.RequestMessage(BERRecord.ToString(), threadContext, sessionObject);
 			}
 
-			return true_false_value;
+			return encodedBytes;
 		}
 
 		/// <summary>
@@ -1609,7 +1609,7 @@ namespace Com.Garlabex.Csta.Phase2 {
 		/// <returns>true if the method succeeded in creating the BER encoded PDU, false otherwise</returns>
 		protected virtual int EncodeSetOrClearDNDRequest(CSTAResponseInfo response, Asn1BerEncodeBuffer encodeBuffer, string targetDevice, bool dndOn)
 		{
-			int					true_false_value;	
+			int					encodedBytes;	
 			SetFeatureArgument	setFeatureArg = new SetFeatureArgument();
 
 			// DEVICES
@@ -1632,12 +1632,12 @@ namespace Com.Garlabex.Csta.Phase2 {
 
 			try
 			{
-				true_false_value = setFeatureArg.Encode(encodeBuffer);
+				encodedBytes = setFeatureArg.Encode(encodeBuffer);
 			}
 			catch (Asn1Exception e)
 			{
 				response.StatusMessage = e.Message;
-				true_false_value = -1;
+				encodedBytes = -1;
 			}
 
 			if (SDKTracer.IsRequestMessageTracingEnabled())
@@ -1647,7 +1647,7 @@ namespace Com.Garlabex.Csta.Phase2 {
 				SDKTracer.RequestMessage(BERRecord.ToString(), threadContext, sessionObject);
 			}
 
-			return true_false_value;
+			return encodedBytes;
 		}
 
 		/// <summary>
@@ -1660,7 +1660,7 @@ namespace Com.Garlabex.Csta.Phase2 {
 		/// <returns>true if the method succeeded in creating the BER encoded PDU, false otherwise</returns>
 		protected virtual int EncodeSetOrClearMWRequest(CSTAResponseInfo response, Asn1BerEncodeBuffer encodeBuffer, string targetDevice, bool indicatorOn)
 		{
-			int					true_false_value;	
+			int					encodedBytes;	
 			SetFeatureArgument	setFeatureArg = new SetFeatureArgument();
 
 			// DEVICES
@@ -1681,12 +1681,12 @@ namespace Com.Garlabex.Csta.Phase2 {
 
 			try
 			{
-				true_false_value = setFeatureArg.Encode(encodeBuffer);
+				encodedBytes = setFeatureArg.Encode(encodeBuffer);
 			}
 			catch (Asn1Exception e)
 			{
 				response.StatusMessage = e.Message;
-				true_false_value = -1;
+				encodedBytes = -1;
 			}
 
 			if (SDKTracer.IsRequestMessageTracingEnabled())
@@ -1696,7 +1696,7 @@ namespace Com.Garlabex.Csta.Phase2 {
 				SDKTracer.RequestMessage(BERRecord.ToString(), threadContext, sessionObject);
 			}
 
-			return true_false_value;
+			return encodedBytes;
 		}
 
 		/// <summary>
@@ -1708,7 +1708,7 @@ namespace Com.Garlabex.Csta.Phase2 {
 		/// <returns>true if the method succeeded in creating the BER encoded PDU, false otherwise</returns>
 		protected virtual int EncodeSnapshotDeviceRequest(CSTAResponseInfo response, Asn1BerEncodeBuffer encodeBuffer, string deviceToSnapshot)
 		{
-			int						true_false_value;	
+			int						encodedBytes;	
 			SnapshotDeviceArgument	snapShotDeviceArg = new SnapshotDeviceArgument();
 
 			// DEVICES
@@ -1725,12 +1725,12 @@ namespace Com.Garlabex.Csta.Phase2 {
 
 			try
 			{
-				true_false_value = snapShotDeviceArg.Encode(encodeBuffer);
+				encodedBytes = snapShotDeviceArg.Encode(encodeBuffer);
 			}
 			catch (Asn1Exception e)
 			{
 				response.StatusMessage = e.Message;
-				true_false_value = -1;
+				encodedBytes = -1;
 			}
 
 			if (SDKTracer.IsRequestMessageTracingEnabled())
@@ -1740,7 +1740,7 @@ namespace Com.Garlabex.Csta.Phase2 {
 				SDKTracer.RequestMessage(BERRecord.ToString(), threadContext, sessionObject);
 			}
 
-			return true_false_value;
+			return encodedBytes;
 		}
 
 		/// <summary>
@@ -1756,7 +1756,7 @@ namespace Com.Garlabex.Csta.Phase2 {
 		/// <returns>true if the binary PDU is created, false otherwise</returns>
 		protected virtual int EncodeTransferCallRequest(CSTAResponseInfo response, Asn1BerEncodeBuffer encodeBuffer, ConnectionID initiatedCall, ConnectionID originalCall)
 		{
-			int						true_false_value;
+			int						encodedBytes;
 			TransferCallArgument	transferCallArg = new TransferCallArgument();
 
 			// DEVICES
@@ -1779,12 +1779,12 @@ namespace Com.Garlabex.Csta.Phase2 {
 
 			try
 			{
-				true_false_value = transferCallArg.Encode(encodeBuffer);
+				encodedBytes = transferCallArg.Encode(encodeBuffer);
 			}
 			catch (Asn1Exception e)
 			{
 				response.StatusMessage = e.Message;
-				true_false_value = -1;
+				encodedBytes = -1;
 			}
 
 			if (SDKTracer.IsRequestMessageTracingEnabled())
@@ -1794,7 +1794,7 @@ namespace Com.Garlabex.Csta.Phase2 {
 				SDKTracer.RequestMessage(BERRecord.ToString(), threadContext, sessionObject);
 			}
 
-			return true_false_value;
+			return encodedBytes;
 		}
 
 		/// <summary>
@@ -1810,7 +1810,7 @@ namespace Com.Garlabex.Csta.Phase2 {
 		/// <returns>true if the binary PDU is created, false otherwise</returns>
 		protected virtual int EncodeTransferCallRequest(CSTAResponseInfo response, Asn1BerEncodeBuffer encodeBuffer, string heldDevice, string connectedDevice)
 		{
-			int						true_false_value;	
+			int						encodedBytes;	
 			TransferCallArgument	transferCallArg = new TransferCallArgument();
 
 			// DEVICES
@@ -1848,12 +1848,12 @@ namespace Com.Garlabex.Csta.Phase2 {
 
 			try
 			{
-				true_false_value = transferCallArg.Encode(encodeBuffer);
+				encodedBytes = transferCallArg.Encode(encodeBuffer);
 			}
 			catch (Asn1Exception e)
 			{
 				response.StatusMessage = e.Message;
-				true_false_value = -1;
+				encodedBytes = -1;
 			}
 
 			if (SDKTracer.IsRequestMessageTracingEnabled())
@@ -1863,7 +1863,7 @@ namespace Com.Garlabex.Csta.Phase2 {
 				SDKTracer.RequestMessage(BERRecord.ToString(), threadContext, sessionObject);
 			}
 
-			return true_false_value;
+			return encodedBytes;
 		}
 
 		/// <summary>
@@ -1878,7 +1878,7 @@ namespace Com.Garlabex.Csta.Phase2 {
 		/// <returns>true if the binary PDU is created, false otherwise</returns>
 		protected virtual int EncodeQueryDeviceRequest(CSTAResponseInfo response, Asn1BerEncodeBuffer encodeBuffer, string deviceToQuery)
 		{
-			int					true_false_value;
+			int					encodedBytes;
 			QueryDeviceArgument	queryDeviceArg = new QueryDeviceArgument();
 			
 			// DEVICES
@@ -1897,12 +1897,12 @@ namespace Com.Garlabex.Csta.Phase2 {
 
 			try
 			{
-				true_false_value = queryDeviceArg.Encode(encodeBuffer);
+				encodedBytes = queryDeviceArg.Encode(encodeBuffer);
 			}
 			catch (Asn1Exception e)
 			{
 				response.StatusMessage = e.Message;
-				true_false_value = -1;
+				encodedBytes = -1;
 			}
 
 			if (SDKTracer.IsRequestMessageTracingEnabled())
@@ -1912,7 +1912,7 @@ namespace Com.Garlabex.Csta.Phase2 {
 				SDKTracer.RequestMessage(BERRecord.ToString(), threadContext, sessionObject);
 			}
 
-			return true_false_value;
+			return encodedBytes;
 		}
 
 
@@ -1926,7 +1926,7 @@ namespace Com.Garlabex.Csta.Phase2 {
 		/// <returns>true if the binary PDU is created, false otherwise</returns>
 		protected virtual int EncodeAnswerCallRequest(CSTAResponseInfo response, Asn1BerEncodeBuffer encodeBuffer, string deviceToLift)
 		{
-			int					true_false_value;
+			int					encodedBytes;
 			AnswerCallArgument	answerCallArg = new AnswerCallArgument();
 			
 			// DEVICES
@@ -1947,12 +1947,12 @@ namespace Com.Garlabex.Csta.Phase2 {
 
 			try
 			{
-				true_false_value = answerCallArg.Encode(encodeBuffer);
+				encodedBytes = answerCallArg.Encode(encodeBuffer);
 			}
 			catch (Asn1Exception e)
 			{
 				response.StatusMessage = e.Message;
-				true_false_value = -1;
+				encodedBytes = -1;
 			}
 
 			if (SDKTracer.IsRequestMessageTracingEnabled())
@@ -1962,7 +1962,7 @@ namespace Com.Garlabex.Csta.Phase2 {
 				SDKTracer.RequestMessage(BERRecord.ToString(), threadContext, sessionObject);
 			}
 
-			return true_false_value;
+			return encodedBytes;
 		}
 
 		/// <summary>
@@ -1974,18 +1974,18 @@ namespace Com.Garlabex.Csta.Phase2 {
 		/// <returns>true if the binary PDU is created, false otherwise</returns>
 		protected virtual int EncodeAnswerCallRequest(CSTAResponseInfo response, Asn1BerEncodeBuffer encodeBuffer, ConnectionID callToAnswer)
 		{
-			int					true_false_value;
+			int					encodedBytes;
 			AnswerCallArgument	answerCallArg = new AnswerCallArgument();
 			answerCallArg.Set_callToBeAnswered(callToAnswer);
 
 			try
 			{
-				true_false_value = answerCallArg.Encode(encodeBuffer);
+				encodedBytes = answerCallArg.Encode(encodeBuffer);
 			}
 			catch (Asn1Exception e)
 			{
 				response.StatusMessage = e.Message;
-				true_false_value = -1;
+				encodedBytes = -1;
 			}
 
 			if (SDKTracer.IsRequestMessageTracingEnabled())
@@ -1995,7 +1995,7 @@ namespace Com.Garlabex.Csta.Phase2 {
 				SDKTracer.RequestMessage(BERRecord.ToString(), threadContext, sessionObject);
 			}
 
-			return true_false_value;
+			return encodedBytes;
 		}
 
 		/// <summary>
@@ -2009,7 +2009,7 @@ namespace Com.Garlabex.Csta.Phase2 {
 		/// <returns>true if the binary PDU is created, false otherwise</returns>
 		protected virtual int EncodeAnswerCallRequest(CSTAResponseInfo response, Asn1BerEncodeBuffer encodeBuffer, ConnectionID callToAnswer, string deviceToLift)
 		{
-			int					true_false_value;
+			int					encodedBytes;
 			AnswerCallArgument	answerCallArg = new AnswerCallArgument();
 			
 			// DEVICES
@@ -2034,12 +2034,12 @@ namespace Com.Garlabex.Csta.Phase2 {
 
 			try
 			{
-				true_false_value = answerCallArg.Encode(encodeBuffer);
+				encodedBytes = answerCallArg.Encode(encodeBuffer);
 			}
 			catch (Asn1Exception e)
 			{
 				response.StatusMessage = e.Message;
-				true_false_value = -1;
+				encodedBytes = -1;
 			}
 
 			if (SDKTracer.IsRequestMessageTracingEnabled())
@@ -2049,7 +2049,7 @@ namespace Com.Garlabex.Csta.Phase2 {
 				SDKTracer.RequestMessage(BERRecord.ToString(), threadContext, sessionObject);
 			}
 
-			return true_false_value;
+			return encodedBytes;
 		}
 
 		/// <summary>
@@ -2062,18 +2062,18 @@ namespace Com.Garlabex.Csta.Phase2 {
 		/// <returns>true if the binary PDU is created, false otherwise</returns>
 		protected virtual int EncodeClearConnectionRequest(CSTAResponseInfo response, Asn1BerEncodeBuffer encodeBuffer, ConnectionID connToClear)
 		{
-			int						true_false_value;
+			int						encodedBytes;
 			ClearConnectionArgument	clearConnArg = new ClearConnectionArgument();
 			clearConnArg.Set_connectionToBeCleared(connToClear);
 
 			try
 			{
-				true_false_value = clearConnArg.Encode(encodeBuffer);
+				encodedBytes = clearConnArg.Encode(encodeBuffer);
 			}
 			catch (Asn1Exception e)
 			{
 				response.StatusMessage = e.Message;
-				true_false_value = -1;
+				encodedBytes = -1;
 			}
 
 			if (SDKTracer.IsRequestMessageTracingEnabled())
@@ -2083,7 +2083,7 @@ namespace Com.Garlabex.Csta.Phase2 {
 				SDKTracer.RequestMessage(BERRecord.ToString(), threadContext, sessionObject);
 			}
 
-			return true_false_value;
+			return encodedBytes;
 		}
 
 		/// <summary>
@@ -2095,7 +2095,7 @@ namespace Com.Garlabex.Csta.Phase2 {
 		/// <returns>true if the binary PDU is created, false otherwise</returns>
 		protected virtual int EncodeMonitorStartRequest(CSTAResponseInfo response, Asn1BerEncodeBuffer encodeBuffer, string deviceToMonitor)
 		{
-			int					true_false_value;
+			int					encodedBytes;
 			MonitorStartArgument	monitorStartArg = new MonitorStartArgument();
 
 			// DEVICES
@@ -2116,12 +2116,12 @@ namespace Com.Garlabex.Csta.Phase2 {
 
 			try
 			{
-				true_false_value = monitorStartArg.Encode(encodeBuffer);
+				encodedBytes = monitorStartArg.Encode(encodeBuffer);
 			}
 			catch (Asn1Exception e)
 			{
 				response.StatusMessage = e.Message;
-				true_false_value = -1;
+				encodedBytes = -1;
 			}
 
 			if (SDKTracer.IsRequestMessageTracingEnabled())
@@ -2131,7 +2131,7 @@ namespace Com.Garlabex.Csta.Phase2 {
 				SDKTracer.RequestMessage(BERRecord.ToString(), threadContext, sessionObject);
 			}
 
-			return true_false_value;
+			return encodedBytes;
 		}
 
 		/// <summary>
@@ -2143,7 +2143,7 @@ namespace Com.Garlabex.Csta.Phase2 {
 		/// <returns>true if the binary PDU is created, false otherwise</returns>
 		protected virtual int EncodeMonitorStartRequest(CSTAResponseInfo response, Asn1BerEncodeBuffer encodeBuffer, ConnectionID callToMonitor)
 		{
-			int					true_false_value;
+			int					encodedBytes;
 			MonitorStartArgument	monitorStartArg = new MonitorStartArgument();
 
 			MonitorObject monOb = new MonitorObject();
@@ -2157,12 +2157,12 @@ namespace Com.Garlabex.Csta.Phase2 {
 
 			try
 			{
-				true_false_value = monitorStartArg.Encode(encodeBuffer);
+				encodedBytes = monitorStartArg.Encode(encodeBuffer);
 			}
 			catch (Asn1Exception e)
 			{
 				response.StatusMessage = e.Message;
-				true_false_value = -1;
+				encodedBytes = -1;
 			}
 
 			if (SDKTracer.IsRequestMessageTracingEnabled())
@@ -2172,7 +2172,7 @@ namespace Com.Garlabex.Csta.Phase2 {
 				SDKTracer.RequestMessage(BERRecord.ToString(), threadContext, sessionObject);
 			}
 
-			return true_false_value;
+			return encodedBytes;
 		}
 
 		/// <summary>
@@ -2219,7 +2219,7 @@ namespace Com.Garlabex.Csta.Phase2 {
 		/// <returns>true if the binary PDU is created, false otherwise</returns>
 		protected virtual int EncodeMonitorStopRequest(CSTAResponseInfo response, Asn1BerEncodeBuffer encodeBuffer, MonitorCrossRefID crossRefObj)
 		{
-			int true_false_value;
+			int encodedBytes;
 
 			MonitorStopArgument mSArg = new MonitorStopArgument();
 			mSArg.Set_crossRefIdentifier(crossRefObj);
@@ -2230,12 +2230,12 @@ namespace Com.Garlabex.Csta.Phase2 {
 
 			try
 			{
-				true_false_value = mSArg.Encode(encodeBuffer);
+				encodedBytes = mSArg.Encode(encodeBuffer);
 			}
 			catch (Asn1Exception e)
 			{
 				response.StatusMessage = e.Message;
-				true_false_value = -1;
+				encodedBytes = -1;
 			}
 
 			if (SDKTracer.IsRequestMessageTracingEnabled())
@@ -2245,7 +2245,7 @@ namespace Com.Garlabex.Csta.Phase2 {
 				SDKTracer.RequestMessage(BERRecord.ToString(), threadContext, sessionObject);
 			}
 
-			return true_false_value;
+			return encodedBytes;
 		}
 
 		/// <summary>
@@ -2257,7 +2257,7 @@ namespace Com.Garlabex.Csta.Phase2 {
 		/// <returns>true if the binary PDU is created, false otherwise</returns>
 		protected virtual int EncodeRetrieveCallRequest(CSTAResponseInfo response, Asn1BerEncodeBuffer encodeBuffer, ConnectionID callToRetrieve)
 		{
-			int						true_false_value;	
+			int						encodedBytes;	
 			RetrieveCallArgument	retrieveCallArg = new RetrieveCallArgument();
 
 			retrieveCallArg.Set_callToBeRetrieved(callToRetrieve);
@@ -2268,12 +2268,12 @@ namespace Com.Garlabex.Csta.Phase2 {
 
 			try
 			{
-				true_false_value = retrieveCallArg.Encode(encodeBuffer);
+				encodedBytes = retrieveCallArg.Encode(encodeBuffer);
 			}
 			catch (Asn1Exception e)
 			{
 				response.StatusMessage = e.Message;
-				true_false_value = -1;
+				encodedBytes = -1;
 			}
 
 			if (SDKTracer.IsRequestMessageTracingEnabled())
@@ -2283,7 +2283,7 @@ namespace Com.Garlabex.Csta.Phase2 {
 				SDKTracer.RequestMessage(BERRecord.ToString(), threadContext, sessionObject);
 			}
 
-			return true_false_value;
+			return encodedBytes;
 		}
 
 		/// <summary>
@@ -2294,7 +2294,7 @@ namespace Com.Garlabex.Csta.Phase2 {
 		/// <returns>a non-negative value if the binary PDU is created, -1 otherwise</returns>
 		protected virtual int EncodeACSEReleaseRequest(CSTAResponseInfo response, Asn1BerEncodeBuffer encodeBuffer)
 		{
-			int				true_false_value;
+			int				encodedBytes;
 			RLRQ_apdu		releaseRequest = new RLRQ_apdu();
 			// The release request always carries reason value 0.
 			Release_request_reason	releaseReason = new Release_request_reason(0);
@@ -2310,12 +2310,12 @@ namespace Com.Garlabex.Csta.Phase2 {
 
 			try
 			{
-				true_false_value = apdu.Encode(encodeBuffer);
+				encodedBytes = apdu.Encode(encodeBuffer);
 			}
 			catch (Asn1Exception e)
 			{
 				response.StatusMessage = e.Message;
-				true_false_value = -1;
+				encodedBytes = -1;
 			}
 
 			if (SDKTracer.IsRequestMessageTracingEnabled())
@@ -2325,7 +2325,7 @@ namespace Com.Garlabex.Csta.Phase2 {
 				SDKTracer.RequestMessage(BERRecord.ToString(), threadContext, sessionObject);
 			}
 
-			return true_false_value;
+			return encodedBytes;
 		}
 
 		/// <summary>

@@ -3142,27 +3142,27 @@ namespace Com.Garlabex.Csta.Phase3  {
 		/// Once an error has been detected, StatusCode and StatusMessage
 		/// are set in the associated CSTAResponseInfo object.
 		/// </summary>
-		/// <param name="aa">The CSTAResponseInfo object that is sent back to the caller.</param>
-		internal void DecodePBXResponse(CSTAResponseInfo aa) {
+		/// <param name="response">The CSTAResponseInfo object that is sent back to the caller.</param>
+		internal void DecodePBXResponse(CSTAResponseInfo response) {
 			CSTA_ROSE_PDU trsp = new CSTA_ROSE_PDU();
 
-			Asn1BerDecodeBuffer respDecBuffer = new Asn1BerDecodeBuffer(aa.ResponseFromPBX);
+			Asn1BerDecodeBuffer respDecBuffer = new Asn1BerDecodeBuffer(response.ResponseFromPBX);
 			try {
 				trsp.Decode(respDecBuffer);
 			} catch (Asn1Exception e) {
-				aa.StatusCode = -1;
-				aa.StatusMessage = "Error decoding CSTAResponse response from CSTA server: " + e.Message;
+				response.StatusCode = -1;
+				response.StatusMessage = "Error decoding CSTAResponse response from CSTA server: " + e.Message;
 				return;
 			}
 
 			// Choice 4 is a ROSE reject and choice 3 a ROSE error. Any other choice leaves
 			// StatusCode unchanged, at its initial value.
 			if(trsp.ChoiceID == CSTA_ROSE_PDU._REJECT) {
-				aa.StatusCode = -1;
-				aa.StatusMessage = "CSTAResponse response from CSTA server rejected: " + "(see CSTA_ROSE_PDU_reject)"; 
+				response.StatusCode = -1;
+				response.StatusMessage = "CSTAResponse response from CSTA server rejected: " + "(see CSTA_ROSE_PDU_reject)"; 
 			}else if(trsp.ChoiceID == CSTA_ROSE_PDU._RETURNERROR) {
-				aa.StatusCode = -1;
-				aa.StatusMessage = "CSTAResponse response from CSTA server returned error: " + "(see CSTA_ROSE_PDU_resulterror)"; 
+				response.StatusCode = -1;
+				response.StatusMessage = "CSTAResponse response from CSTA server returned error: " + "(see CSTA_ROSE_PDU_resulterror)"; 
 			}
 		}
 
@@ -3170,11 +3170,11 @@ namespace Com.Garlabex.Csta.Phase3  {
 		/// Decode exceptions are not caught here, so a malformed association reply propagates to
 		/// MakeACSEAssociation.
 		/// </summary>
-		internal void DecodeACSEConnectionResponse(CSTAResponseInfo aa) {
+		internal void DecodeACSEConnectionResponse(CSTAResponseInfo response) {
 			ACSE_apdu acse_apdu = new ACSE_apdu();	
 			AARE_apdu aare_apdu = null;
 
-			Asn1BerDecodeBuffer respDecBuffer = new Asn1BerDecodeBuffer(aa.ResponseFromPBX);
+			Asn1BerDecodeBuffer respDecBuffer = new Asn1BerDecodeBuffer(response.ResponseFromPBX);
 			acse_apdu.Decode(respDecBuffer);
 
 			if (Trace.TraceEnabled()) {
@@ -3186,8 +3186,8 @@ namespace Com.Garlabex.Csta.Phase3  {
 			// Only choice 2, an association response, can accept. Any other reply (an abort, a
 			// release) is no acceptance.
 			if (acse_apdu.ChoiceID != ACSE_apdu._AARE) {
-				aa.StatusCode = -1;
-				aa.StatusMessage = "ACSE connect response from CSTA server contained unknown result.";
+				response.StatusCode = -1;
+				response.StatusMessage = "ACSE connect response from CSTA server contained unknown result.";
 			} else {
 				aare_apdu = (AARE_apdu)acse_apdu.GetElement();
 				long result = aare_apdu.result.mValue;
@@ -3195,18 +3195,18 @@ namespace Com.Garlabex.Csta.Phase3  {
 				// the same message. Anything outside 0..2 is reported as unknown.
 				if (result >= 0 && result <= 2) {
 					switch ((int)result) {
-					case Associate_result.accepted : aa.StatusCode = 0;
+					case Associate_result.accepted : response.StatusCode = 0;
 						break;
-					case Associate_result.rejected_permanent : aa.StatusCode = -1;
-						aa.StatusMessage = "ACSE connect response from CSTA server rejected affiliation with CSTA server.";
+					case Associate_result.rejected_permanent : response.StatusCode = -1;
+						response.StatusMessage = "ACSE connect response from CSTA server rejected affiliation with CSTA server.";
 						break;
-					case Associate_result.rejected_transient : aa.StatusCode = -1;
-						aa.StatusMessage = "ACSE connect response from CSTA server rejected affiliation with CSTA server.";
+					case Associate_result.rejected_transient : response.StatusCode = -1;
+						response.StatusMessage = "ACSE connect response from CSTA server rejected affiliation with CSTA server.";
 						break;
 					} 
 				} else {
-					aa.StatusCode = -1;
-					aa.StatusMessage = "ACSE connect response from CSTA server contained unknown result.";
+					response.StatusCode = -1;
+					response.StatusMessage = "ACSE connect response from CSTA server contained unknown result.";
 				}
 			}
 		}

@@ -113,10 +113,10 @@ namespace Com.Garlabex.Csta.Devices
                 }
                 CSTA_ROSE_PDU_invoke invokePdu = null;
                 Code opCode = null;
-                Asn1Integer opCodeMy = null;
-                Phase2Opcodes.Opcodes o;
+                Asn1Integer localCode = null;
+                Phase2Opcodes.Opcodes operation;
                 EscapeServiceArgument escapeArgument = null;
-                long opCodeMy1 = 0L;
+                long opcodeValue = 0L;
                 byte[] privateData = null;
                 int eventVolume = 0, contains = 0;
                 switch ((int)ro_pdu.ChoiceID)
@@ -129,10 +129,10 @@ namespace Com.Garlabex.Csta.Devices
                             {
                                 throw new PBXSessionException("Invalid Operation Code in response.");
                             }
-                            opCodeMy = (Asn1Integer)opCode.GetElement();
-                            opCodeMy1 = opCodeMy.mValue;
-                            o = (Phase2Opcodes.Opcodes)opCodeMy1;
-                            if (o == Phase2Opcodes.Opcodes.escapeService_CODE)
+                            localCode = (Asn1Integer)opCode.GetElement();
+                            opcodeValue = localCode.mValue;
+                            operation = (Phase2Opcodes.Opcodes)opcodeValue;
+                            if (operation == Phase2Opcodes.Opcodes.escapeService_CODE)
                             {
                                 decodeBuffer = new Asn1BerDecodeBuffer(((Asn1OctetString)invokePdu.argument).mValue);
                                 escapeArgument = new EscapeServiceArgument();
