@@ -68,7 +68,7 @@ namespace Com.Garlabex.Asn1.Runtime
 		{
 			if (len < 0)
 			{
-				Copy((byte) 0x80);
+				Copy(0x80);
 				return 1;
 			}
 			if (len < 0x80)
@@ -125,8 +125,8 @@ namespace Com.Garlabex.Asn1.Runtime
 		/// <summary>Encodes the end-of-contents octets of an indefinite length.</summary>
 		public virtual int EncodeEOC()
 		{
-			Copy((byte) 0);
-			Copy((byte) 0);
+			Copy(0);
+			Copy(0);
 			return 2;
 		}
 
@@ -150,7 +150,7 @@ namespace Com.Garlabex.Asn1.Runtime
 			for (int i = 0; i < n; i++) Copy((byte) (value >> (8 * i)));
 			if ((value >> (8 * n - 1) & 1) != 0 && n < 9)
 			{
-				Copy((byte) 0);
+				Copy(0);
 				n++;
 			}
 			return n;

@@ -91,7 +91,7 @@ namespace Com.Garlabex.Asn1.Runtime
             {
                 return false;
             }
-            return mValue.Equals((object)val.mValue);
+            return mValue.Equals(val.mValue);
         }
         public override int GetHashCode()
         {
@@ -123,7 +123,7 @@ namespace Com.Garlabex.Asn1.Runtime
             byte[] bytes = new byte[length];
             for (int i = 0; i < length; i++)
             {
-                bytes[i] = (byte)buffer.ReadByte();
+                bytes[i] = buffer.ReadByte();
             }
                 
             BigInteger ivalue = new BigInteger();
@@ -794,7 +794,7 @@ namespace Com.Garlabex.Asn1.Runtime
             }
 
             buffer.EncodeStartElement(elemName);
-            ((Asn1XmlXerEncoder)buffer).Copy(this.ToString());
+            buffer.Copy(this.ToString());
             buffer.EncodeEndElement(elemName);
 
         }
@@ -818,7 +818,7 @@ namespace Com.Garlabex.Asn1.Runtime
             }
 
             buffer.EncodeStartElement(elemName, nsPrefix, true);
-            ((Asn1XmlXerEncoder)buffer).Copy(this.ToString());
+            buffer.Copy(this.ToString());
             buffer.EncodeEndElement(elemName, nsPrefix);
 
         }
@@ -829,7 +829,7 @@ namespace Com.Garlabex.Asn1.Runtime
             {
                 return;
             }
-            ((Asn1XmlXerEncoder)buffer).Copy("\n " + attrName + "=\"" + this.ToString() + "\"");
+            buffer.Copy("\n " + attrName + "=\"" + this.ToString() + "\"");
                                }
 
         public override void DecodeXML(string buffer, string attrs)

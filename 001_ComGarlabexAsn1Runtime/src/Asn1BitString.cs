@@ -192,7 +192,7 @@ namespace Com.Garlabex.Asn1.Runtime
 				}
 				
 				byte[] expvalue = new byte[numBytes];
-				System.Array.Copy((System.Array)mValue, 0, (System.Array)expvalue, 0, lastbyte);
+				System.Array.Copy(mValue, 0, expvalue, 0, lastbyte);
 				mValue = expvalue;
 			}
 			
@@ -558,14 +558,14 @@ namespace Com.Garlabex.Asn1.Runtime
 
 					if (ibits > 0)
 					{
-						buffer.EncodeBits((byte) 0, ibits);
+						buffer.EncodeBits(0, ibits);
 					}
 
 					// ...and the rest
 
 					for (int i = 0; i < ibyte; i++)
 					{
-						buffer.EncodeBits((byte) 0, 8);
+						buffer.EncodeBits(0, 8);
 					}
 
 					padLen -= mdb;
@@ -648,14 +648,14 @@ namespace Com.Garlabex.Asn1.Runtime
 
 								if (ibits > 0)
 								{
-									buffer.EncodeBits((byte) 0, ibits);
+									buffer.EncodeBits(0, ibits);
 								}
 								
 								// ...and then the rest of the octets
 
 								for (int i = 0; i < xbyte; i++)
 								{
-									buffer.EncodeBits((byte) 0, 8);
+									buffer.EncodeBits(0, 8);
 								}
 							}
 						}
@@ -793,7 +793,7 @@ namespace Com.Garlabex.Asn1.Runtime
 			int unusedbits = ((this.numbits % 8) == 0) ? 0 : 8 - (this.numbits % 8);
 
 			buffer.EncodeLength(len + 1);
-            buffer.EncodeIntUnsigned((long)unusedbits, 1);
+            buffer.EncodeIntUnsigned(unusedbits, 1);
 
 			EncodeContent(buffer);
 		}
@@ -886,7 +886,7 @@ namespace Com.Garlabex.Asn1.Runtime
 						// Encode spaces between the bits in XER...
 						else
 						{
-							((Asn1XmlXerEncoder)buffer).Copy(" ");
+							buffer.Copy(" ");
 						}
 						
 						buffer.EncodeNamedValueElement(namedbits[i]);
@@ -933,7 +933,7 @@ namespace Com.Garlabex.Asn1.Runtime
 						// Encode spaces between the bits in XER...
 						else
 						{
-							((Asn1XmlXerEncoder)buffer).Copy(" ");
+							buffer.Copy(" ");
 						}
 						
 						buffer.EncodeNamedValueElement(namedbits[i]);
@@ -1268,11 +1268,11 @@ namespace Com.Garlabex.Asn1.Runtime
 		{
 			if (this.mValue == null)
 			{
-				return (System.IO.Stream)new System.IO.MemoryStream(new byte[0]);
+				return new System.IO.MemoryStream(new byte[0]);
 			}
 			else
 			{
-				return (System.IO.Stream)new System.IO.MemoryStream(this.mValue, 0, mValue.Length);
+				return new System.IO.MemoryStream(this.mValue, 0, mValue.Length);
 			}
 		}
 		
@@ -1480,7 +1480,7 @@ namespace Com.Garlabex.Asn1.Runtime
 			this.mValue = new byte[nbytes];
 			if (ba != null)
 			{
-				System.Array.Copy((System.Array)ba, 0, (System.Array)this.mValue, 0, System.Math.Min(ba.Length, nbytes));
+				System.Array.Copy(ba, 0, mValue, 0, System.Math.Min(ba.Length, nbytes));
 			}
 		}
 		

@@ -30,7 +30,7 @@ namespace Com.Garlabex.Asn1.Runtime
 		{
 			TRUE_VALUE = new Asn1Boolean(true);
 			FALSE_VALUE = new Asn1Boolean(false);
-			_TAG = new Asn1Tag((short)0, (short)0, 1);
+			_TAG = new Asn1Tag(0, 0, 1);
 		}
 
 		public override void Decode(Asn1BerDecodeBuffer buffer, 
@@ -102,9 +102,9 @@ namespace Com.Garlabex.Asn1.Runtime
 		public override void Encode(Asn1OerEncodeBuffer buffer)
 		{
 			if (mValue)
-				buffer.EncodeBits((byte)0xFF, 8);
+				buffer.EncodeBits(0xFF, 8);
 			else
-				buffer.EncodeBits((byte)0x00, 8);
+				buffer.EncodeBits(0x00, 8);
 		}
 
 		public override void Encode(Asn1XerEncoder buffer, string elemName)
@@ -174,13 +174,13 @@ namespace Com.Garlabex.Asn1.Runtime
 			{
 				if (mValue)
 				{
-					((Asn1XmlXerEncoder)buffer).Copy(
+					buffer.Copy(
 						new System.Text.StringBuilder(" " +
 						attrName + "=\"true\"").ToString());
 				}
 				else
 				{
-					((Asn1XmlXerEncoder)buffer).Copy(
+					buffer.Copy(
 						new System.Text.StringBuilder(" " +
 						attrName + "=\"false\"").ToString());
 				}

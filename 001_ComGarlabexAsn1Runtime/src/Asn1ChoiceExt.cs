@@ -40,7 +40,7 @@ namespace Com.Garlabex.Asn1.Runtime
 		
 		public override void  Encode(Asn1PerEncodeBuffer buffer)
 		{
-			buffer.EncodeSmallNonNegWholeNumber((int) choiceIndex);
+			buffer.EncodeSmallNonNegWholeNumber(choiceIndex);
 			base.Encode(buffer);
 		}
 

@@ -20,7 +20,7 @@ namespace Com.Garlabex.Asn1.Runtime
 	
 		static Asn1Date()
 		{
-			TAG = new Asn1Tag((short)0, (short)0, Asn1Type.DATE_TYPE);
+			TAG = new Asn1Tag(0, 0, Asn1Type.DATE_TYPE);
 		}
 
 		public override void Decode(Asn1BerDecodeBuffer buffer, bool explicitTagging,

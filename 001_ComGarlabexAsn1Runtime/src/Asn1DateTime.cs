@@ -20,7 +20,7 @@ namespace Com.Garlabex.Asn1.Runtime
 	
 		static Asn1DateTime()
 		{
-			TAG = new Asn1Tag((short)0, (short)0,
+			TAG = new Asn1Tag(0, 0,
 						Asn1Type.DATETIME_TYPE);
 		}
 

@@ -8,11 +8,11 @@ namespace Com.Garlabex.Asn1.Runtime
 	{
 		public static readonly new Asn1Tag _TAG = new Asn1Tag(Asn1Tag.UNIV, Asn1Tag.PRIM, 27);
 
-		public Asn1GeneralString() : base((short) 27)
+		public Asn1GeneralString() : base(27)
 		{
 		}
 
-		public Asn1GeneralString(string data) : base(data, (short) 27)
+		public Asn1GeneralString(string data) : base(data, 27)
 		{
 		}
 

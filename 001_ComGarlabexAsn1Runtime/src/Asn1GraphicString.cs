@@ -8,11 +8,11 @@ namespace Com.Garlabex.Asn1.Runtime
 	{
 		public static readonly new Asn1Tag _TAG = new Asn1Tag(Asn1Tag.UNIV, Asn1Tag.PRIM, 25);
 
-		public Asn1GraphicString() : base((short) 25)
+		public Asn1GraphicString() : base(25)
 		{
 		}
 
-		public Asn1GraphicString(string data) : base(data, (short) 25)
+		public Asn1GraphicString(string data) : base(data, 25)
 		{
 		}
 

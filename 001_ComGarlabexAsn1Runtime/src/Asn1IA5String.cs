@@ -8,11 +8,11 @@ namespace Com.Garlabex.Asn1.Runtime
 	{
 		public static readonly new Asn1Tag _TAG = new Asn1Tag(Asn1Tag.UNIV, Asn1Tag.PRIM, 22);
 
-		public Asn1IA5String() : base((short) 22)
+		public Asn1IA5String() : base(22)
 		{
 		}
 
-		public Asn1IA5String(string data) : base(data, (short) 22)
+		public Asn1IA5String(string data) : base(data, 22)
 		{
 		}
 

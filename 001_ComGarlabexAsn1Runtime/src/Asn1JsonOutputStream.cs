@@ -13,7 +13,7 @@ namespace Com.Garlabex.Asn1.Runtime
 		private int mLevel;
 
 		/// <summary>Writes into memory; ToString gives the text.</summary>
-		public Asn1JsonOutputStream() : this((TextWriter) null, 0)
+		public Asn1JsonOutputStream() : this(null, 0)
 		{
 		}
 

@@ -8,11 +8,11 @@ namespace Com.Garlabex.Asn1.Runtime
 	{
 		public static readonly new Asn1Tag _TAG = new Asn1Tag(Asn1Tag.UNIV, Asn1Tag.PRIM, 18);
 
-		public Asn1NumericString() : base((short) 18)
+		public Asn1NumericString() : base(18)
 		{
 		}
 
-		public Asn1NumericString(string data) : base(data, (short) 18)
+		public Asn1NumericString(string data) : base(data, 18)
 		{
 		}
 

@@ -8,11 +8,11 @@ namespace Com.Garlabex.Asn1.Runtime
 	{
 		public static readonly new Asn1Tag _TAG = new Asn1Tag(Asn1Tag.UNIV, Asn1Tag.PRIM, 7);
 
-		public Asn1ObjectDescriptor() : base((short) 7)
+		public Asn1ObjectDescriptor() : base(7)
 		{
 		}
 
-		public Asn1ObjectDescriptor(string data) : base(data, (short) 7)
+		public Asn1ObjectDescriptor(string data) : base(data, 7)
 		{
 		}
 

@@ -469,7 +469,7 @@ namespace Com.Garlabex.Asn1.Runtime
 		    }
 		    if (encodeLen)
 		    {
-		        int nocts = (int)(nbits / 8);
+		        int nocts = nbits / 8;
 		        EncodeLength(nocts);
 		        ByteAlign();
 		    }
@@ -660,7 +660,7 @@ namespace Com.Garlabex.Asn1.Runtime
 			int i;
 			for (i = 2; i < value.Length; i++)
 			{
-				nbytes += GLOBAL.GetIntOctetSize((long) value[i]);
+				nbytes += GLOBAL.GetIntOctetSize(value[i]);
 			}
 			EncodeLength(nbytes);
 			
@@ -690,7 +690,7 @@ namespace Com.Garlabex.Asn1.Runtime
 			
 			for (i = 0; i < value.Length; i++)
 			{
-				nbytes += GLOBAL.GetIntOctetSize((long) value[i]);
+				nbytes += GLOBAL.GetIntOctetSize(value[i]);
 			}
 			EncodeLength(nbytes);
 			
@@ -837,7 +837,7 @@ namespace Com.Garlabex.Asn1.Runtime
 		
 		public override void  HexDump()
 		{
-			Asn1MessageBufferBase.HexDump((System.IO.Stream) ByteArrayInputStream);
+			Asn1MessageBufferBase.HexDump(ByteArrayInputStream);
 		}
 		
 		/// <summary> Returns boolean flag indicating whether to do PER encoding with alignment or not.

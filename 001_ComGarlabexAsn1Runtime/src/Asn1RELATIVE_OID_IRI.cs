@@ -13,14 +13,14 @@ namespace Com.Garlabex.Asn1.Runtime
 		/// <summary>
 		/// Default constructor.
 		/// </summary>
-		public Asn1RELATIVE_OID_IRI() : base((short) 36)
+		public Asn1RELATIVE_OID_IRI() : base(36)
 		{
 		}
 				
 		/// <summary>
 		/// Creates a wrapper for a string.
 		/// </summary>
-		public Asn1RELATIVE_OID_IRI(System.String data):base(data, (short) 36)
+		public Asn1RELATIVE_OID_IRI(System.String data):base(data, 36)
 		{
 		}
 		
@@ -28,7 +28,7 @@ namespace Com.Garlabex.Asn1.Runtime
 		/// Universal class, primitive form, tag number 36; it has to stay equal to GetTagNumber and
 		/// to the constructor arguments.
 		/// </summary>
-		public static readonly Asn1Tag _TAG = new Asn1Tag((short) 0, (short) 0, 36);
+		public static readonly Asn1Tag _TAG = new Asn1Tag(0, 0, 36);
 
 		/// <summary>
 		/// Returns the tag number for this class.

@@ -12,8 +12,8 @@ namespace Com.Garlabex.Asn1.Runtime
 		// than the "user" tag appearing in the definition.
 		//
 		public static readonly Asn1Tag _TAG = new Asn1Tag
-			((short)0, 
-			 (short)0, 9);
+			(0, 
+			 0, 9);
 
 		/// <summary>
 		/// Value of the Asn1Real object.</summary>
@@ -413,7 +413,7 @@ namespace Com.Garlabex.Asn1.Runtime
 						//   shall be greater than, or equal to, decimal
 						//   number 64; or
 						// b) used to defined the size of the other fields
-						exp = (int)buffer.DecodeBitsToInt(8);
+						exp = buffer.DecodeBitsToInt(8);
 						explen--;
 						break;
 				}
@@ -770,7 +770,7 @@ namespace Com.Garlabex.Asn1.Runtime
 			if (System.BitConverter.IsLittleEndian)
 				Array.Reverse(oct);
 			//convert to c# float
-			mValue = (float)System.BitConverter.ToSingle(oct, 0);
+			mValue = System.BitConverter.ToSingle(oct, 0);
 		}
 
 		/// <summary>
@@ -785,7 +785,7 @@ namespace Com.Garlabex.Asn1.Runtime
 			buffer.DecodeBitsToOctetArray(oct, 0, 64);
 			if (System.BitConverter.IsLittleEndian)
 				Array.Reverse(oct);
-			mValue = (double)System.BitConverter.ToDouble(oct, 0);
+			mValue = System.BitConverter.ToDouble(oct, 0);
 		}
 
 
@@ -919,7 +919,7 @@ namespace Com.Garlabex.Asn1.Runtime
 				// Both zeros go here, so negative zero is written as the zero text.
 				if (mValue == 0.0)
 				{
-					((Asn1XmlXerEncoder)buffer).Copy(X_NUM_ZERO);
+					buffer.Copy(X_NUM_ZERO);
 				}
 				else if (Double.IsNegativeInfinity(mValue))
 				{
@@ -935,7 +935,7 @@ namespace Com.Garlabex.Asn1.Runtime
 				}
 				else
 				{
-					((Asn1XmlXerEncoder)buffer).Copy(NormalizedRealValueToString(mValue));
+					buffer.Copy(NormalizedRealValueToString(mValue));
 				}
 			}
 
@@ -957,9 +957,9 @@ namespace Com.Garlabex.Asn1.Runtime
 			if (attrName == null)
 				return;
 
-			((Asn1XmlXerEncoder)buffer).Copy("<" + attrName + ">");
+			buffer.Copy("<" + attrName + ">");
 			EncodeValue(buffer);
-			((Asn1XmlXerEncoder)buffer).Copy("</>");
+			buffer.Copy("</>");
 		} // encode
 
 		/// <summary>
@@ -975,23 +975,23 @@ namespace Com.Garlabex.Asn1.Runtime
 			// compares equal to itself.
 			if (mValue == Double.NegativeInfinity)
 			{
-				((Asn1XmlXerEncoder)buffer).Copy(MINUS_INF);
+				buffer.Copy(MINUS_INF);
 			}
 			else if (mValue == Double.PositiveInfinity)
 			{
-				((Asn1XmlXerEncoder)buffer).Copy(INF);
+				buffer.Copy(INF);
 			}
 			else if (Double.IsNaN(mValue))
 			{
-				((Asn1XmlXerEncoder)buffer).Copy(NAN);
+				buffer.Copy(NAN);
 			}
 			else if (mValue == 0.0)
 			{
-				((Asn1XmlXerEncoder)buffer).Copy(X_NUM_ZERO);
+				buffer.Copy(X_NUM_ZERO);
 			}
 			else
 			{
-				((Asn1XmlXerEncoder)buffer).Copy(NormalizedRealValueToString(mValue));
+				buffer.Copy(NormalizedRealValueToString(mValue));
 			}
 		} // encode
 
@@ -1306,7 +1306,7 @@ namespace Com.Garlabex.Asn1.Runtime
 					length++;
 				}
 
-				int eOct = (int)128;
+				int eOct = 128;
 				// S bit from '0000 S yx BB'
 				if (sign == -1)
 					eOct |= 64;

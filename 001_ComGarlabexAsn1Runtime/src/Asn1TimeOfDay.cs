@@ -10,17 +10,17 @@ namespace Com.Garlabex.Asn1.Runtime
         /// <summary>  Default tag value. </summary>
         public static readonly Asn1Tag TAG;
 
-        public Asn1TimeOfDay():base((System.Int16) 32)
+        public Asn1TimeOfDay():base(32)
         {
         }
 
-        public Asn1TimeOfDay(System.String data):base(data, (System.Int16) 32)
+        public Asn1TimeOfDay(System.String data):base(data, 32)
         {
         }
 
         static Asn1TimeOfDay()
         {
-            TAG = new Asn1Tag((System.Int16) 0, (System.Int16) 0, 32);
+            TAG = new Asn1Tag(0, 0, 32);
         }
 
         public override void Decode(Asn1BerDecodeBuffer buffer, bool explicitTagging, int implicitLength)

@@ -765,7 +765,7 @@ namespace Com.Garlabex.Asn1.Runtime
 		}
 		
 		// member variables
-		public static readonly Asn1Tag _TAG = new Asn1Tag((short) 0, (short) 0, (int) EOC);
+		public static readonly Asn1Tag _TAG = new Asn1Tag(0, 0, EOC);
 		
 		/// <summary>
 		/// These are ASN.1 universal tag numbers; 11, 15 and 29 are not defined here.

@@ -9,7 +9,7 @@ namespace Com.Garlabex.Asn1.Runtime
 	public class Asn1UTF8String:Asn1CharString
 	{
 		// Tags
-		public static readonly new Asn1Tag _TAG = new Asn1Tag((short) 0, (short) 0, (int) UTF8String);
+		public static readonly new Asn1Tag _TAG = new Asn1Tag(0, 0, UTF8String);
 
 		/// <summary>Default constructor.</summary>
 		public Asn1UTF8String():base(UTF8String)
@@ -143,7 +143,7 @@ namespace Com.Garlabex.Asn1.Runtime
             {
 				throw new Asn1ConsVioException
                     ("Asn1UTF8String.DecodeUTF8",
-                     (long) numUnicodeChars);
+                     numUnicodeChars);
             }
 		}
 
@@ -209,14 +209,14 @@ namespace Com.Garlabex.Asn1.Runtime
 			{
 				throw new Asn1ConsVioException
                     ("Asn1UTF8String.Encode",
-                     (long) mValue.Length);
+                     mValue.Length);
 			}
 		}
 		
 		/// <summary> Decode a UTF8String from a OER decode buffer.</summary>
 		public override void Decode(Asn1OerDecodeBuffer buffer)
 		{
-			int length = (int)buffer.DecodeLength();
+			int length = buffer.DecodeLength();
 			Decode(buffer,length);
 		}
 
@@ -266,7 +266,7 @@ namespace Com.Garlabex.Asn1.Runtime
         /// <summary> Decode a UTF8String from a OER decode buffer.</summary>
         public static System.String DecodeUTF8(Asn1OerDecodeBuffer buffer)
         {
-			int length = (int)buffer.DecodeLength();
+			int length = buffer.DecodeLength();
             return ReadUTF8 (buffer, length);
         }
 

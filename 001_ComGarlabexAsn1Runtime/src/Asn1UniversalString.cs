@@ -63,7 +63,7 @@ namespace Com.Garlabex.Asn1.Runtime {
                     240,
                     248,
                     252};
-            _TAG = new Asn1Tag(((short)(0)), ((short)(0)), 28);
+            _TAG = new Asn1Tag(0, 0, 28);
         }
         
         /// <summary>

@@ -8,11 +8,11 @@ namespace Com.Garlabex.Asn1.Runtime
 	{
 		public static readonly new Asn1Tag _TAG = new Asn1Tag(Asn1Tag.UNIV, Asn1Tag.PRIM, 26);
 
-		public Asn1VisibleString() : base((short) 26)
+		public Asn1VisibleString() : base(26)
 		{
 		}
 
-		public Asn1VisibleString(string data) : base(data, (short) 26)
+		public Asn1VisibleString(string data) : base(data, 26)
 		{
 		}
 

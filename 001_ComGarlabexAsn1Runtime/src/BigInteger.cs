@@ -384,7 +384,7 @@ namespace Com.Garlabex.Asn1.Runtime
 				byte av = (ai < 0)?((byte) 0): a[ai];
 				byte bv = (bi < 0)?((byte) 0): b[bi];
 				
-				t[ti] = (byte) ((int) av - borrow - bv);
+				t[ti] = (byte) (av - borrow - bv);
 				
 				if ((av < 0x80) && (bv >= 0x80))
 				{
@@ -425,7 +425,7 @@ namespace Com.Garlabex.Asn1.Runtime
 			
 			// For a negative value that is an exact power of two, the two's-complement length is
 			// one bit shorter. For example -128 has magnitude 0x80 and needs 8 bits, not 9.
-			if ((byte) ((int) mData[0] & (0xff >> (8 - (i - 1)))) != 0)
+			if ((byte) (mData[0] & (0xff >> (8 - (i - 1)))) != 0)
 				return ret;
 			
 			for (int j = 1; j < mData.Length; j++)
@@ -571,25 +571,25 @@ namespace Com.Garlabex.Asn1.Runtime
 			int i;
 			
 			wh = (byte) w;
-			wl = (uint) x;
+			wl = x;
 			
-			hl = (uint) 0;
+			hl = 0;
 			for (i = v.Length - 1; i >= 0; i--)
 			{
-				ql = (uint) wh * (uint) v[i] + hl;
+				ql = wh * (uint) v[i] + hl;
 				v[i] = (byte) ql;
 				hl = (ql >> 8);
 			}
 			
 			// add `x` to the low order byte
 			
-			ql = (uint) (v[v.Length - 1] + wl);
+			ql = v[v.Length - 1] + wl;
 			v[v.Length - 1] = (byte) ql;
 			hl = (ql >> 8);
 			
 			for (i = v.Length - 2; i >= 0; i--)
 			{
-				ql = (uint) v[i] + hl;
+				ql = v[i] + hl;
 				v[i] = (byte) ql;
 				hl = (ql >> 8);
 			}
@@ -822,7 +822,7 @@ namespace Com.Garlabex.Asn1.Runtime
 				// and 0x00 for positive ones.
 				if (datum_len - mData.Length > 0)
 				{
-					datum[mDataPointer] = (byte) 0xff;
+					datum[mDataPointer] = 0xff;
 				}
 
 
@@ -842,7 +842,7 @@ namespace Com.Garlabex.Asn1.Runtime
 
 				if (datum_len - mData.Length > 0)
 				{
-					datum[mDataPointer] = (byte) 0x00;
+					datum[mDataPointer] = 0x00;
 				}
 			}
 			

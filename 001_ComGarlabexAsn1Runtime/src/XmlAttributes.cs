@@ -76,7 +76,7 @@ namespace Com.Garlabex.Asn1.Runtime
 		{
 			XmlAttribute att = new XmlAttribute(Uri,Lname,Qname,Type,Value);
 			
-			xmlAttributesList.Add((System.Object) att);
+			xmlAttributesList.Add(att);
 
 		}
 		

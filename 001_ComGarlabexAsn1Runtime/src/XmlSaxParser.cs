@@ -226,18 +226,18 @@ namespace Com.Garlabex.Asn1.Runtime
 									// close the scope.
 									if (namespaceAllowed && !hashNSURI.ContainsKey(nsURI) && nsURI.Length > 0)
 									{
-										stNS.Push((System.Object) (name));
+										stNS.Push(name);
 										Stack pfs = new Stack();
-										pfs.Push((System.Object) (prefix));
+										pfs.Push(prefix);
 										hashNSURI.Add(uri,pfs);
 										if (callBackHandler != null)
 										{
 											callBackHandler.StartPrefixMapping((prefix),(nsURI));
 										}
 									}
-									else if (namespaceAllowed && nsURI.Length > 0 && !((Stack) (hashNSURI[nsURI])).Contains((System.Object) (reader.Name)))
+									else if (namespaceAllowed && nsURI.Length > 0 && !((Stack) (hashNSURI[nsURI])).Contains(reader.Name))
 									{
-										((Stack) (hashNSURI[uri])).Push((System.Object) (prefix));
+										((Stack) (hashNSURI[uri])).Push(prefix);
 										// For a URI already in hashNSURI, the prefix joins that
 										// URI's existing stack.
 										if (callBackHandler != null)
@@ -301,7 +301,7 @@ namespace Com.Garlabex.Asn1.Runtime
 							// A scope closes only when this URI has a prefix stack and this name
 							// is on stNS. All prefixes for the URI are then ended, most recent
 							// first, and the entry is removed.
-							if (hashNSURI.ContainsKey(reader.NamespaceURI) && stNS.Contains((System.Object) (reader.Name)))
+							if (hashNSURI.ContainsKey(reader.NamespaceURI) && stNS.Contains(reader.Name))
 							{
                                 // Pop removes the most recently pushed element name.
                                 stNS.Pop();
@@ -420,7 +420,7 @@ namespace Com.Garlabex.Asn1.Runtime
 			{
                 // A handler of type XmlSaxDefaultHandler also becomes the error handler and entity
                 // resolver, replacing any set earlier.
-                if (((System.Object) handler) is XmlSaxDefaultHandler)
+                if (handler is XmlSaxDefaultHandler)
                 {
                     errorHandler = (XmlSaxDefaultHandler)((System.Object)handler);
                     entityResolver = (XmlSaxDefaultHandler)((System.Object)handler);
@@ -472,7 +472,7 @@ namespace Com.Garlabex.Asn1.Runtime
 		{
 			try
 			{
-				if (((System.Object) handler) is XmlSaxDefaultHandler)
+				if (handler is XmlSaxDefaultHandler)
 				{
 					errorHandler = (XmlSaxDefaultHandler) ((System.Object) handler);
 					entityResolver = (XmlSaxDefaultHandler) ((System.Object) handler);
@@ -520,7 +520,7 @@ namespace Com.Garlabex.Asn1.Runtime
 		{
 			try
 			{
-				if (((System.Object) handler) is XmlSaxDefaultHandler)
+				if (handler is XmlSaxDefaultHandler)
 				{
 					errorHandler = (XmlSaxDefaultHandler) ((System.Object) handler);
 					entityResolver = (XmlSaxDefaultHandler) ((System.Object) handler);
@@ -570,7 +570,7 @@ namespace Com.Garlabex.Asn1.Runtime
 		{
 			try
 			{
-				if (((System.Object) handler) is XmlSaxDefaultHandler)
+				if (handler is XmlSaxDefaultHandler)
 				{
 					errorHandler = (XmlSaxDefaultHandler) ((System.Object) handler);
 					entityResolver = (XmlSaxDefaultHandler) ((System.Object) handler);

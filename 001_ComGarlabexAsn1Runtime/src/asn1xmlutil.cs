@@ -30,27 +30,27 @@ namespace Com.Garlabex.Asn1.Runtime
 			// branch, or it would be written as "0.0".
 			if (IsMinusZero(data)) 
 			{
-				((Asn1XmlXerEncoder)buffer).Copy("-0.0");
+				buffer.Copy("-0.0");
 			} 
 			else if (data == double.NegativeInfinity) 
 			{
-				((Asn1XmlXerEncoder)buffer).Copy("-INF");
+				buffer.Copy("-INF");
 			} 
 			else if (data == double.PositiveInfinity) 
 			{
-				((Asn1XmlXerEncoder)buffer).Copy("INF");
+				buffer.Copy("INF");
 			} 
 			else if (double.IsNaN(data)) 
 			{
-				((Asn1XmlXerEncoder)buffer).Copy("NaN");
+				buffer.Copy("NaN");
 			} 
 			else if (data == 0.0) 
 			{
-				((Asn1XmlXerEncoder)buffer).Copy("0.0");
+				buffer.Copy("0.0");
 			} 
 			else 
 			{
-				((Asn1XmlXerEncoder)buffer).Copy(Asn1Real.NormalizedRealValueToString(data));
+				buffer.Copy(Asn1Real.NormalizedRealValueToString(data));
 			}
 		}
 		
@@ -62,15 +62,15 @@ namespace Com.Garlabex.Asn1.Runtime
 				// written as ="uri" with no attribute name.
 				if((nsArray[i].URI != null) && (nsArray[i].URI.Length > 0))
 				{
-					((Asn1XmlXerEncoder)buffer).Copy(" ");
+					buffer.Copy(" ");
 					if((nsArray[i].Prefix != null) && (nsArray[i].Prefix.Length > 0))
 					{
-						((Asn1XmlXerEncoder)buffer).Copy("xmlns:");
-						((Asn1XmlXerEncoder)buffer).Copy(nsArray[i].Prefix);
+						buffer.Copy("xmlns:");
+						buffer.Copy(nsArray[i].Prefix);
 					}
-					((Asn1XmlXerEncoder)buffer).Copy("=\"");
-					((Asn1XmlXerEncoder)buffer).Copy(nsArray[i].URI);
-					((Asn1XmlXerEncoder)buffer).Copy("\"");
+					buffer.Copy("=\"");
+					buffer.Copy(nsArray[i].URI);
+					buffer.Copy("\"");
 				}
 
 			}
@@ -717,7 +717,7 @@ namespace Com.Garlabex.Asn1.Runtime
 		/// </summary>
 		public virtual void Encode(Asn1XmlEncoder buffer)
 		{
-			((Asn1XmlXerEncoder)buffer).Copy("\r\nxmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\"");
+			buffer.Copy("\r\nxmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\"");
 			if (schemaLocation != null && schemaLocation.Length > 0)
 			{
 				buffer.EncodeAttr("xsi:schemaLocation", schemaLocation);
