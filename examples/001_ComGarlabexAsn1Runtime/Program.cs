@@ -55,8 +55,8 @@ static class Program
             case "xer":
             case "xml":
                 var xenc = new Asn1XerEncodeBuffer();
-                if (args[0] == "xer") value.Encode((Asn1XerEncoder) xenc, "value");
-                else value.Encode((Asn1XmlEncoder) xenc, "value", null);
+                if (args[0] == "xer") value.Encode(xenc, "value");
+                else value.Encode(xenc, "value", null);
                 Console.WriteLine("encoded: " + xenc);
                 copy.DecodeXML(XmlContent(xenc.ToString()), null);
                 break;

@@ -139,7 +139,7 @@ namespace CaseSystem
                                : Write(new V0100.genereerDocumentIdentificatie_Du02 { document = document });
                 case "creeerZaak_Lk01":
                 case "creeerZaak_ZakLk01":
-                    ZAKbasis created = zds ? (ZAKbasis)Read<V0120.CreeerZaakZAKLk01>(body).@object[0] : Read<ZAKLk01>(body).@object[0];
+                    ZAKbasis created = zds ? Read<V0120.CreeerZaakZAKLk01>(body).@object[0] : Read<ZAKLk01>(body).@object[0];
                     var number = created.identificatie?.Value ?? throw new Exception("Case without identificatie.");
                     if (cases.ContainsKey(number)) throw new Exception($"Case {number} already exists.");
                     cases[number] = created;

@@ -56,7 +56,7 @@ namespace Dorneno.Integrations.Common.Extensions
             }
             var format = "yyyyMMddHHmmssfff".Substring(0, Math.Min(date.Length, 17));
             return DateTime.TryParseExact(date.Substring(0, format.Length), format, CultureInfo.InvariantCulture, DateTimeStyles.None, out var result)
-                ? result : (DateTime?)null;
+                ? result : null;
         }
     }
 }

@@ -206,7 +206,7 @@ namespace PbxStandIn
                 call.Invoke(v, new[] { Value(call.GetParameters()[0].ParameterType, crossRef, depth + 1) });
                 return v;
             }
-            Fill(v, crossRef, depth + 1, true, p.Name == "ConnectionID_2" ? null : (Func<bool>)(() => CanEncode(v)));
+            Fill(v, crossRef, depth + 1, true, p.Name == "ConnectionID_2" ? null : () => CanEncode(v));
             return CanEncode(v) ? v : null;
         }
 

@@ -61,11 +61,11 @@ namespace Asn1Runtime.Tests
         public void Xer_And_Json_RoundTrip()
         {
             var x = new Asn1XerEncodeBuffer();
-            new Asn1Real(double.NegativeInfinity).Encode((Asn1XerEncoder) x, "r");
-            new Asn1Boolean(false).Encode((Asn1XerEncoder) x, "b");
+            new Asn1Real(double.NegativeInfinity).Encode(x, "r");
+            new Asn1Boolean(false).Encode(x, "b");
             Assert.Equal("<r>-INF</r>\n<b><false/></b>", x.ToString());
             var xml = new Asn1XerEncodeBuffer(true);
-            new Asn1IA5String("a<b").Encode((Asn1XmlEncoder) xml, "s", "p");
+            new Asn1IA5String("a<b").Encode(xml, "s", "p");
             Assert.Equal("<p:s>a&lt;b</p:s>", xml.ToString());
             var b = new Asn1Boolean(true);
             b.DecodeXML("false", null);

@@ -111,10 +111,10 @@ public class CodecTests
     {
         var connection = new ConnectionID();
         connection.Set_callID(new CallID(new byte[] { 0, 1 }));
-        Asn1Type arg = call ? (Asn1Type)new ClearCallArgument(connection) : new ClearConnectionArgument(connection);
+        Asn1Type arg = call ? new ClearCallArgument(connection) : new ClearConnectionArgument(connection);
         byte[] bytes = Encode(arg);
         Assert.Equal(new byte[] { 0x30, 0x06, 0x6B, 0x04, 0x80, 0x02, 0x00, 0x01 }, bytes);
-        Asn1Type back = call ? (Asn1Type)new ClearCallArgument() : new ClearConnectionArgument();
+        Asn1Type back = call ? new ClearCallArgument() : new ClearConnectionArgument();
         back.Decode(new Asn1BerDecodeBuffer(bytes));
         Assert.Equal(bytes, Encode(back));
     }
@@ -127,11 +127,11 @@ public class CodecTests
         var connection = new ConnectionID();
         connection.Set_callID(new CallID(new byte[] { 0, 1 }));
         var userData = new UserData(new byte[] { 0x31, 0x32 });
-        Asn1Type arg = call ? (Asn1Type)new ClearCallArgument(connection, userData, EventCause.normalClearing(), null)
+        Asn1Type arg = call ? new ClearCallArgument(connection, userData, EventCause.normalClearing(), null)
             : new ClearConnectionArgument(connection, null, userData, EventCause.normalClearing(), null);
         byte[] bytes = Encode(arg);
         Assert.Equal(new byte[] { 0x30, 0x0F, 0x6B, 0x04, 0x80, 0x02, 0x00, 0x01, 0x7D, 0x04, 0x04, 0x02, 0x31, 0x32, 0x0A, 0x01, 0x30 }, bytes);
-        Asn1Type back = call ? (Asn1Type)new ClearCallArgument() : new ClearConnectionArgument();
+        Asn1Type back = call ? new ClearCallArgument() : new ClearConnectionArgument();
         back.Decode(new Asn1BerDecodeBuffer(bytes));
         Assert.Equal(bytes, Encode(back));
     }
@@ -169,9 +169,9 @@ public class CodecTests
     public void Enum_decoders_read_what_Encode_writes(string kind, bool explicitTagging)
     {
         Asn1Enumerated value = kind == "localConnectionState" ? LocalConnectionState.ValueOf(LocalConnectionState._CONNECTED)
-            : kind == "attributeToSetMode" ? (Asn1Enumerated)AttributeToSet_mode.multiple() : SolbetorDeviceServiceStatus_status.ins();
+            : kind == "attributeToSetMode" ? AttributeToSet_mode.multiple() : SolbetorDeviceServiceStatus_status.ins();
         Asn1BerDecoder decoder = kind == "localConnectionState" ? new LocalConnectionState.Decoder()
-            : kind == "attributeToSetMode" ? (Asn1BerDecoder)AttributeToSet_mode.DECODER : new SolbetorDeviceServiceStatus_status.Decoder();
+            : kind == "attributeToSetMode" ? AttributeToSet_mode.DECODER : new SolbetorDeviceServiceStatus_status.Decoder();
         var buffer = new Asn1BerEncodeBuffer();
         int length = value.Encode(buffer, explicitTagging);
         Asn1Type back = decoder.Decode(new Asn1BerDecodeBuffer(buffer.MsgCopy), explicitTagging, length);
