@@ -433,8 +433,7 @@ namespace Com.Garlabex.Asn1.Runtime
 		{
 			// Optionally diagnostics of general messages
 			mTraceHandler.NewBitField(ident, nocts * 8);
-			long retval = GLOBAL.DecodeUnsigned(this, nocts, signExtend);
-			return retval;
+			return GLOBAL.DecodeUnsigned(this, nocts, signExtend);
 		}
 		
 		/// <summary> Decode a PER integer.  It simply decodes an integer taking as an argument,

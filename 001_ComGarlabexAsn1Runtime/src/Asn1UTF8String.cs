@@ -37,9 +37,7 @@ namespace Com.Garlabex.Asn1.Runtime
             atom.Decode (buffer, false, length);
 
             // Bytes are decoded as UTF-8; invalid sequences are replaced, not rejected.
-            System.String val = Encoding.UTF8.GetString(atom.mValue, 0, atom.mValue.Length);
-
-            return val;
+            return Encoding.UTF8.GetString(atom.mValue, 0, atom.mValue.Length);
         }
 
 		/// <summary> Parse a UTF8String. </summary>

@@ -1022,8 +1022,7 @@ namespace Com.Garlabex.Asn1.Runtime
 			/* a zero mask for `bs' number of bits */
 			if (bs != 0)
 			{
-				int t = - 1 << (8 - bs);
-				return t;
+				return - 1 << (8 - bs);
 			}
 			
 			return - 1;

@@ -42,8 +42,7 @@ namespace PbxStandIn
             var answers = new List<string> { Encode(reply, null) };
             if (monitor)
             {
-                string xref = lastCrossRef;
-                answers.Add(Encode(part.GetType(request.Namespace + ".DeliveredEvent_CC"), xref));
+                answers.Add(Encode(part.GetType(request.Namespace + ".DeliveredEvent_CC"), lastCrossRef));
             }
             if (name == "SendStoredCDR" && requestText != null)
                 answers.Add(Encode(part.GetType(request.Namespace + ".CDRReport_CC"), requestText));
