@@ -84,9 +84,9 @@ static class Program
         session.EncodingType = Constants.Encoding.XML;
         session.CommunicationType = type;
         session.Model = type == Constants.CommunicationTypes.SIPXML ? Constants.PBXModels.GenericSIP : Constants.PBXModels.GenericXML;
-        const BindingFlags field = BindingFlags.NonPublic | BindingFlags.Instance;
-        typeof(GenericXMLed6).GetField("sessionObject", field).SetValue(api, session);
-        typeof(GenericXMLed6).GetField("threadContext", field).SetValue(api, CSTAContext.GetCSTAContext());
+        const BindingFlags flags = BindingFlags.NonPublic | BindingFlags.Instance;
+        typeof(GenericXMLed6).GetField("sessionObject", flags).SetValue(api, session);
+        typeof(GenericXMLed6).GetField("threadContext", flags).SetValue(api, CSTAContext.GetCSTAContext());
         return api;
     }
 }

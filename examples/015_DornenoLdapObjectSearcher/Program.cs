@@ -8,19 +8,19 @@ using Dorneno.Ldap.ObjectSearcher;
 // Runs LdapSearcher.Search with the filter (and XslSearcher.Search with the stylesheet) and prints what they return.
 class Program
 {
-    static void Main(string[] a)
+    static void Main(string[] args)
     {
         var query = new LdapQuery
         {
-            Server = a[0], UserName = a[1], EncryptedPassword = a[2], UserIdentifier = "uid", GroupIdentifier = "cn",
+            Server = args[0], UserName = args[1], EncryptedPassword = args[2], UserIdentifier = "uid", GroupIdentifier = "cn",
             ObjectClass = new Dictionary<string, string> { ["User"] = "inetOrgPerson", ["Group"] = "groupOfNames" },
             ObjectContainer = new Dictionary<string, string> { ["UserContainer"] = "member", ["GroupContainer"] = "memberOf" },
         };
-        var found = new LdapSearcher(query) { QueryRoot = a[3], UserFilters = new[] { a[4] } }.Search();
+        var found = new LdapSearcher(query) { QueryRoot = args[3], UserFilters = new[] { args[4] } }.Search();
         Print("LdapSearcher", found);
         new XmlSerializer(typeof(List<LdapObject>)).Serialize(Console.Out, found);
         Console.WriteLine();
-        if (a.Length > 5) Print("XslSearcher", new XslSearcher(query) { XslFilePath = a[5] }.Search());
+        if (args.Length > 5) Print("XslSearcher", new XslSearcher(query) { XslFilePath = args[5] }.Search());
     }
 
     static void Print(string job, List<LdapObject> objects)
@@ -28,6 +28,6 @@ class Program
         Console.WriteLine($"{job}: {objects.Count} object(s)");
         foreach (var o in objects)
             Console.WriteLine($"  {o.ObjectType} {o.ObjectName}: " + (o is LdapGroup g ? "users " + string.Join(",", g.Users.Select(u => u.ObjectName))
-                : o is LdapUser u2 ? "groups " + string.Join(",", u2.Groups.Select(x => x.ObjectName)) + ", properties " + string.Join(",", o.ObjProperties.Keys) : ""));
+                : o is LdapUser user ? "groups " + string.Join(",", user.Groups.Select(x => x.ObjectName)) + ", properties " + string.Join(",", o.ObjProperties.Keys) : ""));
     }
 }

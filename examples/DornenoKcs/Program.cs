@@ -25,8 +25,8 @@ class Program
         switch (args.Length > 0 ? args[0] : "")
         {
             case "address":
-                var a = HouseNumberExtract.ExtractHouseAddress(args[1]);
-                Console.WriteLine("street={0} number={1} letter={2} addition={3}", a.StreetName, a.HouseNumber, a.HouseLetter, a.HouseNumberAddition);
+                var address = HouseNumberExtract.ExtractHouseAddress(args[1]);
+                Console.WriteLine("street={0} number={1} letter={2} addition={3}", address.StreetName, address.HouseNumber, address.HouseLetter, address.HouseNumberAddition);
                 return 0;
             case "hql":
                 Console.WriteLine("{0} {1}", HqlQueryFunctions.GetFieldName(args[1]), HqlQueryFunctions.GetOperatorWithValue(args[2], args[3]));

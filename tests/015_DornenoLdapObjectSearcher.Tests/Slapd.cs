@@ -21,10 +21,10 @@ namespace LdapObjectSearcher.Tests
             var conf = Path.Combine(Dir, "slapd.conf");
             File.WriteAllText(conf, File.ReadAllText(Path.Combine(src, "slapd.conf")).Replace("@DIR@", Dir));
             Run("/usr/sbin/slapadd", $"-f \"{conf}\" -l \"{Path.Combine(src, "directory.ldif")}\"").WaitForExit();
-            var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
             Url = "LDAP://127.0.0.1:" + port;
             process = Run("/usr/sbin/slapd", $"-d 0 -f \"{conf}\" -h ldap://127.0.0.1:{port}/");
             for (int i = 0; i < 100; i++, Thread.Sleep(100))
