@@ -188,10 +188,10 @@ namespace com.garlabex.xbinder.runtime
             }
         }
 
-        // Afterwards a repeated attribute in one start tag throws instead of being dropped.
         // the lexical xsd:boolean true, for attribute values
         public string BOOLEAN_TRUE { get { return XBConstants.XSI_TRUE; } }
 
+        // Afterwards a repeated attribute in one start tag throws instead of being dropped.
         public void enableUniqueAttrChecking() { uniqueAttrChecking = true; }
 
         public void Flush() { writer.Flush(); }
