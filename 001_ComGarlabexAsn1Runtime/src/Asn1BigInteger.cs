@@ -12,7 +12,7 @@ namespace Com.Garlabex.Asn1.Runtime
         ///<summary>
         /// Universal class ASN.1 integer tag value.
         ///</summary>
-        public static readonly Asn1Tag _TAG = new Asn1Tag(0, 0, 2);
+        public static readonly Asn1Tag _TAG = new Asn1Tag(Asn1Tag.UNIV, Asn1Tag.PRIM, INTEGER);
 
         ///<summary>
         /// Value of this type.

@@ -27,7 +27,7 @@ namespace Com.Garlabex.Asn1.Runtime
 		private const string ValueKey = "value";
 		private const string LengthKey = "length";
 
-		public static readonly Asn1Tag _TAG = new Asn1Tag(0, 0, 3);
+		public static readonly Asn1Tag _TAG = new Asn1Tag(Asn1Tag.UNIV, Asn1Tag.PRIM, BIT_STRING);
 
 		public static StringFormat mStringFormat = StringFormat.HEXBIN;
 

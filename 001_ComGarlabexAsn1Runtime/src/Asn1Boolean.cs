@@ -30,7 +30,7 @@ namespace Com.Garlabex.Asn1.Runtime
 		{
 			TRUE_VALUE = new Asn1Boolean(true);
 			FALSE_VALUE = new Asn1Boolean(false);
-			_TAG = new Asn1Tag(0, 0, 1);
+			_TAG = new Asn1Tag(Asn1Tag.UNIV, Asn1Tag.PRIM, BOOLEAN);
 		}
 
 		public override void Decode(Asn1BerDecodeBuffer buffer, 

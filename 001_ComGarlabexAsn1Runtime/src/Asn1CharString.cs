@@ -95,7 +95,7 @@ namespace Com.Garlabex.Asn1.Runtime
 					}
 				}
 
-				if (rem == -9999)
+				if (rem == Asn1Tag.INDEFINITE)
 				{
 					Asn1Type.MatchTag(buffer, Asn1Tag.EOC);
 				}

@@ -20,7 +20,7 @@ namespace Com.Garlabex.Asn1.Runtime
 	
 		static Asn1Date()
 		{
-			TAG = new Asn1Tag(0, 0, Asn1Type.DATE_TYPE);
+			TAG = new Asn1Tag(Asn1Tag.UNIV, Asn1Tag.PRIM, Asn1Type.DATE_TYPE);
 		}
 
 		public override void Decode(Asn1BerDecodeBuffer buffer, bool explicitTagging,

@@ -20,7 +20,7 @@ namespace Com.Garlabex.Asn1.Runtime
 	
 		static Asn1DateTime()
 		{
-			TAG = new Asn1Tag(0, 0,
+			TAG = new Asn1Tag(Asn1Tag.UNIV, Asn1Tag.PRIM,
 						Asn1Type.DATETIME_TYPE);
 		}
 

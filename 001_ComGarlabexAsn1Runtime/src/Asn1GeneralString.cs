@@ -6,13 +6,13 @@ namespace Com.Garlabex.Asn1.Runtime
 	[Serializable]
 	public class Asn1GeneralString : Asn18BitCharString
 	{
-		public static readonly new Asn1Tag _TAG = new Asn1Tag(Asn1Tag.UNIV, Asn1Tag.PRIM, 27);
+		public static readonly new Asn1Tag _TAG = new Asn1Tag(Asn1Tag.UNIV, Asn1Tag.PRIM, GeneralString);
 
-		public Asn1GeneralString() : base(27)
+		public Asn1GeneralString() : base(GeneralString)
 		{
 		}
 
-		public Asn1GeneralString(string data) : base(data, 27)
+		public Asn1GeneralString(string data) : base(data, GeneralString)
 		{
 		}
 

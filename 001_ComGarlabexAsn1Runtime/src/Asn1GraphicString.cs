@@ -6,13 +6,13 @@ namespace Com.Garlabex.Asn1.Runtime
 	[Serializable]
 	public class Asn1GraphicString : Asn18BitCharString
 	{
-		public static readonly new Asn1Tag _TAG = new Asn1Tag(Asn1Tag.UNIV, Asn1Tag.PRIM, 25);
+		public static readonly new Asn1Tag _TAG = new Asn1Tag(Asn1Tag.UNIV, Asn1Tag.PRIM, GraphicString);
 
-		public Asn1GraphicString() : base(25)
+		public Asn1GraphicString() : base(GraphicString)
 		{
 		}
 
-		public Asn1GraphicString(string data) : base(data, 25)
+		public Asn1GraphicString(string data) : base(data, GraphicString)
 		{
 		}
 

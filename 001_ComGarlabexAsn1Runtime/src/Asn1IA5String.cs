@@ -6,13 +6,13 @@ namespace Com.Garlabex.Asn1.Runtime
 	[Serializable]
 	public class Asn1IA5String : Asn18BitCharString
 	{
-		public static readonly new Asn1Tag _TAG = new Asn1Tag(Asn1Tag.UNIV, Asn1Tag.PRIM, 22);
+		public static readonly new Asn1Tag _TAG = new Asn1Tag(Asn1Tag.UNIV, Asn1Tag.PRIM, IA5String);
 
-		public Asn1IA5String() : base(22)
+		public Asn1IA5String() : base(IA5String)
 		{
 		}
 
-		public Asn1IA5String(string data) : base(data, 22)
+		public Asn1IA5String(string data) : base(data, IA5String)
 		{
 		}
 

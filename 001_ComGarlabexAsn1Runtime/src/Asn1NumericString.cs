@@ -6,13 +6,13 @@ namespace Com.Garlabex.Asn1.Runtime
 	[Serializable]
 	public class Asn1NumericString : Asn18BitCharString
 	{
-		public static readonly new Asn1Tag _TAG = new Asn1Tag(Asn1Tag.UNIV, Asn1Tag.PRIM, 18);
+		public static readonly new Asn1Tag _TAG = new Asn1Tag(Asn1Tag.UNIV, Asn1Tag.PRIM, NumericString);
 
-		public Asn1NumericString() : base(18)
+		public Asn1NumericString() : base(NumericString)
 		{
 		}
 
-		public Asn1NumericString(string data) : base(data, 18)
+		public Asn1NumericString(string data) : base(data, NumericString)
 		{
 		}
 

@@ -6,13 +6,13 @@ namespace Com.Garlabex.Asn1.Runtime
 	[Serializable]
 	public class Asn1ObjectDescriptor : Asn18BitCharString
 	{
-		public static readonly new Asn1Tag _TAG = new Asn1Tag(Asn1Tag.UNIV, Asn1Tag.PRIM, 7);
+		public static readonly new Asn1Tag _TAG = new Asn1Tag(Asn1Tag.UNIV, Asn1Tag.PRIM, ObjectDescriptor);
 
-		public Asn1ObjectDescriptor() : base(7)
+		public Asn1ObjectDescriptor() : base(ObjectDescriptor)
 		{
 		}
 
-		public Asn1ObjectDescriptor(string data) : base(data, 7)
+		public Asn1ObjectDescriptor(string data) : base(data, ObjectDescriptor)
 		{
 		}
 

@@ -19,14 +19,14 @@ namespace Com.Garlabex.Asn1.Runtime
 		/// <summary>
 		/// Default constructor.  
 		/// </summary>
-		public Asn1PrintableString():base(19)
+		public Asn1PrintableString():base(PrintableString)
 		{
 		}
 
 		/// <summary>
 		/// Creates a wrapper for a string.
 		/// </summary>
-		public Asn1PrintableString(System.String data):base(data, 19)
+		public Asn1PrintableString(System.String data):base(data, PrintableString)
 		{
 		}
 		
@@ -34,7 +34,7 @@ namespace Com.Garlabex.Asn1.Runtime
 		/// Universal class, primitive form, tag number 19, matching the 19 given to the base
 		/// constructors.
 		/// </summary>
-		public static readonly Asn1Tag _TAG = new Asn1Tag(0, 0, 19);
+		public static readonly Asn1Tag _TAG = new Asn1Tag(Asn1Tag.UNIV, Asn1Tag.PRIM, PrintableString);
 
 		static Asn1PrintableString() 
 		{

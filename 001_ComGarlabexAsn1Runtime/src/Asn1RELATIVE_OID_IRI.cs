@@ -13,14 +13,14 @@ namespace Com.Garlabex.Asn1.Runtime
 		/// <summary>
 		/// Default constructor.
 		/// </summary>
-		public Asn1RELATIVE_OID_IRI() : base(36)
+		public Asn1RELATIVE_OID_IRI() : base(RELATIVE_OID_IRI)
 		{
 		}
 				
 		/// <summary>
 		/// Creates a wrapper for a string.
 		/// </summary>
-		public Asn1RELATIVE_OID_IRI(System.String data):base(data, 36)
+		public Asn1RELATIVE_OID_IRI(System.String data):base(data, RELATIVE_OID_IRI)
 		{
 		}
 		
@@ -28,7 +28,7 @@ namespace Com.Garlabex.Asn1.Runtime
 		/// Universal class, primitive form, tag number 36; it has to stay equal to GetTagNumber and
 		/// to the constructor arguments.
 		/// </summary>
-		public static readonly Asn1Tag _TAG = new Asn1Tag(0, 0, 36);
+		public static readonly Asn1Tag _TAG = new Asn1Tag(Asn1Tag.UNIV, Asn1Tag.PRIM, RELATIVE_OID_IRI);
 
 		/// <summary>
 		/// Returns the tag number for this class.
@@ -36,7 +36,7 @@ namespace Com.Garlabex.Asn1.Runtime
 		protected override short GetTagNumber()
 		{
 			// This override is the only thing that sets this type apart from Asn1OID_IRI.
-			return 36;
+			return RELATIVE_OID_IRI;
 		}
 
 		/// <summary>

@@ -12,8 +12,8 @@ namespace Com.Garlabex.Asn1.Runtime
 		// than the "user" tag appearing in the definition.
 		//
 		public static readonly Asn1Tag _TAG = new Asn1Tag
-			(0, 
-			 0, 9);
+			(Asn1Tag.UNIV, 
+			 Asn1Tag.PRIM, REAL);
 
 		/// <summary>
 		/// Value of the Asn1Real object.</summary>

@@ -10,17 +10,17 @@ namespace Com.Garlabex.Asn1.Runtime
         /// <summary>  Default tag value. </summary>
         public static readonly Asn1Tag TAG;
 
-        public Asn1TimeOfDay():base(32)
+        public Asn1TimeOfDay():base(TIME_OF_DAY)
         {
         }
 
-        public Asn1TimeOfDay(System.String data):base(data, 32)
+        public Asn1TimeOfDay(System.String data):base(data, TIME_OF_DAY)
         {
         }
 
         static Asn1TimeOfDay()
         {
-            TAG = new Asn1Tag(0, 0, 32);
+            TAG = new Asn1Tag(Asn1Tag.UNIV, Asn1Tag.PRIM, TIME_OF_DAY);
         }
 
         public override void Decode(Asn1BerDecodeBuffer buffer, bool explicitTagging, int implicitLength)

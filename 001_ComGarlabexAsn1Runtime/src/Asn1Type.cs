@@ -765,7 +765,7 @@ namespace Com.Garlabex.Asn1.Runtime
 		}
 		
 		// member variables
-		public static readonly Asn1Tag _TAG = new Asn1Tag(0, 0, EOC);
+		public static readonly Asn1Tag _TAG = new Asn1Tag(Asn1Tag.UNIV, Asn1Tag.PRIM, EOC);
 		
 		/// <summary>
 		/// These are ASN.1 universal tag numbers; 11, 15 and 29 are not defined here.

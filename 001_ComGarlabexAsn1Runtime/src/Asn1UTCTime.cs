@@ -483,6 +483,6 @@ namespace Com.Garlabex.Asn1.Runtime
 		}
 		
 		// Tags
-		public static readonly new Asn1Tag _TAG = new Asn1Tag(0, 0, UTCTime);
+		public static readonly new Asn1Tag _TAG = new Asn1Tag(Asn1Tag.UNIV, Asn1Tag.PRIM, UTCTime);
 	}
 }

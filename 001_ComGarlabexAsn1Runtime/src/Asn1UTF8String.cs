@@ -9,7 +9,7 @@ namespace Com.Garlabex.Asn1.Runtime
 	public class Asn1UTF8String:Asn1CharString
 	{
 		// Tags
-		public static readonly new Asn1Tag _TAG = new Asn1Tag(0, 0, UTF8String);
+		public static readonly new Asn1Tag _TAG = new Asn1Tag(Asn1Tag.UNIV, Asn1Tag.PRIM, UTF8String);
 
 		/// <summary>Default constructor.</summary>
 		public Asn1UTF8String():base(UTF8String)

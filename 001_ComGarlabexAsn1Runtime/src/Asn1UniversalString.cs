@@ -63,7 +63,7 @@ namespace Com.Garlabex.Asn1.Runtime {
                     240,
                     248,
                     252};
-            _TAG = new Asn1Tag(0, 0, 28);
+            _TAG = new Asn1Tag(Asn1Tag.UNIV, Asn1Tag.PRIM, UniversalString);
         }
         
         /// <summary>

@@ -6,13 +6,13 @@ namespace Com.Garlabex.Asn1.Runtime
 	[Serializable]
 	public class Asn1VisibleString : Asn18BitCharString
 	{
-		public static readonly new Asn1Tag _TAG = new Asn1Tag(Asn1Tag.UNIV, Asn1Tag.PRIM, 26);
+		public static readonly new Asn1Tag _TAG = new Asn1Tag(Asn1Tag.UNIV, Asn1Tag.PRIM, VisibleString);
 
-		public Asn1VisibleString() : base(26)
+		public Asn1VisibleString() : base(VisibleString)
 		{
 		}
 
-		public Asn1VisibleString(string data) : base(data, 26)
+		public Asn1VisibleString(string data) : base(data, VisibleString)
 		{
 		}
 
