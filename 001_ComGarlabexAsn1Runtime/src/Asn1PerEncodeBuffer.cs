@@ -21,7 +21,7 @@ namespace Com.Garlabex.Asn1.Runtime
 		protected internal Asn1PerTraceHandler mTraceHandler;
         // Declared static so not allocated each time openType encoded!  Used by openType methods.
         private static readonly byte[] s_openTypeByte = new byte[1];
-        private static GLOBAL mGlobal1 = GLOBAL.GetInstance();
+        private static GLOBAL mGlobal = GLOBAL.GetInstance();
         
 		/// <summary> BitBuffer output stream constructor with optional alignment
 		/// 
@@ -284,7 +284,7 @@ namespace Com.Garlabex.Asn1.Runtime
 			}
 			
 			// Indicate end of content message
-            mGlobal1.unQueue(2);
+            mGlobal.unQueue(2);
 		}
 		
 		/// <summary> Encode a PER constrained whole number.
@@ -310,7 +310,7 @@ namespace Com.Garlabex.Asn1.Runtime
             }
             
             // Indicate end of general message
-            mGlobal1.unQueue(2);
+            mGlobal.unQueue(2);
             if (!mAligned)
             {
                 EncodeInt(adjustedValue, bitcount, ident);
@@ -454,7 +454,7 @@ namespace Com.Garlabex.Asn1.Runtime
 		    // Round up number of bits to nearest byte; 0 and -1 still take one octet
 		    nbits = System.Math.Max((nbits + 7) & (~7), 8);
 		    // Indicate end of general message
-		    mGlobal1.unQueue(2);
+		    mGlobal.unQueue(2);
 		    // Sign extend
 		    if (signExtend)
 		    {
@@ -576,7 +576,7 @@ namespace Com.Garlabex.Asn1.Runtime
 		    }
 		    
 		    // Indicate end of general message
-		    mGlobal1.unQueue(2);
+		    mGlobal.unQueue(2);
 		    
 		    return actLen;
 		}
@@ -738,7 +738,7 @@ namespace Com.Garlabex.Asn1.Runtime
             } while (true);
 
             // Indicate end of general message
-            mGlobal1.unQueue(2);
+            mGlobal.unQueue(2);
 
             // Check for a block of exactly 16K (marks an END of fragmented buffer)
             EncodeLengthEOM(nbytes);
@@ -811,7 +811,7 @@ namespace Com.Garlabex.Asn1.Runtime
 				EncodeLength(value);
 			}
 			// Indicate end of general message
-            mGlobal1.unQueue(2);
+            mGlobal.unQueue(2);
 		}
 		
         /// <summary>Encode a PER Small Non-clonstrained Whole Number.
@@ -832,7 +832,7 @@ namespace Com.Garlabex.Asn1.Runtime
 				EncodeInt(value, true, false);
 			}
 			// Indicate end of general message
-            mGlobal1.unQueue(2);
+            mGlobal.unQueue(2);
 		}
 		
 		public override void  HexDump()
@@ -905,7 +905,7 @@ namespace Com.Garlabex.Asn1.Runtime
 			b <<= (7 * seg);
 			
 			// Indicate end of general message
-			mGlobal1.unQueue(2);
+			mGlobal.unQueue(2);
 			if (seg > 0)
 			{
                 do
