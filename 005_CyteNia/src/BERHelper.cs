@@ -26,13 +26,13 @@ namespace CyteNia
 
             if (session.CallbackInvocationMechanism == Constants.CallbackInvocationMechanisms.PostNextReadThenInvokeCallback)
             {
-                PBXSessionHelper.handleError(true, state, session);
+                PBXSessionHelper.BeginNextReceive(true, state, session);
                 Dispatch(session, message);
             }
             else
             {
                 Dispatch(session, message);
-                PBXSessionHelper.handleError(true, state, session);
+                PBXSessionHelper.BeginNextReceive(true, state, session);
             }
         }
 

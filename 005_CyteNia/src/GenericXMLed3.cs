@@ -189,7 +189,7 @@ namespace CyteNia
 				{
 					// The session is marked Connected only after a positive reply has been
 					// decoded.
-					PBXSessionHelper.addMessage(false, state, sessionObject);
+					PBXSessionHelper.AsyncReceive(false, state, sessionObject);
 					sessionObject.SetConnected(true);
 					return resp;
 				} 

@@ -791,7 +791,7 @@ namespace CyteNia
                         messageLength += 3;
                         break;
                     default:
-                        PBXSessionHelper.RaiseException (this, "Unrecognized communication type assigned to PBXSession object.");
+                        PBXSessionHelper.handleError (this, "Unrecognized communication type assigned to PBXSession object.");
                         break;
                 }
             } 

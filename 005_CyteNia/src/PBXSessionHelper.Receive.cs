@@ -20,31 +20,7 @@ namespace CyteNia
         internal static void AsyncReceive(bool status, SocketState state, PBXSession session)
         {
             session.AsyncReceiveStarted = true;
-            handleError(true, state, session);
-        }
-
-        /// <summary>Starts the receive after StartSession has read its reply synchronously.</summary>
-        internal static void addMessage(bool status, SocketState state, PBXSession session)
-        {
-            AsyncReceive(status, state, session);
-        }
-
-        /// <summary>The device profiles' name for addMessage.</summary>
-        internal static void ReturnMonitorStop(bool status, SocketState state, PBXSession session)
-        {
-            AsyncReceive(status, state, session);
-        }
-
-        /// <summary>The SIP agent's name for addMessage.</summary>
-        internal static void handleSocketState(bool status, SocketState state, PBXSession session)
-        {
-            AsyncReceive(status, state, session);
-        }
-
-        /// <summary>Reports an error of the session to its ExceptionCallback, or throws it.</summary>
-        internal static void RaiseException(PBXSession session, string text)
-        {
-            handleError(session, text);
+            BeginNextReceive(true, state, session);
         }
     }
 }

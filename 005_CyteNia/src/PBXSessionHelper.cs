@@ -359,13 +359,13 @@ namespace CyteNia
 
                 if (state.TotalLength == 1)
                 {
-                    handleError(false, state, session);
+                    BeginNextReceive(false, state, session);
                     return;
                 }
 
                 if (state.ReadBuffer[state.TotalLength - 1] == 13)
                 {
-                    handleError(false, state, session);
+                    BeginNextReceive(false, state, session);
                     return;
                 }
 
@@ -439,7 +439,7 @@ namespace CyteNia
                         // message body.
                         state.setSipXMLMessageRemainder(state.TotalLength);
 
-                        handleError(false, state, session);
+                        BeginNextReceive(false, state, session);
                         return;
                     }
 
@@ -480,7 +480,7 @@ namespace CyteNia
                         // message.
                         state.setSipXMLMessageRemainder(state.TotalLength);
 
-                        handleError(false, state, session);
+                        BeginNextReceive(false, state, session);
                         return;
                     }
 
@@ -491,7 +491,7 @@ namespace CyteNia
 
                         state.setSipXMLMessageRemainder(state.TotalLength);
 
-                        handleError(false, state, session);
+                        BeginNextReceive(false, state, session);
                         return;
                     }
 
@@ -519,7 +519,7 @@ namespace CyteNia
                         // <CR><LF> sequence indicating the end of the XML header.
                         state.setLengthIsBlankLine(true);
 
-                        handleError(false, state, session);
+                        BeginNextReceive(false, state, session);
                         return;
                     }
                     else
@@ -527,13 +527,13 @@ namespace CyteNia
                         // Don't recognize this, treat it as part of the header and skip it.
                         state.setSipXMLMessageRemainder(state.TotalLength);
 
-                        handleError(false, state, session);
+                        BeginNextReceive(false, state, session);
                         return;
                     }
                 }
 
                 // Didn't find newline, keep looking.
-                handleError(false, state, session);
+                BeginNextReceive(false, state, session);
                 return;
 
             }
@@ -580,7 +580,7 @@ namespace CyteNia
         }  // end function completeXMLReceive
 
 		/// <exclude/>
-        internal static void handleError( bool status, SocketState state, PBXSession session)
+        internal static void BeginNextReceive( bool status, SocketState state, PBXSession session)
         {
             try
             {

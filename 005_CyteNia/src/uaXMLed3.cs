@@ -148,7 +148,7 @@ namespace CyteNia
                 // other result closes the connection.
                 if (resp.StatusCode == CSTAResponseInfo.SUCCESS)
                 {
-                    PBXSessionHelper.handleSocketState(false, ssRes, sessionObject);
+                    PBXSessionHelper.AsyncReceive(false, ssRes, sessionObject);
                     sessionObject.setCTASessionStarted(true);
                 }
                 else

@@ -121,7 +121,7 @@ namespace Com.Garlabex.Csta.Devices
                 {
                     // Runs before the received flag is set, and is passed false with the reply
                     // bytes from the start request.
-                    PBXSessionHelper.ReturnMonitorStop(false, replyBytes, sessionObject);
+                    PBXSessionHelper.AsyncReceive(false, replyBytes, sessionObject);
                     sessionObject.responseReceived = true;
                 }
                 else
