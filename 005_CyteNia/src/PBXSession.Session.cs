@@ -86,16 +86,7 @@ namespace CyteNia
             SendSIPRelease(threadContext);
         }
 
-        // names the receive side and the SIP agent use
-        internal bool responseReceived
-        {
-            get { return connected; }
-            set { connected = value; }
-        }
-
         internal void setConnected(bool value) { connected = value; }
-
-        internal void setCTASessionStarted(bool value) { connected = value; }
 
         internal void setReceivedMessage(bool value) { receivedMessage = value; }
 

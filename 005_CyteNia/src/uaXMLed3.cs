@@ -149,7 +149,7 @@ namespace CyteNia
                 if (resp.StatusCode == CSTAResponseInfo.SUCCESS)
                 {
                     PBXSessionHelper.AsyncReceive(false, ssRes, sessionObject);
-                    sessionObject.setCTASessionStarted(true);
+                    sessionObject.setConnected(true);
                 }
                 else
                     sessionObject.Close(threadContext);

@@ -122,7 +122,7 @@ namespace Com.Garlabex.Csta.Devices
                     // Runs before the received flag is set, and is passed false with the reply
                     // bytes from the start request.
                     PBXSessionHelper.AsyncReceive(false, replyBytes, sessionObject);
-                    sessionObject.responseReceived = true;
+                    sessionObject.setConnected(true);
                 }
                 else
                     sessionObject.Close(ThreadContext);
