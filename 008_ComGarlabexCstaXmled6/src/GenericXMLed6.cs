@@ -128,7 +128,7 @@ namespace Com.Garlabex.Csta.Xmled6
 				// start never leaves a half-open connection.
 				if(response.StatusCode == 0)
 				{
-					PBXSessionHelper.ExtendBufferSize(false, sessionState, sessionObject);
+					PBXSessionHelper.StartReceiveLoop(false, sessionState, sessionObject);
 					sessionObject.SessionStarted = true;
 				}
 				else

@@ -92,7 +92,7 @@ namespace Com.Garlabex.Csta.Xmled6
 
         public bool SessionStarted { get; set; }
 
-        /// <summary>True once the receive loop runs (ExtendBufferSize, SaveSystemStatusData).</summary>
+        /// <summary>True once the receive loop runs (StartReceiveLoop, SaveSystemStatusData).</summary>
         internal bool ReceiveStarted { get; set; }
 
         public bool SIPSessionStarted { get; private set; }

@@ -10,7 +10,7 @@ namespace Com.Garlabex.Csta.Xmled6
     public static partial class PBXSessionHelper
     {
         /// <summary>After StartApplicationSession: grow the buffer and start receiving.</summary>
-        internal static void ExtendBufferSize(bool newState, SocketState state, PBXSession session)
+        internal static void StartReceiveLoop(bool newState, SocketState state, PBXSession session)
         {
             if (state.ReadBuffer.Length < PBXSession.SessionBufferSize)
             {
@@ -27,7 +27,7 @@ namespace Com.Garlabex.Csta.Xmled6
         {
             int length = state.GetContentLength();
             session.SystemStatusXML = System.Text.Encoding.UTF8.GetString(state.ReadBuffer, state.TotalLength - length, length);
-            ExtendBufferSize(newState, state, session);
+            StartReceiveLoop(newState, state, session);
         }
     }
 }
