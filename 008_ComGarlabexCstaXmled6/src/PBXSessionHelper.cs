@@ -234,10 +234,10 @@ using com.garlabex.xbinder.runtime;
                 state.SetGotLengthBytes(true);
 
                 // the first two bytes are the Xml/CSTA encoding indicators
-                state.GetLengthBytes()[0] = state.ReadBuffer[0];
-                state.GetLengthBytes()[1] = state.ReadBuffer[1];
+                state.getRequestDataBuffer()[0] = state.ReadBuffer[0];
+                state.getRequestDataBuffer()[1] = state.ReadBuffer[1];
                 
-                Tracer.WriteReceived(state.GetLengthBytes(), null, Session);
+                Tracer.WriteReceived(state.getRequestDataBuffer(), null, Session);
 
                 // get the length of the remaining bytes from the indicators
                 int cstaLen = (state.ReadBuffer[2] * 256) + state.ReadBuffer[3];

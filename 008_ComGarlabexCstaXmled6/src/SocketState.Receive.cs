@@ -6,7 +6,7 @@ namespace Com.Garlabex.Csta.Xmled6
     /// <summary>
     /// The members of SocketState that the receive path (PBXSessionHelper) calls and SocketState.cs does not hold:
     /// the progress of one frame (header, length, body, SIP control lines). Where SocketState.cs already keeps the
-    /// value (socket, total length, read length, the 2-byte request buffer) these names read and write it.
+    /// value (socket, total length, read length) these names read and write it.
     /// </summary>
     public partial class SocketState
     {
@@ -32,9 +32,6 @@ namespace Com.Garlabex.Csta.Xmled6
         internal void SetReadSize(int size) { setReadLength(size); }
 
         internal int GetReadSize() { return getReadLength(); }
-
-        /// <summary>The two encoding indicator bytes of the XML header.</summary>
-        internal byte[] GetLengthBytes() { return getRequestDataBuffer(); }
 
         internal bool GotLengthBytes() { return gotLengthBytes; }
 
