@@ -145,8 +145,8 @@ namespace Com.Garlabex.Csta.Xmled6
 
 		public virtual CSTAResponseInfo StopSession()
 		{
-			// The check is made before StopApplicationSession is encoded and sent.
-			sessionObject.CheckPbxBusyForASession(threadContext);
+			// The wait is made before StopApplicationSession is encoded and sent.
+			sessionObject.WaitForPendingReplies(threadContext);
 
 			CSTAResponseInfo response = new CSTAResponseInfo();
 			String request = EncodeStopSession(response);

@@ -175,7 +175,7 @@ namespace Com.Garlabex.Csta.Xmled6
         }
 
         /// <summary>Waits until no request of this session waits for a reply, at most MaxReceiveTimeout.</summary>
-        public void CheckPbxBusyForASession(CSTAContext threadContext)
+        public void WaitForPendingReplies(CSTAContext threadContext)
         {
             DateTime end = DateTime.UtcNow.AddMilliseconds(MaxReceiveTimeout);
             while (DateTime.UtcNow < end)
