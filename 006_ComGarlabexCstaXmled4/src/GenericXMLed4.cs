@@ -128,7 +128,7 @@ namespace Com.Garlabex.Csta.Xmled4
 			HandleStopSessionResponse(response);
 			if (response.StatusCode == 0)
 			{
-				sessionObject.Timer.Set();
+				sessionObject.StopEvent.Set();
 				sessionObject.Close(threadContext);
 			}
 			return response;
@@ -145,7 +145,7 @@ namespace Com.Garlabex.Csta.Xmled4
 		/// <summary>
 		/// Body of the keep-alive thread started on a positive StartApplicationSession reply:
 		/// waits the given time, sends ResetApplicationSessionTimer and takes the next wait from
-		/// HandleResetTimerResponse, until the session's Timer is signalled, a reply is missing or
+		/// HandleResetTimerResponse, until the session's StopEvent is signalled, a reply is missing or
 		/// refused, or the wait is 0.
 		/// </summary>
 		protected void KeepAliveCheckThreadStart(object keepAliveObject)
@@ -153,7 +153,7 @@ namespace Com.Garlabex.Csta.Xmled4
 			SessionKeepAlive keepAlive = (SessionKeepAlive)keepAliveObject;
 			PBXSession session = keepAlive.Get_SessionObject();
 			int timeout = keepAlive.Get_Timeout();
-			while (timeout > 0 && !session.Timer.WaitOne(timeout))
+			while (timeout > 0 && !session.StopEvent.WaitOne(timeout))
 			{
 				CSTAResponseInfo response = new CSTAResponseInfo();
 				String request = EncodeResetApplicationSessionTimer(response, session);
@@ -219,7 +219,7 @@ namespace Com.Garlabex.Csta.Xmled4
 						SessionKeepAlive keepAlive = new SessionKeepAlive();
 						keepAlive.Set_Timeout(element.ActualSessionDuration * 1000 / 2);
 						keepAlive.Set_SessionObject(sessionObject);
-						sessionObject.Timer.Reset();
+						sessionObject.StopEvent.Reset();
 						new Thread(new ParameterizedThreadStart(KeepAliveCheckThreadStart)) { IsBackground = true }.Start(keepAlive);
 					}
 				}

@@ -28,7 +28,7 @@ namespace Com.Garlabex.Csta.Xmled4
 		private readonly int port;
 		private TcpClient client;
 		private Stream stream;
-		private readonly ManualResetEvent timer = new ManualResetEvent(false);
+		private readonly ManualResetEvent stopEvent = new ManualResetEvent(false);
 		// header lines of the last SIP response, stored by PBXSessionHelper.decodeResponseHeader
 		private readonly Dictionary<string, string> sipHeaders = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
 		private string sipTarget;
@@ -87,9 +87,9 @@ namespace Com.Garlabex.Csta.Xmled4
 		/// <summary>
 		/// Signalled when the session stops; the keep-alive thread waits on it between resets.
 		/// </summary>
-		public ManualResetEvent Timer
+		public ManualResetEvent StopEvent
 		{
-			get { return timer; }
+			get { return stopEvent; }
 		}
 
 		public bool Connected

@@ -114,9 +114,9 @@ namespace Com.Garlabex.Csta.Devices
 
 				SessionKeepAlive keepAlive=new SessionKeepAlive();
 
-                // The session timer is reset before the keep-alive thread starts, so the new
-                // thread begins from a fresh count for this session.
-                sessionObject.Timer.Reset();
+                // The stop event is reset before the keep-alive thread starts, so a stop signalled
+                // earlier does not end the new thread at once.
+                sessionObject.StopEvent.Reset();
 						
 				keepAlive.Set_Timeout(timeout);
 		
