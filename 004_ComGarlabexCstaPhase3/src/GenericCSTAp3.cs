@@ -79,7 +79,7 @@ namespace Com.Garlabex.Csta.Phase3  {
 			// The read thread starts only after a successful association; on rejection the session
 			// is closed so no half-open connection remains.
 			if (response.StatusCode == 0) {
-				PBXSessionHelper.ConfigureReadThread (false, socketState, sessionObject);
+				PBXSessionHelper.StartReceiveLoop (false, socketState, sessionObject);
 				sessionObject.Phase3AssociationUp = true;
 			} else
 				sessionObject.Close (ThreadContext);

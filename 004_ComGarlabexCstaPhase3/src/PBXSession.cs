@@ -778,7 +778,7 @@ namespace Com.Garlabex.Csta.Phase3{
                     default:
                         // An unknown BER type is reported through the callback handler instead of
                         // thrown, so transformedMessage stays null.
-                        PBXSessionHelper.AsyncCallbackHandler(this, Strings.CommunicationError);
+                        PBXSessionHelper.PassExceptionToApplication(this, Strings.CommunicationError);
                         break;
                 }
             }
@@ -1387,7 +1387,7 @@ namespace Com.Garlabex.Csta.Phase3{
             {
                 SocketState establishedState = new SocketState();
                 establishedState.SetSocket(_socket);
-                PBXSessionHelper.AsyncCallbackHandler(false, establishedState, this);
+                PBXSessionHelper.StartReceiveLoop(false, establishedState, this);
                 _isSocketOpen = true;
             }
 

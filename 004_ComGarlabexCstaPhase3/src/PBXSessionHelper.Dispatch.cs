@@ -16,33 +16,12 @@ namespace Com.Garlabex.Csta.Phase3
 		}
 
 		/// <summary>Starts (or restarts) the receive loop of a session on the state's socket.</summary>
-		internal static void AsyncCallbackHandler(bool isNewSocket, SocketState state, PBXSession session)
+		internal static void StartReceiveLoop(bool isNewSocket, SocketState state, PBXSession session)
 		{
 			if (state.ClientSocket == null)
 				state.ClientSocket = session.GetSocket();
 			session.StartSession = true;
 			ResetStateAndBeginReceive(isNewSocket, state, session);
-		}
-
-		internal static void AsyncCallbackHandler(PBXSession session, string message)
-		{
-			PassExceptionToApplication(session, message);
-		}
-
-		/// <summary>After an accepted association: the session reads on, replies and events are dispatched.</summary>
-		internal static void ConfigureReadThread(bool isNewSocket, SocketState state, PBXSession session)
-		{
-			AsyncCallbackHandler(isNewSocket, state, session);
-		}
-
-		internal static void ProcessCSTAAssocRequestPDU(bool isNewSocket, SocketState state, PBXSession session)
-		{
-			AsyncCallbackHandler(isNewSocket, state, session);
-		}
-
-		internal static void DeleteParsedInvokeIDList(bool isNewSocket, SocketState state, PBXSession session)
-		{
-			AsyncCallbackHandler(isNewSocket, state, session);
 		}
 
 		/// <summary>

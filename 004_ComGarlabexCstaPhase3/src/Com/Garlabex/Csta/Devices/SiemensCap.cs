@@ -96,10 +96,9 @@ namespace Com.Garlabex.Csta.Devices
 			// the session, so the caller has to connect again before it can retry the login.
 			if(response.StatusCode == 0)
 			{
-				// Delete the timeout list
-				PBXSessionHelper.DeleteParsedInvokeIDList(false,socketstate,sessionObject);
-				// The session is only marked as established after the pending invoke-id list has
-				// been cleared for this socket.
+				PBXSessionHelper.StartReceiveLoop(false,socketstate,sessionObject);
+				// The session is only marked as established after the receive loop has been
+				// started on this socket.
 				sessionObject.PBXSessionIsEstablished = true;
 			}
 			else
@@ -158,8 +157,7 @@ namespace Com.Garlabex.Csta.Devices
 
 			if(response.StatusCode == 0)
 			{
-				// Delete the timeout list
-				PBXSessionHelper.DeleteParsedInvokeIDList(false,socketstate,sessionObject);
+				PBXSessionHelper.StartReceiveLoop(false,socketstate,sessionObject);
 				sessionObject.PBXSessionIsEstablished = true;
 			}
 			else
@@ -217,8 +215,7 @@ namespace Com.Garlabex.Csta.Devices
 
 			if(response.StatusCode == 0)
 			{
-				// Delete the timeout list
-				PBXSessionHelper.DeleteParsedInvokeIDList(false,socketstate,sessionObject);
+				PBXSessionHelper.StartReceiveLoop(false,socketstate,sessionObject);
 				// Mark the session as active so that end user can make subsequent request
 				sessionObject.PBXSessionIsEstablished = true;
 			}

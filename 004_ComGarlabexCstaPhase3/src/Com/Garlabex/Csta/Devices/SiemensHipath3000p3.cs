@@ -75,7 +75,7 @@ namespace Com.Garlabex.Csta.Devices
 			{
 				// SessionIsCreated is set only after the association reply has been processed, so
 				// nothing sees the session as ready before that.
-				PBXSessionHelper.ProcessCSTAAssocRequestPDU(false, rdBuffer, sessionObject);
+				PBXSessionHelper.StartReceiveLoop(false, rdBuffer, sessionObject);
 				sessionObject.SessionIsCreated = true;
 			}
 			else

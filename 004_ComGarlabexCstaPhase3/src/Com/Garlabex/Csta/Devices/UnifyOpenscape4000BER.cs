@@ -53,7 +53,7 @@ namespace Com.Garlabex.Csta.Devices
 			if (response.StatusCode == 0)
 			{
 				// The session is marked created only after the reply has been processed.
-				PBXSessionHelper.ProcessCSTAAssocRequestPDU(false, rdBuffer, sessionObject);
+				PBXSessionHelper.StartReceiveLoop(false, rdBuffer, sessionObject);
 				sessionObject.SessionIsCreated = true;
 			}
 			else
