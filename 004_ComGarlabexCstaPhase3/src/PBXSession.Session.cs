@@ -115,7 +115,7 @@ namespace Com.Garlabex.Csta.Phase3
 		}
 
 		/// <summary>Whether the receive loop of this session runs (cleared when the socket goes).</summary>
-		internal bool StartSession
+		internal bool ReceiveLoopRunning
 		{
 			get { return _isSocketOpen; }
 			set { _isSocketOpen = value; }
@@ -128,7 +128,7 @@ namespace Com.Garlabex.Csta.Phase3
 		/// Stops the session's reading: the receive loop is over, so a request waiting for a reply
 		/// is woken by the timeout rather than by a reply. With closeSocket the socket is closed too.
 		/// </summary>
-		internal void StopTimer(bool closeSocket)
+		internal void StopReceiveLoop(bool closeSocket)
 		{
 			_isSocketOpen = false;
 			if (closeSocket && _socket != null)

@@ -127,13 +127,13 @@ namespace Com.Garlabex.Csta.Phase3
             // without calling EndReceive.
             if (!session.Connected)
             {
-                session.StopTimer(false);
+                session.StopReceiveLoop(false);
                 return;
             }
             else if (!clientSocket.Connected)
             {
-                session.StartSession = false;
-                session.StopTimer(false);
+                session.ReceiveLoopRunning = false;
+                session.StopReceiveLoop(false);
                 return;
             }
             int bytesRead;
@@ -150,8 +150,8 @@ namespace Com.Garlabex.Csta.Phase3
                 // ConnectionLostCallback, if one is set; no further receive is posted.
                 clientSocket.Close();
                 Phase3.CSTAConnection.log((CSTAContext)null, session);
-                session.StartSession = false;
-                session.StopTimer(false);
+                session.ReceiveLoopRunning = false;
+                session.StopReceiveLoop(false);
                 if (session.ConnectionLostCallback != null)
                 {
                     session.ConnectionLostCallback(session);
@@ -578,7 +578,7 @@ namespace Com.Garlabex.Csta.Phase3
             try
             {
                 // Check if this is a new state or old reference
-                // This function would be called from StartSession for initiating session 
+                // This function would be called from StartReceiveLoop for initiating session 
                 // and OnReceive for continuous receive on the socket so this check is must 
                 if (isNewSocket)
                 {
@@ -632,7 +632,7 @@ namespace Com.Garlabex.Csta.Phase3
             }
             catch (ObjectDisposedException)
             {
-                session.StartSession = false;
+                session.ReceiveLoopRunning = false;
             }
         }
 

@@ -20,7 +20,7 @@ namespace Com.Garlabex.Csta.Phase3
 		{
 			if (state.ClientSocket == null)
 				state.ClientSocket = session.GetSocket();
-			session.StartSession = true;
+			session.ReceiveLoopRunning = true;
 			ResetStateAndBeginReceive(isNewSocket, state, session);
 		}
 
