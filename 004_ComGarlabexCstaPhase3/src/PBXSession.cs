@@ -133,21 +133,6 @@ namespace Com.Garlabex.Csta.Phase3{
         }
 
         /// <summary>
-        /// Internal method to get isSessionDataInitialzed.
-        /// </summary>
-        internal bool IsSessionDataInitialzed()
-        {
-            return _isSocketOpen;
-        }
-        /// <summary>
-        /// Internal method to set isSessionDataInitialzed.
-        /// </summary>
-        internal void IsSessionDataInitialzed(bool flag)
-        {
-            this._isSocketOpen = flag;
-        }
-
-        /// <summary>
         /// This method returns a boolean value indicating if the session is
         /// Open or Closed.
         /// </summary>
