@@ -72,13 +72,6 @@ namespace Com.Garlabex.Csta.Phase3
 			set { CommunicationType = value; }
 		}
 
-		/// <summary>The framing a device profile puts on its messages.</summary>
-		public Constants.CommunicationTypes FinalEncodingOfMessage
-		{
-			get { return CommunicationType; }
-			set { CommunicationType = value; }
-		}
-
 		public Constants.PBXModels PBXModel
 		{
 			get { return _pbxModel; }
@@ -103,12 +96,6 @@ namespace Com.Garlabex.Csta.Phase3
 		public bool Phase3AssociationUp { get; set; }
 
 		public bool PBXSessionIsEstablished
-		{
-			get { return Phase3AssociationUp; }
-			set { Phase3AssociationUp = value; }
-		}
-
-		public bool SessionIsCreated
 		{
 			get { return Phase3AssociationUp; }
 			set { Phase3AssociationUp = value; }

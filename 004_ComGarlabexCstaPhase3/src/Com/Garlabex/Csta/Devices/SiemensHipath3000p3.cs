@@ -29,14 +29,14 @@ namespace Com.Garlabex.Csta.Devices
 		{
 			// The base constructor has already set up the session; these two assignments then mark
 			// it as needing the Siemens BER framing and this model.
-			sessionObject.FinalEncodingOfMessage = CommunicationTypes.SiemensBER;
+			sessionObject.CommunicationType = CommunicationTypes.SiemensBER;
 			sessionObject.PBXModel = PBXModels.SiemensHipath3000;
 		}
 		public SiemensHipath3000p3(PBXSession sessionObject) : base(sessionObject)
 		{
 			// The session passed in is shared with the caller, so these settings also apply to
 			// every other device object built on it.
-			sessionObject.FinalEncodingOfMessage = CommunicationTypes.SiemensBER;
+			sessionObject.CommunicationType = CommunicationTypes.SiemensBER;
 			sessionObject.PBXModel = PBXModels.SiemensHipath3000;
 		}
 		// Device specific methods
@@ -73,10 +73,10 @@ namespace Com.Garlabex.Csta.Devices
 			// association.
 			if (response.StatusCode == 0)
 			{
-				// SessionIsCreated is set only after the association reply has been processed, so
+				// Phase3AssociationUp is set only after the association reply has been processed, so
 				// nothing sees the session as ready before that.
 				PBXSessionHelper.StartReceiveLoop(false, rdBuffer, sessionObject);
-				sessionObject.SessionIsCreated = true;
+				sessionObject.Phase3AssociationUp = true;
 			}
 			else
 			{

@@ -52,9 +52,9 @@ namespace Com.Garlabex.Csta.Devices
 			DecodeAssociateResponse(response);
 			if (response.StatusCode == 0)
 			{
-				// The session is marked created only after the reply has been processed.
+				// The association is marked up only after the reply has been processed.
 				PBXSessionHelper.StartReceiveLoop(false, rdBuffer, sessionObject);
-				sessionObject.SessionIsCreated = true;
+				sessionObject.Phase3AssociationUp = true;
 			}
 			else
 			{
