@@ -12,16 +12,10 @@ namespace Com.Garlabex.Csta.Phase3
 
 	public partial class CSTAResponseInfo
 	{
-		/// <summary>Keeps a copy of the replies that followed the first one (snapshot data).</summary>
+		/// <summary>Keeps a copy of the replies that followed the first one (snapshot data, private-data linked replies).</summary>
 		internal void AttachResponses(System.Collections.Generic.List<byte[]> responses)
 		{
 			ResponsesFromPBX = new System.Collections.Generic.List<byte[]>(responses);
-		}
-
-		/// <summary>Keeps a copy of the linked replies of a private-data request.</summary>
-		internal void AppendData(System.Collections.Generic.List<byte[]> responses)
-		{
-			AttachResponses(responses);
 		}
 	}
 }

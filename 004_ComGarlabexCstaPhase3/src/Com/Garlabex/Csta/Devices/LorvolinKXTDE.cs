@@ -155,7 +155,7 @@ namespace Com.Garlabex.Csta.Devices
 		{
 			CSTAResponseInfo response = new CSTAResponseInfo();
 			
-			// Clearing happens before the send, so AppendData later sees only results for this
+			// Clearing happens before the send, so AttachResponses later sees only results for this
 			// request. A leftover entry from an earlier call would otherwise be merged into this
 			// response.
 			ThreadContext.ResponsesFromPBX.Clear();   // In most cases, there is only 1 result.  But in some cases, 2 results are returned (I'm Alive Request) therefore we want to get them all.
@@ -293,7 +293,7 @@ namespace Com.Garlabex.Csta.Devices
 			sessionObject.WaitForROSEResponse(ThreadContext);
 
 
-			response.AppendData(ThreadContext.ResponsesFromPBX);
+			response.AttachResponses(ThreadContext.ResponsesFromPBX);
 
 			// A non-zero status here, including one left by the header decode, is overwritten with
 			// this text. The original message is lost even though the first reply was received.
@@ -517,7 +517,7 @@ namespace Com.Garlabex.Csta.Devices
 				// first reply was only the acknowledgement that keyed the routing entry.
 				sessionObject.WaitForROSEResponse(ThreadContext);
 
-				response.AppendData(ThreadContext.ResponsesFromPBX);
+				response.AttachResponses(ThreadContext.ResponsesFromPBX);
 
 				if (response.StatusCode != 0)
 				{
@@ -668,7 +668,7 @@ namespace Com.Garlabex.Csta.Devices
 			// collect it.
 			sessionObject.WaitForROSEResponse(ThreadContext);
 
-			response.AppendData(ThreadContext.ResponsesFromPBX);
+			response.AttachResponses(ThreadContext.ResponsesFromPBX);
 
 			if (response.StatusCode != 0)
 			{
