@@ -531,10 +531,10 @@ namespace Com.Garlabex.Csta.Phase3{
                     {
                         // Non-SIP XML frames start with a four-octet header, so that is read
                         // first.
-                        establishedState.SetTransformedMessageLength(4);
+                        establishedState.BytesRemaining = 4;
                         _socket.BeginReceive(establishedState.ReadBuffer,
                                             establishedState.TotalLength,
-                                            establishedState.GetTransformedMessageLength(),
+                                            establishedState.BytesRemaining,
                                             SocketFlags.None,
                                             new System.AsyncCallback(PBXSessionHelper.AsyncCallbackHandler),
                                             establishedState);
@@ -542,10 +542,10 @@ namespace Com.Garlabex.Csta.Phase3{
                     else
                     {
                         // SIP XML has no length header, so the stream is read one octet at a time.
-                        establishedState.SetTransformedMessageLength(1);
+                        establishedState.BytesRemaining = 1;
                         _socket.BeginReceive(establishedState.ReadBuffer,
                                             establishedState.TotalLength,
-                                            establishedState.GetTransformedMessageLength(),
+                                            establishedState.BytesRemaining,
                                             SocketFlags.None,
                                             new System.AsyncCallback(PBXSessionHelper.AsyncCallbackHandler),
                                             establishedState);
@@ -1035,7 +1035,7 @@ namespace Com.Garlabex.Csta.Phase3{
                     if (receivedState.GetTempTag() == 0x1F)
                     {
                         receivedState.SetTmpTag(0);
-                        while (!receivedState.IsReadComplete())
+                        while (!receivedState.IsMesssageTagged)
                         {
                             try
                             {
@@ -1065,7 +1065,7 @@ namespace Com.Garlabex.Csta.Phase3{
                                 continue;
                             receivedState.SetTag(
                                 receivedState.GetTempClass() | receivedState.GetTempTag());
-                            receivedState.SetReadComplete(true);
+                            receivedState.IsMesssageTagged = true;
                         }
                     }
                     else

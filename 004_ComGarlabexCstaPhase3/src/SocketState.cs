@@ -70,15 +70,11 @@ namespace Com.Garlabex.Csta.Phase3
 		internal void SetReceivedLength(int length) { TotalLength = length; }
 		internal void SetTmpLength(int length) { ExpectedMessageLength = length; }
 		internal int GetTmpLength() { return ExpectedMessageLength; }
-		internal void SetTransformedMessageLength(int length) { BytesRemaining = length; }
-		internal int GetTransformedMessageLength() { return BytesRemaining; }
 		internal void SetTmpClass(uint tagClass) { CurrentLength_Tag = tagClass; }
 		internal uint GetTempClass() { return CurrentLength_Tag; }
 		internal void SetTmpTag(uint tag) { CurrentLength_Tag_FormId = tag; }
 		internal uint GetTempTag() { return CurrentLength_Tag_FormId; }
 		internal void SetTag(uint tag) { MessageTag = tag; }
-		internal void SetReadComplete(bool complete) { IsMesssageTagged = complete; }
-		internal bool IsReadComplete() { return IsMesssageTagged; }
 		internal ushort GetOctetCount() { return (ushort)NumberOfTagBytes; }
 		internal void SetOctetCount(ushort count) { NumberOfTagBytes = count; }
 
