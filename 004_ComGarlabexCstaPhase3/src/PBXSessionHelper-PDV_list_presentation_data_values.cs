@@ -163,8 +163,8 @@ namespace Com.Garlabex.Csta.Phase3
             {
                 #region IETF_BER ENCODING
                 case Constants.CommunicationTypes.IETFBER:
-                    // If ConnectionStatusIndication message continue to receive data without parsing message length
-                    if (state.IsConnectionStatus)
+                    // Once the length prefix is read, continue to receive data without parsing message length
+                    if (state.IsLengthPrefixRead)
                     {
                         // TotalLength counts body bytes received so far and is also the offset for
                         // the next partial receive.
@@ -192,14 +192,14 @@ namespace Com.Garlabex.Csta.Phase3
                         // at offset 0 and the second is requested into offset 1.
                         if (bytesRead == 1)
                         {
-                            if (!state.TotalLengthParsed)
+                            if (!state.LengthPrefixHighByteRead)
                             {
-                                state.TotalLengthParsed = true;
+                                state.LengthPrefixHighByteRead = true;
                                 clientSocket.BeginReceive(state.ReadBuffer, 1, 1, SocketFlags.None, new AsyncCallback(PBXSessionHelper.ReceiveCallback), state);
                                 return;
                             }
 
-                            state.TotalLengthParsed = false;
+                            state.LengthPrefixHighByteRead = false;
                         }
                         else
                         {
@@ -222,9 +222,9 @@ namespace Com.Garlabex.Csta.Phase3
                             return;
                         }
 
-                        // From here the IsConnectionStatus branch collects the body without
+                        // From here the IsLengthPrefixRead branch collects the body without
                         // parsing a length again.
-                        state.IsConnectionStatus = true;
+                        state.IsLengthPrefixRead = true;
                         state.ExpectedMessageLength = messageLength;
                         state.TotalLength = 0;
                         state.ResetCounterAndIndicator();
@@ -236,8 +236,8 @@ namespace Com.Garlabex.Csta.Phase3
                 #endregion
                 #region SIEMENS_BER ENCODING
                 case Constants.CommunicationTypes.SiemensBER:
-                    // If ConnectionStatusIndication message continue to receive data without parsing message length
-                    if (state.IsConnectionStatus)
+                    // Once the length prefix is read, continue to receive data without parsing message length
+                    if (state.IsLengthPrefixRead)
                     {
                         if (bytesRead == 0 && state.BytesRemaining > 0)
                         {
@@ -278,14 +278,14 @@ namespace Com.Garlabex.Csta.Phase3
                                 return;
                             }
 
-                            if (!state.TotalLengthParsed)
+                            if (!state.LengthPrefixHighByteRead)
                             {
-                                state.TotalLengthParsed = true;
+                                state.LengthPrefixHighByteRead = true;
                                 clientSocket.BeginReceive(state.ReadBuffer, 1, 1, SocketFlags.None, new AsyncCallback(PBXSessionHelper.ReceiveCallback), state);
                                 return;
                             }
 
-                            state.TotalLengthParsed = false;
+                            state.LengthPrefixHighByteRead = false;
                         }
                         else
                         {
@@ -309,7 +309,7 @@ namespace Com.Garlabex.Csta.Phase3
                         // The indicator flag is cleared so the next message header starts again
                         // with the 0x26 check.
                         state.TotalLengthIndicatorParsed = false;
-                        state.IsConnectionStatus = true;
+                        state.IsLengthPrefixRead = true;
                         state.ExpectedMessageLength = siemensMessageLength;
                         state.TotalLength = 0;
                         state.ResetCounterAndIndicator();

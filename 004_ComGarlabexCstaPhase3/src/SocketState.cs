@@ -25,9 +25,9 @@ namespace Com.Garlabex.Csta.Phase3
 		// the receive helper's parse state
 		internal int BytesRemaining { get; set; }
 		internal int ExpectedMessageLength { get; set; }
-		internal bool IsConnectionStatus { get; set; }
+		internal bool IsLengthPrefixRead { get; set; }
 		internal bool IsReceiveReady { get; set; }
-		internal bool TotalLengthParsed { get; set; }
+		internal bool LengthPrefixHighByteRead { get; set; }
 		internal bool TotalLengthIndicatorParsed { get; set; }
 		internal bool IsMesssageTagged { get; set; }
 		internal bool IsReadFirstLengthTagOctet { get; set; }
@@ -51,9 +51,9 @@ namespace Com.Garlabex.Csta.Phase3
 			TotalLength = 0;
 			BytesRemaining = 0;
 			ExpectedMessageLength = 0;
-			IsConnectionStatus = false;
+			IsLengthPrefixRead = false;
 			IsReceiveReady = false;
-			TotalLengthParsed = false;
+			LengthPrefixHighByteRead = false;
 			TotalLengthIndicatorParsed = false;
 			IsMesssageTagged = false;
 			IsReadFirstLengthTagOctet = false;
