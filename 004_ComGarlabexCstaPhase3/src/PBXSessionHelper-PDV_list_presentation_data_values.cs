@@ -332,24 +332,24 @@ namespace Com.Garlabex.Csta.Phase3
                                 // TotalLength, which is advanced past each octet so the content
                                 // lands directly after the header.
                                 tagOctet = state.ReadBuffer[state.TotalLength++];
-                                if (!state.IsReadFirstLengthTagOctet)
+                                if (!state.IsFirstTagOctetRead)
                                 {
-                                    state.IsReadFirstLengthTagOctet = true;
-                                    state.CurrentLength_Tag = (uint)(tagOctet & 0xE0); // mask 1110 0000 for class and form bits
-                                    state.CurrentLength_Tag = state.CurrentLength_Tag << 24;
-                                    state.CurrentLength_Tag_FormId = (uint)(tagOctet & 0x1F); // mask 0001 1111 for the tag identifier
+                                    state.IsFirstTagOctetRead = true;
+                                    state.TagClassAndForm = (uint)(tagOctet & 0xE0); // mask 1110 0000 for class and form bits
+                                    state.TagClassAndForm = state.TagClassAndForm << 24;
+                                    state.TagNumber = (uint)(tagOctet & 0x1F); // mask 0001 1111 for the tag identifier
                                     // if the identifier is 31 decimal (11111 binary)
                                     // then the tag continues over further octets
-                                    if (state.CurrentLength_Tag_FormId == 31)
+                                    if (state.TagNumber == 31)
                                     {
-                                        state.CurrentLength_Tag_FormId = 0;
+                                        state.TagNumber = 0;
                                         clientSocket.BeginReceive(state.ReadBuffer, state.TotalLength, 1,
                                             SocketFlags.None, new AsyncCallback(PBXSessionHelper.ReceiveCallback), state);
                                         return;
                                     }
 
                                     // else, finish reading the tag and move to length parsing
-                                    state.MessageTag = state.CurrentLength_Tag | state.CurrentLength_Tag_FormId;
+                                    state.MessageTag = state.TagClassAndForm | state.TagNumber;
                                     state.IsMesssageTagged = true;
                                     clientSocket.BeginReceive(state.ReadBuffer, state.TotalLength, 1,
                                                 SocketFlags.None, new AsyncCallback(PBXSessionHelper.ReceiveCallback), state);
@@ -357,13 +357,13 @@ namespace Com.Garlabex.Csta.Phase3
                                 }
 
                                 // continue to read the tag over multiple octets
-                                state.CurrentLength_Tag_FormId =
-                                    (uint)((state.CurrentLength_Tag_FormId * 128) +
+                                state.TagNumber =
+                                    (uint)((state.TagNumber * 128) +
                                     (tagOctet & 0x7F));
                                 // The identifier must stay within 29 bits (536870911 = 2^29 - 1)
                                 // so it never collides with the class and form bits held in the
                                 // top 3 bits of MessageTag.
-                                if (!(state.CurrentLength_Tag_FormId <= 536870911))
+                                if (!(state.TagNumber <= 536870911))
                                 {
                                     PassExceptionToApplication(session, Resource.CTIBR_InvalidMessage);
                                     return;
@@ -386,7 +386,7 @@ namespace Com.Garlabex.Csta.Phase3
                                 }
 
                                 // tag is done, combine class bits and identifier
-                                state.MessageTag = state.CurrentLength_Tag | state.CurrentLength_Tag_FormId;
+                                state.MessageTag = state.TagClassAndForm | state.TagNumber;
                                 state.IsMesssageTagged = true;
                                 clientSocket.BeginReceive(state.ReadBuffer, state.TotalLength, 1,
                                         SocketFlags.None, new AsyncCallback(PBXSessionHelper.ReceiveCallback), state);
@@ -412,9 +412,9 @@ namespace Com.Garlabex.Csta.Phase3
                         {
                             case 1:
                                 lengthOctet2 = state.ReadBuffer[state.TotalLength++];
-                                if (!state.LengthParsed)
+                                if (!state.FirstLengthOctetRead)
                                 {
-                                    state.LengthParsed = true;
+                                    state.FirstLengthOctetRead = true;
                                     state.ExpectedMessageLength = 0;
 
                                     // long form: the low 7 bits give the number of length octets
@@ -492,7 +492,7 @@ namespace Com.Garlabex.Csta.Phase3
                             default:
                                 // Receiving more than one octet is only valid after a long-form
                                 // length octet announced how many octets to expect.
-                                if (!state.LengthParsed)
+                                if (!state.FirstLengthOctetRead)
                                 {
                                     PassExceptionToApplication(session, Resource.CTIBR_InvalidMessage);
                                     return;

@@ -30,11 +30,11 @@ namespace Com.Garlabex.Csta.Phase3
 		internal bool LengthPrefixHighByteRead { get; set; }
 		internal bool TotalLengthIndicatorParsed { get; set; }
 		internal bool IsMesssageTagged { get; set; }
-		internal bool IsReadFirstLengthTagOctet { get; set; }
+		internal bool IsFirstTagOctetRead { get; set; }
 		internal bool TagLengthParsed { get; set; }
-		internal bool LengthParsed { get; set; }
-		internal uint CurrentLength_Tag { get; set; }
-		internal uint CurrentLength_Tag_FormId { get; set; }
+		internal bool FirstLengthOctetRead { get; set; }
+		internal uint TagClassAndForm { get; set; }
+		internal uint TagNumber { get; set; }
 		internal uint MessageTag { get; set; }
 		internal int NumberOfTagBytes { get; set; }
 
@@ -42,7 +42,7 @@ namespace Com.Garlabex.Csta.Phase3
 		internal void ResetCounterAndIndicator()
 		{
 			NumberOfTagBytes = 0;
-			IsReadFirstLengthTagOctet = false;
+			IsFirstTagOctetRead = false;
 		}
 
 		/// <summary>Makes the state ready for the next frame on the same socket.</summary>
@@ -56,11 +56,11 @@ namespace Com.Garlabex.Csta.Phase3
 			LengthPrefixHighByteRead = false;
 			TotalLengthIndicatorParsed = false;
 			IsMesssageTagged = false;
-			IsReadFirstLengthTagOctet = false;
+			IsFirstTagOctetRead = false;
 			TagLengthParsed = false;
-			LengthParsed = false;
-			CurrentLength_Tag = 0;
-			CurrentLength_Tag_FormId = 0;
+			FirstLengthOctetRead = false;
+			TagClassAndForm = 0;
+			TagNumber = 0;
 			MessageTag = 0;
 			NumberOfTagBytes = 0;
 		}
@@ -70,10 +70,10 @@ namespace Com.Garlabex.Csta.Phase3
 		internal void SetReceivedLength(int length) { TotalLength = length; }
 		internal void SetTmpLength(int length) { ExpectedMessageLength = length; }
 		internal int GetTmpLength() { return ExpectedMessageLength; }
-		internal void SetTmpClass(uint tagClass) { CurrentLength_Tag = tagClass; }
-		internal uint GetTempClass() { return CurrentLength_Tag; }
-		internal void SetTmpTag(uint tag) { CurrentLength_Tag_FormId = tag; }
-		internal uint GetTempTag() { return CurrentLength_Tag_FormId; }
+		internal void SetTmpClass(uint tagClass) { TagClassAndForm = tagClass; }
+		internal uint GetTempClass() { return TagClassAndForm; }
+		internal void SetTmpTag(uint tag) { TagNumber = tag; }
+		internal uint GetTempTag() { return TagNumber; }
 		internal void SetTag(uint tag) { MessageTag = tag; }
 		internal ushort GetOctetCount() { return (ushort)NumberOfTagBytes; }
 		internal void SetOctetCount(ushort count) { NumberOfTagBytes = count; }
