@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace Com.Garlabex.Csta.Phase1
 {
 	/*
-	 * The names GenericCSTAp1 and the receive loop use for the context's members and tables
+	 * The names GenericCSTAp1 and the receive loop use for the context's members
 	 * (CSTAContext.cs holds them under other names).
 	 */
 	public partial class CSTAContext
@@ -15,15 +15,6 @@ namespace Com.Garlabex.Csta.Phase1
 		internal int GetInvokeIDPartition() { return MyId; }
 		internal ushort GetRoseSequenceNumber() { return SubsequentInvokeId; }
 		internal void SetRoseSequenceNumber(ushort value) { SubsequentInvokeId = value; }
-
-		/// <summary>Guards the three monitor tables below.</summary>
-		internal static object theCSTAContextLock { get { return CallIDToPairOfConnectionAndCSTAContextLock; } }
-		/// <summary>Monitor cross-reference id -> the context that started the monitor.</summary>
-		internal static Dictionary<string, CSTAContext> CallIDtoCSTAContext { get { return DictionaryCallIdToPairOfConnectionAndCSTAContext; } }
-		/// <summary>Monitored device -> its cross-reference ids.</summary>
-		internal static Dictionary<string, List<string>> DeviceToCallIDInfo { get { return DictionaryPBXMonitoringIDofToListLinkNames; } }
-		/// <summary>Monitor cross-reference id -> monitored device.</summary>
-		internal static Dictionary<string, string> CallIDtoDeviceInfo { get { return DictionaryPBXMonitoringIDToMonitorCrossRefID; } }
 
 		/// <summary>The context whose request carries this invoke id, or null.</summary>
 		internal static CSTAContext FromInvokeId(long invokeId)

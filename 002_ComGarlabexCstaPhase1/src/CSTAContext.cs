@@ -110,7 +110,7 @@ namespace Com.Garlabex.Csta.Phase1
         static object staticDictionaryManagedThreadIdtoCSTAContextLock = new object();
         static object staticDictionaryLinkNametoPBXSessionLock = new object();
         static object staticDictionaryLinkNametoCSTAContextLock = new object();
-        static object staticDictionaryCallIdToPairOfConnectionAndCSTAContextLock = new object();
+        static object staticMonitorTablesLock = new object();
         static object staticDictionaryCallIdentifierToListOfLinkNameLock = new object();
         static object staticPBXMonitoringIdToLinkNameLock = new object();
 
@@ -126,12 +126,12 @@ namespace Com.Garlabex.Csta.Phase1
         static Dictionary<int, CSTAContext> dictionaryManagedThreadIdtoCSTAContext = new Dictionary<int, CSTAContext>();
         static Dictionary<string, CSTAContext> dictionaryLinkNametoPBXSession = new Dictionary<string, CSTAContext>();
         static Dictionary<string, CSTAContext> dictionaryLinkNametoCSTAContext = new Dictionary<string, CSTAContext>();
-        static Dictionary<string, CSTAContext> dictionaryCallIdToPairOfConnectionAndCSTAContext = new Dictionary<string, CSTAContext>();
+        static Dictionary<string, CSTAContext> dictionaryMonitorCrossRefIdToCSTAContext = new Dictionary<string, CSTAContext>();
         static Dictionary<string, CSTAContext> dictionaryCallIdentifierToListOfLinkName = new Dictionary<string, CSTAContext>();
         static Dictionary<string, CSTAContext> dictionaryMonitorCrossRefID = new Dictionary<string, CSTAContext>();
         static Dictionary<string, CSTAContext> dictionaryMonitorCrossRefIDToLinkName = new Dictionary<string, CSTAContext>();
-        static Dictionary<string, List<string>> dictionaryPBXMonitoringIDofToListLinkNames = new Dictionary<string, List<string>>();
-        static Dictionary<string, string> dictionaryPBXMonitoringIDToMonitorCrossRefID = new Dictionary<string, string>();
+        static Dictionary<string, List<string>> dictionaryMonitoredDeviceToMonitorCrossRefIds = new Dictionary<string, List<string>>();
+        static Dictionary<string, string> dictionaryMonitorCrossRefIdToMonitoredDevice = new Dictionary<string, string>();
 
         internal static object InteractionsLock
         {
@@ -149,9 +149,10 @@ namespace Com.Garlabex.Csta.Phase1
         {
             get { return staticDictionaryLinkNametoCSTAContextLock; }
         }
-        static internal object CallIDToPairOfConnectionAndCSTAContextLock
+        /// <summary>Guards the three monitor tables.</summary>
+        static internal object MonitorTablesLock
         {
-            get { return staticDictionaryCallIdToPairOfConnectionAndCSTAContextLock; }
+            get { return staticMonitorTablesLock; }
         }
         static internal object CallIdentifierToListOfLinkNameLock
         {
@@ -186,9 +187,10 @@ namespace Com.Garlabex.Csta.Phase1
         {
             get { return dictionaryLinkNametoCSTAContext; }
         }
-        static internal Dictionary<string, CSTAContext> DictionaryCallIdToPairOfConnectionAndCSTAContext
+        /// <summary>Monitor cross-reference id -> the context that started the monitor.</summary>
+        static internal Dictionary<string, CSTAContext> DictionaryMonitorCrossRefIdToCSTAContext
         {
-            get { return dictionaryCallIdToPairOfConnectionAndCSTAContext; }
+            get { return dictionaryMonitorCrossRefIdToCSTAContext; }
         }
         static internal Dictionary<string, CSTAContext> DictionaryCallIdentifierToListOfLinkName
         {
@@ -202,14 +204,16 @@ namespace Com.Garlabex.Csta.Phase1
         {
             get { return dictionaryMonitorCrossRefIDToLinkName; }
         }
-        static internal Dictionary<string, List<string>> DictionaryPBXMonitoringIDofToListLinkNames
+        /// <summary>Monitored device -> its cross-reference ids.</summary>
+        static internal Dictionary<string, List<string>> DictionaryMonitoredDeviceToMonitorCrossRefIds
         {
-            get { return dictionaryPBXMonitoringIDofToListLinkNames; }
+            get { return dictionaryMonitoredDeviceToMonitorCrossRefIds; }
         }
 
-        static internal Dictionary<string, string> DictionaryPBXMonitoringIDToMonitorCrossRefID
+        /// <summary>Monitor cross-reference id -> monitored device.</summary>
+        static internal Dictionary<string, string> DictionaryMonitorCrossRefIdToMonitoredDevice
         {
-            get { return dictionaryPBXMonitoringIDToMonitorCrossRefID; }
+            get { return dictionaryMonitorCrossRefIdToMonitoredDevice; }
         }
 
         ~CSTAContext()

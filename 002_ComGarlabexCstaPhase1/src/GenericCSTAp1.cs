@@ -1280,22 +1280,22 @@ namespace Com.Garlabex.Csta.Phase1
             // tables, so later events and stops can be matched to this thread's context.
             String monitoredCallIDKey = monitorCrossRefID.ToString();
             // The tables are static and shared across instances and threads, so every read and
-            // write goes through theCSTAContextLock.
-            lock (CSTAContext.theCSTAContextLock)
+            // write goes through MonitorTablesLock.
+            lock (CSTAContext.MonitorTablesLock)
             {
-                CSTAContext.CallIDtoCSTAContext[monitoredCallIDKey] = this.ThreadContext;
+                CSTAContext.DictionaryMonitorCrossRefIdToCSTAContext[monitoredCallIDKey] = this.ThreadContext;
 
                 // Mantian one-to-many mapping of monitoredDevice to monitoredCallIDs
 
-                if (!CSTAContext.DeviceToCallIDInfo.ContainsKey(deviceToMonitor))
+                if (!CSTAContext.DictionaryMonitoredDeviceToMonitorCrossRefIds.ContainsKey(deviceToMonitor))
                 {
                     List<String> callIDList = new List<String>();
                     callIDList.Add(monitoredCallIDKey);
-                    CSTAContext.DeviceToCallIDInfo[deviceToMonitor] = callIDList;
+                    CSTAContext.DictionaryMonitoredDeviceToMonitorCrossRefIds[deviceToMonitor] = callIDList;
                 }
                 else
                 {
-                    List<String> callIDList = CSTAContext.DeviceToCallIDInfo[deviceToMonitor];
+                    List<String> callIDList = CSTAContext.DictionaryMonitoredDeviceToMonitorCrossRefIds[deviceToMonitor];
                     // Just to be safe, check whether this call id has already been added or not.
                     if (!callIDList.Contains(monitoredCallIDKey))
                     {
@@ -1306,7 +1306,7 @@ namespace Com.Garlabex.Csta.Phase1
                 // Also, keep track of which device is being monitored for 
                 // the given callid.
 
-                CSTAContext.CallIDtoDeviceInfo[monitoredCallIDKey] = deviceToMonitor;
+                CSTAContext.DictionaryMonitorCrossRefIdToMonitoredDevice[monitoredCallIDKey] = deviceToMonitor;
             }
 
             return returnValue;
@@ -1414,12 +1414,12 @@ namespace Com.Garlabex.Csta.Phase1
             MonitorCrossRefID monitorCrossRefID = monitorResult.crossRefIdentifier;
 
             String monitoredCallIDKey = monitorCrossRefID.ToString();
-            lock (CSTAContext.theCSTAContextLock)
+            lock (CSTAContext.MonitorTablesLock)
             {
                 // Monitoring by call registers only the context. No device mapping is recorded, so
                 // MonitorStop(String) cannot stop this monitor; use one of the cross-reference
                 // overloads instead.
-                CSTAContext.CallIDtoCSTAContext[monitoredCallIDKey] = this.ThreadContext;
+                CSTAContext.DictionaryMonitorCrossRefIdToCSTAContext[monitoredCallIDKey] = this.ThreadContext;
             }
 
             return returnValue;
@@ -1484,9 +1484,9 @@ namespace Com.Garlabex.Csta.Phase1
             if (returnValue.StatusCode == 0)
             {
                 String monitoredCallIDKey = crossRefID.ToString();
-                lock (CSTAContext.theCSTAContextLock)
+                lock (CSTAContext.MonitorTablesLock)
                 {
-                    CSTAContext.CallIDtoCSTAContext.Remove(monitoredCallIDKey);
+                    CSTAContext.DictionaryMonitorCrossRefIdToCSTAContext.Remove(monitoredCallIDKey);
 
                     // Also, remove info about which device is being monitored for 
                     // the given callid.
@@ -1495,18 +1495,18 @@ namespace Com.Garlabex.Csta.Phase1
 
                     // The id may have no device mapping, for example when it was started by call.
                     // In that case only the context entry is removed.
-                    if (CSTAContext.CallIDtoDeviceInfo.ContainsKey(monitoredCallIDKey))
+                    if (CSTAContext.DictionaryMonitorCrossRefIdToMonitoredDevice.ContainsKey(monitoredCallIDKey))
                     {
-                        deviceBeingMonitored = CSTAContext.CallIDtoDeviceInfo[monitoredCallIDKey];
-                        CSTAContext.CallIDtoDeviceInfo.Remove(monitoredCallIDKey);
+                        deviceBeingMonitored = CSTAContext.DictionaryMonitorCrossRefIdToMonitoredDevice[monitoredCallIDKey];
+                        CSTAContext.DictionaryMonitorCrossRefIdToMonitoredDevice.Remove(monitoredCallIDKey);
                     }
 
                     // Reset mapping of monitoredDevice to monitoredCallIDs
 
                     if (deviceBeingMonitored != null &&
-                        CSTAContext.DeviceToCallIDInfo.ContainsKey(deviceBeingMonitored))
+                        CSTAContext.DictionaryMonitoredDeviceToMonitorCrossRefIds.ContainsKey(deviceBeingMonitored))
                     {
-                        List<String> callIDList = CSTAContext.DeviceToCallIDInfo[deviceBeingMonitored];
+                        List<String> callIDList = CSTAContext.DictionaryMonitoredDeviceToMonitorCrossRefIds[deviceBeingMonitored];
                         if (callIDList.Contains(monitoredCallIDKey))
                         {
                             callIDList.Remove(monitoredCallIDKey);
@@ -1576,27 +1576,27 @@ namespace Com.Garlabex.Csta.Phase1
             if (returnValue.StatusCode == 0)
             {
                 String monitoredCallIDKey = crossRefID.ToString();
-                lock (CSTAContext.theCSTAContextLock)
+                lock (CSTAContext.MonitorTablesLock)
                 {
-                    CSTAContext.CallIDtoCSTAContext.Remove(monitoredCallIDKey);
+                    CSTAContext.DictionaryMonitorCrossRefIdToCSTAContext.Remove(monitoredCallIDKey);
 
                     // Also, remove info about which device is being monitored for 
                     // the given callid.
 
                     String deviceBeingMonitored = null;
 
-                    if (CSTAContext.CallIDtoDeviceInfo.ContainsKey(monitoredCallIDKey))
+                    if (CSTAContext.DictionaryMonitorCrossRefIdToMonitoredDevice.ContainsKey(monitoredCallIDKey))
                     {
-                        deviceBeingMonitored = CSTAContext.CallIDtoDeviceInfo[monitoredCallIDKey];
-                        CSTAContext.CallIDtoDeviceInfo.Remove(monitoredCallIDKey);
+                        deviceBeingMonitored = CSTAContext.DictionaryMonitorCrossRefIdToMonitoredDevice[monitoredCallIDKey];
+                        CSTAContext.DictionaryMonitorCrossRefIdToMonitoredDevice.Remove(monitoredCallIDKey);
                     }
 
                     // Reset mapping of monitoredDevice to monitoredCallIDs
 
                     if (deviceBeingMonitored != null &&
-                        CSTAContext.DeviceToCallIDInfo.ContainsKey(deviceBeingMonitored))
+                        CSTAContext.DictionaryMonitoredDeviceToMonitorCrossRefIds.ContainsKey(deviceBeingMonitored))
                     {
-                        List<String> callIDList = CSTAContext.DeviceToCallIDInfo[deviceBeingMonitored];
+                        List<String> callIDList = CSTAContext.DictionaryMonitoredDeviceToMonitorCrossRefIds[deviceBeingMonitored];
                         if (callIDList.Contains(monitoredCallIDKey))
                         {
                             callIDList.Remove(monitoredCallIDKey);
@@ -1626,11 +1626,11 @@ namespace Com.Garlabex.Csta.Phase1
             // The list is read under the lock but iterated outside it. Each stop request blocks on
             // the PBX, and holding the shared lock for that long would stall every other thread.
             List<String> callIDList = null;
-            lock (CSTAContext.theCSTAContextLock)
+            lock (CSTAContext.MonitorTablesLock)
             {
-                if (CSTAContext.DeviceToCallIDInfo.ContainsKey(monitoredDevice))
+                if (CSTAContext.DictionaryMonitoredDeviceToMonitorCrossRefIds.ContainsKey(monitoredDevice))
                 {
-                    callIDList = CSTAContext.DeviceToCallIDInfo[monitoredDevice];
+                    callIDList = CSTAContext.DictionaryMonitoredDeviceToMonitorCrossRefIds[monitoredDevice];
                 }
             }
 
@@ -1698,10 +1698,10 @@ namespace Com.Garlabex.Csta.Phase1
 
                 if (returnValue.StatusCode == 0)
                 {
-                    lock (CSTAContext.theCSTAContextLock)
+                    lock (CSTAContext.MonitorTablesLock)
                     {
-                        CSTAContext.CallIDtoCSTAContext.Remove(callID);
-                        CSTAContext.CallIDtoDeviceInfo.Remove(callID);
+                        CSTAContext.DictionaryMonitorCrossRefIdToCSTAContext.Remove(callID);
+                        CSTAContext.DictionaryMonitorCrossRefIdToMonitoredDevice.Remove(callID);
                         // Entries are removed from the shared list rather than from the copy being
                         // iterated. This keeps the foreach valid while the table still reflects
                         // which stops have succeeded.
@@ -1717,12 +1717,12 @@ namespace Com.Garlabex.Csta.Phase1
                 
             }
 
-            // Remove DeviceToCallID hashtable
+            // Remove the device from DictionaryMonitoredDeviceToMonitorCrossRefIds
 
-            lock (CSTAContext.theCSTAContextLock)
+            lock (CSTAContext.MonitorTablesLock)
             {
                 // The device entry is dropped only after every id has been stopped successfully.
-                CSTAContext.DeviceToCallIDInfo.Remove(monitoredDevice);
+                CSTAContext.DictionaryMonitoredDeviceToMonitorCrossRefIds.Remove(monitoredDevice);
             }
 
             return returnValue;
