@@ -132,7 +132,7 @@ namespace Com.Garlabex.Csta.Phase1
             this.DecodeMakeACSEAssociationResp(returnValue);
             if (returnValue.StatusCode == 0)
             {
-                PBXSessionHelper.UpdateSessionObject(false, recvBuffer, this.sessionObject);
+                PBXSessionHelper.StartReceiveLoop(false, recvBuffer, this.sessionObject);
                 this.sessionObject.IsAssociationEstablished = true;
             }
             else

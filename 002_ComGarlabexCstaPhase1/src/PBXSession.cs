@@ -255,7 +255,7 @@ namespace Com.Garlabex.Csta.Phase1
 		public void WaitForROSEResponse(CSTAContext threadContext)
 		{
 			if (!receiveLoopRunning)
-				PBXSessionHelper.UpdateSessionObject(true, null, this);
+				PBXSessionHelper.StartReceiveLoop(true, null, this);
 			EventWaitHandle response = threadContext.InnerClient_ListenToResponseEvent;
 			if (!response.WaitOne(maxReceiveTimeout))
 				throw new PBXSessionException("Timeout expired waiting for the response");

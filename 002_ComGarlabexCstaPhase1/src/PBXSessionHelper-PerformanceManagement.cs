@@ -66,7 +66,7 @@ public static partial class PBXSessionHelper
         ApplicationLogFilesLock = lockObject;
     }
 
-    internal static void BeginReceive(IAsyncResult ar)
+    internal static void ReadCallback(IAsyncResult ar)
     {
         SocketState socketState = (SocketState)ar.AsyncState;
         Socket client = socketState.GetClient();
@@ -90,12 +90,12 @@ public static partial class PBXSessionHelper
         {
             if (pBXSession.MessageEncoding != Constants.Encoding.XML)
             {
-                BeginReceive(pBXSession, socketState, client, ar);
+                ReadCallbackInternal(pBXSession, socketState, client, ar);
             }
         }
         catch (System.Exception ex)
         {
-            LogException(pBXSession, ex.Message);
+            ReportException(pBXSession, ex.Message);
         }
     }
 
@@ -110,7 +110,7 @@ public static partial class PBXSessionHelper
         }
     }
 
-    private static void BeginReceive(PBXSession session, SocketState state, Socket client, IAsyncResult ar)
+    private static void ReadCallbackInternal(PBXSession session, SocketState state, Socket client, IAsyncResult ar)
     {
         if (!session.Connected)
         {
@@ -146,14 +146,14 @@ public static partial class PBXSessionHelper
                     if (!state.T03Flag())
                     {
                         state.T03Flag(true);
-                        client.BeginReceive(state.ReadBuffer, 1, 1, SocketFlags.None, BeginReceive, state);
+                        client.BeginReceive(state.ReadBuffer, 1, 1, SocketFlags.None, ReadCallback, state);
                         return;
                     }
                     state.T03Flag(false);
                 }
                 else if (num != 2)
                 {
-                    LogException(session, "Unknown size was read from the column. The packet is discarded.");
+                    ReportException(session, "Unknown size was read from the column. The packet is discarded.");
                     return;
                 }
                 Logger.LoggingOfReadCountAndData(state.ReadBuffer, null, session);
@@ -163,7 +163,7 @@ public static partial class PBXSessionHelper
                 state.SetTotalLength(0);
                 state.SetEncodeBufferSize();
                 state.SetTotalReadBytes(totalLength);
-                client.BeginReceive(state.ReadBuffer, 0, totalLength, SocketFlags.None, BeginReceive, state);
+                client.BeginReceive(state.ReadBuffer, 0, totalLength, SocketFlags.None, ReadCallback, state);
                 return;
             }
             if (num == 0)
@@ -175,7 +175,7 @@ public static partial class PBXSessionHelper
             if (num != state.GetTotalReadBytes())
             {
                 state.SetTotalReadBytes(state.GetTotalReadBytes() - num);
-                client.BeginReceive(state.ReadBuffer, state.TotalLength, state.GetTotalReadBytes(), SocketFlags.None, BeginReceive, state);
+                client.BeginReceive(state.ReadBuffer, state.TotalLength, state.GetTotalReadBytes(), SocketFlags.None, ReadCallback, state);
                 return;
             }
             state.ReceiveCompleted(true);
@@ -200,12 +200,12 @@ public static partial class PBXSessionHelper
                         if (state.BEREncodedIdNumberExceptFirstByte() == 31)
                         {
                             state.BEREncodedIdNumberExceptFirstByte(0u);
-                            client.BeginReceive(state.ReadBuffer, state.TotalLength, 1, SocketFlags.None, BeginReceive, state);
+                            client.BeginReceive(state.ReadBuffer, state.TotalLength, 1, SocketFlags.None, ReadCallback, state);
                             return;
                         }
                         state.SetIdentifier(state.EncodingType() | state.BEREncodedIdNumberExceptFirstByte());
                         state.BEREncodedIdNumberIsCompleted(true);
-                        client.BeginReceive(state.ReadBuffer, state.TotalLength, 1, SocketFlags.None, BeginReceive, state);
+                        client.BeginReceive(state.ReadBuffer, state.TotalLength, 1, SocketFlags.None, ReadCallback, state);
                         return;
                     }
                     state.BEREncodedIdNumberExceptFirstByte(state.BEREncodedIdNumberExceptFirstByte() * 128 + (b & 0x7Fu));
@@ -218,30 +218,30 @@ public static partial class PBXSessionHelper
                     }
                     if (overflow)
                     {
-                        LogException(session, "BER decoding error: Overlow");
+                        ReportException(session, "BER decoding error: Overlow");
                         return;
                     }
                     if ((b & 0x80) == 0)
                     {
                         state.SetIdentifier(state.EncodingType() | state.BEREncodedIdNumberExceptFirstByte());
                         state.BEREncodedIdNumberIsCompleted(true);
-                        client.BeginReceive(state.ReadBuffer, state.TotalLength, 1, SocketFlags.None, BeginReceive, state);
+                        client.BeginReceive(state.ReadBuffer, state.TotalLength, 1, SocketFlags.None, ReadCallback, state);
                     }
                     else
                     {
-                        client.BeginReceive(state.ReadBuffer, state.TotalLength, 1, SocketFlags.None, BeginReceive, state);
+                        client.BeginReceive(state.ReadBuffer, state.TotalLength, 1, SocketFlags.None, ReadCallback, state);
                     }
                     return;
                 }
                 case 0:
                     if (!state.BEREncodedIdNumberIsCompleted())
                     {
-                        LogException(session, "BER no valid data after connection cut");
+                        ReportException(session, "BER no valid data after connection cut");
                         return;
                     }
                     break;
                 default:
-                    LogException(session, "BER decoding error: Indefinite length format 2 or more");
+                    ReportException(session, "BER decoding error: Indefinite length format 2 or more");
                     return;
                 }
             }
@@ -263,23 +263,23 @@ public static partial class PBXSessionHelper
                             int num4 = b & 0x7F;
                             if (num4 > 4)
                             {
-                                LogException(session, "BER decoding error: Length over 2,147,483,647 bytes");
+                                ReportException(session, "BER decoding error: Length over 2,147,483,647 bytes");
                                 return;
                             }
-                            client.BeginReceive(state.ReadBuffer, state.TotalLength, num4, SocketFlags.None, BeginReceive, state);
+                            client.BeginReceive(state.ReadBuffer, state.TotalLength, num4, SocketFlags.None, ReadCallback, state);
                         }
                         else if (b == 128)
                         {
                             state.SetReadLength(-9999);
                             state.ReceiveDataLengthIsCompleted(true);
-                            LogException(session, "BER When the data length is indefinite length format, the reception of the packet length is cut off with the END terminator (0x00 0x00)");
+                            ReportException(session, "BER When the data length is indefinite length format, the reception of the packet length is cut off with the END terminator (0x00 0x00)");
                         }
                         else
                         {
                             state.SetReadLength(b);
                             state.SetEncodeBufferSize();
                             state.ReceiveDataLengthIsCompleted(true);
-                            client.BeginReceive(state.ReadBuffer, state.TotalLength, state.GetDataLengthToRead(), SocketFlags.None, BeginReceive, state);
+                            client.BeginReceive(state.ReadBuffer, state.TotalLength, state.GetDataLengthToRead(), SocketFlags.None, ReadCallback, state);
                         }
                     }
                     else
@@ -287,14 +287,14 @@ public static partial class PBXSessionHelper
                         state.SetReadLength(b);
                         state.SetEncodeBufferSize();
                         state.ReceiveDataLengthIsCompleted(true);
-                        client.BeginReceive(state.ReadBuffer, state.TotalLength, state.GetDataLengthToRead(), SocketFlags.None, BeginReceive, state);
+                        client.BeginReceive(state.ReadBuffer, state.TotalLength, state.GetDataLengthToRead(), SocketFlags.None, ReadCallback, state);
                     }
                     return;
                 }
                 case 0:
                     if (!state.ReceiveDataLengthIsCompleted())
                     {
-                        LogException(session, "BER No total length of data avecne");
+                        ReportException(session, "BER No total length of data avecne");
                         return;
                     }
                     break;
@@ -302,7 +302,7 @@ public static partial class PBXSessionHelper
                 {
                     if (!state.ReceiveDataLengthOnGoing())
                     {
-                        LogException(session, "BER decoding error: Length over 2,147,483,647 bytes");
+                        ReportException(session, "BER decoding error: Length over 2,147,483,647 bytes");
                         return;
                     }
                     int num2 = state.TotalLength;
@@ -314,7 +314,7 @@ public static partial class PBXSessionHelper
                     }
                     state.SetEncodeBufferSize();
                     state.ReceiveDataLengthIsCompleted(true);
-                    client.BeginReceive(state.ReadBuffer, state.TotalLength, state.GetDataLengthToRead(), SocketFlags.None, BeginReceive, state);
+                    client.BeginReceive(state.ReadBuffer, state.TotalLength, state.GetDataLengthToRead(), SocketFlags.None, ReadCallback, state);
                     return;
                 }
                 }
@@ -325,7 +325,7 @@ public static partial class PBXSessionHelper
                 state.SetTotalReadBytes(state.GetTotalReadBytes() + num);
                 if (num > 0 && state.GetTotalReadBytes() < state.GetDataLengthToRead())
                 {
-                    client.BeginReceive(state.ReadBuffer, state.TotalLength, state.GetDataLengthToRead() - state.GetTotalReadBytes(), SocketFlags.None, BeginReceive, state);
+                    client.BeginReceive(state.ReadBuffer, state.TotalLength, state.GetDataLengthToRead() - state.GetTotalReadBytes(), SocketFlags.None, ReadCallback, state);
                     return;
                 }
                 state.SetTotalReadBytes(0);
@@ -341,24 +341,24 @@ public static partial class PBXSessionHelper
                     {
                         if (state.ReadBuffer[0] != 38)
                         {
-                            LogException(session, "CSTA Phase1 TCP decoding error: The first byte of OKFrame is not 0x26");
+                            ReportException(session, "CSTA Phase1 TCP decoding error: The first byte of OKFrame is not 0x26");
                             return;
                         }
                         state.OKFrameSizeIsRead(true);
-                        client.BeginReceive(state.ReadBuffer, 0, 2, SocketFlags.None, BeginReceive, state);
+                        client.BeginReceive(state.ReadBuffer, 0, 2, SocketFlags.None, ReadCallback, state);
                         return;
                     }
                     if (!state.T03Flag())
                     {
                         state.T03Flag(true);
-                        client.BeginReceive(state.ReadBuffer, 1, 1, SocketFlags.None, BeginReceive, state);
+                        client.BeginReceive(state.ReadBuffer, 1, 1, SocketFlags.None, ReadCallback, state);
                         return;
                     }
                     state.T03Flag(false);
                 }
                 else if (num != 2)
                 {
-                    LogException(session, "CSTA Phase1 TCP decoding error: Size of special OKFrame is two or more bytes");
+                    ReportException(session, "CSTA Phase1 TCP decoding error: Size of special OKFrame is two or more bytes");
                     return;
                 }
                 state.ReadBuffer[0] &= 127;
@@ -370,7 +370,7 @@ public static partial class PBXSessionHelper
                 state.SetTotalLength(0);
                 state.SetEncodeBufferSize();
                 state.SetTotalReadBytes(integerValue);
-                client.BeginReceive(state.ReadBuffer, 0, integerValue, SocketFlags.None, BeginReceive, state);
+                client.BeginReceive(state.ReadBuffer, 0, integerValue, SocketFlags.None, ReadCallback, state);
                 return;
             }
             if (num == 0)
@@ -382,14 +382,14 @@ public static partial class PBXSessionHelper
             if (num != state.GetTotalReadBytes())
             {
                 state.SetTotalReadBytes(state.GetTotalReadBytes() - num);
-                client.BeginReceive(state.ReadBuffer, state.TotalLength, state.GetTotalReadBytes(), SocketFlags.None, BeginReceive, state);
+                client.BeginReceive(state.ReadBuffer, state.TotalLength, state.GetTotalReadBytes(), SocketFlags.None, ReadCallback, state);
                 return;
             }
             state.ReceiveCompleted(true);
             state.SetTotalReadBytes(0);
             break;
         default:
-            LogException(session, "Program error");
+            ReportException(session, "Program error");
             return;
         }
         if (!state.ReceiveCompleted())
@@ -399,7 +399,7 @@ public static partial class PBXSessionHelper
         switch (session.GetApiFamilyOfOwn())
         {
         case 1:
-            MessageDispatcher.SendToUserCallback(session, state, client, ar);
+            MessageDispatcher.Dispatch(session, state, client, ar);
             break;
         }
     }
@@ -423,14 +423,14 @@ public static partial class PBXSessionHelper
                 switch (session.GetRawCommType())
                 {
                 case Constants.CommunicationTypes.IETFBER:
-                    state.GetClient().BeginReceive(state.ReadBuffer, 0, 2, SocketFlags.None, BeginReceive, state);
+                    state.GetClient().BeginReceive(state.ReadBuffer, 0, 2, SocketFlags.None, ReadCallback, state);
                     break;
                 case Constants.CommunicationTypes.RawBER:
                 case Constants.CommunicationTypes.SiemensBER:
-                    state.GetClient().BeginReceive(state.ReadBuffer, 0, 1, SocketFlags.None, BeginReceive, state);
+                    state.GetClient().BeginReceive(state.ReadBuffer, 0, 1, SocketFlags.None, ReadCallback, state);
                     break;
                 default:
-                    LogException(session, "Program error");
+                    ReportException(session, "Program error");
                     break;
                 }
                 return;
@@ -438,12 +438,12 @@ public static partial class PBXSessionHelper
             if (session.GetRawCommType() != Constants.CommunicationTypes.SIPXML)
             {
                 state.SetTotalReadBytes(4);
-                state.GetClient().BeginReceive(state.ReadBuffer, state.TotalLength, state.GetTotalReadBytes(), SocketFlags.None, BeginReceive, state);
+                state.GetClient().BeginReceive(state.ReadBuffer, state.TotalLength, state.GetTotalReadBytes(), SocketFlags.None, ReadCallback, state);
             }
             else
             {
                 state.SetTotalReadBytes(1);
-                state.GetClient().BeginReceive(state.ReadBuffer, state.TotalLength, state.GetTotalReadBytes(), SocketFlags.None, BeginReceive, state);
+                state.GetClient().BeginReceive(state.ReadBuffer, state.TotalLength, state.GetTotalReadBytes(), SocketFlags.None, ReadCallback, state);
             }
         }
         catch (ObjectDisposedException)
@@ -452,7 +452,7 @@ public static partial class PBXSessionHelper
         }
     }
 
-    internal static void LogException(PBXSession sessionToCall, string exceptionText)
+    internal static void ReportException(PBXSession sessionToCall, string exceptionText)
     {
         if (sessionToCall.ExceptionCallback == null)
         {

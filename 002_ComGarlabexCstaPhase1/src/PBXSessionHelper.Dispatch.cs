@@ -10,7 +10,7 @@ namespace Com.Garlabex.Csta.Phase1
 		/// Marks the session's receive loop running and posts its first read, on the socket state
 		/// the association reply came in (or a new one when state is null).
 		/// </summary>
-		internal static void UpdateSessionObject(bool reusedSocketState, SocketState state, PBXSession session)
+		internal static void StartReceiveLoop(bool reusedSocketState, SocketState state, PBXSession session)
 		{
 			if (state == null)
 			{
@@ -32,7 +32,7 @@ namespace Com.Garlabex.Csta.Phase1
 	/// </summary>
 	internal static class MessageDispatcher
 	{
-		internal static void SendToUserCallback(PBXSession session, SocketState state, Socket client, IAsyncResult ar)
+		internal static void Dispatch(PBXSession session, SocketState state, Socket client, IAsyncResult ar)
 		{
 			byte[] pdu = new byte[state.TotalLength];
 			Array.Copy(state.ReadBuffer, pdu, pdu.Length);
@@ -83,7 +83,7 @@ namespace Com.Garlabex.Csta.Phase1
 			if (callback != null && session.CallbackInvocationMechanism == Constants.CallbackInvocationMechanisms.PostNextReadThenInvokeCallback)
 				callback(session, pdu);
 			if (error != null)
-				PBXSessionHelper.LogException(session, error);
+				PBXSessionHelper.ReportException(session, error);
 		}
 	}
 }
