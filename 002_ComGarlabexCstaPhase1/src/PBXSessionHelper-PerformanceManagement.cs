@@ -404,11 +404,11 @@ public static partial class PBXSessionHelper
         }
     }
 
-    internal static void BeginReceive(bool reusedSocketState, SocketState state, PBXSession session)
+    internal static void BeginReceive(bool createNewState, SocketState state, PBXSession session)
     {
         try
         {
-            if (reusedSocketState)
+            if (createNewState)
             {
                 SocketState socketState = new SocketState();
                 socketState.SetClient(state.GetClient());

@@ -10,16 +10,16 @@ namespace Com.Garlabex.Csta.Phase1
 		/// Marks the session's receive loop running and posts its first read, on the socket state
 		/// the association reply came in (or a new one when state is null).
 		/// </summary>
-		internal static void StartReceiveLoop(bool reusedSocketState, SocketState state, PBXSession session)
+		internal static void StartReceiveLoop(bool createNewState, SocketState state, PBXSession session)
 		{
 			if (state == null)
 			{
 				state = new SocketState();
 				state.SetClient(session.GetSocket());
-				reusedSocketState = false;
+				createNewState = false;
 			}
 			session.ReceiveLoopRunning = true;
-			BeginReceive(reusedSocketState, state, session);
+			BeginReceive(createNewState, state, session);
 		}
 	}
 
