@@ -37,7 +37,7 @@ namespace Com.Garlabex.Csta.Phase1
 		}
 
 		/// <summary>Logs the end of the session's transaction (the connection closed).</summary>
-		internal static void LoggingTransactionID(CSTAContext threadContext, PBXSession session)
+		internal static void LogConnectionClosed(CSTAContext threadContext, PBXSession session)
 		{
 			if (enabled)
 				Write(session, "connection closed" + (threadContext == null ? "" : " by context " + threadContext.MyId));

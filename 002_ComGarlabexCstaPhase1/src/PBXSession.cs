@@ -264,7 +264,7 @@ namespace Com.Garlabex.Csta.Phase1
 
 		/// <summary>
 		/// Ends the session. A running receive loop is woken by the shutdown, sees the session
-		/// closed and releases the socket (InitializeSessionStatusIfSessionIsClose).
+		/// closed and releases the socket (ReleaseIfClosed).
 		/// </summary>
 		public void Close(CSTAContext threadContext)
 		{
@@ -274,14 +274,14 @@ namespace Com.Garlabex.Csta.Phase1
 					return;
 				connected = false;
 				associationEstablished = false;
-				Logger.LoggingTransactionID(threadContext, this);
+				Logger.LogConnectionClosed(threadContext, this);
 				if (receiveLoopRunning)
 				{
 					try { socket.Shutdown(SocketShutdown.Both); }
 					catch (SocketException) { CloseSocket(false); }
 				}
 				else
-					InitializeSessionStatusIfSessionIsClose(false);
+					ReleaseIfClosed(false);
 			}
 		}
 
@@ -307,7 +307,7 @@ namespace Com.Garlabex.Csta.Phase1
 		/// Once the session is closed: releases the socket, forgets the session in the table and
 		/// stops the receive loop. An open session is left alone.
 		/// </summary>
-		internal void InitializeSessionStatusIfSessionIsClose(bool shutdownFirst)
+		internal void ReleaseIfClosed(bool shutdownFirst)
 		{
 			lock (stateLock)
 			{

@@ -103,7 +103,7 @@ public static partial class PBXSessionHelper
     private static void ConnectionLost(PBXSession session)
     {
         session.CloseSocket(false);
-        session.InitializeSessionStatusIfSessionIsClose(false);
+        session.ReleaseIfClosed(false);
         if (session.ConnectionLostCallback != null)
         {
             session.ConnectionLostCallback(session);
@@ -114,13 +114,13 @@ public static partial class PBXSessionHelper
     {
         if (!session.Connected)
         {
-            session.InitializeSessionStatusIfSessionIsClose(false);
+            session.ReleaseIfClosed(false);
             return;
         }
         if (!client.Connected)
         {
             session.CloseSocket(false);
-            session.InitializeSessionStatusIfSessionIsClose(false);
+            session.ReleaseIfClosed(false);
             return;
         }
         int num;
@@ -132,7 +132,7 @@ public static partial class PBXSessionHelper
         {
             Logger.LoggingOfSystemError("SocketException[" + ex.SocketErrorCode + "]: " + ex.Message, 0);
             client.Close();
-            Logger.LoggingTransactionID(null, session);
+            Logger.LogConnectionClosed(null, session);
             ConnectionLost(session);
             return;
         }
