@@ -231,7 +231,7 @@ namespace Com.Garlabex.Csta.Phase1
 					throw new PBXSessionException("Unrecognized communication type " + CommunicationType);
 			}
 			state.SetReadLength(length);
-			state.SetEncodeBufferSize();
+			state.expandReadBuffer();
 			ReadExactly(state, state.TotalLength, length);
 			state.SetTotalLength(state.TotalLength + length);
 		}

@@ -161,7 +161,7 @@ public static partial class PBXSessionHelper
                 state.TotalReadBytesIsSet(true);
                 state.SetReadLength(totalLength);
                 state.SetTotalLength(0);
-                state.SetEncodeBufferSize();
+                state.expandReadBuffer();
                 state.SetTotalReadBytes(totalLength);
                 client.BeginReceive(state.ReadBuffer, 0, totalLength, SocketFlags.None, ReadCallback, state);
                 return;
@@ -277,7 +277,7 @@ public static partial class PBXSessionHelper
                         else
                         {
                             state.SetReadLength(b);
-                            state.SetEncodeBufferSize();
+                            state.expandReadBuffer();
                             state.ReceiveDataLengthIsCompleted(true);
                             client.BeginReceive(state.ReadBuffer, state.TotalLength, state.GetDataLengthToRead(), SocketFlags.None, ReadCallback, state);
                         }
@@ -285,7 +285,7 @@ public static partial class PBXSessionHelper
                     else
                     {
                         state.SetReadLength(b);
-                        state.SetEncodeBufferSize();
+                        state.expandReadBuffer();
                         state.ReceiveDataLengthIsCompleted(true);
                         client.BeginReceive(state.ReadBuffer, state.TotalLength, state.GetDataLengthToRead(), SocketFlags.None, ReadCallback, state);
                     }
@@ -312,7 +312,7 @@ public static partial class PBXSessionHelper
                         byte b = state.ReadBuffer[num2++];
                         state.SetReadLength(state.GetDataLengthToRead() * 256 + b);
                     }
-                    state.SetEncodeBufferSize();
+                    state.expandReadBuffer();
                     state.ReceiveDataLengthIsCompleted(true);
                     client.BeginReceive(state.ReadBuffer, state.TotalLength, state.GetDataLengthToRead(), SocketFlags.None, ReadCallback, state);
                     return;
@@ -368,7 +368,7 @@ public static partial class PBXSessionHelper
                 state.TotalReadBytesIsSet(true);
                 state.SetReadLength(integerValue);
                 state.SetTotalLength(0);
-                state.SetEncodeBufferSize();
+                state.expandReadBuffer();
                 state.SetTotalReadBytes(integerValue);
                 client.BeginReceive(state.ReadBuffer, 0, integerValue, SocketFlags.None, ReadCallback, state);
                 return;

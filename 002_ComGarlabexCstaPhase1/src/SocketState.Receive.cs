@@ -5,7 +5,7 @@ namespace Com.Garlabex.Csta.Phase1
 	/*
 	 * The receive-side members PBXSessionHelper's receive loop and PBXSession call while a PDU
 	 * comes in: the socket, the read progress of the framing (tag, length, header bytes) and the
-	 * buffer size, over the fields SocketState.cs holds.
+	 * length still to read, over the fields SocketState.cs holds.
 	 */
 	public partial class SocketState
 	{
@@ -22,8 +22,6 @@ namespace Com.Garlabex.Csta.Phase1
 		/// <summary>Length of the content still to read (the PDU or the BER element's contents).</summary>
 		internal void SetReadLength(int length) { setCurrentReadLength(length); }
 		internal int GetDataLengthToRead() { return getCurrentReadLength(); }
-		/// <summary>Grows ReadBuffer so that the read length fits after the bytes already held.</summary>
-		internal void SetEncodeBufferSize() { expandReadBuffer(); }
 
 		/// <summary>Set after the first of two header bytes came alone.</summary>
 		internal bool T03Flag() { return t03Flag; }

@@ -192,6 +192,7 @@ namespace Com.Garlabex.Csta.Phase1 {
 
         internal void setCSTAPort(int port) { cstaPort = port; }
 
+        /// <summary>Grows ReadBuffer so that the read length fits after the bytes already held.</summary>
         internal void expandReadBuffer() {
             if (currentReadLength > (maxReadLength - totalLength)) {
                 int remainder = currentReadLength % 1024;
