@@ -143,13 +143,13 @@ public static partial class PBXSessionHelper
             {
                 if (num == 1)
                 {
-                    if (!state.T03Flag())
+                    if (!state.FirstLengthByteRead())
                     {
-                        state.T03Flag(true);
+                        state.FirstLengthByteRead(true);
                         client.BeginReceive(state.ReadBuffer, 1, 1, SocketFlags.None, ReadCallback, state);
                         return;
                     }
-                    state.T03Flag(false);
+                    state.FirstLengthByteRead(false);
                 }
                 else if (num != 2)
                 {
@@ -194,22 +194,22 @@ public static partial class PBXSessionHelper
                     if (!state.BEREncodedIdNumberIsStarted())
                     {
                         state.BEREncodedIdNumberIsStarted(true);
-                        state.EncodingType(b & 0xE0u);
-                        state.EncodingType(state.EncodingType() << 24);
-                        state.BEREncodedIdNumberExceptFirstByte(b & 0x1Fu);
-                        if (state.BEREncodedIdNumberExceptFirstByte() == 31)
+                        state.TagClassAndForm(b & 0xE0u);
+                        state.TagClassAndForm(state.TagClassAndForm() << 24);
+                        state.TagNumber(b & 0x1Fu);
+                        if (state.TagNumber() == 31)
                         {
-                            state.BEREncodedIdNumberExceptFirstByte(0u);
+                            state.TagNumber(0u);
                             client.BeginReceive(state.ReadBuffer, state.TotalLength, 1, SocketFlags.None, ReadCallback, state);
                             return;
                         }
-                        state.SetIdentifier(state.EncodingType() | state.BEREncodedIdNumberExceptFirstByte());
+                        state.SetIdentifier(state.TagClassAndForm() | state.TagNumber());
                         state.BEREncodedIdNumberIsCompleted(true);
                         client.BeginReceive(state.ReadBuffer, state.TotalLength, 1, SocketFlags.None, ReadCallback, state);
                         return;
                     }
-                    state.BEREncodedIdNumberExceptFirstByte(state.BEREncodedIdNumberExceptFirstByte() * 128 + (b & 0x7Fu));
-                    bool overflow = state.BEREncodedIdNumberExceptFirstByte() > 536870911;
+                    state.TagNumber(state.TagNumber() * 128 + (b & 0x7Fu));
+                    bool overflow = state.TagNumber() > 536870911;
                     if (!overflow)
                     {
                         ushort idByteCount = state.IdByteCount();
@@ -223,7 +223,7 @@ public static partial class PBXSessionHelper
                     }
                     if ((b & 0x80) == 0)
                     {
-                        state.SetIdentifier(state.EncodingType() | state.BEREncodedIdNumberExceptFirstByte());
+                        state.SetIdentifier(state.TagClassAndForm() | state.TagNumber());
                         state.BEREncodedIdNumberIsCompleted(true);
                         client.BeginReceive(state.ReadBuffer, state.TotalLength, 1, SocketFlags.None, ReadCallback, state);
                     }
@@ -337,24 +337,24 @@ public static partial class PBXSessionHelper
             {
                 if (num == 1)
                 {
-                    if (!state.OKFrameSizeIsRead())
+                    if (!state.OKFrameStartByteRead())
                     {
                         if (state.ReadBuffer[0] != 38)
                         {
                             ReportException(session, "CSTA Phase1 TCP decoding error: The first byte of OKFrame is not 0x26");
                             return;
                         }
-                        state.OKFrameSizeIsRead(true);
+                        state.OKFrameStartByteRead(true);
                         client.BeginReceive(state.ReadBuffer, 0, 2, SocketFlags.None, ReadCallback, state);
                         return;
                     }
-                    if (!state.T03Flag())
+                    if (!state.FirstLengthByteRead())
                     {
-                        state.T03Flag(true);
+                        state.FirstLengthByteRead(true);
                         client.BeginReceive(state.ReadBuffer, 1, 1, SocketFlags.None, ReadCallback, state);
                         return;
                     }
-                    state.T03Flag(false);
+                    state.FirstLengthByteRead(false);
                 }
                 else if (num != 2)
                 {
@@ -364,7 +364,7 @@ public static partial class PBXSessionHelper
                 state.ReadBuffer[0] &= 127;
                 Logger.LoggingOfReadCountAndData(state.ReadBuffer, null, session);
                 int integerValue = state.ReadBuffer[0] * 256 + state.ReadBuffer[1];
-                state.OKFrameSizeIsRead(false);
+                state.OKFrameStartByteRead(false);
                 state.TotalReadBytesIsSet(true);
                 state.SetReadLength(integerValue);
                 state.SetTotalLength(0);

@@ -9,10 +9,10 @@ namespace Com.Garlabex.Csta.Phase1
 	 */
 	public partial class SocketState
 	{
-		private bool t03Flag, totalReadBytesIsSet, receiveCompleted, idNumberIsStarted, idNumberIsCompleted;
-		private bool lengthOnGoing, lengthIsCompleted, okFrameSizeIsRead;
+		private bool firstLengthByteRead, totalReadBytesIsSet, receiveCompleted, idNumberIsStarted, idNumberIsCompleted;
+		private bool lengthOnGoing, lengthIsCompleted, okFrameStartByteRead;
 		private int totalReadBytes;
-		private uint idNumberExceptFirstByte, encodingType, identifier;
+		private uint tagNumber, tagClassAndForm, identifier;
 		private ushort idByteCount;
 
 		internal Socket GetClient() { return getSocket(); }
@@ -24,8 +24,8 @@ namespace Com.Garlabex.Csta.Phase1
 		internal int GetDataLengthToRead() { return getCurrentReadLength(); }
 
 		/// <summary>Set after the first of two header bytes came alone.</summary>
-		internal bool T03Flag() { return t03Flag; }
-		internal void T03Flag(bool value) { t03Flag = value; }
+		internal bool FirstLengthByteRead() { return firstLengthByteRead; }
+		internal void FirstLengthByteRead(bool value) { firstLengthByteRead = value; }
 		internal bool TotalReadBytesIsSet() { return totalReadBytesIsSet; }
 		internal void TotalReadBytesIsSet(bool value) { totalReadBytesIsSet = value; }
 		internal int GetTotalReadBytes() { return totalReadBytes; }
@@ -37,10 +37,10 @@ namespace Com.Garlabex.Csta.Phase1
 		internal void BEREncodedIdNumberIsStarted(bool value) { idNumberIsStarted = value; }
 		internal bool BEREncodedIdNumberIsCompleted() { return idNumberIsCompleted; }
 		internal void BEREncodedIdNumberIsCompleted(bool value) { idNumberIsCompleted = value; }
-		internal uint BEREncodedIdNumberExceptFirstByte() { return idNumberExceptFirstByte; }
-		internal void BEREncodedIdNumberExceptFirstByte(uint value) { idNumberExceptFirstByte = value; }
-		internal uint EncodingType() { return encodingType; }
-		internal void EncodingType(uint value) { encodingType = value; }
+		internal uint TagNumber() { return tagNumber; }
+		internal void TagNumber(uint value) { tagNumber = value; }
+		internal uint TagClassAndForm() { return tagClassAndForm; }
+		internal void TagClassAndForm(uint value) { tagClassAndForm = value; }
 		/// <summary>The PDU's tag: class and form bits in the top byte, the tag number below.</summary>
 		internal void SetIdentifier(uint value) { identifier = value; }
 		internal uint GetIdentifier() { return identifier; }
@@ -51,17 +51,17 @@ namespace Com.Garlabex.Csta.Phase1
 		internal void ReceiveDataLengthOnGoing(bool value) { lengthOnGoing = value; }
 		internal bool ReceiveDataLengthIsCompleted() { return lengthIsCompleted; }
 		internal void ReceiveDataLengthIsCompleted(bool value) { lengthIsCompleted = value; }
-		internal bool OKFrameSizeIsRead() { return okFrameSizeIsRead; }
-		internal void OKFrameSizeIsRead(bool value) { okFrameSizeIsRead = value; }
+		internal bool OKFrameStartByteRead() { return okFrameStartByteRead; }
+		internal void OKFrameStartByteRead(bool value) { okFrameStartByteRead = value; }
 
 		/// <summary>Makes the state ready for the next PDU on the same socket.</summary>
 		internal void ReSetSocketState()
 		{
 			init();
-			t03Flag = totalReadBytesIsSet = receiveCompleted = idNumberIsStarted = idNumberIsCompleted = false;
-			lengthOnGoing = lengthIsCompleted = okFrameSizeIsRead = false;
+			firstLengthByteRead = totalReadBytesIsSet = receiveCompleted = idNumberIsStarted = idNumberIsCompleted = false;
+			lengthOnGoing = lengthIsCompleted = okFrameStartByteRead = false;
 			totalReadBytes = 0;
-			idNumberExceptFirstByte = encodingType = identifier = 0;
+			tagNumber = tagClassAndForm = identifier = 0;
 			idByteCount = 0;
 		}
 	}
