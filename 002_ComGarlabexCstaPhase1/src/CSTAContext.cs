@@ -23,7 +23,7 @@ namespace Com.Garlabex.Csta.Phase1
         /// <summary>
         /// Starts at 0 and changes only when a caller sets it.
         /// </summary>
-        private ushort subsequentInvokeId;
+        private ushort roseSequenceNumber;
 
         internal CSTAContext()
         {
@@ -97,10 +97,10 @@ namespace Com.Garlabex.Csta.Phase1
         {
             get { return id; }
         }
-        internal ushort SubsequentInvokeId
+        internal ushort RoseSequenceNumber
         {
-            get { return subsequentInvokeId; }
-            set { subsequentInvokeId = value; }
+            get { return roseSequenceNumber; }
+            set { roseSequenceNumber = value; }
         }
 
         /// <summary>
