@@ -376,7 +376,7 @@ namespace Com.Garlabex.Csta.Phase2 {
                                 socketState.TotalLength,
                                 2,
                                 SocketFlags.None,
-                                new System.AsyncCallback (PBXSessionHelper.AsyncReceive),
+                                new System.AsyncCallback (PBXSessionHelper.ReadCallback),
                                 socketState);
                             break;
                         case Constants.CommunicationTypes.RawBER:
@@ -386,7 +386,7 @@ namespace Com.Garlabex.Csta.Phase2 {
                                 socketState.TotalLength,
                                 1,
                                 SocketFlags.None,
-                                new System.AsyncCallback (PBXSessionHelper.AsyncReceive),
+                                new System.AsyncCallback (PBXSessionHelper.ReadCallback),
                                 socketState);
                             break;
                         default:
@@ -403,7 +403,7 @@ namespace Com.Garlabex.Csta.Phase2 {
                             socketState.TotalLength,
                             socketState.BytesToReadNow,
                             SocketFlags.None,
-                            new System.AsyncCallback (PBXSessionHelper.AsyncReceive),
+                            new System.AsyncCallback (PBXSessionHelper.ReadCallback),
                             socketState);
                     }
                     else {
@@ -412,7 +412,7 @@ namespace Com.Garlabex.Csta.Phase2 {
                             socketState.TotalLength,
                             socketState.BytesToReadNow,
                             SocketFlags.None,
-                            new System.AsyncCallback (PBXSessionHelper.AsyncReceive),
+                            new System.AsyncCallback (PBXSessionHelper.ReadCallback),
                             socketState);
                     }
                 }
@@ -546,8 +546,8 @@ namespace Com.Garlabex.Csta.Phase2 {
                         break;
                     default:
                         // On an unknown communication type sendData stays null, so the Send call
-                        // below fails unless HandleException throws.
-                        PBXSessionHelper.HandleException (this, Constants.UNRECOGNIZEDCOMMTYPESTR);
+                        // below fails unless ReportException throws.
+                        PBXSessionHelper.ReportException (this, Constants.UNRECOGNIZEDCOMMTYPESTR);
                         break;
                 }
                 sessionSocket.Send (sendData, messageLength, SocketFlags.None);

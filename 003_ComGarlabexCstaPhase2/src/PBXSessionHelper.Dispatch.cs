@@ -9,11 +9,6 @@ namespace Com.Garlabex.Csta.Phase2
 	 */
 	public static partial class PBXSessionHelper
 	{
-		internal static void AsyncReceive(IAsyncResult result)
-		{
-			ReadCallback(result);
-		}
-
 		internal static void AsyncReceive(bool createNewState, SocketState state, PBXSession session)
 		{
 			if (state.GetClientSocket() == null)
@@ -30,16 +25,6 @@ namespace Com.Garlabex.Csta.Phase2
 			session.SetSessionMode(PBXSession.OpenSessionMode);
 			session.ReceiveLoopRunning = true;
 			AsyncReceive(createNewState, state, session);
-		}
-
-		internal static void ExchangeMessages(bool createNewState, SocketState state, PBXSession session)
-		{
-			SetOpenState(createNewState, state, session);
-		}
-
-		internal static void HandleException(PBXSession session, string message)
-		{
-			ReportException(session, message);
 		}
 	}
 

@@ -214,7 +214,7 @@ namespace Com.Garlabex.Csta.Devices
             {
 				SocketState state1 = new SocketState ();
 
-				PBXSessionHelper.ExchangeMessages ( false , state1 , sessionObject) ;	
+				PBXSessionHelper.SetOpenState ( false , state1 , sessionObject) ;	
                 sessionObject.SetAssociateAccepted(true);
             }
             else
