@@ -33,8 +33,6 @@ namespace Com.Garlabex.Csta.Phase2
 		internal void SetACSEAssociation(bool value) { m_associationEstablished = value; }
 		internal void SetAssociateAccepted(bool value) { m_associationEstablished = value; }
 
-		/// <summary>The receive loop has stopped (or runs again when true).</summary>
-		internal void SetResetting(bool value) { sessionOpen = value; }
 		/// <summary>Connection status as the receive loop sees it; a lost connection ends the association.</summary>
 		internal void SetAgentSessionStatus(bool value)
 		{
@@ -44,8 +42,6 @@ namespace Com.Garlabex.Csta.Phase2
 		}
 
 		internal Socket Socket { get { return sessionSocket; } }
-		internal bool DidOpen { set { sessionConnected = value; } }
-		internal void OpenTCPSecureSocket(CSTAContext threadContext) { OpenTransportSession(threadContext); }
 
 		private static bool licenceStateLoaded;
 

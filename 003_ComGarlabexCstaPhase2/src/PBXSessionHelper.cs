@@ -99,14 +99,14 @@ namespace Com.Garlabex.Csta.Phase2
 		{
 			if (!session.Connected)
 			{
-				session.SetResetting(false);
+				session.ReceiveLoopRunning = false;
 				return;
 			}
 
 			if (!socket.Connected)
 			{
 				session.SetAgentSessionStatus(false);
-				session.SetResetting(false);
+				session.ReceiveLoopRunning = false;
 				return;
 			}
 
@@ -124,7 +124,7 @@ namespace Com.Garlabex.Csta.Phase2
 				socket.Close();
 				Logger.LogMessage(null, session);
 				session.SetAgentSessionStatus(false);
-				session.SetResetting(false);
+				session.ReceiveLoopRunning = false;
 
 				if (session.ConnectionLostCallback != null)
 				{

@@ -48,8 +48,8 @@ namespace Com.Garlabex.Csta.Devices
 			byte[] msgCopy = encodeBuffer.MsgCopy;
 			if ( !sessionObject.Connected )
 			{
-				sessionObject.OpenTCPSecureSocket ( threadContext );
-				sessionObject.DidOpen = true;
+				sessionObject.OpenTransportSession ( threadContext );
+				sessionObject.IsConnected = true;
 			}
 			 byte[] dataToSend = new byte[num + 2];
 			msgCopy.CopyTo(dataToSend, 2);
