@@ -7,7 +7,7 @@ namespace Com.Garlabex.Csta.Phase2 {
     using System.Threading;
     using Com.Garlabex.Asn1.Runtime;
     public partial class PBXSession {
-        private bool sessionOpen = false;
+        private bool receiveLoopRunning = false;
         private Socket sessionSocket;
         private bool sessionConnected = false;
         private AsyncCallback clientCallback;
@@ -78,11 +78,11 @@ namespace Com.Garlabex.Csta.Phase2 {
 
         internal bool ReceiveLoopRunning {
             get {
-                return sessionOpen;
+                return receiveLoopRunning;
             }
 
             set {
-                sessionOpen = value;
+                receiveLoopRunning = value;
             }
         }
 
@@ -363,7 +363,7 @@ namespace Com.Garlabex.Csta.Phase2 {
             }
 
             // set up receive loop
-            if (!sessionOpen) {
+            if (!receiveLoopRunning) {
                 SocketState socketState = new SocketState();
                 socketState.SessionSocket = this.sessionSocket;
                 if (m_encoding != Constants.Encoding.XML) {
@@ -418,7 +418,7 @@ namespace Com.Garlabex.Csta.Phase2 {
                 }
                 // This flag keeps a second receive loop from starting on the same socket.
                 // WaitForResponse checks it too.
-                sessionOpen = true;
+                receiveLoopRunning = true;
             }
         }
 
@@ -437,7 +437,7 @@ namespace Com.Garlabex.Csta.Phase2 {
 
             // Both flags are cleared, so a later Send or Open reconnects through
             // OpenTransportSession.
-            sessionOpen = false;
+            receiveLoopRunning = false;
             sessionConnected = false;
         }
 
@@ -596,7 +596,7 @@ namespace Com.Garlabex.Csta.Phase2 {
             
             // The start byte has to be exchanged synchronously before the asynchronous receive
             // loop owns the socket. Once that loop runs, this Receive would compete with it.
-            if (sessionOpen) {
+            if (receiveLoopRunning) {
                 //we cannot send start message after receive loop is open
                 throw new PBXSessionException (Constants.LATESTARTMESSAGESTR);
             }
@@ -991,11 +991,11 @@ namespace Com.Garlabex.Csta.Phase2 {
         /// arrive and signal resetEvent.
         /// </summary>
         private void WaitForResponse(CSTAContext threadContext, EventWaitHandle resetEvent) {
-            if (!sessionOpen) {
+            if (!receiveLoopRunning) {
                 SocketState socketState = new SocketState();
                 socketState.SessionSocket = this.sessionSocket;
                 PBXSessionHelper.AsyncReceive(false, socketState, this);
-                sessionOpen = true;
+                receiveLoopRunning = true;
             }
 
             // check for debugging mode
