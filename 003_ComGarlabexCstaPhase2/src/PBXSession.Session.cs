@@ -34,7 +34,7 @@ namespace Com.Garlabex.Csta.Phase2
 		internal void SetAssociateAccepted(bool value) { m_associationEstablished = value; }
 
 		/// <summary>Connection status as the receive loop sees it; a lost connection ends the association.</summary>
-		internal void SetAgentSessionStatus(bool value)
+		internal void SetConnectionStatus(bool value)
 		{
 			sessionConnected = value;
 			if (!value)

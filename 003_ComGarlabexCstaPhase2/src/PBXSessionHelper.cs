@@ -105,7 +105,7 @@ namespace Com.Garlabex.Csta.Phase2
 
 			if (!socket.Connected)
 			{
-				session.SetAgentSessionStatus(false);
+				session.SetConnectionStatus(false);
 				session.ReceiveLoopRunning = false;
 				return;
 			}
@@ -123,7 +123,7 @@ namespace Com.Garlabex.Csta.Phase2
 
 				socket.Close();
 				Logger.LogMessage(null, session);
-				session.SetAgentSessionStatus(false);
+				session.SetConnectionStatus(false);
 				session.ReceiveLoopRunning = false;
 
 				if (session.ConnectionLostCallback != null)
@@ -595,7 +595,7 @@ namespace Com.Garlabex.Csta.Phase2
 			}
 			catch (ObjectDisposedException)
 			{
-				session.SetAgentSessionStatus(false);
+				session.SetConnectionStatus(false);
 			}
 		}
 
