@@ -398,7 +398,7 @@ namespace Com.Garlabex.Csta.Phase2 {
                     if (m_communicationType != Constants.CommunicationTypes.SIPXML) {
                         // Sets how many header bytes the receive helper reads first: four for the
                         // XML length header, one for SIPXML.
-                        socketState.SessionIdByteCountTotal = 4;
+                        socketState.SetBytesToRead(4);
                         sessionSocket.BeginReceive (socketState.ReadBuffer,
                             socketState.TotalLength,
                             socketState.BytesToReadNow,
@@ -407,7 +407,7 @@ namespace Com.Garlabex.Csta.Phase2 {
                             socketState);
                     }
                     else {
-                        socketState.SessionIdByteCountTotal = 1;
+                        socketState.SetBytesToRead(1);
                         sessionSocket.BeginReceive (socketState.ReadBuffer,
                             socketState.TotalLength,
                             socketState.BytesToReadNow,
@@ -699,7 +699,7 @@ namespace Com.Garlabex.Csta.Phase2 {
                     int dataLen = socketState.ReadBuffer [0] * 256 + socketState.ReadBuffer [1];
                     socketState.ResponseByteCountTotal = dataLen;
                     socketState.TotalLength = 0;
-                    socketState.ResetReceiveData();
+                    socketState.prepareForRead();
                     // dataLen comes from the peer and can be up to 65535, so it is checked against
                     // the buffer before any read.
                     if (dataLen > socketState.ReadBuffer.Length) {
@@ -807,7 +807,7 @@ namespace Com.Garlabex.Csta.Phase2 {
                             if (socketState.ResponseByteCountTotal < 0) {
                                 throw new PBXSessionException (Constants.INVALIDINCOMINGMESSAGELENGTH);
                             }
-                            socketState.ResetReceiveData();
+                            socketState.prepareForRead();
                         }
                         else {
                             if (iuchrTag == 128) {
@@ -815,7 +815,7 @@ namespace Com.Garlabex.Csta.Phase2 {
                                 throw new PBXSessionException (Constants.INDEFINITELENSTR);
                             }
                             socketState.ResponseByteCountTotal = iuchrTag;
-                            socketState.ResetReceiveData();
+                            socketState.prepareForRead();
                         }
                         // The body has to fit in ReadBuffer after the tag and length bytes already
                         // stored there.
@@ -856,7 +856,7 @@ namespace Com.Garlabex.Csta.Phase2 {
                     int ishrDataLength = socketState.ReadBuffer [0] * 256 + socketState.ReadBuffer [1];
                     socketState.ResponseByteCountTotal = ishrDataLength;
                     socketState.TotalLength = 0;
-                    socketState.ResetReceiveData();
+                    socketState.prepareForRead();
                     if (ishrDataLength > socketState.ReadBuffer.Length) {
                         throw new PBXSessionException (Constants.INVALIDINCOMINGMESSAGELENGTH);
                     }
@@ -948,7 +948,7 @@ namespace Com.Garlabex.Csta.Phase2 {
             dataLen = dataLen - 4;
             socketState.ResponseByteCountTotal = dataLen;
             socketState.TotalLength = 0;
-            socketState.ResetReceiveData ();
+            socketState.prepareForRead ();
             if (dataLen > socketState.ReadBuffer.Length) {
                 throw new PBXSessionException (Constants.INVALIDINCOMINGMESSAGELENGTH);
             }

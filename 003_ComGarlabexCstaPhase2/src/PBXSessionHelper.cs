@@ -170,7 +170,7 @@ namespace Com.Garlabex.Csta.Phase2
 						state.SetHeaderAvailable(true);
 						state.SetPduLength(pduLength);
 						state.SetTotalLength(0);
-						state.CreateBuffers();
+						state.prepareForRead();
 						state.SetBytesToRead(pduLength);
 
 						// Receive the entire PDU now
@@ -326,7 +326,7 @@ namespace Com.Garlabex.Csta.Phase2
 									}
 
 									state.SetPduLength(currentByte);
-									state.CreateBuffers();
+									state.prepareForRead();
 									state.SetIsLengthAvailable(true);
 									state.SetBytesToRead(state.GetPduLength());
 									//Receive the entire PDU now
@@ -339,7 +339,7 @@ namespace Com.Garlabex.Csta.Phase2
 								else
 								{
 									state.SetPduLength(currentByte);
-									state.CreateBuffers();
+									state.prepareForRead();
 									state.SetIsLengthAvailable(true);
 									state.SetBytesToRead(state.GetPduLength());
 
@@ -385,7 +385,7 @@ namespace Com.Garlabex.Csta.Phase2
 
 								state.SetPduLength((int) multiByteLength);
 
-								state.CreateBuffers();
+								state.prepareForRead();
 								state.SetIsLengthAvailable(true);
 								state.SetBytesToRead(state.GetPduLength());
 
@@ -476,7 +476,7 @@ namespace Com.Garlabex.Csta.Phase2
 						state.SetHeaderAvailable(true);
 						state.SetPduLength(headerLength);
 						state.SetTotalLength(0);
-						state.CreateBuffers();
+						state.prepareForRead();
 						state.SetBytesToRead(headerLength);
 
 						// Receive the entire PDU now

@@ -38,13 +38,9 @@ namespace Com.Garlabex.Csta.Phase2
 		internal int ResponseByteCountTotal { get { return _recordLength; } set { _recordLength = value; } }
 		internal int GetPduLength() { return _recordLength; }
 		internal void SetPduLength(int value) { _recordLength = value; }
-		/// <summary>Makes room in ReadBuffer for the PDU after the bytes already held.</summary>
-		internal void CreateBuffers() { prepareForRead(); }
-		internal void ResetReceiveData() { prepareForRead(); }
 
 		internal int GetBytesToRead() { return _bytesToRead; }
 		internal void SetBytesToRead(int value) { _bytesToRead = value; }
-		internal int SessionIdByteCountTotal { set { _bytesToRead = value; } }
 		internal int BytesToReadNow { get { return _bytesToRead - _totalLength; } }
 
 		internal bool IsHeaderAvailable() { return _headerAvailable; }
