@@ -7,7 +7,7 @@ namespace Com.Garlabex.Csta.Phase2
 {
 	/*
 	 * The members GenericCSTAp2, the devices and PBXSession call on a context: the monitor tables,
-	 * the invoke counter and id, the wait handles and the log calls.
+	 * the invoke counter and the invoke-id lookup, the wait handles and the log calls.
 	 */
 	public partial class CSTAContext
 	{
@@ -30,10 +30,8 @@ namespace Com.Garlabex.Csta.Phase2
 			return new CSTAContext();
 		}
 
-		/// <summary>The context's reference value: invoke ids are ThreadID * 100 + 1..99, so the
-		/// receive side finds the context a reply belongs to in the reference map.</summary>
-		internal int ThreadID { get { return refValue; } }
-
+		/// <summary>The context whose request carries this invoke id (reference value * 100 + 1..99),
+		/// found in the reference map, or null.</summary>
 		internal static CSTAContext FromInvokeId(long invokeId)
 		{
 			lock (ctxLock)

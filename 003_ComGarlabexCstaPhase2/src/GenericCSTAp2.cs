@@ -1404,13 +1404,13 @@ namespace Com.Garlabex.Csta.Phase2 {
 			// WHEN THERE ARE ARGUMENTS FOR DIFFERENT OPCODES IN A BUFFER
 
 			ushort invokeIdTail = (ushort)(threadContext.InvokeCounter + 1);
-			// The invoke ID is ThreadID * 100 plus a tail in 1..99, so its last two digits are
-			// never 00 and the thread shows in the leading digits. For example, ThreadID 7 with
-			// InvokeCounter 5 gives tail 6 and ID 706. With InvokeCounter 99 the tail would be
-			// 100, so it wraps to 1 and the ID is 701.
+			// The invoke ID is the context's reference value * 100 plus a tail in 1..99, so its last
+			// two digits are never 00 and the context shows in the leading digits. For example,
+			// reference value 7 with InvokeCounter 5 gives tail 6 and ID 706. With InvokeCounter 99
+			// the tail would be 100, so it wraps to 1 and the ID is 701.
 			if (invokeIdTail > 99)
 				invokeIdTail = 1;
-			Asn1Integer invokeValue = new Asn1Integer(threadContext.ThreadID*100 + invokeIdTail);
+			Asn1Integer invokeValue = new Asn1Integer(threadContext.getRefValue()*100 + invokeIdTail);
 			roseRequest.invokeId.Set_present(invokeValue);
 
 			// The counter is stored only after wrapping, so it always stays within 1..99 for the
