@@ -82,23 +82,23 @@ namespace Com.Garlabex.Csta.Phase2
 			Logger.LogMessage(header, threadContext, session);
 		}
 
-		internal static void SendXMLToTrace(byte[] message, CSTAContext threadContext, PBXSession session)
+		internal static void SendMessageToTrace(byte[] message, CSTAContext threadContext, PBXSession session)
 		{
 			Logger.LogMessage(message, threadContext, session);
 		}
 
-		internal static void SendXMLToTrace(string messageType, byte[] message, CSTAContext threadContext, PBXSession session)
+		internal static void SendMessageToTrace(string messageType, byte[] message, CSTAContext threadContext, PBXSession session)
 		{
 			Logger.LogMessage(messageType, session);
 			Logger.LogMessage(message, threadContext, session);
 		}
 
-		internal static void SendXMLToTrace(string message, CSTAContext threadContext, PBXSession session)
+		internal static void SendMessageToTrace(string message, CSTAContext threadContext, PBXSession session)
 		{
 			Logger.LogMessage(message, session);
 		}
 
-		internal static void SendXMLToTrace(string messageType, string message, CSTAContext threadContext, PBXSession session)
+		internal static void SendMessageToTrace(string messageType, string message, CSTAContext threadContext, PBXSession session)
 		{
 			Logger.LogMessage(messageType + " " + message, session);
 		}

@@ -505,7 +505,7 @@ namespace Com.Garlabex.Csta.Phase2 {
             this.SendData (message, messageLength, threadContext);
             // The trace is written only after the send succeeds. A failed send throws and leaves
             // no trace entry.
-            MessageDispatch.SendXMLToTrace (messageType, message, threadContext, this);
+            MessageDispatch.SendMessageToTrace (messageType, message, threadContext, this);
         }
 
         internal void SendData(byte [] message, int messageLength, CSTAContext threadContext) {
@@ -587,7 +587,7 @@ namespace Com.Garlabex.Csta.Phase2 {
 
             SendData(nbytMessage, nbytMessage.Length, threadContext);
             // The trace gets the original string, not the UTF-8 bytes.
-            MessageDispatch.SendXMLToTrace (messageType, strMessage, threadContext, this);
+            MessageDispatch.SendMessageToTrace (messageType, strMessage, threadContext, this);
         }
 
         internal void ReceiveTransportStartMessage(CSTAContext threadContext) {
@@ -615,10 +615,10 @@ namespace Com.Garlabex.Csta.Phase2 {
             sessionSocket.Send (sendData);
 
             // log start xdlc message
-            MessageDispatch.SendXMLToTrace (Constants.STARTXDLCSTR, sendData, threadContext, this);
+            MessageDispatch.SendMessageToTrace (Constants.STARTXDLCSTR, sendData, threadContext, this);
             readData = new byte [1];
             sessionSocket.Receive (readData);
-            MessageDispatch.SendXMLToTrace (readData, threadContext, this);
+            MessageDispatch.SendMessageToTrace (readData, threadContext, this);
             // Any reply byte other than 80 means the link was not established.
             if (readData [0] != 80) {
                 throw new PBXSessionException (Constants.XDLCNOTESTABLISHEDSTR);
@@ -676,7 +676,7 @@ namespace Com.Garlabex.Csta.Phase2 {
 
             sessionSocket.Send (sendData, messageLength, SocketFlags.None);
             // log the message to the trace file
-            MessageDispatch.SendXMLToTrace (messageType == Constants.ACSEMessageTypes.AssociationRequest ? Constants.ACSEASSOCIATIONREQUESTSTR : Constants.ACSERELEASESTR, message, threadContext, this);
+            MessageDispatch.SendMessageToTrace (messageType == Constants.ACSEMessageTypes.AssociationRequest ? Constants.ACSEASSOCIATIONREQUESTSTR : Constants.ACSERELEASESTR, message, threadContext, this);
 
             // Release sends and then closes the socket right away without waiting for a reply, so
             // callers get null.
@@ -714,7 +714,7 @@ namespace Com.Garlabex.Csta.Phase2 {
                     }
                     byte [] readData = new byte [dataLen];
                     System.Array.Copy (socketState.ReadBuffer, readData, dataLen);
-                    MessageDispatch.SendXMLToTrace (readData, threadContext, this);
+                    MessageDispatch.SendMessageToTrace (readData, threadContext, this);
                     socketState.TotalLength = dataLen;
                     break;
 
@@ -869,7 +869,7 @@ namespace Com.Garlabex.Csta.Phase2 {
                     }
                     readData = new byte [ishrDataLength];
                     System.Array.Copy (socketState.ReadBuffer, readData, ishrDataLength);
-                    MessageDispatch.SendXMLToTrace (readData, threadContext, this);
+                    MessageDispatch.SendMessageToTrace (readData, threadContext, this);
                     socketState.TotalLength = ishrDataLength;
                     break;
 
@@ -918,7 +918,7 @@ namespace Com.Garlabex.Csta.Phase2 {
                      throw new PBXSessionException (Constants.UNRECOGNIZEDMESSAGETYPESTR);
             }
             // log the message to the trace file
-            MessageDispatch.SendXMLToTrace (strMessageType, strMessage, threadContext, this);
+            MessageDispatch.SendMessageToTrace (strMessageType, strMessage, threadContext, this);
             // Only StartSession waits for a reply. Stop and Reset return null at once.
             if(enmMessageType != Constants.XMLSessionMessageTypes.StartSession)
                 return null;
@@ -963,7 +963,7 @@ namespace Com.Garlabex.Csta.Phase2 {
                 byte[] readData = new byte[dataLen];
                 System.Array.Copy (socketState.ReadBuffer, readData, dataLen);
                 string xmlMessage = System.Text.Encoding.UTF8.GetString (readData);
-                MessageDispatch.SendXMLToTrace (xmlMessage, threadContext, this);
+                MessageDispatch.SendMessageToTrace (xmlMessage, threadContext, this);
             }
             socketState.TotalLength = dataLen;
 
