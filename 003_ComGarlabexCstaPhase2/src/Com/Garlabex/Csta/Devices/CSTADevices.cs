@@ -224,7 +224,7 @@ namespace Com.Garlabex.Csta.Devices
             return response;
 		}
 
-		private static void Arguments ( Object state )
+		private static void SendKeepAlives ( Object state )
 		{
 			SamsungSCM p = ( SamsungSCM ) state ;
 			PBXSession session = p.sessionObject ;
