@@ -220,11 +220,11 @@ namespace Com.Garlabex.Csta.Phase2
 									state.SetFirstTagByteRead(true);
 									state.SetTagPrefix(currentByte & 0xE0u);
 									state.SetTagPrefix(state.GetTagPrefix() << 24);
-									state.SetAddi(currentByte & 0x1Fu);
+									state.SetTagNumber(currentByte & 0x1Fu);
 
-									if (state.GetAddi() == 0x1F)
+									if (state.GetTagNumber() == 0x1F)
 									{
-										state.SetAddi(0);
+										state.SetTagNumber(0);
 										//Second tag byte
 										socket.BeginReceive(state.ReadBuffer, state.TotalLength, 1,
 										                    SocketFlags.None, ReadCallback,
@@ -232,7 +232,7 @@ namespace Com.Garlabex.Csta.Phase2
 										return;
 									}
 
-									state.SetTag(state.GetTagPrefix() | state.GetAddi());
+									state.SetTag(state.GetTagPrefix() | state.GetTagNumber());
 									state.SetIsTagAvailable(true);
 									//Length byte
 									socket.BeginReceive(state.ReadBuffer, state.TotalLength, 1,
@@ -241,8 +241,8 @@ namespace Com.Garlabex.Csta.Phase2
 									return;
 								}
 
-								state.SetAddi((uint)((state.GetAddi() * 0x80) + (currentByte & 0x7F)));
-								if (state.GetAddi() > 0x1FFFFFFF)
+								state.SetTagNumber((uint)((state.GetTagNumber() * 0x80) + (currentByte & 0x7F)));
+								if (state.GetTagNumber() > 0x1FFFFFFF)
 								{
 									ReportException(session, "Error while receiving PDU. Tag is too to big.");
 									return;
@@ -266,7 +266,7 @@ namespace Com.Garlabex.Csta.Phase2
 									return;
 								}
 
-								state.SetTag(state.GetTagPrefix() | state.GetAddi());
+								state.SetTag(state.GetTagPrefix() | state.GetTagNumber());
 								state.SetIsTagAvailable(true);
 								//Length byte
 								socket.BeginReceive(state.ReadBuffer, state.TotalLength, 1,

@@ -12,7 +12,7 @@ namespace Com.Garlabex.Csta.Phase2
 	{
 		bool _headerAvailable, _lengthBytesAvailable, _firstByteRead, _firstTagByteRead, _tagAvailable;
 		bool _lengthAvailable, _lengthByteRead, _readComplete, _tagNumDone;
-		uint _tagPrefix, _addi, _tag, _elementTag, _tagNum;
+		uint _tagPrefix, _tagNumber, _tag, _elementTag, _tagNum;
 		ushort _tagByteCount;
 		int _bytesToRead, _tagNumCount;
 
@@ -21,7 +21,7 @@ namespace Com.Garlabex.Csta.Phase2
 			Initialize();
 			_headerAvailable = _lengthBytesAvailable = _firstByteRead = _firstTagByteRead = _tagAvailable = false;
 			_lengthAvailable = _lengthByteRead = _readComplete = _tagNumDone = false;
-			_tagPrefix = _addi = _tag = _elementTag = _tagNum = 0;
+			_tagPrefix = _tagNumber = _tag = _elementTag = _tagNum = 0;
 			_tagByteCount = 0;
 			_bytesToRead = _tagNumCount = 0;
 		}
@@ -62,8 +62,8 @@ namespace Com.Garlabex.Csta.Phase2
 
 		internal uint GetTagPrefix() { return _tagPrefix; }
 		internal void SetTagPrefix(uint value) { _tagPrefix = value; }
-		internal uint GetAddi() { return _addi; }
-		internal void SetAddi(uint value) { _addi = value; }
+		internal uint GetTagNumber() { return _tagNumber; }
+		internal void SetTagNumber(uint value) { _tagNumber = value; }
 		internal void SetTag(uint value) { _tag = value; }
 		internal ushort GetTagByteCount() { return _tagByteCount; }
 		internal void SetTagByteCount(ushort value) { _tagByteCount = value; }
