@@ -1,5 +1,0 @@
-using System.Xml.XPath;
-using System.Security.Cryptography;
-
-namespace CyteNia {
-}

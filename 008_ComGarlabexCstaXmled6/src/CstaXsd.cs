@@ -1,2 +1,0 @@
-namespace Com.Garlabex.Csta.Xmled6 {
-}
