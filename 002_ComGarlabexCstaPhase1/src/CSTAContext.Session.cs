@@ -13,8 +13,6 @@ namespace Com.Garlabex.Csta.Phase1
 
 		/// <summary>The context's id: invoke ids are partition * 100 + 1..99.</summary>
 		internal int GetInvokeIDPartition() { return MyId; }
-		internal ushort GetRoseSequenceNumber() { return RoseSequenceNumber; }
-		internal void SetRoseSequenceNumber(ushort value) { RoseSequenceNumber = value; }
 
 		/// <summary>The context whose request carries this invoke id, or null.</summary>
 		internal static CSTAContext FromInvokeId(long invokeId)

@@ -1869,7 +1869,7 @@ namespace Com.Garlabex.Csta.Phase1
              * a 2 digit sequence number that goes from 01 to 99 for every
              * request and then starts again at 01.
              */
-            ushort seqNumber = (ushort) (this.threadContext.GetRoseSequenceNumber() + 1);
+            ushort seqNumber = (ushort) (this.threadContext.RoseSequenceNumber + 1);
             // The invoke id is partition * 100 plus a sequence number kept in 1..99. For example,
             // partition 3 after sequence 99 wraps to 301, not 400, so ids from different
             // partitions never overlap.
@@ -1883,7 +1883,7 @@ namespace Com.Garlabex.Csta.Phase1
             roseInvokePDU.invokeId.Set_present(invokeID);
             // The sequence number is stored only after the id is built. The next request on this
             // thread context continues from here.
-            this.threadContext.SetRoseSequenceNumber(seqNumber);
+            this.threadContext.RoseSequenceNumber = seqNumber;
 
             // Populate the Opcode data structure.
             roseInvokePDU.opcode = new Code();
