@@ -119,7 +119,7 @@ namespace Com.Garlabex.Csta.Devices
                 // closes the session before returning.
                 if (responseInfo.StatusCode == CSTAResponseInfo.SUCCESS)
                 {
-                    // Runs before the received flag is set, and is passed false with the reply
+                    // Runs before the session is marked connected, and is passed false with the reply
                     // bytes from the start request.
                     PBXSessionHelper.AsyncReceive(false, replyBytes, sessionObject);
                     sessionObject.setConnected(true);
