@@ -540,12 +540,13 @@ namespace Com.Garlabex.Asn1.Runtime
     }
 
     /// <summary>
-    /// Values above int range are written without padding. Smaller values go to the int overload so
-    /// they can be zero-padded to len digits.
+    /// Values above int range, and lengths past the int overload's table (a fraction of 11 or more
+    /// digits), are zero-padded here. Smaller values go to the int overload so they can be
+    /// zero-padded to len digits.
     /// </summary>
     private static void EncodeNumber(StringBuilder res, long num, int len) {
-      if (len == 1 || num > 2147483647) {
-        res.Append (num);
+      if (len == 1 || len > 10 || num > 2147483647) {
+        res.Append (num.ToString ().PadLeft (len, '0'));
         return;
       }
       int inum = (int) num;

@@ -64,13 +64,16 @@ namespace Asn1Runtime.Tests
             Assert.Equal(text, copy.mValue);
         }
 
-        // UTCTime: offset folded into GMT, +00:MM keeps '+', SetTime in 1950-1999; time-zone sign in PER and OER.
+        // UTCTime: offset folded into GMT, +00:MM keeps '+', SetTime in 1950-1999; time-zone sign in PER and OER;
+        // a PER duration whose fraction has 11 digits keeps its leading zeros.
         [Theory]
         [InlineData("gmt", "2312311945+0215", "231231173000Z")]
         [InlineData("offset", "2401011200+0045", "240101120000+0045")]
         [InlineData("settime", "1958", "1958")]
         [InlineData("per", "08:20-00:45", "08:20-00:45")]
         [InlineData("oer", "08:20-00:45", "08:20-00:45")]
+        [InlineData("duration", "PT1.00000000001S", "PT1.00000000001S")]
+        [InlineData("duration", "PT1.03000000000S", "PT1.03000000000S")]
         public void Times(string job, string input, string expected)
         {
             int flags = Asn1TimeUtil.HOURS | Asn1TimeUtil.MINUTES | Asn1TimeUtil.DIFF;
@@ -92,6 +95,12 @@ namespace Asn1Runtime.Tests
                 var e = new Asn1PerEncodeBuffer(false);
                 Asn1TimeUtil.EncodeTime(e, input, flags);
                 result = Asn1TimeUtil.DecodeTime(new Asn1PerDecodeBuffer(e.MsgCopy, false), flags);
+            }
+            else if (job == "duration")
+            {
+                var e = new Asn1PerEncodeBuffer(false);
+                Asn1TimeUtil.EncodeDuration(e, input, false);
+                result = Asn1TimeUtil.DecodeDuration(new Asn1PerDecodeBuffer(e.MsgCopy, false), false);
             }
             else
             {
