@@ -216,6 +216,21 @@ namespace CyteNia.Tests
         }
 
         [Fact]
+        public void VodiaSendsCredentialsWithMarkupCharactersAsText()
+        {
+            using (var server = PbxServer.Start("xmled3"))
+            {
+                var vodia = Behind<VodiaDALNODEXOne>(server.Port, Constants.PBXModels.VodiaDALNODEXOne, Constants.CommunicationTypes.RawXML);
+                vodia.SessionObject.ExceptionCallback = (s, e) => { };
+                Assert.Equal(CSTAResponseInfo.SUCCESS, vodia.StartSession("R&D", "a<b&c").StatusCode);
+                var sent = new System.Xml.XmlDocument();
+                sent.LoadXml(Encoding.UTF8.GetString(server.Received[0]));
+                Assert.Equal(new[] { "R&D", "a<b&c", "127.0.0.1" },
+                    sent.GetElementsByTagName("ExtensionsToCSTA").Cast<System.Xml.XmlNode>().Select(n => n.InnerText));
+            }
+        }
+
+        [Fact]
         public void SipAgentInvitesAndSaysBye()
         {
             using (var server = PbxServer.Start("sipxmled3"))

@@ -252,12 +252,12 @@ namespace Com.Garlabex.Csta.Devices
             // fixed order; the server reads them by position.
             StringBuilder anyBuilder = new StringBuilder("<AttachedData xmlns:csta=\"http://www.ecma-international.org/standards/ecma-323/csta/ed3\">");
             anyBuilder.Append("<ExtensionsToCSTA>");
-            // The values are appended as raw text, so any XML markup characters in them become
-            // part of the document.
-            anyBuilder.Append(userName);
+            // The credentials are escaped, so XML markup characters in them reach the server as
+            // text.
+            anyBuilder.Append(System.Security.SecurityElement.Escape(userName));
             anyBuilder.Append("</ExtensionsToCSTA>");
             anyBuilder.Append("<ExtensionsToCSTA>");
-            anyBuilder.Append(password);
+            anyBuilder.Append(System.Security.SecurityElement.Escape(password));
             anyBuilder.Append("</ExtensionsToCSTA>");
             anyBuilder.Append("<ExtensionsToCSTA>");
             anyBuilder.Append(sessionObject.PBXSystem);
