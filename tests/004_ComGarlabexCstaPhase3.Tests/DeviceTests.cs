@@ -35,6 +35,27 @@ public class DeviceTests
     }
 
     [Fact]
+    public void Siemens_cap_association_without_login_logs_the_authentication_masked()
+    {
+        string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid().ToString("N"));
+        System.IO.Directory.CreateDirectory(folder);
+        string oldFolder = CSTAConnection.GetLogFilePath();
+        using (var server = PbxServer.Start("ietf3"))
+        {
+            var cap = Client<SiemensCap>(server.Port, Constants.CommunicationTypes.IETFBER, Constants.PBXModels.SiemensCap);
+            CSTAConnection.SetLogFilePath(folder);
+            CSTAConnection.Enabled = true;
+            try { Assert.Equal(0, cap.MakeACSEAssociation().StatusCode); }
+            finally { CSTAConnection.Enabled = false; CSTAConnection.SetLogFilePath(oldFolder); }
+            cap.SessionObject.Close(cap.ThreadContext);
+        }
+        string log = System.IO.File.ReadAllText(System.IO.Path.Combine(folder, "CSTA.log"));
+        System.IO.Directory.Delete(folder, true);
+        Assert.Contains("********", log);
+        Assert.DoesNotContain("oa1;abc", log);
+    }
+
+    [Fact]
     public void Hipath3000_and_openscape_x5_log_in_over_siemens_framing()
     {
         using (var server = PbxServer.Start("siemens3"))

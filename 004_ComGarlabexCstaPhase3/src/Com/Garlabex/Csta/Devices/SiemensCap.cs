@@ -241,8 +241,8 @@ namespace Com.Garlabex.Csta.Devices
 			aarq.aSO_context_name = new ASO_context_name(oid);
 
 			aarq.calling_authentication_value = new Authentication_value();
-			// This overridden request sends a fixed authentication string and ignores any login
-			// supplied by the caller.
+			// The association request without a login sends this fixed authentication string; the
+			// MakeACSEAssociation overloads with a login and password send the caller's.
 			aarq.calling_authentication_value.Set_charstring(new
 				Asn1GraphicString("" + "oa1;" + "abc"));
 
@@ -312,10 +312,10 @@ namespace Com.Garlabex.Csta.Devices
 				retVal = -1;
 			}
 
-			// This print does not mask the authentication value. The value here is the fixed
-			// string set above.
 			if(PBXLogCache.LogIsMaintained())
 			{
+				// The message is already encoded; hide the credentials before logging.
+				aarq.calling_authentication_value.Set_charstring(new Asn1GraphicString("********"));
 				StringWriter writer = new StringWriter();
 				acse.Print(writer, "\t", 1);
 				PBXLogCache.AddMessage(writer.ToString(),ThreadContext,sessionObject);
