@@ -183,7 +183,7 @@ namespace Com.Garlabex.Csta.Phase2
 				// Decodes the raw integer and routes it through ValueOf, so an invalid value
 				// raises Asn1InvalidEnumException.
 				return LocalConnectionState.ValueOf
-					(buffer.DecodeEnumValue(explicitTagging, implicitLength));
+					(buffer.DecodeEnumValue(_TAG, explicitTagging, implicitLength));
 			}
 		}
 	}

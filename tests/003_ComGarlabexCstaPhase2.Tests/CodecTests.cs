@@ -75,4 +75,13 @@ public class CodecTests
         // [5] is none of the ROSE alternatives
         Assert.Throws<Asn1InvalidChoiceOptionException>(() => new CSTA_ROSE_PDU().Decode(new Asn1BerDecodeBuffer(new byte[] { 0xA5, 0x00 })));
     }
+
+    [Fact]
+    public void LocalConnectionState_decoder_reads_what_Encode_writes()
+    {
+        var buffer = new Asn1BerEncodeBuffer();
+        LocalConnectionState.connect().Encode(buffer, true);
+        Asn1Type back = LocalConnectionState.DECODER.Decode(new Asn1BerDecodeBuffer(buffer.MsgCopy), true, 0);
+        Assert.Same(LocalConnectionState.connect(), back);
+    }
 }
