@@ -99,7 +99,7 @@ public class VoiceAttributesChangeEvent_mode : Asn1Enumerated
     {
       // Decoding always goes through ValueOf, so an unknown number on the wire raises
       // Asn1InvalidEnumException.
-      return VoiceAttributesChangeEvent_mode.ValueOf(buffer.DecodeEnumValue(explicitTagging, implicitLength));
+      return VoiceAttributesChangeEvent_mode.ValueOf(buffer.DecodeEnumValue(_TAG, explicitTagging, implicitLength));
     }
   }
 

@@ -166,12 +166,15 @@ public class CodecTests
     [InlineData("attributeToSetMode", true)]
     [InlineData("deviceServiceStatus", true)]
     [InlineData("deviceServiceStatus", false)]
+    [InlineData("voiceAttributesChangeMode", true)]
     public void Enum_decoders_read_what_Encode_writes(string kind, bool explicitTagging)
     {
         Asn1Enumerated value = kind == "localConnectionState" ? LocalConnectionState.ValueOf(LocalConnectionState._CONNECTED)
-            : kind == "attributeToSetMode" ? AttributeToSet_mode.multiple() : SolbetorDeviceServiceStatus_status.ins();
+            : kind == "attributeToSetMode" ? AttributeToSet_mode.multiple()
+            : kind == "voiceAttributesChangeMode" ? VoiceAttributesChangeEvent_mode.single() : SolbetorDeviceServiceStatus_status.ins();
         Asn1BerDecoder decoder = kind == "localConnectionState" ? new LocalConnectionState.Decoder()
-            : kind == "attributeToSetMode" ? AttributeToSet_mode.DECODER : new SolbetorDeviceServiceStatus_status.Decoder();
+            : kind == "attributeToSetMode" ? AttributeToSet_mode.DECODER
+            : kind == "voiceAttributesChangeMode" ? VoiceAttributesChangeEvent_mode.DECODER : new SolbetorDeviceServiceStatus_status.Decoder();
         var buffer = new Asn1BerEncodeBuffer();
         int length = value.Encode(buffer, explicitTagging);
         Asn1Type back = decoder.Decode(new Asn1BerDecodeBuffer(buffer.MsgCopy), explicitTagging, length);
