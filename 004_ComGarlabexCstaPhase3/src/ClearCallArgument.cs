@@ -148,7 +148,7 @@ public class ClearCallArgument : Asn1Seq
         }
         else
         {
-            // The call to clear is mandatory; a message without the context tag 11 element is
+            // The call to clear is mandatory; a message without the application tag 11 element is
             // rejected.
             throw new Asn1MissingRequiredException(buffer);
         }
