@@ -23,7 +23,7 @@ public class AttributeInfo_encodingAlgorithm : Asn1Enumerated {
 		/// a new instance.
 		/// </summary>
 		public Asn1Type Decode (Asn1BerDecodeBuffer buffer, bool explicitTagging, int implicitLength) {
-			return ValueOf (buffer.DecodeEnumValue (explicitTagging, implicitLength));
+			return ValueOf (buffer.DecodeEnumValue (_TAG, explicitTagging, implicitLength));
 		}
 	}
 	private static AttributeInfo_encodingAlgorithm aDPCM6KInstance = new AttributeInfo_encodingAlgorithm (_ADPCM6K);

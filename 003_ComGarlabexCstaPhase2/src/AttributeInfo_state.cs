@@ -25,7 +25,7 @@ public class AttributeInfo_state : Asn1Enumerated {
 		/// a new instance.
 		/// </summary>
 		public Asn1Type Decode (Asn1BerDecodeBuffer buffer, bool explicitTagging, int implicitLength) {
-			return ValueOf (buffer.DecodeEnumValue (explicitTagging, implicitLength));
+			return ValueOf (buffer.DecodeEnumValue (_TAG, explicitTagging, implicitLength));
 		}
 	}
 	private static AttributeInfo_state stopInstance = new AttributeInfo_state (_STOP);

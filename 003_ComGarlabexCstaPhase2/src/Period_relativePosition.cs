@@ -15,7 +15,7 @@ namespace Com.Garlabex.Csta.Phase2
       public Asn1Type Decode(Asn1BerDecodeBuffer buffer, bool explicitTagging, int implicitLength)
         {
         // Unknown numbers throw through ValueOf rather than producing a new instance.
-        return ValueOf(buffer.DecodeEnumValue(explicitTagging, implicitLength));
+        return ValueOf(buffer.DecodeEnumValue(_TAG, explicitTagging, implicitLength));
         }
       }
 

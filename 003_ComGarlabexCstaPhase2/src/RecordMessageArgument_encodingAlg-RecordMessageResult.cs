@@ -100,7 +100,7 @@ public class RecordMessageArgument_encodingAlg : Asn1Enumerated {
         public  Asn1Type Decode(Asn1BerDecodeBuffer buffer, bool explicitTagging, int implicitLength) {
             // Map the decoded integer back to its shared instance, so an unknown value on the wire
             // throws here rather than yielding an undefined enumeration.
-            return ValueOf(buffer.DecodeEnumValue(explicitTagging, implicitLength));
+            return ValueOf(buffer.DecodeEnumValue(_TAG, explicitTagging, implicitLength));
         }
     } // Decoder
 

@@ -76,12 +76,25 @@ public class CodecTests
         Assert.Throws<Asn1InvalidChoiceOptionException>(() => new CSTA_ROSE_PDU().Decode(new Asn1BerDecodeBuffer(new byte[] { 0xA5, 0x00 })));
     }
 
-    [Fact]
-    public void LocalConnectionState_decoder_reads_what_Encode_writes()
+    [Theory]
+    [InlineData("localConnectionState")]
+    [InlineData("attributeInfoEncodingAlgorithm")]
+    [InlineData("attributeInfoState")]
+    [InlineData("periodRelativePosition")]
+    [InlineData("recordMessageEncodingAlg")]
+    public void Enum_decoders_read_what_Encode_writes(string kind)
     {
+        (Asn1Enumerated value, Asn1BerDecoder decoder) = kind switch
+        {
+            "localConnectionState" => ((Asn1Enumerated)LocalConnectionState.connect(), (Asn1BerDecoder)LocalConnectionState.DECODER),
+            "attributeInfoEncodingAlgorithm" => (AttributeInfo_encodingAlgorithm.aDPCM8K(), AttributeInfo_encodingAlgorithm.DECODER),
+            "attributeInfoState" => (AttributeInfo_state.review(), AttributeInfo_state.DECODER),
+            "periodRelativePosition" => (Period_relativePosition.endOfMessage(), Period_relativePosition.DECODER),
+            _ => (RecordMessageArgument_encodingAlg.aLawPCM6K(), RecordMessageArgument_encodingAlg.DECODER),
+        };
         var buffer = new Asn1BerEncodeBuffer();
-        LocalConnectionState.connect().Encode(buffer, true);
-        Asn1Type back = LocalConnectionState.DECODER.Decode(new Asn1BerDecodeBuffer(buffer.MsgCopy), true, 0);
-        Assert.Same(LocalConnectionState.connect(), back);
+        int length = value.Encode(buffer, true);
+        Asn1Type back = decoder.Decode(new Asn1BerDecodeBuffer(buffer.MsgCopy), true, length);
+        Assert.Same(value, back);
     }
 }
