@@ -129,7 +129,7 @@ namespace Com.Garlabex.Csta.Phase3 {
 				   bool explicitTagging, int implicitLength) {
 		// A decoded number outside 0 to 2 throws Asn1InvalidEnumException from ValueOf instead of
 		// producing a new instance.
-		return ValueOf (buffer.DecodeEnumValue(explicitTagging,
+		return ValueOf (buffer.DecodeEnumValue(_TAG, explicitTagging,
 						       implicitLength));
 
 	    }

@@ -131,7 +131,7 @@ public class MediaCallCharacteristics_bitRate : Asn1Enumerated
          {
             // An unknown value on the wire throws Asn1InvalidEnumException from ValueOf instead of
             // producing a new instance.
-            return ValueOf(buffer.DecodeEnumValue(explicitTagging, implicitLength));
+            return ValueOf(buffer.DecodeEnumValue(_TAG, explicitTagging, implicitLength));
          }
       }
    }
@@ -303,7 +303,7 @@ public class MediaCallCharacteristics_switchingSubDomainCCIEType : Asn1Enumerate
          (Asn1BerDecodeBuffer buffer, bool explicitTagging, int implicitLength)
          {
             // An unknown value on the wire throws Asn1InvalidEnumException from ValueOf.
-            return ValueOf(buffer.DecodeEnumValue(explicitTagging, implicitLength));
+            return ValueOf(buffer.DecodeEnumValue(_TAG, explicitTagging, implicitLength));
          }
       }
    }

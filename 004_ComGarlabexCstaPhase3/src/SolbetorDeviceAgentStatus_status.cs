@@ -132,7 +132,7 @@ namespace Com.Garlabex.Csta.Phase3
 			{
 				// Goes through ValueOf, so decoded values resolve to the shared instances and
 				// undefined values are rejected.
-				return SolbetorDeviceAgentStatus_status.ValueOf(buffer.DecodeEnumValue(explicitTagging, implicitLength));
+				return SolbetorDeviceAgentStatus_status.ValueOf(buffer.DecodeEnumValue(_TAG, explicitTagging, implicitLength));
 			}
 		}
 	}

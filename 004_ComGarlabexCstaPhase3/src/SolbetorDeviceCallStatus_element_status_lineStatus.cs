@@ -88,9 +88,9 @@ public static readonly SolbetorDeviceCallStatus_element_status_lineStatus.Decode
 public class Decoder : Asn1BerDecoder {
 	public Decoder() {}
 	public Asn1Type Decode (Asn1BerDecodeBuffer buffer, bool explicitTagging, int implicitLength) {
-		// Unlike the choice Decode, this path honours the caller's explicitTagging flag for the
-		// inner enum.
-		return ValueOf(buffer.DecodeEnumValue(explicitTagging, implicitLength));
+		// Unlike the choice Decode, this path honours the caller's explicitTagging flag: when it is
+		// set, the [0] wrapper and the inner enum's tag are read, as Encode writes them.
+		return ValueOf(buffer.DecodeEnumValue(_TAG, explicitTagging, implicitLength));
 	}
 }//decoder
 

@@ -566,7 +566,7 @@ namespace Com.Garlabex.Csta.Phase3
             {
                 // Decoding goes through ValueOf, so an out-of-range integer on the wire throws
                 // Asn1InvalidEnumException instead of producing an instance.
-                return ValueOf(buffer.DecodeEnumValue (explicitTagging, implicitLength));
+                return ValueOf(buffer.DecodeEnumValue (_TAG, explicitTagging, implicitLength));
             }
         }
     }

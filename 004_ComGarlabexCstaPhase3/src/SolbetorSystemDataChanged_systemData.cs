@@ -308,7 +308,7 @@ public class SolbetorSystemDataChanged_systemData : Asn1Enumerated
     public Asn1Type Decode(Asn1BerDecodeBuffer buffer, bool explicitTagging, int implicitLength) {
       // Decoding an unlisted number throws through ValueOf, so the decoder never returns an
       // instance for an unknown value.
-      return ValueOf (buffer.DecodeEnumValue(explicitTagging, implicitLength));
+      return ValueOf (buffer.DecodeEnumValue(_TAG, explicitTagging, implicitLength));
     }
   }
 

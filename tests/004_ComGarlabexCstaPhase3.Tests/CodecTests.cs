@@ -167,14 +167,31 @@ public class CodecTests
     [InlineData("deviceServiceStatus", true)]
     [InlineData("deviceServiceStatus", false)]
     [InlineData("voiceAttributesChangeMode", true)]
+    [InlineData("pendingAgentState", true)]
+    [InlineData("bitRate", true)]
+    [InlineData("switchingSubDomainCCIEType", true)]
+    [InlineData("deviceAgentStatus", true)]
+    [InlineData("lineStatus", true)]
+    [InlineData("getSystemData", true)]
+    [InlineData("deviceDataSysData", true)]
+    [InlineData("systemDataChanged", true)]
     public void Enum_decoders_read_what_Encode_writes(string kind, bool explicitTagging)
     {
-        Asn1Enumerated value = kind == "localConnectionState" ? LocalConnectionState.ValueOf(LocalConnectionState._CONNECTED)
-            : kind == "attributeToSetMode" ? AttributeToSet_mode.multiple()
-            : kind == "voiceAttributesChangeMode" ? VoiceAttributesChangeEvent_mode.single() : SolbetorDeviceServiceStatus_status.ins();
-        Asn1BerDecoder decoder = kind == "localConnectionState" ? new LocalConnectionState.Decoder()
-            : kind == "attributeToSetMode" ? AttributeToSet_mode.DECODER
-            : kind == "voiceAttributesChangeMode" ? VoiceAttributesChangeEvent_mode.DECODER : new SolbetorDeviceServiceStatus_status.Decoder();
+        (Asn1Enumerated value, Asn1BerDecoder decoder) = kind switch
+        {
+            "localConnectionState" => ((Asn1Enumerated)LocalConnectionState.ValueOf(LocalConnectionState._CONNECTED), (Asn1BerDecoder)new LocalConnectionState.Decoder()),
+            "attributeToSetMode" => (AttributeToSet_mode.multiple(), AttributeToSet_mode.DECODER),
+            "voiceAttributesChangeMode" => (VoiceAttributesChangeEvent_mode.single(), VoiceAttributesChangeEvent_mode.DECODER),
+            "pendingAgentState" => (AgentWorkingAfterCallEvent_pendingAgentState.ValueOf(AgentWorkingAfterCallEvent_pendingAgentState._READY), AgentWorkingAfterCallEvent_pendingAgentState.DECODER),
+            "bitRate" => (MediaCallCharacteristics_bitRate.ValueOf(MediaCallCharacteristics_bitRate._VARIABLE), MediaCallCharacteristics_bitRate.DECODER),
+            "switchingSubDomainCCIEType" => (MediaCallCharacteristics_switchingSubDomainCCIEType.ValueOf(MediaCallCharacteristics_switchingSubDomainCCIEType._SIP), MediaCallCharacteristics_switchingSubDomainCCIEType.DECODER),
+            "deviceAgentStatus" => (SolbetorDeviceAgentStatus_status.ValueOf(SolbetorDeviceAgentStatus_status._LOGIN), SolbetorDeviceAgentStatus_status.DECODER),
+            "lineStatus" => (SolbetorDeviceCallStatus_element_status_lineStatus.hold(), SolbetorDeviceCallStatus_element_status_lineStatus.DECODER),
+            "getSystemData" => (SolbetorGetSystemDataReq_systemData.pdn(), SolbetorGetSystemDataReq_systemData.DECODER),
+            "deviceDataSysData" => (SolbetorSystemDataChanged_deviceData_sysData.ValueOf(SolbetorSystemDataChanged_deviceData_sysData._SXDPMASTER), SolbetorSystemDataChanged_deviceData_sysData.DECODER),
+            "systemDataChanged" => (SolbetorSystemDataChanged_systemData.ValueOf(SolbetorSystemDataChanged_systemData._SVM), SolbetorSystemDataChanged_systemData.DECODER),
+            _ => (SolbetorDeviceServiceStatus_status.ins(), new SolbetorDeviceServiceStatus_status.Decoder()),
+        };
         var buffer = new Asn1BerEncodeBuffer();
         int length = value.Encode(buffer, explicitTagging);
         Asn1Type back = decoder.Decode(new Asn1BerDecodeBuffer(buffer.MsgCopy), explicitTagging, length);
