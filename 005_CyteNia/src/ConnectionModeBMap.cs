@@ -864,9 +864,9 @@ namespace CyteNia
     ///           <code>ignoreContent</code> is true.
     /// </param>
     /// <param name="ignoreContent">encode just the attributes (i.e., skip the
-    ///           content) if this flag is true. If set, this flag indicates
-    ///           that the content of this complex type has already been
-    ///           encoded by the decendant class.
+    ///           content) if this flag is true. If set, the element is
+    ///           marked xsi:nil="true", as encode does in the other
+    ///           types of the codec.
     /// </param>
     public virtual void encode(XBXmlEncoder encoder, XBContext xbContext, 
                            XBQualifiedName elemDeclType, bool ignoreContent)

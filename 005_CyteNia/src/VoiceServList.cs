@@ -1268,7 +1268,7 @@ namespace CyteNia
 		/// <throws>  XBException if the encoding fails  </throws>
 		public virtual void  encode(XBXmlEncoder encoder, XBContext xbContext, XBQualifiedName elemDeclType, bool ignoreContent)
 		{
-			// This element does not have the xsi:nil attribute
+			// The element gets the xsi:nil attribute only when ignoreContent is set
 			
 			encodeNamespaces(encoder);
 			// xsi:type is written only when the caller names an expected declared type that
@@ -1278,7 +1278,7 @@ namespace CyteNia
 				encoder.encodeXsiType(XSD_TYPE);
 			}
 			encodeAttrs(encoder, xbContext);
-			// When content is suppressed, an xsi isEmpty attribute is written instead. It must be
+			// When content is suppressed, xsi:nil="true" is written instead. It must be
 			// written before any child elements, while the start tag is still open.
 			if (ignoreContent)
 			{
