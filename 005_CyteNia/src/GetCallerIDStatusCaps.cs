@@ -285,8 +285,8 @@ namespace CyteNia
 		{
 			if (_set_privateData == true)
 			{
-				// These children use the namespace constants of another module, not those of the
-				// CSTA module used elsewhere.
+				// These children take the namespace constants of _call_detail_record, whose NS_URI is
+				// the same string as the CSTA namespace of particleInfo, so decodeContent matches them.
 				encoder.encodeStartElement(j.fl(279007439), _call_detail_record.NS_URI, _call_detail_record.NS_PREFIX);
 				// bool.ToString gives "True"/"False", so it is lowercased to the schema lexical
 				// form "true"/"false"; escaping is unnecessary for these two strings.

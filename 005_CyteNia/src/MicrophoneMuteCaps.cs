@@ -171,8 +171,8 @@ namespace CyteNia {
 			// Encode 'privateData' element
 			if (_set_privateData)
 			{
-				// This element is written in the call-detail-record namespace, while decoding
-				// matches it against the csta namespace in particleInfo.
+				// This element is written with the _call_detail_record constants, whose NS_URI is the
+				// same csta namespace that decoding matches in particleInfo.
 				encoder.encodeStartElement("privateData", _call_detail_record.NS_URI, _call_detail_record.NS_PREFIX);
 				// Convert.ToString gives "True"/"False"; lowercasing produces the xs:boolean form.
 				System.String _value_0 = System.Convert.ToString(privateData).ToLower();
