@@ -127,8 +127,8 @@ namespace Com.Garlabex.Csta.Xmled6
 	    {
 	        if (this.extensions != null)
 	        {
-	            // The element is written with the namespace held by _accept_call, not with the
-	            // namespace in particleInfo, so output and input can differ in namespace.
+	            // The element is written with the namespace held by _accept_call, the one that
+	            // particleInfo matches on decode.
 	            encoder.encodeStartElement("extensions", _accept_call.NS_URI, _accept_call.NS_PREFIX);
 	            extensions.encode(encoder, xbContext, null, false);
 	            encoder.encodeEndElement();
