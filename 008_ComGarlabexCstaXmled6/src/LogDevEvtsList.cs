@@ -358,8 +358,8 @@ namespace Com.Garlabex.Csta.Xmled6 {
         }
 
         /// <summary>
-        /// Children are written under the _call_detail_record namespace, while decode matches
-        /// NS_URI_XSD_CSTA_54_4. Null lists are left out entirely.
+        /// Children are written under the _call_detail_record namespace, the same one as
+        /// NS_URI_XSD_CSTA_54_4 that decode matches. Null lists are left out entirely.
         /// </summary>
         protected virtual void encodeContent(XBXmlEncoder encoder, XBContext xbContext) {
             if (callControlEvtsList != null) {
