@@ -41,14 +41,13 @@ namespace Com.Garlabex.Csta.Xmled6 {
     /// <summary>
     /// Element names in schema order. The decode, encode and print code index this array by
     /// position, so reordering it, or inserting into it, silently changes which field each element
-    /// maps to. "CallAssocited" is matched exactly as written here, so a document spelling the name
-    /// differently will not match this entry.
+    /// maps to. Each name is matched exactly as written here.
     /// </summary>
     protected static object [] particleInfo = {
       new XBQualifiedName
         (_attrs.NS_URI, "CallControl"),
       new XBQualifiedName
-        (_attrs.NS_URI, "CallAssocited"),
+        (_attrs.NS_URI, "CallAssociated"),
       new XBQualifiedName
         (_attrs.NS_URI, "MediaAttachment"),
       new XBQualifiedName

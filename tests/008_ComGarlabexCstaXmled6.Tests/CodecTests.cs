@@ -168,6 +168,22 @@ namespace Xmled6.Tests
             Assert.Equal("030715T1430+02:00", GeneralizedTime.decode("030715T1430+02:00", new XBContext()));
         }
 
+        static object Decode(object back, string xml)
+        {
+            var reader = Reader(xml);
+            reader.MoveToContent();
+            back.GetType().GetMethod("decode", new[] { typeof(XmlTextReader), typeof(XBContext), typeof(bool), typeof(bool) })
+                .Invoke(back, new object[] { reader, new XBContext(), false, false });
+            return back;
+        }
+
+        [Fact]
+        public void MonitorFilterReadsTheCallAssociatedGroup()
+        {
+            var filter = (MonitorFilter)Decode(new MonitorFilter(), "<v xmlns=\"" + _attrs.NS_URI + "\"><CallAssociated/></v>");
+            Assert.True(filter.isSetCallAssociated());
+        }
+
         [Fact]
         public void MissingAndUnexpectedElementsRaiseTheRuntimesExceptions()
         {
