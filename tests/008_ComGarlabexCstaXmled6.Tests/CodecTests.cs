@@ -185,6 +185,16 @@ namespace Xmled6.Tests
         }
 
         [Fact]
+        public void SetLampModeCapsReadsTheReservedModeAndTheFlagsAfterIt()
+        {
+            var caps = (SetLampModeCaps)Decode(new SetLampModeCaps(), "<v xmlns=\"http://www.ecma-international.org/standards/ecma-323/csta/ed6\">"
+                + "<lampModeSteady>false</lampModeSteady><lampModeReserved>true</lampModeReserved><ackModelMultiStep>true</ackModelMultiStep></v>");
+            Assert.False(caps.getLampModeSteady());
+            Assert.True(caps.getLampModeReserved());
+            Assert.True(caps.getAckModelMultiStep());
+        }
+
+        [Fact]
         public void MissingAndUnexpectedElementsRaiseTheRuntimesExceptions()
         {
             Assert.Throws<XBException>(() => new MonitorStartResponse_CC().MonitorStartResponse);
