@@ -9,8 +9,8 @@ namespace Com.Garlabex.Csta.Xmled6 {
 	
 	
 	/// <summary>
-	/// Binds an element that keeps all of its attributes as a generic list and allows no child
-	/// elements.
+	/// Binds an element that keeps all of its attributes as a generic list and one optional
+	/// wildcard child element, kept as its markup in any.
 	/// </summary>
 	public class Detail : XBComplexType, XBPrintable {
 		/// <summary>Instance variable that indicates whether Xml element is empty or not</summary>
@@ -209,8 +209,11 @@ namespace Com.Garlabex.Csta.Xmled6 {
 					System.String elNs = null;
 					el = reader.LocalName;
 					elNs = reader.NamespaceURI;
-					// No particles are defined, so any child element is unexpected when
-					// decodeAllContent is set.
+					// The wildcard takes the first child element, markup and all; a further child
+					// is unexpected when decodeAllContent is set.
+					any = XMLStreamHelper.readElementAndContent(reader);
+					_set_any = true;
+					contentConsumed = XMLStreamHelper.moveToContentElement(reader);
 					if (decodeAllContent) {
 						if (contentConsumed) {
 							throw new XBUnexpectedElementException(reader.NamespaceURI, reader.LocalName);
@@ -228,6 +231,10 @@ namespace Com.Garlabex.Csta.Xmled6 {
 		/// <param name="encoder">Encoder object that is used when encoding </param>
 		/// <param name="xbContext">XBContext object (global context)</param>
 		protected virtual void encodeContent(XBXmlEncoder encoder, XBContext xbContext) {
+			if (_set_any) {
+				encoder.checkWellFormedElementAndContent(any);
+				encoder.encodeCharsNoEscaping(any);
+			}
 		}
 		
 		/// <summary>

@@ -25,8 +25,8 @@ namespace Com.Garlabex.Csta.Xmled6
     public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://schemas.xmlsoap.org/soap/envelope/", "Header");
 
     /// <summary>
-    /// Empty because the header declares no named child particles; its wildcard content has no
-    /// matching logic here.
+    /// Empty because the header declares no named child particles; its wildcard content is read
+    /// into any by decodeContent.
     /// </summary>
     protected static object[] particleInfo = {
     };
@@ -175,8 +175,11 @@ namespace Com.Garlabex.Csta.Xmled6
           String nsUri = null;
           localName = reader.LocalName;
           nsUri = reader.NamespaceURI;
-          // No child element is matched, so any child at all throws when full decoding is
-          // requested. The any field is never filled by decode.
+          // The wildcard takes the first child element, markup and all; a further child throws
+          // when full decoding is requested.
+          any = XMLStreamHelper.readElementAndContent(reader);
+          _set_any = true;
+          state = XMLStreamHelper.moveToContentElement(reader);
           if (decodeAllContent) {
             if (state)
               throw new XBUnexpectedElementException(reader.NamespaceURI, reader.LocalName);
@@ -189,6 +192,10 @@ namespace Com.Garlabex.Csta.Xmled6
     }
     
     protected virtual void encodeContent(XBXmlEncoder encoder, XBContext xbContext) {
+      if (_set_any) {
+        encoder.checkWellFormedElementAndContent(any);
+        encoder.encodeCharsNoEscaping(any);
+      }
     }
     
     public virtual void decode(System.Xml.XmlTextReader reader, XBContext xbContext, bool isNilled, bool hasDefault) {

@@ -6,8 +6,8 @@ using System.Collections;
 using System.Collections.Generic;
 using com.garlabex.xbinder.runtime;
     /// <summary>
-    /// Binds an element whose content is a single optional string and which accepts any attribute;
-    /// decoding keeps every non-namespace attribute and rejects any child element.
+    /// Binds an element whose content is one optional wildcard element, kept as its markup in any,
+    /// and which accepts any attribute; decoding keeps every non-namespace attribute.
     /// </summary>
     public class Body : XBComplexType, XBPrintable
     {
@@ -153,8 +153,11 @@ using com.garlabex.xbinder.runtime;
 			System.String _ns = null;
 _name = reader.LocalName;
 _ns = reader.NamespaceURI;
-                        // With no particles declared, any child found here is unexpected when the
-                        // caller asked for all content to be consumed.
+                        // The wildcard takes the first child element, markup and all; a further
+                        // child is unexpected when the caller asked for all content to be consumed.
+                        any = XMLStreamHelper.readElementAndContent (reader);
+                        _set_any = true;
+                        elementFound = XMLStreamHelper.moveToContentElement (reader);
                         if (decodeAllContent)
                         {
                             if (elementFound) {
@@ -180,6 +183,10 @@ _ns = reader.NamespaceURI;
 	    (XBXmlEncoder encoder,
 	     XBContext xbContext)
 	{
+	    if (_set_any) {
+		encoder.checkWellFormedElementAndContent (any);
+		encoder.encodeCharsNoEscaping (any);
+	    }
 	}
 
 

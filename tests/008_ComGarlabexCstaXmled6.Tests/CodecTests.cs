@@ -194,6 +194,17 @@ namespace Xmled6.Tests
             Assert.True(caps.getAckModelMultiStep());
         }
 
+        [Theory]
+        [InlineData(typeof(Header))]
+        [InlineData(typeof(Body))]
+        [InlineData(typeof(Detail))]
+        public void WildcardContentIsKeptAndWrittenAgain(System.Type type)
+        {
+            var back = Decode(System.Activator.CreateInstance(type), "<v xmlns=\"urn:v\"><a:x xmlns:a=\"urn:a\">1</a:x></v>");
+            Assert.Contains("<a:x", (string)type.GetMethod("getAny").Invoke(back, null));
+            Assert.Contains(">1</a:x>", EncodeElement(back, false));
+        }
+
         [Fact]
         public void MissingAndUnexpectedElementsRaiseTheRuntimesExceptions()
         {
