@@ -105,6 +105,7 @@ namespace Com.Garlabex.Csta.Xmled6
                 {
                     responseInfo.StatusCode = -1;
                     responseInfo.StatusMessage = "XMLEditor-Received incorrect response from the PBX in response to the SIP Invite - ";
+                    sessionObject.Close(threadContext);
                     return responseInfo;
                 
                 }
@@ -116,6 +117,7 @@ namespace Com.Garlabex.Csta.Xmled6
                 {
                     responseInfo.StatusCode = -1;
                     responseInfo.StatusMessage = "XMLEditor-Received incorrect response from the PBX in response to the SIP Invite - ";
+                    sessionObject.Close(threadContext);
                     return responseInfo;
                 }
 
@@ -134,6 +136,7 @@ namespace Com.Garlabex.Csta.Xmled6
                         errorMsg = errorMsg + " " + restOfErrorMsg;
                         responseInfo.StatusMessage = errorMsg;
                     }
+                    sessionObject.Close(threadContext);
                     return responseInfo;
                 }
 
@@ -141,6 +144,7 @@ namespace Com.Garlabex.Csta.Xmled6
                 {
                     responseInfo.StatusCode = -1;
                     responseInfo.StatusMessage = "XMLEditor-Did not receive response from the PBX to the Invite request";
+                    sessionObject.Close(threadContext);
                     return responseInfo;
                 }
                 

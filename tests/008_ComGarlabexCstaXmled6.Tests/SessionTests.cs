@@ -168,5 +168,31 @@ namespace Xmled6.Tests
                 ua.SessionObject.Close(null);
             }
         }
+
+        [Theory]
+        [InlineData("HTTP/1.1 200 OK\r\nContent-Length: 0\r\n\r\n")]
+        [InlineData("SIP/2.0 486 Busy Here\r\nContent-Length: 0\r\n\r\n")]
+        [InlineData("SIP/2.0 200 OK\r\nContent-Length: 0\r\n\r\n")]
+        public void FailedInviteClosesTheSession(string reply)
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            new Thread(() =>
+            {
+                // a user agent that answers the invite with the reply and keeps the connection until the client closes it
+                using (TcpClient peer = listener.AcceptTcpClient())
+                {
+                    NetworkStream s = peer.GetStream();
+                    byte[] data = Encoding.UTF8.GetBytes(reply);
+                    s.Write(data, 0, data.Length);
+                    try { while (s.Read(new byte[256], 0, 256) > 0) { } } catch (System.IO.IOException) { }
+                }
+            }) { IsBackground = true }.Start();
+            var ua = Behind<uaXMLed6>("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port, Constants.CommunicationTypes.SIPXML);
+            var r = ua.Invite(new uaSIPInvite { CallId = "c3" });
+            Assert.Equal(-1, r.StatusCode);
+            Assert.False(ua.SessionObject.Connected);
+            listener.Stop();
+        }
     }
 }
