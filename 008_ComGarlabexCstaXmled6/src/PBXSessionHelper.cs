@@ -386,9 +386,11 @@ using com.garlabex.xbinder.runtime;
                 return;
             }
 
-            // Everytime we reach here, we've got another fragment
+            // Everytime we reach here, we've got another fragment; the bytes of the frame so far
+            // stay in the buffer, and only its first byte starts the first line at 0
 
-            state.setLineStart(0);
+            if(state.TotalLength == 0)
+                state.setLineStart(0);
             while(!state.GotFrame())
             {
                 state.SetTotalLength(state.TotalLength + recvd);
@@ -403,13 +405,15 @@ using com.garlabex.xbinder.runtime;
                 // to come, so both cases read another byte.
                 if(state.TotalLength == 1)
                 {
-                    StartReceive(false, state, Session);
+                    sock.BeginReceive(state.ReadBuffer, state.TotalLength, state.GetReadSize(),
+                        SocketFlags.None, PBXSessionHelper.ProcessDataReceived, state);
                     return;
                 }
 
                 if(state.ReadBuffer[state.TotalLength - 1] == 13)
                 {
-                    StartReceive(false, state, Session);
+                    sock.BeginReceive(state.ReadBuffer, state.TotalLength, state.GetReadSize(),
+                        SocketFlags.None, PBXSessionHelper.ProcessDataReceived, state);
                     return;
                 }
 
@@ -479,7 +483,8 @@ using com.garlabex.xbinder.runtime;
                         }
 
                         state.setLineStart(state.TotalLength);
-                        StartReceive(false, state, Session);
+                        sock.BeginReceive(state.ReadBuffer, state.TotalLength, state.GetReadSize(),
+                            SocketFlags.None, PBXSessionHelper.ProcessDataReceived, state);
                         return;
                     }
 
@@ -519,7 +524,8 @@ using com.garlabex.xbinder.runtime;
 
                         state.SetFunctionName(lines[2]);
                         state.setLineStart(state.TotalLength);
-                        StartReceive(false, state, Session);
+                        sock.BeginReceive(state.ReadBuffer, state.TotalLength, state.GetReadSize(),
+                            SocketFlags.None, PBXSessionHelper.ProcessDataReceived, state);
                         return;
                     }
 
@@ -529,7 +535,8 @@ using com.garlabex.xbinder.runtime;
                         Session.SetInvokeID(lines[1]);
 
                         state.setLineStart(state.TotalLength);
-                        StartReceive(false, state, Session);
+                        sock.BeginReceive(state.ReadBuffer, state.TotalLength, state.GetReadSize(),
+                            SocketFlags.None, PBXSessionHelper.ProcessDataReceived, state);
                         return;
                     }
 
@@ -554,18 +561,21 @@ using com.garlabex.xbinder.runtime;
 
                         state.SetReservedSize(addition);
                         state.SetResRcvd(true);
-                        StartReceive(false, state, Session);
+                        sock.BeginReceive(state.ReadBuffer, state.TotalLength, state.GetReadSize(),
+                            SocketFlags.None, PBXSessionHelper.ProcessDataReceived, state);
                         return;
                     }
 
                     // Lines with an unrecognised keyword are skipped, and reading continues at the
                     // next byte.
                     state.setLineStart(state.TotalLength);
-                    StartReceive(false, state, Session);
+                    sock.BeginReceive(state.ReadBuffer, state.TotalLength, state.GetReadSize(),
+                        SocketFlags.None, PBXSessionHelper.ProcessDataReceived, state);
                     return;
                 }
 
-                StartReceive(false, state, Session);
+                sock.BeginReceive(state.ReadBuffer, state.TotalLength, state.GetReadSize(),
+                    SocketFlags.None, PBXSessionHelper.ProcessDataReceived, state);
                 return;
             }
 

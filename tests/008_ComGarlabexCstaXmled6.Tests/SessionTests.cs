@@ -194,5 +194,39 @@ namespace Xmled6.Tests
             Assert.False(ua.SessionObject.Connected);
             listener.Stop();
         }
+
+        // the SIP user agent, answering each INFO request with the control line of its reply size, a blank line and the reply
+        class SipXmlLines : SipXmlEd6Mode
+        {
+            protected override string Answer(List<string> headers, string body)
+            {
+                if (!headers[0].StartsWith("INFO ")) return base.Answer(headers, body);
+                string xml = Ed6Documents.Instance.Replies(body, false)[0];
+                return "SEQNUM 0007\r\nRESSIZE " + Encoding.UTF8.GetByteCount(xml) + "\r\n\r\n" + xml;
+            }
+        }
+
+        [Fact]
+        public void RequestOverSipSessionGetsItsReply()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var stand = new PbxServer(0, "sipxmled6");
+            new Thread(() =>
+            {
+                using (TcpClient peer = listener.AcceptTcpClient())
+                {
+                    try { new SipXmlLines().Serve(peer.GetStream(), stand); } catch (System.IO.IOException) { }
+                }
+            }) { IsBackground = true }.Start();
+            var ua = Behind<uaXMLed6>("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port, Constants.CommunicationTypes.SIPXML);
+            ua.SessionObject.MaxReceiveTimeout = 3000;
+            Assert.Equal(0, ua.Invite(new uaSIPInvite { CallId = "c4" }).StatusCode);
+            var r = ua.RequestSystemStatus();
+            Assert.True(r.StatusCode == 0, r.StatusMessage);
+            Assert.Contains("RequestSystemStatusResponse", r.XMLResponseFromPBX);
+            ua.Bye();
+            listener.Stop();
+        }
     }
 }
