@@ -2864,7 +2864,7 @@ namespace Com.Garlabex.Csta.Xmled6
 			StringReader strReader = new StringReader(response.XMLResponseFromPBX);
 			XmlTextReader xmlInStream = new XmlTextReader(strReader);
 			bool foundElement = false;
-			while(xmlInStream.Read())
+			while(response.XMLResponseFromPBX.Length > 0 && xmlInStream.Read())
 			{
 				if(xmlInStream.NodeType == XmlNodeType.Element)
 				{
@@ -2994,7 +2994,7 @@ namespace Com.Garlabex.Csta.Xmled6
 			StringReader strReader = new StringReader(response.XMLResponseFromPBX);
 			XmlTextReader xmlInStream = new XmlTextReader(strReader);
 			bool foundElement = false;
-			while(xmlInStream.Read())
+			while(response.XMLResponseFromPBX.Length > 0 && xmlInStream.Read())
 			{
 				if(xmlInStream.NodeType == XmlNodeType.Element)
 				{
@@ -3089,7 +3089,7 @@ namespace Com.Garlabex.Csta.Xmled6
 			StringReader strReader = new StringReader(response.XMLResponseFromPBX);
 			XmlTextReader xmlInStream = new XmlTextReader(strReader);
 			bool foundElement = false;
-			while(xmlInStream.Read())
+			while(response.XMLResponseFromPBX.Length > 0 && xmlInStream.Read())
 			{
 				if(xmlInStream.NodeType == XmlNodeType.Element)
 				{
@@ -3097,7 +3097,8 @@ namespace Com.Garlabex.Csta.Xmled6
 					break;
 				}
 			}
-			// A reply with no element is reported as a failure.
+			// A reply with no element (also the empty reply of a request that timed out) is reported
+			// as a failure.
 			if(foundElement == false)
 			{
 				response.StatusCode = -1;

@@ -228,5 +228,37 @@ namespace Xmled6.Tests
             ua.Bye();
             listener.Stop();
         }
+
+        // a switch that starts the application session and leaves every request unanswered
+        class Unanswering : XmlEd6Mode
+        {
+            protected override IEnumerable<string> Answer(string message)
+            {
+                return InvokeId(message) == null ? base.Answer(message) : new string[0];
+            }
+        }
+
+        [Fact]
+        public void UnansweredRequestFailsAndUnansweredStopCloses()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var stand = new PbxServer(0, "xmled6");
+            new Thread(() =>
+            {
+                using (TcpClient peer = listener.AcceptTcpClient())
+                {
+                    try { new Unanswering().Serve(peer.GetStream(), stand); } catch (System.IO.IOException) { }
+                }
+            }) { IsBackground = true }.Start();
+            var g = Behind<GenericXMLed6>("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port, Constants.CommunicationTypes.RawXML);
+            Assert.Equal(0, g.StartSession("app").StatusCode);
+            g.SessionObject.MaxReceiveTimeout = 300;
+            Assert.Equal(-1, g.RequestSystemStatus().StatusCode);
+            // a stop the switch does not answer still ends the session
+            Assert.Equal(0, g.StopSession().StatusCode);
+            Assert.False(g.SessionObject.Connected);
+            listener.Stop();
+        }
     }
 }
