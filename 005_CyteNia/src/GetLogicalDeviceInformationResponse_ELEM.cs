@@ -118,7 +118,7 @@ public class GetLogicalDeviceInformationResponse_ELEM : XBComplexType, XBPrintab
   /// one.
   /// </summary>
   public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName(_accept_call.NS_URI
-    , "CSTAResponse-ELEM_type");
+    , "GetLogicalDeviceInformationResponse");
   
   /// <summary>
   /// The entries must stay in the same order as the particleInfo[n] checks in decodeContent. Each

@@ -137,6 +137,20 @@ namespace CyteNia.Tests
             Assert.Equal("true", reader.GetAttribute("nil", "http://www.w3.org/2001/XMLSchema-instance"));
         }
 
+        // a declared type equal to the response's own type writes no xsi:type
+        [Fact]
+        public void LogicalDeviceInformationResponseOfItsOwnTypeWritesNoXsiType()
+        {
+            var ms = new MemoryStream();
+            var encoder = new XBXmlEncoder(ms);
+            encoder.encodeStartElement("GetLogicalDeviceInformationResponse", _csta.NS_URI, _csta.NS_PREFIX);
+            new GetLogicalDeviceInformationResponse_ELEM().encode(encoder, new XBContext(), new XBQualifiedName(_csta.NS_URI, "GetLogicalDeviceInformationResponse"), true);
+            encoder.encodeEndElement();
+            var reader = XmlReader.Create(new MemoryStream(ms.ToArray()));
+            reader.MoveToContent();
+            Assert.Null(reader.GetAttribute("type", "http://www.w3.org/2001/XMLSchema-instance"));
+        }
+
         [Fact]
         public void MissingOrStrayElementsAreRefused()
         {
