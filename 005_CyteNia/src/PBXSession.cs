@@ -591,6 +591,7 @@ namespace CyteNia
 			// open a connection to it
 			IPEndPoint remoteEP;
 			Socket tryConnSocket;
+			string connectError = "";
 			// try to connect until connected.
 			foreach (IPAddress ipA in hostAddresses)
 			{
@@ -612,8 +613,9 @@ namespace CyteNia
 					}
 					catch (Exception e)
 					{
-						throw new PBXSessionException ("Error connecting to " + pbxHost + " on port " + 
-							                       pbxPort + ". Exception: " + e.Message);
+						// this address is unreachable: try the next one
+						tryConnSocket.Close ();
+						connectError = ". Exception: " + e.Message;
 					}
 				}
 			}
@@ -621,7 +623,7 @@ namespace CyteNia
 			if (connectSocket == null)
 			{
 				throw new PBXSessionException ("Error connecting to " + pbxHost + " on port " + 
-					                       pbxPort);
+					                       pbxPort + connectError);
 			}	
 			
             lock (classLock)
