@@ -113,7 +113,8 @@ namespace Com.Garlabex.Asn1.Runtime {
         
         /// <summary>
         /// Appends length/4 big-endian 32-bit codes starting at index.mValue, then moves the index
-        /// past them. This lets constructed segments build up one value.
+        /// past them. This lets constructed segments build up one value; at index 0 the codes
+        /// replace any earlier value.
         /// </summary>
         private void DecodeChars(Asn1BerDecodeBuffer buffer, int length, IntHolder index) {
             if (((length < 0) 
@@ -126,7 +127,7 @@ namespace Com.Garlabex.Asn1.Runtime {
             // The length is in octets, and each character is exactly 4 of them. A length that is
             // not a multiple of 4 is rejected above.
             int nchars = (length / 4);
-            if ((this.mValue.Length == 0)) {
+            if ((index.mValue == 0)) {
                 this.mValue = new int[nchars];
             }
             else if (((index.mValue + nchars) 
@@ -225,7 +226,7 @@ namespace Com.Garlabex.Asn1.Runtime {
                     int startIdx = total;
                     total = (total + decodedLen);
                     buffer.ByteAlign();
-                    if ((this.mValue.Length == 0)) {
+                    if ((startIdx == 0)) {
                         this.mValue = new int[total];
                     }
                     else {
@@ -287,7 +288,8 @@ namespace Com.Garlabex.Asn1.Runtime {
                         sctets = charSet.GetNumBitsPerChar(buffer.IsAligned());
                     }
                     this.AlignForChars(buffer, sctets, lower, upper);
-                    // Replaces any earlier value, unlike the fragmented path, which appends.
+                    // Replaces any earlier value, as the fragmented path does with its first
+                    // fragment.
                     this.mValue = new int[decodedLen];
                     this.Decode(buffer, decodedLen, abpc, ubpc, charSet, 0);
                 }

@@ -35,6 +35,28 @@ namespace Asn1Runtime.Tests
             Assert.Equal(value.ToString(), copy.ToString());
         }
 
+        // A UniversalString decoded into an instance that holds a longer value keeps only the new codes.
+        [Theory]
+        [InlineData("ber")]
+        [InlineData("per")]
+        public void UniversalString_DecodeIntoLongerValue(string rule)
+        {
+            var copy = new Asn1UniversalString("hello");
+            if (rule == "ber")
+            {
+                var e = new Asn1BerEncodeBuffer();
+                new Asn1UniversalString("hi").Encode(e, true);
+                copy.Decode(new Asn1BerDecodeBuffer(e.MsgCopy), true, 0);
+            }
+            else
+            {
+                var e = new Asn1PerEncodeBuffer(true);
+                new Asn1UniversalString("hi").Encode(e);
+                copy.Decode(new Asn1PerDecodeBuffer(e.MsgCopy, true));
+            }
+            Assert.Equal("hi", copy.ToString());
+        }
+
         // UPER 7-bit characters (8-bit types keep 8), empty UTF8String, surrogate pair in XER.
         [Theory]
         [InlineData("printable", "Abc12", "05 83 8b 1b 16 40")]
