@@ -7,10 +7,10 @@ namespace Com.Garlabex.Asn1.Runtime
 		/// <summary>The namespace declarations an element made itself, for the capture of its content.</summary>
 		private sealed partial class XmlNSState
 		{
-			/// <summary>Number of declarations this element made.</summary>
+			/// <summary>Number of entries the capture's declaration list held when this element started.</summary>
 			public int GetDeclCount()
 			{
-				return declList == null ? 0 : declList.Count;
+				return depth;
 			}
 
 			public bool HasDecl(string prefix)

@@ -455,8 +455,8 @@ namespace Com.Garlabex.Asn1.Runtime
 								// from the injected list.
 								if(reader.Prefix.Equals("xmlns")) 
 								{
-									state.AddDecl(new Asn1XmlNamespace(reader.Prefix,
-												reader.LookupNamespace(reader.Prefix)));
+									state.AddDecl(new Asn1XmlNamespace(reader.LocalName,
+												reader.Value));
 								} 
 								else if( !reader.Prefix.Equals("") && 
 										HasNamespaceMapping(declList, reader.Prefix) == false) 

@@ -40,6 +40,17 @@ namespace Asn1Runtime.Tests
             Assert.Equal(expected, Sax(Asn1XmlUtil.CaptureElement(reader, false, false)));
         }
 
+        // A prefix that the captured element or a child declares itself is not injected at the root.
+        [Theory]
+        [InlineData("<r><b:c xmlns:b=\"urn:b\"/></r>")]
+        [InlineData("<a:r xmlns:a=\"urn:a\"><a:c/></a:r>")]
+        public void Xml_CaptureWithNamespaceInjection_DropsLocalDeclarations(string xml)
+        {
+            var reader = new XmlTextReader(new StringReader(xml));
+            reader.MoveToContent();
+            Assert.Equal(xml, Asn1XmlUtil.CaptureElement(reader, false, true));
+        }
+
         [Fact]
         public void MatchElemTag_FourArguments_LeavesTheTagForTheExplicitDecode()
         {
