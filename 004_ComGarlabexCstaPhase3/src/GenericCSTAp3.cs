@@ -1946,7 +1946,7 @@ namespace Com.Garlabex.Csta.Phase3  {
 			AARQ_apdu aarq = new AARQ_apdu();
 
 			// Encode the application context
-			int[] v1Arr = new int[] {1, 3, 12, 0, 285};
+			int[] v1Arr = new int[] {1, 3, 12, 0, 218};
 			// This is the application context object identifier sent in the association request;
 			// the PBX has to accept it for the association to succeed.
 			aarq.aSO_context_name = new ASO_context_name(v1Arr);

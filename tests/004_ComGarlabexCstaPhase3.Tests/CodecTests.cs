@@ -72,14 +72,14 @@ public class CodecTests
 
         // AARQ with the Phase III application context
         var aarq = new AARQ_apdu();
-        aarq.aSO_context_name = new ASO_context_name(new[] { 1, 3, 12, 0, 285 });
+        aarq.aSO_context_name = new ASO_context_name(new[] { 1, 3, 12, 0, 218 });
         var acse = new ACSE_apdu();
         acse.Set_aarq(aarq);
         bytes = Encode(acse);
         Assert.Equal(0x60, bytes[0]);
         var acseBack = new ACSE_apdu();
         acseBack.Decode(new Asn1BerDecodeBuffer(bytes));
-        Assert.Equal(new[] { 1, 3, 12, 0, 285 }, ((AARQ_apdu)acseBack.GetElement()).aSO_context_name.mValue);
+        Assert.Equal(new[] { 1, 3, 12, 0, 218 }, ((AARQ_apdu)acseBack.GetElement()).aSO_context_name.mValue);
     }
 
     [Fact]

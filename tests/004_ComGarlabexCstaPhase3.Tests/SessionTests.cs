@@ -67,8 +67,8 @@ public class SessionTests
 
             Assert.Equal(0, api.MakeACSEAssociation().StatusCode);
             Assert.True(api.SessionObject.Phase3AssociationUp);
-            // the AARQ carries the Phase III application context 1.3.12.0.285
-            Assert.Contains("06 05 2B 0C 00 82 1D", Ber.Hex(server.Received[0]));
+            // the AARQ carries the CSTA application context 1.3.12.0.218, as the Phase III device profiles send it
+            Assert.Contains("06 05 2B 0C 00 81 5A", Ber.Hex(server.Received[0]));
 
             CSTAResponseInfo call = api.MakeCall("100", "200");
             Assert.Equal(0, call.StatusCode);
