@@ -83,6 +83,7 @@ namespace DornenoKcsGlobal.Tests
             Assert.Equal(3, dto.PersonDto.ConfidentialityLevel);
             Assert.Equal("0101", ReflectionHelper.GetObjectFieldValueWithList(dto, "", Employee + ".PersonDto.PhoneNumbers[0].PhoneNumber.Number"));
             Assert.Equal("0202", ReflectionHelper.GetObjectFieldValueWithList(dto, "", Employee + ".PhoneNumbers[0]"));
+            Assert.Null(ReflectionHelper.GetObjectFieldValueWithList(dto, "", Employee + ".PhoneNumbers[5]"));
             Assert.Null(ReflectionHelper.GetObjectFieldValueWithList(dto, "", Employee + ".PersonDto.PhoneNumbers[3].PhoneNumber.Number"));
             Assert.Null(ReflectionHelper.GetObjectFieldValue(dto, "", Employee + ".Manager.FirstName"));
 
