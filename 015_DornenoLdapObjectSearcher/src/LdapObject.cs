@@ -95,6 +95,7 @@ namespace Dorneno.Ldap.ObjectSearcher
             catch (Exception ex)
             {
                 Trace.WriteLine(ex, "Error");
+                throw;
             }
         }
         /// <summary>

@@ -65,6 +65,15 @@ namespace LdapObjectSearcher.Tests
             Assert.Equal(Names(result), Names((List<LdapObject>)serializer.Deserialize(new StringReader(xml.ToString()))));
         }
 
+        [Fact]
+        public void Deserialise_RecordMissingAnElement_FailsInsteadOfDroppingTheRecordsAfterIt()
+        {
+            var xml = "<ArrayOfLdapObject><LdapObject><LdapUser><Path>p</Path><ObjectName>JDOE</ObjectName><GroupName/></LdapUser></LdapObject>"
+                + "<LdapObject><LdapUser><Path>q</Path><ObjectType>User</ObjectType><ObjectName>ASMIT</ObjectName><GroupName/></LdapUser></LdapObject></ArrayOfLdapObject>";
+
+            Assert.Throws<System.InvalidOperationException>(() => new XmlSerializer(typeof(List<LdapObject>)).Deserialize(new StringReader(xml)));
+        }
+
         [Theory]
         [InlineData("secret", "(uid=nobody)")]
         [InlineData("wrong", All)]
