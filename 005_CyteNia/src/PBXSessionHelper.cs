@@ -344,8 +344,10 @@ namespace CyteNia
                 return; // returns without re-registering the callback
             }
 
-            // Support SIP XML framed messages.
-            state.setSipXMLMessageRemainder(0);
+            // Support SIP XML framed messages; the bytes of the frame so far stay in the buffer,
+            // and only its first byte starts the first line at 0.
+            if (state.TotalLength == 0)
+                state.setSipXMLMessageRemainder(0);
 
             while (!state.getLengthSoFar())
             {
@@ -569,7 +571,7 @@ namespace CyteNia
             // By the time we get here, we should have received the complete message.
             // Unpack it and place it in the event queue.
             ushort type = session.getMessageFormat();
-            if (type == (ushort)Constants.CommunicationTypes.RawXML)
+            if (type == (ushort)Constants.CommunicationTypes.SIPXML)
             {
                 BERHelper.completeBERReceive(session, state, clientSocket, ar);
             }

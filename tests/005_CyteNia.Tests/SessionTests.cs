@@ -248,6 +248,45 @@ namespace CyteNia.Tests
             }
         }
 
+        // the SIP agent's peer, sending after its reply to the MESSAGE an event in the SIP-XML frame: the message line, the rfId line, a blank line and the body
+        class SipXmlLines : SipXmlEd3Mode
+        {
+            internal const string Event = "<CallClearedEvent><monitorCrossRefID>7</monitorCrossRefID></CallClearedEvent>";
+
+            protected override string Answer(List<string> headers, string body)
+            {
+                string reply = base.Answer(headers, body);
+                if (!headers[0].StartsWith("MESSAGE ")) return reply;
+                return reply + "<message " + Encoding.UTF8.GetByteCount(Event) + " application/AEC-13-02-XML>\r\n<rfId> 1\r\n\r\n" + Event;
+            }
+        }
+
+        [Fact]
+        public void FramedMessageOverSipSessionReachesTheClient()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var stand = new PbxServer(0, "sipxmled3");
+            new Thread(() =>
+            {
+                using (TcpClient peer = listener.AcceptTcpClient())
+                {
+                    try { new SipXmlLines().Serve(peer.GetStream(), stand); } catch (System.IO.IOException) { }
+                }
+            }) { IsBackground = true }.Start();
+            var agent = Behind<uaXMLed3>(((IPEndPoint)listener.LocalEndpoint).Port, Constants.PBXModels.GenericSIP, Constants.CommunicationTypes.SIPXML);
+            var failures = new List<ApplicationException>();
+            var events = new List<string>();
+            agent.SessionObject.ExceptionCallback = (s, e) => { lock (failures) failures.Add(e); };
+            agent.SessionObject.XMLClientCallback = (s, m) => { lock (events) events.Add(m); };
+            Assert.Equal(CSTAResponseInfo.SUCCESS, agent.Invite(new uaSIPInvite { CallId = "c2" }).StatusCode);
+            for (int i = 0; i < 40 && events.Count == 0 && failures.Count == 0; i++) Thread.Sleep(50);
+            Assert.Empty(failures.Select(e => e.Message));
+            Assert.Equal(SipXmlLines.Event, Assert.Single(events));
+            agent.Bye();
+            listener.Stop();
+        }
+
         [Fact]
         public void PbxSessionSendsAndWaitsForTheReply()
         {
