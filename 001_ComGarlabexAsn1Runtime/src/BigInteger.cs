@@ -153,7 +153,7 @@ namespace Com.Garlabex.Asn1.Runtime
 				return base.GetHashCode();
 			
 			if (mData.Length == 0)
-				return base.GetHashCode();
+				return 0;
 			
 			int i, iMax;
 			// Only up to the first 20 bytes are XORed. This is consistent with Equals, because

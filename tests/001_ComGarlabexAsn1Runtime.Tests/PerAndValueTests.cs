@@ -199,7 +199,7 @@ namespace Asn1Runtime.Tests
             Assert.Equal(expected.ToString(), result.ToString());
         }
 
-        // INTEGER 0 decoded into Asn1BigInteger is zero and encodes again.
+        // INTEGER 0 decoded into Asn1BigInteger is zero (also as a hashed key) and encodes again.
         [Theory]
         [InlineData("ber", "02 01 00")]
         [InlineData("per", "01 00")]
@@ -212,6 +212,7 @@ namespace Asn1Runtime.Tests
             else
                 d.Decode(new Asn1PerDecodeBuffer(bytes, true));
             Assert.Equal(BigInteger.ZERO, d.mValue);
+            Assert.True(new System.Collections.Generic.HashSet<BigInteger> { BigInteger.ZERO }.Contains(d.mValue));
             var e = new Asn1BerEncodeBuffer();
             d.Encode(e, true);
             Assert.Equal("02 01 00", Hex(e.MsgCopy));
