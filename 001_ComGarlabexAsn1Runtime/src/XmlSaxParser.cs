@@ -436,13 +436,14 @@ namespace Com.Garlabex.Asn1.Runtime
                     this.callBackHandler = handler;
                 }
 				
-				System.Xml.XmlTextReader rd = new System.Xml.XmlTextReader(filepath.OpenRead());
-				
-				// The full path is stored before Parsing so the locator reports it as the system
-				// id.
-				parserFileName = filepath.FullName;
-				this.reader = rd;
-				Parsing();
+				using (System.Xml.XmlTextReader rd = new System.Xml.XmlTextReader(filepath.OpenRead()))
+				{
+					// The full path is stored before Parsing so the locator reports it as the system
+					// id.
+					parserFileName = filepath.FullName;
+					this.reader = rd;
+					Parsing();
+				}
 			}
 			catch (System.Xml.XmlException e) 
 			{
@@ -488,10 +489,12 @@ namespace Com.Garlabex.Asn1.Runtime
 					this.callBackHandler = handler;
 				}
 				
-				System.Xml.XmlTextReader rd = new System.Xml.XmlTextReader(filepath);
-				parserFileName = filepath;
-				this.reader = rd;
-				Parsing();
+				using (System.Xml.XmlTextReader rd = new System.Xml.XmlTextReader(filepath))
+				{
+					parserFileName = filepath;
+					this.reader = rd;
+					Parsing();
+				}
 			}
 			catch (System.Xml.XmlException e)
 			{
@@ -646,10 +649,12 @@ namespace Com.Garlabex.Asn1.Runtime
 			// set, the document is read but no events are sent.
 			try
 			{
-                   System.Xml.XmlTextReader rd = new System.Xml.XmlTextReader(filepath.OpenRead());
-                   parserFileName = filepath.FullName;
-				this.reader = rd;
-				Parsing();
+				using (System.Xml.XmlTextReader rd = new System.Xml.XmlTextReader(filepath.OpenRead()))
+				{
+					parserFileName = filepath.FullName;
+					this.reader = rd;
+					Parsing();
+				}
 			}
 			catch (System.Xml.XmlException e)
 			{
@@ -675,10 +680,12 @@ namespace Com.Garlabex.Asn1.Runtime
 			try
 			{
 
-                System.Xml.XmlTextReader rd = new System.Xml.XmlTextReader(filepath);
-				parserFileName = filepath;
-				this.reader = rd;
-				Parsing();
+				using (System.Xml.XmlTextReader rd = new System.Xml.XmlTextReader(filepath))
+				{
+					parserFileName = filepath;
+					this.reader = rd;
+					Parsing();
+				}
 			}
 			catch (System.Xml.XmlException e)
 			{

@@ -51,6 +51,25 @@ namespace Asn1Runtime.Tests
             Assert.Equal(xml, Asn1XmlUtil.CaptureElement(reader, false, true));
         }
 
+        // Parsing by path closes the file afterwards, with or without a handler.
+        [Theory]
+        [InlineData("path", true)]
+        [InlineData("file", true)]
+        [InlineData("path", false)]
+        [InlineData("file", false)]
+        public void Xml_SaxParseByPath_ClosesTheFile(string overload, bool withHandler)
+        {
+            string path = Path.GetTempFileName();
+            File.WriteAllText(path, "<a>x</a>");
+            var parser = XmlSaxParser.NewInstance();
+            if (overload == "path" && withHandler) parser.Parse(path, new Collector());
+            else if (withHandler) parser.Parse(new FileInfo(path), new Collector());
+            else if (overload == "path") parser.Parse(path);
+            else parser.Parse(new FileInfo(path));
+            new FileStream(path, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Close();
+            File.Delete(path);
+        }
+
         [Fact]
         public void MatchElemTag_FourArguments_LeavesTheTagForTheExplicitDecode()
         {
