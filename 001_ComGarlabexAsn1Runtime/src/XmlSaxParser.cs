@@ -436,14 +436,13 @@ namespace Com.Garlabex.Asn1.Runtime
                     this.callBackHandler = handler;
                 }
 				
-				using (System.Xml.XmlTextReader rd = new System.Xml.XmlTextReader(filepath.OpenRead()))
-				{
-					// The full path is stored before Parsing so the locator reports it as the system
-					// id.
-					parserFileName = filepath.FullName;
-					this.reader = rd;
-					Parsing();
-				}
+				using System.Xml.XmlTextReader rd = new System.Xml.XmlTextReader(filepath.OpenRead());
+				
+				// The full path is stored before Parsing so the locator reports it as the system
+				// id.
+				parserFileName = filepath.FullName;
+				this.reader = rd;
+				Parsing();
 			}
 			catch (System.Xml.XmlException e) 
 			{
@@ -489,12 +488,10 @@ namespace Com.Garlabex.Asn1.Runtime
 					this.callBackHandler = handler;
 				}
 				
-				using (System.Xml.XmlTextReader rd = new System.Xml.XmlTextReader(filepath))
-				{
-					parserFileName = filepath;
-					this.reader = rd;
-					Parsing();
-				}
+				using System.Xml.XmlTextReader rd = new System.Xml.XmlTextReader(filepath);
+				parserFileName = filepath;
+				this.reader = rd;
+				Parsing();
 			}
 			catch (System.Xml.XmlException e)
 			{
@@ -649,12 +646,10 @@ namespace Com.Garlabex.Asn1.Runtime
 			// set, the document is read but no events are sent.
 			try
 			{
-				using (System.Xml.XmlTextReader rd = new System.Xml.XmlTextReader(filepath.OpenRead()))
-				{
-					parserFileName = filepath.FullName;
-					this.reader = rd;
-					Parsing();
-				}
+                   using System.Xml.XmlTextReader rd = new System.Xml.XmlTextReader(filepath.OpenRead());
+                   parserFileName = filepath.FullName;
+				this.reader = rd;
+				Parsing();
 			}
 			catch (System.Xml.XmlException e)
 			{
@@ -680,12 +675,10 @@ namespace Com.Garlabex.Asn1.Runtime
 			try
 			{
 
-				using (System.Xml.XmlTextReader rd = new System.Xml.XmlTextReader(filepath))
-				{
-					parserFileName = filepath;
-					this.reader = rd;
-					Parsing();
-				}
+                using System.Xml.XmlTextReader rd = new System.Xml.XmlTextReader(filepath);
+				parserFileName = filepath;
+				this.reader = rd;
+				Parsing();
 			}
 			catch (System.Xml.XmlException e)
 			{
