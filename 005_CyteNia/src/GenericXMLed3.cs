@@ -2778,9 +2778,8 @@ namespace CyteNia
 			
 			requestParsArgs.IoCrossRefID = xref;
 			
-			// Only bytes 0 to 127 fit in an sbyte. Any character whose UTF-8 encoding uses a byte
-			// of 0x80 or higher throws OverflowException, so all non-ASCII text is rejected. For
-			// example, "é" encodes as C3 A9.
+			// The UTF-8 bytes are reinterpreted as sbytes, so a byte of 0x80 or higher (part of any
+			// non-ASCII character) keeps its bits. For example, "é" encodes as C3 A9.
 			byte[] text = System.Text.Encoding.UTF8.GetBytes(strText);
 
 			// troublesome conversion here due to signed v. unsigned int8 fields
@@ -2791,7 +2790,7 @@ namespace CyteNia
 			{
 				try
 				{
-					sbytes[i] = Convert.ToSByte (text[i]);
+					sbytes[i] = unchecked ((sbyte) text[i]);
 				}
 				catch (OverflowException e)
 				{

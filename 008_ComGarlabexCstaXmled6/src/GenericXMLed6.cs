@@ -2018,16 +2018,15 @@ namespace Com.Garlabex.Csta.Xmled6
 			SendData_CC elemSendData_CC = new SendData_CC();
 			SendData_ELEM elemSendData = new SendData_ELEM();
             elemSendData.IoCrossRefID = xref;
-            // Text is sent as UTF-8 bytes converted to signed bytes. Any byte above 127, which
-            // means any non-ASCII character, throws OverflowException, and the method then returns
-            // null.
+            // Text is sent as UTF-8 bytes reinterpreted as signed bytes, so a byte above 127 (part of
+            // any non-ASCII character) keeps its bits.
             byte [] bytesOfText = System.Text.UTF8Encoding.UTF8.GetBytes(strText);
             sbyte [] bytesOfTextSignedStyle = new sbyte[bytesOfText.Length];
             for(ushort anInt = 0; anInt < bytesOfText.Length; anInt++)
             {
                 try
                 {
-                    bytesOfTextSignedStyle[anInt] = System.Convert.ToSByte(bytesOfText[anInt]);
+                    bytesOfTextSignedStyle[anInt] = unchecked((sbyte)bytesOfText[anInt]);
                 }
                 catch(System.OverflowException overFlow)
                 {

@@ -85,6 +85,10 @@ namespace CyteNia.Tests
                 Assert.Equal(CSTAResponseInfo.SUCCESS, call.StatusCode);
                 Assert.Contains("100", Text(server));
                 CodecTests.Decode<MakeCallResponse_CC>(call.XMLResponseFromPBX);
+                // non-ASCII text goes out as its UTF-8 bytes
+                CSTAResponseInfo data = client.SendData(new IOCrossRefID { ComputerProvided = "1" }, "\u00e9");
+                Assert.True(data.StatusCode == CSTAResponseInfo.SUCCESS, data.StatusMessage);
+                Assert.Contains("C3A9", Encoding.UTF8.GetString(server.Received.Last()));
 
                 CSTAResponseInfo monitor = client.MonitorStart("100");
                 string xref = CodecTests.Decode<MonitorStartResponse_CC>(monitor.XMLResponseFromPBX).MonitorStartResponse.MonitorCrossRefID;

@@ -117,6 +117,10 @@ namespace Xmled6.Tests
                 r = g.GetSFDevices();
                 Assert.True(r.StatusCode == 0, r.StatusMessage);
                 Assert.Single(r.XMLResponsesFromPBX);
+                // non-ASCII text goes out as its UTF-8 bytes
+                r = g.SendData(new IOCrossRefID { ComputerProvided = "1" }, "\u00e9");
+                Assert.True(r.StatusCode == 0, r.StatusMessage);
+                Assert.Contains("C3A9", Encoding.UTF8.GetString(server.Received[server.Received.Count - 1]));
             }
             using (var server = PbxServer.Start("xmled6", ErrorReply.Error))
             {
