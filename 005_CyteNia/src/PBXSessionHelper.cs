@@ -247,7 +247,12 @@ namespace CyteNia
                         new AsyncCallback(receiveCallback),
                         state);
                 }
-                return; // returns without re-registering the callback
+                else
+                {
+                    // An empty message: read the next one's header.
+                    BeginNextReceive(true, state, session);
+                }
+                return;
             } // end if header not yet received
 
             // Continue receiving data until we know we've received it all.

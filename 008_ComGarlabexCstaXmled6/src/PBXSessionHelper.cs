@@ -259,8 +259,8 @@ using com.garlabex.xbinder.runtime;
                     Tracer.Write(lenFields, null, Session);
                 }
 
-                // When the length is exactly 4 the body is empty: nothing more is requested, and
-                // the method returns without dispatching.
+                // When the length is exactly 4 the body is empty: nothing is dispatched, and the
+                // next frame's header is requested.
                 if(cstaLen > 0)
                 {
                     state.SetContentLength(cstaLen);
@@ -285,6 +285,10 @@ using com.garlabex.xbinder.runtime;
                         SocketFlags.None,
                         PBXSessionHelper.ProcessDataReceived, 
                         state);
+                }
+                else
+                {
+                    StartReceive(false, state, Session);
                 }
                 return;
             }

@@ -184,6 +184,38 @@ namespace CyteNia.Tests
             listener.Stop();
         }
 
+        // a PBX that sends an empty message (length field 4) ahead of each reply to a request
+        class EmptyFrameFirst : XmlEd3Mode
+        {
+            protected override IEnumerable<string> Answer(string message)
+            {
+                return InvokeId(message) == null ? base.Answer(message) : new[] { "" }.Concat(base.Answer(message));
+            }
+        }
+
+        [Fact]
+        public void EmptyMessageIsSkippedAndTheReplyAfterItArrives()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var stand = new PbxServer(0, "xmled3");
+            new Thread(() =>
+            {
+                using (TcpClient peer = listener.AcceptTcpClient())
+                {
+                    try { new EmptyFrameFirst().Serve(peer.GetStream(), stand); } catch (System.IO.IOException) { }
+                }
+            }) { IsBackground = true }.Start();
+            var client = Behind<GenericXMLed3>(((IPEndPoint)listener.LocalEndpoint).Port, Constants.PBXModels.GenericXML, Constants.CommunicationTypes.RawXML);
+            client.SessionObject.ExceptionCallback = (s, e) => { };
+            client.SessionObject.MaxReceiveTimeout = 1000;
+            Assert.Equal(CSTAResponseInfo.SUCCESS, client.StartSession().StatusCode);
+            CSTAResponseInfo call = client.MakeCall("100", "200");
+            Assert.Equal(CSTAResponseInfo.SUCCESS, call.StatusCode);
+            CodecTests.Decode<MakeCallResponse_CC>(call.XMLResponseFromPBX);
+            listener.Stop();
+        }
+
         [Fact]
         public void SnapshotsGetTheirDataAndListRepliesTheirMembers()
         {

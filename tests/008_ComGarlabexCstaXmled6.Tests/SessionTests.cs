@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -262,6 +263,37 @@ namespace Xmled6.Tests
             // a stop the switch does not answer still ends the session
             Assert.Equal(0, g.StopSession().StatusCode);
             Assert.False(g.SessionObject.Connected);
+            listener.Stop();
+        }
+
+        // a switch that sends an empty frame (length field 4) ahead of each reply to a request
+        class EmptyFrameFirst : XmlEd6Mode
+        {
+            protected override IEnumerable<string> Answer(string message)
+            {
+                return InvokeId(message) == null ? base.Answer(message) : new[] { "" }.Concat(base.Answer(message));
+            }
+        }
+
+        [Fact]
+        public void EmptyFrameIsSkippedAndTheReplyAfterItArrives()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var stand = new PbxServer(0, "xmled6");
+            new Thread(() =>
+            {
+                using (TcpClient peer = listener.AcceptTcpClient())
+                {
+                    try { new EmptyFrameFirst().Serve(peer.GetStream(), stand); } catch (System.IO.IOException) { }
+                }
+            }) { IsBackground = true }.Start();
+            var g = Behind<GenericXMLed6>("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port, Constants.CommunicationTypes.RawXML);
+            Assert.Equal(0, g.StartSession("app").StatusCode);
+            g.SessionObject.MaxReceiveTimeout = 1000;
+            var r = g.RequestSystemStatus();
+            Assert.True(r.StatusCode == 0, r.StatusMessage);
+            g.StopSession();
             listener.Stop();
         }
     }
