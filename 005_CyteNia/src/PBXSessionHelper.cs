@@ -105,7 +105,12 @@ namespace CyteNia
             }
             catch (Exception exception)
             {
-                PBXSessionHelper.handleError(session, exception.Message);
+                // With no exception callback the error is logged: thrown here, it would be
+                // unhandled on the pool thread and end the process.
+                if (session.ExceptionCallback == null)
+                    PBXSessionInternal.log(exception.Message, 0);
+                else
+                    PBXSessionHelper.handleError(session, exception.Message);
             }
         } // end function receiveCallback(IAsyncResult ar)
 

@@ -137,7 +137,12 @@ using com.garlabex.xbinder.runtime;
             }
             catch(System.Exception e)
             {
-                ReportSocketError(Session, e.Message);
+                // With no exception callback the error is traced: thrown here, it would be
+                // unhandled on the pool thread and end the process.
+                if(Session.ExceptionCallback == null)
+                    Tracer.Write("Error processing receive - " + e.Message, 0);
+                else
+                    ReportSocketError(Session, e.Message);
             }
         }
 

@@ -217,6 +217,31 @@ namespace CyteNia.Tests
         }
 
         [Fact]
+        public void ReceiveErrorWithoutExceptionCallbackIsNotThrownFromTheReadCallback()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var session = new PBXSession("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port);
+            session.EncodingRules = Constants.Encoding.XML;
+            typeof(PBXSession).GetProperty("CommunicationType", Inner).SetValue(session, Constants.CommunicationTypes.RawXML);
+            session.AsyncReceiveStarted = true;  // the test posts the read itself
+            CSTAContext context = CSTAContext.CreateContext();
+            session.Open(context);
+            using (TcpClient peer = listener.AcceptTcpClient())
+            {
+                peer.GetStream().Write(new byte[] { 0, 0, 0, 2 }, 0, 4);  // a length field below the header's own 4 bytes
+                var state = new SocketState();
+                state.setClientSocket(session.ConnectSocket);
+                IAsyncResult read = session.ConnectSocket.BeginReceive(state.ReadBuffer, 0, 4, SocketFlags.None, null, state);
+                read.AsyncWaitHandle.WaitOne();
+                // the callback runs on a pool thread, where a throw ends the process
+                Assert.Null(Record.Exception(() => PBXSessionHelper.receiveCallback(read)));
+            }
+            session.Close(context);
+            listener.Stop();
+        }
+
+        [Fact]
         public void SnapshotsGetTheirDataAndListRepliesTheirMembers()
         {
             using (var server = PbxServer.Start("xmled3"))

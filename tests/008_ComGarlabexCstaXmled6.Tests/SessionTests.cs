@@ -296,5 +296,26 @@ namespace Xmled6.Tests
             g.StopSession();
             listener.Stop();
         }
+
+        [Fact]
+        public void ReceiveErrorWithoutExceptionCallbackIsNotThrownFromTheReadCallback()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            PBXSession session = Behind<GenericXMLed6>("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port, Constants.CommunicationTypes.RawXML).SessionObject;
+            session.Open(CSTAContext.GetCSTAContext());
+            using (TcpClient peer = listener.AcceptTcpClient())
+            {
+                peer.GetStream().Write(new byte[] { 0, 0, 0, 2 }, 0, 4);  // a length field below the header's own 4 bytes
+                var state = new SocketState();
+                state.SetSocket(session.GetSocket());
+                System.IAsyncResult read = session.GetSocket().BeginReceive(state.ReadBuffer, 0, 4, SocketFlags.None, null, state);
+                read.AsyncWaitHandle.WaitOne();
+                // the callback runs on a pool thread, where a throw ends the process
+                Assert.Null(Record.Exception(() => PBXSessionHelper.ProcessDataReceived(read)));
+            }
+            session.Close(null);
+            listener.Stop();
+        }
     }
 }
