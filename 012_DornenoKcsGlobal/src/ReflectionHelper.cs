@@ -183,7 +183,7 @@ namespace Dorneno.Kcs.Global
                                                   sourceFieldInfo.ReflectedType.FullName + "." + sourceFieldInfo.Name : 
                                                   matchType + "." + sourceFieldInfo.Name;
                     // -1 means the target does not go through this field; no index is appended,
-                    // and the prefix test below fails as well.
+                    // and the list branch below is skipped.
                     fieldIndex = GetIndexForGenericList(fieldNameAppendIndex, targetField);
                     if (fieldIndex >= 0)
                     {
@@ -197,7 +197,7 @@ namespace Dorneno.Kcs.Global
                 // This for Drill down property siutation
                 if (targetField.StartsWith(fieldName, StringComparison.OrdinalIgnoreCase))
                 {
-                    if (!sourceFieldInfo.FieldType.Name.Contains("Nullable") && sourceFieldInfo.FieldType.IsGenericType)
+                    if (!sourceFieldInfo.FieldType.Name.Contains("Nullable") && sourceFieldInfo.FieldType.IsGenericType && fieldIndex >= 0)
                     {
                         object childObject = sourceFieldInfo.GetValue(source);
                         IList listTypeObject = childObject as IList;
@@ -298,15 +298,15 @@ namespace Dorneno.Kcs.Global
         private static int GetIndexForGenericList(string fieldName, string targetField)
         {
             int val;
-            if (targetField.StartsWith(fieldName, StringComparison.OrdinalIgnoreCase))
+            if (targetField.StartsWith(fieldName + "[", StringComparison.OrdinalIgnoreCase))
             {
                 // Replace strips every occurrence of the path text, not only the leading one.
                 targetField = targetField.Replace(fieldName, string.Empty);
                 int index = targetField.IndexOf("[", StringComparison.OrdinalIgnoreCase);
                 int lastIndex = targetField.IndexOf("]", StringComparison.OrdinalIgnoreCase);
-                // Precondition: the target must carry "[n]" after the field path; for example,
-                // "...Lines[3].Amount" gives 3. Without brackets Substring throws, and n must fit
-                // Int16 (at most 32767).
+                // The target carries "[n]" right after the field path; for example,
+                // "...Lines[3].Amount" gives 3, and n must fit Int16 (at most 32767). A target
+                // without it, such as "...LinesTotal", gives -1.
                 val = Convert.ToInt16(targetField.Substring(index + 1, lastIndex - index - 1), System.Globalization.CultureInfo.InvariantCulture);
             }
             else
@@ -403,7 +403,7 @@ namespace Dorneno.Kcs.Global
                                         matchTypeString + "." + childField.Name + indexString;
                             if (targetField.StartsWith(fieldName, StringComparison.OrdinalIgnoreCase))
                             {
-                                if (!childField.FieldType.Name.Contains("Nullable") && childField.FieldType.IsGenericType)
+                                if (!childField.FieldType.Name.Contains("Nullable") && childField.FieldType.IsGenericType && fieldIndex >= 0)
                                 {
                                     object childObject = childField.GetValue(sourceDto);
                                     IList listTypeObject = childObject as IList;

@@ -103,6 +103,15 @@ namespace DornenoKcsGlobal.Tests
         }
 
         [Fact]
+        public void ReflectionHelper_SetsAndReadsAFieldWhoseNameExtendsAListField()
+        {
+            var person = new PersonDto();
+            const string path = "Dorneno.Kcs.Dtos.PersonDtos.PersonDto.ChildrenAuthority";
+            ReflectionHelper.SetSourceObjectProperty(person, "", "AUTH", path, ChildrenAuthority.D);
+            Assert.Equal(ChildrenAuthority.D, ReflectionHelper.GetObjectFieldValueWithList(person, "", path));
+        }
+
+        [Fact]
         public void Spellchecker_ChecksAndSuggestsWithTheDutchDictionary()
         {
             const string dir = "/usr/share/hunspell";
