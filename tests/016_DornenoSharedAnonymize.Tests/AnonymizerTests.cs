@@ -41,11 +41,19 @@ namespace DornenoSharedAnonymize.Tests
 
         [Theory]
         [InlineData("@example.nl")]
-        [InlineData("'jan'")]
+        [InlineData("\"jan\"")]
         public void EmailAddress_WithNoLocalPartOrEndingInAQuote_FallsBackToFreeText(string input)
         {
             Assert.False(EmailAddressValidator.Validate(input));
             Assert.Equal(Anon(input), Anon(input, ExpectedNamedEntityType.EmailAddress));
+        }
+
+        [Theory]
+        [InlineData("o'brien@example.nl")]
+        [InlineData("d'arcy.o'brien@example.nl")]
+        public void EmailAddress_WithAnApostropheInTheLocalPart_IsValid(string input)
+        {
+            Assert.True(EmailAddressValidator.Validate(input));
         }
 
         [Fact]

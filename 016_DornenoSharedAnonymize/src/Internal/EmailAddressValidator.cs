@@ -26,9 +26,8 @@ namespace Dorneno.Shared.Anonymize.Internal
         /// <returns>Validation status</returns>
         public static bool Validate(string input)
         {
-            // Double-quote indexes come first and single-quote indexes after them in this list, so
-            // they are not in string order when both kinds appear. The pairing steps below treat
-            // the list as start and end pairs taken in order.
+            // The list holds the double-quote indexes in string order. The pairing steps below
+            // treat it as start and end pairs taken in order.
             var quotationIndexes = RetrieveQuotationIndexes(input);
 
             // Check if the amount of quotation marks is even, as the input can only be valid if there are an even amount of quotations marks 
@@ -124,17 +123,15 @@ namespace Dorneno.Shared.Anonymize.Internal
         /// <returns>List of indexes located for quotation marks in the input string</returns>
         internal static List<int> RetrieveQuotationIndexes(string input)
         {
-            // There are two different types of quotes that can be used according to the RFC 5322 syntax
-            // Expect ": "Wanda B "Goode" <WBGoode@abc.def>", the same as: 'Wanda B "Goode" <WBGoode@abc.def>'
+            // RFC 5322 quotes only with the double quote; an apostrophe is an ordinary local-part
+            // character, as in o'brien@example.nl
             var indexesDoubleQuotes = RetrieveBoundryIndexes(input, "\"", "\"");
-            var indexesSingleQuotes = RetrieveBoundryIndexes(input, "'", "'");
 
             // Create new buffered list to hold quotation marks indexes
-            List<int> quotationIndexes = new List<int>(indexesDoubleQuotes.Count + indexesSingleQuotes.Count);
+            List<int> quotationIndexes = new List<int>(indexesDoubleQuotes.Count);
 
-            // Add all found double and single quote indexes to the list
+            // Add all found double quote indexes to the list
             quotationIndexes.AddRange(indexesDoubleQuotes);
-            quotationIndexes.AddRange(indexesSingleQuotes);
             return quotationIndexes;
         }
 
