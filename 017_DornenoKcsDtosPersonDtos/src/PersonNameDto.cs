@@ -31,7 +31,7 @@ namespace Dorneno.Kcs.Dtos.PersonDtos
         [XmlElement(IsNullable = true)]
         public string GenderText;
 
-        public RoyalTitle RoyalTitle;
+        public RoyalTitle? RoyalTitle;
     }
 
     /// <summary>
@@ -56,8 +56,8 @@ namespace Dorneno.Kcs.Dtos.PersonDtos
     }
 
     /// <summary>
-    /// Baron is the first member, so a non-nullable default reads as Baron even when there is no
-    /// title.
+    /// Baron is the first member and there is no "none", so PersonNameDto.RoyalTitle is nullable:
+    /// null is a person without a title.
     /// </summary>
     public enum RoyalTitle
     {

@@ -31,6 +31,7 @@ namespace DornenoKcsDtosPersonDtos.Tests
             var back = (PersonDto)serializer.ReadObject(stream);
 
             Assert.Equal("Berg", back.Details.FormalName.Surname);
+            Assert.Null(back.Details.FormalName.RoyalTitle);
             Assert.Equal(CivilStatus.Married, back.AdministeredPersonDto.CivilStatus);
             Assert.Equal("0101", back.PhoneNumbers[0].PhoneNumber.Number);
             Assert.Equal(1, back.PhoneNumbersCount);
