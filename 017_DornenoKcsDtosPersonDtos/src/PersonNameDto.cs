@@ -26,7 +26,7 @@ namespace Dorneno.Kcs.Dtos.PersonDtos
 
         public NameUsage NameUsage;
 
-        public Gender Gender;
+        public Gender Gender = Gender.Unknown;
 
         [XmlElement(IsNullable = true)]
         public string GenderText;
@@ -46,7 +46,7 @@ namespace Dorneno.Kcs.Dtos.PersonDtos
     }
 
     /// <summary>
-    /// Male is the first member, so a default Gender reads as Male, not Unknown.
+    /// Male is the first member, so PersonNameDto.Gender starts as Unknown for a person without one.
     /// </summary>
     public enum Gender
     {

@@ -32,6 +32,7 @@ namespace DornenoKcsDtosPersonDtos.Tests
 
             Assert.Equal("Berg", back.Details.FormalName.Surname);
             Assert.Null(back.Details.FormalName.RoyalTitle);
+            Assert.Equal(Gender.Unknown, back.Details.FormalName.Gender);
             Assert.Equal(CivilStatus.Married, back.AdministeredPersonDto.CivilStatus);
             Assert.Equal("0101", back.PhoneNumbers[0].PhoneNumber.Number);
             Assert.Equal(1, back.PhoneNumbersCount);
