@@ -95,7 +95,12 @@ public static partial class PBXSessionHelper
         }
         catch (System.Exception ex)
         {
-            ReportException(pBXSession, ex.Message);
+            // With no exception callback the error is logged: thrown here, it would be
+            // unhandled on the pool thread and end the process.
+            if (pBXSession.ExceptionCallback == null)
+                Logger.LoggingOfSystemError(ex.Message, 0);
+            else
+                ReportException(pBXSession, ex.Message);
         }
     }
 

@@ -156,6 +156,28 @@ public class SessionTests
         listener.Stop();
     }
 
+    [Fact]
+    public void Receive_error_without_exception_callback_is_not_thrown_from_the_read_callback()
+    {
+        var listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        var session = new PBXSession("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port);
+        session.CommunicationType = Constants.CommunicationTypes.SiemensBER;
+        session.SendMessage("open", new byte[0], 0, null);   // connects; no receive loop runs yet
+        using (TcpClient peer = listener.AcceptTcpClient())
+        {
+            peer.GetStream().Write(new byte[] { 0x30 }, 0, 1);   // a Siemens frame starts with 0x26
+            var state = new SocketState();
+            state.SetClient(session.GetSocket());
+            IAsyncResult read = session.GetSocket().BeginReceive(state.ReadBuffer, 0, 1, SocketFlags.None, null, state);
+            read.AsyncWaitHandle.WaitOne();
+            // the callback runs on a pool thread, where a throw ends the process
+            Assert.Null(Record.Exception(() => PBXSessionHelper.ReadCallback(read)));
+        }
+        session.Close(null);
+        listener.Stop();
+    }
+
     [Theory]
     [InlineData(ErrorReply.Error, "CSTA error returned in response.")]
     [InlineData(ErrorReply.Reject, "CSTA Reject error returned in response.")]
