@@ -87,7 +87,12 @@ namespace Com.Garlabex.Csta.Phase2
 			}
 			catch (Exception e)
 			{
-				ReportException(session, e.Message);
+				// With no exception callback the error is logged: thrown here, it would be
+				// unhandled on the pool thread and end the process.
+				if (session.ExceptionCallback == null)
+					Logger.LogMessage(e.Message, 0);
+				else
+					ReportException(session, e.Message);
 			}
 		}
 

@@ -260,6 +260,29 @@ public class SessionTests
     }
 
     [Fact]
+    public void Receive_error_without_exception_callback_is_not_thrown_from_the_read_callback()
+    {
+        var listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        var session = new PBXSession("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port);
+        session.SetCommunicationsType(Constants.CommunicationTypes.SiemensBER);
+        session.ReceiveLoopRunning = true;   // the test posts the read itself
+        session.Open(CSTAContext.CreateInstance());
+        using (TcpClient peer = listener.AcceptTcpClient())
+        {
+            peer.GetStream().Write(new byte[] { 0x30 }, 0, 1);   // a Siemens frame starts with 0x26
+            var state = new SocketState();
+            state.SetClientSocket(session.SessionSocket);
+            IAsyncResult read = session.SessionSocket.BeginReceive(state.ReadBuffer, 0, 1, SocketFlags.None, null, state);
+            read.AsyncWaitHandle.WaitOne();
+            // the callback runs on a pool thread, where a throw ends the process
+            Assert.Null(Record.Exception(() => PBXSessionHelper.ReadCallback(read)));
+        }
+        session.Close(null);
+        listener.Stop();
+    }
+
+    [Fact]
     public void Transport_start_byte_is_answered()
     {
         using (var server = PbxServer.Start("raw"))
