@@ -116,8 +116,12 @@ namespace Com.Garlabex.Csta.Phase3
             catch (Exception ex)
             {
                 // Any failure while parsing is reported through the session's exception callback,
-                // or rethrown when none is set.
-                PassExceptionToApplication(session, ex.Message);
+                // or logged when none is set: thrown here, it would be unhandled on the pool thread
+                // and end the process.
+                if (session.ExceptionCallback == null)
+                    Phase3.CSTAConnection.log(ex.Message, (ushort)0);
+                else
+                    PassExceptionToApplication(session, ex.Message);
             }
         }
 
@@ -648,7 +652,7 @@ namespace Com.Garlabex.Csta.Phase3
 
         /// <summary>
         /// Errors go to ExceptionCallback when one is set; otherwise they are thrown on the
-        /// caller's thread, which for receives is the socket callback.
+        /// caller's thread, which for receives is the socket callback, whose catch logs them.
         /// </summary>
         internal static void PassExceptionToApplication(PBXSession session, string mesg)
         {

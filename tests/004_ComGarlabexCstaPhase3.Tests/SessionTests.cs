@@ -219,6 +219,29 @@ public class SessionTests
     }
 
     [Fact]
+    public void Receive_error_without_exception_callback_is_not_thrown_from_the_read_callback()
+    {
+        var listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        PBXSession session = Session(((IPEndPoint)listener.LocalEndpoint).Port);
+        session.CommType = Constants.CommunicationTypes.SiemensBER;
+        session.ReceiveLoopRunning = true;   // the test posts the read itself
+        session.Open(CSTAContext.GetThreadContext());
+        using (TcpClient peer = listener.AcceptTcpClient())
+        {
+            peer.GetStream().Write(new byte[] { 0x30 }, 0, 1);   // a Siemens frame starts with 0x26
+            var state = new SocketState();
+            state.SetSocket(session.GetSocket());
+            IAsyncResult read = session.GetSocket().BeginReceive(state.ReadBuffer, 0, 1, SocketFlags.None, null, state);
+            read.AsyncWaitHandle.WaitOne();
+            // the callback runs on a pool thread, where a throw ends the process
+            Assert.Null(Record.Exception(() => PBXSessionHelper.ReceiveCallback(read)));
+        }
+        session.Close(null);
+        listener.Stop();
+    }
+
+    [Fact]
     public void Ietf_client_associates_calls_and_gets_events()
     {
         using (var server = PbxServer.Start("ietf3"))
